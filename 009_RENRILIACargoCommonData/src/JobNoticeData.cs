@@ -1,0 +1,56 @@
+using System;
+using System.Data;
+
+namespace RENRILIA.Cargo.Common.Data
+{
+    /// <summary>
+    /// Schema for the JobNotice table, tied to a job through JobID.
+    /// </summary>
+    [Serializable()]
+    [System.ComponentModel.DesignerCategory("Code")]
+    public class JobNoticeData : DataSet
+    {
+        //Table Name
+        public const string JOBNOTICE_TABLE = "JobNotice";
+
+        public const string JOBNOTICEID_FIELD = "JobNoticeID";	
+        public const string JOBNOTICETYPEID_FIELD = "JobNoticeTypeID";	
+        public const string JOBID_FIELD = "JobID";	
+        public const string OPERATECONTENT_FIELD = "OperateContent";	
+        public const string NOTICEDATE_FIELD = "NoticeDate";	
+        public const string OPERATEID_FIELD = "OperateID";	
+        public const string OPERATETIME_FIELD = "OperateTime";	
+        public const string MEMO_FIELD = "Memo";	
+        
+        /// <summary>
+        /// Deserialization constructor; the schema comes from the stream.
+        /// </summary>
+        public JobNoticeData(System.Runtime.Serialization.SerializationInfo info, 
+                             System.Runtime.Serialization.StreamingContext context)
+            :base(info, context)
+        {
+        }
+
+        public JobNoticeData()
+        {
+            BuildDataTables();
+        }
+
+        private void BuildDataTables()
+        {	
+            DataTable table = new DataTable(JOBNOTICE_TABLE);
+            DataColumnCollection cols = table.Columns;
+            cols.Add(JOBNOTICEID_FIELD, typeof(string));
+            cols.Add(JOBNOTICETYPEID_FIELD, typeof(string));
+            cols.Add(JOBID_FIELD, typeof(string));
+            cols.Add(OPERATECONTENT_FIELD, typeof(string));
+            // NoticeDate and OperateTime are separate DateTime columns: the first is when the
+            // notice applies, the second is when it was entered.
+            cols.Add(NOTICEDATE_FIELD, typeof(DateTime));
+            cols.Add(OPERATEID_FIELD, typeof(string));
+            cols.Add(OPERATETIME_FIELD, typeof(DateTime));
+            cols.Add(MEMO_FIELD, typeof(string));
+            Tables.Add(table);
+        }
+    }
+}

@@ -1,0 +1,801 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using C1.Win.C1Sizer;
+using RENRILIA.Base.Base;
+using RENRILIA.Base.ComLib;
+using RENRILIA.Base.ComLib.UserControls;
+using RENRILIA.Base.Common;
+using RENRILIA.Cargo.Base;
+using RENRILIA.Cargo.Common;
+using RENRILIA.Cargo.ComLib;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinDataSource;
+using PELNENOComLib;
+
+namespace RENRILIA.Cargo.WinCargoExpress
+{
+	public partial class frmJobExpresMng : frmBaseMng
+	{
+        /// <summary>
+        /// Lays out the main job tab, then hands off to the numbered parts, which run while layout
+        /// here is still suspended.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            Infragistics.Win.Appearance appearance391 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance392 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance405 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance553 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance573 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance574 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance579 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance580 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance589 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance591 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance594 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance604 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand14 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn70 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("JobEmailID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn71 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Goods", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn72 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("JobID", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn73 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ProductsModel", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn74 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ItemCode", 4);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn75 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CountryofOrigin", 5);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn76 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MemOfPackage", 6);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn77 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Weight", 7);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn78 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Member", 8);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn79 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MeasureUnit", 9);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn80 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UnitPrice", 10);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn81 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Worth", 11);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn82 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CurrnecySys", 12);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn83 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 13);
+            Infragistics.Win.Appearance appearance614 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance615 = new Infragistics.Win.Appearance();
+            this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.UTENameOfBusiness = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel42 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTEBusinessNumber = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTECustomsType = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTETradeMethod = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEWayOfExemption = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTECompany = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel7200 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel7203 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel7202 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel7201 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel7204 = new Infragistics.Win.Misc.UltraLabel();
+            this.UGJobEmail = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.GBCustomerInfo = new System.Windows.Forms.GroupBox();
+            this.UTEShippers = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEReceiver = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTECountryDestinnation = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.groupBox26 = new System.Windows.Forms.GroupBox();
+            this.ultraTextEditor1 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel39 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTEColPayPreAmount = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEColPayAmount = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEColPayPreAmountUpper = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEColPayAmountUpper = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEPrePayAmountUpper = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEPrePayAmount = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEExpressMemo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UOSJobSource = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
+            this.UOSJobMode = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
+            this.ultraLabel19 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel15 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel17 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel14 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel12 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.UCEIsOther = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsLiWu = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsYangBei = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsGoods = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsFiles = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UTESenderCountry = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTENotifyInfo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.UCJobContactNot = new RENRILIA.Cargo.ComLib.UserControls.UCJobContact();
+            this.MiscTextEditor = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEShipperInfo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.groupBox19 = new System.Windows.Forms.GroupBox();
+            this.UBGoodsDaoChu = new Infragistics.Win.Misc.UltraButton();
+            this.UBGoodsDaoLu = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel35 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel37 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTEShippingMark = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEGoodsDesc = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel34 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel29 = new Infragistics.Win.Misc.UltraLabel();
+            this.UGGoods = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.ultraNumericEditor1 = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.UCCustomer = new RENRILIA.Cargo.ComLib.UserControls.UCSelect();
+            this.ULNotifyParty = new Infragistics.Win.Misc.UltraLabel();
+            this.UCJobContactCustomer = new RENRILIA.Cargo.ComLib.UserControls.UCJobContact();
+            this.ucSelect2 = new RENRILIA.Cargo.ComLib.UserControls.UCSelect();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            this.ULConsignee = new Infragistics.Win.Misc.UltraLabel();
+            this.ULShipper = new Infragistics.Win.Misc.UltraLabel();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.UCJobClassify = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCJobContactShipper = new RENRILIA.Cargo.ComLib.UserControls.UCJobContact();
+            this.ultraLabel11 = new Infragistics.Win.Misc.UltraLabel();
+            this.UCJobContactCnee = new RENRILIA.Cargo.ComLib.UserControls.UCJobContact();
+            this.UCAgent = new RENRILIA.Cargo.ComLib.UserControls.UCSelect();
+            this.UCJobContactCargo = new RENRILIA.Cargo.ComLib.UserControls.UCJobContact();
+            this.UCCargo = new RENRILIA.Cargo.ComLib.UserControls.UCSelect();
+            this.ucSelect3 = new RENRILIA.Cargo.ComLib.UserControls.UCSelect();
+            this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
+            this.groupBox15 = new System.Windows.Forms.GroupBox();
+            this.UDTEETA = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.UDTEETD = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.UCPOLID = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCPOL = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCCarrier = new RENRILIA.Cargo.ComLib.UserControls.UCSelect();
+            this.ULCarrier = new Infragistics.Win.Misc.UltraLabel();
+            this.UCJobContactCarrier = new RENRILIA.Cargo.ComLib.UserControls.UCJobContact();
+            this.ultraLabel110 = new Infragistics.Win.Misc.UltraLabel();
+            this.UCPODID = new PELNENOComLib.ComboBoxHz2Py();
+            this.ultraLabel97 = new Infragistics.Win.Misc.UltraLabel();
+            this.UCPOD = new PELNENOComLib.ComboBoxHz2Py();
+            this.ultraLabel21 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel20 = new Infragistics.Win.Misc.UltraLabel();
+            this.UCJobContactAgent = new RENRILIA.Cargo.ComLib.UserControls.UCJobContact();
+            this.ULCargo = new Infragistics.Win.Misc.UltraLabel();
+            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.UGJobCoPrincipal = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.UCUpdateID = new PELNENOComLib.ComboBoxHz2Py();
+            this.UDTEUpdateTime = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.UDTEEntryDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.UCCreator = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCSales = new PELNENOComLib.ComboBoxHz2Py();
+            this.UTESourceID = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UCPrincipal = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCBranch = new PELNENOComLib.ComboBoxHz2Py();
+            this.ultraLabel98 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel100 = new Infragistics.Win.Misc.UltraLabel();
+            this.ULSourceID = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel71 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel59 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel32 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel63 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel55 = new Infragistics.Win.Misc.UltraLabel();
+            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.ultraTabPageControl14 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.GBCustomsInfo = new System.Windows.Forms.GroupBox();
+            this.UBExportExcel = new Infragistics.Win.Misc.UltraButton();
+            this.UTEGoodValue = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UDDBPrint = new RENRILIA.Base.ComLib.UserControls.ucUDDBPrint();
+            this.UTECustomMemoInfo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTETuiSuiAddress = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTECustomBillNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel22 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel23 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel24 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTEIsReturnTax = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel25 = new Infragistics.Win.Misc.UltraLabel();
+            this.UDTECustomsCloseDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.UDTECustomsCloseFXDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.UCDDCustomsFee = new Infragistics.Win.UltraWinEditors.UltraWinCalc.UltraCalculatorDropDown();
+            this.UTECustomsCompany = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel28 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel26 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel41 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTEContainerInfo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel38 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTEVolume = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel27 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel30 = new Infragistics.Win.Misc.UltraLabel();
+            this.UCCustomsBroker = new RENRILIA.Cargo.ComLib.UserControls.UCSelect();
+            this.UCJobContactCustomsBroker = new RENRILIA.Cargo.ComLib.UserControls.UCJobContact();
+            this.UDTECustomsDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.ultraLabel40 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel9 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel33 = new Infragistics.Win.Misc.UltraLabel();
+            this.GBTruckInfo = new System.Windows.Forms.GroupBox();
+            this.UCEDisplayDispatchDisabled = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UGDispatch = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.ultraDataSource1 = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
+            this.UBBuildFee = new Infragistics.Win.Misc.UltraButton();
+            this.UBDispatchDisable = new Infragistics.Win.Misc.UltraButton();
+            this.UBDispatchModify = new Infragistics.Win.Misc.UltraButton();
+            this.UBDispatchNew = new Infragistics.Win.Misc.UltraButton();
+            this.UTEFeeDetail = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel18 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraButton3 = new Infragistics.Win.Misc.UltraButton();
+            this.UBCustom = new Infragistics.Win.Misc.UltraButton();
+            this.UBBuildTruckFee = new Infragistics.Win.Misc.UltraButton();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.UCWarehouse = new RENRILIA.Cargo.ComLib.UserControls.UCSelect();
+            this.UCJobContactWarehouse = new RENRILIA.Cargo.ComLib.UserControls.UCJobContact();
+            this.UTEWarehouseNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel51 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTEWarehouseAddress = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel52 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTEWHOtherInfo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel75 = new Infragistics.Win.Misc.UltraLabel();
+            this.UDTEWHEntryTime = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.UDTEWHPickupTime = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.ultraLabel73 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel74 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTEWarehouseFeeDetail = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UCDDWarehouseFee = new Infragistics.Win.UltraWinEditors.UltraWinCalc.UltraCalculatorDropDown();
+            this.ultraLabel79 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel31 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraTabPageControl4 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.UBOfficialFileDelete = new Infragistics.Win.Misc.UltraButton();
+            this.UGJobFile = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.UBOfficialFileDownload = new Infragistics.Win.Misc.UltraButton();
+            this.UBOpenFile = new Infragistics.Win.Misc.UltraButton();
+            this.UBOfficialFileNew = new Infragistics.Win.Misc.UltraButton();
+            this.groupBox31 = new System.Windows.Forms.GroupBox();
+            this.UBBLApplyChange = new Infragistics.Win.Misc.UltraButton();
+            this.UBBLApply = new Infragistics.Win.Misc.UltraButton();
+            this.ultraTabPageControl5 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.UGInvoice = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.UBApply = new Infragistics.Win.Misc.UltraButton();
+            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.UBJobBalanceScheme = new Infragistics.Win.Misc.UltraButton();
+            this.UDDBBalance = new RENRILIA.Base.ComLib.UserControls.ucUDDBPrint();
+            this.UBInvoiceNewBatch1 = new Infragistics.Win.Misc.UltraButton();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.PNLGrossProfit = new System.Windows.Forms.Panel();
+            this.UCBranchProfit = new PELNENOComLib.ComboBoxHz2Py();
+            this.UTEProfit = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UCProfitMoneyType = new PELNENOComLib.ComboBoxHz2Py();
+            this.ULProfile = new Infragistics.Win.Misc.UltraLabel();
+            this.UCEIsCoagentAll = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsDisplayPrice = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UBFeeInput = new Infragistics.Win.Misc.UltraButton();
+            this.UDDPayer = new Infragistics.Win.UltraWinGrid.UltraDropDown();
+            this.UBFeeConfirm = new Infragistics.Win.Misc.UltraButton();
+            this.UGFeePayout = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.UGFeeIncome = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.UTEProfitRMB = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraTabPageControl6 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.UBPrintAccountMerge = new Infragistics.Win.Misc.UltraButton();
+            this.PNLGrossProfitAccount = new System.Windows.Forms.Panel();
+            this.UCBranchProfitAccount = new PELNENOComLib.ComboBoxHz2Py();
+            this.UTEProfitAccount = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UCProfitMoneyTypeAccount = new PELNENOComLib.ComboBoxHz2Py();
+            this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
+            this.UBJobAgentAccount = new Infragistics.Win.Misc.UltraButton();
+            this.UCEDisplayAccountDisabled = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UBInvoiceNewBatch = new Infragistics.Win.Misc.UltraButton();
+            this.UBInvoiceModify = new Infragistics.Win.Misc.UltraButton();
+            this.UBInvoiceNew = new Infragistics.Win.Misc.UltraButton();
+            this.ultraDataSource2 = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
+            this.ultraTabPageControl7 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.UTEMemo1 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UGJobLog = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.ultraLabel91 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel90 = new Infragistics.Win.Misc.UltraLabel();
+            this.groupBox25 = new System.Windows.Forms.GroupBox();
+            this.UCEIsTruckAccept = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsTruckDepart = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsTruckReturnContainer = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsTruckFinish = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsTruckEntryPort = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsTruckPickupContainer = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.groupBox23 = new System.Windows.Forms.GroupBox();
+            this.UCEIsCustomsAccept = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsCustomsFinishCustoms = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsCustomsReturnCustomer = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsCustomsNumber = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsCustomsReturnDoc = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsCustomsData = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsCustomsDischarged = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsCustomsSubmit = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsCustomsCheck = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UBEmailJobLog = new Infragistics.Win.Misc.UltraButton();
+            this.ultraTabPageControl8 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.UBNewCast = new Infragistics.Win.Misc.UltraButton();
+            this.UGJobNotice = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.UTEHouseBLNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel7208 = new Infragistics.Win.Misc.UltraLabel();
+            this.UCTransitItem = new PELNENOComLib.ComboBoxHz2Py();
+            this.PNLCheckList = new System.Windows.Forms.Panel();
+            this.UTEJobID = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.UCJobStatus = new PELNENOComLib.ComboBoxHz2Py();
+            this.ultraLabel36 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+            this.ultraTabSharedControlsPage1 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
+            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.ultraLabel7206 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTEMasterBLNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel7207 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTEBagNumber = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UCQuDao = new PELNENOComLib.ComboBoxHz2Py();
+            this.UDTESettleFlagDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.ultraLabel72 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel7205 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel16 = new Infragistics.Win.Misc.UltraLabel();
+            this.UCJobExpressStatus = new PELNENOComLib.ComboBoxHz2Py();
+            this.c1SizerLight1 = new C1.Win.C1Sizer.C1SizerLight(this.components);
+            this.UBRefresh = new Infragistics.Win.Misc.UltraButton();
+            this.ULTips = new Infragistics.Win.Misc.UltraLabel();
+            this.UBCopyJob = new Infragistics.Win.Misc.UltraButton();
+            this.UDDBPrintExpress = new RENRILIA.Base.ComLib.UserControls.ucUDDBPrint();
+            this.UCNoticeParty = new RENRILIA.Cargo.ComLib.UserControls.UCSelect();
+            this.ultraTabPageControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UTENameOfBusiness)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEBusinessNumber)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTECustomsType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTETradeMethod)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEWayOfExemption)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTECompany)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGJobEmail)).BeginInit();
+            this.GBCustomerInfo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEShippers)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEReceiver)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTECountryDestinnation)).BeginInit();
+            this.groupBox26.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditor1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEColPayPreAmount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEColPayAmount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEColPayPreAmountUpper)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEColPayAmountUpper)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEPrePayAmountUpper)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEPrePayAmount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEExpressMemo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UOSJobSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UOSJobMode)).BeginInit();
+            this.groupBox12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsOther)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsLiWu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsYangBei)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsGoods)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsFiles)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTESenderCountry)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTENotifyInfo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MiscTextEditor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEShipperInfo)).BeginInit();
+            this.groupBox19.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEShippingMark)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEGoodsDesc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGGoods)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraNumericEditor1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCJobClassify)).BeginInit();
+            this.groupBox15.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEETA)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEETD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCPOLID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCPOL)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCPODID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCPOD)).BeginInit();
+            this.groupBox16.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UGJobCoPrincipal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCUpdateID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEUpdateTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEEntryDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCCreator)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCSales)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTESourceID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCPrincipal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCBranch)).BeginInit();
+            this.ultraTabPageControl14.SuspendLayout();
+            this.GBCustomsInfo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEGoodValue)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTECustomMemoInfo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTETuiSuiAddress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTECustomBillNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEIsReturnTax)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTECustomsCloseDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTECustomsCloseFXDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCDDCustomsFee)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTECustomsCompany)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEContainerInfo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEVolume)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTECustomsDate)).BeginInit();
+            this.GBTruckInfo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEDisplayDispatchDisabled)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGDispatch)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEFeeDetail)).BeginInit();
+            this.groupBox6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEWarehouseNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEWarehouseAddress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEWHOtherInfo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEWHEntryTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEWHPickupTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEWarehouseFeeDetail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCDDWarehouseFee)).BeginInit();
+            this.ultraTabPageControl4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UGJobFile)).BeginInit();
+            this.groupBox31.SuspendLayout();
+            this.ultraTabPageControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.groupBox3.SuspendLayout();
+            this.PNLGrossProfit.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UCBranchProfit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEProfit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCProfitMoneyType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsCoagentAll)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsDisplayPrice)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDDPayer)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGFeePayout)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGFeeIncome)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEProfitRMB)).BeginInit();
+            this.ultraTabPageControl6.SuspendLayout();
+            this.PNLGrossProfitAccount.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UCBranchProfitAccount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEProfitAccount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCProfitMoneyTypeAccount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEDisplayAccountDisabled)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGInvoice)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource2)).BeginInit();
+            this.ultraTabPageControl7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEMemo1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGJobLog)).BeginInit();
+            this.groupBox25.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsTruckAccept)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsTruckDepart)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsTruckReturnContainer)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsTruckFinish)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsTruckEntryPort)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsTruckPickupContainer)).BeginInit();
+            this.groupBox23.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsCustomsAccept)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsCustomsFinishCustoms)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsCustomsReturnCustomer)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsCustomsNumber)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsCustomsReturnDoc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsCustomsData)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsCustomsDischarged)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsCustomsSubmit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsCustomsCheck)).BeginInit();
+            this.ultraTabPageControl8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UGJobNotice)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEHouseBLNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCTransitItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEJobID)).BeginInit();
+            this.groupBox5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UCJobStatus)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTabControl1)).BeginInit();
+            this.ultraTabControl1.SuspendLayout();
+            this.groupBox8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEMasterBLNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEBagNumber)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCQuDao)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTESettleFlagDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCJobExpressStatus)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.c1SizerLight1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // UBSave
+            // 
+            this.UBSave.Enabled = false;
+            this.UBSave.Location = new System.Drawing.Point(896, 7);
+            this.UBSave.Size = new System.Drawing.Size(58, 25);
+            this.UBSave.Click += new System.EventHandler(this.UBSave_Click);
+            // 
+            // UBClose
+            // 
+            this.UBClose.Location = new System.Drawing.Point(957, 7);
+            this.UBClose.Size = new System.Drawing.Size(58, 25);
+            this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
+            // 
+            // ultraTabPageControl1
+            // 
+            this.ultraTabPageControl1.Controls.Add(this.UTENameOfBusiness);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel42);
+            this.ultraTabPageControl1.Controls.Add(this.UTEBusinessNumber);
+            this.ultraTabPageControl1.Controls.Add(this.UTECustomsType);
+            this.ultraTabPageControl1.Controls.Add(this.UTETradeMethod);
+            this.ultraTabPageControl1.Controls.Add(this.UTEWayOfExemption);
+            this.ultraTabPageControl1.Controls.Add(this.UTECompany);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel7200);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel7203);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel7202);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel7201);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel7204);
+            this.ultraTabPageControl1.Controls.Add(this.UGJobEmail);
+            this.ultraTabPageControl1.Controls.Add(this.GBCustomerInfo);
+            this.ultraTabPageControl1.Controls.Add(this.UCJobContactShipper);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel11);
+            this.ultraTabPageControl1.Controls.Add(this.UCJobContactCnee);
+            this.ultraTabPageControl1.Controls.Add(this.UCAgent);
+            this.ultraTabPageControl1.Controls.Add(this.UCJobContactCargo);
+            this.ultraTabPageControl1.Controls.Add(this.UCCargo);
+            this.ultraTabPageControl1.Controls.Add(this.ucSelect3);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel4);
+            this.ultraTabPageControl1.Controls.Add(this.groupBox15);
+            this.ultraTabPageControl1.Controls.Add(this.UCJobContactAgent);
+            this.ultraTabPageControl1.Controls.Add(this.ULCargo);
+            this.ultraTabPageControl1.Controls.Add(this.groupBox16);
+            this.ultraTabPageControl1.Controls.Add(this.groupBox17);
+            this.ultraTabPageControl1.Location = new System.Drawing.Point(2, 21);
+            this.ultraTabPageControl1.Name = "ultraTabPageControl1";
+            this.ultraTabPageControl1.Size = new System.Drawing.Size(1038, 552);
+            this.ultraTabPageControl1.Paint += new System.Windows.Forms.PaintEventHandler(this.ultraTabPageControl1_Paint);
+            // 
+            // UTENameOfBusiness
+            // 
+            appearance391.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(242)))), ((int)(((byte)(251)))));
+            this.UTENameOfBusiness.Appearance = appearance391;
+            this.UTENameOfBusiness.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(242)))), ((int)(((byte)(251)))));
+            this.UTENameOfBusiness.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.UTENameOfBusiness.Location = new System.Drawing.Point(536, 50);
+            this.UTENameOfBusiness.Name = "UTENameOfBusiness";
+            this.UTENameOfBusiness.Size = new System.Drawing.Size(115, 21);
+            this.UTENameOfBusiness.TabIndex = 314;
+            this.UTENameOfBusiness.TabStop = false;
+            // 
+            // ultraLabel42
+            // 
+            appearance392.FontData.Name = "Microsoft Sans Serif";
+            appearance392.FontData.SizeInPoints = 8F;
+            appearance392.TextHAlignAsString = "Center";
+            appearance392.TextVAlignAsString = "Middle";
+            this.ultraLabel42.Appearance = appearance392;
+            this.ultraLabel42.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.ultraLabel42.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.ultraLabel42.Location = new System.Drawing.Point(453, 52);
+            this.ultraLabel42.Name = "ultraLabel42";
+            this.ultraLabel42.Size = new System.Drawing.Size(79, 21);
+            this.ultraLabel42.TabIndex = 313;
+            this.ultraLabel42.Text = "经营单位名称";
+            // 
+            // UTEBusinessNumber
+            // 
+            appearance405.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(242)))), ((int)(((byte)(251)))));
+            this.UTEBusinessNumber.Appearance = appearance405;
+            this.UTEBusinessNumber.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(242)))), ((int)(((byte)(251)))));
+            this.UTEBusinessNumber.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.UTEBusinessNumber.Location = new System.Drawing.Point(309, 50);
+            this.UTEBusinessNumber.Name = "UTEBusinessNumber";
+            this.UTEBusinessNumber.Size = new System.Drawing.Size(111, 21);
+            this.UTEBusinessNumber.TabIndex = 308;
+            this.UTEBusinessNumber.TabStop = false;
+            // 
+            // UTECustomsType
+            // 
+            appearance553.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(242)))), ((int)(((byte)(251)))));
+            this.UTECustomsType.Appearance = appearance553;
+            this.UTECustomsType.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(242)))), ((int)(((byte)(251)))));
+            this.UTECustomsType.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.UTECustomsType.Location = new System.Drawing.Point(63, 76);
+            this.UTECustomsType.Name = "UTECustomsType";
+            this.UTECustomsType.Size = new System.Drawing.Size(128, 21);
+            this.UTECustomsType.TabIndex = 307;
+            this.UTECustomsType.TabStop = false;
+            // 
+            // UTETradeMethod
+            // 
+            appearance579.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(242)))), ((int)(((byte)(251)))));
+            this.UTETradeMethod.Appearance = appearance579;
+            this.UTETradeMethod.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(242)))), ((int)(((byte)(251)))));
+            this.UTETradeMethod.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.UTETradeMethod.Location = new System.Drawing.Point(309, 76);
+            this.UTETradeMethod.Name = "UTETradeMethod";
+            this.UTETradeMethod.Size = new System.Drawing.Size(111, 21);
+            this.UTETradeMethod.TabIndex = 306;
+            this.UTETradeMethod.TabStop = false;
+            // 
+            // UTEWayOfExemption
+            // 
+            appearance589.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(242)))), ((int)(((byte)(251)))));
+            this.UTEWayOfExemption.Appearance = appearance589;
+            this.UTEWayOfExemption.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(242)))), ((int)(((byte)(251)))));
+            this.UTEWayOfExemption.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.UTEWayOfExemption.Location = new System.Drawing.Point(536, 76);
+            this.UTEWayOfExemption.Name = "UTEWayOfExemption";
+            this.UTEWayOfExemption.Size = new System.Drawing.Size(114, 21);
+            this.UTEWayOfExemption.TabIndex = 305;
+            this.UTEWayOfExemption.TabStop = false;
+            // 
+            // UTECompany
+            // 
+            appearance591.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(242)))), ((int)(((byte)(251)))));
+            this.UTECompany.Appearance = appearance591;
+            this.UTECompany.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(242)))), ((int)(((byte)(251)))));
+            this.UTECompany.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.UTECompany.Location = new System.Drawing.Point(64, 51);
+            this.UTECompany.Name = "UTECompany";
+            this.UTECompany.Size = new System.Drawing.Size(127, 21);
+            this.UTECompany.TabIndex = 304;
+            this.UTECompany.TabStop = false;
+            // 
+            // ultraLabel7200
+            // 
+            appearance580.FontData.Name = "Microsoft Sans Serif";
+            appearance580.FontData.SizeInPoints = 8F;
+            appearance580.TextHAlignAsString = "Center";
+            appearance580.TextVAlignAsString = "Middle";
+            this.ultraLabel7200.Appearance = appearance580;
+            this.ultraLabel7200.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.ultraLabel7200.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.ultraLabel7200.Location = new System.Drawing.Point(9, 50);
+            this.ultraLabel7200.Name = "ultraLabel7200";
+            this.ultraLabel7200.Size = new System.Drawing.Size(56, 21);
+            this.ultraLabel7200.TabIndex = 301;
+            this.ultraLabel7200.Text = "所属公司";
+            // 
+            // ultraLabel7203
+            // 
+            appearance604.FontData.Name = "Microsoft Sans Serif";
+            appearance604.FontData.SizeInPoints = 8F;
+            appearance604.TextHAlignAsString = "Center";
+            appearance604.TextVAlignAsString = "Middle";
+            this.ultraLabel7203.Appearance = appearance604;
+            this.ultraLabel7203.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.ultraLabel7203.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.ultraLabel7203.Location = new System.Drawing.Point(230, 76);
+            this.ultraLabel7203.Name = "ultraLabel7203";
+            this.ultraLabel7203.Size = new System.Drawing.Size(56, 21);
+            this.ultraLabel7203.TabIndex = 300;
+            this.ultraLabel7203.Text = "贸易方式";
+            // 
+            // ultraLabel7202
+            // 
+            appearance594.FontData.Name = "Microsoft Sans Serif";
+            appearance594.FontData.SizeInPoints = 8F;
+            appearance594.TextHAlignAsString = "Center";
+            appearance594.TextVAlignAsString = "Middle";
+            this.ultraLabel7202.Appearance = appearance594;
+            this.ultraLabel7202.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.ultraLabel7202.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.ultraLabel7202.Location = new System.Drawing.Point(7, 76);
+            this.ultraLabel7202.Name = "ultraLabel7202";
+            this.ultraLabel7202.Size = new System.Drawing.Size(56, 21);
+            this.ultraLabel7202.TabIndex = 302;
+            this.ultraLabel7202.Text = "报关类别";
+            // 
+            // ultraLabel7201
+            // 
+            appearance574.FontData.Name = "Microsoft Sans Serif";
+            appearance574.FontData.SizeInPoints = 8F;
+            appearance574.TextHAlignAsString = "Center";
+            appearance574.TextVAlignAsString = "Middle";
+            this.ultraLabel7201.Appearance = appearance574;
+            this.ultraLabel7201.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.ultraLabel7201.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.ultraLabel7201.Location = new System.Drawing.Point(227, 53);
+            this.ultraLabel7201.Name = "ultraLabel7201";
+            this.ultraLabel7201.Size = new System.Drawing.Size(80, 21);
+            this.ultraLabel7201.TabIndex = 303;
+            this.ultraLabel7201.Text = "经营单位编号";
+            // 
+            // ultraLabel7204
+            // 
+            appearance573.FontData.Name = "Microsoft Sans Serif";
+            appearance573.FontData.SizeInPoints = 8F;
+            appearance573.TextHAlignAsString = "Center";
+            appearance573.TextVAlignAsString = "Middle";
+            this.ultraLabel7204.Appearance = appearance573;
+            this.ultraLabel7204.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.ultraLabel7204.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.ultraLabel7204.Location = new System.Drawing.Point(456, 76);
+            this.ultraLabel7204.Name = "ultraLabel7204";
+            this.ultraLabel7204.Size = new System.Drawing.Size(56, 21);
+            this.ultraLabel7204.TabIndex = 299;
+            this.ultraLabel7204.Text = "征免方式";
+            // 
+            // UGJobEmail
+            // 
+            appearance614.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(246)))), ((int)(((byte)(254)))));
+            this.UGJobEmail.DisplayLayout.Appearance = appearance614;
+            ultraGridColumn70.Header.VisiblePosition = 0;
+            ultraGridColumn70.Hidden = true;
+            ultraGridColumn71.Header.Caption = "货物名称";
+            ultraGridColumn71.Header.VisiblePosition = 1;
+            ultraGridColumn71.Width = 138;
+            ultraGridColumn72.Header.VisiblePosition = 2;
+            ultraGridColumn72.Hidden = true;
+            ultraGridColumn73.Header.Caption = "商品规格型号";
+            ultraGridColumn73.Header.VisiblePosition = 4;
+            ultraGridColumn73.Width = 110;
+            ultraGridColumn74.Header.Caption = "商品编号";
+            ultraGridColumn74.Header.VisiblePosition = 3;
+            ultraGridColumn74.Width = 107;
+            ultraGridColumn75.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            ultraGridColumn75.Header.Caption = "原产国";
+            ultraGridColumn75.Header.VisiblePosition = 5;
+            ultraGridColumn75.Width = 138;
+            ultraGridColumn76.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            ultraGridColumn76.Header.Caption = "件数";
+            ultraGridColumn76.Header.VisiblePosition = 6;
+            ultraGridColumn76.Width = 66;
+            ultraGridColumn77.Header.Caption = "重量";
+            ultraGridColumn77.Header.VisiblePosition = 7;
+            ultraGridColumn77.Width = 69;
+            ultraGridColumn78.Header.Caption = "数量";
+            ultraGridColumn78.Header.VisiblePosition = 8;
+            ultraGridColumn78.Width = 72;
+            ultraGridColumn79.Header.Caption = "计量单位";
+            ultraGridColumn79.Header.VisiblePosition = 9;
+            ultraGridColumn79.Width = 72;
+            ultraGridColumn80.Header.Caption = "单价";
+            ultraGridColumn80.Header.VisiblePosition = 10;
+            ultraGridColumn80.Width = 67;
+            ultraGridColumn81.Header.Caption = "价值";
+            ultraGridColumn81.Header.VisiblePosition = 11;
+            ultraGridColumn81.Width = 60;
+            ultraGridColumn82.Header.Caption = "币值";
+            ultraGridColumn82.Header.VisiblePosition = 12;
+            ultraGridColumn82.Width = 81;
+            ultraGridColumn83.Header.Caption = "目录";
+            ultraGridColumn83.Header.VisiblePosition = 13;
+            ultraGridColumn83.Hidden = true;
+            ultraGridBand14.Columns.AddRange(new object[] {
+            ultraGridColumn70,
+            ultraGridColumn71,
+            ultraGridColumn72,
+            ultraGridColumn73,
+            ultraGridColumn74,
+            ultraGridColumn75,
+            ultraGridColumn76,
+            ultraGridColumn77,
+            ultraGridColumn78,
+            ultraGridColumn79,
+            ultraGridColumn80,
+            ultraGridColumn81,
+            ultraGridColumn82,
+            ultraGridColumn83});
+            ultraGridBand14.SummaryFooterCaption = "Grand Summaries";
+            this.UGJobEmail.DisplayLayout.BandsSerializer.Add(ultraGridBand14);
+            appearance615.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(239)))), ((int)(((byte)(243)))), ((int)(((byte)(255)))));
+            this.UGJobEmail.DisplayLayout.CaptionAppearance = appearance615;
+            this.UGJobEmail.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.XPThemed;
+            this.UGJobEmail.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UGJobEmail.Location = new System.Drawing.Point(8, 266);
+            this.UGJobEmail.Name = "UGJobEmail";
+            this.UGJobEmail.Size = new System.Drawing.Size(1013, 173);
+            this.UGJobEmail.TabIndex = 289;
+            this.UGJobEmail.Text = "货物信息列表";
+            // 
+            // GBCustomerInfo
+            // 
+            this.GBCustomerInfo.Controls.Add(this.UTEShippers);
+            this.GBCustomerInfo.Controls.Add(this.UTEReceiver);
+            this.GBCustomerInfo.Controls.Add(this.UTECountryDestinnation);
+            this.GBCustomerInfo.Controls.Add(this.groupBox26);
+            this.GBCustomerInfo.Controls.Add(this.ultraLabel8);
+            this.GBCustomerInfo.Controls.Add(this.groupBox12);
+            this.GBCustomerInfo.Controls.Add(this.UTESenderCountry);
+            this.GBCustomerInfo.Controls.Add(this.UTENotifyInfo);
+            this.GBCustomerInfo.Controls.Add(this.ultraLabel1);
+            this.GBCustomerInfo.Controls.Add(this.UCJobContactNot);
+            this.GBCustomerInfo.Controls.Add(this.MiscTextEditor);
+            this.GBCustomerInfo.Controls.Add(this.UTEShipperInfo);
+            this.GBCustomerInfo.Controls.Add(this.groupBox19);
+            this.GBCustomerInfo.Controls.Add(this.UCCustomer);
+            this.GBCustomerInfo.Controls.Add(this.ULNotifyParty);
+            this.GBCustomerInfo.Controls.Add(this.UCJobContactCustomer);
+            this.GBCustomerInfo.Controls.Add(this.ucSelect2);
+            this.GBCustomerInfo.Controls.Add(this.ultraLabel2);
+            this.GBCustomerInfo.Controls.Add(this.ULConsignee);
+            this.GBCustomerInfo.Controls.Add(this.ULShipper);
+            this.GBCustomerInfo.Controls.Add(this.groupBox4);
+            this.GBCustomerInfo.Controls.Add(this.UCJobClassify);
+            this.GBCustomerInfo.Location = new System.Drawing.Point(9, 98);
+            this.GBCustomerInfo.Name = "GBCustomerInfo";
+            this.GBCustomerInfo.Size = new System.Drawing.Size(1003, 163);
+            this.GBCustomerInfo.TabIndex = 0;
+            this.GBCustomerInfo.TabStop = false;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+        }
+	}
+}

@@ -1,0 +1,676 @@
+namespace RENRILIA.Cargo.WinCRM
+{
+    public partial class frmMarketingMng : RENRILIA.Base.WinMain.frmBaseListBar
+    {
+
+        //NOTE: The following procedure is required by the Windows Form Designer
+        //It can be modified using the Windows Form Designer.  
+        //Do not modify it using the code editor.
+        [System.Diagnostics.DebuggerStepThrough()]
+        private void InitializeComponentPart2()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMarketingMng));
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PortID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CountryID", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PortName", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsBase", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RegionID", 4);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn6 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 5);
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand2 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Column 0");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn8 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ExpDate", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn9 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UpdateTime", 1);
+            Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn1 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("Column 0");
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand3 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn10 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Column 0");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn11 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UpdateTime", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn12 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ExpDate", 1);
+            Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn2 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("Column 0");
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand4 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn13 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn14 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentShort", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn15 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentNameCN", 2);
+            Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand5 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn16 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn17 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentShort", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn18 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentNameCN", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand6 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn19 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn20 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn21 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefCN", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn22 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefEN", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn23 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefBIG", 4);
+            Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand7 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn24 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PortID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn25 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CountryID", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn26 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PortName", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn27 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsBase", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn28 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RegionID", 4);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn29 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 5);
+            Infragistics.Win.Appearance appearance18 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand8 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn30 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PortID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn31 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CountryID", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn32 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PortName", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn33 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsBase", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn34 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RegionID", 4);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn35 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 5);
+            Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance20 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance21 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance25 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance26 = new Infragistics.Win.Appearance();
+            ultraGridBand1.ColHeadersVisible = false;
+            ultraGridColumn1.Header.VisiblePosition = 0;
+            ultraGridColumn1.Hidden = true;
+            ultraGridColumn2.Header.VisiblePosition = 1;
+            ultraGridColumn2.Hidden = true;
+            ultraGridColumn3.Header.VisiblePosition = 2;
+            ultraGridColumn3.Width = 132;
+            ultraGridColumn4.Header.VisiblePosition = 3;
+            ultraGridColumn4.Hidden = true;
+            ultraGridColumn5.Header.VisiblePosition = 4;
+            ultraGridColumn5.Hidden = true;
+            ultraGridColumn6.Header.VisiblePosition = 5;
+            ultraGridColumn6.Hidden = true;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn1,
+            ultraGridColumn2,
+            ultraGridColumn3,
+            ultraGridColumn4,
+            ultraGridColumn5,
+            ultraGridColumn6});
+            ultraGridBand1.SummaryFooterCaption = "Grand Summaries";
+            this.UCPOD0.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.UCPOD0.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCPOD0.Location = new System.Drawing.Point(391, 40);
+            this.UCPOD0.Name = "UCPOD0";
+            this.UCPOD0.Size = new System.Drawing.Size(149, 22);
+            this.UCPOD0.TabIndex = 0;
+            appearance1.TextHAlignAsString = "Right";
+            appearance1.TextVAlignAsString = "Middle";
+            this.ultraLabel4.Appearance = appearance1;
+            this.ultraLabel4.Location = new System.Drawing.Point(6, 66);
+            this.ultraLabel4.Name = "ultraLabel4";
+            this.ultraLabel4.Size = new System.Drawing.Size(68, 21);
+            this.ultraLabel4.TabIndex = 55;
+            this.ultraLabel4.Text = "航线区域";
+            appearance2.TextHAlignAsString = "Right";
+            appearance2.TextVAlignAsString = "Middle";
+            this.ultraLabel3.Appearance = appearance2;
+            this.ultraLabel3.Location = new System.Drawing.Point(319, 16);
+            this.ultraLabel3.Name = "ultraLabel3";
+            this.ultraLabel3.Size = new System.Drawing.Size(68, 21);
+            this.ultraLabel3.TabIndex = 54;
+            this.ultraLabel3.Text = "起  运  港";
+            appearance3.TextHAlignAsString = "Right";
+            appearance3.TextVAlignAsString = "Middle";
+            this.ultraLabel2.Appearance = appearance3;
+            this.ultraLabel2.Location = new System.Drawing.Point(319, 42);
+            this.ultraLabel2.Name = "ultraLabel2";
+            this.ultraLabel2.Size = new System.Drawing.Size(68, 21);
+            this.ultraLabel2.TabIndex = 53;
+            this.ultraLabel2.Text = "目  的  港";
+            appearance4.TextHAlignAsString = "Right";
+            appearance4.TextVAlignAsString = "Middle";
+            this.ultraLabel14.Appearance = appearance4;
+            this.ultraLabel14.Location = new System.Drawing.Point(160, 66);
+            this.ultraLabel14.Name = "ultraLabel14";
+            this.ultraLabel14.Size = new System.Drawing.Size(68, 21);
+            this.ultraLabel14.TabIndex = 72;
+            this.ultraLabel14.Text = "底价级别";
+            this.UGRateSea0.DataSource = this.ultraDataSource1;
+            ultraGridColumn7.Header.VisiblePosition = 0;
+            ultraGridColumn7.Hidden = true;
+            ultraGridColumn8.Header.VisiblePosition = 1;
+            ultraGridColumn8.Hidden = true;
+            ultraGridColumn9.Header.VisiblePosition = 2;
+            ultraGridColumn9.Hidden = true;
+            ultraGridBand2.Columns.AddRange(new object[] {
+            ultraGridColumn7,
+            ultraGridColumn8,
+            ultraGridColumn9});
+            this.UGRateSea0.DisplayLayout.BandsSerializer.Add(ultraGridBand2);
+            this.UGRateSea0.Location = new System.Drawing.Point(1, 120);
+            this.UGRateSea0.Name = "UGRateSea0";
+            this.UGRateSea0.Size = new System.Drawing.Size(852, 536);
+            this.UGRateSea0.TabIndex = 2;
+            this.UGRateSea0.Text = "海运整箱底价列表";
+            this.UGRateSea0.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UGRateSea0_InitializeLayout);
+            this.UGRateSea0.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.UGRateSea0_InitializeRow);
+            this.UGRateSea0.Leave += new System.EventHandler(this.UGRateSea0_Leave);
+            this.UGRateSea0.DoubleClickRow += new Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler(this.UGRateSea0_DoubleClickRow);
+            this.ultraDataSource1.Band.Columns.AddRange(new object[] {
+            ultraDataColumn1});
+            this.ultraCheckEditor1.Location = new System.Drawing.Point(256, 328);
+            this.ultraCheckEditor1.Name = "ultraCheckEditor1";
+            this.ultraCheckEditor1.Size = new System.Drawing.Size(148, 20);
+            this.ultraCheckEditor1.TabIndex = 71;
+            this.ultraCheckEditor1.Text = "不显示失效底价";
+
+            this.IsAuditing0.Checked = true;
+            this.IsAuditing0.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.IsAuditing0.Enabled = false;
+            this.IsAuditing0.Location = new System.Drawing.Point(404, 172);
+            this.IsAuditing0.Name = "IsAuditing0";
+            this.IsAuditing0.Size = new System.Drawing.Size(114, 20);
+            this.IsAuditing0.TabIndex = 6;
+            this.IsAuditing0.Text = "包含未审核底价";
+            this.IsAuditing0.Visible = false;
+            this.ultraTabPageControl5.Controls.Add(this.UGRateLCL4);
+            this.ultraTabPageControl5.Controls.Add(this.ultraGroupBox9);
+            this.ultraTabPageControl5.Controls.Add(this.ultraGroupBox10);
+            this.ultraTabPageControl5.Controls.Add(this.IsAuditing4);
+            this.ultraTabPageControl5.Controls.Add(this.ultraCheckEditor4);
+            this.ultraTabPageControl5.Controls.Add(this.ultraLabel19);
+            this.ultraTabPageControl5.Location = new System.Drawing.Point(-10000, -10000);
+            this.ultraTabPageControl5.Name = "ultraTabPageControl5";
+            this.ultraTabPageControl5.Size = new System.Drawing.Size(853, 656);
+            this.UGRateLCL4.DataSource = this.ultraDataSource2;
+            ultraGridColumn10.Header.VisiblePosition = 0;
+            ultraGridColumn10.Hidden = true;
+            ultraGridColumn11.Header.VisiblePosition = 1;
+            ultraGridColumn11.Hidden = true;
+            ultraGridColumn12.Header.VisiblePosition = 2;
+            ultraGridColumn12.Hidden = true;
+            ultraGridBand3.Columns.AddRange(new object[] {
+            ultraGridColumn10,
+            ultraGridColumn11,
+            ultraGridColumn12});
+            this.UGRateLCL4.DisplayLayout.BandsSerializer.Add(ultraGridBand3);
+            this.UGRateLCL4.Location = new System.Drawing.Point(2, 129);
+            this.UGRateLCL4.Name = "UGRateLCL4";
+            this.UGRateLCL4.Size = new System.Drawing.Size(852, 527);
+            this.UGRateLCL4.TabIndex = 85;
+            this.UGRateLCL4.Text = "海运拼箱底价列表";
+            this.UGRateLCL4.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UGRateLCL4_InitializeLayout);
+            this.UGRateLCL4.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.UGRateLCL4_InitializeRow);
+            this.UGRateLCL4.Leave += new System.EventHandler(this.UGRateLCL4_Leave);
+            this.UGRateLCL4.DoubleClickRow += new Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler(this.UGRateLCL4_DoubleClickRow);
+            this.ultraDataSource2.Band.Columns.AddRange(new object[] {
+            ultraDataColumn2});
+            this.ultraGroupBox9.Controls.Add(this.UBLCLFormartFile);
+            this.ultraGroupBox9.Controls.Add(this.UBLCLBatModify);
+            this.ultraGroupBox9.Controls.Add(this.UBLCLImport);
+            this.ultraGroupBox9.Controls.Add(this.UTBSearch4);
+            this.ultraGroupBox9.Controls.Add(this.UTBSet4);
+            this.ultraGroupBox9.Controls.Add(this.UTBAllAdd4);
+            this.ultraGroupBox9.Controls.Add(this.UTBAllUpdate4);
+            this.ultraGroupBox9.Controls.Add(this.UBExport4);
+            this.ultraGroupBox9.Controls.Add(this.UBChecked4);
+            this.ultraGroupBox9.Location = new System.Drawing.Point(566, 19);
+            this.ultraGroupBox9.Name = "ultraGroupBox9";
+            this.ultraGroupBox9.Size = new System.Drawing.Size(287, 106);
+            this.ultraGroupBox9.TabIndex = 82;
+            this.ultraGroupBox9.Text = "操作区";
+            this.ultraGroupBox9.ViewStyle = Infragistics.Win.Misc.GroupBoxViewStyle.Office2007;
+            appearance5.Image = ((object)(resources.GetObject("appearance19.Image")));
+            appearance5.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance5.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance5.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UBLCLFormartFile.Appearance = appearance5;
+            this.UBLCLFormartFile.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.UBLCLFormartFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UBLCLFormartFile.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UBLCLFormartFile.Location = new System.Drawing.Point(194, 73);
+            this.UBLCLFormartFile.Name = "UBLCLFormartFile";
+            this.UBLCLFormartFile.Size = new System.Drawing.Size(81, 24);
+            this.UBLCLFormartFile.TabIndex = 7;
+            this.UBLCLFormartFile.Text = "格式文件";
+            this.UBLCLFormartFile.Click += new System.EventHandler(this.UBLCLFormartFile_Click);
+
+            appearance6.Image = ((object)(resources.GetObject("appearance20.Image")));
+            appearance6.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance6.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance6.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UBLCLBatModify.Appearance = appearance6;
+            this.UBLCLBatModify.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.UBLCLBatModify.Enabled = false;
+            this.UBLCLBatModify.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UBLCLBatModify.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UBLCLBatModify.Location = new System.Drawing.Point(194, 45);
+            this.UBLCLBatModify.Name = "UBLCLBatModify";
+            this.UBLCLBatModify.Size = new System.Drawing.Size(81, 24);
+            this.UBLCLBatModify.TabIndex = 8;
+            this.UBLCLBatModify.Text = "批量修改";
+            this.UBLCLBatModify.Click += new System.EventHandler(this.UBLCLBatModify_Click);
+
+            appearance7.Image = ((object)(resources.GetObject("appearance21.Image")));
+            appearance7.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance7.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance7.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UBLCLImport.Appearance = appearance7;
+            this.UBLCLImport.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.UBLCLImport.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UBLCLImport.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UBLCLImport.Location = new System.Drawing.Point(10, 73);
+            this.UBLCLImport.Name = "UBLCLImport";
+            this.UBLCLImport.Size = new System.Drawing.Size(83, 24);
+            this.UBLCLImport.TabIndex = 6;
+            this.UBLCLImport.Text = "导入";
+            this.UBLCLImport.Click += new System.EventHandler(this.UBLCLImport_Click);
+
+            appearance8.Image = ((object)(resources.GetObject("appearance22.Image")));
+            appearance8.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance8.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance8.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UTBSearch4.Appearance = appearance8;
+            this.UTBSearch4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.UTBSearch4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UTBSearch4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UTBSearch4.Location = new System.Drawing.Point(12, 17);
+            this.UTBSearch4.Name = "UTBSearch4";
+            this.UTBSearch4.Size = new System.Drawing.Size(81, 24);
+            this.UTBSearch4.TabIndex = 0;
+            this.UTBSearch4.Text = "查询";
+            this.UTBSearch4.Click += new System.EventHandler(this.UTBSearch4_Click);
+
+            appearance9.Image = ((object)(resources.GetObject("appearance23.Image")));
+            appearance9.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance9.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance9.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UTBSet4.Appearance = appearance9;
+            this.UTBSet4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.UTBSet4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UTBSet4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UTBSet4.Location = new System.Drawing.Point(104, 17);
+            this.UTBSet4.Name = "UTBSet4";
+            this.UTBSet4.Size = new System.Drawing.Size(81, 24);
+            this.UTBSet4.TabIndex = 1;
+            this.UTBSet4.Text = "删除";
+            this.UTBSet4.Click += new System.EventHandler(this.UTBSet4_Click);
+
+            appearance10.Image = ((object)(resources.GetObject("appearance24.Image")));
+            appearance10.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance10.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance10.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UTBAllAdd4.Appearance = appearance10;
+            this.UTBAllAdd4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.UTBAllAdd4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UTBAllAdd4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UTBAllAdd4.Location = new System.Drawing.Point(12, 45);
+            this.UTBAllAdd4.Name = "UTBAllAdd4";
+            this.UTBAllAdd4.Size = new System.Drawing.Size(81, 24);
+            this.UTBAllAdd4.TabIndex = 4;
+            this.UTBAllAdd4.Text = "新增";
+            this.UTBAllAdd4.Click += new System.EventHandler(this.UTBAllAdd4_Click);
+
+            appearance11.Image = ((object)(resources.GetObject("appearance25.Image")));
+            appearance11.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance11.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance11.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UTBAllUpdate4.Appearance = appearance11;
+            this.UTBAllUpdate4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.UTBAllUpdate4.Enabled = false;
+            this.UTBAllUpdate4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UTBAllUpdate4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UTBAllUpdate4.Location = new System.Drawing.Point(104, 45);
+            this.UTBAllUpdate4.Name = "UTBAllUpdate4";
+            this.UTBAllUpdate4.Size = new System.Drawing.Size(81, 24);
+            this.UTBAllUpdate4.TabIndex = 5;
+            this.UTBAllUpdate4.Text = "单个修改";
+            this.UTBAllUpdate4.Click += new System.EventHandler(this.UTBAllUpdate4_Click);
+
+            appearance12.Image = ((object)(resources.GetObject("appearance26.Image")));
+            appearance12.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance12.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance12.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UBExport4.Appearance = appearance12;
+            this.UBExport4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.UBExport4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UBExport4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UBExport4.Location = new System.Drawing.Point(104, 73);
+            this.UBExport4.Name = "UBExport4";
+            this.UBExport4.Size = new System.Drawing.Size(81, 24);
+            this.UBExport4.TabIndex = 3;
+            this.UBExport4.Text = "导出";
+            this.UBExport4.Click += new System.EventHandler(this.UBExport4_Click);
+
+            appearance13.Image = ((object)(resources.GetObject("appearance27.Image")));
+            appearance13.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance13.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance13.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UBChecked4.Appearance = appearance13;
+            this.UBChecked4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.UBChecked4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UBChecked4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UBChecked4.Location = new System.Drawing.Point(194, 17);
+            this.UBChecked4.Name = "UBChecked4";
+            this.UBChecked4.Size = new System.Drawing.Size(81, 24);
+            this.UBChecked4.TabIndex = 2;
+            this.UBChecked4.Text = "关闭";
+            this.UBChecked4.Click += new System.EventHandler(this.UBChecked4_Click);
+
+            this.ultraGroupBox10.Controls.Add(this.UCECostLCLFee);
+            this.ultraGroupBox10.Controls.Add(this.UCCarrier4);
+            this.ultraGroupBox10.Controls.Add(this.UCCargo4);
+            this.ultraGroupBox10.Controls.Add(this.UCSRateLevel4);
+            this.ultraGroupBox10.Controls.Add(this.ultraLabel20);
+            this.ultraGroupBox10.Controls.Add(this.IsAllow4);
+            this.ultraGroupBox10.Controls.Add(this.ultraLabel21);
+            this.ultraGroupBox10.Controls.Add(this.UCPOL4);
+            this.ultraGroupBox10.Controls.Add(this.ultraLabel22);
+            this.ultraGroupBox10.Controls.Add(this.UCPOD4);
+            this.ultraGroupBox10.Controls.Add(this.ultraLabel24);
+            this.ultraGroupBox10.Controls.Add(this.ultraLabel25);
+            this.ultraGroupBox10.Location = new System.Drawing.Point(1, 19);
+            this.ultraGroupBox10.Name = "ultraGroupBox10";
+            this.ultraGroupBox10.Size = new System.Drawing.Size(556, 106);
+            this.ultraGroupBox10.TabIndex = 81;
+            this.ultraGroupBox10.Text = "查询区";
+            this.ultraGroupBox10.ViewStyle = Infragistics.Win.Misc.GroupBoxViewStyle.Office2007;
+            this.UCECostLCLFee.Enabled = false;
+            this.UCECostLCLFee.Location = new System.Drawing.Point(363, 76);
+            this.UCECostLCLFee.Name = "UCECostLCLFee";
+            this.UCECostLCLFee.Size = new System.Drawing.Size(96, 20);
+            this.UCECostLCLFee.TabIndex = 73;
+            this.UCECostLCLFee.Text = "COST";
+            appearance14.FontData.Name = "Microsoft Sans Serif";
+            this.UCCarrier4.Appearance = appearance14;
+            this.UCCarrier4.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridColumn13.Header.VisiblePosition = 0;
+            ultraGridColumn13.Hidden = true;
+            ultraGridColumn14.Header.Caption = "简称";
+            ultraGridColumn14.Header.VisiblePosition = 1;
+            ultraGridColumn14.Width = 150;
+            ultraGridColumn15.Header.Caption = "全称";
+            ultraGridColumn15.Header.VisiblePosition = 2;
+            ultraGridColumn15.Width = 250;
+            ultraGridBand4.Columns.AddRange(new object[] {
+            ultraGridColumn13,
+            ultraGridColumn14,
+            ultraGridColumn15});
+            ultraGridBand4.SummaryFooterCaption = "Grand Summaries";
+            this.UCCarrier4.DisplayLayout.BandsSerializer.Add(ultraGridBand4);
+            this.UCCarrier4.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCCarrier4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCCarrier4.Location = new System.Drawing.Point(76, 18);
+            this.UCCarrier4.Name = "UCCarrier4";
+            this.UCCarrier4.Size = new System.Drawing.Size(268, 22);
+            this.UCCarrier4.TabIndex = 3;
+            this.UCCarrier4.ValueMember = "CoagentID";
+            appearance15.FontData.Name = "Microsoft Sans Serif";
+            this.UCCargo4.Appearance = appearance15;
+            this.UCCargo4.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridColumn16.Header.VisiblePosition = 0;
+            ultraGridColumn16.Hidden = true;
+            ultraGridColumn17.Header.Caption = "简称";
+            ultraGridColumn17.Header.VisiblePosition = 1;
+            ultraGridColumn17.Width = 150;
+            ultraGridColumn18.Header.Caption = "全称";
+            ultraGridColumn18.Header.VisiblePosition = 2;
+            ultraGridColumn18.Width = 250;
+            ultraGridBand5.Columns.AddRange(new object[] {
+            ultraGridColumn16,
+            ultraGridColumn17,
+            ultraGridColumn18});
+            ultraGridBand5.SummaryFooterCaption = "Grand Summaries";
+            this.UCCargo4.DisplayLayout.BandsSerializer.Add(ultraGridBand5);
+            this.UCCargo4.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCCargo4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCCargo4.Location = new System.Drawing.Point(76, 46);
+            this.UCCargo4.Name = "UCCargo4";
+            this.UCCargo4.Size = new System.Drawing.Size(268, 22);
+            this.UCCargo4.TabIndex = 2;
+            this.UCCargo4.ValueMember = "CoagentID";
+            this.UCSRateLevel4.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridBand6.ColHeadersVisible = false;
+            ultraGridColumn19.Header.VisiblePosition = 0;
+            ultraGridColumn19.Hidden = true;
+            ultraGridColumn19.Width = 110;
+            ultraGridColumn20.Header.VisiblePosition = 1;
+            ultraGridColumn20.Hidden = true;
+            ultraGridColumn21.Header.VisiblePosition = 2;
+            ultraGridColumn21.Width = 132;
+            ultraGridColumn22.Header.VisiblePosition = 3;
+            ultraGridColumn22.Hidden = true;
+            ultraGridColumn23.Header.VisiblePosition = 4;
+            ultraGridColumn23.Hidden = true;
+            ultraGridBand6.Columns.AddRange(new object[] {
+            ultraGridColumn19,
+            ultraGridColumn20,
+            ultraGridColumn21,
+            ultraGridColumn22,
+            ultraGridColumn23});
+            ultraGridBand6.SummaryFooterCaption = "Grand Summaries";
+            this.UCSRateLevel4.DisplayLayout.BandsSerializer.Add(ultraGridBand6);
+            this.UCSRateLevel4.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCSRateLevel4.Location = new System.Drawing.Point(76, 74);
+            this.UCSRateLevel4.Name = "UCSRateLevel4";
+            this.UCSRateLevel4.Size = new System.Drawing.Size(128, 22);
+            this.UCSRateLevel4.TabIndex = 5;
+            appearance16.TextHAlignAsString = "Right";
+            appearance16.TextVAlignAsString = "Middle";
+            this.ultraLabel20.Appearance = appearance16;
+            this.ultraLabel20.Location = new System.Drawing.Point(8, 74);
+            this.ultraLabel20.Name = "ultraLabel20";
+            this.ultraLabel20.Size = new System.Drawing.Size(68, 21);
+            this.ultraLabel20.TabIndex = 72;
+            this.ultraLabel20.Text = "底价级别";
+            this.IsAllow4.Location = new System.Drawing.Point(238, 76);
+            this.IsAllow4.Name = "IsAllow4";
+            this.IsAllow4.Size = new System.Drawing.Size(95, 20);
+            this.IsAllow4.TabIndex = 7;
+            this.IsAllow4.Text = "包含失效底价";
+
+            appearance17.TextHAlignAsString = "Right";
+            appearance17.TextVAlignAsString = "Middle";
+            this.ultraLabel21.Appearance = appearance17;
+            this.ultraLabel21.Location = new System.Drawing.Point(8, 46);
+            this.ultraLabel21.Name = "ultraLabel21";
+            this.ultraLabel21.Size = new System.Drawing.Size(68, 21);
+            this.ultraLabel21.TabIndex = 70;
+            this.ultraLabel21.Text = "订舱代理";
+            this.UCPOL4.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridBand7.ColHeadersVisible = false;
+            ultraGridColumn24.Header.VisiblePosition = 0;
+            ultraGridColumn24.Hidden = true;
+            ultraGridColumn25.Header.VisiblePosition = 1;
+            ultraGridColumn25.Hidden = true;
+            ultraGridColumn26.Header.VisiblePosition = 2;
+            ultraGridColumn26.Width = 132;
+            ultraGridColumn27.Header.VisiblePosition = 3;
+            ultraGridColumn27.Hidden = true;
+            ultraGridColumn28.Header.VisiblePosition = 4;
+            ultraGridColumn28.Hidden = true;
+            ultraGridColumn29.Header.VisiblePosition = 5;
+            ultraGridColumn29.Hidden = true;
+            ultraGridBand7.Columns.AddRange(new object[] {
+            ultraGridColumn24,
+            ultraGridColumn25,
+            ultraGridColumn26,
+            ultraGridColumn27,
+            ultraGridColumn28,
+            ultraGridColumn29});
+            ultraGridBand7.SummaryFooterCaption = "Grand Summaries";
+            this.UCPOL4.DisplayLayout.BandsSerializer.Add(ultraGridBand7);
+            this.UCPOL4.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCPOL4.Location = new System.Drawing.Point(411, 18);
+            this.UCPOL4.Name = "UCPOL4";
+            this.UCPOL4.Size = new System.Drawing.Size(128, 22);
+            this.UCPOL4.TabIndex = 1;
+            appearance18.TextHAlignAsString = "Right";
+            appearance18.TextVAlignAsString = "Middle";
+            this.ultraLabel22.Appearance = appearance18;
+            this.ultraLabel22.Location = new System.Drawing.Point(9, 18);
+            this.ultraLabel22.Name = "ultraLabel22";
+            this.ultraLabel22.Size = new System.Drawing.Size(68, 21);
+            this.ultraLabel22.TabIndex = 60;
+            this.ultraLabel22.Text = "船  公  司";
+            this.UCPOD4.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridBand8.ColHeadersVisible = false;
+            ultraGridColumn30.Header.VisiblePosition = 0;
+            ultraGridColumn30.Hidden = true;
+            ultraGridColumn31.Header.VisiblePosition = 1;
+            ultraGridColumn31.Hidden = true;
+            ultraGridColumn32.Header.VisiblePosition = 2;
+            ultraGridColumn32.Width = 132;
+            ultraGridColumn33.Header.VisiblePosition = 3;
+            ultraGridColumn33.Hidden = true;
+            ultraGridColumn34.Header.VisiblePosition = 4;
+            ultraGridColumn34.Hidden = true;
+            ultraGridColumn35.Header.VisiblePosition = 5;
+            ultraGridColumn35.Hidden = true;
+            ultraGridBand8.Columns.AddRange(new object[] {
+            ultraGridColumn30,
+            ultraGridColumn31,
+            ultraGridColumn32,
+            ultraGridColumn33,
+            ultraGridColumn34,
+            ultraGridColumn35});
+            ultraGridBand8.SummaryFooterCaption = "Grand Summaries";
+            this.UCPOD4.DisplayLayout.BandsSerializer.Add(ultraGridBand8);
+            this.UCPOD4.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCPOD4.Location = new System.Drawing.Point(411, 46);
+            this.UCPOD4.Name = "UCPOD4";
+            this.UCPOD4.Size = new System.Drawing.Size(128, 22);
+            this.UCPOD4.TabIndex = 0;
+            appearance19.TextHAlignAsString = "Right";
+            appearance19.TextVAlignAsString = "Middle";
+            this.ultraLabel24.Appearance = appearance19;
+            this.ultraLabel24.Location = new System.Drawing.Point(343, 18);
+            this.ultraLabel24.Name = "ultraLabel24";
+            this.ultraLabel24.Size = new System.Drawing.Size(68, 21);
+            this.ultraLabel24.TabIndex = 54;
+            this.ultraLabel24.Text = "起  运  港";
+            appearance20.TextHAlignAsString = "Right";
+            appearance20.TextVAlignAsString = "Middle";
+            this.ultraLabel25.Appearance = appearance20;
+            this.ultraLabel25.Location = new System.Drawing.Point(343, 46);
+            this.ultraLabel25.Name = "ultraLabel25";
+            this.ultraLabel25.Size = new System.Drawing.Size(68, 21);
+            this.ultraLabel25.TabIndex = 53;
+            this.ultraLabel25.Text = "目  的  港";
+            this.IsAuditing4.Checked = true;
+            this.IsAuditing4.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.IsAuditing4.Enabled = false;
+            this.IsAuditing4.Location = new System.Drawing.Point(601, 222);
+            this.IsAuditing4.Name = "IsAuditing4";
+            this.IsAuditing4.Size = new System.Drawing.Size(112, 20);
+            this.IsAuditing4.TabIndex = 6;
+            this.IsAuditing4.Text = "包含未审核底价";
+            this.IsAuditing4.Visible = false;
+            this.ultraCheckEditor4.Location = new System.Drawing.Point(248, 318);
+            this.ultraCheckEditor4.Name = "ultraCheckEditor4";
+            this.ultraCheckEditor4.Size = new System.Drawing.Size(148, 20);
+            this.ultraCheckEditor4.TabIndex = 84;
+            this.ultraCheckEditor4.Text = "不显示失效底价";
+            appearance21.TextVAlignAsString = "Middle";
+            this.ultraLabel19.Appearance = appearance21;
+            this.ultraLabel19.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraLabel19.Location = new System.Drawing.Point(-1, 1);
+            this.ultraLabel19.Name = "ultraLabel19";
+            this.ultraLabel19.Size = new System.Drawing.Size(152, 18);
+            this.ultraLabel19.TabIndex = 80;
+            this.ultraLabel19.Text = "拼箱底价维护";
+            this.ultraTabPageControl7.Controls.Add(this.ultraLabel44);
+            this.ultraTabPageControl7.Controls.Add(this.ultraGroupBox14);
+            this.ultraTabPageControl7.Controls.Add(this.ultraGroupBox15);
+            this.ultraTabPageControl7.Controls.Add(this.UGFeederList);
+            this.ultraTabPageControl7.Location = new System.Drawing.Point(0, 0);
+            this.ultraTabPageControl7.Name = "ultraTabPageControl7";
+            this.ultraTabPageControl7.Size = new System.Drawing.Size(853, 656);
+            appearance22.TextVAlignAsString = "Middle";
+            this.ultraLabel44.Appearance = appearance22;
+            this.ultraLabel44.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraLabel44.Location = new System.Drawing.Point(-1, 1);
+            this.ultraLabel44.Name = "ultraLabel44";
+            this.ultraLabel44.Size = new System.Drawing.Size(156, 18);
+            this.ultraLabel44.TabIndex = 73;
+            this.ultraLabel44.Text = "驳船底价维护";
+            this.ultraLabel44.WrapText = false;
+            this.ultraGroupBox14.Controls.Add(this.UBFeederQuery);
+            this.ultraGroupBox14.Controls.Add(this.UBFeederSet);
+            this.ultraGroupBox14.Controls.Add(this.UBFeederNew);
+            this.ultraGroupBox14.Controls.Add(this.UBFeederClose);
+            this.ultraGroupBox14.Controls.Add(this.UBFeederFormart);
+            this.ultraGroupBox14.Controls.Add(this.UBFeederAllModify);
+            this.ultraGroupBox14.Controls.Add(this.UBFeederImport);
+            this.ultraGroupBox14.Controls.Add(this.UBFeederExport);
+            this.ultraGroupBox14.Controls.Add(this.UBFeederModify);
+            this.ultraGroupBox14.Location = new System.Drawing.Point(560, 19);
+            this.ultraGroupBox14.Name = "ultraGroupBox14";
+            this.ultraGroupBox14.Size = new System.Drawing.Size(293, 95);
+            this.ultraGroupBox14.TabIndex = 4;
+            this.ultraGroupBox14.Text = "操作区";
+            this.ultraGroupBox14.ViewStyle = Infragistics.Win.Misc.GroupBoxViewStyle.Office2007;
+            appearance23.Image = ((object)(resources.GetObject("appearance37.Image")));
+            appearance23.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance23.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance23.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UBFeederQuery.Appearance = appearance23;
+            this.UBFeederQuery.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.UBFeederQuery.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UBFeederQuery.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UBFeederQuery.Location = new System.Drawing.Point(12, 15);
+            this.UBFeederQuery.Name = "UBFeederQuery";
+            this.UBFeederQuery.Size = new System.Drawing.Size(81, 24);
+            this.UBFeederQuery.TabIndex = 0;
+            this.UBFeederQuery.Text = "查询";
+            this.UBFeederQuery.Click += new System.EventHandler(this.UTBSearchFeeder_Click);
+
+            appearance24.Image = ((object)(resources.GetObject("appearance38.Image")));
+            appearance24.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance24.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance24.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UBFeederSet.Appearance = appearance24;
+            this.UBFeederSet.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.UBFeederSet.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UBFeederSet.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UBFeederSet.Location = new System.Drawing.Point(104, 15);
+            this.UBFeederSet.Name = "UBFeederSet";
+            this.UBFeederSet.Size = new System.Drawing.Size(81, 24);
+            this.UBFeederSet.TabIndex = 1;
+            this.UBFeederSet.Text = "删除";
+            this.UBFeederSet.Click += new System.EventHandler(this.UBFeederSet_Click);
+
+            appearance25.Image = ((object)(resources.GetObject("appearance39.Image")));
+            appearance25.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance25.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance25.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UBFeederNew.Appearance = appearance25;
+            this.UBFeederNew.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.UBFeederNew.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UBFeederNew.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UBFeederNew.Location = new System.Drawing.Point(12, 40);
+            this.UBFeederNew.Name = "UBFeederNew";
+            this.UBFeederNew.Size = new System.Drawing.Size(81, 24);
+            this.UBFeederNew.TabIndex = 4;
+            this.UBFeederNew.Text = "新增";
+            this.UBFeederNew.Click += new System.EventHandler(this.UBFeederNew_Click);
+
+            appearance26.Image = ((object)(resources.GetObject("appearance40.Image")));
+            appearance26.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance26.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance26.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UBFeederClose.Appearance = appearance26;
+            this.UBFeederClose.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.UBFeederClose.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UBFeederClose.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UBFeederClose.Location = new System.Drawing.Point(198, 15);
+            this.UBFeederClose.Name = "UBFeederClose";
+        }
+
+    }
+}

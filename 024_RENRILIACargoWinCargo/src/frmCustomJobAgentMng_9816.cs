@@ -1,0 +1,737 @@
+using RENRILIA.Base.Base;
+using RENRILIA.Base.ComLib;
+using RENRILIA.Cargo.Base;
+using RENRILIA.Cargo.ComLib;
+using Infragistics.Documents.Excel;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinExplorerBar;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+using LHHComLib;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace RENRILIA.Cargo.WinCargo
+{
+	public partial class frmCustomJobAgentMng : frmBaseMng
+	{
+		/// <summary>
+		/// Lays out the B/L fields, branch pickers and grids; column keys like BranchID and PortID
+		/// must match bound field names.
+		/// </summary>
+		private void InitializeComponentPart4()
+		{
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(frmCustomJobAgentMng));
+			Infragistics.Win.Appearance appearance = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
+			UltraGridBand band = new UltraGridBand("", -1);
+			UltraGridColumn column = new UltraGridColumn("BranchID", 0);
+			UltraGridColumn column2 = new UltraGridColumn("BranchShort", 1);
+			Infragistics.Win.Appearance appearance18 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
+			UltraGridBand band2 = new UltraGridBand("", -1);
+			UltraGridColumn column3 = new UltraGridColumn("BranchID", 0);
+			UltraGridColumn column4 = new UltraGridColumn("BranchShort", 1);
+			Infragistics.Win.Appearance appearance20 = new Infragistics.Win.Appearance();
+			UltraGridBand band3 = new UltraGridBand("", -1);
+			UltraGridColumn column5 = new UltraGridColumn("BranchID", 0);
+			UltraGridColumn column6 = new UltraGridColumn("BranchShort", 1);
+			Infragistics.Win.Appearance appearance21 = new Infragistics.Win.Appearance();
+			UltraGridBand band4 = new UltraGridBand("", -1);
+			UltraGridColumn column7 = new UltraGridColumn("BranchID", 0);
+			UltraGridColumn column8 = new UltraGridColumn("BranchShort", 1);
+			Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance25 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance26 = new Infragistics.Win.Appearance();
+			UltraGridBand band5 = new UltraGridBand("", -1);
+			UltraGridColumn column9 = new UltraGridColumn("ContainerSizeID", 0);
+			Infragistics.Win.Appearance appearance27 = new Infragistics.Win.Appearance();
+			UltraGridColumn column10 = new UltraGridColumn("ContainerNumber", 1);
+			UltraGridColumn column11 = new UltraGridColumn("SealNumber", 2);
+			UltraGridColumn column12 = new UltraGridColumn("Piece", 3);
+			Infragistics.Win.Appearance appearance28 = new Infragistics.Win.Appearance();
+			UltraGridColumn column13 = new UltraGridColumn("PackTypeID", 4);
+			Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
+			UltraGridColumn column14 = new UltraGridColumn("GrossWeight", 5);
+			Infragistics.Win.Appearance appearance30 = new Infragistics.Win.Appearance();
+			UltraGridColumn column15 = new UltraGridColumn("Measurement", 6);
+			UltraGridColumn column16 = new UltraGridColumn("Memo", 7);
+			UltraGridColumn column17 = new UltraGridColumn("JobGoodsID", 8);
+			UltraGridColumn column18 = new UltraGridColumn("JobID", 9);
+			UltraGridColumn column19 = new UltraGridColumn("JobTruckID", 10);
+			UltraGridColumn column20 = new UltraGridColumn("HouseBLFileID", 11);
+			UltraGridColumn column21 = new UltraGridColumn("GoodsName", 12);
+			UltraGridColumn column22 = new UltraGridColumn("MasterBLFileID", 13);
+			UltraGridColumn column23 = new UltraGridColumn("WareHouseInfo", 14);
+			UltraGridColumn column24 = new UltraGridColumn("TruckNumber", 15);
+			UltraGridColumn column25 = new UltraGridColumn("DriverName", 16);
+			UltraGridColumn column26 = new UltraGridColumn("DriverMobile", 17);
+			UltraGridColumn column27 = new UltraGridColumn("StartDate", 18);
+			UltraGridColumn column28 = new UltraGridColumn("EstimateRunTime", 19);
+			UltraGridColumn column29 = new UltraGridColumn("FactArriveDate", 20);
+			UltraGridColumn column30 = new UltraGridColumn("EstimateLeaveDate", 21);
+			UltraGridColumn column31 = new UltraGridColumn("FactLeaveDate", 22);
+			UltraGridColumn column32 = new UltraGridColumn("SO", 23);
+			UltraGridColumn column33 = new UltraGridColumn("Memo1", 24);
+			UltraGridColumn column34 = new UltraGridColumn("AirLength", 25);
+			UltraGridColumn column35 = new UltraGridColumn("AirWidth", 26);
+			UltraGridColumn column36 = new UltraGridColumn("AirHieght", 27);
+			UltraGridColumn column37 = new UltraGridColumn("JobBLFileCollect", 28);
+			UltraGridColumn column38 = new UltraGridColumn("PaoGrossWeight", 29);
+			Infragistics.Win.Appearance appearance32 = new Infragistics.Win.Appearance();
+			RowScrollRegion item = new RowScrollRegion(467);
+			RowScrollRegion item2 = new RowScrollRegion(-289);
+			Infragistics.Win.Appearance appearance33 = new Infragistics.Win.Appearance();
+			UltraGridBand band6 = new UltraGridBand("", -1);
+			UltraGridColumn column39 = new UltraGridColumn("JobCoPrincipalID", 0);
+			UltraGridColumn column40 = new UltraGridColumn("JobID", 1);
+			UltraGridColumn column41 = new UltraGridColumn("CoPrincipalID", 2);
+			UltraGridColumn column42 = new UltraGridColumn("Memo", 3);
+			Infragistics.Win.Appearance appearance34 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance35 = new Infragistics.Win.Appearance();
+			UltraGridBand band7 = new UltraGridBand("", -1);
+			UltraGridColumn column43 = new UltraGridColumn("PortID", 0);
+			UltraGridColumn column44 = new UltraGridColumn("PortName", 1);
+			this.UCTransitItem.ItemNotInList += new ItemNotInListEventHandler(this.UCTransitItem_ItemNotInList);
+			this.UCTransitItem.KeyDown += new KeyEventHandler(this.UCTransitItem_KeyDown);
+			this.GBMasterPayMode.Controls.Add(this.UTEMasterNo);
+			this.GBMasterPayMode.Controls.Add(this.UTEHouseNo);
+			this.GBMasterPayMode.Controls.Add(this.ULMasterNo);
+			this.GBMasterPayMode.Controls.Add(this.ultraLabel53);
+			this.GBMasterPayMode.Controls.Add(this.UTEShippingMark);
+			this.GBMasterPayMode.Controls.Add(this.ULShippingMark);
+			this.GBMasterPayMode.Location = new System.Drawing.Point(5, 2);
+			this.GBMasterPayMode.Name = "GBMasterPayMode";
+			this.GBMasterPayMode.Size = new System.Drawing.Size(73, 61);
+			this.GBMasterPayMode.TabIndex = 5;
+			this.GBMasterPayMode.TabStop =false;
+			this.GBMasterPayMode.Text = "MASTER";
+			appearance.BackColor = System.Drawing.Color.White;
+			this.UTEMasterNo.Appearance = appearance;
+			this.UTEMasterNo.BackColor = System.Drawing.Color.White;
+			this.UTEMasterNo.CharacterCasing = CharacterCasing.Upper;
+			this.UTEMasterNo.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
+			this.UTEMasterNo.Location = new System.Drawing.Point(33, -10);
+			this.UTEMasterNo.Name = "UTEMasterNo";
+			this.UTEMasterNo.Size = new System.Drawing.Size(133, 21);
+			this.UTEMasterNo.TabIndex = 3;
+			this.UTEMasterNo.KeyDown += new KeyEventHandler(this.UTEMasterNo_KeyDown);
+			appearance2.BackColor = Color.FromArgb(234, 243, 251);
+			this.UTEHouseNo.Appearance = appearance2;
+			this.UTEHouseNo.BackColor = Color.FromArgb(234, 243, 251);
+			this.UTEHouseNo.CharacterCasing = CharacterCasing.Upper;
+			this.UTEHouseNo.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
+			this.UTEHouseNo.Location = new System.Drawing.Point(-175, -10);
+			this.UTEHouseNo.Name = "UTEHouseNo";
+			this.UTEHouseNo.ReadOnly = true;
+			this.UTEHouseNo.Size = new System.Drawing.Size(133, 21);
+			this.UTEHouseNo.TabIndex = 2;
+			this.UTEHouseNo.TabStop = false;
+			this.UTEHouseNo.KeyDown += new KeyEventHandler(this.UTEHouseNo_KeyDown);
+			appearance3.BackColor = System.Drawing.Color.Transparent;
+			appearance3.FontData.Name = "Microsoft Sans Serif";
+			appearance3.FontData.SizeInPoints = 8f;
+			appearance3.ForeColor = System.Drawing.Color.Blue;
+			appearance3.TextHAlignAsString = "Center";
+			appearance3.TextVAlignAsString = "Middle";
+			this.ULMasterNo.Appearance = appearance3;
+			this.ULMasterNo.Cursor = Cursors.Hand;
+			this.ULMasterNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.ULMasterNo.ImeMode = ImeMode.NoControl;
+			this.ULMasterNo.Location = new System.Drawing.Point(-33, -8);
+			this.ULMasterNo.Name = "ULMasterNo";
+			this.ULMasterNo.Size = new System.Drawing.Size(77, 21);
+			this.ULMasterNo.TabIndex = 46;
+			this.ULMasterNo.Text = "MB/L NO";
+			this.ULMasterNo.Click += new EventHandler(this.ULMasterNo_Click);
+			appearance4.BackColor = System.Drawing.Color.Transparent;
+			appearance4.FontData.Name = "Microsoft Sans Serif";
+			appearance4.FontData.SizeInPoints = 8f;
+			appearance4.TextHAlignAsString = "Center";
+			appearance4.TextVAlignAsString = "Middle";
+			this.ultraLabel53.Appearance = appearance4;
+			this.ultraLabel53.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.ultraLabel53.ImeMode = ImeMode.NoControl;
+			this.ultraLabel53.Location = new System.Drawing.Point(-239, -9);
+			this.ultraLabel53.Name = "ultraLabel53";
+			this.ultraLabel53.Size = new System.Drawing.Size(77, 21);
+			this.ultraLabel53.TabIndex = 45;
+			this.ultraLabel53.Text = "HB/L NO";
+			this.UTEShippingMark.AcceptsReturn = true;
+			appearance5.FontData.Name = "Microsoft Sans Serif";
+			this.UTEShippingMark.Appearance = appearance5;
+			this.UTEShippingMark.CharacterCasing = CharacterCasing.Upper;
+			this.UTEShippingMark.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
+			this.UTEShippingMark.Location = new System.Drawing.Point(-9, 11);
+			this.UTEShippingMark.Multiline = true;
+			this.UTEShippingMark.Name = "UTEShippingMark";
+			this.UTEShippingMark.Scrollbars = ScrollBars.Vertical;
+			this.UTEShippingMark.Size = new System.Drawing.Size(270, 44);
+			this.UTEShippingMark.TabIndex = 10;
+			this.UTEShippingMark.KeyDown += new KeyEventHandler(this.UTEShippingMark_KeyDown);
+			appearance6.ForeColor = System.Drawing.Color.Blue;
+			appearance6.TextHAlignAsString = "Right";
+			this.ULShippingMark.Appearance = appearance6;
+			this.ULShippingMark.Cursor = Cursors.Hand;
+			this.ULShippingMark.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.ULShippingMark.ImeMode = ImeMode.NoControl;
+			this.ULShippingMark.Location = new System.Drawing.Point(-63, 12);
+			this.ULShippingMark.Name = "ULShippingMark";
+			this.ULShippingMark.Size = new System.Drawing.Size(54, 17);
+			this.ULShippingMark.TabIndex = 288;
+			this.ULShippingMark.Text = "唛       头";
+			this.ULShippingMark.Click += new EventHandler(this.ULShippingMark_Click);
+			this.UTEGoodsName.CharacterCasing = CharacterCasing.Upper;
+			this.UTEGoodsName.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
+			this.UTEGoodsName.Location = new System.Drawing.Point(19, 4);
+			this.UTEGoodsName.Name = "UTEGoodsName";
+			this.UTEGoodsName.Size = new System.Drawing.Size(270, 21);
+			this.UTEGoodsName.TabIndex = 9;
+			this.UTEGoodsName.KeyDown += new KeyEventHandler(this.UTEGoodsName_KeyDown);
+			appearance7.TextHAlignAsString = "Right";
+			this.ultraLabel70.Appearance = appearance7;
+			this.ultraLabel70.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.ultraLabel70.ImeMode = ImeMode.NoControl;
+			this.ultraLabel70.Location = new System.Drawing.Point(-35, 8);
+			this.ultraLabel70.Name = "ultraLabel70";
+			this.ultraLabel70.Size = new System.Drawing.Size(54, 17);
+			this.ultraLabel70.TabIndex = 286;
+			this.ultraLabel70.Text = "品       名";
+			appearance8.TextHAlignAsString = "Right";
+			this.ultraLabel89.Appearance = appearance8;
+			this.ultraLabel89.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.ultraLabel89.ImeMode = ImeMode.NoControl;
+			this.ultraLabel89.Location = new System.Drawing.Point(-165, 45);
+			this.ultraLabel89.Name = "ultraLabel89";
+			this.ultraLabel89.Size = new System.Drawing.Size(64, 15);
+			this.ultraLabel89.TabIndex = 269;
+			this.ultraLabel89.Text = "中  转  港";
+			appearance9.FontData.Name = "Microsoft Sans Serif";
+			appearance9.FontData.SizeInPoints = 8f;
+			this.UCEChangKu.Appearance = appearance9;
+			this.UCEChangKu.BackColor = System.Drawing.Color.Transparent;
+			this.UCEChangKu.BackColorInternal = System.Drawing.Color.Transparent;
+			this.UCEChangKu.Enabled = false;
+			this.UCEChangKu.Location = new System.Drawing.Point(423, 69);
+			this.UCEChangKu.Name = "UCEChangKu";
+			this.UCEChangKu.Size = new System.Drawing.Size(14, 16);
+			this.UCEChangKu.TabIndex = 251;
+			this.UCEChangKu.Visible = false;
+			appearance10.FontData.Name = "Microsoft Sans Serif";
+			appearance10.FontData.SizeInPoints = 8f;
+			appearance10.TextHAlignAsString = "Center";
+			appearance10.TextVAlignAsString = "Middle";
+			this.ultraLabel86.Appearance = appearance10;
+			this.ultraLabel86.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.ultraLabel86.ImeMode = ImeMode.NoControl;
+			this.ultraLabel86.Location = new System.Drawing.Point(486, 40);
+			this.ultraLabel86.Name = "ultraLabel86";
+			this.ultraLabel86.Size = new System.Drawing.Size(67, 21);
+			this.ultraLabel86.TabIndex = 261;
+			this.ultraLabel86.Text = "前程运输";
+			this.ultraLabel86.Visible = false;
+			appearance11.FontData.Name = "Microsoft Sans Serif";
+			appearance11.FontData.SizeInPoints = 8f;
+			this.UCEBaoGuan.Appearance = appearance11;
+			this.UCEBaoGuan.BackColor = System.Drawing.Color.Transparent;
+			this.UCEBaoGuan.BackColorInternal = System.Drawing.Color.Transparent;
+			this.UCEBaoGuan.Enabled = false;
+			this.UCEBaoGuan.Location = new System.Drawing.Point(259, 69);
+			this.UCEBaoGuan.Name = "UCEBaoGuan";
+			this.UCEBaoGuan.Size = new System.Drawing.Size(14, 16);
+			this.UCEBaoGuan.TabIndex = 251;
+			this.UCEBaoGuan.Visible = false;
+			appearance12.Cursor = Cursors.Hand;
+			appearance12.ForeColor = Color.FromArgb(0, 0, 192);
+			appearance12.TextHAlignAsString = "Right";
+			appearance12.TextVAlignAsString = "Middle";
+			this.ultraLabel37.Appearance = appearance12;
+			this.ultraLabel37.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.ultraLabel37.ImeMode = ImeMode.NoControl;
+			this.ultraLabel37.Location = new System.Drawing.Point(279, 39);
+			this.ultraLabel37.Name = "ultraLabel37";
+			this.ultraLabel37.Size = new System.Drawing.Size(54, 23);
+			this.ultraLabel37.TabIndex = 249;
+			this.ultraLabel37.Text = "运输公司";
+			this.ultraLabel37.Visible = false;
+			appearance13.FontData.Name = "Microsoft Sans Serif";
+			appearance13.FontData.SizeInPoints = 8f;
+			this.UCEHuoDai.Appearance = appearance13;
+			this.UCEHuoDai.BackColor = System.Drawing.Color.Transparent;
+			this.UCEHuoDai.BackColorInternal = System.Drawing.Color.Transparent;
+			this.UCEHuoDai.Enabled = false;
+			this.UCEHuoDai.Location = new System.Drawing.Point(259, 43);
+			this.UCEHuoDai.Name = "UCEHuoDai";
+			this.UCEHuoDai.Size = new System.Drawing.Size(14, 16);
+			this.UCEHuoDai.TabIndex = 250;
+			this.UCEHuoDai.Visible = false;
+			appearance14.Cursor = Cursors.Hand;
+			appearance14.ForeColor = Color.FromArgb(0, 0, 192);
+			appearance14.TextHAlignAsString = "Right";
+			appearance14.TextVAlignAsString = "Middle";
+			this.ultraLabel33.Appearance = appearance14;
+			this.ultraLabel33.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.ultraLabel33.ImeMode = ImeMode.NoControl;
+			this.ultraLabel33.Location = new System.Drawing.Point(113, 65);
+			this.ultraLabel33.Name = "ultraLabel33";
+			this.ultraLabel33.Size = new System.Drawing.Size(54, 23);
+			this.ultraLabel33.TabIndex = 247;
+			this.ultraLabel33.Text = "报关公司";
+			this.ultraLabel33.Visible = false;
+			appearance15.Cursor = Cursors.Hand;
+			appearance15.ForeColor = Color.FromArgb(0, 0, 192);
+			appearance15.TextHAlignAsString = "Right";
+			appearance15.TextVAlignAsString = "Middle";
+			this.ultraLabel45.Appearance = appearance15;
+			this.ultraLabel45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.ultraLabel45.ImeMode = ImeMode.NoControl;
+			this.ultraLabel45.Location = new System.Drawing.Point(279, 65);
+			this.ultraLabel45.Name = "ultraLabel45";
+			this.ultraLabel45.Size = new System.Drawing.Size(54, 23);
+			this.ultraLabel45.TabIndex = 249;
+			this.ultraLabel45.Text = "仓库公司";
+			this.ultraLabel45.Visible = false;
+			appearance16.FontData.Name = "Microsoft Sans Serif";
+			this.UCChangKuBranch.Appearance = appearance16;
+			band.ColHeadersVisible = false;
+			column.Header.VisiblePosition = 0;
+			column.Hidden = true;
+			column2.Header.VisiblePosition = 1;
+			column2.Width = 192;
+			band.Columns.AddRange(new object[]
+			{
+				column,
+				column2
+			});
+			band.SummaryFooterCaption = "Grand Summaries";
+			this.UCChangKuBranch.DisplayLayout.BandsSerializer.Add(band);
+			this.UCChangKuBranch.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
+			this.UCChangKuBranch.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.UCChangKuBranch.Location = new System.Drawing.Point(333, 65);
+			this.UCChangKuBranch.Name = "UCChangKuBranch";
+			this.UCChangKuBranch.Size = new System.Drawing.Size(88, 22);
+			this.UCChangKuBranch.TabIndex = 248;
+			this.UCChangKuBranch.ValueMember = "BranchID";
+			this.UCChangKuBranch.Visible = false;
+			this.UCChangKuBranch.Leave += new EventHandler(this.UCChangKuBranch_Leave);
+			appearance17.TextHAlignAsString = "Right";
+			appearance17.TextVAlignAsString = "Middle";
+			this.ultraLabel31.Appearance = appearance17;
+			this.ultraLabel31.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.ultraLabel31.ImeMode = ImeMode.NoControl;
+			this.ultraLabel31.Location = new System.Drawing.Point(113, 39);
+			this.ultraLabel31.Name = "ultraLabel31";
+			this.ultraLabel31.Size = new System.Drawing.Size(54, 23);
+			this.ultraLabel31.TabIndex = 72;
+			this.ultraLabel31.Text = "货代公司";
+			this.ultraLabel31.Visible = false;
+			appearance18.FontData.Name = "Microsoft Sans Serif";
+			this.UCYunShuBranch.Appearance = appearance18;
+			band2.ColHeadersVisible = false;
+			column3.Header.VisiblePosition = 0;
+			column3.Hidden = true;
+			column4.Header.VisiblePosition = 1;
+			column4.Width = 192;
+			band2.Columns.AddRange(new object[]
+			{
+				column3,
+				column4
+			});
+			band2.SummaryFooterCaption = "Grand Summaries";
+			this.UCYunShuBranch.DisplayLayout.BandsSerializer.Add(band2);
+			this.UCYunShuBranch.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
+			this.UCYunShuBranch.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.UCYunShuBranch.Location = new System.Drawing.Point(333, 39);
+			this.UCYunShuBranch.Name = "UCYunShuBranch";
+			this.UCYunShuBranch.Size = new System.Drawing.Size(88, 22);
+			this.UCYunShuBranch.TabIndex = 248;
+			this.UCYunShuBranch.ValueMember = "BranchID";
+			this.UCYunShuBranch.Visible = false;
+			this.UCYunShuBranch.Leave += new EventHandler(this.UCYunShuBranch_Leave);
+			appearance19.FontData.Name = "Microsoft Sans Serif";
+			this.UCHuoDaiBranch.Appearance = appearance19;
+			band3.ColHeadersVisible = false;
+			column5.Header.VisiblePosition = 0;
+			column5.Hidden = true;
+			column6.Header.VisiblePosition = 1;
+			column6.Width = 192;
+			band3.Columns.AddRange(new object[]
+			{
+				column5,
+				column6
+			});
+			band3.SummaryFooterCaption = "Grand Summaries";
+			this.UCHuoDaiBranch.DisplayLayout.BandsSerializer.Add(band3);
+			this.UCHuoDaiBranch.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
+			this.UCHuoDaiBranch.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.UCHuoDaiBranch.Location = new System.Drawing.Point(169, 39);
+			this.UCHuoDaiBranch.Name = "UCHuoDaiBranch";
+			this.UCHuoDaiBranch.ReadOnly = true;
+			this.UCHuoDaiBranch.Size = new System.Drawing.Size(88, 22);
+			this.UCHuoDaiBranch.TabIndex = 40;
+			this.UCHuoDaiBranch.ValueMember = "BranchID";
+			this.UCHuoDaiBranch.Visible = false;
+			appearance20.FontData.Name = "Microsoft Sans Serif";
+			this.UCBaoGuanBranch.Appearance = appearance20;
+			band4.ColHeadersVisible = false;
+			column7.Header.VisiblePosition = 0;
+			column7.Hidden = true;
+			column8.Header.VisiblePosition = 1;
+			column8.Width = 192;
+			band4.Columns.AddRange(new object[]
+			{
+				column7,
+				column8
+			});
+			band4.SummaryFooterCaption = "Grand Summaries";
+			this.UCBaoGuanBranch.DisplayLayout.BandsSerializer.Add(band4);
+			this.UCBaoGuanBranch.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
+			this.UCBaoGuanBranch.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.UCBaoGuanBranch.Location = new System.Drawing.Point(169, 65);
+			this.UCBaoGuanBranch.Name = "UCBaoGuanBranch";
+			this.UCBaoGuanBranch.Size = new System.Drawing.Size(88, 22);
+			this.UCBaoGuanBranch.TabIndex = 246;
+			this.UCBaoGuanBranch.ValueMember = "BranchID";
+			this.UCBaoGuanBranch.Visible = false;
+			this.UCBaoGuanBranch.Leave += new EventHandler(this.UCBaoGuanBranch_Leave);
+			appearance21.FontData.Name = "Microsoft Sans Serif";
+			appearance21.FontData.SizeInPoints = 8f;
+			this.UCEYunShu.Appearance = appearance21;
+			this.UCEYunShu.BackColor = System.Drawing.Color.Transparent;
+			this.UCEYunShu.BackColorInternal = System.Drawing.Color.Transparent;
+			this.UCEYunShu.Enabled = false;
+			this.UCEYunShu.Location = new System.Drawing.Point(423, 43);
+			this.UCEYunShu.Name = "UCEYunShu";
+			this.UCEYunShu.Size = new System.Drawing.Size(14, 16);
+			this.UCEYunShu.TabIndex = 251;
+			this.UCEYunShu.Visible = false;
+			appearance22.ForeColor = System.Drawing.Color.Blue;
+			appearance22.TextHAlignAsString = "Right";
+			appearance22.TextVAlignAsString = "Middle";
+			this.ULSourceID.Appearance = appearance22;
+			this.ULSourceID.Cursor = Cursors.Hand;
+			this.ULSourceID.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.ULSourceID.ImeMode = ImeMode.NoControl;
+			this.ULSourceID.Location = new System.Drawing.Point(46, 43);
+			this.ULSourceID.Name = "ULSourceID";
+			this.ULSourceID.Size = new System.Drawing.Size(64, 21);
+			this.ULSourceID.TabIndex = 121;
+			this.ULSourceID.Text = "来    源";
+			this.ULSourceID.Click += new EventHandler(this.ULSourceID_Click);
+			this.groupBox32.Location = new System.Drawing.Point(333, 26);
+			this.groupBox32.Name = "groupBox32";
+			this.groupBox32.Size = new System.Drawing.Size(2, 62);
+			this.groupBox32.TabIndex = 41;
+			this.groupBox32.TabStop = false;
+			this.UTEGoodsDesc.AcceptsReturn = true;
+			appearance23.FontData.Name = "Microsoft Sans Serif";
+			this.UTEGoodsDesc.Appearance = appearance23;
+			this.UTEGoodsDesc.CharacterCasing = CharacterCasing.Upper;
+			this.UTEGoodsDesc.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
+			this.UTEGoodsDesc.Location = new System.Drawing.Point(778, 18);
+			this.UTEGoodsDesc.Multiline = true;
+			this.UTEGoodsDesc.Name = "UTEGoodsDesc";
+			this.UTEGoodsDesc.Scrollbars = ScrollBars.Vertical;
+			this.UTEGoodsDesc.Size = new System.Drawing.Size(226, 50);
+			this.UTEGoodsDesc.TabIndex = 11;
+			this.UTEGoodsDesc.KeyDown += new KeyEventHandler(this.UTEGoodsDesc_KeyDown);
+			appearance24.TextHAlignAsString = "Right";
+			this.ultraLabel29.Appearance = appearance24;
+			this.ultraLabel29.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.ultraLabel29.ImeMode = ImeMode.NoControl;
+			this.ultraLabel29.Location = new System.Drawing.Point(726, 22);
+			this.ultraLabel29.Name = "ultraLabel29";
+			this.ultraLabel29.Size = new System.Drawing.Size(54, 17);
+			this.ultraLabel29.TabIndex = 289;
+			this.ultraLabel29.Text = "交单地址";
+			this.UGGoods.Cursor = Cursors.Default;
+			appearance25.BackColor = Color.FromArgb(240, 246, 254);
+			this.UGGoods.DisplayLayout.Appearance = appearance25;
+			appearance26.TextHAlignAsString = "Center";
+			column9.CellAppearance = appearance26;
+			column9.Header.Caption = "柜型";
+			column9.Header.VisiblePosition = 1;
+			column9.Width = 75;
+			column10.CharacterCasing = CharacterCasing.Upper;
+			column10.Header.Caption = "柜号";
+			column10.Header.VisiblePosition = 0;
+			column10.Width = 148;
+			column11.CharacterCasing = CharacterCasing.Upper;
+			column11.Header.Caption = "封号";
+			column11.Header.VisiblePosition = 2;
+			column11.Width = 97;
+			appearance27.TextHAlignAsString = "Center";
+			column12.CellAppearance = appearance27;
+			column12.Header.Caption = "件数";
+			column12.Header.VisiblePosition = 4;
+			column12.Hidden = true;
+			column12.Width = 49;
+			appearance28.TextHAlignAsString = "Center";
+			column13.CellAppearance = appearance28;
+			column13.Header.Caption = "包装";
+			column13.Header.VisiblePosition = 5;
+			column13.Hidden = true;
+			column13.Width = 69;
+			appearance29.TextHAlignAsString = "Center";
+			column14.CellAppearance = appearance29;
+			column14.Header.Caption = "毛重(KGS)";
+			column14.Header.VisiblePosition = 6;
+			column14.Hidden = true;
+			column14.Width = 103;
+			appearance30.TextHAlignAsString = "Center";
+			column15.CellAppearance = appearance30;
+			column15.Header.Caption = "体积(CBM)";
+			column15.Header.VisiblePosition = 7;
+			column15.Hidden = true;
+			column15.Width = 81;
+			column16.CellMultiLine = DefaultableBoolean.True;
+			column16.Header.Caption = "备注";
+			column16.Header.VisiblePosition = 12;
+			column16.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
+			column16.Width = 461;
+			column17.Header.Caption = "货物简码";
+			column17.Header.VisiblePosition = 8;
+			column17.Hidden = true;
+			column18.Header.Caption = "作业编号";
+			column18.Header.VisiblePosition = 9;
+			column18.Hidden = true;
+			column19.CellActivation = Activation.Disabled;
+			column19.Header.Caption = "派车号";
+			column19.Header.VisiblePosition = 11;
+			column19.Hidden = true;
+			column19.Width = 99;
+			column20.Header.VisiblePosition = 13;
+			column20.Hidden = true;
+			column21.Header.Caption = "商品名称";
+			column21.Header.VisiblePosition = 3;
+			column21.Width = 174;
+			column22.Header.VisiblePosition = 14;
+			column22.Hidden = true;
+			column23.Header.Caption = "仓库信息";
+			column23.Header.VisiblePosition = 15;
+			column23.Hidden = true;
+			column23.Width = 75;
+			column24.Header.Caption = "车牌号";
+			column24.Header.VisiblePosition = 16;
+			column24.Hidden = true;
+			column24.Width = 74;
+			column25.Header.Caption = "司机";
+			column25.Header.VisiblePosition = 17;
+			column25.Hidden = true;
+			column25.Width = 73;
+			column26.Header.Caption = "司机手机";
+			column26.Header.VisiblePosition = 18;
+			column26.Hidden = true;
+			column26.Width = 79;
+			column27.Header.Caption = "发车时间";
+			column27.Header.VisiblePosition = 19;
+			column27.Hidden = true;
+			column27.MaskDataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+			column27.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+			column27.MaskInput = "####-##-## ##:##";
+			column27.Width = 78;
+			column28.Header.Caption = "预计运行时间";
+			column28.Header.VisiblePosition = 20;
+			column28.Hidden = true;
+			column28.MaskDataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+			column28.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+			column28.MaskInput = "##小时##分";
+			column28.Width = 85;
+			column29.Header.Caption = "实际到达时间";
+			column29.Header.VisiblePosition = 21;
+			column29.Hidden = true;
+			column29.MaskDataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+			column29.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+			column29.MaskInput = "####-##-## ##:##";
+			column29.Width = 86;
+			column30.Header.Caption = "预计离开时间";
+			column30.Header.VisiblePosition = 22;
+			column30.Hidden = true;
+			column30.MaskDataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+			column30.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+			column30.MaskInput = "####-##-## ##:##";
+			column30.Width = 87;
+			column31.Header.Caption = "实际离开时间";
+			column31.Header.VisiblePosition = 23;
+			column31.Hidden = true;
+			column31.MaskDataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+			column31.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+			column31.MaskInput = "####-##-## ##:##";
+			column31.Width = 77;
+			column32.Header.Caption = "订舱号";
+			column32.Header.VisiblePosition = 10;
+			column32.Hidden = true;
+			column33.Header.Caption = "备注1";
+			column33.Header.VisiblePosition = 24;
+			column33.Hidden = true;
+			column33.Width = 75;
+			column34.Header.VisiblePosition = 25;
+			column34.Hidden = true;
+			column35.Header.VisiblePosition = 26;
+			column35.Hidden = true;
+			column36.Header.VisiblePosition = 27;
+			column36.Hidden = true;
+			column37.Header.VisiblePosition = 28;
+			column37.Hidden = true;
+			column38.Header.VisiblePosition = 29;
+			column38.Hidden = true;
+			band5.Columns.AddRange(new object[]
+			{
+				column9,
+				column10,
+				column11,
+				column12,
+				column13,
+				column14,
+				column15,
+				column16,
+				column17,
+				column18,
+				column19,
+				column20,
+				column21,
+				column22,
+				column23,
+				column24,
+				column25,
+				column26,
+				column27,
+				column28,
+				column29,
+				column30,
+				column31,
+				column32,
+				column33,
+				column34,
+				column35,
+				column36,
+				column37,
+				column38
+			});
+			band5.SummaryFooterCaption = "Grand Summaries";
+			this.UGGoods.DisplayLayout.BandsSerializer.Add(band5);
+			appearance32.BackColor = Color.FromArgb(239, 243, 255);
+			this.UGGoods.DisplayLayout.CaptionAppearance = appearance32;
+			this.UGGoods.DisplayLayout.Override.HeaderStyle = HeaderStyle.WindowsXPCommand;
+			this.UGGoods.DisplayLayout.Override.RowSelectorNumberStyle = RowSelectorNumberStyle.ListIndex;
+			item.ScrollPosition = 0;
+			item2.ScrollPosition = 0;
+			this.UGGoods.DisplayLayout.RowScrollRegions.Add(item);
+			this.UGGoods.DisplayLayout.RowScrollRegions.Add(item2);
+			this.UGGoods.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.UGGoods.Location = new System.Drawing.Point(1, 139);
+			this.UGGoods.Name = "UGGoods";
+			this.UGGoods.Size = new System.Drawing.Size(1003, 239);
+			this.UGGoods.TabIndex = 9;
+			this.UGGoods.Text = "货柜信息";
+			this.UGGoods.AfterCellUpdate += new CellEventHandler(this.UGGoods_AfterCellUpdate);
+			this.UGGoods.InitializeLayout += new InitializeLayoutEventHandler(this.UGGoods_InitializeLayout);
+			this.UGGoods.InitializeRow += new InitializeRowEventHandler(this.UGGoods_InitializeRow);
+			this.UCSelectCustomsBroker.Location = new System.Drawing.Point(60, 48);
+			this.UCSelectCustomsBroker.Name = "UCSelectCustomsBroker";
+			this.UCSelectCustomsBroker.Size = new System.Drawing.Size(242, 21);
+			this.UCSelectCustomsBroker.TabIndex = 276;
+			this.UCSelectCustomsBroker.Value = resources.GetObject("UCSelectCustomsBroker.Value");
+			this.UCSelectCustomsBroker.KeyDown += new KeyEventHandler(this.UCSelectCustomsBroker_KeyDown);
+			this.UCJobContactCustomsBroker.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.UCJobContactCustomsBroker.Location = new System.Drawing.Point(305, 47);
+			this.UCJobContactCustomsBroker.Name = "UCJobContactCustomsBroker";
+			this.UCJobContactCustomsBroker.Size = new System.Drawing.Size(24, 22);
+			this.UCJobContactCustomsBroker.TabIndex = 1;
+			this.groupBox1.Controls.Add(this.UGJobCoPrincipal);
+			this.groupBox1.Location = new System.Drawing.Point(821, 383);
+			this.groupBox1.Name = "groupBox1";
+			this.groupBox1.Size = new System.Drawing.Size(181, 102);
+			this.groupBox1.TabIndex = 38;
+			this.groupBox1.TabStop = false;
+			this.groupBox1.Text = "协助人";
+			this.UGJobCoPrincipal.Anchor = ((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left);
+			appearance33.BackColor = Color.FromArgb(240, 246, 254);
+			this.UGJobCoPrincipal.DisplayLayout.Appearance = appearance33;
+			band6.ColHeadersVisible = false;
+			column39.Header.VisiblePosition = 0;
+			column39.Hidden = true;
+			column40.Header.VisiblePosition = 1;
+			column40.Hidden = true;
+			column41.Header.VisiblePosition = 2;
+			column42.Header.VisiblePosition = 3;
+			column42.Hidden = true;
+			band6.Columns.AddRange(new object[]
+			{
+				column39,
+				column40,
+				column41,
+				column42
+			});
+			this.UGJobCoPrincipal.DisplayLayout.BandsSerializer.Add(band6);
+			appearance34.BackColor = Color.FromArgb(239, 243, 255);
+			this.UGJobCoPrincipal.DisplayLayout.CaptionAppearance = appearance34;
+			this.UGJobCoPrincipal.DisplayLayout.Override.HeaderStyle = HeaderStyle.WindowsXPCommand;
+			this.UGJobCoPrincipal.Location = new System.Drawing.Point(7, 19);
+			this.UGJobCoPrincipal.Name = "UGJobCoPrincipal";
+			this.UGJobCoPrincipal.Size = new System.Drawing.Size(168, 77);
+			this.UGJobCoPrincipal.TabIndex = 50;
+			this.UGJobCoPrincipal.Text = "协助人";
+			this.UGJobCoPrincipal.InitializeLayout += new InitializeLayoutEventHandler(this.UGJobCoPrincipal_InitializeLayout);
+			this.UCSelectCustomer.Location = new System.Drawing.Point(60, 19);
+			this.UCSelectCustomer.Name = "UCSelectCustomer";
+			this.UCSelectCustomer.Size = new System.Drawing.Size(242, 21);
+			this.UCSelectCustomer.TabIndex = 0;
+			this.UCSelectCustomer.Value = resources.GetObject("UCSelectCustomer.Value");
+			this.UCSelectCustomer.VisibleChanged += new EventHandler(this.UCSelectCustomer_VisibleChanged);
+			this.UCSelectCustomer.KeyDown += new KeyEventHandler(this.UCSelectCustomer_KeyDown);
+			this.UCSelectCustomer.Leave += new EventHandler(this.UCSelectCustomer_Leave);
+			this.UCJobContactCustomer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.UCJobContactCustomer.Location = new System.Drawing.Point(306, 18);
+			this.UCJobContactCustomer.Name = "UCJobContactCustomer";
+			this.UCJobContactCustomer.Size = new System.Drawing.Size(24, 22);
+			this.UCJobContactCustomer.TabIndex = 11;
+			appearance35.FontData.Name = "Microsoft Sans Serif";
+			this.UCPOL.Appearance = appearance35;
+			band7.ColHeadersVisible = false;
+			column43.Header.VisiblePosition = 0;
+			column43.Hidden = true;
+			column44.Header.Caption = "名称";
+			column44.Header.VisiblePosition = 1;
+			column44.Width = 96;
+			band7.Columns.AddRange(new object[]
+			{
+				column43,
+				column44
+			});
+			band7.SummaryFooterCaption = "Grand Summaries";
+			this.UCPOL.DisplayLayout.BandsSerializer.Add(band7);
+			this.UCPOL.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
+			this.UCPOL.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
+			this.UCPOL.Location = new System.Drawing.Point(432, 19);
+			this.UCPOL.Name = "UCPOL";
+			this.UCPOL.Size = new System.Drawing.Size(111, 22);
+			this.UCPOL.TabIndex = 16;
+			this.UCPOL.ValueMember = "PortID";
+			this.UCPOL.ItemNotInList += new ItemNotInListEventHandler(this.UCPOL_ItemNotInList);
+			this.UCPOL.KeyDown += new KeyEventHandler(this.UCPOL_KeyDown);
+			this.UCPOL.Leave += new EventHandler(this.UCPOL_Leave);
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace RENRILIA.Cargo.WinCargo
+{
+    partial class frmJobIndonMng
+    {
+    }
+}

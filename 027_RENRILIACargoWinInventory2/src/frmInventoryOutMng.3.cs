@@ -1,0 +1,215 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Resources;
+using System.Windows.Forms;
+
+using RENRILIA.Base.Base;
+using RENRILIA.Base.ComLib;
+namespace RENRILIA.Cargo.WinInventory2
+{
+    public partial class frmInventoryOutMng : frmBaseMng
+    {       
+        /// <summary>
+        /// Each SetChildIndex to 0 brings a control forward; later calls end topmost.
+        /// </summary>
+        private void InitializeComponentPart5()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmInventoryOutMng));
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
+            appearance10.FontData.Name = "Microsoft Sans Serif";
+            this.UTEEnterGoodsNo.Appearance = appearance10;
+            this.UTEEnterGoodsNo.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.UTEEnterGoodsNo.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.VisualStudio2005;
+            this.UTEEnterGoodsNo.Location = new System.Drawing.Point(318, 12);
+            this.UTEEnterGoodsNo.Name = "UTEEnterGoodsNo";
+            this.UTEEnterGoodsNo.Size = new System.Drawing.Size(150, 23);
+            this.UTEEnterGoodsNo.TabIndex = 392;
+            this.UTEEnterGoodsNo.Visible = false;
+            appearance15.BackColorAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
+            this.ultraLabel11.Appearance = appearance15;
+            this.ultraLabel11.Location = new System.Drawing.Point(1059, 280);
+            this.ultraLabel11.Name = "ultraLabel11";
+            this.ultraLabel11.Size = new System.Drawing.Size(68, 13);
+            this.ultraLabel11.TabIndex = 393;
+            this.ultraLabel11.Text = "出仓编号";
+            this.ultraLabel11.Visible = false;
+            // 
+            // CBISNeedCollection
+            // 
+            this.CBISNeedCollection.AutoSize = true;
+            this.CBISNeedCollection.Enabled = false;
+            this.CBISNeedCollection.Location = new System.Drawing.Point(629, 67);
+            this.CBISNeedCollection.Name = "CBISNeedCollection";
+            this.CBISNeedCollection.Size = new System.Drawing.Size(96, 16);
+            this.CBISNeedCollection.TabIndex = 418;
+            this.CBISNeedCollection.Text = "是否需要收款";
+            this.CBISNeedCollection.UseVisualStyleBackColor = true;
+            this.CBISNeedCollection.Visible = false;
+            // 
+            // CBISCollection
+            // 
+            this.CBISCollection.AutoSize = true;
+            this.CBISCollection.Enabled = false;
+            this.CBISCollection.Location = new System.Drawing.Point(735, 67);
+            this.CBISCollection.Name = "CBISCollection";
+            this.CBISCollection.Size = new System.Drawing.Size(84, 16);
+            this.CBISCollection.TabIndex = 419;
+            this.CBISCollection.Text = "是否已收款";
+            this.CBISCollection.UseVisualStyleBackColor = true;
+            this.CBISCollection.Visible = false;
+
+            c1SizerLight1.SetAutoResize(this, true);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(189, 219, 255);
+            this.ClientSize = new System.Drawing.Size(877, 626);
+            this.Controls.Add(this.UCConsignee);
+            this.Controls.Add(this.UCSelectCoagent);
+            this.Controls.Add(this.CBISCollection);
+            this.Controls.Add(this.UTEPhone);
+            this.Controls.Add(this.ultraLabel16);
+            this.Controls.Add(this.CBISNeedCollection);
+            this.Controls.Add(this.ultraLabel17);
+            this.Controls.Add(this.UTEAddress);
+            this.Controls.Add(this.ultraLabel13);
+            this.Controls.Add(this.UTEEnterGoodsNo);
+            this.Controls.Add(this.UTEContact);
+            this.Controls.Add(this.ultraLabel11);
+            this.Controls.Add(this.ultraLabel14);
+            this.Controls.Add(this.UTEInventoryMngID);
+            this.Controls.Add(this.UCDDCFFee);
+            this.Controls.Add(this.ultraLabel9);
+            this.Controls.Add(this.ultraLabel5);
+            this.Controls.Add(this.UCDDTruckFee);
+            this.Controls.Add(this.UCJobStatus);
+            this.Controls.Add(this.ultraLabel36);
+            this.Controls.Add(this.UDTEDateEnterData);
+            this.Controls.Add(this.UDTESettleFlagDate);
+            this.Controls.Add(this.ultraLabel1);
+            this.Controls.Add(this.ultraLabel72);
+            this.Controls.Add(this.UButtonClose);
+            this.Controls.Add(this.UButtonSave);
+            this.Controls.Add(this.ultraGroupBox4);
+            this.Controls.Add(this.UBTaxInvoice);
+            this.Controls.Add(this.UDDBMansifter);
+            this.Controls.Add(this.ultraLabel15);
+            this.Controls.Add(this.ultraTabControl2);
+            this.Controls.Add(this.ultraLabel7);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "frmInventoryOutMng";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "出仓信息";
+            this.Load += new System.EventHandler(this.frmInventoryMng_Load);
+            this.Controls.SetChildIndex(this.ultraLabel7, 0);
+            this.Controls.SetChildIndex(this.ultraTabControl2, 0);
+            this.Controls.SetChildIndex(this.ultraLabel15, 0);
+            this.Controls.SetChildIndex(this.UDDBMansifter, 0);
+            this.Controls.SetChildIndex(this.UBTaxInvoice, 0);
+            this.Controls.SetChildIndex(this.ultraGroupBox4, 0);
+            this.Controls.SetChildIndex(this.UButtonSave, 0);
+            this.Controls.SetChildIndex(this.UButtonClose, 0);
+            this.Controls.SetChildIndex(this.ultraLabel72, 0);
+            this.Controls.SetChildIndex(this.ultraLabel1, 0);
+            this.Controls.SetChildIndex(this.UDTESettleFlagDate, 0);
+            this.Controls.SetChildIndex(this.UDTEDateEnterData, 0);
+            this.Controls.SetChildIndex(this.ultraLabel36, 0);
+            this.Controls.SetChildIndex(this.UCJobStatus, 0);
+            this.Controls.SetChildIndex(this.UCDDTruckFee, 0);
+            this.Controls.SetChildIndex(this.ultraLabel5, 0);
+            this.Controls.SetChildIndex(this.ultraLabel9, 0);
+            this.Controls.SetChildIndex(this.UCDDCFFee, 0);
+            this.Controls.SetChildIndex(this.UTEInventoryMngID, 0);
+            this.Controls.SetChildIndex(this.ultraLabel14, 0);
+            this.Controls.SetChildIndex(this.ultraLabel11, 0);
+            this.Controls.SetChildIndex(this.UTEContact, 0);
+            this.Controls.SetChildIndex(this.UTEEnterGoodsNo, 0);
+            this.Controls.SetChildIndex(this.ultraLabel13, 0);
+            this.Controls.SetChildIndex(this.UTEAddress, 0);
+            this.Controls.SetChildIndex(this.ultraLabel17, 0);
+            this.Controls.SetChildIndex(this.CBISNeedCollection, 0);
+            this.Controls.SetChildIndex(this.ultraLabel16, 0);
+            this.Controls.SetChildIndex(this.UTEPhone, 0);
+            this.Controls.SetChildIndex(this.CBISCollection, 0);
+            this.Controls.SetChildIndex(this.UCSelectCoagent, 0);
+            this.Controls.SetChildIndex(this.UBClose, 0);
+            this.Controls.SetChildIndex(this.UCConsignee, 0);
+            this.Controls.SetChildIndex(this.UBSave, 0);
+            this.ultraTabPageControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).EndInit();
+            this.ultraGroupBox1.ResumeLayout(false);
+            this.ultraGroupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UTESO)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCWareHouseName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCgroupbox)).EndInit();
+            this.UCgroupbox.ResumeLayout(false);
+            this.UCgroupbox.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UCOutType)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDSOutTypeManner)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTETruckNumber)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEDriverMobile)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEYOUNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEDriverName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEZJName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCInventoryContact)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox7)).EndInit();
+            this.ultraGroupBox7.ResumeLayout(false);
+            this.ultraGroupBox7.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UGOutInventory)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEOrderDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEQianshouRen)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
+            this.ultraTabPageControl4.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.UDDInventoryGoodsNO)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox9)).EndInit();
+            this.ultraGroupBox9.ResumeLayout(false);
+            this.ultraGroupBox9.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UCBranchProfit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEProfit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCProfitMoneyType)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGFeePayout)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGFeeIncome)).EndInit();
+            this.ultraTabPageControl6.ResumeLayout(false);
+            this.PNLGrossProfitAccount.ResumeLayout(false);
+            this.PNLGrossProfitAccount.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UCBranchProfitAccount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEProfitAccount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCProfitMoneyTypeAccount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEDisplayAccountDisabled)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGInvoice)).EndInit();
+            this.ultraTabPageControl5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.UGJobLog)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDDPayer)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCConsignee)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEPhone)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEContact)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEAddress)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEDateEnterData)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCDDCFFee)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCDDTruckFee)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTabControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox4)).EndInit();
+            this.ultraGroupBox4.ResumeLayout(false);
+            this.ultraGroupBox4.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEUpdateTime)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCUpdateID)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCSales)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCCreator)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEEntryDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCBranch)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTabControl2)).EndInit();
+            this.ultraTabControl2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.c1SizerLight1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTESettleFlagDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCJobStatus)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEInventoryMngID)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.comboBoxHz2Py1)).EndInit();
+            this.ultraTabPageControl2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.UTEEnterGoodsNo)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace RENRILIA.Cargo.WinInventory
+{
+    partial class frmInventoryOutMng
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+    }
+}
