@@ -1,6 +1,5 @@
 using System;
 using RENRILIA.Base.WinMain;
-using RENRILIA.Base.WinMain.Service;
 using RENRILIA.Base.SystemFrameworks;
 
 namespace RENRILIA.Base.WinSysMng

@@ -256,11 +256,10 @@ namespace RENRILIA.Base.WinSysMng
 		{
             try
             {
-                // The DataSet is not accepted after a successful save, so HasChanges stays true.
-                // Closing will ask again and may resend the same edits.
-                bool bRet = this.WSLayer.SaveTextTemplate(this.dsTextTemplate);
+                bool bRet = WSLayer.SaveTextTemplate(this.dsTextTemplate);
                 if (bRet)
                 {
+                    this.dsTextTemplate.AcceptChanges();
                     Helper.MsgInformation("Message.Save.OK");
                 }
 
@@ -388,7 +387,7 @@ namespace RENRILIA.Base.WinSysMng
                 {
                     if (DialogResult.Yes == Helper.MsgConfirm("相关模版已经修改,是否保存?"))
                     {
-                        bRet = this.WSLayer.SaveTextTemplate(this.dsTextTemplate);
+                        bRet = WSLayer.SaveTextTemplate(this.dsTextTemplate);
                         if (bRet)
                         {
                             this.dsTextTemplate.AcceptChanges();

@@ -5,7 +5,6 @@ using RENRILIA.Cargo.PublicBase.PublicWebService;
 using System.Windows.Forms;
 using Microsoft.Web.Services3;
 using System.Net;
-using RENRILIA.Log;
 
 namespace RENRILIA.Cargo.PublicBase{
 	public partial class PublicWSLayer{

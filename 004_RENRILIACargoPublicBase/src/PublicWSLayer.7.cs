@@ -17,7 +17,7 @@ namespace RENRILIA.Cargo.PublicBase
     /// </summary>
     public partial class PublicWSLayer
     {
-        public const string IG_WEBSERVICEURI_KEY = "WebServiceCargo";
+        // IG_WEBSERVICEURI_KEY: declared with the other constants in PublicWSLayer.cs.
 
         #region 报价管理
 
@@ -1298,7 +1298,7 @@ namespace RENRILIA.Cargo.PublicBase
 
             if (serviceUri != null)
             {
-                service.Url = "http://cargo-services.example:25358/RENRILIACargoPublic_WebService/Service.asmx";
+                service.Url = serviceUri;
             }
             else
             {
@@ -1327,7 +1327,7 @@ namespace RENRILIA.Cargo.PublicBase
 
             if (serviceUri != null)
             {
-                service.Url = "http://cargo-services.example:25358/RENRILIACargoPublic_WebService/Service.asmx";
+                service.Url = serviceUri;
             }
             else
             {
@@ -1352,7 +1352,7 @@ namespace RENRILIA.Cargo.PublicBase
 
             if (dataServiceUrl != null)
             {
-                service.Url = "http://cargo-services.example:25358/RENRILIACargoPublic_WebService/Service.asmx";
+                service.Url = dataServiceUrl;
             }
             else
             {

@@ -81,6 +81,7 @@ namespace RENRILIA.Cargo.Common.Data {
         public const string CONSIGNEEADDRESS_FIELD = "ConsigneeAddress";
         public const string CONSIGNEENAME_FIELD = "ConsigneeName";
         public const string APPLYRESULTID_FIELD = "ApplyResultID";
+        public const string _ApplyResultID = APPLYRESULTID_FIELD;
         public const string APPLYRESULTDESC_FIELD = "ApplyResultDesc";
         public const string CREATOR_FIELD = "Creator";
         public const string CREATETIME_FIELD = "CreateTime";

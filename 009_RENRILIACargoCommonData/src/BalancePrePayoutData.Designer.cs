@@ -30,6 +30,7 @@ namespace RENRILIA.Cargo.Common.Data
         public const string FUNDER_FIELD = "Funder"; 
         public const string FUNDDATE_FIELD = "FundDate"; 
         public const string PREPAYOUTSTATUSID_FIELD = "PrePayoutStatusID"; 
+        public const string _PrePayoutStatusID = PREPAYOUTSTATUSID_FIELD;
         public const string EXCHANGERATE_FIELD = "ExChangeRate"; 
         public const string FUNDTYPEID_FIELD = "FundTypeID"; 
         public const string FUNDBRANCHID_FIELD = "FundBranchID"; 

@@ -19,6 +19,7 @@ namespace RENRILIA.Cargo.Common.Data {
         public const string EXPECTDATE_FIELD = "ExpectDate";
         public const string APPLYDESC_FIELD = "ApplyDesc";
         public const string APPLYRESULTID_FIELD = "ApplyResultID";
+        public const string _ApplyResultID = APPLYRESULTID_FIELD;
         public const string APPLYRESULTDESC_FIELD = "ApplyResultDesc";
         public const string CREATOR_FIELD = "Creator";
         public const string CREATETIME_FIELD = "CreateTime";

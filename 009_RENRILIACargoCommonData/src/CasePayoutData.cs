@@ -25,6 +25,7 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string AUDITER_FIELD = "Auditer";
 		public const string AUDITERTIME_FIELD = "AuditerTime";
 		public const string CASEPAYOUTSTATUSID_FIELD = "CasePayoutStatusID";
+		public const string _CasePayoutStatusID = CASEPAYOUTSTATUSID_FIELD;
 		public const string MEMO_FIELD = "Memo";
 		public const string PAYOBJECTTYPEID_FIELD = "PayObjectTypeID";
 		public const string PAYDATE_FIELD = "PayDate";

@@ -26,6 +26,9 @@ namespace RENRILIA.Cargo.Common.Data
 	}
 	
 
+		/// <summary>The "CoagentInvoiceHeader" table.</summary>
+		public DataTable CoagentInvoiceHeader { get { return this.Tables[COAGENTINVOICEHEADER_TABLE]; } }
+
 		public CoagentInvoiceHeaderData() {
 			BuildDataTables();
 		}

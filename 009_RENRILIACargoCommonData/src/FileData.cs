@@ -52,6 +52,9 @@ using System.Data;
                 base(info, context) {
         }
         
+        /// <summary>The "File" table.</summary>
+        public DataTable File { get { return this.Tables[FILE_TABLE]; } }
+
         /// <summary>
         /// Creates the empty "File" table.
         /// </summary>

@@ -32,6 +32,9 @@ namespace RENRILIA.Cargo.Common.Data {
                 base(info, context) {
         }
         
+        /// <summary>The "FileItem" table.</summary>
+        public System.Data.DataTable FileItem { get { return this.Tables[FILEITEM_TABLE]; } }
+
         /// <summary>
         /// The default constructor builds the FileItem table; the serialization constructor does
         /// not, since the table is restored from the stream.

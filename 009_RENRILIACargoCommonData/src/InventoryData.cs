@@ -102,6 +102,15 @@ namespace RENRILIA.Cargo.Common.Data {
             c1.Add(UNITNUMBER_FIELD, typeof(decimal));
             c1.Add(CFAMOUNT_FIELD, typeof(decimal));
             c1.Add(GOODSDESCNAME_FIELD, typeof(string));
+            // columns the inventory screens read and write
+            t1.Columns.Add("InventoryMngDetialID", typeof(string));
+            t1.Columns.Add("InventoryGoodsNO", typeof(string));
+            t1.Columns.Add("POD", typeof(string));
+            t1.Columns.Add("PickTypeID", typeof(string));
+            t1.Columns.Add("GoodsPiece", typeof(string));
+            t1.Columns.Add("Piece2", typeof(decimal));
+            t1.Columns.Add("InventoryStatus", typeof(string));
+            t1.Columns.Add("TEUNo", typeof(decimal));
             this.Tables.Add(t1);
         }
     }

@@ -131,6 +131,22 @@ namespace RENRILIA.Cargo.Common.Data {
             colscoll.Add(ZJNAME_FIELD				, typeof(string));
             colscoll.Add(FREEDATE_FIELD				, typeof(DateTime));
 
+            // columns the inventory screens read and write
+            oTable.Columns.Add("CoagentID", typeof(string));
+            oTable.Columns.Add("CreateID", typeof(string));
+            oTable.Columns.Add("CreateTime", typeof(DateTime));
+            oTable.Columns.Add("UpdateID", typeof(string));
+            oTable.Columns.Add("UpdateTime", typeof(DateTime));
+            oTable.Columns.Add("SalesID", typeof(string));
+            oTable.Columns.Add("SettleFlagDate", typeof(DateTime));
+            oTable.Columns.Add("InventoryType", typeof(string));
+            oTable.Columns.Add("WarehouseNameID", typeof(string));
+            oTable.Columns.Add("OutType", typeof(string));
+            oTable.Columns.Add("OrderDate", typeof(DateTime));
+            oTable.Columns.Add("ISNeedCollection", typeof(bool));
+            oTable.Columns.Add("ISCollection", typeof(bool));
+            oTable.Columns.Add("Receiver", typeof(string));
+            oTable.Columns.Add("IsDispatch", typeof(bool));
             this.Tables.Add(oTable);
         }
         #endregion

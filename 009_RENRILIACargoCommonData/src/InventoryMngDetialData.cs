@@ -75,6 +75,26 @@ namespace RENRILIA.Cargo.Common.Data
 			tInventoryMngDetialColumns.Add(PLACES_FIELD, typeof(string));
 			tInventoryMngDetialColumns.Add(GOODSDESCNAME_FIELD, typeof(string));
 			tInventoryMngDetialColumns.Add(GOODSSTATUSID_FIELD, typeof(string));
+			// columns the inventory screens read and write
+			tInventoryMngDetial.Columns.Add("InventoryGoodsNO", typeof(string));
+			tInventoryMngDetial.Columns.Add("Piece2", typeof(decimal));
+			tInventoryMngDetial.Columns.Add("OneBoxGoodsPiece", typeof(decimal));
+			tInventoryMngDetial.Columns.Add("Shelflife", typeof(string));
+			tInventoryMngDetial.Columns.Add("GoodsProductionDate", typeof(string));
+			tInventoryMngDetial.Columns.Add("GoodsExpiredDate", typeof(string));
+			tInventoryMngDetial.Columns.Add("TEUNo", typeof(decimal));
+			tInventoryMngDetial.Columns.Add("PlaceOrigin", typeof(string));
+			tInventoryMngDetial.Columns.Add("Damage", typeof(bool));
+			tInventoryMngDetial.Columns.Add("DamageNum", typeof(string));
+			tInventoryMngDetial.Columns.Add("overDamage", typeof(string));
+			tInventoryMngDetial.Columns.Add("DamageRemarks", typeof(string));
+			tInventoryMngDetial.Columns.Add("length", typeof(decimal));
+			tInventoryMngDetial.Columns.Add("width", typeof(decimal));
+			tInventoryMngDetial.Columns.Add("height", typeof(decimal));
+			tInventoryMngDetial.Columns.Add("CreateID", typeof(string));
+			tInventoryMngDetial.Columns.Add("CreateTime", typeof(DateTime));
+			tInventoryMngDetial.Columns.Add("UpdateID", typeof(string));
+			tInventoryMngDetial.Columns.Add("UpdateTime", typeof(DateTime));
 			Tables.Add(tInventoryMngDetial);
 			
 		}

@@ -54,6 +54,14 @@ namespace RENRILIA.Cargo.Common.Data {
 			columns.Add(TRUCKJOBCREATEID_FIELD, typeof(System.String));
 			columns.Add(TRUCKJOBCREATETIME_FIELD, typeof(System.DateTime));
 			columns.Add(TRUCKJOBID_FIELD, typeof(System.String));
+			// columns the inventory screens read and write
+			table.Columns.Add("PackTypeID", typeof(string));
+			table.Columns.Add("ContainerSizeID", typeof(string));
+			table.Columns.Add("ContainerNumber", typeof(string));
+			table.Columns.Add("SealNumber", typeof(string));
+			table.Columns.Add("Piece", typeof(int));
+			table.Columns.Add("GrossWeight", typeof(decimal));
+			table.Columns.Add("Measurement", typeof(decimal));
 			Tables.Add(table);
 		}
 

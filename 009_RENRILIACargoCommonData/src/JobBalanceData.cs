@@ -207,6 +207,10 @@ namespace RENRILIA.Cargo.Common.Data {
 
             // The table is registered only after all columns are in place, so ordinal positions
             // match the order of the Add calls above.
+            // columns the inventory screens read and write
+            dataTable.Columns.Add("JobBLFileID", typeof(string));
+            dataTable.Columns.Add("CollectionAddressID", typeof(string));
+            dataTable.Columns.Add("InventoryGoodsNO", typeof(string));
             base.Tables.Add(dataTable);
         }
     }

@@ -150,6 +150,9 @@ public class JobBalanceInfoData : DataSet
         dcc.Add(TRUCKJDOWNADDRESS_FIELD, typeof(string)); 
         #endregion
 
+        // columns the inventory screens read and write
+        dt.Columns.Add("CollectionAddressID", typeof(string));
+        dt.Columns.Add("InventoryGoodsNO", typeof(string));
         // Adds the finished table to the set.
         Tables.Add(dt);
     }

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections;
 using RENRILIA.Base.Common.Data;
-using RENRILIA.Base.Common.Utility;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.BusinessRules;
 

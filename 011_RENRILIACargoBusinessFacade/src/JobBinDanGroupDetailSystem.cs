@@ -1,6 +1,5 @@
 using System;
 using RENRILIA.Base.Common.Data;
-using RENRILIA.Base.Common.Utility;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.BusinessRules;
 

@@ -2,7 +2,6 @@ using System;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Common.Data;
-using RENRILIA.Base.Common.Sql;
 using System.Data;
 
 namespace RENRILIA.Cargo.BusinessFacade

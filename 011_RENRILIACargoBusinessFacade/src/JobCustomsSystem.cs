@@ -5,7 +5,6 @@ namespace RENRILIA.Cargo.BusinessFacade
 	using RENRILIA.Base.Common;
 	using RENRILIA.Base.Common.Data;
 	using RENRILIA.Cargo.Common.Data;
-	using RENRILIA.Base.Common.Exceptions;
 	using RENRILIA.Cargo.BusinessRules;
 
 	/// <summary>

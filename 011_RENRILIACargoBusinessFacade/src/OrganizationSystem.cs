@@ -1,6 +1,5 @@
 using System;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Base.Common.Sql;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Common.Data;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using RENRILIA.Base.Common.Data;
-using RENRILIA.Base.Common.Utility;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.BusinessRules;
 

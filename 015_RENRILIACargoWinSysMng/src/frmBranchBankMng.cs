@@ -819,7 +819,8 @@ namespace RENRILIA.Cargo.WinSysMng
 				}
 				if("M" == mode)				//	如果为修改 [M]
 				{
-					branchbank = Cargo.Base.WSLayer.GetBranchBankByBranchBankID(id);
+					branchbank = new BranchBankData();
+					branchbank.Merge(Cargo.Base.WSLayer.GetBranchBankByBranchBankID(id));
 
 					SetControlsValue();					
 				}				

@@ -2,7 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinTask;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Shared;
 
@@ -53,7 +52,7 @@ namespace RENRILIA.Cargo.WinSysMng
                         mfileContent = RENRILIA.Base.Base.Helper.ZipFileToByte(fullFileName);//本机的压缩方法
 
 						//根据id查询出合作伙伴合同信息
-						CoagentContractData dsContract = RENRILIA.Cargo.Base.WSLayer.GetCoagentContractByCondition(string.Format(" WHERE CoagentID='{0}'",(id + "").Replace("'", "''")));
+						DataSet dsContract = RENRILIA.Cargo.Base.WSLayer.GetCoagentContractByCondition(string.Format(" WHERE CoagentID='{0}'",(id + "").Replace("'", "''")));
 						DataRow dr = null;
 						if (dsContract == null || dsContract.Tables[0].Rows.Count == 0)
 						{
@@ -208,7 +207,7 @@ namespace RENRILIA.Cargo.WinSysMng
 
 		private void UBSubmitApprove_Click(object sender, System.EventArgs e)
 		{
-			RENRILIA.Cargo.WinTask.frmTaskSimpleNew frm = new RENRILIA.Cargo.WinTask.frmTaskSimpleNew();
+			dynamic frm = RENRILIA.Base.Base.Helper.CreateForm("RENRILIA.Cargo.WinTask.dll", "RENRILIA.Cargo.WinTask.frmTaskSimpleNew");
 			frm.taskCatalog = "Coagent";
 			frm.taskerID = RENRILIA.Base.Base.Helper.operatorID;
 			frm.taskSumm = "合作伙伴:" + this.UTECoagentNameCN.Text.Trim() + "等待您的审批！";

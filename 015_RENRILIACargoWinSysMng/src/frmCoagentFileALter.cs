@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 
 using RENRILIA.Base.WinMain;
-using RENRILIA.Base.CommonLibrary;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
@@ -27,7 +26,7 @@ namespace RENRILIA.Cargo.WinSysMng
 		private Infragistics.Win.Misc.UltraLabel ultraLabel3;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFilleDesc;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFileName;
-		private System.Data.DataSet dsCoagentFile=new CoagentFileData();
+		private CoagentFileData dsCoagentFile=new CoagentFileData();
 		private System.Windows.Forms.OpenFileDialog OFDBrowse;
 		private string fullFileName=string.Empty;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel4;

@@ -416,7 +416,7 @@ namespace RENRILIA.Cargo.WinSysMng
         /// 合作伙伴数据集
         /// </summary>
 
-        RENRILIA.Cargo.Common.Data.CoagentData dsCoagent = new RENRILIA.Cargo.Common.Data.CoagentData();
+        System.Data.DataSet dsCoagent = new RENRILIA.Cargo.Common.Data.CoagentData();
         System.ComponentModel.IContainer components = null;
         RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectCoagent;
         private System.Windows.Forms.GroupBox groupBox2;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.WinSysMng;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 
@@ -276,7 +275,7 @@ namespace RENRILIA.Cargo.WinSysMng
                     }
 
                     // Only a true result gives feedback. A false result shows nothing here.
-                    if (WSLayer.SaveMergeCoagent(strList, strS, Helper.operatorID))
+                    if (WSLayer.SaveMergeCoagent(strList.ToArray(), strS, Helper.operatorID))
                     {
                         Helper.MsgInformation("保存成功！");
                     }

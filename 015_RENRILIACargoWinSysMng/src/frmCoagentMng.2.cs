@@ -4,13 +4,11 @@ using System.Windows.Forms;
 using RENRILIA.Base.WinSysMng;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.BaseGlobalObj;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Collections.Generic;
 using LHHComLib;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Base.StringProcessing;
 
 
 

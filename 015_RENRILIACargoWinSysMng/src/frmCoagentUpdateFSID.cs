@@ -38,7 +38,7 @@ namespace RENRILIA.Cargo.WinSysMng
 		/// <summary>
 		/// Holds the result of the last search, and it is the dataset that Save sends.
 		/// </summary>
-		CoagentData dscoagent;
+		DataSet dscoagent;
 
 		public frmCoagentUpdateFSID()
 		{

@@ -6,9 +6,7 @@ using System.Data;
 using System.IO;
 using System.Resources;
 using LHHComLib;
-using LHHComLib.Common;
 using RENRILIA.Base.WinMain;
-using RENRILIA.Cargo.WinCargo;
 using Infragistics.Excel;
 
 namespace RENRILIA.Cargo.WinSysMng

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.Net;
 
 using RENRILIA.Base.WinMain;
-using RENRILIA.Base.CommonLibrary;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;

@@ -13,7 +13,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using LHHComLib;
 using Infragistics.Win.Misc;
-using LHHComLib.DBAccess.SQL;
 
 namespace RENRILIA.Cargo.WinSysMng
 {

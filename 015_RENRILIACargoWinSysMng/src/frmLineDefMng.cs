@@ -22,7 +22,7 @@ namespace RENRILIA.Cargo.WinSysMng
 		private Infragistics.Win.UltraWinGrid.UltraCombo UCRegion2;
 		private Infragistics.Win.Misc.UltraLabel ULCoagentStatus;
 		private Infragistics.Win.UltraWinGrid.UltraCombo UCLine;
-		private System.Data.DataSet dsLineDef;
+		private LineDefData dsLineDef;
 		private System.Windows.Forms.CurrencyManager cm;
 		/// <summary>
 		/// 必需的设计器变量。
@@ -353,7 +353,8 @@ namespace RENRILIA.Cargo.WinSysMng
 				}
 				if("M" == mode)
 				{
-					dsLineDef = WSLayer.GetLineDefByLineDefID(id);
+					dsLineDef = new LineDefData();
+					dsLineDef.Merge(WSLayer.GetLineDefByLineDefID(id));
 					SetBindings();
 					cm = (CurrencyManager)this.BindingContext[dsLineDef.Tables["LineDef"]];
 					// The edited record is expected to be the first row of the returned table.

@@ -371,7 +371,8 @@ namespace RENRILIA.Cargo.WinSysMng
 				}
 				if ("M" == this.mode)
 				{
-					dsLineDef = WSLayer.GetLineDefByLineDefID(this.id);
+					dsLineDef = new LineDefData();
+					dsLineDef.Merge(WSLayer.GetLineDefByLineDefID(this.id));
 					this.SetBindings();
 					cm = (CurrencyManager)this.BindingContext[dsLineDef.Tables["LineDef"]];
 					// Edit the first row of the returned dataset.

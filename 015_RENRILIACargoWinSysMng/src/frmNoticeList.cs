@@ -377,7 +377,7 @@ namespace RENRILIA.Cargo.WinSysMng
                     try
                     {
                         Cursor.Current = Cursors.WaitCursor;
-                        RENRILIA.Cargo.WinCargo.frmJobMng ff = new RENRILIA.Cargo.WinCargo.frmJobMng();
+                        frmBaseMng ff = (frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmJobMng");
                         ff.MdiParent = this.MdiParent;
                         ff.mode = "M";
                         // The job form is opened as an MDI child of this form's parent. It is not

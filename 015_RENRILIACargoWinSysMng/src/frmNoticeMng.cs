@@ -18,7 +18,6 @@ using RENRILIA.Base.WinMain;
 
 
 using RENRILIA.Base.Common;
-using RENRILIA.Cargo.WinCargo;
 
 
 namespace RENRILIA.Cargo.WinSysMng

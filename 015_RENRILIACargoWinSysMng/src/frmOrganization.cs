@@ -10,7 +10,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
-using RENRILIA.Cargo.WinSysMng.baseDataImport;
 
 namespace RENRILIA.Cargo.WinSysMng
 {

@@ -69,7 +69,8 @@ namespace RENRILIA.Cargo.WinSysMng
                     // Single quotes are doubled because the value is put into the SQL text of the
                     // condition.
                     string strCondition = string.Format("where {0}='{1}'", "BranchID", Helper.GetDBString(this.dsOrg.Tables["Organization"].Rows[0]["BranchID"]).Replace("'", "''"));
-                    this.dsBranch = WSLayer.GetBranchByCondition(strCondition);
+                    this.dsBranch = new BranchData();
+                    this.dsBranch.Merge(WSLayer.GetBranchByCondition(strCondition));
 
                     // A branch row is used only when exactly one matches. Otherwise empty sets are
                     // made, and the save path creates a new branch and partner.
@@ -83,7 +84,8 @@ namespace RENRILIA.Cargo.WinSysMng
                         this.UTEBranchShort.Value = Helper.GetDBString(this.dsBranch.Tables["Branch"].Rows[0]["BranchShort"]);
 
                         strCondition = string.Format("where {0}='{1}'", "CoagentID", Helper.GetDBString(this.dsBranch.Tables["Branch"].Rows[0]["CoagentID"]).Replace("'", "''"));
-                        this.dsCoagent = WSLayer.GetCoagentByCondition(strCondition);
+                        this.dsCoagent = new CoagentData();
+                        this.dsCoagent.Merge(WSLayer.GetCoagentByCondition(strCondition));
                     }
                     else
                     {

@@ -8,8 +8,6 @@ using System.Resources;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using LHHComLib;
-using LHHComLib.Common;
-using LHHComLib.TypeHelper;
 using RENRILIA.Base.WinMain;
 
 namespace RENRILIA.Cargo.WinSysMng

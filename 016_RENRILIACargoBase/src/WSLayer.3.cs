@@ -10,9 +10,6 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.Common;
 
-using PELNENO.ComLib;
-using PELNENO.ComLib.DataAccess;
-using PELNENO.ComLib.SecurityGuard;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -4,6 +4,7 @@ using System.Net;
 using System.Windows.Forms;
 
 using RENRILIA.Base.Common;
+using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base.WebService;
 
 namespace RENRILIA.Cargo.Base

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Web.Services.Protocols;
 using System.Net;
-using RENRILIA.Base.CachingData;
 using RENRILIA.Base;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base.WebService;

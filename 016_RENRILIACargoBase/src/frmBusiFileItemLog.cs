@@ -78,12 +78,12 @@ namespace RENRILIA.Cargo.Base
 
             // 根据传入的条件，获取已修改的项目列表
             string where = "";
-            where = string.Format("where {0}='{1}'", BusiFileItemData.BusiFileID_FldName, safeBusiFileId);
+            where = string.Format("where {0}='{1}'", BusiFileItemData.BUSIFILEID_FIELD, safeBusiFileId);
             dsKeyList = WSLayer.GetBusiFileItemByCondition(where);
 
 
             // 获取指定的修改历史
-            where = string.Format("where {0}='{1}'", BusiFileItemLogData.BusiFileID_FldName, safeBusiFileId);
+            where = string.Format("where {0}='{1}'", BusiFileItemLogData.BUSIFILEID_FIELD, safeBusiFileId);
             BusiFileItemLogData data = WSLayer.GetBusiFileItemLogByCondition(where);
             dsKeyModifyList = data.Copy();
 
@@ -149,7 +149,7 @@ namespace RENRILIA.Cargo.Base
             {
                 string busiFileItemID = this.UGModifyKeyList.ActiveRow.Cells["BusiFileItemID"].Value.ToString();
 
-                string filter = string.Format("{0}='{1}'", BusiFileItemLogData.BusiFileItemID_FldName, busiFileItemID);
+                string filter = string.Format("{0}='{1}'", BusiFileItemLogData.BUSIFILEITEMID_FIELD, busiFileItemID);
 
                 // Filter and sort are applied to a fresh copy on each activation. The cached set's
                 // default view is never changed by picking a field.
@@ -159,7 +159,7 @@ namespace RENRILIA.Cargo.Base
                 dv.RowFilter = filter;
                 // Sorting on create time descending puts the newest value first, including the
                 // appended current value.
-                dv.Sort = string.Format("{0} Desc", BusiFileItemLogData.CreateTime_FldName);
+                dv.Sort = string.Format("{0} Desc", BusiFileItemLogData.CREATETIME_FIELD);
                 this.UGBusiFileItemLog.DataSource = dv;
                 this.UGBusiFileItemLog.DataBind();
             }
@@ -168,7 +168,7 @@ namespace RENRILIA.Cargo.Base
         private void UGBusiFileItemLog_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
             // Makes the creator column show operator names instead of ids.
-            e.Layout.Bands[0].Columns[BusiFileItemLogData.CreaterID_FldName].ValueList = e.Layout.ValueLists["Operator"];
+            e.Layout.Bands[0].Columns[BusiFileItemLogData.CREATERID_FIELD].ValueList = e.Layout.ValueLists["Operator"];
         }
 
         private void UBClose_Click(object sender, EventArgs e)

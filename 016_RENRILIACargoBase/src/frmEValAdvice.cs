@@ -61,11 +61,9 @@ namespace RENRILIA.Cargo.Base {
                     BHelper.EValModle.AcceptChanges();
                     string localPath = Helper.startupPath + "\\LocalDB\\EVal\\EValModle.xml";
 
-                    // Precedence applies Replace to the literal path only, so the file written is
-                    // startupPath\LocalDB\EVal\EValModleFunction + machine ID + ".xml", e.g.
-                    // "EValModleFunctionPC01.xml" for machine "PC01". EValModle.xml itself is only
-                    // used for its extension.
-                    string fileName = Helper.startupPath + "\\LocalDB\\EVal\\EValModleFunction.xml".Replace(new FileInfo(localPath).Extension, "")
+                    // The module cache goes to this machine's copy of EValModle.xml (machine ID
+                    // before the extension), where the walkthrough reads it back.
+                    string fileName = Helper.startupPath + "\\LocalDB\\EVal\\EValModle.xml".Replace(new FileInfo(localPath).Extension, "")
                         + Helper.GetMachineID() + new FileInfo(localPath).Extension;
                     BHelper.EValModle.WriteXml(fileName);
                 }

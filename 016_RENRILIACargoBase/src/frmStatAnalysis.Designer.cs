@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.UltraChart.Shared.Styles;
 using RENRILIA.Base.Base;
-using Infragistics.UltraChart.Data;
 using System.Drawing;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinChart;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.SystemFrameworks;
 using Infragistics.UltraChart.Shared.Styles;
-using Infragistics.UltraChart.Data.Series;
 
 
 namespace RENRILIA.Cargo.Base
@@ -23,7 +22,7 @@ namespace RENRILIA.Cargo.Base
 
             if (!string.IsNullOrEmpty(coagentID))
             {
-                ULCoagentName.Text = this.BHelper.GetCoagentNameCN(coagentID);
+                ULCoagentName.Text = BHelper.GetCoagentNameCN(coagentID);
             }
 
             // Assigning this raises UOSType_ValueChanged, which does the first fetch and bind, so

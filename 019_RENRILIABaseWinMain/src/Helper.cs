@@ -32,7 +32,7 @@ namespace RENRILIA.Base.WinMain
 	/// <summary>
 	/// 系统的公共方法
 	/// </summary>
-	public class Helper
+	public partial class Helper
 	{
 		#region 常数
 		public const string forbidChars = ("' %");//禁止输入的特殊字符
@@ -239,6 +239,12 @@ namespace RENRILIA.Base.WinMain
 				WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + ex.ToString());
 				throw (ex);
 			}
+		}
+
+		// 统一UltraGrid显示方式 可以编辑, keeping the grid's own caption
+		public static void InitUltraGridWithEdit(UltraGrid ultraWinGrid)
+		{
+			InitUltraGridWithEdit(ultraWinGrid, ultraWinGrid.Text);
 		}
 
 		/// <summary>
@@ -1554,7 +1560,7 @@ namespace RENRILIA.Base.WinMain
                 //创建一个文件流写入压缩后的文件
                 FileStream fsWriteFile = new FileStream(zipedFile, FileMode.Create, FileAccess.Write);
                 //对要压缩的文件利用剪贴板形式以只读形式创建文件流
-                BZip2.Compress(File.OpenRead(fileToZip), fsWriteFile, 4096);
+                BZip2.Compress(File.OpenRead(fileToZip), fsWriteFile, true, 4096);
                 fsWriteFile.Close();
             }
             catch (Exception ex)
@@ -1575,7 +1581,7 @@ namespace RENRILIA.Base.WinMain
                 //创建一个文件流写入压缩后的文件
                 FileStream fsWriteFile = new FileStream(upzipedFile, FileMode.Create, FileAccess.Write);
                 //对要压缩的文件利用剪贴板形式以只读形式创建文件流
-                BZip2.Decompress(File.OpenRead(fileToUnZip), fsWriteFile);
+                BZip2.Decompress(File.OpenRead(fileToUnZip), fsWriteFile, true);
                 fsWriteFile.Close();
             }
             catch (Exception ex)
@@ -1596,7 +1602,7 @@ namespace RENRILIA.Base.WinMain
                 //创建一个文件流写入压缩后的文件
                 MemoryStream msWriteFile = new MemoryStream();
 
-                BZip2.Compress(instream, msWriteFile, 4096);
+                BZip2.Compress(instream, msWriteFile, true, 4096);
                 byte[] outbytes = msWriteFile.GetBuffer();
                 msWriteFile.Close();
                 return outbytes;
@@ -1620,7 +1626,7 @@ namespace RENRILIA.Base.WinMain
                 //创建一个文件流写入压缩后的文件
                 MemoryStream msWriteFile = new MemoryStream();
 
-                BZip2.Compress(fi, msWriteFile, 4096);
+                BZip2.Compress(fi, msWriteFile, true, 4096);
                 byte[] outbytes = msWriteFile.GetBuffer();
                 msWriteFile.Close();
                 return outbytes;
@@ -1644,7 +1650,7 @@ namespace RENRILIA.Base.WinMain
 
                 MemoryStream msFile = new MemoryStream(b.Length);
 
-                BZip2.Decompress(msZipFile, msFile);
+                BZip2.Decompress(msZipFile, msFile, true);
                 byte[] outbytes = msFile.GetBuffer();
                 msZipFile.Close();
                 msFile.Close();
@@ -1669,7 +1675,7 @@ namespace RENRILIA.Base.WinMain
                 //文件流写入文件
                 FileStream fsWriteFile = new FileStream(fileName, FileMode.Create, FileAccess.Write);
 
-                BZip2.Decompress(msZipFile, fsWriteFile);
+                BZip2.Decompress(msZipFile, fsWriteFile, true);
                 msZipFile.Close();
                 fsWriteFile.Close();
             }
@@ -1839,6 +1845,26 @@ namespace RENRILIA.Base.WinMain
 				uc.DisplayLayout.Bands[0].Columns["ID"].Hidden=true;
 				uc.DisplayLayout.Bands[0].Columns["Memo"].Hidden = true;
 				uc.DataBind();
+			}
+			catch (Exception ex)
+			{
+				WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + ex.ToString());
+				throw (ex);
+			}
+		}
+
+		//绑定Code下拉框（编辑框：每个代码一项，值为ID，文字为中文名）
+		public static void BindUCCode(Infragistics.Win.UltraWinEditors.UltraComboEditor uce, string tableName)
+		{
+			try
+			{
+				DataView dv = new DataView(frmMain.memoryDB.Tables[tableName]);
+				dv.Sort = "DefCN";
+				uce.Items.Clear();
+				foreach (DataRowView drv in dv)
+				{
+					uce.Items.Add(drv["ID"], drv["DefCN"].ToString());
+				}
 			}
 			catch (Exception ex)
 			{

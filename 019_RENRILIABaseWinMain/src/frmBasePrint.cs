@@ -11,9 +11,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Design;
-using DataDynamics.ActiveReports.Export.Pdf;
-using DataDynamics.ActiveReports.Export.Rtf;
-using DataDynamics.ActiveReports.Export.Xls;
 using DataDynamics.ActiveReports.Export.Tiff;
 
 using Infragistics.Win.Misc;

@@ -769,6 +769,20 @@ namespace RENRILIA.Base.WinMain
 			}
 		}
 
+		/// <summary>Whether the base service of WinUI.exe.config answers.</summary>
+		public bool CheckHost()
+		{
+			try
+			{
+				WebServicesLayer.Pulse();
+				return true;
+			}
+			catch
+			{
+				return false;
+			}
+		}
+
 		#region Close Events
 
 		private void frmLogon_Closing(object sender, System.ComponentModel.CancelEventArgs e)

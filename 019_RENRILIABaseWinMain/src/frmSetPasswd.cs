@@ -3,10 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using LH.Common;
-using LH.Common.Funcs;
-using LH.Common.Funcs.Windows.FormTools;
-using LH.Common.Funcs.Windows.Infragistics;
 
 namespace RENRILIA.Base.WinMain {
     public class frmSetPasswd : RENRILIA.Base.WinMain.frmBaseMng {

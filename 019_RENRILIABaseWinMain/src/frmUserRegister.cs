@@ -11,7 +11,7 @@ namespace RENRILIA.Base.WinMain
     public partial class frmUserRegister : RENRILIA.Base.Base.frmBase
     {
         UserRegisterData dsUserRegister = null;
-        public frmLogon frmLogin = null;
+        public frmLogon frmLogin = frmMain.logon;
         public frmUserRegister()
         {
             InitializeComponent();
@@ -26,8 +26,8 @@ namespace RENRILIA.Base.WinMain
                 UTEEMail.Focus();
                 return;
             }
-            // frmLogin must be assigned by the caller before this runs. The host is checked here
-            // because the calls below all go to the server.
+            // frmLogin is the logon window the program kept. The host is checked here because the
+            // calls below all go to the server.
             if (!frmLogin.CheckHost())
             {
                 Helper.MsgInformation("服务器连接失败，请检查服务器地址是否正确。");

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using RENRILIA.Base.Common;
-using RENRILIA.Cargo.Common.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Common;
 

@@ -2,6 +2,7 @@ using System;
 using System.Data;    
 using System.Data.SqlClient;
 using RENRILIA.Base.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 
 namespace RENRILIA.Cargo.DataAccess
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;//引用SQL Server的命名空间
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using Strings = RENRILIA.Base.Common.GStrings;
 using RENRILIA.Cargo.DataAccess;
 
 namespace RENRILIA.Cargo.DataAccess

@@ -9,6 +9,7 @@ using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.DataAccess;
 using RENRILIA.Base.SystemFrameworks;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.DataAccess;
 

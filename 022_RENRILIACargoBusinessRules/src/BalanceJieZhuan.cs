@@ -7,6 +7,7 @@ using RENRILIA.Base.BusinessRules;
 using RENRILIA.Base.DataAccess;
 using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
 using System.Data.SqlClient;
 

@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.BusinessRules;

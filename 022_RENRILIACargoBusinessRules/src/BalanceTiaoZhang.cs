@@ -3,6 +3,7 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.SystemFrameworks;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.DataAccess;
 

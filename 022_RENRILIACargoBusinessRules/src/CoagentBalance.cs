@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using System.Data;
 
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.DataAccess;

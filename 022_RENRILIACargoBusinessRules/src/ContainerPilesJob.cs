@@ -8,10 +8,9 @@ using RENRILIA.Base.SystemFrameworks;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.RuleInterface;
 using RENRILIA.Cargo.DataAccess;
-using RENRILIA.Cargo.Common.Filters;
 #endregion
 
 namespace RENRILIA.Cargo.BusinessRules

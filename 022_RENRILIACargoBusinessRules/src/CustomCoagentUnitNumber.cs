@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 
 using RENRILIA.Base.SystemFrameworks;
 using RENRILIA.Base.DataAccess;
-using RENRILIA.Base.Common.BaseData;
 
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Cargo.Common.Data;

@@ -5,6 +5,7 @@ using RENRILIA.Base.DataAccess;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.DataAccess;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Base.SystemFrameworks;

@@ -4,6 +4,7 @@ using RENRILIA.Base.SystemFrameworks;
 using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Base.Common;
 using System.Data.SqlClient;
 

@@ -5,6 +5,7 @@ using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Cargo.Common.Data;
 using System.Data.SqlClient;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Base.Common;
 
 namespace RENRILIA.Cargo.BusinessRules

@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Collections;
 using RENRILIA.Base.SystemFrameworks;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Base.BusinessRules;

@@ -11,6 +11,7 @@ using RENRILIA.Base.BusinessRules;
 
 using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
 
 namespace RENRILIA.Cargo.BusinessRules

@@ -6,6 +6,7 @@ using RENRILIA.Base.Common;
 using System.Data.OleDb;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Base.SystemFrameworks;
@@ -26,7 +27,7 @@ namespace RENRILIA.Cargo.BusinessRules
             }
             JobBalanceInfoData jobBalanceInfoData = new JobBalanceInfoData();
             //转化对冲账目数据
-            foreach (DataRow row in jobBalanceData.JobBalance.Rows)
+            foreach (DataRow row in jobBalanceData.Tables["JobBalance"].Rows)
             {
                 bool isSettled = false;//是否账目结算
                 object invoiceNo = DBNull.Value;//实开发票
@@ -54,7 +55,7 @@ namespace RENRILIA.Cargo.BusinessRules
                         fundId = vAccountRow["FundID"];
                     }
                 }
-                DataRow rowNew = jobBalanceInfoData.JobBalanceInfo.NewRow();
+                DataRow rowNew = jobBalanceInfoData.Tables["JobBalanceInfo"].NewRow();
                 rowNew["CoagentID"] = row["CoagentID"];
                 rowNew["FeeTypeID"] = row["FeeTypeID"];
                 rowNew["MoneyTypeID"] = row["MoneyTypeID"];
@@ -95,7 +96,7 @@ namespace RENRILIA.Cargo.BusinessRules
                 rowNew["ReceiveRate"] = row["ReceiveRate"];
                 rowNew["TransportMethod"] = row["TransportMethod"];
                 rowNew["PcsAmount"] = row["PcsAmount"];
-                jobBalanceInfoData.JobBalanceInfo.Rows.Add(rowNew);
+                jobBalanceInfoData.Tables["JobBalanceInfo"].Rows.Add(rowNew);
             }
             jobBalanceInfoData.AcceptChanges();
             if (null == jobBalanceInfoData) jobBalanceInfoData = new JobBalanceInfoData();
@@ -120,14 +121,14 @@ namespace RENRILIA.Cargo.BusinessRules
             ApplicationAssert.CheckCondition(jobData != null, "jobData can't be null", ApplicationAssert.LineNumber);
             #region Job与JobBalance 联动状态开始
             //修改前的Job状态
-            string jobStatusID = jobData.Job.Rows[0]["JobStatusID"].ToString();
+            string jobStatusID = jobData.Tables["Job"].Rows[0]["JobStatusID"].ToString();
             #endregion
 
             SqlConnection cn = new SqlConnection(GConfiguration.ConnectionString);
             SqlTransaction tran = null;
 
             //判断JobGoods是否做领单动作
-            foreach (DataRow rowJobGoodsData in jobGoodsData.JobGoods.Rows)
+            foreach (DataRow rowJobGoodsData in jobGoodsData.Tables["JobGoods"].Rows)
             {
                 row = (DataRow)rowJobGoodsData;
                 #region 自动创建JobGoodsID主键
@@ -158,10 +159,10 @@ namespace RENRILIA.Cargo.BusinessRules
 
                 }
                 #endregion
-                if (jobData.Job.Rows[0].RowState != DataRowState.Added && (row.RowState != DataRowState.Deleted))
+                if (jobData.Tables["Job"].Rows[0].RowState != DataRowState.Added && (row.RowState != DataRowState.Deleted))
                 {
                     //将新创建的分单的关联当前Job的ID
-                    row["JobID"] = jobData.Job.Rows[0]["JobID"];
+                    row["JobID"] = jobData.Tables["Job"].Rows[0]["JobID"];
                 }
             }
             //将新创建附件的关联Job的ID
@@ -171,26 +172,26 @@ namespace RENRILIA.Cargo.BusinessRules
                 if (row.RowState == DataRowState.Added)
                 {
                     row["FileItemID"] = new FileItem().NextFileItemID();//创建FileItem主键
-                    row["BusinessID"] = jobData.Job.Rows[0]["JobID"];
+                    row["BusinessID"] = jobData.Tables["Job"].Rows[0]["JobID"];
                 }
             }
 
             //将新创建的装柜信息的关联Job的ID
-            foreach (DataRow rowContainerInfo in containerInfoData.ContainerInfo.Rows)
+            foreach (DataRow rowContainerInfo in containerInfoData.Tables["ContainerInfo"].Rows)
             {
                 row = (DataRow)rowContainerInfo;
                 if (row.RowState == DataRowState.Added)
                 {
                     row["ContainerInfoID"] = new ContainerInfo().NextContainerInfoID();//创建ContainerInfo主键
                 }
-                if (jobData.Job.Rows[0].RowState != DataRowState.Added && (row.RowState != DataRowState.Deleted))
+                if (jobData.Tables["Job"].Rows[0].RowState != DataRowState.Added && (row.RowState != DataRowState.Deleted))
                 {
                     //将新创建的分单的关联当前Job的ID
-                    row["JobID"] = jobData.Job.Rows[0]["JobID"];
+                    row["JobID"] = jobData.Tables["Job"].Rows[0]["JobID"];
                 }
             }
             //将新创建的日志记录的关联当前Job的ID
-            foreach (DataRow rowJobLogData in jobLogData.JobLog.Rows)
+            foreach (DataRow rowJobLogData in jobLogData.Tables["JobLog"].Rows)
             {
                 row = (DataRow)rowJobLogData;
                 #region 自动创建JobLogID主键
@@ -199,15 +200,15 @@ namespace RENRILIA.Cargo.BusinessRules
                     row["JobLogID"] = new JobLog().NextJobLogID();
                 }
                 #endregion
-                if (jobData.Job.Rows[0].RowState != DataRowState.Added && (row.RowState != DataRowState.Deleted))
+                if (jobData.Tables["Job"].Rows[0].RowState != DataRowState.Added && (row.RowState != DataRowState.Deleted))
                 {
                     //将新创建的分单的关联当前Job的ID
-                    row["JobID"] = jobData.Job.Rows[0]["JobID"];
+                    row["JobID"] = jobData.Tables["Job"].Rows[0]["JobID"];
                 }
             }
 
             //将新创建的通知日志记录的关联当前Job的ID
-            foreach (DataRow rowTaskData in jobNoticeData.JobNotice.Rows)
+            foreach (DataRow rowTaskData in jobNoticeData.Tables["JobNotice"].Rows)
             {
                 row = (DataRow)rowTaskData;
                 #region 自动创建JobNoticeID主键
@@ -216,15 +217,15 @@ namespace RENRILIA.Cargo.BusinessRules
                     row["JobNoticeID"] = new JobNotice().NextJobNoticeID();
                 }
                 #endregion
-                if (jobData.Job.Rows[0].RowState != DataRowState.Added && (row.RowState != DataRowState.Deleted))
+                if (jobData.Tables["Job"].Rows[0].RowState != DataRowState.Added && (row.RowState != DataRowState.Deleted))
                 {
                     //将新创建的分单的关联当前Job的ID
-                    row["JobID"] = jobData.Job.Rows[0]["JobID"];
+                    row["JobID"] = jobData.Tables["Job"].Rows[0]["JobID"];
                 }
             }
 
             //将新创建JobCoPrincipal的关联的当前Job的ID
-            foreach (DataRow rowJobCoPrincipal in jobCoPrincipalData.JobCoPrincipal.Rows)
+            foreach (DataRow rowJobCoPrincipal in jobCoPrincipalData.Tables["JobCoPrincipal"].Rows)
             {
                 row = rowJobCoPrincipal;
                 //创建JobCoPrincipal主键
@@ -233,24 +234,24 @@ namespace RENRILIA.Cargo.BusinessRules
                     row["JobCoPrincipalID"] = new JobCoPrincipal().NextJobCoPrincipalID();
                 }
 
-                if (jobData.Job.Rows[0].RowState != DataRowState.Added && (row.RowState != DataRowState.Deleted))
+                if (jobData.Tables["Job"].Rows[0].RowState != DataRowState.Added && (row.RowState != DataRowState.Deleted))
                 {
                     //将新创建的委托方的关联当前Job的ID
-                    row["JobID"] = jobData.Job.Rows[0]["JobID"];
+                    row["JobID"] = jobData.Tables["Job"].Rows[0]["JobID"];
                 }
             }
             #region 处理账目信息
             DataSet jobBalanceData;
-            if (jobData.Job.Rows[0].RowState == DataRowState.Added)//如果新建job
+            if (jobData.Tables["Job"].Rows[0].RowState == DataRowState.Added)//如果新建job
             {
                 jobBalanceData = new JobBalanceData();
             }
             else
             {
-                jobBalanceData = new JobBalance().GetJobBalanceByCondition("WHERE JobID='" + jobData.Job.Rows[0]["JobID"].ToString().Replace("'", "''") + "'");        
+                jobBalanceData = new JobBalance().GetJobBalanceByCondition("WHERE JobID='" + jobData.Tables["Job"].Rows[0]["JobID"].ToString().Replace("'", "''") + "'");        
             }
             ArrayList accountIDList = new ArrayList();
-            foreach (DataRow jobBalanceInfoRow in jobBalanceInfoData.JobBalanceInfo.Rows)
+            foreach (DataRow jobBalanceInfoRow in jobBalanceInfoData.Tables["JobBalanceInfo"].Rows)
             {
                 if (jobBalanceInfoRow.RowState == DataRowState.Added)
                 {
@@ -264,7 +265,7 @@ namespace RENRILIA.Cargo.BusinessRules
                         jobBalanceRow["BalanceStatusID"] = "Normal";
                     jobBalanceRow["CoagentID"] = jobBalanceInfoRow["CoagentID"];
                     jobBalanceRow["FeeTypeID"] = jobBalanceInfoRow["FeeTypeID"];
-                    jobBalanceRow["JobID"] = jobData.Job.Rows[0]["JobID"];
+                    jobBalanceRow["JobID"] = jobData.Tables["Job"].Rows[0]["JobID"];
                     jobBalanceRow["MoneyTypeID"] = jobBalanceInfoRow["MoneyTypeID"];
                     jobBalanceRow["BranchID"] = jobBalanceInfoRow["BranchID"];
                     jobBalanceRow["CreateID"] = jobBalanceInfoRow["CreateID"];
@@ -386,10 +387,10 @@ namespace RENRILIA.Cargo.BusinessRules
                                                 {
                                                     cn.Open();
                                                     tran = cn.BeginTransaction();
-                                                    if (jobData.Job.Rows[0].RowState == DataRowState.Added)
+                                                    if (jobData.Tables["Job"].Rows[0].RowState == DataRowState.Added)
                                                     {
-                                                        string tmpBranchId = GHelperCargo.GetDBString(jobData.Job.Rows[0]["BranchID"]);
-                                                        DateTime tmpCreateTime = GHelper.GetDBDateTime(jobData.Job.Rows[0]["CreateTime"]);
+                                                        string tmpBranchId = GHelperCargo.GetDBString(jobData.Tables["Job"].Rows[0]["BranchID"]);
+                                                        DateTime tmpCreateTime = GHelper.GetDBDateTime(jobData.Tables["Job"].Rows[0]["CreateTime"]);
                                                         string jobCatalogID =
                                                             GHelper.GetDBString(jobData.Tables[0].Rows[0]["JobCatalogID"]);
                                                         string jobNoTypeID = GHelper.GetDBString(jobData.Tables[0].Rows[0]["JobNoTypeID"]);
@@ -419,9 +420,9 @@ namespace RENRILIA.Cargo.BusinessRules
                                                                 }
                                                                 break;
                                                         }
-                                                        jobData.Job.Rows[0]["JobID"] = jobId;
+                                                        jobData.Tables["Job"].Rows[0]["JobID"] = jobId;
                                                         //将新创建的分单的关联创建当前Job的ID
-                                                        foreach (DataRow rowJobGoodsData in jobGoodsData.JobGoods.Rows)
+                                                        foreach (DataRow rowJobGoodsData in jobGoodsData.Tables["JobGoods"].Rows)
                                                         {
                                                             row = (DataRow)rowJobGoodsData;
                                                             if (row.RowState != DataRowState.Deleted)
@@ -432,7 +433,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
                                                         }
                                                         //将新创建文件传送记录的关联创建当前Job的ID
-                                                        foreach (DataRow rowJobFileItemData in fileItemData.FileItem.Rows)
+                                                        foreach (DataRow rowJobFileItemData in fileItemData.Tables["FileItem"].Rows)
                                                         {
                                                             row = (DataRow)rowJobFileItemData;
                                                             if (row.RowState != DataRowState.Deleted)
@@ -443,7 +444,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
                                                         }
                                                         //将新创建的装柜信息的关联当前Job的ID
-                                                        foreach (DataRow rowContainerInfoData in containerInfoData.ContainerInfo.Rows)
+                                                        foreach (DataRow rowContainerInfoData in containerInfoData.Tables["ContainerInfo"].Rows)
                                                         {
                                                             row = (DataRow)rowContainerInfoData;
                                                             if (row.RowState != DataRowState.Deleted)
@@ -465,7 +466,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
                                                         }
                                                         //将新创建的日志记录的关联当前Job的ID
-                                                        foreach (DataRow rowJobLogData in jobLogData.JobLog.Rows)
+                                                        foreach (DataRow rowJobLogData in jobLogData.Tables["JobLog"].Rows)
                                                         {
                                                             row = (DataRow)rowJobLogData;
                                                             if (row.RowState != DataRowState.Deleted)
@@ -477,7 +478,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                                         }
 
                                                         //将新创建的通知日志记录的关联当前Job的ID
-                                                        foreach (DataRow rowTaskData in jobNoticeData.JobNotice.Rows)
+                                                        foreach (DataRow rowTaskData in jobNoticeData.Tables["JobNotice"].Rows)
                                                         {
                                                             row = (DataRow)rowTaskData;
                                                             if (row.RowState != DataRowState.Deleted)
@@ -489,7 +490,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                                         }
 
                                                         //将新创建的委托信息的关联当前Job的ID
-                                                        foreach (DataRow rowJobCoPrincipalData in jobCoPrincipalData.JobCoPrincipal.Rows)
+                                                        foreach (DataRow rowJobCoPrincipalData in jobCoPrincipalData.Tables["JobCoPrincipal"].Rows)
                                                         {
                                                             row = (DataRow)rowJobCoPrincipalData;
                                                             if (row.RowState != DataRowState.Deleted)

@@ -6,6 +6,7 @@ using RENRILIA.Base.DataAccess;
 using RENRILIA.Cargo.Common.Data;
 using System.Data.SqlClient;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.BusinessRules;

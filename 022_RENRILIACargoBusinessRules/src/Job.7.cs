@@ -4,10 +4,8 @@ using System.Data;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.SystemFrameworks;
-using RENRILIA.Base.SystemFrameworks.Res;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Properties;
 using RENRILIA.Cargo.DataAccess;
 
 namespace RENRILIA.Cargo.BusinessRules

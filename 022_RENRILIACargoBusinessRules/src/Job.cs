@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Base.SystemFrameworks;

@@ -6,6 +6,7 @@ using System.Data;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Base.SystemFrameworks;

@@ -1,5 +1,6 @@
 using System;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Base.Common;

@@ -6,6 +6,7 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.SystemFrameworks;
 using RENRILIA.Cargo.BusinessRules;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.DataAccess;
 

@@ -6,6 +6,7 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.SystemFrameworks;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.DataAccess;
 
@@ -121,6 +122,18 @@ namespace RENRILIA.Cargo.BusinessRules
             catch (Exception ex)
             {
                 throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 只保存票头资料 (the OrderForm rows alone, no balances or pick info)
+        /// </summary>
+        public bool UpdateSimple(OrderFormData orderformData)
+        {
+            ApplicationAssert.CheckCondition(orderformData != null, "orderformData can't be null", ApplicationAssert.LineNumber);
+            using (OrderForms buOrderForm = new OrderForms())
+            {
+                return buOrderForm.UpdateOrderForm(orderformData);
             }
         }
 

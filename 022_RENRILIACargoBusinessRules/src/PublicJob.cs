@@ -4,6 +4,7 @@ namespace RENRILIA.Cargo.BusinessRules
 	using System.Data;
 	using System.Data.SqlClient;
 	using RENRILIA.Cargo.Common;
+	using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 	using RENRILIA.Cargo.Common.Data;
 	using RENRILIA.Cargo.DataAccess;
 	using RENRILIA.Base.Common.Data;

@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 
 using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
 
 using RENRILIA.Base.Common;

@@ -5,6 +5,7 @@ namespace RENRILIA.Cargo.BusinessRules
     using RENRILIA.Base.SystemFrameworks;
     using RENRILIA.Base.BusinessRules;
     using RENRILIA.Cargo.Common;
+    using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
     using RENRILIA.Cargo.Common.Data;
     using RENRILIA.Cargo.DataAccess;
     using System.Data.SqlClient;

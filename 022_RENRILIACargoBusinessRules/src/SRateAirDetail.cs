@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Base.SystemFrameworks;
-using RENRILIA.Base.SystemFrameworks.UnitTestAdapter;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.DataAccess;

@@ -35,7 +35,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
             #region 重组数据
 
-            foreach (DataRow dr in ds.Tables[TaxInvoiceData._TAXINVOICE].Rows)
+            foreach (DataRow dr in ds.Tables[TaxInvoiceData.TAXINVOICE_TABLE].Rows)
             {
                 #region 重组一行数据
 
@@ -43,13 +43,13 @@ namespace RENRILIA.Cargo.BusinessRules
                 bool bIsAllFund = false;       //是否存在未收款
                 bool bIsHaveFund = false;      //是否存在已收款
 
-                string taxInvoiceID = Convert.ToString(dr[TaxInvoiceData._TAXINVOICEID]);
+                string taxInvoiceID = Convert.ToString(dr[TaxInvoiceData.TAXINVOICEID_FIELD]);
 
                 #region 获取指定商业发票对应的款项
 
                 string queryString = string.Format(@"WHERE {0} IN (SELECT {1} FROM {2} WHERE {3}='{4}')",
-                    VAccountData._ACCOUNTID, VAccountData._ACCOUNTID,
-                    TaxInvoiceAccountData._TAXINVOICEACCOUNT, TaxInvoiceAccountData._TAXINVOICEID,
+                    VAccountData.ACCOUNTID_FIELD, VAccountData.ACCOUNTID_FIELD,
+                    TaxInvoiceAccountData.TAXINVOICEACCOUNT_TABLE, TaxInvoiceAccountData.TAXINVOICEID_FIELD,
                     taxInvoiceID.Replace("'", "''"));
                 VAccount ruleVAccount = new VAccount();
                 DataSet dsVAccount = ruleVAccount.GetVAccountByCondition(queryString);
@@ -57,19 +57,19 @@ namespace RENRILIA.Cargo.BusinessRules
                 #endregion
 
                 ArrayList alDate = new ArrayList();
-                foreach (DataRow drVAccount in dsVAccount.Tables[VAccountData._VACCOUNT].Rows)
+                foreach (DataRow drVAccount in dsVAccount.Tables[VAccountData.VACCOUNT_TABLE].Rows)
                 {
-                    string fundID = GHelper.GetDBString(drVAccount[VAccountData._FUNDID]);
+                    string fundID = GHelper.GetDBString(drVAccount[VAccountData.FUNDID_FIELD]);
                     if (fundID != string.Empty)
                     {
                         bIsHaveFund = true;
 
-                        string balanceDirectionID = GHelper.GetDBString(drVAccount[VAccountData._BALANCEDIRECTIONID]);
-                        string fundMoneyTypeID = GHelper.GetDBString(drVAccount[VAccountData._FUNDMONEYTYPEID]);
-                        decimal dFundAmount = GHelper.GetDBDecimal(drVAccount[VAccountData._FUNDAMOUNT]);
-                        decimal dExchangeRateToRMB = GHelperCargo.GetExchangeRateToRMB(dsExchangeRate.Tables[ExchangeRateData._EXCHANGERATE], fundMoneyTypeID, new SysParm().GetSysTime());
+                        string balanceDirectionID = GHelper.GetDBString(drVAccount[VAccountData.BALANCEDIRECTIONID_FIELD]);
+                        string fundMoneyTypeID = GHelper.GetDBString(drVAccount[VAccountData.FUNDMONEYTYPEID_FIELD]);
+                        decimal dFundAmount = GHelper.GetDBDecimal(drVAccount[VAccountData.FUNDAMOUNT_FIELD]);
+                        decimal dExchangeRateToRMB = GHelperCargo.GetExchangeRateToRMB(dsExchangeRate.Tables[ExchangeRateData.EXCHANGERATE_FIELD], fundMoneyTypeID, new SysParm().GetSysTime());
 
-                        DateTime fundDate = GHelper.GetDBDateTime(drVAccount[VAccountData._FUNDDATE]);
+                        DateTime fundDate = GHelper.GetDBDateTime(drVAccount[VAccountData.FUNDDATE_FIELD]);
                         if (!alDate.Contains(fundDate))
                         {
                             alDate.Add(fundDate);
@@ -109,39 +109,39 @@ namespace RENRILIA.Cargo.BusinessRules
                     dates += d.ToString("yyyy-MM-dd");
                 }
 
-                string coagentID = Convert.ToString(dr[TaxInvoiceData._COAGENTID]);
+                string coagentID = Convert.ToString(dr[TaxInvoiceData.COAGENTID_FIELD]);
                 Coagent ruleCoagent = new Coagent();
                 CoagentData dsCoagent = ruleCoagent.GetCoagentByCoagentID(coagentID);
 
-                DataRow drNew = dsStat.Tables[StatTaxInvoiceData._STATTAXINVOICE].NewRow();
+                DataRow drNew = dsStat.Tables[StatTaxInvoiceData.STATTAXINVOICE_TABLE].NewRow();
 
-                drNew[StatTaxInvoiceData._TAXINVOICEID] = dr[TaxInvoiceData._TAXINVOICEID];
-                drNew[StatTaxInvoiceData._COAGENTID] = dr[TaxInvoiceData._COAGENTID];
+                drNew[StatTaxInvoiceData.TAXINVOICEID_FIELD] = dr[TaxInvoiceData.TAXINVOICEID_FIELD];
+                drNew[StatTaxInvoiceData.COAGENTID_FIELD] = dr[TaxInvoiceData.COAGENTID_FIELD];
 
                 if (dsCoagent != null && dsCoagent.Tables.Count > 0 && dsCoagent.Tables[0].Rows.Count > 0)
                 {
-                    drNew[StatTaxInvoiceData._COAGENTFSID] =
-                        GHelper.GetDBString(dsCoagent.Tables[CoagentData._COAGENT].Rows[0][CoagentData._FSID]);
+                    drNew[StatTaxInvoiceData.COAGENTFSID_FIELD] =
+                        GHelper.GetDBString(dsCoagent.Tables[CoagentData.COAGENT_TABLE].Rows[0][CoagentData.FSID_FIELD]);
                 }
 
-                drNew[StatTaxInvoiceData._MONEYTYPEID] = dr[TaxInvoiceData._MONEYTYPEID];
-                drNew[StatTaxInvoiceData._AMOUNT] = dr[TaxInvoiceData._AMOUNT];
-                drNew[StatTaxInvoiceData._TAXINVOICETYPEID] = dr[TaxInvoiceData._TAXINVOICETYPEID];
-                drNew[StatTaxInvoiceData._JOBIDINFO] = dr[TaxInvoiceData._JOBIDINFO];
-                drNew[StatTaxInvoiceData._INVOICENOINFO] = dr[TaxInvoiceData._INVOICENOINFO];
-                drNew[StatTaxInvoiceData._TAXINVOICENO] = dr[TaxInvoiceData._TAXINVOICENO];
-                drNew[StatTaxInvoiceData._PAYER] = dr[TaxInvoiceData._PAYER];
-                drNew[StatTaxInvoiceData._TEMPLATEID] = dr[TaxInvoiceData._TEMPLATEID];
-                drNew[StatTaxInvoiceData._BRANCHID] = dr[TaxInvoiceData._BRANCHID];
-                drNew[StatTaxInvoiceData._CREATOR] = dr[TaxInvoiceData._CREATOR];
-                drNew[StatTaxInvoiceData._ISSUEDDATE] = dr[TaxInvoiceData._ISSUEDDATE];
-                drNew[StatTaxInvoiceData._TAXINVOICESTATUSID] = dr[TaxInvoiceData._TAXINVOICESTATUSID];
-                drNew[StatTaxInvoiceData._FUNDSUMRMB] = decFund;
-                drNew[StatTaxInvoiceData._TAXINVOICEFUNDSTATUS] = invoceFundStatus;
-                drNew[StatTaxInvoiceData._FUNDDATE] = dates;
-                drNew[StatTaxInvoiceData._MEMO] = dr[TaxInvoiceData._MEMO];
+                drNew[StatTaxInvoiceData.MONEYTYPEID_FIELD] = dr[TaxInvoiceData.MONEYTYPEID_FIELD];
+                drNew[StatTaxInvoiceData.AMOUNT_FIELD] = dr[TaxInvoiceData.AMOUNT_FIELD];
+                drNew[StatTaxInvoiceData.TAXINVOICETYPEID_FIELD] = dr[TaxInvoiceData.TAXINVOICETYPEID_FIELD];
+                drNew[StatTaxInvoiceData.JOBIDINFO_FIELD] = dr[TaxInvoiceData.JOBIDINFO_FIELD];
+                drNew[StatTaxInvoiceData.INVOICENOINFO_FIELD] = dr[TaxInvoiceData.INVOICENOINFO_FIELD];
+                drNew[StatTaxInvoiceData.TAXINVOICENO_FIELD] = dr[TaxInvoiceData.TAXINVOICENO_FIELD];
+                drNew[StatTaxInvoiceData.PAYER_FIELD] = dr[TaxInvoiceData.PAYER_FIELD];
+                drNew[StatTaxInvoiceData.TEMPLATEID_FIELD] = dr[TaxInvoiceData.TEMPLATEID_FIELD];
+                drNew[StatTaxInvoiceData.BRANCHID_FIELD] = dr[TaxInvoiceData.BRANCHID_FIELD];
+                drNew[StatTaxInvoiceData.CREATOR_FIELD] = dr[TaxInvoiceData.CREATOR_FIELD];
+                drNew[StatTaxInvoiceData.ISSUEDDATE_FIELD] = dr[TaxInvoiceData.ISSUEDDATE_FIELD];
+                drNew[StatTaxInvoiceData.TAXINVOICESTATUSID_FIELD] = dr[TaxInvoiceData.TAXINVOICESTATUSID_FIELD];
+                drNew[StatTaxInvoiceData.FUNDSUMRMB_FIELD] = decFund;
+                drNew[StatTaxInvoiceData.TAXINVOICEFUNDSTATUS_FIELD] = invoceFundStatus;
+                drNew[StatTaxInvoiceData.FUNDDATE_FIELD] = dates;
+                drNew[StatTaxInvoiceData.MEMO_FIELD] = dr[TaxInvoiceData.MEMO_FIELD];
 
-                dsStat.Tables[StatTaxInvoiceData._STATTAXINVOICE].Rows.Add(drNew);
+                dsStat.Tables[StatTaxInvoiceData.STATTAXINVOICE_TABLE].Rows.Add(drNew);
 
                 #endregion
             }
@@ -174,31 +174,31 @@ namespace RENRILIA.Cargo.BusinessRules
             {
                 case "BAgent":
 
-                    strGroupField = JobData._AGENTID;
+                    strGroupField = JobData.AGENTID_FIELD;
 
                     break;
 
                 case "BBranch":
 
-                    strGroupField = JobData._BRANCHID;
+                    strGroupField = JobData.BRANCHID_FIELD;
 
                     break;
 
                 case "BCustomer":
 
-                    strGroupField = JobData._CUSTOMERID;
+                    strGroupField = JobData.CUSTOMERID_FIELD;
 
                     break;
 
                 case "BOP":
 
-                    strGroupField = JobData._PRINCIPAL;
+                    strGroupField = JobData.PRINCIPAL_FIELD;
 
                     break;
 
                 case "BSales":
 
-                    strGroupField = JobData._SALESID;
+                    strGroupField = JobData.SALESID_FIELD;
 
                     break;
             }
@@ -210,11 +210,11 @@ namespace RENRILIA.Cargo.BusinessRules
 
             #region 重组数据
 
-            foreach (DataRow dr in dsJob.Tables[JobData._JOB].Rows)
+            foreach (DataRow dr in dsJob.Tables[JobData.JOB_TABLE].Rows)
             {
                 string statName = GHelper.GetDBString(dr[strGroupField]);
-                string jobID = GHelper.GetDBString(dr[JobData._JOBID]);
-                DateTime dtSettleDate = GHelper.GetDBDateTime(dr[JobData._SETTLEFLAGDATE]);
+                string jobID = GHelper.GetDBString(dr[JobData.JOBID_FIELD]);
+                DateTime dtSettleDate = GHelper.GetDBDateTime(dr[JobData.SETTLEFLAGDATE_FIELD]);
 
                 // 获取作业毛利
                 decimal grossProfit = CalcJobGrossProfit(jobID, dtSettleDate);
@@ -229,20 +229,20 @@ namespace RENRILIA.Cargo.BusinessRules
                 decimal containerSumT = 0;
                 decimal grossWeight = 0;
                 decimal measurement = 0;
-                string transitModeID = GHelper.GetDBString(dr[JobData._TRANSITMODEID]);
-                string transitTypeID = GHelper.GetDBString(dr[JobData._TRANSITTYPEID]);
-                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData._JOBGOODS].Rows)
+                string transitModeID = GHelper.GetDBString(dr[JobData.TRANSITMODEID_FIELD]);
+                string transitTypeID = GHelper.GetDBString(dr[JobData.TRANSITTYPEID_FIELD]);
+                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData.JOBGOODS_TABLE].Rows)
                 {
                     // 整柜
                     if (transitModeID == CodeTransitMode.FCL && transitTypeID == CodeTransitType.Sea)
                     {
                         #region 计算总的柜量
 
-                        string containerSizeID = GHelper.GetDBString(drJobGoods[JobGoodsData._CONTAINERSIZEID]);
-                        DataRow[] drCSs = dsContainerSize.Tables[ContainerSizeData._CONTAINERSIZE].Select(string.Format("ContainerSizeID='{0}'", containerSizeID.Replace("'", "''")));
+                        string containerSizeID = GHelper.GetDBString(drJobGoods[JobGoodsData.CONTAINERSIZEID_FIELD]);
+                        DataRow[] drCSs = dsContainerSize.Tables[ContainerSizeData.CONTAINERSIZE_TABLE].Select(string.Format("ContainerSizeID='{0}'", containerSizeID.Replace("'", "''")));
                         if (drCSs.Length > 0)
                         {
-                            containerSumT += GHelper.GetDBDecimal(drCSs[0][ContainerSizeData._TUNIT]);
+                            containerSumT += GHelper.GetDBDecimal(drCSs[0][ContainerSizeData.TUNIT_FIELD]);
                         }
                         else
                         {
@@ -265,38 +265,38 @@ namespace RENRILIA.Cargo.BusinessRules
                 
                         }
                     }
-                    grossWeight += GHelper.GetDBDecimal(drJobGoods[JobGoodsData._GROSSWEIGHT]);
-                    measurement += GHelper.GetDBDecimal(drJobGoods[JobGoodsData._MEASUREMENT]);
+                    grossWeight += GHelper.GetDBDecimal(drJobGoods[JobGoodsData.GROSSWEIGHT_FIELD]);
+                    measurement += GHelper.GetDBDecimal(drJobGoods[JobGoodsData.MEASUREMENT_FIELD]);
                 }
 
                 #endregion
 
-                DataRow[] drStats = dsStat.Tables[StatBusiData._STATBUSI].Select(string.Format("StatName='{0}'", statName));
+                DataRow[] drStats = dsStat.Tables[StatBusiData.STATBUSI_TABLE].Select(string.Format("StatName='{0}'", statName));
                 if (drStats.Length == 0)
                 {
-                    DataRow dr2 = dsStat.Tables[StatBusiData._STATBUSI].NewRow();
-                    dr2[StatBusiData._STATNAME] = statName;
-                    dr2[StatBusiData._JOBAMOUNT] = 1;
-                    dr2[StatBusiData._CONTAINER20AMOUNT] = c20;
-                    dr2[StatBusiData._CONTAINER40AMOUNT] = c40;
-                    dr2[StatBusiData._CONTAINER40HQAMOUNT] = c40hq;
-                    dr2[StatBusiData._GROSSPROFIT] = grossProfit;
-                    dr2[StatBusiData._CONTAINERSUMT] = containerSumT;
-                    dr2[StatBusiData._GROSSWEIGHT] = grossWeight;
-                    dr2[StatBusiData._MEASUREMENT] = measurement;
+                    DataRow dr2 = dsStat.Tables[StatBusiData.STATBUSI_TABLE].NewRow();
+                    dr2[StatBusiData.STATNAME_FIELD] = statName;
+                    dr2[StatBusiData.JOBAMOUNT_FIELD] = 1;
+                    dr2[StatBusiData.CONTAINER20AMOUNT_FIELD] = c20;
+                    dr2[StatBusiData.CONTAINER40AMOUNT_FIELD] = c40;
+                    dr2[StatBusiData.CONTAINER40HQAMOUNT_FIELD] = c40hq;
+                    dr2[StatBusiData.GROSSPROFIT_FIELD] = grossProfit;
+                    dr2[StatBusiData.CONTAINERSUMT_FIELD] = containerSumT;
+                    dr2[StatBusiData.GROSSWEIGHT_FIELD] = grossWeight;
+                    dr2[StatBusiData.MEASUREMENT_FIELD] = measurement;
 
-                    dsStat.Tables[StatBusiData._STATBUSI].Rows.Add(dr2);
+                    dsStat.Tables[StatBusiData.STATBUSI_TABLE].Rows.Add(dr2);
                 }
                 else
                 {
-                    drStats[0][StatBusiData._JOBAMOUNT] = Convert.ToInt32(drStats[0][StatBusiData._JOBAMOUNT]) + 1;
-                    drStats[0][StatBusiData._CONTAINER20AMOUNT] = Convert.ToInt32(drStats[0][StatBusiData._CONTAINER20AMOUNT]) + c20;
-                    drStats[0][StatBusiData._CONTAINER40AMOUNT] = Convert.ToInt32(drStats[0][StatBusiData._CONTAINER40AMOUNT]) + c40;
-                    drStats[0][StatBusiData._CONTAINER40HQAMOUNT] = Convert.ToInt32(drStats[0][StatBusiData._CONTAINER40HQAMOUNT]) + c40hq;
-                    drStats[0][StatBusiData._GROSSPROFIT] = Convert.ToDecimal(drStats[0][StatBusiData._GROSSPROFIT]) + grossProfit;
-                    drStats[0][StatBusiData._CONTAINERSUMT] = Convert.ToDecimal(drStats[0][StatBusiData._CONTAINERSUMT]) + containerSumT;
-                    drStats[0][StatBusiData._GROSSWEIGHT] = Convert.ToDecimal(drStats[0][StatBusiData._GROSSWEIGHT]) + grossWeight;
-                    drStats[0][StatBusiData._MEASUREMENT] = Convert.ToDecimal(drStats[0][StatBusiData._MEASUREMENT]) + measurement;
+                    drStats[0][StatBusiData.JOBAMOUNT_FIELD] = Convert.ToInt32(drStats[0][StatBusiData.JOBAMOUNT_FIELD]) + 1;
+                    drStats[0][StatBusiData.CONTAINER20AMOUNT_FIELD] = Convert.ToInt32(drStats[0][StatBusiData.CONTAINER20AMOUNT_FIELD]) + c20;
+                    drStats[0][StatBusiData.CONTAINER40AMOUNT_FIELD] = Convert.ToInt32(drStats[0][StatBusiData.CONTAINER40AMOUNT_FIELD]) + c40;
+                    drStats[0][StatBusiData.CONTAINER40HQAMOUNT_FIELD] = Convert.ToInt32(drStats[0][StatBusiData.CONTAINER40HQAMOUNT_FIELD]) + c40hq;
+                    drStats[0][StatBusiData.GROSSPROFIT_FIELD] = Convert.ToDecimal(drStats[0][StatBusiData.GROSSPROFIT_FIELD]) + grossProfit;
+                    drStats[0][StatBusiData.CONTAINERSUMT_FIELD] = Convert.ToDecimal(drStats[0][StatBusiData.CONTAINERSUMT_FIELD]) + containerSumT;
+                    drStats[0][StatBusiData.GROSSWEIGHT_FIELD] = Convert.ToDecimal(drStats[0][StatBusiData.GROSSWEIGHT_FIELD]) + grossWeight;
+                    drStats[0][StatBusiData.MEASUREMENT_FIELD] = Convert.ToDecimal(drStats[0][StatBusiData.MEASUREMENT_FIELD]) + measurement;
                 }
             }
 
@@ -305,18 +305,18 @@ namespace RENRILIA.Cargo.BusinessRules
             CodeTable rule2 = new CodeTable();
             DataSet dsPackType = rule2.GetCodeTableByTableName("RENRILIACargo..PackType");
 
-            foreach (DataRow dr in dsStat.Tables[StatBusiData._STATBUSI].Rows)
+            foreach (DataRow dr in dsStat.Tables[StatBusiData.STATBUSI_TABLE].Rows)
             {
-                string statName = GHelper.GetDBString(dr[StatBusiData._STATNAME]);
+                string statName = GHelper.GetDBString(dr[StatBusiData.STATNAME_FIELD]);
                 JobGoods rule3 = new JobGoods();
                 DataSet dsJobGoods = rule3.GetJobGoodsByCondition(string.Format(" WHERE JobID IN (SELECT JobID FROM Job WHERE {0}='{1}' and {2})", strGroupField, statName.Replace("'", "''"), whereString.Replace("WHERE", "")));
 
                 Hashtable ht = new Hashtable();
 
-                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData._JOBGOODS].Rows)
+                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData.JOBGOODS_TABLE].Rows)
                 {
-                    string packTypeID = GHelper.GetDBString(drJobGoods[JobGoodsData._PACKTYPEID]);
-                    decimal dPiece = GHelper.GetDBDecimal(drJobGoods[JobGoodsData._PIECE]);
+                    string packTypeID = GHelper.GetDBString(drJobGoods[JobGoodsData.PACKTYPEID_FIELD]);
+                    decimal dPiece = GHelper.GetDBDecimal(drJobGoods[JobGoodsData.PIECE_FIELD]);
 
                     if (!ht.ContainsKey(packTypeID))
                     {
@@ -346,7 +346,7 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                 }
 
-                dr[StatBusiData._PIECES] = strPieces;
+                dr[StatBusiData.PIECES_FIELD] = strPieces;
             }
 
             #endregion
@@ -375,19 +375,19 @@ namespace RENRILIA.Cargo.BusinessRules
 
             #region 重组数据
 
-            foreach (DataRow dr in dsJob.Tables[JobData._JOB].Rows)
+            foreach (DataRow dr in dsJob.Tables[JobData.JOB_TABLE].Rows)
             {
-                DateTime dtSettleDate = Convert.ToDateTime(dr[JobData._SETTLEFLAGDATE]);
+                DateTime dtSettleDate = Convert.ToDateTime(dr[JobData.SETTLEFLAGDATE_FIELD]);
                 string colName = dtSettleDate.Year.ToString() + "-" + dtSettleDate.Month.ToString("00");
-                if (!dsStat.Tables[StatTrendData._STATTREND].Columns.Contains(colName))
+                if (!dsStat.Tables[StatTrendData.STATTREND_TABLE].Columns.Contains(colName))
                 {
                     System.Data.DataColumn dc = new DataColumn(colName, typeof(System.Decimal));
-                    dsStat.Tables[StatTrendData._STATTREND].Columns.Add(dc);
+                    dsStat.Tables[StatTrendData.STATTREND_TABLE].Columns.Add(dc);
                 }
 
-                string jobID = Convert.ToString(dr[JobData._JOBID]);
+                string jobID = Convert.ToString(dr[JobData.JOBID_FIELD]);
 
-                DateTime dtDSettleDate = GHelper.GetDBDateTime(dr[JobData._SETTLEFLAGDATE]);
+                DateTime dtDSettleDate = GHelper.GetDBDateTime(dr[JobData.SETTLEFLAGDATE_FIELD]);
 
                 #region 获取作业对应的柜量
 
@@ -402,21 +402,21 @@ namespace RENRILIA.Cargo.BusinessRules
                 decimal containerSumT = 0;
                 decimal grossWeight = 0;
                 decimal measurement = 0;
-                string transitTypeID = GHelper.GetDBString(dr[JobData._TRANSITTYPEID]);
-                string transitModeID = GHelper.GetDBString(dr[JobData._TRANSITMODEID]);
-                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData._JOBGOODS].Rows)
+                string transitTypeID = GHelper.GetDBString(dr[JobData.TRANSITTYPEID_FIELD]);
+                string transitModeID = GHelper.GetDBString(dr[JobData.TRANSITMODEID_FIELD]);
+                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData.JOBGOODS_TABLE].Rows)
                 {
                     // 整柜
                     if (transitTypeID == CodeTransitType.Sea && transitModeID == CodeTransitMode.FCL)
                     {
                         #region 计算总的柜量
 
-                        string containerSizeID = Convert.ToString(drJobGoods[JobGoodsData._CONTAINERSIZEID]);
-                        DataRow[] drCSs = dsContainerSize.Tables[ContainerSizeData._CONTAINERSIZE].Select(
+                        string containerSizeID = Convert.ToString(drJobGoods[JobGoodsData.CONTAINERSIZEID_FIELD]);
+                        DataRow[] drCSs = dsContainerSize.Tables[ContainerSizeData.CONTAINERSIZE_TABLE].Select(
                             string.Format("ContainerSizeID='{0}'", containerSizeID.Replace("'", "''")));
                         if (drCSs.Length > 0)
                         {
-                            containerSumT += GHelper.GetDBDecimal(drCSs[0][ContainerSizeData._TUNIT]);
+                            containerSumT += GHelper.GetDBDecimal(drCSs[0][ContainerSizeData.TUNIT_FIELD]);
                         }
                         else
                         {
@@ -439,119 +439,119 @@ namespace RENRILIA.Cargo.BusinessRules
 
                         }
                     }
-                    grossWeight += GHelper.GetDBDecimal(drJobGoods[JobGoodsData._GROSSWEIGHT]);
-                    measurement += GHelper.GetDBDecimal(drJobGoods[JobGoodsData._MEASUREMENT]);
+                    grossWeight += GHelper.GetDBDecimal(drJobGoods[JobGoodsData.GROSSWEIGHT_FIELD]);
+                    measurement += GHelper.GetDBDecimal(drJobGoods[JobGoodsData.MEASUREMENT_FIELD]);
                 }
 
                 #endregion
 
                 DataRow[] drStats;
-                drStats = dsStat.Tables[StatTrendData._STATTREND].Select("StatName='作业数'");
+                drStats = dsStat.Tables[StatTrendData.STATTREND_TABLE].Select("StatName='作业数'");
                 if (drStats.Length == 0)
                 {
-                    DataRow dr2 = dsStat.Tables[StatTrendData._STATTREND].NewRow();
-                    dr2[StatTrendData._STATNAME] = "作业数";
+                    DataRow dr2 = dsStat.Tables[StatTrendData.STATTREND_TABLE].NewRow();
+                    dr2[StatTrendData.STATNAME_FIELD] = "作业数";
                     dr2[colName] = 1;
 
-                    dsStat.Tables[StatTrendData._STATTREND].Rows.Add(dr2);
+                    dsStat.Tables[StatTrendData.STATTREND_TABLE].Rows.Add(dr2);
                 }
                 else
                 {
                     drStats[0][colName] = GHelper.GetDBDecimal(drStats[0][colName]) + 1;
                 }
 
-                drStats = dsStat.Tables[StatTrendData._STATTREND].Select("StatName='20柜量'");
+                drStats = dsStat.Tables[StatTrendData.STATTREND_TABLE].Select("StatName='20柜量'");
                 if (drStats.Length == 0)
                 {
-                    DataRow dr2 = dsStat.Tables[StatTrendData._STATTREND].NewRow();
-                    dr2[StatTrendData._STATNAME] = "20柜量";
+                    DataRow dr2 = dsStat.Tables[StatTrendData.STATTREND_TABLE].NewRow();
+                    dr2[StatTrendData.STATNAME_FIELD] = "20柜量";
                     dr2[colName] = c20;
 
-                    dsStat.Tables[StatTrendData._STATTREND].Rows.Add(dr2);
+                    dsStat.Tables[StatTrendData.STATTREND_TABLE].Rows.Add(dr2);
                 }
                 else
                 {
                     drStats[0][colName] = GHelper.GetDBDecimal(drStats[0][colName]) + c20;
                 }
 
-                drStats = dsStat.Tables[StatTrendData._STATTREND].Select("StatName='40柜量'");
+                drStats = dsStat.Tables[StatTrendData.STATTREND_TABLE].Select("StatName='40柜量'");
                 if (drStats.Length == 0)
                 {
-                    DataRow dr2 = dsStat.Tables[StatTrendData._STATTREND].NewRow();
-                    dr2[StatTrendData._STATNAME] = "40柜量";
+                    DataRow dr2 = dsStat.Tables[StatTrendData.STATTREND_TABLE].NewRow();
+                    dr2[StatTrendData.STATNAME_FIELD] = "40柜量";
                     dr2[colName] = c40;
 
-                    dsStat.Tables[StatTrendData._STATTREND].Rows.Add(dr2);
+                    dsStat.Tables[StatTrendData.STATTREND_TABLE].Rows.Add(dr2);
                 }
                 else
                 {
                     drStats[0][colName] = GHelper.GetDBDecimal(drStats[0][colName]) + c40;
                 }
 
-                drStats = dsStat.Tables[StatTrendData._STATTREND].Select("StatName='40HQ柜量'");
+                drStats = dsStat.Tables[StatTrendData.STATTREND_TABLE].Select("StatName='40HQ柜量'");
                 if (drStats.Length == 0)
                 {
-                    DataRow dr2 = dsStat.Tables[StatTrendData._STATTREND].NewRow();
-                    dr2[StatTrendData._STATNAME] = "40HQ柜量";
+                    DataRow dr2 = dsStat.Tables[StatTrendData.STATTREND_TABLE].NewRow();
+                    dr2[StatTrendData.STATNAME_FIELD] = "40HQ柜量";
                     dr2[colName] = c40hq;
 
-                    dsStat.Tables[StatTrendData._STATTREND].Rows.Add(dr2);
+                    dsStat.Tables[StatTrendData.STATTREND_TABLE].Rows.Add(dr2);
                 }
                 else
                 {
                     drStats[0][colName] = GHelper.GetDBDecimal(drStats[0][colName]) + c40hq;
                 }
 
-                drStats = dsStat.Tables[StatTrendData._STATTREND].Select("StatName='T'");
+                drStats = dsStat.Tables[StatTrendData.STATTREND_TABLE].Select("StatName='T'");
                 if (drStats.Length == 0)
                 {
-                    DataRow dr2 = dsStat.Tables[StatTrendData._STATTREND].NewRow();
-                    dr2[StatTrendData._STATNAME] = "T";
+                    DataRow dr2 = dsStat.Tables[StatTrendData.STATTREND_TABLE].NewRow();
+                    dr2[StatTrendData.STATNAME_FIELD] = "T";
                     dr2[colName] = containerSumT;
 
-                    dsStat.Tables[StatTrendData._STATTREND].Rows.Add(dr2);
+                    dsStat.Tables[StatTrendData.STATTREND_TABLE].Rows.Add(dr2);
                 }
                 else
                 {
                     drStats[0][colName] = GHelper.GetDBDecimal(drStats[0][colName]) + containerSumT;
                 }
 
-                drStats = dsStat.Tables[StatTrendData._STATTREND].Select("StatName='毛重'");
+                drStats = dsStat.Tables[StatTrendData.STATTREND_TABLE].Select("StatName='毛重'");
                 if (drStats.Length == 0)
                 {
-                    DataRow dr2 = dsStat.Tables[StatTrendData._STATTREND].NewRow();
-                    dr2[StatTrendData._STATNAME] = "毛重";
+                    DataRow dr2 = dsStat.Tables[StatTrendData.STATTREND_TABLE].NewRow();
+                    dr2[StatTrendData.STATNAME_FIELD] = "毛重";
                     dr2[colName] = grossWeight;
 
-                    dsStat.Tables[StatTrendData._STATTREND].Rows.Add(dr2);
+                    dsStat.Tables[StatTrendData.STATTREND_TABLE].Rows.Add(dr2);
                 }
                 else
                 {
                     drStats[0][colName] = GHelper.GetDBDecimal(drStats[0][colName]) + grossWeight;
                 }
 
-                drStats = dsStat.Tables[StatTrendData._STATTREND].Select("StatName='体积'");
+                drStats = dsStat.Tables[StatTrendData.STATTREND_TABLE].Select("StatName='体积'");
                 if (drStats.Length == 0)
                 {
-                    DataRow dr2 = dsStat.Tables[StatTrendData._STATTREND].NewRow();
-                    dr2[StatTrendData._STATNAME] = "体积";
+                    DataRow dr2 = dsStat.Tables[StatTrendData.STATTREND_TABLE].NewRow();
+                    dr2[StatTrendData.STATNAME_FIELD] = "体积";
                     dr2[colName] = measurement;
 
-                    dsStat.Tables[StatTrendData._STATTREND].Rows.Add(dr2);
+                    dsStat.Tables[StatTrendData.STATTREND_TABLE].Rows.Add(dr2);
                 }
                 else
                 {
                     drStats[0][colName] = GHelper.GetDBDecimal(drStats[0][colName]) + measurement;
                 }
 
-                drStats = dsStat.Tables[StatTrendData._STATTREND].Select("StatName='毛利'");
+                drStats = dsStat.Tables[StatTrendData.STATTREND_TABLE].Select("StatName='毛利'");
                 if (drStats.Length == 0)
                 {
-                    DataRow dr2 = dsStat.Tables[StatTrendData._STATTREND].NewRow();
-                    dr2[StatTrendData._STATNAME] = "毛利";
+                    DataRow dr2 = dsStat.Tables[StatTrendData.STATTREND_TABLE].NewRow();
+                    dr2[StatTrendData.STATNAME_FIELD] = "毛利";
                     dr2[colName] = grossProfit;
 
-                    dsStat.Tables[StatTrendData._STATTREND].Rows.Add(dr2);
+                    dsStat.Tables[StatTrendData.STATTREND_TABLE].Rows.Add(dr2);
                 }
                 else
                 {
@@ -585,59 +585,59 @@ namespace RENRILIA.Cargo.BusinessRules
 
             #region 重组数据
 
-            foreach (DataRow dr in dsJob.Tables[JobData._JOB].Rows)
+            foreach (DataRow dr in dsJob.Tables[JobData.JOB_TABLE].Rows)
             {
-                string jobID = dr[JobData._JOBID].ToString();
-                string transitModeID = GHelper.GetDBString(dr[JobData._TRANSITMODEID]);
-                DateTime dtSettleDate = GHelper.GetDBDateTime(dr[JobData._SETTLEFLAGDATE]);
+                string jobID = dr[JobData.JOBID_FIELD].ToString();
+                string transitModeID = GHelper.GetDBString(dr[JobData.TRANSITMODEID_FIELD]);
+                DateTime dtSettleDate = GHelper.GetDBDateTime(dr[JobData.SETTLEFLAGDATE_FIELD]);
 
                 // 获取作业货物数据
                 JobGoodsData dsJobGoods = new JobGoods().GetJobGoodsByCondition("WHERE JobID='" + jobID.Replace("'", "''") + "'");
 
-                DataRow dr2 = dsStat.Tables[StatJobData._STATJOB].NewRow();
-                dr2[StatJobData._JOBID] = dr[JobData._JOBID];
-                dr2[StatJobData._JOBMODEID] = dr[JobData._JOBMODEID];
-                dr2[StatJobData._TRANSITTYPEID] = dr[JobData._TRANSITTYPEID];
-                dr2[StatJobData._TRANSITITEMID] = dr[JobData._TRANSITITEMID];
-                dr2[StatJobData._HOUSEPAYMODEID] = dr[JobData._HOUSEPAYMODEID];
-                dr2[StatJobData._MASTERPAYMODEID] = dr[JobData._MASTERPAYMODEID];
-                dr2[StatJobData._CUSTOMMODEID] = dr[JobData._CUSTOMMODEID];
-                dr2[StatJobData._TRUCKMODEID] = dr[JobData._TRUCKMODEID];
-                dr2[StatJobData._TRANSITMODEID] = dr[JobData._TRANSITMODEID];
-                dr2[StatJobData._JOBBLTYPEID] = dr[JobData._JOBBLTYPEID];
-                dr2[StatJobData._CUSTOMERID] = dr[JobData._CUSTOMERID];
-                dr2[StatJobData._SHIPPERID] = dr[JobData._SHIPPERID];
-                dr2[StatJobData._CONSIGNEEID] = dr[JobData._CONSIGNEEID];
-                dr2[StatJobData._CARRIERID] = dr[JobData._CARRIERID];
-                dr2[StatJobData._VESSELNAME] = dr[JobData._VESSELNAME];
-                dr2[StatJobData._SHIPPINGLINE] = dr[JobData._SHIPPINGLINE];
-                dr2[StatJobData._SO] = dr[JobData._SO];
-                dr2[StatJobData._CLOSINGDATE] = dr[JobData._CLOSINGDATE];
-                dr2[StatJobData._ETD] = dr[JobData._ETD];
-                dr2[StatJobData._ETA] = dr[JobData._ETA];
-                dr2[StatJobData._POL] = dr[JobData._POL];
-                dr2[StatJobData._POD] = dr[JobData._POD];
-                dr2[StatJobData._MASTERBLNO] = dr[JobData._MASTERBLNO];
-                dr2[StatJobData._FINALDESTINATION] = dr[JobData._FINALDESTINATION];
-                dr2[StatJobData._CLEARANCEDATE] = dr[JobData._CLEARANCEDATE];
-                dr2[StatJobData._SETTLEFLAGDATE] = dr[JobData._SETTLEFLAGDATE];
-                dr2[StatJobData._CONTAINERVOLUME] = JobGoodsToVolume(dsJobGoods, transitModeID);
-                dr2[StatJobData._CONTAINERINFO] = JobGoodsToContainerInfo(dsJobGoods);
-                dr2[StatJobData._GROSSPROFIT] = CalcJobGrossProfit(jobID, dtSettleDate);
-                dr2[StatJobData._CONTAINERSUMT] = GetTCount(jobID);
-                dr2[StatJobData._GROSSWEIGHT] = GetGrossWeight(jobID);
-                dr2[StatJobData._MEASUREMENT] = GetMeasurement(jobID);
-                dr2[StatJobData._JOBSOURCEID] = dr[JobData._JOBSOURCEID];
-                dr2[StatJobData._AGENTID] = dr[JobData._AGENTID];
-                dr2[StatJobData._CARGOID] = dr[JobData._CARGOID];
-                dr2[StatJobData._CUSTOMSBROKERID] = dr[JobData._CUSTOMSBROKERID];
-                dr2[StatJobData._BRANCHID] = dr[JobData._BRANCHID];
-                dr2[StatJobData._SALESID] = dr[JobData._SALESID];
-                dr2[StatJobData._PRINCIPAL] = dr[JobData._PRINCIPAL];
-                dr2[StatJobData._JOBSTATUSID] = dr[JobData._JOBSTATUSID];
-                dr2[StatJobData._MEMO] = dr[JobData._MEMO];
+                DataRow dr2 = dsStat.Tables[StatJobData.STATJOB_TABLE].NewRow();
+                dr2[StatJobData.JOBID_FIELD] = dr[JobData.JOBID_FIELD];
+                dr2[StatJobData.JOBMODEID_FIELD] = dr[JobData.JOBMODEID_FIELD];
+                dr2[StatJobData.TRANSITTYPEID_FIELD] = dr[JobData.TRANSITTYPEID_FIELD];
+                dr2[StatJobData.TRANSITITEMID_FIELD] = dr[JobData.TRANSITITEMID_FIELD];
+                dr2[StatJobData.HOUSEPAYMODEID_FIELD] = dr[JobData.HOUSEPAYMODEID_FIELD];
+                dr2[StatJobData.MASTERPAYMODEID_FIELD] = dr[JobData.MASTERPAYMODEID_FIELD];
+                dr2[StatJobData.CUSTOMMODEID_FIELD] = dr[JobData.CUSTOMMODEID_FIELD];
+                dr2[StatJobData.TRUCKMODEID_FIELD] = dr[JobData.TRUCKMODEID_FIELD];
+                dr2[StatJobData.TRANSITMODEID_FIELD] = dr[JobData.TRANSITMODEID_FIELD];
+                dr2[StatJobData.JOBBLTYPEID_FIELD] = dr[JobData.JOBBLTYPEID_FIELD];
+                dr2[StatJobData.CUSTOMERID_FIELD] = dr[JobData.CUSTOMERID_FIELD];
+                dr2[StatJobData.SHIPPERID_FIELD] = dr[JobData.SHIPPERID_FIELD];
+                dr2[StatJobData.CONSIGNEEID_FIELD] = dr[JobData.CONSIGNEEID_FIELD];
+                dr2[StatJobData.CARRIERID_FIELD] = dr[JobData.CARRIERID_FIELD];
+                dr2[StatJobData.VESSELNAME_FIELD] = dr[JobData.VESSELNAME_FIELD];
+                dr2[StatJobData.SHIPPINGLINE_FIELD] = dr[JobData.SHIPPINGLINE_FIELD];
+                dr2[StatJobData.SO_FIELD] = dr[JobData.SO_FIELD];
+                dr2[StatJobData.CLOSINGDATE_FIELD] = dr[JobData.CLOSINGDATE_FIELD];
+                dr2[StatJobData.ETD_FIELD] = dr[JobData.ETD_FIELD];
+                dr2[StatJobData.ETA_FIELD] = dr[JobData.ETA_FIELD];
+                dr2[StatJobData.POL_FIELD] = dr[JobData.POL_FIELD];
+                dr2[StatJobData.POD_FIELD] = dr[JobData.POD_FIELD];
+                dr2[StatJobData.MASTERBLNO_FIELD] = dr[JobData.MASTERBLNO_FIELD];
+                dr2[StatJobData.FINALDESTINATION_FIELD] = dr[JobData.FINALDESTINATION_FIELD];
+                dr2[StatJobData.CLEARANCEDATE_FIELD] = dr[JobData.CLEARANCEDATE_FIELD];
+                dr2[StatJobData.SETTLEFLAGDATE_FIELD] = dr[JobData.SETTLEFLAGDATE_FIELD];
+                dr2[StatJobData.CONTAINERVOLUME_FIELD] = JobGoodsToVolume(dsJobGoods, transitModeID);
+                dr2[StatJobData.CONTAINERINFO_FIELD] = JobGoodsToContainerInfo(dsJobGoods);
+                dr2[StatJobData.GROSSPROFIT_FIELD] = CalcJobGrossProfit(jobID, dtSettleDate);
+                dr2[StatJobData.CONTAINERSUMT_FIELD] = GetTCount(jobID);
+                dr2[StatJobData.GROSSWEIGHT_FIELD] = GetGrossWeight(jobID);
+                dr2[StatJobData.MEASUREMENT_FIELD] = GetMeasurement(jobID);
+                dr2[StatJobData.JOBSOURCEID_FIELD] = dr[JobData.JOBSOURCEID_FIELD];
+                dr2[StatJobData.AGENTID_FIELD] = dr[JobData.AGENTID_FIELD];
+                dr2[StatJobData.CARGOID_FIELD] = dr[JobData.CARGOID_FIELD];
+                dr2[StatJobData.CUSTOMSBROKERID_FIELD] = dr[JobData.CUSTOMSBROKERID_FIELD];
+                dr2[StatJobData.BRANCHID_FIELD] = dr[JobData.BRANCHID_FIELD];
+                dr2[StatJobData.SALESID_FIELD] = dr[JobData.SALESID_FIELD];
+                dr2[StatJobData.PRINCIPAL_FIELD] = dr[JobData.PRINCIPAL_FIELD];
+                dr2[StatJobData.JOBSTATUSID_FIELD] = dr[JobData.JOBSTATUSID_FIELD];
+                dr2[StatJobData.MEMO_FIELD] = dr[JobData.MEMO_FIELD];
 
-                dsStat.Tables[StatJobData._STATJOB].Rows.Add(dr2);
+                dsStat.Tables[StatJobData.STATJOB_TABLE].Rows.Add(dr2);
             }
 
             #endregion
@@ -676,19 +676,19 @@ namespace RENRILIA.Cargo.BusinessRules
             #endregion
 
             #endregion
-            foreach (DataRow dr in dsVAccount.Tables[VAccountData._VACCOUNT].Rows)
+            foreach (DataRow dr in dsVAccount.Tables[VAccountData.VACCOUNT_TABLE].Rows)
             {
                 #region
 
-                string CoagentID = GHelper.GetDBString(dr[VAccountData._COAGENTID]);
+                string CoagentID = GHelper.GetDBString(dr[VAccountData.COAGENTID_FIELD]);
 
-                decimal orgFundAmount = GHelper.GetDBDecimal(dr[VAccountData._ACCOUNTAMOUNT]);
+                decimal orgFundAmount = GHelper.GetDBDecimal(dr[VAccountData.ACCOUNTAMOUNT_FIELD]);
                 decimal fundAmount = orgFundAmount;
 
-                string fundMoneyTypeID = GHelper.GetDBString(dr[VAccountData._ACCOUNTMONEYTYPEID]);
-                string balanceDirectionID = GHelper.GetDBString(dr[VAccountData._BALANCEDIRECTIONID]);
+                string fundMoneyTypeID = GHelper.GetDBString(dr[VAccountData.ACCOUNTMONEYTYPEID_FIELD]);
+                string balanceDirectionID = GHelper.GetDBString(dr[VAccountData.BALANCEDIRECTIONID_FIELD]);
                 decimal exchangeRateToRMB = GHelperCargo.GetExchangeRateToRMB(dsExchangeRate.Tables[
-                    ExchangeRateData._EXCHANGERATE], fundMoneyTypeID, 
+                    ExchangeRateData.EXCHANGERATE_FIELD], fundMoneyTypeID, 
                     new SysParm().GetSysTime());
                 fundAmount *= exchangeRateToRMB;
                 if (balanceDirectionID == CodeBalanceDirection.Payout)
@@ -698,8 +698,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 
                 //目标日期
-                DateTime createTime = dr[VAccountData._CREATETIME] != DBNull.Value?
-                    Convert.ToDateTime(dr[VAccountData._CREATETIME]) : dateNow;
+                DateTime createTime = dr[VAccountData.CREATETIME_FIELD] != DBNull.Value?
+                    Convert.ToDateTime(dr[VAccountData.CREATETIME_FIELD]) : dateNow;
                 //获取时间差
                 TimeSpan ts = dateNow - createTime;
                 int ageNum = (int)(ts.TotalDays / 30);
@@ -711,100 +711,100 @@ namespace RENRILIA.Cargo.BusinessRules
 
                 #region
 
-                DataRow[] drStats = dsStat.Tables[StatAccountOfCoagentData._TABLENAME].
-                Select(string.Format("{0}='{1}'", StatAccountOfCoagentData._COAGENTID, CoagentID));
+                DataRow[] drStats = dsStat.Tables[StatAccountOfCoagentData.STATACCOUNTOFCOAGENT_TABLE].
+                Select(string.Format("{0}='{1}'", StatAccountOfCoagentData.COAGENTID_FIELD, CoagentID));
                 if (drStats.Length == 0)
                 {
                     DataSet dsCoagent = new Coagent().GetCoagentByCoagentID(CoagentID);
                     string fsID = "";
-                    if (dsCoagent.Tables[CoagentData._COAGENT].Rows.Count > 0)
+                    if (dsCoagent.Tables[CoagentData.COAGENT_TABLE].Rows.Count > 0)
                     {
                     }
 
-                    DataRow drNew = dsStat.Tables[StatAccountOfCoagentData._TABLENAME].NewRow();
-                    dsStat.Tables[StatAccountOfCoagentData._TABLENAME].Rows.Add(drNew);
-                    drNew[StatAccountOfCoagentData._COAGENTID] = CoagentID;
-                    drNew[StatAccountOfCoagentData._AMOUNT] = fundAmount;
-                    drNew[StatAccountOfCoagentData._FSID] = fsID;
+                    DataRow drNew = dsStat.Tables[StatAccountOfCoagentData.STATACCOUNTOFCOAGENT_TABLE].NewRow();
+                    dsStat.Tables[StatAccountOfCoagentData.STATACCOUNTOFCOAGENT_TABLE].Rows.Add(drNew);
+                    drNew[StatAccountOfCoagentData.COAGENTID_FIELD] = CoagentID;
+                    drNew[StatAccountOfCoagentData.AMOUNT_FIELD] = fundAmount;
+                    drNew[StatAccountOfCoagentData.FSID_FIELD] = fsID;
                     switch (fundMoneyTypeID)
                     {
                         case CodeMoneyType.HKDollar:
-                            drNew[StatAccountOfCoagentData._HKDAMOUNT] = orgFundAmount;
+                            drNew[StatAccountOfCoagentData.HKDAMOUNT_FIELD] = orgFundAmount;
                             break;
                         case CodeMoneyType.Dollar:
-                            drNew[StatAccountOfCoagentData._USDAMOUNT] = orgFundAmount;
+                            drNew[StatAccountOfCoagentData.USDAMOUNT_FIELD] = orgFundAmount;
                             break;
                         case CodeMoneyType.EUR:
-                            drNew[StatAccountOfCoagentData._EURAMOUNT] = orgFundAmount;
+                            drNew[StatAccountOfCoagentData.EURAMOUNT_FIELD] = orgFundAmount;
                             break;
                         case CodeMoneyType.RMB:
-                            drNew[StatAccountOfCoagentData._RMBAMOUNT] = orgFundAmount;
+                            drNew[StatAccountOfCoagentData.RMBAMOUNT_FIELD] = orgFundAmount;
                             break;
                         default:
-                            drNew[StatAccountOfCoagentData._OTHERAMOUNT] = orgFundAmount;
+                            drNew[StatAccountOfCoagentData.OTHERAMOUNT_FIELD] = orgFundAmount;
                             break;
                     }
                     switch (ageNum)
                     {
                         case 0:
-                            drNew[StatAccountOfCoagentData._AGE1] = fundAmount;
+                            drNew[StatAccountOfCoagentData.AGE1_FIELD] = fundAmount;
                             break;
                         case 1:
-                            drNew[StatAccountOfCoagentData._AGE2] = fundAmount;
+                            drNew[StatAccountOfCoagentData.AGE2_FIELD] = fundAmount;
                             break;
                         case 2:
-                            drNew[StatAccountOfCoagentData._AGE3] = fundAmount;
+                            drNew[StatAccountOfCoagentData.AGE3_FIELD] = fundAmount;
                             break;
                         default:
-                            drNew[StatAccountOfCoagentData._AGEOTHER] = fundAmount;
+                            drNew[StatAccountOfCoagentData.AGEOTHER_FIELD] = fundAmount;
                             break;
                     }
                 }
                 else
                 {
-                    decimal sum1 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData._AMOUNT]);
-                    drStats[0][StatAccountOfCoagentData._AMOUNT] = sum1 + fundAmount;
+                    decimal sum1 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData.AMOUNT_FIELD]);
+                    drStats[0][StatAccountOfCoagentData.AMOUNT_FIELD] = sum1 + fundAmount;
                     decimal sum2 = 0;
                     switch (fundMoneyTypeID)
                     {
                         case CodeMoneyType.HKDollar:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData._HKDAMOUNT]);
-                            drStats[0][StatAccountOfCoagentData._HKDAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData.HKDAMOUNT_FIELD]);
+                            drStats[0][StatAccountOfCoagentData.HKDAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                         case CodeMoneyType.Dollar:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData._USDAMOUNT]);
-                            drStats[0][StatAccountOfCoagentData._USDAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData.USDAMOUNT_FIELD]);
+                            drStats[0][StatAccountOfCoagentData.USDAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                         case CodeMoneyType.EUR:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData._EURAMOUNT]);
-                            drStats[0][StatAccountOfCoagentData._EURAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData.EURAMOUNT_FIELD]);
+                            drStats[0][StatAccountOfCoagentData.EURAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                         case CodeMoneyType.RMB:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData._RMBAMOUNT]);
-                            drStats[0][StatAccountOfCoagentData._RMBAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData.RMBAMOUNT_FIELD]);
+                            drStats[0][StatAccountOfCoagentData.RMBAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                         default:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData._OTHERAMOUNT]);
-                            drStats[0][StatAccountOfCoagentData._OTHERAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData.OTHERAMOUNT_FIELD]);
+                            drStats[0][StatAccountOfCoagentData.OTHERAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                     }
                     switch (ageNum)
                     {
                         case 0:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData._AGE1]);
-                            drStats[0][StatAccountOfCoagentData._AGE1] = sum2 + fundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData.AGE1_FIELD]);
+                            drStats[0][StatAccountOfCoagentData.AGE1_FIELD] = sum2 + fundAmount;
                             break;
                         case 1:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData._AGE2]);
-                            drStats[0][StatAccountOfCoagentData._AGE2] = sum2 + fundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData.AGE2_FIELD]);
+                            drStats[0][StatAccountOfCoagentData.AGE2_FIELD] = sum2 + fundAmount;
                             break;
                         case 2:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData._AGE3]);
-                            drStats[0][StatAccountOfCoagentData._AGE3] = sum2 + fundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData.AGE3_FIELD]);
+                            drStats[0][StatAccountOfCoagentData.AGE3_FIELD] = sum2 + fundAmount;
                             break;
                         default:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData._AGEOTHER]);
-                            drStats[0][StatAccountOfCoagentData._AGEOTHER] = sum2 + fundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountOfCoagentData.AGEOTHER_FIELD]);
+                            drStats[0][StatAccountOfCoagentData.AGEOTHER_FIELD] = sum2 + fundAmount;
                             break;
                     }
                 }
@@ -839,19 +839,19 @@ namespace RENRILIA.Cargo.BusinessRules
             DataSet dsExchangeRate = rule0.GetExchangeRateByCondition(" WHERE 1=1");
 
             #endregion
-            foreach (DataRow dr in dsVAccount.Tables[VAccountData._VACCOUNT].Rows)
+            foreach (DataRow dr in dsVAccount.Tables[VAccountData.VACCOUNT_TABLE].Rows)
             {
                 #region
 
-                string CoagentID = GHelper.GetDBString(dr[VAccountData._COAGENTID]);
+                string CoagentID = GHelper.GetDBString(dr[VAccountData.COAGENTID_FIELD]);
 
-                decimal orgFundAmount = GHelper.GetDBDecimal(dr[VAccountData._ACCOUNTAMOUNT]);
+                decimal orgFundAmount = GHelper.GetDBDecimal(dr[VAccountData.ACCOUNTAMOUNT_FIELD]);
                 decimal fundAmount = orgFundAmount;
 
-                string fundMoneyTypeID = GHelper.GetDBString(dr[VAccountData._ACCOUNTMONEYTYPEID]);
-                string balanceDirectionID = GHelper.GetDBString(dr[VAccountData._BALANCEDIRECTIONID]);
+                string fundMoneyTypeID = GHelper.GetDBString(dr[VAccountData.ACCOUNTMONEYTYPEID_FIELD]);
+                string balanceDirectionID = GHelper.GetDBString(dr[VAccountData.BALANCEDIRECTIONID_FIELD]);
                 decimal exchangeRateToRMB = GHelperCargo.GetExchangeRateToRMB(dsExchangeRate.Tables[
-                    ExchangeRateData._EXCHANGERATE], fundMoneyTypeID, 
+                    ExchangeRateData.EXCHANGERATE_FIELD], fundMoneyTypeID, 
                     new SysParm().GetSysTime());
                 fundAmount *= exchangeRateToRMB;
                 if (balanceDirectionID == CodeBalanceDirection.Payout)
@@ -868,66 +868,66 @@ namespace RENRILIA.Cargo.BusinessRules
 
                 #region
 
-                DataRow[] drStats = dsStat.Tables[StatAccountData._TABLENAME].
-                Select(string.Format("{0}='{1}'", StatAccountData._COAGENTID, CoagentID));
+                DataRow[] drStats = dsStat.Tables[StatAccountData.STATACCOUNT_TABLE].
+                Select(string.Format("{0}='{1}'", StatAccountData.COAGENTID_FIELD, CoagentID));
                 if (drStats.Length == 0)
                 {
                     DataSet dsCoagent = new Coagent().GetCoagentByCoagentID(CoagentID);
                     string fsID = "";
-                    if (dsCoagent.Tables[CoagentData._COAGENT].Rows.Count > 0)
+                    if (dsCoagent.Tables[CoagentData.COAGENT_TABLE].Rows.Count > 0)
                     {
                     }
 
-                    DataRow drNew = dsStat.Tables[StatAccountData._TABLENAME].NewRow();
-                    dsStat.Tables[StatAccountData._TABLENAME].Rows.Add(drNew);
-                    drNew[StatAccountData._COAGENTID] = CoagentID;
-                    drNew[StatAccountData._AMOUNT] = fundAmount;
-                    drNew[StatAccountData._FSID] = fsID;
+                    DataRow drNew = dsStat.Tables[StatAccountData.STATACCOUNT_TABLE].NewRow();
+                    dsStat.Tables[StatAccountData.STATACCOUNT_TABLE].Rows.Add(drNew);
+                    drNew[StatAccountData.COAGENTID_FIELD] = CoagentID;
+                    drNew[StatAccountData.AMOUNT_FIELD] = fundAmount;
+                    drNew[StatAccountData.FSID_FIELD] = fsID;
                     switch (fundMoneyTypeID)
                     {
                         case CodeMoneyType.HKDollar:
-                            drNew[StatAccountData._HKDAMOUNT] = orgFundAmount;
+                            drNew[StatAccountData.HKDAMOUNT_FIELD] = orgFundAmount;
                             break;
                         case CodeMoneyType.Dollar:
-                            drNew[StatAccountData._USDAMOUNT] = orgFundAmount;
+                            drNew[StatAccountData.USDAMOUNT_FIELD] = orgFundAmount;
                             break;
                         case CodeMoneyType.EUR:
-                            drNew[StatAccountData._EURAMOUNT] = orgFundAmount;
+                            drNew[StatAccountData.EURAMOUNT_FIELD] = orgFundAmount;
                             break;
                         case CodeMoneyType.RMB:
-                            drNew[StatAccountData._RMBAMOUNT] = orgFundAmount;
+                            drNew[StatAccountData.RMBAMOUNT_FIELD] = orgFundAmount;
                             break;
                         default:
-                            drNew[StatAccountData._OTHERAMOUNT] = orgFundAmount;
+                            drNew[StatAccountData.OTHERAMOUNT_FIELD] = orgFundAmount;
                             break;
                     }
                 }
                 else
                 {
-                    decimal sum1 = GHelper.GetDBDecimal(drStats[0][StatAccountData._AMOUNT]);
-                    drStats[0][StatAccountData._AMOUNT] = sum1 + fundAmount;
+                    decimal sum1 = GHelper.GetDBDecimal(drStats[0][StatAccountData.AMOUNT_FIELD]);
+                    drStats[0][StatAccountData.AMOUNT_FIELD] = sum1 + fundAmount;
                     decimal sum2 = 0;
                     switch (fundMoneyTypeID)
                     {
                         case CodeMoneyType.HKDollar:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountData._HKDAMOUNT]);
-                            drStats[0][StatAccountData._HKDAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountData.HKDAMOUNT_FIELD]);
+                            drStats[0][StatAccountData.HKDAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                         case CodeMoneyType.Dollar:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountData._USDAMOUNT]);
-                            drStats[0][StatAccountData._USDAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountData.USDAMOUNT_FIELD]);
+                            drStats[0][StatAccountData.USDAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                         case CodeMoneyType.EUR:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountData._EURAMOUNT]);
-                            drStats[0][StatAccountData._EURAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountData.EURAMOUNT_FIELD]);
+                            drStats[0][StatAccountData.EURAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                         case CodeMoneyType.RMB:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountData._RMBAMOUNT]);
-                            drStats[0][StatAccountData._RMBAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountData.RMBAMOUNT_FIELD]);
+                            drStats[0][StatAccountData.RMBAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                         default:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountData._OTHERAMOUNT]);
-                            drStats[0][StatAccountData._OTHERAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatAccountData.OTHERAMOUNT_FIELD]);
+                            drStats[0][StatAccountData.OTHERAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                     }
                 }
@@ -962,19 +962,19 @@ namespace RENRILIA.Cargo.BusinessRules
             DataSet dsExchangeRate = rule0.GetExchangeRateByCondition(" WHERE 1=1");
 
             #endregion
-            foreach (DataRow dr in dsVAccount.Tables[VAccountData._VACCOUNT].Rows)
+            foreach (DataRow dr in dsVAccount.Tables[VAccountData.VACCOUNT_TABLE].Rows)
             {
                 #region
 
-                string CoagentID = GHelper.GetDBString(dr[VAccountData._COAGENTID]);
+                string CoagentID = GHelper.GetDBString(dr[VAccountData.COAGENTID_FIELD]);
 
-                decimal orgFundAmount = GHelper.GetDBDecimal(dr[VAccountData._FUNDAMOUNT]);
+                decimal orgFundAmount = GHelper.GetDBDecimal(dr[VAccountData.FUNDAMOUNT_FIELD]);
                 decimal fundAmount = orgFundAmount;
 
-                string fundMoneyTypeID = GHelper.GetDBString(dr[VAccountData._FUNDMONEYTYPEID]);
-                string balanceDirectionID = GHelper.GetDBString(dr[VAccountData._BALANCEDIRECTIONID]);
+                string fundMoneyTypeID = GHelper.GetDBString(dr[VAccountData.FUNDMONEYTYPEID_FIELD]);
+                string balanceDirectionID = GHelper.GetDBString(dr[VAccountData.BALANCEDIRECTIONID_FIELD]);
                 decimal exchangeRateToRMB = GHelperCargo.GetExchangeRateToRMB(dsExchangeRate.Tables[
-                    ExchangeRateData._EXCHANGERATE], fundMoneyTypeID, 
+                    ExchangeRateData.EXCHANGERATE_FIELD], fundMoneyTypeID, 
                     new SysParm().GetSysTime());
                 fundAmount *= exchangeRateToRMB;
                 if (balanceDirectionID == CodeBalanceDirection.Payout)
@@ -991,66 +991,66 @@ namespace RENRILIA.Cargo.BusinessRules
 
                 #region
 
-                DataRow[] drStats = dsStat.Tables[StatFundData._TABLENAME].
-                Select(string.Format("{0}='{1}'", StatFundData._COAGENTID, CoagentID));
+                DataRow[] drStats = dsStat.Tables[StatFundData.STATFUND_TABLE].
+                Select(string.Format("{0}='{1}'", StatFundData.COAGENTID_FIELD, CoagentID));
                 if (drStats.Length == 0)
                 {
                     DataSet dsCoagent = new Coagent().GetCoagentByCoagentID(CoagentID);
                     string fsID = "";
-                    if (dsCoagent.Tables[CoagentData._COAGENT].Rows.Count > 0)
+                    if (dsCoagent.Tables[CoagentData.COAGENT_TABLE].Rows.Count > 0)
                     {
                     }
 
-                    DataRow drNew = dsStat.Tables[StatFundData._TABLENAME].NewRow();
-                    dsStat.Tables[StatFundData._TABLENAME].Rows.Add(drNew);
-                    drNew[StatFundData._COAGENTID] = CoagentID;
-                    drNew[StatFundData._AMOUNT] = fundAmount;
-                    drNew[StatFundData._FSID] = fsID;
+                    DataRow drNew = dsStat.Tables[StatFundData.STATFUND_TABLE].NewRow();
+                    dsStat.Tables[StatFundData.STATFUND_TABLE].Rows.Add(drNew);
+                    drNew[StatFundData.COAGENTID_FIELD] = CoagentID;
+                    drNew[StatFundData.AMOUNT_FIELD] = fundAmount;
+                    drNew[StatFundData.FSID_FIELD] = fsID;
                     switch (fundMoneyTypeID)
                     {
                         case CodeMoneyType.HKDollar:
-                            drNew[StatFundData._HKDAMOUNT] = orgFundAmount;
+                            drNew[StatFundData.HKDAMOUNT_FIELD] = orgFundAmount;
                             break;
                         case CodeMoneyType.Dollar:
-                            drNew[StatFundData._USDAMOUNT] = orgFundAmount;
+                            drNew[StatFundData.USDAMOUNT_FIELD] = orgFundAmount;
                             break;
                         case CodeMoneyType.EUR:
-                            drNew[StatFundData._EURAMOUNT] = orgFundAmount;
+                            drNew[StatFundData.EURAMOUNT_FIELD] = orgFundAmount;
                             break;
                         case CodeMoneyType.RMB:
-                            drNew[StatFundData._RMBAMOUNT] = orgFundAmount;
+                            drNew[StatFundData.RMBAMOUNT_FIELD] = orgFundAmount;
                             break;
                         default:
-                            drNew[StatFundData._OTHERAMOUNT] = orgFundAmount;
+                            drNew[StatFundData.OTHERAMOUNT_FIELD] = orgFundAmount;
                             break;
                     }
                 }
                 else
                 {
-                    decimal sum1 = GHelper.GetDBDecimal(drStats[0][StatFundData._AMOUNT]);
-                    drStats[0][StatFundData._AMOUNT] = sum1 + fundAmount;
+                    decimal sum1 = GHelper.GetDBDecimal(drStats[0][StatFundData.AMOUNT_FIELD]);
+                    drStats[0][StatFundData.AMOUNT_FIELD] = sum1 + fundAmount;
                     decimal sum2 = 0;
                     switch (fundMoneyTypeID)
                     {
                         case CodeMoneyType.HKDollar:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatFundData._HKDAMOUNT]);
-                            drStats[0][StatFundData._HKDAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatFundData.HKDAMOUNT_FIELD]);
+                            drStats[0][StatFundData.HKDAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                         case CodeMoneyType.Dollar:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatFundData._USDAMOUNT]);
-                            drStats[0][StatFundData._USDAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatFundData.USDAMOUNT_FIELD]);
+                            drStats[0][StatFundData.USDAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                         case CodeMoneyType.EUR:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatFundData._EURAMOUNT]);
-                            drStats[0][StatFundData._EURAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatFundData.EURAMOUNT_FIELD]);
+                            drStats[0][StatFundData.EURAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                         case CodeMoneyType.RMB:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatFundData._RMBAMOUNT]);
-                            drStats[0][StatFundData._RMBAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatFundData.RMBAMOUNT_FIELD]);
+                            drStats[0][StatFundData.RMBAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                         default:
-                            sum2 = GHelper.GetDBDecimal(drStats[0][StatFundData._OTHERAMOUNT]);
-                            drStats[0][StatFundData._OTHERAMOUNT] = sum2 + orgFundAmount;
+                            sum2 = GHelper.GetDBDecimal(drStats[0][StatFundData.OTHERAMOUNT_FIELD]);
+                            drStats[0][StatFundData.OTHERAMOUNT_FIELD] = sum2 + orgFundAmount;
                             break;
                     }
                 }
@@ -1082,7 +1082,7 @@ namespace RENRILIA.Cargo.BusinessRules
                 decimal totalGrossWeight = 0;
                 decimal totalMeasurement = 0;
 
-                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData._JOBGOODS].Rows)
+                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData.JOBGOODS_TABLE].Rows)
                 {
                     if (drJobGoods.RowState == DataRowState.Deleted)
                     {
@@ -1170,8 +1170,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 string text = string.Empty;
 
                 System.Data.DataView dv = new System.Data.DataView();
-                dv.Table = dsJobGoods.Tables[JobGoodsData._JOBGOODS];
-                dv.Sort = JobGoodsData._CONTAINERSIZEID;
+                dv.Table = dsJobGoods.Tables[JobGoodsData.JOBGOODS_TABLE];
+                dv.Sort = JobGoodsData.CONTAINERSIZEID_FIELD;
                 foreach (System.Data.DataRowView drJobGoods in dv)
                 {
                     string containerNo = Convert.ToString(drJobGoods["ContainerNumber"]);
@@ -1206,15 +1206,15 @@ namespace RENRILIA.Cargo.BusinessRules
             JobBalance ruleJB = new JobBalance();
             DataSet dsJobBalance = ruleJB.GetJobBalanceByCondition("WHERE JobID='" + (jobID ?? "").Replace("'", "''") + "'");
 
-            foreach (DataRow dr in dsJobBalance.Tables[JobBalanceData._JOBBALANCE].Rows)
+            foreach (DataRow dr in dsJobBalance.Tables[JobBalanceData.JOBBALANCE_TABLE].Rows)
             {
-                string balanceDir = Convert.ToString(dr[JobBalanceData._BALANCEDIRECTIONID]);
-                decimal amount = dr[JobBalanceData._AMOUNT] == DBNull.Value ? 0 :
-                    Convert.ToDecimal(dr[JobBalanceData._AMOUNT]);
+                string balanceDir = Convert.ToString(dr[JobBalanceData.BALANCEDIRECTIONID_FIELD]);
+                decimal amount = dr[JobBalanceData.AMOUNT_FIELD] == DBNull.Value ? 0 :
+                    Convert.ToDecimal(dr[JobBalanceData.AMOUNT_FIELD]);
 
-                string moneyType = Convert.ToString(dr[JobBalanceData._MONEYTYPEID]);
+                string moneyType = Convert.ToString(dr[JobBalanceData.MONEYTYPEID_FIELD]);
                 decimal exchangeRateToRMB = GHelperCargo.GetExchangeRateToRMB(
-                    dsExchangeRate.Tables[ExchangeRateData._EXCHANGERATE], moneyType, dtSettleDate);
+                    dsExchangeRate.Tables[ExchangeRateData.EXCHANGERATE_FIELD], moneyType, dtSettleDate);
                 if (balanceDir == CodeBalanceDirection.Income)
                 {
                     decGrossProfit += Math.Round(amount * exchangeRateToRMB, 2);
@@ -1235,7 +1235,7 @@ namespace RENRILIA.Cargo.BusinessRules
         private string JobFileToHouseBLNo(DataSet dsJobFile)
         {
             string houseBLNo = "";
-            foreach (DataRow drJobFile in dsJobFile.Tables[JobFileData._JOBFILE].Rows)
+            foreach (DataRow drJobFile in dsJobFile.Tables[JobFileData.JOBFILE_TABLE].Rows)
             {
                 string jobFileTypeID = GHelper.GetDBString(drJobFile["JobFileTypeID"]);
                 if (jobFileTypeID == CodeJobFileType.HouseBL)
@@ -1258,13 +1258,13 @@ namespace RENRILIA.Cargo.BusinessRules
         {
             Job ruleJob = new Job();
             DataSet dsJob = ruleJob.GetJobByJobID(jobID);
-            if (dsJob == null || dsJob.Tables[JobData._JOB].Rows.Count <= 0)
+            if (dsJob == null || dsJob.Tables[JobData.JOB_TABLE].Rows.Count <= 0)
             {
                 return 0;
             }
 
-            string transitModeID = GHelper.GetDBString(dsJob.Tables[JobData._JOB].Rows[0][JobData._TRANSITMODEID]);            
-            string transitTypeID = GHelper.GetDBString(dsJob.Tables[JobData._JOB].Rows[0][JobData._TRANSITTYPEID]);
+            string transitModeID = GHelper.GetDBString(dsJob.Tables[JobData.JOB_TABLE].Rows[0][JobData.TRANSITMODEID_FIELD]);            
+            string transitTypeID = GHelper.GetDBString(dsJob.Tables[JobData.JOB_TABLE].Rows[0][JobData.TRANSITTYPEID_FIELD]);
 
             //只有海运整柜的作业才有柜量
             if (transitTypeID == CodeTransitType.Sea && transitModeID == CodeTransitMode.FCL)
@@ -1272,7 +1272,7 @@ namespace RENRILIA.Cargo.BusinessRules
                 Hashtable htCZ = new Hashtable();
                 JobGoods ruleJG = new JobGoods();
                 DataSet dsJobGoods = ruleJG.GetJobGoodsByCondition(" WHERE JobID='" + jobID.Replace("'", "''") + "'");
-                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData._JOBGOODS].Rows)
+                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData.JOBGOODS_TABLE].Rows)
                 {
                     if (drJobGoods.RowState == DataRowState.Deleted)
                     {
@@ -1308,10 +1308,10 @@ namespace RENRILIA.Cargo.BusinessRules
                     int amount = Convert.ToInt32(htCZ[strCZ]);
                     string strFileter = strCZ.Replace("'", "''");
                     System.Data.DataRow[] drsContainerSize =
-                        dsContainerSize.Tables[ContainerSizeData._CONTAINERSIZE].Select("ContainerSizeID='" + strFileter + "'");
+                        dsContainerSize.Tables[ContainerSizeData.CONTAINERSIZE_TABLE].Select("ContainerSizeID='" + strFileter + "'");
                     if (drsContainerSize.Length > 0)
                     {
-                        containerSumT += amount * GHelper.GetDBDecimal(drsContainerSize[0][ContainerSizeData._TUNIT]);
+                        containerSumT += amount * GHelper.GetDBDecimal(drsContainerSize[0][ContainerSizeData.TUNIT_FIELD]);
                     }
                 }
                 return (int)containerSumT;
@@ -1331,14 +1331,14 @@ namespace RENRILIA.Cargo.BusinessRules
             decimal grossWeight = 0;
             JobGoods ruleJG = new JobGoods();
             DataSet dsJobGoods = ruleJG.GetJobGoodsByCondition(string.Format(@" WHERE {0}='{1}'",
-                JobGoodsData._JOBID, (jobID ?? "").Replace("'", "''")));
-            foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData._JOBGOODS].Rows)
+                JobGoodsData.JOBID_FIELD, (jobID ?? "").Replace("'", "''")));
+            foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData.JOBGOODS_TABLE].Rows)
             {
                 if (drJobGoods.RowState == DataRowState.Deleted)
                 {
                     continue;
                 }
-                grossWeight += GHelper.GetDBDecimal(drJobGoods[JobGoodsData._GROSSWEIGHT]);
+                grossWeight += GHelper.GetDBDecimal(drJobGoods[JobGoodsData.GROSSWEIGHT_FIELD]);
             }
 
             return grossWeight;
@@ -1353,14 +1353,14 @@ namespace RENRILIA.Cargo.BusinessRules
             decimal measurement = 0;
             JobGoods ruleJG = new JobGoods();
             DataSet dsJobGoods = ruleJG.GetJobGoodsByCondition(string.Format(@" WHERE {0}='{1}'",
-                JobGoodsData._JOBID, (jobID ?? "").Replace("'", "''")));
-            foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData._JOBGOODS].Rows)
+                JobGoodsData.JOBID_FIELD, (jobID ?? "").Replace("'", "''")));
+            foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData.JOBGOODS_TABLE].Rows)
             {
                 if (drJobGoods.RowState == DataRowState.Deleted)
                 {
                     continue;
                 }
-                measurement += GHelper.GetDBDecimal(drJobGoods[JobGoodsData._MEASUREMENT]);
+                measurement += GHelper.GetDBDecimal(drJobGoods[JobGoodsData.MEASUREMENT_FIELD]);
             }
 
             return measurement;
@@ -1374,7 +1374,7 @@ namespace RENRILIA.Cargo.BusinessRules
         {
             VAccount ruleVA = new VAccount();
             DataSet dsVAccount = ruleVA.GetVAccountByCondition(" WHERE JobID='" + (jobID ?? "").Replace("'", "''") + "' AND BalanceDirectionID='Payout' AND AccountStatusID='Settle'");
-            if (dsVAccount == null || dsVAccount.Tables[VAccountData._VACCOUNT].Rows.Count < 1)
+            if (dsVAccount == null || dsVAccount.Tables[VAccountData.VACCOUNT_TABLE].Rows.Count < 1)
             {
                 return false;
             }
@@ -1392,13 +1392,13 @@ namespace RENRILIA.Cargo.BusinessRules
         {
             Job ruleJob = new Job();
             DataSet dsJob = ruleJob.GetJobByJobID(jobID);
-            if (dsJob == null || dsJob.Tables[JobData._JOB].Rows.Count <= 0)
+            if (dsJob == null || dsJob.Tables[JobData.JOB_TABLE].Rows.Count <= 0)
             {
                 return 0;
             }
 
-            string transitModeID = GHelper.GetDBString(dsJob.Tables[JobData._JOB].Rows[0][JobData._TRANSITMODEID]);
-            string transitTypeID = GHelper.GetDBString(dsJob.Tables[JobData._JOB].Rows[0][JobData._TRANSITTYPEID]);
+            string transitModeID = GHelper.GetDBString(dsJob.Tables[JobData.JOB_TABLE].Rows[0][JobData.TRANSITMODEID_FIELD]);
+            string transitTypeID = GHelper.GetDBString(dsJob.Tables[JobData.JOB_TABLE].Rows[0][JobData.TRANSITTYPEID_FIELD]);
 
             //只有海运拼箱的作业才计算体积
             if (transitTypeID == CodeTransitType.Sea && transitModeID == CodeTransitMode.LCL)
@@ -1406,14 +1406,14 @@ namespace RENRILIA.Cargo.BusinessRules
                 decimal measurement = 0;
                 JobGoods ruleJG = new JobGoods();
                 DataSet dsJobGoods = ruleJG.GetJobGoodsByCondition(" WHERE JobID='" + jobID.Replace("'", "''") + "'");
-                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData._JOBGOODS].Rows)
+                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData.JOBGOODS_TABLE].Rows)
                 {
                     if (drJobGoods.RowState == DataRowState.Deleted)
                     {
                         continue;
                     }
                     //体积
-                    measurement += GHelper.GetDBDecimal(drJobGoods[JobGoodsData._MEASUREMENT]);
+                    measurement += GHelper.GetDBDecimal(drJobGoods[JobGoodsData.MEASUREMENT_FIELD]);
                 }
                 return measurement;
             }
@@ -1431,12 +1431,12 @@ namespace RENRILIA.Cargo.BusinessRules
         {
             Job ruleJob = new Job();
             DataSet dsJob = ruleJob.GetJobByJobID(jobID);
-            if (dsJob == null || dsJob.Tables[JobData._JOB].Rows.Count <= 0)
+            if (dsJob == null || dsJob.Tables[JobData.JOB_TABLE].Rows.Count <= 0)
             {
                 return 0;
             }
 
-            string transitTypeID = GHelper.GetDBString(dsJob.Tables[JobData._JOB].Rows[0][JobData._TRANSITTYPEID]);
+            string transitTypeID = GHelper.GetDBString(dsJob.Tables[JobData.JOB_TABLE].Rows[0][JobData.TRANSITTYPEID_FIELD]);
 
             //只有空运的作业才计算毛重
             if (transitTypeID == CodeTransitType.Air)
@@ -1444,7 +1444,7 @@ namespace RENRILIA.Cargo.BusinessRules
                 decimal grossWeight = 0;
                 JobGoods ruleJG = new JobGoods();
                 DataSet dsJobGoods = ruleJG.GetJobGoodsByCondition(" WHERE JobID='" + jobID.Replace("'", "''") + "'");
-                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData._JOBGOODS].Rows)
+                foreach (DataRow drJobGoods in dsJobGoods.Tables[JobGoodsData.JOBGOODS_TABLE].Rows)
                 {
                     if (drJobGoods.RowState == DataRowState.Deleted)
                     {
@@ -1452,7 +1452,7 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     //毛重
                     grossWeight +=
-                        GHelper.GetDBDecimal(drJobGoods[JobGoodsData._GROSSWEIGHT]);
+                        GHelper.GetDBDecimal(drJobGoods[JobGoodsData.GROSSWEIGHT_FIELD]);
                 }
                 return grossWeight;
             }

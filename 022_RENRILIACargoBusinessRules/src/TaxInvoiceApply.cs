@@ -3,6 +3,7 @@ using System.Data;
 using RENRILIA.Base.SystemFrameworks;
 using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using System.Data.SqlClient;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Common;

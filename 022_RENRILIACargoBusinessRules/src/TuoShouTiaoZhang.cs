@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.DataAccess;
 using RENRILIA.Base.SystemFrameworks;

@@ -8,6 +8,7 @@ using RENRILIA.Base.SystemFrameworks;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common ;
+using GConfiguration = RENRILIA.Cargo.Common.GConfiguration;
 using RENRILIA.Cargo.DataAccess ;
 using RENRILIA.Cargo.Common.Data ;
 

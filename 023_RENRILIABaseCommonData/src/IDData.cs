@@ -64,5 +64,13 @@ namespace RENRILIA.Base.Common.Data
 			#endregion
 
 		}
+
+		/// <summary>
+		/// The ID table.
+		/// </summary>
+		public DataTable ID
+		{
+			get { return this.Tables[ID_TABLE]; }
+		}
 	}
 }

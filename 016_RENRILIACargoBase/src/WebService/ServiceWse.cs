@@ -5,7 +5,6 @@ namespace RENRILIA.Cargo.Base.WebService {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using Microsoft.Web.Services3;
-    using RENRILIA.Cargo.Common.Entity;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,0 +1,25 @@
+namespace RENRILIA.Base.WinSysMng.Properties {
+    using System.Drawing;
+    using System.Resources;
+
+    /// <summary>
+    /// The toolbar images of the forms (Resources.resx; blank placeholders).
+    /// </summary>
+    internal class Resources {
+
+        private static ResourceManager resourceMan;
+
+        internal static ResourceManager ResourceManager {
+            get {
+                if (resourceMan == null) {
+                    resourceMan = new ResourceManager("RENRILIA.Base.WinSysMng.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        internal static Bitmap tbtn_save {
+            get { return (Bitmap)ResourceManager.GetObject("tbtn_save"); }
+        }
+    }
+}

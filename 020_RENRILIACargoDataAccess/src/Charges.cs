@@ -1,0 +1,30 @@
+using System.Data;
+using RENRILIA.Cargo.Common.Data;
+
+namespace RENRILIA.Cargo.DataAccess
+{
+	/// <summary>
+	/// Charge 的数据访问类 (stored procedures by the naming rule, see CargoTableAccess).
+	/// </summary>
+	public class Charges : CargoTableAccess<ChargeData>
+	{
+		public Charges() : base("Charge")
+		{
+		}
+
+		public ChargeData LoadChargeByCondition(string condition)
+		{
+			return LoadByCondition(condition);
+		}
+
+		public ChargeData LoadChargeByChargeID(string chargeID)
+		{
+			return LoadByID(chargeID);
+		}
+
+		public bool UpdateCharge(DataSet chargeData)
+		{
+			return Update(chargeData);
+		}
+	}
+}

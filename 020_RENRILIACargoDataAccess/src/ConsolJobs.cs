@@ -1,0 +1,30 @@
+using System.Data;
+using RENRILIA.Cargo.Common.Data;
+
+namespace RENRILIA.Cargo.DataAccess
+{
+	/// <summary>
+	/// ConsolJob 的数据访问类 (stored procedures by the naming rule, see CargoTableAccess).
+	/// </summary>
+	public class ConsolJobs : CargoTableAccess<ConsolJobData>
+	{
+		public ConsolJobs() : base("ConsolJob")
+		{
+		}
+
+		public ConsolJobData LoadConsolJobByCondition(string condition)
+		{
+			return LoadByCondition(condition);
+		}
+
+		public ConsolJobData LoadConsolJobByConsolJobID(string consolJobID)
+		{
+			return LoadByID(consolJobID);
+		}
+
+		public bool UpdateConsolJob(DataSet consolJobData)
+		{
+			return Update(consolJobData);
+		}
+	}
+}

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="RENRILIA.Base.WebService.Service, RENRILIA.AppServer" %>

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="RENRILIA.Cargo.WebService.Service, RENRILIA.AppServer" %>

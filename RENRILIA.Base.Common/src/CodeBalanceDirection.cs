@@ -1,0 +1,11 @@
+namespace RENRILIA.Base.Common
+{
+	/// <summary>
+	/// 收付方向 (BalanceDirectionID values)
+	/// </summary>
+	public class CodeBalanceDirection
+	{
+		public const string Income = "Income";
+		public const string Payout = "Payout";
+	}
+}

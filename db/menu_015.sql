@@ -1,0 +1,112 @@
+-- Part 015 (RENRILIA.Cargo.WinSysMng): its top-level screens under one menu group, and the rights the seeded role needs to see them.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng', 'Menu', 'Menu', NULL, 'Menu_CargoSysMng', '基础资料', 'Master Data', '基础资料', 1, 15, NULL, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_MainWizard', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmMainWizard', '功能导航', 'Main Wizard', '功能导航', 1, 1, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmMainWizard');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_CoagentNew', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentNew', '新增合作伙伴', 'New Partner', '新增合作伙伴', 1, 2, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentNew');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_CoagentCheck', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentCheck', '合作伙伴检测', 'Partner Check', '合作伙伴检测', 1, 3, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentCheck');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_CoagentMerger', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentMerger', '合作伙伴合并', 'Partner Merge', '合作伙伴合并', 1, 4, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentMerger');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_CoagentAssign', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentAssign', '合作伙伴分配', 'Partner Assign', '合作伙伴分配', 1, 5, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentAssign');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_CoagentAssignMng', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentAssignMng', '合作伙伴分配管理', 'Partner Assignment', '合作伙伴分配管理', 1, 6, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentAssignMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_CoagentInitImport', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentInitImport', '合作伙伴导入', 'Partner Import', '合作伙伴导入', 1, 7, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentInitImport');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_CoagentUpdateFSID', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentUpdateFSID', '合作伙伴财务编号', 'Partner FSID Update', '合作伙伴财务编号', 1, 8, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentUpdateFSID');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_CoagentEntry', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentEntry', '合作伙伴预录入', 'Partner Entry', '合作伙伴预录入', 1, 9, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentEntry');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_EmployeeList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmEmployeeList', '用户列表', 'Users', '用户列表', 1, 10, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmEmployeeList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_OperatorList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmOperatorList', '操作员列表', 'Operators', '操作员列表', 1, 11, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmOperatorList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_Organization', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmOrganization', '机构管理', 'Organizations', '机构管理', 1, 12, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmOrganization');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_BranchBankList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmBranchBankList', '银行账户', 'Bank Accounts', '银行账户', 1, 13, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmBranchBankList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_FeeTypeList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmFeeTypeList', '费用类型', 'Fee Types', '费用类型', 1, 14, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmFeeTypeList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_ExchangeRateList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmExchangeRateList', '汇率', 'Exchange Rates', '汇率', 1, 15, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmExchangeRateList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_ExchangeRateImport', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmExchangeRateImport', '汇率导入', 'Exchange Rate Import', '汇率导入', 1, 16, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmExchangeRateImport');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_ArrivalContactList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmArrivalContactList', '到港联系人', 'Arrival Contacts', '到港联系人', 1, 17, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmArrivalContactList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_ChinaCarrierByJapanCarrierList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmChinaCarrierByJapanCarrierList', '承运人对照', 'Carriers', '承运人对照', 1, 18, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmChinaCarrierByJapanCarrierList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_GoodsNameFenLeiList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmGoodsNameFenLeiList', '品名分类', 'Goods Name Categories', '品名分类', 1, 19, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmGoodsNameFenLeiList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_BusiFileTrack', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmBusiFileTrack', '文件跟踪', 'Business File Tracking', '文件跟踪', 1, 20, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmBusiFileTrack');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_PortList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmPortList', '港口', 'Ports', '港口', 1, 21, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmPortList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_LineList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmLineList', '航线', 'Lines', '航线', 1, 22, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmLineList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_LineDefMng', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmLineDefMng', '航线定义', 'Line Definition', '航线定义', 1, 23, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmLineDefMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_StackList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmStackList', '堆场', 'Yards', '堆场', 1, 24, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmStackList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_VesselDateList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmVesselDateList', '船期', 'Vessel Dates', '船期', 1, 25, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmVesselDateList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_JapanCustomBorkerList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmJapanCustomBorkerList', '报关行仓库', 'Customs Broker Warehouses', '报关行仓库', 1, 26, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmJapanCustomBorkerList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_TemplateList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmTemplateList', '单证模板', 'Document Templates', '单证模板', 1, 27, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmTemplateList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_NoticeList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmNoticeList', '通知', 'Notices', '通知', 1, 28, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmNoticeList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_CustomerAdvice', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCustomerAdvice', '客户意见', 'Customer Advice', '客户意见', 1, 29, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCustomerAdvice');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_Service', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmService', '服务', 'Services', '服务', 1, 30, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmService');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_JobBalanceSchemeMngNew', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmJobBalanceSchemeMngNew', '结算方案', 'Balance Schemes', '结算方案', 1, 31, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmJobBalanceSchemeMngNew');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_WebAdminUserList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmWebAdminUserList', '网站管理员', 'Web Admin Users', '网站管理员', 1, 32, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmWebAdminUserList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_SYSWXList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmSYSWXList', '微信设置', 'WeChat', '微信设置', 1, 33, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmSYSWXList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_SYSWXiaoChengxuList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmSYSWXiaoChengxuList', '小程序设置', 'Mini Program', '小程序设置', 1, 34, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmSYSWXiaoChengxuList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_EValFunConfig', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmEValFunConfig', '评估功能配置', 'Evaluation Function Config', '评估功能配置', 1, 35, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmEValFunConfig');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_OperatorExcel', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmOperatorExcel', '操作员导出', 'Operator Excel', '操作员导出', 1, 36, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmOperatorExcel');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500001', 'R00001', 'Menu_CargoSysMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500002', 'R00001', 'Menu_CargoSysMng_MainWizard');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500003', 'R00001', 'Menu_CargoSysMng_CoagentNew');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500004', 'R00001', 'Menu_CargoSysMng_CoagentCheck');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500005', 'R00001', 'Menu_CargoSysMng_CoagentMerger');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500006', 'R00001', 'Menu_CargoSysMng_CoagentAssign');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500007', 'R00001', 'Menu_CargoSysMng_CoagentAssignMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500008', 'R00001', 'Menu_CargoSysMng_CoagentInitImport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500009', 'R00001', 'Menu_CargoSysMng_CoagentUpdateFSID');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500010', 'R00001', 'Menu_CargoSysMng_CoagentEntry');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500011', 'R00001', 'Menu_CargoSysMng_EmployeeList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500012', 'R00001', 'Menu_CargoSysMng_OperatorList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500013', 'R00001', 'Menu_CargoSysMng_Organization');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500014', 'R00001', 'Menu_CargoSysMng_BranchBankList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500015', 'R00001', 'Menu_CargoSysMng_FeeTypeList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500016', 'R00001', 'Menu_CargoSysMng_ExchangeRateList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500017', 'R00001', 'Menu_CargoSysMng_ExchangeRateImport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500018', 'R00001', 'Menu_CargoSysMng_ArrivalContactList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500019', 'R00001', 'Menu_CargoSysMng_ChinaCarrierByJapanCarrierList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500020', 'R00001', 'Menu_CargoSysMng_GoodsNameFenLeiList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500021', 'R00001', 'Menu_CargoSysMng_BusiFileTrack');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500022', 'R00001', 'Menu_CargoSysMng_PortList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500023', 'R00001', 'Menu_CargoSysMng_LineList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500024', 'R00001', 'Menu_CargoSysMng_LineDefMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500025', 'R00001', 'Menu_CargoSysMng_StackList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500026', 'R00001', 'Menu_CargoSysMng_VesselDateList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500027', 'R00001', 'Menu_CargoSysMng_JapanCustomBorkerList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500028', 'R00001', 'Menu_CargoSysMng_TemplateList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500029', 'R00001', 'Menu_CargoSysMng_NoticeList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500030', 'R00001', 'Menu_CargoSysMng_CustomerAdvice');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500031', 'R00001', 'Menu_CargoSysMng_Service');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500032', 'R00001', 'Menu_CargoSysMng_JobBalanceSchemeMngNew');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500033', 'R00001', 'Menu_CargoSysMng_WebAdminUserList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500034', 'R00001', 'Menu_CargoSysMng_SYSWXList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500035', 'R00001', 'Menu_CargoSysMng_SYSWXiaoChengxuList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500036', 'R00001', 'Menu_CargoSysMng_EValFunConfig');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500037', 'R00001', 'Menu_CargoSysMng_OperatorExcel');

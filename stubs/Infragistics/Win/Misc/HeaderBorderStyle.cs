@@ -1,0 +1,8 @@
+// Stand-in for the Infragistics (NetAdvantage) controls enum Infragistics.Win.Misc.HeaderBorderStyle (values as the callers name them).
+namespace Infragistics.Win.Misc
+{
+	public enum HeaderBorderStyle
+	{
+		Default,
+	}
+}

@@ -1,0 +1,77 @@
+// Stand-in for the Infragistics (NetAdvantage) Infragistics.Win.UltraWinEditors.TextEditorControlBase: a TextBox with a Value,
+// an Appearance and editor buttons left and right.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+	public class TextEditorControlBase : TextBox, ISupportInitialize
+	{
+		private readonly EditorButtonsCollection buttonsRight = new EditorButtonsCollection();
+		private readonly EditorButtonsCollection buttonsLeft = new EditorButtonsCollection();
+		private Appearance appearance;
+
+		public event EditorButtonEventHandler EditorButtonClick;
+		public event EventHandler ValueChanged;
+		public event EditorButtonEventHandler AfterEditorButtonCheckStateChanged;
+
+		public TextEditorControlBase()
+		{
+			new EditorButtonHost(this, buttonsRight, DockStyle.Right, RaiseButtonClick);
+			new EditorButtonHost(this, buttonsLeft, DockStyle.Left, RaiseButtonClick);
+		}
+
+		private void RaiseButtonClick(EditorButtonBase b)
+		{
+			if (b is StateEditorButton && AfterEditorButtonCheckStateChanged != null)
+				AfterEditorButtonCheckStateChanged(this, new EditorButtonEventArgs(b, null));
+			if (EditorButtonClick != null) EditorButtonClick(this, new EditorButtonEventArgs(b, null));
+		}
+
+		public EditorButtonsCollection ButtonsRight { get { return buttonsRight; } }
+		public EditorButtonsCollection ButtonsLeft { get { return buttonsLeft; } }
+
+		public Appearance Appearance
+		{
+			get
+			{
+				if (appearance == null) { appearance = new Appearance(); appearance.Changed += delegate { appearance.ApplyTo(this); }; }
+				return appearance;
+			}
+			set { appearance = value; if (value != null) { value.ApplyTo(this); value.Changed += delegate { value.ApplyTo(this); }; } }
+		}
+
+		/// <summary>The text as the value (the text box holds strings).</summary>
+		[Bindable(true)]
+		public object Value
+		{
+			get { return Text; }
+			set { Text = value == null || value is DBNull ? string.Empty : value.ToString(); }
+		}
+
+		protected override void OnTextChanged(EventArgs e)
+		{
+			base.OnTextChanged(e);
+			if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+		}
+
+		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+		public new UIElementBorderStyle BorderStyle { get; set; }
+		public UIElementButtonStyle ButtonStyle { get; set; }
+		public bool AlwaysInEditMode { get; set; }
+		public string NullText { get; set; }
+		public bool UseAppStyling { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
+		public HAlign TextHAlign { get; set; }
+		public bool IsInEditMode { get { return Focused; } }
+		public Appearance ButtonAppearance { get; set; } = new Appearance();
+
+		public void BeginInit() { }
+		public void EndInit() { }
+
+		public Appearance NullTextAppearance { get; set; } = new Appearance();
+		public ScrollBars Scrollbars { get { return ScrollBars; } set { ScrollBars = value; } }
+	}
+}

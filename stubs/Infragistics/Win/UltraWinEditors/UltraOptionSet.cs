@@ -1,0 +1,132 @@
+// Stand-in for the Infragistics (NetAdvantage) Infragistics.Win.UltraWinEditors.UltraOptionSet: a set of radio buttons made from
+// its items; Value is the data value of the checked item.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+	public class UltraOptionSet : Panel, ISupportInitialize
+	{
+		private readonly ValueListItemsCollection items = new ValueListItemsCollection();
+		private readonly List<RadioButton> buttons = new List<RadioButton>();
+		private int checkedIndex = -1;
+		private bool building;
+		private Appearance appearance;
+		private Appearance itemAppearance;
+
+		public event EventHandler ValueChanged;
+
+		public UltraOptionSet()
+		{
+			items.Changed += delegate { BuildButtons(); };
+			Size = new Size(200, 24);
+		}
+
+		public ValueListItemsCollection Items { get { return items; } }
+
+		public Appearance Appearance
+		{
+			get
+			{
+				if (appearance == null) { appearance = new Appearance(); appearance.Changed += delegate { appearance.ApplyTo(this); }; }
+				return appearance;
+			}
+			set { appearance = value; if (value != null) value.ApplyTo(this); }
+		}
+
+		public Appearance ItemAppearance { get { return itemAppearance ?? (itemAppearance = new Appearance()); } set { itemAppearance = value; } }
+		public int ItemSpacingHorizontal { get; set; }
+		public int ItemSpacingVertical { get; set; }
+		public ItemOrigin ItemOrigin { get; set; }
+		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+		public new UIElementBorderStyle BorderStyle { get; set; }
+		public UIElementButtonStyle ButtonStyle { get; set; }
+		public GlyphStyle GlyphStyle { get; set; }
+		public bool UseAppStyling { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
+		public bool ReadOnly { get; set; }
+
+		private void BuildButtons()
+		{
+			building = true;
+			SuspendLayout();
+			foreach (RadioButton b in buttons) { Controls.Remove(b); b.Dispose(); }
+			buttons.Clear();
+			int x = 2;
+			for (int i = 0; i < items.Count; i++)
+			{
+				ValueListItem it = items[i];
+				int w = TextRenderer.MeasureText(it.DisplayText, Font).Width + 22;
+				RadioButton b = new RadioButton { Text = it.DisplayText, AutoSize = false, Location = new Point(x, 2), Size = new Size(w, Math.Max(20, Height - 4)), Tag = i };
+				b.Checked = i == checkedIndex;
+				b.CheckedChanged += Button_CheckedChanged;
+				Controls.Add(b);
+				buttons.Add(b);
+				x += w + 4 + ItemSpacingHorizontal;
+			}
+			ResumeLayout();
+			building = false;
+		}
+
+		private void Button_CheckedChanged(object sender, EventArgs e)
+		{
+			RadioButton b = (RadioButton)sender;
+			if (building || !b.Checked) return;
+			if (ReadOnly) { building = true; b.Checked = false; if (checkedIndex >= 0) buttons[checkedIndex].Checked = true; building = false; return; }
+			SetChecked((int)b.Tag);
+		}
+
+		private void SetChecked(int index)
+		{
+			if (index == checkedIndex) return;
+			checkedIndex = index;
+			building = true;
+			for (int i = 0; i < buttons.Count; i++) buttons[i].Checked = i == index;
+			building = false;
+			if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+		}
+
+		public int CheckedIndex
+		{
+			get { return checkedIndex; }
+			set { SetChecked(value < 0 || value >= items.Count ? -1 : value); }
+		}
+
+		public ValueListItem CheckedItem
+		{
+			get { return checkedIndex >= 0 && checkedIndex < items.Count ? items[checkedIndex] : null; }
+			set { CheckedIndex = value == null ? -1 : items.IndexOf(value); }
+		}
+
+		/// <summary>The data value of the checked item; null when none is checked.</summary>
+		[Bindable(true)]
+		public object Value
+		{
+			get { ValueListItem it = CheckedItem; return it == null ? null : it.DataValue; }
+			set
+			{
+				int i = -1;
+				for (int k = 0; k < items.Count; k++)
+					if (ValueListItemsCollection.SameValue(items[k].DataValue, value)) { i = k; break; }
+				SetChecked(i);
+			}
+		}
+
+		public override string Text
+		{
+			get { ValueListItem it = CheckedItem; return it == null ? string.Empty : it.DisplayText; }
+			set
+			{
+				for (int k = 0; k < items.Count; k++) if (items[k].DisplayText == value) { SetChecked(k); return; }
+			}
+		}
+
+		public void BeginInit() { }
+		public void EndInit() { BuildButtons(); }
+
+		public System.Drawing.Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
+	}
+}

@@ -1,0 +1,5 @@
+// Stand-in for the Infragistics event handler Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler.
+namespace Infragistics.Win.UltraWinGrid
+{
+	public delegate void AfterSelectChangeEventHandler(object sender, AfterSelectChangeEventArgs e);
+}

@@ -1,0 +1,5 @@
+// Stand-in for the Infragistics event handler Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler.
+namespace Infragistics.Win.UltraWinGrid
+{
+	public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
+}

@@ -1,0 +1,5 @@
+// Stand-in for the Infragistics event handler Infragistics.Win.UltraWinGrid.CancelableCellEventHandler.
+namespace Infragistics.Win.UltraWinGrid
+{
+	public delegate void CancelableCellEventHandler(object sender, CancelableCellEventArgs e);
+}

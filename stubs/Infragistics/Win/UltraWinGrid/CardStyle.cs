@@ -1,0 +1,8 @@
+// Stand-in for the Infragistics (NetAdvantage) controls enum Infragistics.Win.UltraWinGrid.CardStyle (values as the callers name them).
+namespace Infragistics.Win.UltraWinGrid
+{
+	public enum CardStyle
+	{
+		StandardLabels,
+	}
+}

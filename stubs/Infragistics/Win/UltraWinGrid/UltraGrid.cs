@@ -1,0 +1,420 @@
+// Stand-in for the Infragistics (NetAdvantage) Infragistics.Win.UltraWinGrid.UltraGrid: a data grid that shows, edits,
+// selects, filters, sorts and sums the rows of its data source and raises the grid events.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+	public class UltraGrid : UltraGridBase
+	{
+		private readonly Label captionLabel = new Label();
+		private readonly Label summaryLabel = new Label();
+		private readonly Selected selected;
+		private UltraGridRow lastActiveRow;
+		private bool deletingBatch;
+
+		public event CellEventHandler AfterCellUpdate;
+		public event BeforeCellUpdateEventHandler BeforeCellUpdate;
+		public event CellEventHandler CellChange;
+		public event CellEventHandler ClickCellButton;
+		public event ClickCellEventHandler ClickCell;
+		public event DoubleClickRowEventHandler DoubleClickRow;
+		public event DoubleClickCellEventHandler DoubleClickCell;
+		public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
+		public event EventHandler AfterRowsDeleted;
+		public event RowEventHandler AfterRowInsert;
+		public event BeforeRowInsertEventHandler BeforeRowInsert;
+		public event CancelableRowEventHandler BeforeRowUpdate;
+		public event RowEventHandler AfterRowUpdate;
+		public event EventHandler AfterRowActivate;
+		public event CancelableRowEventHandler BeforeRowActivate;
+		public event EventHandler AfterCellActivate;
+		public event CancelableCellEventHandler BeforeCellActivate;
+		public event AfterSelectChangeEventHandler AfterSelectChange;
+		public event SummaryValueChangedEventHandler SummaryValueChanged;
+		public event EventHandler AfterExitEditMode;
+		public event EventHandler AfterEnterEditMode;
+		public event CancelEventHandler BeforeEnterEditMode;
+		public event CellEventHandler AfterCellListCloseUp;
+		public event CellEventHandler CellListSelect;
+		public event EventHandler AfterSortChange;
+
+		public UltraGrid()
+		{
+			selected = new Selected(this);
+			view.Dock = DockStyle.Fill;
+			captionLabel.Dock = DockStyle.Top;
+			captionLabel.Height = 20;
+			captionLabel.TextAlign = ContentAlignment.MiddleLeft;
+			captionLabel.BackColor = SystemColors.ActiveCaption;
+			captionLabel.ForeColor = SystemColors.ActiveCaptionText;
+			captionLabel.Visible = false;
+			summaryLabel.Dock = DockStyle.Bottom;
+			summaryLabel.Height = 20;
+			summaryLabel.TextAlign = ContentAlignment.MiddleRight;
+			summaryLabel.Visible = false;
+			Controls.Add(view);
+			Controls.Add(summaryLabel);
+			Controls.Add(captionLabel);
+			Size = new Size(300, 200);
+
+			view.CellValueChanged += View_CellValueChanged;
+			view.CellValidating += View_CellValidating;
+			view.CurrentCellDirtyStateChanged += View_CurrentCellDirtyStateChanged;
+			view.CellContentClick += View_CellContentClick;
+			view.CellClick += View_CellClick;
+			view.CellDoubleClick += View_CellDoubleClick;
+			view.CurrentCellChanged += View_CurrentCellChanged;
+			view.SelectionChanged += delegate { if (AfterSelectChange != null) AfterSelectChange(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow))); };
+			view.UserDeletingRow += View_UserDeletingRow;
+			view.UserDeletedRow += delegate { if (!deletingBatch) return; deletingBatch = false; if (AfterRowsDeleted != null) AfterRowsDeleted(this, EventArgs.Empty); };
+			view.UserAddedRow += delegate { UltraGridRow r = ActiveRow; if (r != null && AfterRowInsert != null) AfterRowInsert(this, new RowEventArgs(r)); };
+			view.RowValidating += View_RowValidating;
+			view.CellBeginEdit += delegate (object s, DataGridViewCellCancelEventArgs e)
+			{
+				if (BeforeEnterEditMode != null) { CancelEventArgs c = new CancelEventArgs(); BeforeEnterEditMode(this, c); e.Cancel = c.Cancel; }
+				if (!e.Cancel && AfterEnterEditMode != null) AfterEnterEditMode(this, EventArgs.Empty);
+			};
+			view.CellEndEdit += delegate { if (AfterExitEditMode != null) AfterExitEditMode(this, EventArgs.Empty); };
+			view.Sorted += delegate { if (AfterSortChange != null) AfterSortChange(this, EventArgs.Empty); };
+
+			view.Click += delegate (object s, EventArgs e) { OnClick(e); };
+			view.DoubleClick += delegate (object s, EventArgs e) { OnDoubleClick(e); };
+			view.MouseDown += delegate (object s, MouseEventArgs e) { OnMouseDown(e); };
+			view.MouseUp += delegate (object s, MouseEventArgs e) { OnMouseUp(e); };
+			view.MouseClick += delegate (object s, MouseEventArgs e) { OnMouseClick(e); };
+			view.MouseDoubleClick += delegate (object s, MouseEventArgs e) { OnMouseDoubleClick(e); };
+			view.MouseMove += delegate (object s, MouseEventArgs e) { OnMouseMove(e); };
+			view.MouseEnter += delegate (object s, EventArgs e) { OnMouseEnter(e); };
+			view.MouseLeave += delegate (object s, EventArgs e) { OnMouseLeave(e); };
+			view.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
+			view.KeyUp += delegate (object s, KeyEventArgs e) { OnKeyUp(e); };
+			view.KeyPress += delegate (object s, KeyPressEventArgs e) { OnKeyPress(e); };
+		}
+
+		internal DataGridView View { get { return view; } }
+
+		public override string Text
+		{
+			get { return base.Text; }
+			set { base.Text = value; captionLabel.Text = value; ShowCaption(); }
+		}
+
+		internal void ShowCaption()
+		{
+			captionLabel.Visible = !string.IsNullOrEmpty(Text) && DisplayLayout.CaptionVisible != DefaultableBoolean.False;
+			DisplayLayout.CaptionAppearance.ApplyTo(captionLabel);
+		}
+
+		internal void ShowSummaries(string text)
+		{
+			summaryLabel.Text = text;
+			summaryLabel.Visible = !string.IsNullOrEmpty(text);
+		}
+
+		internal void RaiseSummaryValueChanged(SummaryValue value)
+		{
+			if (SummaryValueChanged != null) SummaryValueChanged(this, new SummaryValueChangedEventArgs(value));
+		}
+
+		protected override void OnContextMenuStripChanged(EventArgs e)
+		{
+			base.OnContextMenuStripChanged(e);
+			view.ContextMenuStrip = ContextMenuStrip;
+		}
+
+		protected override void OnGotFocus(EventArgs e)
+		{
+			base.OnGotFocus(e);
+			view.Focus();
+		}
+
+		public new bool Focus()
+		{
+			return view.Focus();
+		}
+
+		#region rows, cells, selection
+
+		public UltraGridRow ActiveRow
+		{
+			get
+			{
+				DataGridViewCell c = view.CurrentCell;
+				if (c == null || c.RowIndex < 0 || view.Rows[c.RowIndex].IsNewRow) return null;
+				return RowAtViewIndex(c.RowIndex);
+			}
+			set
+			{
+				if (value == null) { if (view.CurrentCell != null) { try { view.CurrentCell = null; } catch (InvalidOperationException) { } } return; }
+				int i = ViewIndexOf(value);
+				if (i < 0 || i >= view.Rows.Count || !view.Rows[i].Visible) return;
+				DataGridViewCell target = FirstVisibleCell(i);
+				if (target != null) { try { view.CurrentCell = target; } catch (InvalidOperationException) { } }
+			}
+		}
+
+		public UltraGridCell ActiveCell
+		{
+			get
+			{
+				DataGridViewCell c = view.CurrentCell;
+				if (c == null || c.RowIndex < 0 || view.Rows[c.RowIndex].IsNewRow) return null;
+				UltraGridColumn col = ColumnOfView(c.ColumnIndex);
+				UltraGridRow row = RowAtViewIndex(c.RowIndex);
+				return row != null && col != null ? row.Cells[col] : null;
+			}
+			set
+			{
+				if (value == null) { try { view.CurrentCell = null; } catch (InvalidOperationException) { } return; }
+				int i = ViewIndexOf(value.Row);
+				if (i >= 0 && value.Column.ViewColumn != null && value.Column.ViewColumn.Visible)
+				{
+					try { view.CurrentCell = view.Rows[i].Cells[value.Column.ViewColumn.Index]; } catch (InvalidOperationException) { }
+				}
+			}
+		}
+
+		private DataGridViewCell FirstVisibleCell(int rowIndex)
+		{
+			foreach (DataGridViewColumn vc in view.Columns)
+				if (vc.Visible) return view.Rows[rowIndex].Cells[vc.Index];
+			return null;
+		}
+
+		public Selected Selected { get { return selected; } }
+
+		public void DeleteSelectedRows()
+		{
+			DeleteSelectedRows(true);
+		}
+
+		public void DeleteSelectedRows(bool displayPrompt)
+		{
+			List<UltraGridRow> list = new List<UltraGridRow>();
+			foreach (UltraGridRow r in selected.Rows) list.Add(r);
+			if (list.Count == 0 && ActiveRow != null) list.Add(ActiveRow);
+			DeleteRows(list, displayPrompt);
+		}
+
+		internal bool DeleteRows(List<UltraGridRow> list, bool displayPrompt)
+		{
+			if (list.Count == 0) return false;
+			BeforeRowsDeletedEventArgs e = new BeforeRowsDeletedEventArgs(list.ToArray(), displayPrompt);
+			if (BeforeRowsDeleted != null) BeforeRowsDeleted(this, e);
+			if (e.Cancel) return false;
+			if (e.DisplayPromptMsg && !ConfirmDelete(list.Count)) return false;
+			foreach (UltraGridRow r in list) r.DeleteNow();
+			if (AfterRowsDeleted != null) AfterRowsDeleted(this, EventArgs.Empty);
+			return true;
+		}
+
+		private bool ConfirmDelete(int count)
+		{
+			string text = count == 1
+				? Resources.Customizer.GetCustomizedString("DeleteSingleRowPrompt") ?? "You have selected 1 row for deletion. Choose Yes to delete the row or No to exit."
+				: string.Format(Resources.Customizer.GetCustomizedString("DeleteMultipleRowsPrompt") ?? "You have selected {0} rows for deletion. Choose Yes to delete the rows or No to exit.", count);
+			string title = Resources.Customizer.GetCustomizedString("DeleteRowsMessageTitle") ?? "Delete Rows";
+			return MessageBox.Show(this, text, title, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+		}
+
+		private void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
+		{
+			if (deletingBatch) return;
+			List<UltraGridRow> list = new List<UltraGridRow>();
+			foreach (DataGridViewRow vr in view.SelectedRows)
+			{
+				if (vr.IsNewRow) continue;
+				UltraGridRow r = RowAtViewIndex(vr.Index);
+				if (r != null) list.Add(r);
+			}
+			e.Cancel = true;
+			BeginInvoke((MethodInvoker)delegate { DeleteRows(list, true); });
+		}
+
+		#endregion
+
+		#region events from the view
+
+		private UltraGridCell CellAt(int rowIndex, int columnIndex)
+		{
+			if (rowIndex < 0 || columnIndex < 0 || view.Rows[rowIndex].IsNewRow) return null;
+			UltraGridRow row = RowAtViewIndex(rowIndex);
+			UltraGridColumn col = ColumnOfView(columnIndex);
+			return row != null && col != null ? row.Cells[col] : null;
+		}
+
+		private void View_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+		{
+			if (suppressCellEvents) return;
+			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+			if (cell == null) return;
+			RaiseAfterCellUpdate(cell);
+		}
+
+		internal void RaiseAfterCellUpdate(UltraGridCell cell)
+		{
+			if (AfterCellUpdate != null) AfterCellUpdate(this, new CellEventArgs(cell));
+		}
+
+		internal bool RaiseBeforeCellUpdate(UltraGridCell cell, object newValue)
+		{
+			if (BeforeCellUpdate == null) return true;
+			BeforeCellUpdateEventArgs e = new BeforeCellUpdateEventArgs(cell, newValue);
+			BeforeCellUpdate(this, e);
+			return !e.Cancel;
+		}
+
+		private void View_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+		{
+			if (!view.IsCurrentCellDirty || BeforeCellUpdate == null) return;
+			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+			if (cell == null) return;
+			object newValue = e.FormattedValue;
+			Type t = cell.Column.DataType;
+			if (newValue is string && t != null && t != typeof(string))
+			{
+				string s = (string)newValue;
+				try { newValue = s.Length == 0 ? (object)DBNull.Value : Convert.ChangeType(s, Nullable.GetUnderlyingType(t) ?? t); }
+				catch (Exception) { }
+			}
+			if (!RaiseBeforeCellUpdate(cell, newValue))
+			{
+				e.Cancel = true;
+				view.CancelEdit();
+			}
+		}
+
+		private void View_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+		{
+			if (!view.IsCurrentCellDirty) return;
+			DataGridViewCell c = view.CurrentCell;
+			if (c is DataGridViewCheckBoxCell || c is DataGridViewComboBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+			UltraGridCell cell = c == null ? null : CellAt(c.RowIndex, c.ColumnIndex);
+			if (cell != null && CellChange != null) CellChange(this, new CellEventArgs(cell));
+		}
+
+		private void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
+		{
+			if (e.RowIndex < 0 || !(view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
+			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+			if (cell != null && ClickCellButton != null) ClickCellButton(this, new CellEventArgs(cell));
+		}
+
+		internal void RaiseClickCellButton(UltraGridCell cell)
+		{
+			if (ClickCellButton != null) ClickCellButton(this, new CellEventArgs(cell));
+		}
+
+		private void View_CellClick(object sender, DataGridViewCellEventArgs e)
+		{
+			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+			if (cell != null && ClickCell != null) ClickCell(this, new ClickCellEventArgs(cell));
+		}
+
+		private void View_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+		{
+			if (e.RowIndex < 0 || view.Rows[e.RowIndex].IsNewRow) return;
+			UltraGridRow row = RowAtViewIndex(e.RowIndex);
+			if (row == null) return;
+			if (DoubleClickRow != null) DoubleClickRow(this, new DoubleClickRowEventArgs(row, e.ColumnIndex < 0 ? RowArea.RowSelectorArea : RowArea.Cell));
+			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+			if (cell != null && DoubleClickCell != null) DoubleClickCell(this, new DoubleClickCellEventArgs(cell));
+		}
+
+		private void View_CurrentCellChanged(object sender, EventArgs e)
+		{
+			if (AfterCellActivate != null && view.CurrentCell != null) AfterCellActivate(this, EventArgs.Empty);
+			UltraGridRow row = ActiveRow;
+			if (row == lastActiveRow) return;
+			lastActiveRow = row;
+			if (row != null && AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
+		}
+
+		private void View_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+		{
+			if (e.RowIndex < 0 || e.RowIndex >= view.Rows.Count || view.Rows[e.RowIndex].IsNewRow) return;
+			UltraGridRow row = RowAtViewIndex(e.RowIndex);
+			if (row == null || !row.DataChanged) return;
+			if (BeforeRowUpdate != null)
+			{
+				CancelableRowEventArgs c = new CancelableRowEventArgs(row);
+				BeforeRowUpdate(this, c);
+				if (c.Cancel) { e.Cancel = true; return; }
+			}
+			if (AfterRowUpdate != null) BeginInvoke((MethodInvoker)delegate { AfterRowUpdate(this, new RowEventArgs(row)); });
+		}
+
+		internal bool RaiseBeforeRowInsert(UltraGridBand band)
+		{
+			if (BeforeRowInsert == null) return true;
+			BeforeRowInsertEventArgs e = new BeforeRowInsertEventArgs(band, null);
+			BeforeRowInsert(this, e);
+			return !e.Cancel;
+		}
+
+		internal void RaiseAfterRowInsert(UltraGridRow row)
+		{
+			if (AfterRowInsert != null) AfterRowInsert(this, new RowEventArgs(row));
+		}
+
+		internal override bool HandleViewKey(Keys keyData)
+		{
+			if ((keyData & Keys.KeyCode) == Keys.Delete && !view.IsCurrentCellInEditMode && view.AllowUserToDeleteRows && view.SelectedRows.Count > 0)
+			{
+				DeleteSelectedRows(true);
+				return true;
+			}
+			return false;
+		}
+
+		#endregion
+
+		/// <summary>Runs a keyboard action on the grid.</summary>
+		public bool PerformAction(UltraGridAction action)
+		{
+			switch (action)
+			{
+				case UltraGridAction.CommitRow:
+				case UltraGridAction.ExitEditMode:
+					UpdateData();
+					return true;
+				case UltraGridAction.EnterEditMode:
+					return view.BeginEdit(true);
+				case UltraGridAction.DeleteRows:
+					DeleteSelectedRows();
+					return true;
+				case UltraGridAction.FirstRowInGrid:
+				case UltraGridAction.FirstRowInBand:
+					if (Rows.Count > 0) ActiveRow = Rows[0];
+					return true;
+				case UltraGridAction.LastRowInGrid:
+				case UltraGridAction.LastRowInBand:
+					if (Rows.Count > 0) ActiveRow = Rows[Rows.Count - 1];
+					return true;
+				case UltraGridAction.NextRow:
+				case UltraGridAction.BelowRow:
+					if (ActiveRow != null && ActiveRow.Index + 1 < Rows.Count) ActiveRow = Rows[ActiveRow.Index + 1];
+					return true;
+				case UltraGridAction.PrevRow:
+				case UltraGridAction.AboveRow:
+					if (ActiveRow != null && ActiveRow.Index > 0) ActiveRow = Rows[ActiveRow.Index - 1];
+					return true;
+			}
+			return false;
+		}
+
+		public void Print() { }
+		public void PrintPreview() { }
+
+		/// <summary>The first or last row of the grid.</summary>
+		public UltraGridRow GetRow(ChildRow child)
+		{
+		if (Rows.Count == 0) return null;
+		return child == ChildRow.Last ? Rows[Rows.Count - 1] : Rows[0];
+		}
+	}
+}

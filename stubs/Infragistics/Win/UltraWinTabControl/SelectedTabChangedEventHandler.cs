@@ -1,0 +1,5 @@
+// Stand-in for the Infragistics event handler Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler.
+namespace Infragistics.Win.UltraWinTabControl
+{
+	public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
+}

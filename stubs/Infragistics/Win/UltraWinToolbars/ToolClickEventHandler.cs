@@ -1,0 +1,5 @@
+// Stand-in for the Infragistics event handler Infragistics.Win.UltraWinToolbars.ToolClickEventHandler.
+namespace Infragistics.Win.UltraWinToolbars
+{
+	public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
+}

@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.ServiceModel;
+using System.Web.Services.Protocols;
+using RENRILIA.Base.WinMain.WebService;
+using RENRILIA.Cargo.Base.WCFService;
+using SqlServerStandIn;
+using Xunit;
+
+namespace RENRILIA.Tests
+{
+	/// <summary>
+	/// The application server (RENRILIA.AppServer) on free ports in front of a database stand-in of
+	/// its own; started once for the test class. The tests call it through the client's own
+	/// proxies with their address set: under the test host the client's service layers cannot be
+	/// pointed at a free port (their appSettings are unreadable in a secondary application domain
+	/// once the proxy's Settings have loaded, a Mono quirk the real WinUI.exe does not meet).
+	/// </summary>
+	public class AppServerFixture : IDisposable
+	{
+		public readonly string BaseUrl, CargoUrl, WcfCargoUrl;
+		private readonly TdsServer db;
+		private readonly RENRILIA.AppServer.AppServer server;
+		private readonly string dbFile, root;
+
+		private static int FreePort()
+		{
+			TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+			l.Start();
+			int port = ((IPEndPoint)l.LocalEndpoint).Port;
+			l.Stop();
+			return port;
+		}
+
+		/// <summary>RENRILIA.AppServer.exe and the assemblies of the test folder it needs.</summary>
+		private static void CopyClosure(Assembly assembly, string binDir, HashSet<string> done)
+		{
+			if (!done.Add(assembly.GetName().Name))
+				return;
+			File.Copy(assembly.Location, Path.Combine(binDir, Path.GetFileName(assembly.Location)), true);
+			foreach (AssemblyName name in assembly.GetReferencedAssemblies())
+				if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name.Name + ".dll")))
+					CopyClosure(Assembly.Load(name), binDir, done);
+		}
+
+		public AppServerFixture()
+		{
+			string dbDir = Program.FindDbDir(AppDomain.CurrentDomain.BaseDirectory);
+			dbFile = Path.Combine(Path.GetTempPath(), "appserver-" + Guid.NewGuid().ToString("N") + ".db");
+			Program.Prepare(dbFile, dbDir, true);
+			db = new TdsServer(dbFile, Path.Combine(dbDir, "procedures"), 0);
+			db.Start();
+
+			// the web root: the .asmx folders and Web.config of RENRILIA.AppServer, pointed at this stand-in
+			string source = Path.Combine(Path.GetDirectoryName(dbDir), "RENRILIA.AppServer");
+			root = Path.Combine(Path.GetTempPath(), "appserver-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(root, "bin"));
+			CopyClosure(typeof(RENRILIA.AppServer.AppServer).Assembly, Path.Combine(root, "bin"), new HashSet<string>());
+			foreach (string dir in Directory.GetDirectories(source, "*_WebService"))
+			{
+				Directory.CreateDirectory(Path.Combine(root, Path.GetFileName(dir)));
+				File.Copy(Path.Combine(dir, "Service.asmx"), Path.Combine(root, Path.GetFileName(dir), "Service.asmx"));
+			}
+			File.WriteAllText(Path.Combine(root, "Web.config"), File.ReadAllText(Path.Combine(source, "Web.config"))
+				.Replace("127.0.0.1,1433", "127.0.0.1," + db.Port).Replace("run/upload", Path.Combine(root, "upload")));
+			int port = FreePort(), wcfPort = FreePort();
+			server = RENRILIA.AppServer.AppServer.Start(root, port, wcfPort);
+			BaseUrl = "http://127.0.0.1:" + port + "/RENRILIABase_WebService/Service.asmx";
+			CargoUrl = "http://127.0.0.1:" + port + "/RENRILIACargo_WebService/Service.asmx";
+			WcfCargoUrl = "http://127.0.0.1:" + wcfPort + "/RENRILIACargo/Service";
+		}
+
+		public void Dispose()
+		{
+			server.Dispose();
+			db.Dispose();
+			try { File.Delete(dbFile); Directory.Delete(root, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+		}
+	}
+
+	/// <summary>
+	/// The service paths the client's jobs rest on: machine authorization, logon and the base
+	/// service's data calls, the logon fault and the session check, the Cargo web service and the
+	/// Cargo WCF service.
+	/// </summary>
+	public class AppServerTests : IClassFixture<AppServerFixture>
+	{
+		private readonly AppServerFixture fixture;
+
+		public AppServerTests(AppServerFixture fixture)
+		{
+			this.fixture = fixture;
+		}
+
+		/// <summary>The base proxy as WebServicesLayer makes it: the logon's name and password, or the session guid.</summary>
+		private ServiceWse Base(string username, string password, string guid)
+		{
+			ServiceWse service = new ServiceWse();
+			service.Url = fixture.BaseUrl;
+			CredentialSoapHeader header = new CredentialSoapHeader();
+			header.Username = username;
+			header.Password = password;
+			header.Guid = guid;
+			service.CredentialSoapHeaderValue = header;
+			return service;
+		}
+
+		private string Logon()
+		{
+			return Base("admin", "admin123", null).LoginEx2("host", "1.0", "M0");
+		}
+
+		[Fact]
+		public void MachineIsAuthorizedOnlyWhenTheAdministratorAuthorizesIt()
+		{
+			ServiceWse anonymous = Base(null, null, "");
+			Assert.Equal("1", anonymous.GetSysParmBySysParmID("AuthoriedSwitch").Tables["SysParm"].Rows[0]["SysParmValue"]);
+			Assert.False(anonymous.CheckAuthorizedMachineEx("M1", "host1"));
+			Assert.True(anonymous.ApplyAuthorize("M1", "仁利物流", "张三", "021-1234", ""));
+			Assert.False(anonymous.CheckAuthorizedMachineEx("M1", "host1"));
+
+			// frmAuthorizeMachines: the administrator ticks the machine and saves
+			ServiceWse admin = Base(null, null, Logon());
+			DataSet machines = admin.GetAuthorizedMachineByCondition(" WHERE 1=1");
+			DataRow row = machines.Tables["AuthorizedMachine"].Select("CPUProcessorId='M1'")[0];
+			Assert.Equal("仁利物流", row["CompanyName"]);
+			row["IsAuthorized"] = true;
+			row["AuthorizedID"] = "admin";
+			Assert.True(admin.SaveAuthorizedMachine(machines));
+			Assert.True(anonymous.CheckAuthorizedMachineEx("M1", "host1"));
+		}
+
+		[Fact]
+		public void LogonThenGetDataSetBySPConditionGivesTheStoredRows()
+		{
+			DataSet ds = Base(null, null, Logon()).GetDataSetBySPCondition(" WHERE MoneyTypeID='Dollar'", "RENRILIACargo..GetMoneyTypeByCondition");
+			Assert.Equal(1, ds.Tables[0].Rows.Count);
+			Assert.Equal("美元", ds.Tables[0].Rows[0]["MoneyTypeDefCN"]);
+		}
+
+		[Fact]
+		public void WrongPasswordAndClosedSessionAreRefused()
+		{
+			SoapException logon = Assert.Throws<SoapException>(() => Base("admin", "admin", null).LoginEx2("host", "1.0", "M0"));
+			Assert.Equal("Logon", logon.Actor);
+
+			string guid = Logon();
+			Assert.Equal(1, Base(null, null, guid).GetOperatorByOperatorID("admin").Tables["Operator"].Rows.Count);
+			Base(null, null, guid).Logout();
+			SoapException security = Assert.Throws<SoapException>(() => Base(null, null, guid).GetOperatorByOperatorID("admin"));
+			Assert.Equal("Security", security.Actor);
+		}
+
+		[Fact]
+		public void CargoWebServiceSavesThroughTheFacadeAndGivesTheRowBack()
+		{
+			RENRILIA.Cargo.Base.WebService.ServiceWse cargo = new RENRILIA.Cargo.Base.WebService.ServiceWse();
+			cargo.Url = fixture.CargoUrl;
+			cargo.CredentialSoapHeaderValue = new RENRILIA.Cargo.Base.WebService.CredentialSoapHeader();
+			cargo.CredentialSoapHeaderValue.Guid = Logon();
+
+			DataSet contact = new RENRILIA.Cargo.Common.Data.CoagentContactData();
+			DataRow row = contact.Tables["CoagentContact"].NewRow();
+			row["CoagentContactID"] = "CC0001";
+			row["CoagentID"] = "C0001";
+			contact.Tables["CoagentContact"].Rows.Add(row);
+			Assert.True(cargo.SaveCoagentContact(ref contact));
+			Assert.Equal(DataRowState.Unchanged, contact.Tables["CoagentContact"].Rows[0].RowState);
+			Assert.Equal("C0001", cargo.GetCoagentContactByCoagentContactID("CC0001").Tables["CoagentContact"].Rows[0]["CoagentID"]);
+		}
+
+		[Fact]
+		public void CargoWCFServiceGivesTheStoredRowsOnlyInASession()
+		{
+			BasicHttpBinding binding = new BasicHttpBinding();
+			binding.MaxReceivedMessageSize = int.MaxValue;
+			ServiceClient client = new ServiceClient(binding, new EndpointAddress(fixture.WcfCargoUrl));
+			Assert.Equal(4, client.GetMoneyTypeByCondition(" WHERE 1=1", Logon()).Tables["MoneyType"].Rows.Count);
+
+			FaultException fault = Assert.Throws<FaultException>(() => new ServiceClient(binding, new EndpointAddress(fixture.WcfCargoUrl)).GetMoneyTypeByCondition(" WHERE 1=1", "no session"));
+			Assert.Equal("Security", fault.Code.Name);
+		}
+	}
+}

@@ -1,0 +1,92 @@
+using System;
+using System.Data;
+using System.Linq;
+using RENRILIA.AppServer;
+using RENRILIA.Base.BusinessRules;
+using RENRILIA.Cargo.Common.Data;
+using Xunit;
+
+namespace RENRILIA.Tests
+{
+	/// <summary>
+	/// Part 015 (system management and master data): the Cargo service operations its screens
+	/// call, run as the program runs them (a logged-on session, the database stand-in).
+	/// </summary>
+	[Collection(DatabaseStandInFixture.Collection)]
+	public class Part015SysMngTests
+	{
+		static RENRILIA.Cargo.WebService.Service CargoService()
+		{
+			string guid;
+			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out guid));
+			RENRILIA.Cargo.WebService.Service service = new RENRILIA.Cargo.WebService.Service();
+			service.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = guid };
+			return service;
+		}
+
+		[Fact]
+		public void BusinessFileIsNumberedSavedReopenedAndFoundByCondition()
+		{
+			RENRILIA.Cargo.WebService.Service service = CargoService();
+			DataSet data = new BusiFileData();
+			DataRow row = data.Tables["BusiFile"].NewRow();
+			row["BusiFileTitle"] = "提单正本";
+			row["RecvCorp"] = "上海仁利";
+			row["IsWaitPost"] = true;
+			data.Tables["BusiFile"].Rows.Add(row);
+
+			Assert.True(service.SaveBusiFile(ref data));
+			string id = data.Tables["BusiFile"].Rows[0]["BusiFileID"].ToString();
+			Assert.NotEqual("", id);
+			Assert.Equal(DataRowState.Unchanged, data.Tables["BusiFile"].Rows[0].RowState);
+
+			DataSet reopened = service.GetBusiFileByBusiFileID(id);
+			Assert.IsType<BusiFileData>(reopened);
+			Assert.Equal("上海仁利", reopened.Tables["BusiFile"].Rows[0]["RecvCorp"]);
+
+			reopened.Tables["BusiFile"].Rows[0]["RecvCorp"] = "北京仁利";
+			Assert.True(service.SaveBusiFile(ref reopened));
+			DataSet found = service.GetBusiFileByCondition("WHERE IsWaitPost=1 AND BusiFileID='" + id + "'");
+			Assert.Equal(1, found.Tables["BusiFile"].Rows.Count);
+			Assert.Equal("北京仁利", found.Tables["BusiFile"].Rows[0]["RecvCorp"]);
+		}
+
+		[Fact]
+		public void AnotherBusinessFileGetsAnotherNumber()
+		{
+			RENRILIA.Cargo.WebService.Service service = CargoService();
+			string[] ids = new string[2];
+			for (int i = 0; i < 2; i++)
+			{
+				DataSet data = new BusiFileData();
+				data.Tables["BusiFile"].Rows.Add(data.Tables["BusiFile"].NewRow());
+				Assert.True(service.SaveBusiFile(ref data));
+				ids[i] = data.Tables["BusiFile"].Rows[0]["BusiFileID"].ToString();
+			}
+			Assert.NotEqual(ids[0], ids[1]);
+		}
+
+		[Fact]
+		public void MainWizardKpiListHoldsOnlyTheAskedItemType()
+		{
+			RENRILIA.Cargo.WebService.Service service = CargoService();
+			new DBSync().ExecSqlCommand("INSERT INTO LStatisKPI (ItemType, ItemName, ItemValue, ItemKey) VALUES ('Sales', '本月新客户', '3', 'NewCustomer')");
+			new DBSync().ExecSqlCommand("INSERT INTO LStatisKPI (ItemType, ItemName, ItemValue, ItemKey) VALUES ('OP', '待操作业务', '5', 'OpenJob')");
+			DataSet kpi = null, result = null;
+
+			Assert.True(service.GetKPI("admin", "Sales", "", "", ref kpi, ref result));
+			Assert.IsType<LStatisKPIData>(kpi);
+			Assert.All(kpi.Tables["LStatisKPI"].Rows.Cast<DataRow>(), r => Assert.Equal("Sales", r["ItemType"]));
+			Assert.Contains(kpi.Tables["LStatisKPI"].Rows.Cast<DataRow>(), r => (string)r["ItemKey"] == "NewCustomer");
+		}
+
+		[Fact]
+		public void CallsWithoutASessionAreRefused()
+		{
+			RENRILIA.Cargo.WebService.Service service = new RENRILIA.Cargo.WebService.Service();
+			service.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = Guid.NewGuid().ToString() };
+			System.Web.Services.Protocols.SoapException e = Assert.Throws<System.Web.Services.Protocols.SoapException>(() => service.GetBusiFileByCondition("WHERE 1=1"));
+			Assert.Equal("Security", e.Actor);
+		}
+	}
+}
