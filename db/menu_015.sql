@@ -73,6 +73,8 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('Menu_CargoSysMng_EValFunConfig', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmEValFunConfig', '评估功能配置', 'Evaluation Function Config', '评估功能配置', 1, 35, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmEValFunConfig');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSysMng_OperatorExcel', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmOperatorExcel', '操作员导出', 'Operator Excel', '操作员导出', 1, 36, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmOperatorExcel');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_CoagentList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentList', '合作伙伴', 'Partners', '合作伙伴', 1, 37, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500001', 'R00001', 'Menu_CargoSysMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500002', 'R00001', 'Menu_CargoSysMng_MainWizard');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500003', 'R00001', 'Menu_CargoSysMng_CoagentNew');
@@ -110,3 +112,34 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500034', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500035', 'R00001', 'Menu_CargoSysMng_SYSWXiaoChengxuList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500036', 'R00001', 'Menu_CargoSysMng_EValFunConfig');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500037', 'R00001', 'Menu_CargoSysMng_OperatorExcel');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500038', 'R00001', 'Menu_CargoSysMng_CoagentList');
+-- The partner list's access filter (SecuString, ANDed onto its query; without a row the list says the role has
+-- no query right) and the editors' Save buttons, which their designers leave disabled (UIControl rows enable them).
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmCoagentList', 'SecuString', 'frmCoagentList', NULL, 'SecuString', '全部合作伙伴', 'All Partners', '全部合作伙伴', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmCoagentMng_UBSave', 'UIControl', 'frmCoagentMng', NULL, 'UBSave', '保存', 'UBSave', '保存', 1, 1, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmTruckCoagentMng_UBSave', 'UIControl', 'frmTruckCoagentMng', NULL, 'UBSave', '保存', 'UBSave', '保存', 1, 2, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmCoagentList_UBNew', 'UIControl', 'frmCoagentList', NULL, 'UBNew', '新增', 'UBNew', '新增', 1, 3, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmCoagentList_UBExport', 'UIControl', 'frmCoagentList', NULL, 'UBExport', '导出', 'UBExport', '导出', 1, 4, '1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500101', 'R00001', 'SecuString_frmCoagentList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500102', 'R00001', 'UIControl_frmCoagentMng_UBSave');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500103', 'R00001', 'UIControl_frmTruckCoagentMng_UBSave');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500104', 'R00001', 'UIControl_frmCoagentList_UBNew');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500105', 'R00001', 'UIControl_frmCoagentList_UBExport');
+-- 付款条件 (PayCondition): the code table the partner editors bind (Helper.BindUCCode(UCPayCondition, "PayCondition"));
+-- PC0007, PC0008 and PC0009 are the conditions the editors show the settle-days panel for.
+CREATE TABLE [PayCondition] (
+	[PayConditionID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[PayConditionDefCN] NVARCHAR COLLATE NOCASE,
+	[PayConditionDefEN] NVARCHAR COLLATE NOCASE,
+	[PayConditionDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+INSERT INTO [PayCondition] (PayConditionID, PayConditionDefCN, PayConditionDefEN, PayConditionDefBIG) VALUES ('PC0001', '现结', 'Cash', '現結');
+INSERT INTO [PayCondition] (PayConditionID, PayConditionDefCN, PayConditionDefEN, PayConditionDefBIG) VALUES ('PC0007', '月结', 'Monthly', '月結');
+INSERT INTO [PayCondition] (PayConditionID, PayConditionDefCN, PayConditionDefEN, PayConditionDefBIG) VALUES ('PC0008', '票结', 'Per Invoice', '票結');
+INSERT INTO [PayCondition] (PayConditionID, PayConditionDefCN, PayConditionDefEN, PayConditionDefBIG) VALUES ('PC0009', '限期结算', 'Settle In Days', '限期結算');

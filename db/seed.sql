@@ -16,6 +16,8 @@ VALUES ('admin', 'B1', 'Employee', 1, 1, '35Y6FvTG1Cp6MFlLhouOUgXhG/c=', 'RpTHRV
 -- Its role, and the role's rights: one RoleDef row per SecuObj row (menu rows come with their parts).
 INSERT INTO [Role] (RoleID, RoleNameCN, RoleNameEN, RoleNameBIG, RoleDesc) VALUES ('R00001', '系统管理员', 'Administrator', '系統管理員', NULL);
 INSERT INTO [OperatorRole] (OperatorRoleID, OperatorID, RoleID) VALUES ('OR00000001', 'admin', 'R00001');
+-- the running number OperatorRoleID continues after the seeded row (Operator.NextOperatorRoleID)
+INSERT INTO [Seq] (ObjectID, ObjectParm1, ObjectParm2, ObjectParm3, CurrentValue) VALUES ('OperatorRoleID', '', '', '', 1);
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('Menu_System', 'Menu', 'Menu', NULL, 'Menu_System', '系统管理', 'System', '系統管理', 1, 1);
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00000001', 'R00001', 'Menu_System');

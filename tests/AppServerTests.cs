@@ -23,7 +23,7 @@ namespace RENRILIA.Tests
 	/// </summary>
 	public class AppServerFixture : IDisposable
 	{
-		public readonly string BaseUrl, CargoUrl, WcfCargoUrl;
+		public readonly string BaseUrl, CargoUrl, WcfCargoUrl, FinanceUrl, SpecialUrl;
 		private readonly TdsServer db;
 		private readonly RENRILIA.AppServer.AppServer server;
 		private readonly string dbFile, root;
@@ -73,6 +73,8 @@ namespace RENRILIA.Tests
 			BaseUrl = "http://127.0.0.1:" + port + "/RENRILIABase_WebService/Service.asmx";
 			CargoUrl = "http://127.0.0.1:" + port + "/RENRILIACargo_WebService/Service.asmx";
 			WcfCargoUrl = "http://127.0.0.1:" + wcfPort + "/RENRILIACargo/Service";
+			FinanceUrl = "http://127.0.0.1:" + port + "/RENRILIAFinance_WebService/Service.asmx";
+			SpecialUrl = "http://127.0.0.1:" + port + "/RENRILIASpecial_WebService/Service.asmx";
 		}
 
 		public void Dispose()
@@ -172,6 +174,95 @@ namespace RENRILIA.Tests
 			Assert.True(cargo.SaveCoagentContact(ref contact));
 			Assert.Equal(DataRowState.Unchanged, contact.Tables["CoagentContact"].Rows[0].RowState);
 			Assert.Equal("C0001", cargo.GetCoagentContactByCoagentContactID("CC0001").Tables["CoagentContact"].Rows[0]["CoagentID"]);
+		}
+
+		private RENRILIA.Cargo.Base.WebService.ServiceWse Cargo()
+		{
+			RENRILIA.Cargo.Base.WebService.ServiceWse cargo = new RENRILIA.Cargo.Base.WebService.ServiceWse();
+			cargo.Url = fixture.CargoUrl;
+			cargo.CredentialSoapHeaderValue = new RENRILIA.Cargo.Base.WebService.CredentialSoapHeader();
+			cargo.CredentialSoapHeaderValue.Guid = Logon();
+			return cargo;
+		}
+
+		[Fact]
+		public void CargoWebServiceSavesAPartnerWithItsPortsAndSales()
+		{
+			DataSet coagent = new RENRILIA.Cargo.Common.Data.CoagentData();
+			DataRow row = coagent.Tables["Coagent"].NewRow();
+			row["CoagentShort"] = "测试港口客户";
+			coagent.Tables["Coagent"].Rows.Add(row);
+			DataSet port = new RENRILIA.Cargo.Common.Data.CoagentPortData();
+			DataRow portRow = port.Tables["CoagentPort"].NewRow();
+			portRow["CoagentPortID"] = "CPT0001";
+			port.Tables["CoagentPort"].Rows.Add(portRow);
+			DataSet sales = new RENRILIA.Cargo.Common.Data.CoagentSalesData();
+			sales.Tables["CoagentSales"].Rows.Add(sales.Tables["CoagentSales"].NewRow());
+
+			RENRILIA.Cargo.Base.WebService.ServiceWse cargo = Cargo();
+			Assert.True(cargo.SaveCoagent(ref coagent, new RENRILIA.Cargo.Common.Data.CoagentContactData(), new RENRILIA.Cargo.Common.Data.CoagentBankAccountData(),
+				new RENRILIA.Cargo.Common.Data.CoagentFactoryData(), port, sales, new RENRILIA.Cargo.Common.Data.CoagentInvoiceHeaderData()));
+			string id = (string)coagent.Tables["Coagent"].Rows[0]["CoagentID"];
+			Assert.Equal("CPT0001", cargo.GetCoagentPortByCoagentID(id).Tables[0].Rows[0]["CoagentPortID"]);
+			Assert.Equal(1, cargo.GetCoagentSalesByCondition(" WHERE CoagentID='" + id + "'").Tables[0].Rows.Count);
+		}
+
+		[Fact]
+		public void FinanceWebServiceSavesANewVoucherWithItsLines()
+		{
+			RENRILIA.Finance.Base.WebService.ServiceWse finance = new RENRILIA.Finance.Base.WebService.ServiceWse();
+			finance.Url = fixture.FinanceUrl;
+			finance.CredentialSoapHeaderValue = new RENRILIA.Finance.Base.WebService.CredentialSoapHeader();
+			finance.CredentialSoapHeaderValue.Guid = Logon();
+
+			DataSet pingZheng = new RENRILIA.Finance.Common.Data.PingZhengData();
+			DataRow head = pingZheng.Tables["PingZheng"].NewRow();
+			head["BranchID"] = "B1";
+			head["PingZhengStatusID"] = "未审核";
+			pingZheng.Tables["PingZheng"].Rows.Add(head);
+			DataSet detail = new RENRILIA.Finance.Common.Data.PingZhengDetailData();
+			DataRow line = detail.Tables["PingZhengDetail"].NewRow();
+			line["JieFang"] = 100m;
+			detail.Tables["PingZhengDetail"].Rows.Add(line);
+			Assert.True(finance.SavePingZhengAll(ref pingZheng, ref detail));
+
+			string id = (string)pingZheng.Tables["PingZheng"].Rows[0]["PingZhengID"];
+			Assert.NotEqual("", (string)pingZheng.Tables["PingZheng"].Rows[0]["PingZhengBianHao"]);
+			DataSet lines = finance.GetPingZhengDetailByCondition(" WHERE PingZhengID='" + id + "'");
+			Assert.Equal(100m, lines.Tables[0].Rows[0]["JieFang"]);
+
+			DataSet ids = new RENRILIA.Base.Common.Data.IDData();
+			ids.Tables["ID"].Rows.Add(id);
+			Assert.True(finance.SavePingZhengAudit(ids, "admin", DateTime.Now, "审核"));
+			Assert.Equal("已审核未过帐", finance.GetPingZhengByPingZhengID(id).Tables[0].Rows[0]["PingZhengStatusID"]);
+		}
+
+		[Fact]
+		public void SpecialWebServiceSavesThroughTheSpecialFacade()
+		{
+			RENRILIA.Special.Base.WebService.ServiceWse special = new RENRILIA.Special.Base.WebService.ServiceWse();
+			special.Url = fixture.SpecialUrl;
+			special.CredentialSoapHeaderValue = new RENRILIA.Special.Base.WebService.CredentialSoapHeader();
+			special.CredentialSoapHeaderValue.Guid = Logon();
+
+			DataSet bl = new RENRILIA.Special.Common.Data.CKSBLData();
+			DataRow row = bl.Tables["CKSBL"].NewRow();
+			row["BLNo"] = "BL-T1";
+			bl.Tables["CKSBL"].Rows.Add(row);
+			Assert.True(special.SaveCKSBL(ref bl));
+			string id = (string)bl.Tables["CKSBL"].Rows[0]["CKSBLID"];
+			Assert.Equal("BL-T1", special.GetCKSBLByCondition(" WHERE CKSBLID='" + id + "'").Tables[0].Rows[0]["BLNo"]);
+		}
+
+		[Fact]
+		public void MemoryDBGivesCodeTablesTheirCodeColumns()
+		{
+			DataSet memoryDB = Base(null, null, Logon()).GetMemoryDB();
+			// a standard code table by ID/DefCN only; a wider one (FeeType) by both names
+			Assert.Equal("Income", memoryDB.Tables["BalanceDirection"].Select("DefCN='收款'")[0]["ID"]);
+			DataRow fee = memoryDB.Tables["FeeType"].Select("ID='FTW001'")[0];
+			Assert.Equal("FTW001", fee["FeeTypeID"]);
+			Assert.Equal("仓储费", fee["DefCN"]);
 		}
 
 		[Fact]

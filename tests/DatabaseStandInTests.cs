@@ -163,6 +163,20 @@ namespace RENRILIA.Tests
         }
 
         [Fact]
+        public void JobScreensReadTheJobsAccountsThroughFJobMngAccount()
+        {
+            AccountData account = NewAccount("A900005");
+            account.Tables["Account"].Rows[0]["JobID"] = "J900005";
+            using (Accounts da = new Accounts())
+            {
+                Assert.True(da.UpdateAccount(account));
+            }
+            DataSet bills = new RENRILIA.Base.BusinessRules.DBSync().GetDataSetBySPCondition("WHERE JobID='J900005'", "RENRILIACargo..GetFJobMngAccount");
+            Assert.Equal("A900005", bills.Tables[0].Rows[0]["AccountID"]);
+            Assert.Equal(1234.56m, bills.Tables[0].Rows[0]["AccountAmount"]);
+        }
+
+        [Fact]
         public void UnknownProcedureComesBackAsSqlError()
         {
             using (CaseReports da = new CaseReports())

@@ -12,6 +12,7 @@ namespace RENRILIA.Base.Base
 	public class frmBasePrint : RENRILIA.Base.WinMain.frmBasePrint { }
 	public class frmBasePrint2 : RENRILIA.Base.WinMain.frmBasePrint2 { }
 	public class frmBaseStat : RENRILIA.Base.WinMain.frmBaseStat { }
+	public class frmDataHistoryViewer : RENRILIA.Base.WinMain.frmDataHistoryViewer { }
 	public class CustomSummarySum : RENRILIA.Base.WinMain.CustomSummarySum { public CustomSummarySum(string groupColumn) : base(groupColumn) { } }
 	public class CustomSummaryCount : RENRILIA.Base.WinMain.CustomSummaryCount { public CustomSummaryCount(string groupColumn) : base(groupColumn) { } }
 	public class CustomSummarySumWithFilter : RENRILIA.Base.WinMain.CustomSummarySumWithFilter { public CustomSummarySumWithFilter(System.Collections.Hashtable filterEqual, System.Collections.Hashtable filterUnequal, string groupColumn) : base(filterEqual, filterUnequal, groupColumn) { } }

@@ -28,6 +28,9 @@ namespace RENRILIA.Base.Base
 		public string id;
 		/// <summary>The stored procedure that fills the list.</summary>
 		protected string sp = string.Empty;
+		// set by the list screens in their constructor with sp (their form name and whether they start new jobs)
+		protected string spFormName;
+		protected string spNewString;
 		protected DataSet dsList;
 
 		public frmBaseList2()

@@ -19,7 +19,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using C1.Win.C1Sizer;
-using ComLib;
 #endregion
 
 namespace RENRILIA.Cargo.ContainerPiles

@@ -10,7 +10,6 @@ using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Common;
-using RENRILIA.Cargo.Base.Js;
 using RENRILIA.Cargo.Base;
 
 namespace RENRILIA.Cargo.ContainerPiles

@@ -114,6 +114,8 @@ namespace RENRILIA.Cargo.ContainerPiles
 
         private void frmInJob_Load(object sender, EventArgs e)
         {
+            // Opened from the menu, the screen has no mode: it starts a new one.
+            if (mode == null || mode == "") mode = "N";
             InitContral();
             SetDefaultValue();
         }

@@ -8,7 +8,6 @@ using Infragistics.Win;
 using RENRILIA.Base.ComLib;
 using LHHComLib;
 using RENRILIA.Base.ComLib.UserControls;
-using ClsArray = LHHComLib.ComLibarys.ClsArray;
 
 
 namespace RENRILIA.Cargo.ContainerPiles

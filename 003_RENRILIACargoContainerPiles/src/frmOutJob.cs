@@ -124,6 +124,8 @@ namespace RENRILIA.Cargo.ContainerPiles
 
 		private void frmPlanOutJob_Load(object sender, System.EventArgs e)
 		{
+			// Opened from the menu, the screen has no mode: it starts a new one.
+			if (mode == null || mode == "") mode = "N";
 			// Grids and value lists are set up first, so the data bound in SetDefaultValue finds
 			// its columns and lookups ready.
 			InitContral();

@@ -6,13 +6,10 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Cargo.ComLib.UserControls;
-using LHHComLib.DBAccess;
 using Infragistics.Win.UltraWinTabControl;
 using System.Data;
 using RENRILIA.Cargo.Common;
 using LHHComLib;
-using LHHComLib.Control;
-using LHHComLib.Common;
 using RENRILIA.Base.Base;
 
 #endregion

@@ -39,6 +39,8 @@ namespace RENRILIA.Cargo.ContainerPiles
         /// </summary>
         private void frmPlanInJob_Load(object sender, System.EventArgs e)
         {
+            // Opened from the menu, the screen has no mode: it starts a new one.
+            if (mode == null || mode == "") mode = "N";
             // 载入范围控件
             InitContral();
             // 设置数据集默认值

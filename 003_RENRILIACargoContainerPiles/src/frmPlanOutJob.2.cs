@@ -3,49 +3,21 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCargo;
-using DormeVan.Data;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.WCFLayer;
 using RENRILIA.Base.ComLib;
 using System.Data;
-using DormeVan.Common;
 using System.IO;
-using RENRILIA.Base.Common.WCFLayer;
 using System.Collections;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using System.Windows.Forms;
 using RENRILIA.Cargo.Base;
 using System.Drawing;
 
 namespace RENRILIA.Cargo.ContainerPiles
 {
-    public class frmPlanOutJob : frmBaseMng
+    public partial class frmPlanOutJob : frmBaseMng
     {
-        private JobBalanceInfoData dsBalance = null;
-        public JobLogData dsJobLog = null;
-        DataSet dsAccount = null;
-
-        DataView viewBalanceIncome = null;
-        DataView viewBalancePayout = null;
-
-        public LHHComLib.ComboBoxHz2Py UCBranchProfit = null;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEProfit = null;
-
-        public LHHComLib.ComboBoxHz2Py UCProfitMoneyType = null;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGFeePayout=null;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGFeeIncome=null;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGJobLog = null;
-
-        public LHHComLib.ComboBoxHz2Py UCBranchProfitAccount = null;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEProfitAccount = null;
-
-        public LHHComLib.ComboBoxHz2Py UCProfitMoneyTypeAccount = null;
-        public Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEDisplayAccountDisabled = null;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGInvoice = null;
-
-        public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTESettleFlagDate = null;
-
-        private bool hasAccount = false;
        
         public void LoadUGFee()
         {

@@ -8,13 +8,14 @@ using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCargo;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Common.Data;
 using System.Collections;
 using System.IO;
 using RENRILIA.Cargo.Base;
 using Infragistics.Win.UltraWinEditors;
-using GHelper = DormeVan.Common.GHelper;
+using GHelper = RENRILIA.Base.Common.GHelper;
 
 namespace RENRILIA.Cargo.ContainerPiles
 {

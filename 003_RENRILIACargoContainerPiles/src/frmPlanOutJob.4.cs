@@ -11,11 +11,9 @@ using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Base.Common;
-using DormeVan.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
 using Infragistics.Win;
-using RENRILIA.ComLib;
 using RENRILIA.Cargo.ComLib;
 namespace RENRILIA.Cargo.ContainerPiles
 {
@@ -29,22 +27,22 @@ namespace RENRILIA.Cargo.ContainerPiles
                 //从费用明细列表中获取费用ID，组织成DataSet
                 foreach (UltraGridRow row in UGFeeIncome.Rows)
                 {
-                    if (DormeVan.Common.GHelper.GetDBString(row.Cells["AccountID"].Value) != "")
+                    if (GHelper.GetDBString(row.Cells["AccountID"].Value) != "")
                         continue;
 
                     DataRow r = dtID.Tables["ID"].NewRow();
                     dtID.Tables["ID"].Rows.Add(r);
-                    r["ID"] = DormeVan.Common.GHelper.GetDBString(row.Cells["JobBalanceID"].Value);
+                    r["ID"] = GHelper.GetDBString(row.Cells["JobBalanceID"].Value);
                 }
 
                 foreach (UltraGridRow row in UGFeePayout.Rows)
                 {
-                    if (DormeVan.Common.GHelper.GetDBString(row.Cells["AccountID"].Value) != "")
+                    if (GHelper.GetDBString(row.Cells["AccountID"].Value) != "")
                         continue;
 
                     DataRow r = dtID.Tables["ID"].NewRow();
                     dtID.Tables["ID"].Rows.Add(r);
-                    r["ID"] = DormeVan.Common.GHelper.GetDBString(row.Cells["JobBalanceID"].Value);
+                    r["ID"] = GHelper.GetDBString(row.Cells["JobBalanceID"].Value);
                 }
 
                 if (dtID.Tables["ID"].Rows.Count <= 0)
@@ -58,7 +56,7 @@ namespace RENRILIA.Cargo.ContainerPiles
                 if (WSLayer.AccountBatchNewBalance(dtID, isCommisionAlone, Helper.operatorID))
                 {
                     //刷新帐单列表
-                    dsAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", JobBalanceData.field_JobID, this.UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+                    dsAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", JobBalanceData.JOBID_FIELD, this.UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
                     dsAccount.Tables[0].TableName = "VAccount";
                     dsBalance = WSLayer.GetJobBalanceInfoByJobID(this.UTEJobID.Text);
                     LoadUGFee();
@@ -69,7 +67,7 @@ namespace RENRILIA.Cargo.ContainerPiles
                     ArrayList operatorIdArr = new ArrayList();
                     foreach (DataRow dr in dsOperator.Tables[0].Rows)
                     {
-                        string operatorId = DormeVan.Common.GHelper.GetDBString(dr["OperatorID"]);
+                        string operatorId = GHelper.GetDBString(dr["OperatorID"]);
                         if (!operatorIdArr.Contains(operatorId))
                         {
                             operatorIdArr.Add(operatorId);
@@ -101,7 +99,7 @@ namespace RENRILIA.Cargo.ContainerPiles
             frm.coagentID = UCSelectCustomer.Value;
             System.Data.DataView dv = new DataView(Helper.memoryDB.Tables["Coagent"]);
             frm.viewCoagent = dv;
-            frm.jobID = DormeVan.Common.GHelper.GetDBString(this.UTEJobID.Text);
+            frm.jobID = GHelper.GetDBString(this.UTEJobID.Text);
             frm.dsJobBalanceInfo = dsBalance;
             frm.Show();
             LoadUGFee();
@@ -189,7 +187,7 @@ namespace RENRILIA.Cargo.ContainerPiles
                 RENRILIA.Cargo.WinCargo.frmJobAccountBatchNew frmNew = new RENRILIA.Cargo.WinCargo.frmJobAccountBatchNew();
                 if (DialogResult.OK == frmNew.ShowDialog())
                 {
-                    this.InvoiceNewBatchBalance(DormeVan.Common.GHelper.GetDBBool(frmNew.UCEIsCommisionAlone.Checked), false);
+                    this.InvoiceNewBatchBalance(GHelper.GetDBBool(frmNew.UCEIsCommisionAlone.Checked), false);
                 }
             }
             else
@@ -200,11 +198,11 @@ namespace RENRILIA.Cargo.ContainerPiles
                     string IsBatAccount = RENRILIA.Base.Base.Helper.GetSysParmValue("IsBatAccount");
                     if (IsBatAccount == "0")
                     {
-                        this.InvoiceNewBatch(DormeVan.Common.GHelper.GetDBBool(frmNew.UCEIsCommisionAlone.Checked), false);                   
+                        this.InvoiceNewBatch(GHelper.GetDBBool(frmNew.UCEIsCommisionAlone.Checked), false);                   
                     }
                     else
                     {                      
-                        this.InvoiceNewBatchalone(DormeVan.Common.GHelper.GetDBBool(frmNew.UCEIsCommisionAlone.Checked), false);
+                        this.InvoiceNewBatchalone(GHelper.GetDBBool(frmNew.UCEIsCommisionAlone.Checked), false);
                     }
 
                 }
@@ -224,13 +222,13 @@ namespace RENRILIA.Cargo.ContainerPiles
                 frmContainerPilesAccount frm = new frmContainerPilesAccount();
                 frm.mode = "N";//新增模式
                 frm.jobID = this.UTEJobID.Text;
-                frm.SettleFlagDate = DormeVan.Common.GHelper.GetDBDateTime(UDTESettleFlagDate.Value);
+                frm.SettleFlagDate = GHelper.GetDBDateTime(UDTESettleFlagDate.Value);
                 frm.dsJobBalanceInfo = dsBalance;
                 frm.ShowDialog();
                 frm.Dispose();
 
                 // 重新读入帐单数据
-                dsAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", JobBalanceData.field_JobID, this.UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+                dsAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", JobBalanceData.JOBID_FIELD, this.UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
                 dsAccount.Tables[0].TableName = "VAccount";
                 dsBalance  = WSLayer.GetJobBalanceInfoByJobID(this.UTEJobID.Text);
                 // Reload UGFee if need
@@ -261,14 +259,14 @@ namespace RENRILIA.Cargo.ContainerPiles
                     frm.mode = "M";//修改模式
                     frm.IsCanSave =this.UBSave.Enabled;
                     frm.jobID = this.UTEJobID.Text;
-                    frm.SettleFlagDate = DormeVan.Common.GHelper.GetDBDateTime(UDTESettleFlagDate.Value);
+                    frm.SettleFlagDate = GHelper.GetDBDateTime(UDTESettleFlagDate.Value);
                     frm.dsJobBalanceInfo = dsBalance;
                     //帐单编号
                     frm.id = this.UGInvoice.ActiveRow.Cells["AccountID"].Text;
                     frm.ShowDialog();
                     frm.Dispose();
                     // 重新读入帐单数据
-                    dsAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", JobBalanceData.field_JobID, this.UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+                    dsAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", JobBalanceData.JOBID_FIELD, this.UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
                     dsAccount.Tables[0].TableName = "VAccount";
                     dsBalance= WSLayer.GetJobBalanceInfoByJobID(this.UTEJobID.Text);
                     // Reload UGFee if need
@@ -349,7 +347,7 @@ namespace RENRILIA.Cargo.ContainerPiles
             {
                 if (mode == "N")
                 {
-                    id = dsJob.Tables[0].Rows[0][ContainerPilesJobData.field_ContainerPilesJobID].ToString();
+                    id = dsJob.Tables[0].Rows[0][ContainerPilesJobData.CONTAINERPILESJOBID_FIELD].ToString();
                     this.UTEJobID.Value = id;
                     this.Text = "出场计划("+id+")";
                 }
@@ -380,7 +378,7 @@ namespace RENRILIA.Cargo.ContainerPiles
         {
             foreach (UltraGridRow row in e.Rows)
             {
-                if (Helper.GetDBBool(row.Cells[ContainerPilesInfoData.field_isIN]))
+                if (Helper.GetDBBool(row.Cells[ContainerPilesInfoData.ISIN_FIELD]))
                 {
                     Helper.MsgInformation("选择行已经出场，不能删除！");
                     e.Cancel = true;
@@ -399,7 +397,7 @@ namespace RENRILIA.Cargo.ContainerPiles
         {
             foreach (UltraGridColumn column in e.Layout.Bands[0].Columns)
             {
-                if (column.Key != ContainerPilesInfoData.field_isIN)
+                if (column.Key != ContainerPilesInfoData.ISIN_FIELD)
                 {
                     column.CellActivation = Activation.AllowEdit;
                 }
@@ -410,7 +408,7 @@ namespace RENRILIA.Cargo.ContainerPiles
             }
 
             //列：设置作业类型默认值为出场计划
-            e.Layout.Bands[0].Columns[ContainerPilesInfoData.field_JobType].DefaultCellValue = "OutPlan";
+            e.Layout.Bands[0].Columns[ContainerPilesInfoData.JOBTYPE_FIELD].DefaultCellValue = "OutPlan";
 
             ValueList l;
             ValueListsCollection vl = UGContainerList.DisplayLayout.ValueLists;
@@ -421,15 +419,15 @@ namespace RENRILIA.Cargo.ContainerPiles
             {
                 l.ValueListItems.Add(dr["ContainerSizeID"].ToString(), dr["ContainerSizeDefCN"].ToString());
             }
-            e.Layout.Bands[0].Columns[ContainerPilesInfoData.field_ContainerType].ValueList = l;
-            e.Layout.Bands[0].Columns[ContainerPilesInfoData.field_ContainerType].Style=Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns[ContainerPilesInfoData.CONTAINERTYPE_FIELD].ValueList = l;
+            e.Layout.Bands[0].Columns[ContainerPilesInfoData.CONTAINERTYPE_FIELD].Style=Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
         }
 
         private void UCContainerType_ValueChanged(object sender, EventArgs e)
         {
             if (this.UCContainerType.SelectedRow != null)
             {
-                this.UGContainerList.DisplayLayout.Bands[0].Columns[ContainerPilesInfoData.field_ContainerType].DefaultCellValue =
+                this.UGContainerList.DisplayLayout.Bands[0].Columns[ContainerPilesInfoData.CONTAINERTYPE_FIELD].DefaultCellValue =
                     Helper.GetDBString(this.UCContainerType.Value);
             }
         }
@@ -500,13 +498,13 @@ namespace RENRILIA.Cargo.ContainerPiles
                             DataRow[] drContainerSize = Helper.memoryDB.Tables["ContainerSize"].Select("ContainerSizeDefCN='" + containerSizeDefCN + "'");
                             if (drContainerSize.Length > 0)
                             {
-                                drNew[ContainerPilesInfoData.field_ContainerType] = drContainerSize[0]["ContainerSizeID"];
+                                drNew[ContainerPilesInfoData.CONTAINERTYPE_FIELD] = drContainerSize[0]["ContainerSizeID"];
                             }
-                            drNew[ContainerPilesInfoData.field_ContainerNO] = containerNo;
-                            drNew[ContainerPilesInfoData.field_BLNo] = Helper.GetDBString(dr["提单号"]);
-                            drNew[ContainerPilesInfoData.field_Memo] = Helper.GetDBString(dr["备注"]);
+                            drNew[ContainerPilesInfoData.CONTAINERNO_FIELD] = containerNo;
+                            drNew[ContainerPilesInfoData.BLNO_FIELD] = Helper.GetDBString(dr["提单号"]);
+                            drNew[ContainerPilesInfoData.MEMO_FIELD] = Helper.GetDBString(dr["备注"]);
                             //导入的作业类型都是出场计划
-                            drNew[ContainerPilesInfoData.field_JobType] = "OutPlan";
+                            drNew[ContainerPilesInfoData.JOBTYPE_FIELD] = "OutPlan";
                         }
 
                         //保存新柜号数据

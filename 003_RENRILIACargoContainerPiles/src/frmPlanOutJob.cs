@@ -121,6 +121,8 @@ namespace RENRILIA.Cargo.ContainerPiles
 		#region Base overrides
         private void frmOutJob_Load(object sender, EventArgs e)
         {
+            // Opened from the menu, the screen has no mode: it starts a new one.
+            if (mode == null || mode == "") mode = "N";
             // Lists and grids are bound first, so the values assigned in SetDefaultValue have
             // their code lists and grid layouts to resolve against.
             InitContral(); // initial all control on this form.

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Common.Data;

@@ -1,7 +1,6 @@
 namespace RENRILIA.Cargo.ContainerPiles
 {
     using RENRILIA.Base.Base;
-    using RENRILIA.Base.Base.Interface;
     using RENRILIA.Base.Common;
     using RENRILIA.Base.Common.Data;
     using RENRILIA.Cargo;

@@ -14,7 +14,6 @@ namespace RENRILIA.Cargo.ContainerPiles
 	/// </summary>
 	public partial class frmRepairJob : RENRILIA.Base.Base.frmBaseMng
 	{
-		private System.ComponentModel.IContainer components=null;
 		public bool hasAccount=false;
 		#region Get
 		#endregion
@@ -36,6 +35,8 @@ namespace RENRILIA.Cargo.ContainerPiles
 		#region 窗体事件
 		private void frmRepairJob_Load(object sender, System.EventArgs e)
 		{
+			// Opened from the menu, the screen has no mode: it starts a new one.
+			if (mode == null || mode == "") mode = "N";
 			InitContral();
 			SetDefaultValue();
 		}

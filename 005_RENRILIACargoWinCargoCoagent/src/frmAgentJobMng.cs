@@ -8,7 +8,6 @@ using RENRILIA.Base.Common ;
 using RENRILIA.Base.WinMain ;
 using RENRILIA.Cargo.Common ;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Base.Common.CommFun;
 using LHHComLib;
 using RENRILIA.Cargo.WinCRM;
 using RENRILIA.Cargo.WinCargo;

@@ -1348,7 +1348,7 @@ namespace RENRILIA.Cargo.WinCargoCoagent
                 if (frmMain.memoryDB != null)
                 {
                     // 模板
-                    ValueList vlTemplateSend = new ValueList();
+                    Infragistics.Win.ValueList vlTemplateSend = new Infragistics.Win.ValueList();
                     DataView dvTemplateSend = new DataView();
                     dvTemplateSend.Table = frmMain.memoryDB.Tables["Template"];
                     dvTemplateSend.RowFilter = "TemplateTypeID='BL'";
@@ -2345,7 +2345,9 @@ namespace RENRILIA.Cargo.WinCargoCoagent
                         if (UTM.OptionSets["OSPreview"].SelectedTool != null
                             && (UTM.OptionSets["OSPreview"].SelectedTool as StateButtonTool).Key == "Preview")
                         {
-                            frmRPTFileBL frm = new frmRPTFileBL();
+                            // 024's frmRPTFileBL (on the missing frmBaseRPT) is the frame's frmRPTFile here:
+                            // the same SetReport(report, data, isNeedAttachment) and preview.
+                            RENRILIA.Base.WinMain.frmRPTFile frm = new RENRILIA.Base.WinMain.frmRPTFile();
                             frm.SetReport(rpt, dsCatch, isNeedAttachment);
                             frm.ShowDialog(this);
                         }

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListBar;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 
 using RENRILIA.Base.Base;
@@ -19,7 +18,7 @@ using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Base;
 #endregion
 
-namespace RENRILIA.Cargo.WinWuLiu
+namespace RENRILIA.Cargo.WinTruck
 {
     partial class frmPickCarTruckJobMng
     {

@@ -1,4 +1,4 @@
-namespace RENRILIA.Cargo.WinWuLiu { public partial class frmPickCarTruckJobMng : RENRILIA.Base.Base.frmBaseMng { private void InitializeComponentPart5() {
+namespace RENRILIA.Cargo.WinTruck { public partial class frmPickCarTruckJobMng : RENRILIA.Base.Base.frmBaseMng { private void InitializeComponentPart5() {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPickCarTruckJobMng));
 			Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();

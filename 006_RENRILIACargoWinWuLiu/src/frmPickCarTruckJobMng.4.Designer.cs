@@ -8,14 +8,14 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinEditors;
 
-namespace RENRILIA.Cargo.WinWuLiu
+namespace RENRILIA.Cargo.WinTruck
 {
     partial class frmPickCarTruckJobMng
     {
         #region Component Designer generated code
         private void InitializeComponentPart6()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RENRILIA.Cargo.WinWuLiu.frmPickCarTruckJobMng));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RENRILIA.Cargo.WinTruck.frmPickCarTruckJobMng));
             Infragistics.Win.UltraWinGrid.UltraGridBand band6 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn colCoagentID = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 0);
             Infragistics.Win.UltraWinGrid.UltraGridColumn colCoagentShort = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentShort", 1);

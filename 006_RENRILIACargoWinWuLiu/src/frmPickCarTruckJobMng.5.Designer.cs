@@ -1,7 +1,7 @@
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCargo;
-namespace RENRILIA.Cargo.WinWuLiu
+namespace RENRILIA.Cargo.WinTruck
 {
     public partial class frmPickCarTruckJobMng : frmBaseMng
     {

@@ -1,4 +1,4 @@
-namespace RENRILIA.Cargo.WinWuLiu
+namespace RENRILIA.Cargo.WinTruck
 {
     partial class frmPickCarTruckJobMng
     {

@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.Printing;
-using RENRILIA.Cargo.WinInventory;
-namespace RENRILIA.Cargo.WinWuLiu
+namespace RENRILIA.Cargo.WinTruck
 {
     #region frmPickCarTruckJobMng 派车作业管理
     /// <summary>

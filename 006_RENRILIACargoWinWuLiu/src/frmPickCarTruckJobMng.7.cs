@@ -5,23 +5,14 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-using Infragistics.Win.Printing;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using LHHInterface;
-using LHHIComBaseCode;
-using LHHICClass;
-using LHHIDBAccess;
-using LHHICLog;
-using LHHUConfigCS;
-using LHHUErrorMsgLib;
-using LHHUItemDataGridView;
 using System.Data.SqlClient;
+using Appearance = Infragistics.Win.Appearance;
 
-using RENRILIA.Base.BaseLink;
 
-namespace RENRILIA.Cargo.WinWuLiu
+namespace RENRILIA.Cargo.WinTruck
 {
     public partial class frmPickCarTruckJobMng : RENRILIA.Base.Base.frmBaseMng
     {   

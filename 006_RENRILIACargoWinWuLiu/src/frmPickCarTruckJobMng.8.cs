@@ -11,17 +11,13 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.Misc;
 
-using LocalData = RENRILIA.Base.ComLib.LocalData;
-using PELNENO_HelpForm = RENRILIA.Base.ComLib.PELNENO_HelpForm;
-using RENRILIA_GlobalCue = RENRILIA.Base.ComLib.RecentCue;
-using RENRILIA_ComLib = RENRILIA.Base.ComLib.ComLib;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Base;
 
-namespace RENRILIA.Cargo.WinWuLiu
+namespace RENRILIA.Cargo.WinTruck
 {
     public partial class frmPickCarTruckJobMng : RENRILIA.Base.Base.frmBaseMng
     {

@@ -1,4 +1,4 @@
-namespace RENRILIA.Cargo.WinWuLiu
+namespace RENRILIA.Cargo.WinTruck
 {
     public partial class frmPickCarTruckJobMng : RENRILIA.Base.Base.frmBaseMng
     {

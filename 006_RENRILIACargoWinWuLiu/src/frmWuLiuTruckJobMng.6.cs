@@ -8,7 +8,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Rule;
 using RENRILIA.Cargo.ComLib;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Microsoft.Win32;
 using System.IO;
 using Infragistics.Win.UltraWinEditors;
@@ -22,35 +23,6 @@ namespace RENRILIA.Cargo.WinWuLiu
     //货代订单管理
     public partial class frmWuLiuTruckJobMng : RENRILIA.Base.Base.frmBaseMng
     {
-        #region IDE自动生成部分
-
-        public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTESettleFlagDate;
-        public LHHComLib.ComboBoxHz2Py UCShipperID;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperTel;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperName;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeTel;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeAddress;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeName;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperAddress;
-        public LHHComLib.ComboBoxHz2Py UCConsigneeID;
-        public LHHComLib.ComboBoxHz2Py UCTruckID;
-        public LHHComLib.ComboBoxHz2Py UCBranchProfit;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEProfit;
-        public LHHComLib.ComboBoxHz2Py UCProfitMoneyType;
-
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPickAddressNameOne;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPickAddressTelOne;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPickAddressOne;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTETruckPIC;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTETruckPICTel;
-
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGFeePayout;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGFeeIncome;
-
-        public RENRILIA.Cargo.Common.Data.JobBalanceInfoData dsJobBalanceInfo;
-
-        #endregion
-
         #region 自定义函数
 
 

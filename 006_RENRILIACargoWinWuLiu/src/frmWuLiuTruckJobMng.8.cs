@@ -4,7 +4,6 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinInventory;
 using RENRILIA.Cargo.WinSysMng;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

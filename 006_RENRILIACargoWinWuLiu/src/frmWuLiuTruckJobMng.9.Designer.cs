@@ -5,7 +5,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinInventory;
 using System.Windows.Forms;
 using Infragistics.Win;
 namespace RENRILIA.Cargo.WinWuLiu

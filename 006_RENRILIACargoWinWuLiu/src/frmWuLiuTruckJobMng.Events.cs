@@ -9,7 +9,6 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinInventory;
 namespace RENRILIA.Cargo.WinWuLiu
 {
     public partial class frmWuLiuTruckJobMng : frmBaseMng
@@ -243,7 +242,7 @@ namespace RENRILIA.Cargo.WinWuLiu
             // This reads ActiveRow rather than e.Row, so it relies on the double-click having made
             // the clicked row active.
             string id = Helper.GetDBString(UGInventoryOrderList.ActiveRow.Cells["InventoryMngID"].Value);
-            frmInventoryOutDetail frm = new frmInventoryOutDetail();
+            frmBaseMng frm = (frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinInventory2.dll", "RENRILIA.Cargo.WinInventory2.frmInventoryOutDetail");
             frm.id = id;
             frm.ShowDialog();
         }

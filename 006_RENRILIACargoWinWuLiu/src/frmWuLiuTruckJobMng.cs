@@ -14,10 +14,7 @@ using PELNENOComLib;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.ComLib.DictionaryData;
-using RENRILIA.Base.ComLib.FunctionUtil;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Common.Func;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.ComLib;
 

@@ -33,6 +33,8 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string ISCONSIGNEE_FIELD = "IsConsignee";
 		public const string ISAGENT_FIELD = "IsAgent";
 		public const string ISCARRIER_FIELD = "IsCarrier";
+		public const string ISSUPPLIER_FIELD = "IsSupplier";
+		public const string ISCONSUMER_FIELD = "IsConsumer";
 		public const string ISCARGO_FIELD = "IsCargo";
 		public const string ISCUSTOMSBROKER_FIELD = "IsCustomsBroker";
 		public const string ISTRUCK_FIELD = "IsTruck";
@@ -132,6 +134,8 @@ namespace RENRILIA.Cargo.Common.Data
 			columns.Add(ISCONSIGNEE_FIELD, typeof(Boolean));
 			columns.Add(ISAGENT_FIELD, typeof(Boolean));
 			columns.Add(ISCARRIER_FIELD, typeof(Boolean));
+			columns.Add(ISSUPPLIER_FIELD, typeof(Boolean));
+			columns.Add(ISCONSUMER_FIELD, typeof(Boolean));
 			columns.Add(ISCARGO_FIELD, typeof(Boolean));
 			columns.Add(ISCUSTOMSBROKER_FIELD, typeof(Boolean));
 			columns.Add(ISTRUCK_FIELD, typeof(Boolean));

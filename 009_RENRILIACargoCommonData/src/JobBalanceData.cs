@@ -38,6 +38,42 @@ namespace RENRILIA.Cargo.Common.Data {
 	
         public const string EXCHANGERATE_FIELD = "ExchangeRate";
 	
+        public const string EXCHANGEMONEYTYPEID_FIELD = "ExchangeMoneyTypeID";
+	
+        public const string BALANCESTATUSID_FIELD = "BalanceStatusID";
+	
+        public const string AREAVALUEID_FIELD = "AreaValueID";
+	
+        public const string CONSOLBALANCEID_FIELD = "ConsolBalanceID";
+	
+        public const string DIANDUNUM_FIELD = "DianduNum";
+	
+        public const string ISJIASUO_FIELD = "IsJiaSuo";
+	
+        public const string ISXIANFU_FIELD = "IsXianFu";
+	
+        public const string PACKAGENUM_FIELD = "PackageNum";
+	
+        public const string PLEASEFEE_FIELD = "PleaseFee";
+	
+        public const string PORTERNAME_FIELD = "PorterName";
+	
+        public const string PREORCOLTYPEID_FIELD = "PreORColTypeID";
+	
+        public const string SALESCANNOTSEE_FIELD = "SalesCanNotSee";
+	
+        public const string TAXAMOUNT_FIELD = "TaxAmount";
+	
+        public const string TAXEXCHANGERATE_FIELD = "TaxExchangeRate";
+	
+        public const string TAXSUMAMOUNT_FIELD = "TaxSumAmount";
+	
+        public const string THIRDCOAGENTID_FIELD = "ThirdCoagentID";
+	
+        public const string TICKETNUM_FIELD = "TicketNum";
+	
+        public const string TOLLFEE_FIELD = "TollFee";
+	
         public const string ISAUDITING_FIELD = "IsAuditing";
 	
         public const string AUDITINGHANDLER_FIELD = "AuditingHandler";
@@ -160,6 +196,24 @@ namespace RENRILIA.Cargo.Common.Data {
             cols.Add(UNITPRICE_FIELD, typeof(System.Decimal));
             cols.Add(UNITNUMBER_FIELD, typeof(System.Decimal));
             cols.Add(EXCHANGERATE_FIELD, typeof(System.Decimal));
+            cols.Add(EXCHANGEMONEYTYPEID_FIELD, typeof(System.String));
+            cols.Add(BALANCESTATUSID_FIELD, typeof(System.String));
+            cols.Add(AREAVALUEID_FIELD, typeof(System.String));
+            cols.Add(CONSOLBALANCEID_FIELD, typeof(System.String));
+            cols.Add(DIANDUNUM_FIELD, typeof(System.String));
+            cols.Add(ISJIASUO_FIELD, typeof(System.Boolean));
+            cols.Add(ISXIANFU_FIELD, typeof(System.Boolean));
+            cols.Add(PACKAGENUM_FIELD, typeof(System.String));
+            cols.Add(PLEASEFEE_FIELD, typeof(System.Decimal));
+            cols.Add(PORTERNAME_FIELD, typeof(System.String));
+            cols.Add(PREORCOLTYPEID_FIELD, typeof(System.String));
+            cols.Add(SALESCANNOTSEE_FIELD, typeof(System.Boolean));
+            cols.Add(TAXAMOUNT_FIELD, typeof(System.Decimal));
+            cols.Add(TAXEXCHANGERATE_FIELD, typeof(System.Decimal));
+            cols.Add(TAXSUMAMOUNT_FIELD, typeof(System.Decimal));
+            cols.Add(THIRDCOAGENTID_FIELD, typeof(System.String));
+            cols.Add(TICKETNUM_FIELD, typeof(System.String));
+            cols.Add(TOLLFEE_FIELD, typeof(System.Decimal));
             cols.Add(ISAUDITING_FIELD, typeof(System.Boolean));
             cols.Add(AUDITINGHANDLER_FIELD, typeof(System.String));
             // AuditingDate, CreateTime, UpdateTime and the apply dates are typed DateTime.

@@ -46,6 +46,15 @@ public class JobBalanceInfoData : DataSet
     public const System.String ISJIASUO_FIELD = "IsJiaSuo";
     public const System.String TAXEXCHANGERATE_FIELD = "TaxExchangeRate";
     public const System.String TAXAMOUNT_FIELD = "TaxAmount";
+    public const System.String AREAVALUEID_FIELD = "AreaValueID";
+    public const System.String CONSOLBALANCEID_FIELD = "ConsolBalanceID";
+    public const System.String PACKAGENUM_FIELD = "PackageNum";
+    public const System.String PLEASEFEE_FIELD = "PleaseFee";
+    public const System.String PREORCOLTYPEID_FIELD = "PreORColTypeID";
+    public const System.String SALESCANNOTSEE_FIELD = "SalesCanNotSee";
+    public const System.String THIRDCOAGENTID_FIELD = "ThirdCoagentID";
+    public const System.String TICKETNUM_FIELD = "TicketNum";
+    public const System.String TOLLFEE_FIELD = "TollFee";
     public const System.String TAXSUMAMOUNT_FIELD = "TaxSumAmount";
     public const System.String JOBCATALOGID_FIELD = "JobCatalogID";
     public const System.String FUNDMONEYTYPEID_FIELD = "FundMoneyTypeID";
@@ -63,6 +72,9 @@ public class JobBalanceInfoData : DataSet
     public const System.String ISFINANCE_FIELD = "IsFinance";
     public const System.String CUSTOMNUMBER_FIELD = "CustomNumber";
     public const System.String TRUCKJDOWNADDRESS_FIELD = "TruckDownAddress"; 
+    // copied from the air order form's fee lines (012 frmJobAirMng, a job made from an order form)
+    public const System.String DIANDUNUM_FIELD = "DianduNum";
+    public const System.String PORTERNAME_FIELD = "PorterName";
 
     /// <summary>
     /// Deserialization constructor. The stream already contains the schema, so calling
@@ -131,6 +143,15 @@ public class JobBalanceInfoData : DataSet
         dcc.Add(ISJIASUO_FIELD, typeof(bool));
         dcc.Add(TAXEXCHANGERATE_FIELD, typeof(decimal));
         dcc.Add(TAXAMOUNT_FIELD, typeof(decimal));
+        dcc.Add(AREAVALUEID_FIELD, typeof(string));
+        dcc.Add(CONSOLBALANCEID_FIELD, typeof(string));
+        dcc.Add(PACKAGENUM_FIELD, typeof(string));
+        dcc.Add(PLEASEFEE_FIELD, typeof(decimal));
+        dcc.Add(PREORCOLTYPEID_FIELD, typeof(string));
+        dcc.Add(SALESCANNOTSEE_FIELD, typeof(bool));
+        dcc.Add(THIRDCOAGENTID_FIELD, typeof(string));
+        dcc.Add(TICKETNUM_FIELD, typeof(string));
+        dcc.Add(TOLLFEE_FIELD, typeof(decimal));
         dcc.Add(TAXSUMAMOUNT_FIELD, typeof(decimal));
         dcc.Add(JOBCATALOGID_FIELD, typeof(string));
         dcc.Add(FUNDMONEYTYPEID_FIELD, typeof(string));
@@ -148,6 +169,8 @@ public class JobBalanceInfoData : DataSet
         dcc.Add(FUNDCENTERMONEYTYPEID_FIELD, typeof(string));
         dcc.Add(CUSTOMNUMBER_FIELD, typeof(string));
         dcc.Add(TRUCKJDOWNADDRESS_FIELD, typeof(string)); 
+        dcc.Add(DIANDUNUM_FIELD, typeof(string));
+        dcc.Add(PORTERNAME_FIELD, typeof(string));
         #endregion
 
         // columns the inventory screens read and write

@@ -185,6 +185,26 @@ using System.Data;
         /// </summary>
         public const string MATOU_FIELD = "MaTou";//Container Load Id
         public const string BAOGUANFANGSHI_FIELD = "BaoGuanFangShi";//报关方式
+        // Express (mail) job columns, filled by the express lead-in (014 frmJobExpressLeadIn)
+        public const string BAGNUMBER_FIELD = "BagNumber";
+        public const string RECEIVER_FIELD = "Receiver";
+        public const string SENDERCOUNTRY_FIELD = "SenderCountry";
+        public const string SHIPPERS_FIELD = "Shippers";
+        public const string COUNTRYDESTINNATION_FIELD = "CountryDestinnation";
+        public const string CUSTOMSTYPE_FIELD = "CustomsType";
+        public const string TRADEMETHOD_FIELD = "TradeMethod";
+        public const string WAYOFEXEMPTION_FIELD = "WayOfExemption";
+        public const string COMPANY_FIELD = "Company";
+        public const string BUSINESSNUMBER_FIELD = "BusinessNumber";
+        public const string NAMEOFBUSINESS_FIELD = "NameOfBusiness";
+        // Air job columns: LCL property (Pin/Cai) that Job.SaveJob numbers by, the charge-weight rate, express/LCL status,
+        // the deconsolidation option, the credit check result and the transit channel (012 air screens; 022 Job, File)
+        public const string LCLPINCAI_FIELD = "LCLPinCai";
+        public const string RATECHANGE_FIELD = "RateChange";
+        public const string EXPRESSSTATUSID_FIELD = "ExpressStatusID";
+        public const string CAIXIANXIANG_FIELD = "CaiXianXiang";
+        public const string CHINAACCESS_FIELD = "ChinaAccess";
+        public const string ZHONGZHUANQUDAOID_FIELD = "ZhongZhuanQuDaoID";
 
         /// <summary>
         /// Deserialization constructor. It does not call BuildDataTables, so columns come from the
@@ -345,6 +365,23 @@ using System.Data;
             dataColumns.Add(JINGYINDANWEI_FIELD, typeof(System.String));
             dataColumns.Add(MATOU_FIELD, typeof(System.String));
             dataColumns.Add(BAOGUANFANGSHI_FIELD, typeof(System.String));
+            dataColumns.Add(BAGNUMBER_FIELD, typeof(System.String));
+            dataColumns.Add(RECEIVER_FIELD, typeof(System.String));
+            dataColumns.Add(SENDERCOUNTRY_FIELD, typeof(System.String));
+            dataColumns.Add(SHIPPERS_FIELD, typeof(System.String));
+            dataColumns.Add(COUNTRYDESTINNATION_FIELD, typeof(System.String));
+            dataColumns.Add(CUSTOMSTYPE_FIELD, typeof(System.String));
+            dataColumns.Add(TRADEMETHOD_FIELD, typeof(System.String));
+            dataColumns.Add(WAYOFEXEMPTION_FIELD, typeof(System.String));
+            dataColumns.Add(COMPANY_FIELD, typeof(System.String));
+            dataColumns.Add(BUSINESSNUMBER_FIELD, typeof(System.String));
+            dataColumns.Add(NAMEOFBUSINESS_FIELD, typeof(System.String));
+            dataColumns.Add(LCLPINCAI_FIELD, typeof(System.String));
+            dataColumns.Add(RATECHANGE_FIELD, typeof(System.Decimal));
+            dataColumns.Add(EXPRESSSTATUSID_FIELD, typeof(System.String));
+            dataColumns.Add(CAIXIANXIANG_FIELD, typeof(System.String));
+            dataColumns.Add(CHINAACCESS_FIELD, typeof(System.String));
+            dataColumns.Add(ZHONGZHUANQUDAOID_FIELD, typeof(System.String));
             
             // The table joins the set only after all columns exist, so callers never see a partial
             // schema.

@@ -45,6 +45,7 @@ public class JobGoodsData : DataSet
     public const System.String AIRHIEGHT_FIELD = "AirHieght";
     public const System.String JOBBLFILECOLLECT_FIELD = "JobBLFileCollect";
     public const System.String PAOGROSSWEIGHT_FIELD = "PaoGrossWeight";
+    public const System.String DESDESIPACHERID_FIELD = "DesDesipacherID";
 
     /// <summary>
     /// Deserialization path. The schema comes from the stream, so BuildDataTables is deliberately
@@ -109,6 +110,7 @@ public class JobGoodsData : DataSet
         dcc.Add(AIRHIEGHT_FIELD, typeof(int));
         dcc.Add(JOBBLFILECOLLECT_FIELD, typeof(string));
         dcc.Add(PAOGROSSWEIGHT_FIELD, typeof(decimal));
+        dcc.Add(DESDESIPACHERID_FIELD, typeof(string));
         #endregion
         // Adds the finished table to the set.
         Tables.Add(dt);

@@ -59,6 +59,10 @@ namespace RENRILIA.Cargo.Common.Data {
         
         public const string LOCALAMOUNT_FIELD = "LocalAmount";
         
+        // the air order form's fee lines (012 frmOrderFormAirMng), copied to the air job's fees
+        public const string DIANDUNUM_FIELD = "DianduNum";
+        public const string PORTERNAME_FIELD = "PorterName";
+        
         /// <summary>
         /// This constructor is needed for ISerializable deserialization. The table is restored from
         /// the stream, so BuildDataTables is not called.
@@ -106,6 +110,8 @@ namespace RENRILIA.Cargo.Common.Data {
             // own currency key.
             dcc.Add(APPLYMONEYTYPEID_FIELD, typeof(String));
             dcc.Add(LOCALAMOUNT_FIELD, typeof(decimal));
+            dcc.Add(DIANDUNUM_FIELD, typeof(string));
+            dcc.Add(PORTERNAME_FIELD, typeof(string));
 
             this.Tables.Add(dtbl);
         }

@@ -230,6 +230,10 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string AIRTRANSFERCLOSINGGOODSDATE_FIELD = "AirTransferClosingGoodsDate";
 		public const string AIRCLOSINGLOADDATE_FIELD = "AirClosingLoadDate";
 		public const string EBOOKINGID_FIELD = "EBookingID";
+		// the air order form (012 frmOrderFormAirMng): expected amount, cost, and the sales operator
+		public const string UNEAMOUNT_FIELD = "UNEAmount";
+		public const string COST_FIELD = "Cost";
+		public const string BUSINESS_FIELD = "Business";
 
 		/// <summary>
 		/// Deserialization constructor. The base DataSet restores the OrderForm table and its rows,
@@ -338,6 +342,9 @@ namespace RENRILIA.Cargo.Common.Data
 			// The three air transfer dates are DateTime columns and are left DBNull when not set.
 			columns.Add(AIRCLOSINGLOADDATE_FIELD, typeof(DateTime));
 			columns.Add(EBOOKINGID_FIELD, typeof(string));
+			columns.Add(UNEAMOUNT_FIELD, typeof(decimal));
+			columns.Add(COST_FIELD, typeof(decimal));
+			columns.Add(BUSINESS_FIELD, typeof(string));
 			Tables.Add(table);
 		}
 	}

@@ -213,6 +213,7 @@ public class TruckJobTruckData : global::System.Data.DataSet {
     /// Represents the strongly named DataTable class.
     /// </summary>
     public const string DUIFANGHAOMA_FIELD = "DuiFangHaoMa";
+    public const string TRUCKFEE_FIELD = "TruckFee";
 	
 	#region Constructors 
 
@@ -304,6 +305,7 @@ public class TruckJobTruckData : global::System.Data.DataSet {
         // Every column allows DBNull by default, so readers must test for DBNull before casting
         // any field.
         cols.Add(DUIFANGHAOMA_FIELD, typeof(System.String));
+        cols.Add(TRUCKFEE_FIELD, typeof(System.Decimal));
 		
 		
         // Tables.Add throws if a table of the same name is already in the set, so this method must

@@ -7,14 +7,14 @@ using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Customs.Base;
+using BHelper = RENRILIA.Customs.Base.BHelper;
+using WSLayer = RENRILIA.Customs.Base.WSLayer;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Customs.Common.Data;
 using LHHComLib;
-using RENRILIA.Cargo.WinSysMng;
 using System.Net.Mail;
 using RENRILIA.Base.WinMain;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using RENRILIA.Cargo.WinFinance;
 
 namespace RENRILIA.Customs.WinCustoms
 {

@@ -1826,7 +1826,7 @@ namespace RENRILIA.Customs.WinCustoms
                         {
                             if (DialogResult.Yes == Helper.MsgConfirm("选择帐单中有部分已经开具税票，要查看吗？"))
                             {
-                                RENRILIA.Cargo.WinFinance.frmTaxInvoiceMng ftim = new RENRILIA.Cargo.WinFinance.frmTaxInvoiceMng();
+                                dynamic ftim = Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmTaxInvoiceMng");
                                 ftim.mode = "M";
                                 ftim.id = dsTaxInvoiceAccount.Tables["TaxInvoiceAccount"].Rows[0]["TaxInvoiceID"].GetDBString();
                                 ftim.ShowDialog();
@@ -1855,7 +1855,7 @@ namespace RENRILIA.Customs.WinCustoms
                 }
                 if (dsID.Tables["ID"].Rows.Count > 0)
                 {
-                    RENRILIA.Cargo.WinFinance.frmTaxInvoiceMng fim402 = new RENRILIA.Cargo.WinFinance.frmTaxInvoiceMng();
+                    dynamic fim402 = Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmTaxInvoiceMng");
                     fim402.mode = "N";
                     fim402.dsID = dsID;
                     fim402.isExchangeToRMB = IsExchangeToRMB;
@@ -2041,7 +2041,7 @@ namespace RENRILIA.Customs.WinCustoms
         {
             if (this.UGVAccount.ActiveRow != null && !(this.UGVAccount.ActiveRow is UltraGridGroupByRow))
             {
-                RENRILIA.Cargo.WinFinance.frmFundMng fm = new RENRILIA.Cargo.WinFinance.frmFundMng();
+                dynamic fm = Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmFundMng");
                 fm.mode = "NP";
                 fm.coagentIDP = (this.UGVAccount.ActiveRow.Cells["CoagentID"].Value).ToString();
                 fm.balanceDirectionP = (this.UGVAccount.ActiveRow.Cells["BalanceDirectionID"].Value).ToString();

@@ -10,6 +10,8 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Customs.Base;
+using BHelper = RENRILIA.Customs.Base.BHelper;
+using WSLayer = RENRILIA.Customs.Base.WSLayer;
 using RENRILIA.Customs.Common.Data;
 
 namespace RENRILIA.Customs.WinCustoms

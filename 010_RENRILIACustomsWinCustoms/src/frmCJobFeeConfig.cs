@@ -10,13 +10,13 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using C1.Win.C1Sizer;
 using RENRILIA.Customs.Base;
+using BHelper = RENRILIA.Customs.Base.BHelper;
+using WSLayer = RENRILIA.Customs.Base.WSLayer;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinFinance;
 
 namespace RENRILIA.Customs.WinCustoms
 {

@@ -6,15 +6,9 @@ using System.Windows.Forms;
 
 
 using RENRILIA.Base.Common;
-using RENRILIA.Base.Common.Ruler;
-using RENRILIA.Base.Common.System;
-using RENRILIA.Base.Common.Utility;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.Printer;
 using RENRILIA.Base.WinMain;
-using RENRILIA.Base.WinMain.UserControls;
 
-using ActiveReports;
 
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -24,23 +18,13 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 
-using RENRILIA.Cargo.WinFix;
 
 using LHHComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Customs.Common;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinFinance;
 using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using c1 = RENRILIA.Base.C1GridSumV51.C1Grid_Sum;
-using RENRILIA.Win.CommonForm;
-using RENRILIA.Win.CommonForm.Common;
-using RENRILIA.Base.C1BaseTable;
-using RENRILIA.Base.C1CusTable.CusTemplateTable;
-using RENRILIA.Base.Common.ConflictResolver;
-using RENRILIA.Win.BaseFinance;
 
 namespace RENRILIA.Customs.WinCustoms
 {

@@ -11,12 +11,10 @@ using RENRILIA.Base.WinMain;
 
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinSysMng;
 
 using RENRILIA.Customs.Base;
 using RENRILIA.Customs.Common;
 
-using RENRILIA.Cargo.WinFinance;
 
 namespace RENRILIA.Customs.WinCustoms
 {

@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Customs.Base;
+using BHelper = RENRILIA.Customs.Base.BHelper;
+using WSLayer = RENRILIA.Customs.Base.WSLayer;
 using RENRILIA.Customs.Common;
 using RENRILIA.Customs.Common.Data;
 using RENRILIA.Base.ComLib.UserControls;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Customs.Base;
-using RENRILIA.Customs.Common.BusinessObjects;
 using RENRILIA.Customs.Common.Data;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;

@@ -14,6 +14,8 @@ using RENRILIA.Base.ComLib ;
 
 using RENRILIA.Cargo.Base ;
 using RENRILIA.Customs.Base ;
+using BHelper = RENRILIA.Customs.Base.BHelper;
+using WSLayer = RENRILIA.Customs.Base.WSLayer;
 
 
 using RENRILIA.Cargo.Common ;

@@ -12,11 +12,10 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Customs.Base;
+using WSLayer = RENRILIA.Customs.Base.WSLayer;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Customs.Common;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinFinance;
 using System.Data;
 
 namespace RENRILIA.Customs.WinCustoms
@@ -40,7 +39,7 @@ namespace RENRILIA.Customs.WinCustoms
 					DataSet dsCoagent = new CoagentData();
 					DataRow dr = dsCoagent.Tables[TN.Coagent].NewRow();
 					dr[FN.CoagentShort] = UCCustomer.Text;
-					frmCoagentMng frmDlg = new frmCoagentMng();
+					dynamic frmDlg = Helper.CreateForm("RENRILIA.Cargo.WinSysMng.dll", "RENRILIA.Cargo.WinSysMng.frmCoagentMng");
 	                frmDlg.mode = "NP";
 					frmDlg.drCoagentP = dr;
 					frmDlg.coagentTypeP = "Customer";
@@ -74,7 +73,7 @@ namespace RENRILIA.Customs.WinCustoms
 					DataSet dsCoagent = new CoagentData();
 					DataRow dr = dsCoagent.Tables[TN.Coagent].NewRow();
 					dr[FN.CoagentShort] = UCCarrier.Text;
-					frmCoagentMng frmDlg = new frmCoagentMng();
+					dynamic frmDlg = Helper.CreateForm("RENRILIA.Cargo.WinSysMng.dll", "RENRILIA.Cargo.WinSysMng.frmCoagentMng");
 					frmDlg.mode = "NP";
 					frmDlg.drCoagentP = dr;
 					frmDlg.coagentTypeP = "Carrier"; //合作伙伴类型为船公司

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Customs.Base;
 using RENRILIA.Customs.Common;
 using Infragistics.Win;

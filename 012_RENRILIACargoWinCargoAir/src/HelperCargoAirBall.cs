@@ -655,7 +655,7 @@ namespace RENRILIA.Cargo.WinCargoAir {
                             DataRow dr = ds.Tables["Coagent"].NewRow();
                             dr["CoagentShort"] = coagentShort;
 
-                            frmCoagentMng f = new frmCoagentMng();
+                            CoagentEditorLink f = new CoagentEditorLink();
                             f.mode = "NP";
                             f.drCoagentP = dr;
                             f.coagentTypeP = coagentType;

@@ -12,7 +12,7 @@ using RENRILIA.Cargo.Common.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using PELNENOComLib;
+using LHHComLib;
 using RENRILIA.Cargo.WinCargo;
 
 namespace RENRILIA.Cargo.WinCargoAir
@@ -815,8 +815,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                             DataSet ds = new CoagentData();
                             DataRow row = ds.Tables["Coagent"].NewRow();
                             row["CoagentShort"] = coagentShort;
-                            RENRILIA.Cargo.WinSysMng.frmCoagentMng frm =
-                                new RENRILIA.Cargo.WinSysMng.frmCoagentMng();
+                            CoagentEditorLink frm = new CoagentEditorLink();
                             frm.mode = "NP";
                             frm.drCoagentP = row;
                             frm.coagentTypeP = coagentType;

@@ -208,7 +208,7 @@ namespace RENRILIA.Cargo.WinCargoAir
         /// 绑定机场ucAirPort，只显示IsAir=1的机场代码
         /// </summary>
         /// <param name="uc"></param>
-        public static void BindAirPortDisplayCode(PELNENOComLib.ComboBoxHz2Py uc)
+        public static void BindAirPortDisplayCode(LHHComLib.ComboBoxHz2Py uc)
         {
             // The shared Port table gets a TxtLetter column the first time it is needed. Whichever
             // caller runs first decides what the column holds: here it is built from IATA, while
@@ -250,7 +250,7 @@ namespace RENRILIA.Cargo.WinCargoAir
         /// </summary>
         /// <param name="uc"></param>
         /// <param name="view"></param>
-        public static void BindAirPortDisplayNameEN2(PELNENOComLib.ComboBoxHz2Py uc, System.Data.DataView view)
+        public static void BindAirPortDisplayNameEN2(LHHComLib.ComboBoxHz2Py uc, System.Data.DataView view)
         {
             // This sets the Sort of the caller's view itself. Any other control bound to the same
             // view is sorted by PortName as well.
@@ -794,7 +794,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                             DataRow drCoagent = dsCoagent.Tables["Coagent"].NewRow();
                             drCoagent["CoagentShort"] = coagentShort;
 
-                            RENRILIA.Cargo.WinSysMng.frmCoagentMng frmMng = new RENRILIA.Cargo.WinSysMng.frmCoagentMng();
+                            CoagentEditorLink frmMng = new CoagentEditorLink();
                             // The partner form is opened in mode "NP" with a Coagent row that has
                             // not been added to any table and carries only the short name. The
                             // form gets the partner type so it can set the right role.
@@ -900,7 +900,7 @@ namespace RENRILIA.Cargo.WinCargoAir
         /// </summary>
         /// <param name="uc"></param>
         /// <param name="view"></param>
-        public static void BindAirPortDisplayCode2(PELNENOComLib.ComboBoxHz2Py uc, System.Data.DataView view)
+        public static void BindAirPortDisplayCode2(LHHComLib.ComboBoxHz2Py uc, System.Data.DataView view)
         {
             view.RowFilter = "ISNULL(IsAir,0)=1";
             view.Sort = "IATA";
@@ -1726,7 +1726,7 @@ namespace RENRILIA.Cargo.WinCargoAir
         /// Same as the UltraCombo overload, but it rebinds through Hz2HeadPyDataBind so the pinyin
         /// lookup covers the added row.
         /// </summary>
-        public static void FixUCCoagent(PELNENOComLib.ComboBoxHz2Py uc)
+        public static void FixUCCoagent(LHHComLib.ComboBoxHz2Py uc)
         {
             try
             {
@@ -2478,7 +2478,7 @@ namespace RENRILIA.Cargo.WinCargoAir
         /// 处理UC中输入项不存在的情况
         /// </summary>
         /// <param name="UC"></param>
-        public static void DoUCItemNotInList(PELNENOComLib.ComboBoxHz2Py UC)
+        public static void DoUCItemNotInList(LHHComLib.ComboBoxHz2Py UC)
         {
 
             try

@@ -11,7 +11,7 @@ using RENRILIA.Base.Common;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using PELNENOComLib;
+using LHHComLib;
 
 namespace RENRILIA.Cargo.WinCargoAir
 {

@@ -140,7 +140,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 {
                     UBSave_Click(sender, e);
                 }
-                frmFileCOBLAir frm = new frmFileCOBLAir { jobID = id, IsCanSave = UBSave.Enabled };
+                frmFileCOBL frm = new frmFileCOBL { jobID = id, IsCanSave = UBSave.Enabled };
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
                     dsFile = WSLayer.GetFileByCondition(" WHERE BusinessID='" + UTEJobID.Text.Replace("'", "''") + "'");
@@ -259,7 +259,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             string MasterNo = GHelper.GetDBString(UTEMasterNo.Text);
             if (MasterNo.Length <= 4)
             {
-                CoagentData dsCoagent = new CoagentData();
+                DataSet dsCoagent = new CoagentData();
                 dsCoagent = WSLayer.GetCoagentByCoagentID(GHelper.GetDBString(UCCarrier.Value));
                 // The carrier must match exactly one coagent row; otherwise the master number is
                 // left as it was.
@@ -270,7 +270,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             }
             if (MasterNo.Length > 4)
             {
-                CoagentData dsCoagent = new CoagentData();
+                DataSet dsCoagent = new CoagentData();
                 dsCoagent = WSLayer.GetCoagentByCoagentID(GHelper.GetDBString(UCCarrier.Value));
                 if (dsCoagent != null && dsCoagent.Tables.Count > 0 && dsCoagent.Tables[0].Rows.Count == 1)
                 {

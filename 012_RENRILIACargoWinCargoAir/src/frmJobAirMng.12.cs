@@ -5,18 +5,11 @@ using System.Windows.Forms;
 
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.ComLib.Data;
-using RENRILIA.Base.ComLib.Func;
-using RENRILIA.Base.ComLib.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.ComLib.Data;
-using RENRILIA.Cargo.ComLib.Func;
-using RENRILIA.Cargo.ComLib.Common;
 using RENRILIA.Cargo.WinCRM;
 using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinCargo.clsCargoLib;
 using RENRILIA.Base.ComLib.UserControls;
 
 using Infragistics.Win;
@@ -29,17 +22,6 @@ using Infragistics.Win.UltraWinEditors;
 using C1.Win.C1Sizer;
 using Infragistics.Win.UltraWinTabControl;
 
-using RENRILIA.Cargo.ComLib.ControlHelper;
-using RENRILIA.Cargo.Common.backend.Entity.Job;
-using RENRILIA.Cargo.Common.backend.Entity.Basis;
-using RENRILIA.Cargo.Common.backend.Entity.OS;
-using RENRILIA.Base.Common.Common.EntityCommon;
-using RENRILIA.Cargo.ComLib.Data.Business;
-using RENRILIA.Cargo.ComLib.Func.Business;
-using RENRILIA.Cargo.Base.webcmn.caller;
-using RENRILIA.Cargo.Base.webcmn.mapping.inf;
-using RENRILIA.Cargo.Base.webcmn.vo.inf;
-using RENRILIA.Cargo.Base.webcmn.service.inf;
 
 namespace RENRILIA.Cargo.WinCargoAir
 {

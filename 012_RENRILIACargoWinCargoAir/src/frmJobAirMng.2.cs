@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinEditors;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.ComLib.Common;
 using RENRILIA.Cargo.ComLib.UserControls;
 using RENRILIA.Base.ComLib.UserControls;
 using Infragistics.Win;

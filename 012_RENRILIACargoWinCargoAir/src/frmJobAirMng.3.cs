@@ -21,11 +21,9 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinSysMng.Application;
 using RENRILIA.Cargo.Common.Model;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Cargo.WinCargoAir;
-using RENRILIA.Cargo.WinCRM.CustomerMng;
 
 namespace RENRILIA.Cargo.WinCargoAir
 {

@@ -17,6 +17,7 @@ using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Base.Common;
 using Infragistics.Win;
 using System.Data.OleDb;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargoAir
 {

@@ -10,8 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Base.ComLib.Data;
-using RENRILIA.Base.ComLib.BaseUI;
 using RENRILIA.Cargo.ComLib.UserControls;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCargo;
@@ -151,7 +149,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     string branchID = Helper.branchID;
                     // The branch record is fetched on every row pass. If no branch row comes back,
                     // the self-receivable check is skipped.
-                    Common.Data.BranchData dataList = WSLayer.GetBranchByBranchID(branchID);
+                    DataSet dataList = WSLayer.GetBranchByBranchID(branchID);
                     if (dataList.Tables.Count > 0 && dataList.Tables[0].Rows.Count > 0)
                     {
                         DataRow dr = dataList.Tables[0].Rows[0];

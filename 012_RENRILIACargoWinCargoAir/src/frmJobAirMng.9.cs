@@ -21,42 +21,12 @@ using RENRILIA.Cargo.WinCargo;
 namespace RENRILIA.Cargo.WinCargoAir {
     public partial class frmJobAirMng : RENRILIA.Base.Base.frmBaseMng {
         
-        public RENRILIA.Cargo.Common.Data.JobData dsJob;
-        public RENRILIA.Cargo.Common.Data.JobGoodsData dsJobGoods;
-        public RENRILIA.Cargo.Common.Data.FileData dsFile;
-        public RENRILIA.Cargo.Common.Data.JobBalanceInfoData dsJobBalanceInfo;
 
-        public DataSet dsJobTruck;
 
         
 
-        public UltraTextEditor UTEJobID;
-        public UltraTextEditor UTEHouseNo;
-        public UltraGrid UGFeePayout;
-        public UltraGrid UGFeeIncome;
-        public UltraNumericEditor UNEPieces;
-        public UltraNumericEditor UNEGrossWeight;
-        public UltraNumericEditor UNEMeasurement;        
-        public UCSelect UCCarrier;
-        public UCSelect UCCargo;
-        public UCSelect UCAgent;
-        public UCSelect UCCustomer;
-        public UCSelect UCShipper;
-        public UCSelect UCCustomsBroker;
-        public UltraTextEditor UTEFeeDetail;
-        public UltraCalculatorDropDown UCDDCustomsFee;
-        public UltraTextEditor UTECustomsCompany;
-        public UltraTextEditor UTEContainerInfo;
 
-        public UltraTextEditor UTEVolume;
 
-        public UltraGrid UGJobFile;
-        private PictureBox pictureBox1;
-        private PictureBox pictureBox2;
-        public UltraGrid UGGoods;
-        bool isZaiKai=false;
-        bool isZaiKaiPay=false;
-        int g,f,m,n,x,y,w,p;
 
         #region 由合单转业务单
 

@@ -23,7 +23,7 @@ namespace RENRILIA.Cargo.WinCargoAir {
         public DataSet dsJobTruck;
         public JobLogData dsJobLog;
         public JobNoticeData dsJobNotice;
-        public JobDocTrackData dsJobDocTrack;
+        public DataSet dsJobDocTrack;
         public DataSet dsJobCustoms;
         public JobCoPrincipalData dsJobCoPrincipal;
         public DataView viewBalanceIncome;

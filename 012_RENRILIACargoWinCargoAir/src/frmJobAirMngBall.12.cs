@@ -757,7 +757,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     string CoagentID = GHelper.GetDBString(UCWarehouse.Value);
                     // This is one service call on every leave of the control, even when the
                     // selection has not changed since the last leave.
-                    CoagentData cData = WSLayer.GetCoagentByCoagentID(CoagentID);
+                    DataSet cData = WSLayer.GetCoagentByCoagentID(CoagentID);
                     // When no coagent row comes back, the existing address text is kept unchanged.
                     if (cData != null && cData.Tables.Count > 0 && cData.Tables[0].Rows.Count > 0)
                     {

@@ -160,7 +160,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 if (IsJobModify())
                     this.UBSave_Click(sender, e);
 
-                frmFileCOBLAir ffc = new frmFileCOBLAir();
+                frmFileCOBL ffc = new frmFileCOBL();
                 ffc.jobID = id;
                 // The attachment dialog may only save when this form itself can save.
                 ffc.IsCanSave = this.UBSave.Enabled;
@@ -305,7 +305,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             // before either branch, so the two ifs never both run.
             if (f1No.Length <= 4)
             {
-                CoagentData dscoa = new CoagentData();
+                DataSet dscoa = new CoagentData();
                 dscoa = WSLayer.GetCoagentByCoagentID(GHelper.GetDBString(this.UCCarrier.Value));
                 // The prefix is changed only when the carrier lookup returns exactly one row. If
                 // the carrier is unknown or ambiguous, the master number is left as typed.
@@ -316,7 +316,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             }
             if (f1No.Length > 4)
             {
-                CoagentData dscoa = new CoagentData();
+                DataSet dscoa = new CoagentData();
                 dscoa = WSLayer.GetCoagentByCoagentID(GHelper.GetDBString(this.UCCarrier.Value));
                 if (dscoa != null && dscoa.Tables.Count > 0 && dscoa.Tables[0].Rows.Count == 1)
                 {

@@ -12,10 +12,9 @@ using RENRILIA.Cargo.ComLib.UserControls;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
-using PELNENOComLib;
+using LHHComLib;
 using RENRILIA.Cargo.Common.Data;
 using System.Data;
-using RENRILIA.Base.Base.Data;
 using Infragistics.Win.UltraWinToolbars;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
@@ -24,7 +23,6 @@ namespace RENRILIA.Cargo.WinCargoAir
 {
     public partial class frmJobAirMngBall : frmBaseMng
     {
-        private IContainer components = null;
 
         #region 声明变量
 
@@ -85,6 +83,7 @@ namespace RENRILIA.Cargo.WinCargoAir
 
         private bool isZaiKai = false;
         private bool isZaiKaiPay = false;
+        private int g, f, m, x, y, w, p;
 
         int iJobNewCopyNotAsk = 0;
         int iJob2BalanceNotAsk = 0;

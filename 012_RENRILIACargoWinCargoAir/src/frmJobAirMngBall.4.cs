@@ -8,21 +8,15 @@ using System.Data;
 using System.Windows.Forms;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.Converter;
-using RENRILIA.Base.ComLib.Filters;
-using LHH.Data;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.Common.Exceptions;
-using RENRILIA.Base.Common.Log;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Base.Core.Data;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.WinSysMng;
+using WSLayer = RENRILIA.Cargo.Base.WSLayer;
 using Infragistics.Win.UltraWinTabControl;
 using RENRILIA.Base.ComLib.UserControls;
-using EAP = RENRILIA.Cargo.Common.Data.CargoEAPSet;
 namespace RENRILIA.Cargo.WinCargoAir
 {
     public partial class frmJobAirMngBall : RENRILIA.Base.Base.frmBaseMng
@@ -323,7 +317,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                                 UCFinalDestinationID.Value = drSRO[SROData.DELIVERYPLACEID_FIELD];
                                 UCFinalDestinationID_Leave(null, null);
 
-                                UTEReferenceNo.Value = drSRO[SROData.REFERENCENO];
+                                UTEReferenceNo.Value = drSRO[SROData.REFERENCENO_FIELD];
                                 UCShipper.Value = drSRO[SROData.SHIPPERID_FIELD];
                                 UTESourceID.Value = drSRO[SROData.SROID_FIELD];
                                 UTEShipperInfo.Value = drSRO[SROData.SHIPPERINFO_FIELD];

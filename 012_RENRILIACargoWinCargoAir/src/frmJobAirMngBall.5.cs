@@ -12,6 +12,7 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCargo;
 
 using C1.Win.C1Sizer;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargoAir
 {

@@ -19,7 +19,6 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinCargoAir.PrintTemplate;
 namespace RENRILIA.Cargo.WinCargoAir
 {
 	public partial class frmJobAirMngBall: frmBaseMng 

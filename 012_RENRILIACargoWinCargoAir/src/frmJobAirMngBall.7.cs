@@ -469,7 +469,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     UBSave_Click(null, null);
                 }
 
-                frmJobAirMngDispatch frmDispatch = new frmJobAirMngDispatch();
+                frmJobMngDispatchAir frmDispatch = new frmJobMngDispatchAir();
                 frmDispatch.mode = editMode;
                 frmDispatch.IsCanSave = UBSave.Enabled;
                 frmDispatch.jobID = UTEJobID.Text;

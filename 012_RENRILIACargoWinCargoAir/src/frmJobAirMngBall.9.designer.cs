@@ -9,23 +9,7 @@ namespace RENRILIA.Cargo.WinCargoAir
 {
     partial class frmJobAirMngBall
     {
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCCustomer;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGGoods;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCCustomsBroker;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEHouseNo;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGJobDocTrack;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWarehouseFeeDetail;
-        public Infragistics.Win.UltraWinEditors.UltraWinCalc.UltraCalculatorDropDown UCDDWarehouseFee;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCWarehouse;
-        public Infragistics.Win.UltraWinEditors.UltraWinCalc.UltraCalculatorDropDown UCDDCustomsFee;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGJobFile;
         #region 数据集
-        public RENRILIA.Cargo.Common.Data.JobData dsJob;
-        public RENRILIA.Cargo.Common.Data.JobGoodsData dsJobGoods;
-        public RENRILIA.Cargo.Common.Data.FileData dsFile;
-        public RENRILIA.Cargo.Common.Data.JobBalanceInfoData dsJobBalanceInfo;
-        public RENRILIA.Cargo.Common.Data.JobDocTrackData dsJobDocTrack;
 
         #endregion 数据集
         #region 窗体事件
@@ -230,7 +214,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 {
                     UBSave_Click(sender, e);
                 }
-                RENRILIA.Cargo.WinCargo.frmFileBooking objBooking = new RENRILIA.Cargo.WinCargo.frmFileBooking();
+                FileBookingLink objBooking = new FileBookingLink();
                 objBooking.jobID = this.id;
                 objBooking.IsCanSave = this.UBSave.Enabled;
                 if (DialogResult.OK == objBooking.ShowDialog(this))

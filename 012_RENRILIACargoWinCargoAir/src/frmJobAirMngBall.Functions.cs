@@ -8,7 +8,6 @@ using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Base;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
-using PELNENOComLib.Service;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace RENRILIA.Cargo.WinCargoAir

@@ -12,7 +12,6 @@ using RENRILIA.Cargo.ComLib.UserControls;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Cargo.WinCargo.Interface;
 using RENRILIA.Cargo.WinCargo;
 
 namespace RENRILIA.Cargo.WinCargoAir

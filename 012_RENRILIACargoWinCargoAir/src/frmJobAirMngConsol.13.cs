@@ -700,7 +700,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     string coagentID = GHelper.GetDBString(this.UCWarehouse.Value);
                     // The warehouse value is read as a coagent ID, so the address comes from the
                     // coagent record rather than from a separate warehouse table.
-                    CoagentData data = WSLayer.GetCoagentByCoagentID(coagentID);
+                    DataSet data = WSLayer.GetCoagentByCoagentID(coagentID);
                     if (data != null)
                     {
                         if (data.Tables.Count > 0)

@@ -140,7 +140,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 {
                     UBSave_Click(sender, e);
                 }
-                frmFileCOBLAir frm = new frmFileCOBLAir();
+                frmFileCOBL frm = new frmFileCOBL();
                 frm.jobID = id;
                 // The dialog may save only when this screen itself can save.
                 frm.IsCanSave = UBSave.Enabled;
@@ -269,7 +269,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             // replaced by the carrier's IATA code plus "-", and anything typed so far is dropped.
             if (MasterNo.Length <= 4)
             {
-                var _coagentData = new CoagentData();
+                DataSet _coagentData = new CoagentData();
                 // The carrier is looked up on every leave, even when the carrier has not changed.
                 _coagentData = WSLayer.GetCoagentByCoagentID(GHelper.GetDBString(UCCarrier.Value));
                 // Only a single matching carrier row is used. No match, several matches, or a null
@@ -288,7 +288,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             // characters long.
             if (MasterNo.Length > 4)
             {
-                var _coagentData = new CoagentData();
+                DataSet _coagentData = new CoagentData();
                 _coagentData = WSLayer.GetCoagentByCoagentID(GHelper.GetDBString(UCCarrier.Value));
                 if (_coagentData != null &&
             _coagentData.Tables.Count > 0 &&

@@ -11,7 +11,7 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.WinSysMng;
-using PELNENOComLib;
+using LHHComLib;
 using Infragistics.Win.UltraWinListBar;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;

@@ -10,8 +10,8 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.WinCargo;
 using System.Drawing;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
-using RENRILIA.Base.Base.Classes;
 
 
 

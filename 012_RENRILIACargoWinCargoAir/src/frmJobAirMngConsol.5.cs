@@ -697,7 +697,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 // lookup reads Rows[0] and requires that the customer record exists.
                 if (IsCreditControl)
                 {
-                    CoagentData cd = WSLayer.GetCoagentByCoagentID(coagentID);
+                    DataSet cd = WSLayer.GetCoagentByCoagentID(coagentID);
                     //客户信用额度
                     decimal creditAmount = GHelper.GetDBDecimal(cd.Tables[0].Rows[0]["CreditAmount"]);
                     // A credit amount of zero or less means there is no limit, and the arrears

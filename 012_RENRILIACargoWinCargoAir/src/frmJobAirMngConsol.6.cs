@@ -74,7 +74,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 {
 
                     ///获取客户信息
-                    CoagentData coagent = WSLayer.GetCoagentByCoagentID(coagentID);
+                    DataSet coagent = WSLayer.GetCoagentByCoagentID(coagentID);
                     ///取出信用额度
                     decimal creditAmount = GHelper.GetDBDecimal(coagent.Tables[0].Rows[0]["CreditAmount"]);
                     ///如果客户设置了信用额度
@@ -342,14 +342,6 @@ namespace RENRILIA.Cargo.WinCargoAir
             }
         }
 
-        /// <summary>
-        /// Doubles single quotes so a value can sit inside a '...' SQL literal. For example, a'b
-        /// becomes a''b. Null becomes an empty string.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// This check only warns and never blocks. It runs again each time the agent box loses
@@ -642,7 +634,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 {
                     this.UBSave_Click(null, null);
                 }
-                frmJobAirMngDispatch frm = new frmJobAirMngDispatch();
+                frmJobMngDispatchAir frm = new frmJobMngDispatchAir();
                 frm.mode = editMode;
                 frm.IsCanSave = UBSave.Enabled;
                 frm.jobID = UTEJobID.Text;

@@ -12,7 +12,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 
-using IC = RENRILIA.Base.Common.clsControls.Infragistics;
 using WSLayer = RENRILIA.Cargo.Base.WSLayer;
 using HelperCargo = RENRILIA.Cargo.WinCargo.HelperCargo;
 
@@ -263,7 +262,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 {
                     UBSave_Click(sender, e);
                 }
-                RENRILIA.Cargo.WinCargo.frmFileBooking objForm = new RENRILIA.Cargo.WinCargo.frmFileBooking();
+                FileBookingLink objForm = new FileBookingLink();
                 objForm.jobID = id;
                 objForm.IsCanSave = UBSave.Enabled;
                 // On OK the file list is fetched and bound here, and then fetched again below in

@@ -427,7 +427,7 @@ namespace RENRILIA.Cargo.WinCargoAir
 					string branchID=RENRILIA.Base.Base.Helper.branchID;
                     // The user's branch is fetched again for every row. Its own CoagentID may not
                     // be the receiving party.
-                    RENRILIA.Cargo.Common.Data.BranchData dsBranch = RENRILIA.Cargo.Base.WSLayer.GetBranchByBranchID(branchID);
+                    DataSet dsBranch = RENRILIA.Cargo.Base.WSLayer.GetBranchByBranchID(branchID);
 					// When the branch lookup returns no rows, the own-unit check is skipped.
 					if (dsBranch.Tables.Count>0 && dsBranch.Tables[0].Rows.Count>0)
 					{
@@ -497,7 +497,7 @@ namespace RENRILIA.Cargo.WinCargoAir
 					}
 
 					string branchID=RENRILIA.Base.Base.Helper.branchID;
-                    RENRILIA.Cargo.Common.Data.BranchData dsBranch = RENRILIA.Cargo.Base.WSLayer.GetBranchByBranchID(branchID);
+                    DataSet dsBranch = RENRILIA.Cargo.Base.WSLayer.GetBranchByBranchID(branchID);
 					if (dsBranch.Tables.Count>0 && dsBranch.Tables[0].Rows.Count>0)
 					{
 						DataRow drow =dsBranch.Tables[0].Rows[0];

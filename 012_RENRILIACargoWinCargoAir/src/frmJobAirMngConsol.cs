@@ -11,13 +11,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
 using RENRILIA.Base.Base;
-using RENRILIA.Base.Base.MyForm;
 
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Report;
-using RENRILIA.Cargo.ComLib.PublicClass;
-using RENRILIA.Cargo.ComLib.Common;
 using RENRILIA.Cargo.ComLib.UserControls; 
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.WinCRM;
@@ -50,7 +46,7 @@ namespace RENRILIA.Cargo.WinCargoAir
         public System.Data.DataSet dsJobTruck;
         public RENRILIA.Cargo.Common.Data.JobLogData dsJobLog;
         public RENRILIA.Cargo.Common.Data.JobNoticeData dsJobNotice;
-        public RENRILIA.Cargo.Common.Data.JobDocTrackData dsJobDocTrack;
+        public DataSet dsJobDocTrack;
         public System.Data.DataSet dsJobCustoms;
 
 

@@ -8,19 +8,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.ComLib.Enums;
-using RENRILIA.Cargo.ComLib.Print;
-using RENRILIA.Cargo.ComLib.Struct;
-using RENRILIA.Cargo.ComLib.Business;
-using RENRILIA.Cargo.ComLib.FrmCommon;
-using RENRILIA.Cargo.ComLib.Operation;
-using RENRILIA.Cargo.ComLib.DialogMessage;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Base.Base;
-using PELNENO.Com.Business;
-using PELNENO.Com.Operation;
-using PELNENO.Com.OracleOperation;
 
 namespace RENRILIA.Cargo.WinCargoAir
 {

@@ -276,9 +276,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                         // first Sale authorisation for this customer.
                         string coagentCode = GHelper.GetDBString(UCCustomer.Value);
                         ObjectAuthData objectAuth1 = Cargo.Base.WSLayer.GetObjectAuthByCondition(" WHERE (ObjectAuthTypeID ='Sale') AND ObjectID='" + coagentCode.Replace("'", "''") + "'");
-                        if (objectAuth1 != null && objectAuth1.ObjectAuth.Rows.Count > 0)
+                        if (objectAuth1 != null && objectAuth1.Tables["ObjectAuth"].Rows.Count > 0)
                         {
-                           string acceptID= GHelper.GetDBString( objectAuth1.ObjectAuth.Rows[0]["AcceptID"]);
+                           string acceptID= GHelper.GetDBString( objectAuth1.Tables["ObjectAuth"].Rows[0]["AcceptID"]);
                            // An empty AcceptID leaves UCSales as it was.
                            if (acceptID != "")
                            {

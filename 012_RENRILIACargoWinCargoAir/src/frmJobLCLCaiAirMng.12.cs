@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using RENRILIA.Base.Common;
-using PELNENOComLib.OfficeOpr;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCargo;

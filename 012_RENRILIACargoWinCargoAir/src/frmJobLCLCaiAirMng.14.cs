@@ -20,7 +20,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using System.Data.OleDb;
-using PELNENOComLib;
+using LHHComLib;
 using RENRILIA.Cargo.ComLib.UserControls;
 using RENRILIA.Cargo.WinSysMng;
 
@@ -147,7 +147,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     UBSave_Click(sender, e);//保存工作单
                     
                 }
-                frmFileCOBLAir frm = new frmFileCOBLAir();
+                frmFileCOBL frm = new frmFileCOBL();
                 frm.jobID = id;
                 frm.IsCanSave = UBSave.Enabled;
                 if (DialogResult.OK == frm.ShowDialog(this))
@@ -275,7 +275,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             // no single Coagent row matches, the text stays as it was.
             if (MasterNo.Length <= 4)
             {
-                CoagentData dsCoagent = new CoagentData();
+                DataSet dsCoagent = new CoagentData();
                 dsCoagent = WSLayer.GetCoagentByCoagentID(GHelper.GetDBString(UCCarrier.Value));
                 // The carrier must resolve to exactly one Coagent row; zero or several rows leave
                 // the master number untouched.
@@ -289,7 +289,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             // swapped for the carrier's IATACode and the serial is kept.
             if (MasterNo.Length >4)
             {
-                CoagentData dsCoagent = new CoagentData();
+                DataSet dsCoagent = new CoagentData();
                 dsCoagent = WSLayer.GetCoagentByCoagentID(GHelper.GetDBString(UCCarrier.Value));
                 if (dsCoagent != null && dsCoagent.Tables.Count > 0 && dsCoagent.Tables[0].Rows.Count == 1)
                 {

@@ -16,7 +16,7 @@ using Infragistics.Win;
 using RENRILIA.Cargo.Base;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Cargo.WinCargo;
-using PELNENOComLib;
+using LHHComLib;
 
 namespace RENRILIA.Cargo.WinCargoAir
 {

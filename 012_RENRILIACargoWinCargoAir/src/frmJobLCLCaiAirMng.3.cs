@@ -6,7 +6,6 @@ using System.Data.OleDb;
 
 using LHHComLib;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.Common.UE;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Cargo.WinCargo;
@@ -14,7 +13,6 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.Base;
 
-using RENRILIA.Cargo.Common.Data.Print.Report;
 using RENRILIA.Cargo.ComLib.UserControls;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
@@ -62,46 +60,7 @@ namespace RENRILIA.Cargo.WinCargoAir
         int p = 0;
         #endregion
 
-        public UltraOptionSet UOSJobMode;
-        public ComboBoxHz2Py UCJobStatus;
-        public ComboBoxHz2Py UCPrincipal;
-        public ComboBoxHz2Py UCBranch;
-        public UltraDateTimeEditor UDTEEntryDate;
-        public ComboBoxHz2Py UCTransitItem;
-        public ComboBoxHz2Py UCCreator;
-        public ComboBoxHz2Py UCSales;
-        private UltraButton UBInvoiceNew;
-        public ComboBoxHz2Py UCUpdateID;
-        public ComboBoxHz2Py UCProfitMoneyType;
-        public ComboBoxHz2Py UCJobClassify;
-        private UltraButton UBInvoiceNewBatch;
-        public ComboBoxHz2Py UCShippingLine;
-        public ComboBoxHz2Py UCProfitMoneyTypeAccount;
-        public ComboBoxHz2Py UCPackType;
-        private UltraButton UBInvoiceNewBatch1;
 
-        private RENRILIA.Base.ComLib.UserControls.ucUDDBPrint UDDBBalance;
-        private RENRILIA.Cargo.ComLib.UserControls.UCJobContact UCJobContactShipper;
-        private RENRILIA.Cargo.ComLib.UserControls.UCJobContact UCJobContactCnee;
-        private RENRILIA.Cargo.ComLib.UserControls.UCJobContact UCJobContactAgent;
-        private RENRILIA.Cargo.ComLib.UserControls.UCJobContact UCJobContactCustomer;
-        private RENRILIA.Cargo.ComLib.UserControls.UCJobContact UCJobContactCarrier;
-        private RENRILIA.Cargo.ComLib.UserControls.UCJobContact UCJobContactCargo;
-        private RENRILIA.Cargo.ComLib.UserControls.UCJobContact UCJobContactCustomsBroker;
-        private RENRILIA.Cargo.ComLib.UserControls.UCJobContact UCJobContactWarehouse;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCCarrier;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCCargo;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCNoticeParty;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCConsignee;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCAgent;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCCustomer;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCShipper;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCCustomsBroker;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCWarehouse;
-        private RENRILIA.Cargo.ComLib.UserControls.UCJobContact UCJobContactNot;
-        private RENRILIA.Base.ComLib.UserControls.ucUDDBPrint UDDBPrint;
-        private UltraButton UBApply;
-        private UltraGrid UGJobList;
         private IContainer components;
 
         #region 构造函数

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using RENRILIA.Base.Base;
 using Infragistics.Win.UltraWinGrid;
-using RENRILIA.Base.Class;
 using System.ComponentModel;
 using RENRILIA.Base.Common;
 using Infragistics.Win;

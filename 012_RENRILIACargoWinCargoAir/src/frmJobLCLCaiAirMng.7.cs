@@ -12,7 +12,6 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Base.Base.UserControls;
 using Infragistics.Win;
 using System.Diagnostics;
 
@@ -167,7 +166,7 @@ namespace RENRILIA.Cargo.WinCargoAir
 					UBSave_Click(sender,e);
 				}
 
-                RENRILIA.Cargo.WinCargo.frmFileBooking frmFileBooking1 = new RENRILIA.Cargo.WinCargo.frmFileBooking();
+                FileBookingLink frmFileBooking1 = new FileBookingLink();
                 frmFileBooking1.jobID = id;
 
                 // The booking form may save only when this screen itself allows saving.

@@ -8,6 +8,7 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
+using RENRILIA.Cargo.Common.Model;
 using RENRILIA.Cargo.ComLib.UserControls;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.WinSysMng;

@@ -9,10 +9,8 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.Common.Data;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Base.Interface;
 using System.Drawing.Printing;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Print;
 using RENRILIA.Cargo.WinCargo;
 
 namespace RENRILIA.Cargo.WinCargoAir

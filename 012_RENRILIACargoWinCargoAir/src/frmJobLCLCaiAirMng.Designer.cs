@@ -14,24 +14,10 @@ using RENRILIA.Base.Base;
 using C1.Win.C1Sizer;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.ComLib.Forms.Email;
-using RENRILIA.Cargo.ComLib.Forms.Select;
-using RENRILIA.Cargo.ComLib.Forms.Basic;
-using RENRILIA.Cargo.ComLib.Forms.FileDir;
-using RENRILIA.Cargo.ComLib.Forms.BasicSearch;
-using RENRILIA.Cargo.WinCargo.Customer;
-using RENRILIA.Cargo.WinCargo.BasicData;
-using RENRILIA.Cargo.ComLib.Forms.BasicSelectSearch;
-using RENRILIA.Cargo.ComLib.Forms.Cost;
-using RENRILIA.Cargo.ComLib.Forms.Basic.Notice;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.ComLib.Forms.SystemManage;
 using RENRILIA.Cargo.ComLib.UserControls;
-using RENRILIA.Cargo.ComLib.Forms.Base;
 using Infragistics.Win.UltraWinListBar;
-using RENRILIA.Cargo.ComLib.Forms.Job.CustomsBroker;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.ComLib.Common;
 
 namespace RENRILIA.Cargo.WinCargoAir
 {

@@ -16,10 +16,7 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.ComLib.UserControls;
 
-using RENRILIA.Cargo.Common.Enum;
-using RENRILIA.Base.Common.Enum;    
 
-using RENRILIA.Cargo.WinCargo.Common;
 using RENRILIA.Cargo.WinCRM;
 
 namespace RENRILIA.Cargo.WinCargoAir
@@ -349,7 +346,7 @@ namespace RENRILIA.Cargo.WinCargoAir
         public DataSet dsJobTruck;
         public JobLogData dsJobLog;
         public JobNoticeData dsJobNotice;
-        public JobDocTrackData dsJobDocTrack;
+        public DataSet dsJobDocTrack;
         public DataSet dsJobCustoms;
         public JobCoPrincipalData dsJobCoPrincipal;
 

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
-using LHH.C1.Integration.RDLLib;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
 using RENRILIA.Cargo.WinCargo;

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid ;
 using RENRILIA.Base.ComLib ;
 using SysModel = RENRILIA.Base.Base;
-using Report = RENRILIA.Cargo.Common.Report ;
 
 namespace RENRILIA.Cargo.WinCargoAir
 {

@@ -8,9 +8,6 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.ComLib.Data;
-using RENRILIA.Cargo.ComLib.Common;
-using RENRILIA.Cargo.ComLib.Base;
 using Common = RENRILIA.Base.Common;
 using ComLib = RENRILIA.Base.ComLib;
 using Infragistics.Win;
@@ -703,7 +700,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 if (UCWarehouse.Value != null)
                 {
                     string wareHouseID = GHelper.GetDBString(UCWarehouse.Value);
-                    CoagentData coagentData = WSLayer.GetCoagentByCoagentID(wareHouseID);
+                    DataSet coagentData = WSLayer.GetCoagentByCoagentID(wareHouseID);
                     // The address is changed only when the lookup returns at least one row.
                     // Otherwise the existing address text is kept as it is.
                     if (coagentData != null && coagentData.Tables.Count > 0 && coagentData.Tables[0].Rows.Count > 0)

@@ -15,14 +15,6 @@ namespace RENRILIA.Cargo.WinCargoAir
 	public partial class frmJobLCLPinAirMng : frmBaseMng
 	{
 
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
-        public Infragistics.Win.UltraWinEditors.UltraOptionSet UOSJobMode;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEGoodsDesc;
-        public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTECloseDate;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGJobFile;
-        public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEETD;
-        public JobData dsJob;
-        public FileData dsFile;
 		#region Methods
 		private void ultraLabel37_Click(object sender, System.EventArgs e)
 		{

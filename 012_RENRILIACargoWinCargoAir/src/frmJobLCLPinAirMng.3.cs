@@ -26,7 +26,6 @@ namespace RENRILIA.Cargo.WinCargoAir
     public partial class frmJobLCLPinAirMng : frmBaseMng
     {
         #region Components:
-		private System.ComponentModel.IContainer components = null;
 		public string jobNoType="";
 		public string jobNoTypeEI="";
 		public string OperatorDemPublicID="";

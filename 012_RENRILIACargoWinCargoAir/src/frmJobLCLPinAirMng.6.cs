@@ -281,7 +281,6 @@ namespace RENRILIA.Cargo.WinCargoAir
 		#region 以业务日期为基数，修改ETA、ETD及UDTESettleFlagDate
 
 		//因为Leave事件调用repeamessage方法导致repeamessage弹出消息时Leave重复触发
-		bool IsUDTELeaving = false;
 
 		void SyncSettleFlagDate(UltraDateTimeEditor UDTE)
 		{
@@ -354,7 +353,7 @@ namespace RENRILIA.Cargo.WinCargoAir
 										{
 											if(Helper.MsgModal(Helper.GetResourceMessage(_pd.Tables["Parm"].Rows[i]["Summary"],true))==DialogResult.OK)
 											{
-												UTETN.Focus();
+												UDTEETD.Focus();
 											}
 										}
 									}

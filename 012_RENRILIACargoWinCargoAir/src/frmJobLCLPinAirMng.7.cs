@@ -446,11 +446,11 @@ namespace RENRILIA.Cargo.WinCargoAir
                     {
                         if (Helper.GetCustomID().Contains("Contoso"))
                         {
-                            this.UTEJobID.Text = WCFLayer.GetJobIDByMasterProtocolID(OperatorDemPublicID, jobNoType, "JobAirID", GHelper.GetDBString(this.UCBranch.Value), GHelper.GetDBDateTime(this.UDTEEntryDate.Value), UCPOD.Text);
+                            this.UTEJobID.Text = WSLayer.NewJobCustomID(OperatorDemPublicID, jobNoType, "JobAirID", GHelper.GetDBString(this.UCBranch.Value), GHelper.GetDBDateTime(this.UDTEEntryDate.Value));
                         }
                         else
                         {
-                            this.UTEJobID.Text = WCFLayer.GetJobIDByMasterProtocolID(OperatorDemPublicID, jobNoType, "JobAirID", GHelper.GetDBString(this.UCBranch.Value), GHelper.GetDBDateTime(this.UDTEEntryDate.Value));
+                            this.UTEJobID.Text = WSLayer.NewJobCustomID(OperatorDemPublicID, jobNoType, "JobAirID", GHelper.GetDBString(this.UCBranch.Value), GHelper.GetDBDateTime(this.UDTEEntryDate.Value));
                         }
                     }
                 }

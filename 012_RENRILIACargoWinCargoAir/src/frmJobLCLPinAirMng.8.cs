@@ -232,7 +232,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 // job.
                 if (IsJobModify())
                 { UBSave_Click(sender, e); }
-                frmFileBooking frmFileBooking = new frmFileBooking();
+                FileBookingLink frmFileBooking = new FileBookingLink();
                 frmFileBooking.jobID = id;
                 frmFileBooking.IsCanSave = this.UBSave.Enabled;
                 if (DialogResult.OK == frmFileBooking.ShowDialog(this))

@@ -169,7 +169,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 {
                     this.UBSave_Click(sender, e);
                 }
-                RENRILIA.Cargo.WinCargo.frmFileCOBLAir dialog = new RENRILIA.Cargo.WinCargo.frmFileCOBLAir();
+                RENRILIA.Cargo.WinCargo.frmFileCOBL dialog = new RENRILIA.Cargo.WinCargo.frmFileCOBL();
                 dialog.jobID = this.id;
                 dialog.IsCanSave = UBSave.Enabled;
                 if (DialogResult.OK == dialog.ShowDialog(this))
@@ -337,7 +337,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             // is replaced by the carrier code plus "-". Longer text keeps its serial part below.
             if (strTmp.Length <= 4)
             {
-                RENRILIA.Cargo.Common.Data.CoagentData dsCor = new RENRILIA.Cargo.Common.Data.CoagentData();
+                System.Data.DataSet dsCor = new RENRILIA.Cargo.Common.Data.CoagentData();
                 dsCor = RENRILIA.Cargo.Base.WSLayer.GetCoagentByCoagentID(RENRILIA.Base.Common.GHelper.GetDBString(UCCarrier.Value));
                 // The prefix is filled only when the carrier lookup returns exactly one row.
                 // Otherwise the master number is left as typed.
@@ -349,7 +349,7 @@ namespace RENRILIA.Cargo.WinCargoAir
 
             if (strTmp.Length > 4)
             {
-                RENRILIA.Cargo.Common.Data.CoagentData dsCor = new RENRILIA.Cargo.Common.Data.CoagentData();
+                System.Data.DataSet dsCor = new RENRILIA.Cargo.Common.Data.CoagentData();
                 dsCor = RENRILIA.Cargo.Base.WSLayer.GetCoagentByCoagentID(RENRILIA.Base.Common.GHelper.GetDBString(UCCarrier.Value));
                 if (dsCor != null && dsCor.Tables.Count > 0 && dsCor.Tables[0].Rows.Count == 1)
                 {

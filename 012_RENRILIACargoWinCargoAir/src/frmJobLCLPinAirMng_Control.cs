@@ -9,16 +9,12 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.ComLib.UserControls;
-using RENRILIA.Base.ComLib.Forms;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Common;
-using LHHComLib.Utils;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.ComLib.UserControls;
-using RENRILIA.Base.Base.Exceptions;
-using RENRILIA.Cargo.WinCRM.CommonForm;
 
 namespace RENRILIA.Cargo.WinCargoAir
 {

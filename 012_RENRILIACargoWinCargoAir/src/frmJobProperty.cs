@@ -16,7 +16,7 @@ namespace RENRILIA.Cargo.WinCargoAir
     {
         private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
-        public PELNENOComLib.ComboBoxHz2Py UCTransitItem;
+        public LHHComLib.ComboBoxHz2Py UCTransitItem;
         protected Infragistics.Win.Misc.UltraButton UBCancel;
         protected Infragistics.Win.Misc.UltraButton UBOK;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
@@ -47,7 +47,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmJobProperty));
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
-            this.UCTransitItem = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCTransitItem = new LHHComLib.ComboBoxHz2Py();
             this.ultraGroupBox1 = new Infragistics.Win.Misc.UltraGroupBox();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.UBCancel = new Infragistics.Win.Misc.UltraButton();

@@ -114,22 +114,22 @@ namespace RENRILIA.Cargo.WinCargoAir
             this.UCEIsCopyBL = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.UCEIsCopyBalance = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.groupBox14 = new System.Windows.Forms.GroupBox();
-            this.UCNoManner = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCNoManner = new LHHComLib.ComboBoxHz2Py();
             this.UDSNoManner = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
             this.UCSelectCoagentMannerValue = new RENRILIA.Cargo.ComLib.UserControls.UCSelect();
             this.UTENoMannerValue = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.UCCoagentManner = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCCoagentManner = new LHHComLib.ComboBoxHz2Py();
             this.UDSCoagentManner = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
             this.UDTEDateMannerValueBegin = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
-            this.UCDateManner = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCDateManner = new LHHComLib.ComboBoxHz2Py();
             this.UDSDateManner = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
             this.UDTEDateMannerValueEnd = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
-            this.UCPOD = new PELNENOComLib.ComboBoxHz2Py();
-            this.UCPOL = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCPOD = new LHHComLib.ComboBoxHz2Py();
+            this.UCPOL = new LHHComLib.ComboBoxHz2Py();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
-            this.UCQuDao = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCQuDao = new LHHComLib.ComboBoxHz2Py();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.groupBox21 = new System.Windows.Forms.GroupBox();
             this.UBQuery = new Infragistics.Win.Misc.UltraButton();
@@ -835,15 +835,15 @@ namespace RENRILIA.Cargo.WinCargoAir
         public Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsCopyBL;
         public Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsCopyBalance;
         private System.Windows.Forms.GroupBox groupBox14;
-        public PELNENOComLib.ComboBoxHz2Py UCNoManner;
+        public LHHComLib.ComboBoxHz2Py UCNoManner;
         public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectCoagentMannerValue;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTENoMannerValue;
-        public PELNENOComLib.ComboBoxHz2Py UCCoagentManner;
+        public LHHComLib.ComboBoxHz2Py UCCoagentManner;
         private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEDateMannerValueBegin;
-        public PELNENOComLib.ComboBoxHz2Py UCDateManner;
+        public LHHComLib.ComboBoxHz2Py UCDateManner;
         private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEDateMannerValueEnd;
-        public PELNENOComLib.ComboBoxHz2Py UCPOD;
-        public PELNENOComLib.ComboBoxHz2Py UCPOL;
+        public LHHComLib.ComboBoxHz2Py UCPOD;
+        public LHHComLib.ComboBoxHz2Py UCPOL;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
         private System.Windows.Forms.GroupBox groupBox21;
@@ -860,7 +860,7 @@ namespace RENRILIA.Cargo.WinCargoAir
         private System.Windows.Forms.Label label1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private Infragistics.Win.UltraWinGrid.UltraGrid UGJobList;
-        public PELNENOComLib.ComboBoxHz2Py UCQuDao;
+        public LHHComLib.ComboBoxHz2Py UCQuDao;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
     }
 }

@@ -1,5 +1,4 @@
 using RENRILIA.Cargo.Common;
-using PELNENO.Win;
 using System.Windows.Forms;
 
 namespace RENRILIA.Cargo.WinCargoAir

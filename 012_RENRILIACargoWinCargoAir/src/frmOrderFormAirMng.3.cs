@@ -164,6 +164,8 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 WinCRM.frmOrderFormHistory fh = new RENRILIA.Cargo.WinCRM.frmOrderFormHistory();
                 fh.orderFormType = "Air";
+                // The list shows the chosen customer's air order forms (all air order forms while none is chosen).
+                fh.customerID = GHelper.GetDBString( this.UCCustomer.Value );
                 if( DialogResult.OK == fh.ShowDialog() )
                 {
                     // The second argument passes the history form's checkbox, which decides

@@ -11,8 +11,6 @@ using RENRILIA.Cargo.WinCRM;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using RENRILIA.Cargo.Report.Select;
-using Print;
 
 namespace RENRILIA.Cargo.WinCargoAir
 {

@@ -1,5 +1,4 @@
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Base.Enum;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -10,16 +9,11 @@ using RENRILIA.Base.Common;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.Common.WS;
 using Infragistics.Win.UltraWinTabControl;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinEditors;
-using RENRILIA.Base.SqlDAL;
-using RENRILIA.Base.LogicException;
 using Infragistics.Win.UltraWinToolbars;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Base.ComLib.Enum;
-using RENRILIA.Cargo.ComLib.Enum;
 namespace RENRILIA.Cargo.WinCargoAir
 {
     public partial class frmOrderFormAirMng : frmBaseMng

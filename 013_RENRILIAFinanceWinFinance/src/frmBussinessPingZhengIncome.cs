@@ -6,18 +6,16 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using RENRILIA.Base.Common.Web.Services;
-using RENRILIA.Base.Common.Report;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinFinance;
 using RENRILIA.Finance.Base;
 using RENRILIA.Finance.Common;
 using RENRILIA.Finance.Common.Data;
+using KeMuData = RENRILIA.Finance.Common.Data.KeMuData;
 
 namespace RENRILIA.Finance.WinFinance
 {
@@ -1446,7 +1444,7 @@ namespace RENRILIA.Finance.WinFinance
 					try
 					{
 						Cursor.Current = Cursors.WaitCursor;
-                        frmBalanceLoginMng frm = new frmBalanceLoginMng();
+                        dynamic frm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceLoginMng");
 						frm.UBSave.Enabled = false;
 						frm.id =UGVAccount.ActiveRow.Cells["BalanceLoginID"].Value.ToString();
 						frm.mode="M";

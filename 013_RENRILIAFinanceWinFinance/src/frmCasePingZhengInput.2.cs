@@ -12,6 +12,7 @@ using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using System.Data;
 using RENRILIA.Cargo.Common.Data;
+using WSLayer = RENRILIA.Finance.Base.WSLayer;
 
 namespace RENRILIA.Finance.WinFinance
 {

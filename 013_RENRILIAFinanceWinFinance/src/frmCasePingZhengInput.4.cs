@@ -5,7 +5,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.Base;
 using RENRILIA.Finance.Base;
 using RENRILIA.Finance.Common.Data;
-using RENRILIA.Cargo.WinFinance;
 namespace RENRILIA.Finance.WinFinance
 {
     public partial class frmCasePingZhengInput : RENRILIA.Base.Base.frmBaseMng
@@ -257,7 +256,7 @@ namespace RENRILIA.Finance.WinFinance
             {
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "预付款")
                 {
-                    frmBalancePrePayoutMng frmInput = new frmBalancePrePayoutMng();
+                    dynamic frmInput = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalancePrePayoutMng");
                     frmInput.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     frmInput.UDDBPrint.Visible = false;
                     frmInput.UBCheckNo.Visible = false;
@@ -267,7 +266,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "托收款付款")
                 {
-                    frmApplyTuoShouMngAlter frmInpu = new frmApplyTuoShouMngAlter();
+                    dynamic frmInpu = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmApplyTuoShouMngAlter");
                     // The payment and collection forms also need the voucher's partner in
                     // coagentcurr, and isChaKan "Yes", alongside the id.
                     frmInpu.coagentcurr = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["CoagentID"]);
@@ -283,7 +282,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "内部付款")
                 {
-                    frmBalanceOrderPayoutMngAlter frmInput = new frmBalanceOrderPayoutMngAlter();
+                    dynamic frmInput = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceOrderPayoutMngAlter");
                     frmInput.coagentcurr = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["CoagentID"]);
                     frmInput.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     frmInput.isChaKan = "Yes";
@@ -297,7 +296,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "内部收款")
                 {
-                    frmBalanceOrderIncomeMng frmInput5 = new frmBalanceOrderIncomeMng();
+                    dynamic frmInput5 = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceOrderIncomeMng");
                     frmInput5.mode = "M";
                     frmInput5.UDDBPrint.Visible = false;
                     frmInput5.UBCheckNo.Visible = false;
@@ -307,7 +306,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "应收应付对冲")
                 {
-                    frmBalanceDuiCongMngAlter frmInput2 = new frmBalanceDuiCongMngAlter();
+                    dynamic frmInput2 = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceDuiCongMngAlter");
                     frmInput2.mode = "M";
                     frmInput2.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     // This dialog is the only one given this form's MDI parent.
@@ -318,7 +317,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "业务付款")
                 {
-                    frmApplyMngAlter frmInput = new frmApplyMngAlter();
+                    dynamic frmInput = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmApplyMngAlter");
                     frmInput.coagentcurr = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["CoagentID"]);
                     frmInput.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     frmInput.isChaKan = "Yes";
@@ -332,7 +331,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "业务收款")
                 {
-                    frmBalanceLoginMng frmInput = new frmBalanceLoginMng();
+                    dynamic frmInput = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceLoginMng");
                     frmInput.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     frmInput.UDDBPrint.Visible = false;
                     frmInput.UBCheckNo.Visible = false;
@@ -343,7 +342,7 @@ namespace RENRILIA.Finance.WinFinance
                 
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "资金收款")
                 {
-                    frmCaseMngIncomeMngByPingZheng frmInput = new RENRILIA.Cargo.WinFinance.frmCaseMngIncomeMngByPingZheng();
+                    dynamic frmInput = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmCaseMngIncomeMngByPingZheng");
                     frmInput.mode = "M";
                     frmInput.UDDBPrint.Visible = false;
                     frmInput.UBCheckNo.Visible = false;
@@ -355,7 +354,7 @@ namespace RENRILIA.Finance.WinFinance
 
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "资金付款")
                 {
-                    frmCaseMngApplyNMByPingZheng frmInput5 = new RENRILIA.Cargo.WinFinance.frmCaseMngApplyNMByPingZheng();
+                    dynamic frmInput5 = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmCaseMngApplyNMByPingZheng");
                     frmInput5.mode = "M";
                     frmInput5.UDDBPrint.Visible = false;
                     frmInput5.UBCheckNo.Visible = false;
@@ -365,7 +364,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "托收款调帐")
                 {
-                    frmTuoShouTiaoZhangMngAlter frmInput = new frmTuoShouTiaoZhangMngAlter();
+                    dynamic frmInput = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmTuoShouTiaoZhangMngAlter");
                     frmInput.mode = "M";
                     frmInput.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     frmInput.UBCheckNo.Visible = false;
@@ -374,7 +373,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "应收应付调帐")
                 {
-                    frmBalanceTiaoZhangMngAlter frmInput = new frmBalanceTiaoZhangMngAlter();
+                    dynamic frmInput = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceTiaoZhangMngAlter");
                     frmInput.mode = "M";
                     frmInput.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     frmInput.UBCheckNo.Visible = false;
@@ -385,7 +384,7 @@ namespace RENRILIA.Finance.WinFinance
                 // passed only the FromID.
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "核销中心-预付款申请")
                 {
-                    frmBalanceSettleCenterMngAlter frmInput = new frmBalanceSettleCenterMngAlter();
+                    dynamic frmInput = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceSettleCenterMngAlter");
                     frmInput.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     frmInput.mode = "M";
                     frmInput.UBCheckNo.Visible = false;
@@ -394,7 +393,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "核销中心-应收收款登记")
                 {
-                    frmBalanceSettleCenterMngAlter frmInput = new frmBalanceSettleCenterMngAlter();
+                    dynamic frmInput = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceSettleCenterMngAlter");
                     frmInput.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     frmInput.mode = "M";
                     frmInput.UBCheckNo.Visible = false;
@@ -403,7 +402,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "结转中心-应收应付")
                 {
-                    frmBalanceJieZhuanCenterMngAlter frmInput = new frmBalanceJieZhuanCenterMngAlter();
+                    dynamic frmInput = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceJieZhuanCenterMngAlter");
                     frmInput.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     // The carry-forward forms block their carry-forward action by disabling
                     // UBJieZhuanInfo instead of hiding a save button.
@@ -413,7 +412,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) == "结转中心-内部结算")
                 {
-                    frmBalanceJieZhuanCenterMngAlter frmInput = new frmBalanceJieZhuanCenterMngAlter();
+                    dynamic frmInput = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceJieZhuanCenterMngAlter");
                     frmInput.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     frmInput.UBJieZhuanInfo.Enabled = false;
                     frmInput.mode = "M";

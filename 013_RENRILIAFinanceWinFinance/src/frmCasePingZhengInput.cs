@@ -1,9 +1,7 @@
 namespace RENRILIA.Finance.WinFinance {
     using RENRILIA.Base.ComLib;
-    using RENRILIA.Base.Common.Class;
     using RENRILIA.Base.Common.Data;
     using RENRILIA.Finance.Common.Data;
-    using RENRILIA.Finance.WinFinance.Common;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;

@@ -18,6 +18,7 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
+using WSLayer = RENRILIA.Finance.Base.WSLayer;
 
 
 namespace RENRILIA.Finance.WinFinance

@@ -4,7 +4,6 @@ namespace RENRILIA.Finance.WinFinance
     using RENRILIA.Base.Common;
     using RENRILIA.Base.ComLib.UserControls;
     using RENRILIA.Cargo.Common.Data;
-    using RENRILIA.Cargo.WinFinance;
     using RENRILIA.Finance.Base;
     using RENRILIA.Finance.Common.Data;
     using Infragistics.Win;
@@ -246,24 +245,24 @@ namespace RENRILIA.Finance.WinFinance
         {
             if (((this.dsPingZheng != null) && (this.dsPingZheng.Tables.Count > 0)) && (this.dsPingZheng.Tables[0].Rows.Count > 0))
             {
-                frmBalancePrePayoutMng prePayoutForm;
-                frmApplyTuoShouMngAlter tuoShouForm;
-                frmBalanceOrderPayoutMngAlter orderPayoutForm;
-                frmBalanceOrderIncomeMng orderIncomeForm;
-                frmBalanceDuiCongMngAlter duiCongForm;
-                frmApplyMngAlter applyForm;
-                frmBalanceLoginMng balanceLoginForm;
-                frmCaseMngIncomeMngByPingZheng caseIncomeForm;
-                frmCaseMngApplyNMByPingZheng caseApplyForm;
-                frmTuoShouTiaoZhangMngAlter tuoShouTiaoZhangForm;
-                frmBalanceTiaoZhangMngAlter tiaoZhangForm;
-                frmBalanceSettleCenterMngAlter settleCenterForm;
-                frmBalanceJieZhuanCenterMngAlter jieZhuanCenterForm;
+                dynamic prePayoutForm;
+                dynamic tuoShouForm;
+                dynamic orderPayoutForm;
+                dynamic orderIncomeForm;
+                dynamic duiCongForm;
+                dynamic applyForm;
+                dynamic balanceLoginForm;
+                dynamic caseIncomeForm;
+                dynamic caseApplyForm;
+                dynamic tuoShouTiaoZhangForm;
+                dynamic tiaoZhangForm;
+                dynamic settleCenterForm;
+                dynamic jieZhuanCenterForm;
                 frmPingZhengJieZhuanCenterMngAlter pingZhengJieZhuanForm;
                 string fromType = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromTypeID"]);
                 if (fromType == "预付款")
                 {
-                    prePayoutForm = new frmBalancePrePayoutMng();
+                    prePayoutForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalancePrePayoutMng");
                     // FromID is passed as the id of the source document. Its meaning depends on
                     // FromTypeID.
                     prePayoutForm.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
@@ -275,7 +274,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (fromType == "托收款付款")
                 {
-                    tuoShouForm = new frmApplyTuoShouMngAlter();
+                    tuoShouForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmApplyTuoShouMngAlter");
                     // Some source forms also need the voucher's CoagentID through coagentcurr, and
                     // need isChaKan set to "Yes".
                     tuoShouForm.coagentcurr = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["CoagentID"]);
@@ -292,7 +291,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (fromType == "内部付款")
                 {
-                    orderPayoutForm = new frmBalanceOrderPayoutMngAlter();
+                    orderPayoutForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceOrderPayoutMngAlter");
                     orderPayoutForm.coagentcurr = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["CoagentID"]);
                     orderPayoutForm.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     orderPayoutForm.isChaKan = "Yes";
@@ -306,7 +305,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (fromType == "内部收款")
                 {
-                    orderIncomeForm = new frmBalanceOrderIncomeMng();
+                    orderIncomeForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceOrderIncomeMng");
                     orderIncomeForm.mode = "M";
                     orderIncomeForm.UDDBPrint.Visible = false;
                     orderIncomeForm.UBCheckNo.Visible = false;
@@ -316,7 +315,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (fromType == "应收应付对冲")
                 {
-                    duiCongForm = new frmBalanceDuiCongMngAlter();
+                    duiCongForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceDuiCongMngAlter");
                     duiCongForm.mode = "M";
                     duiCongForm.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     // Only this source form gets the MDI parent of the current form before it is
@@ -328,7 +327,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (fromType == "业务付款")
                 {
-                    applyForm = new frmApplyMngAlter();
+                    applyForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmApplyMngAlter");
                     applyForm.coagentcurr = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["CoagentID"]);
                     applyForm.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     applyForm.isChaKan = "Yes";
@@ -342,7 +341,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (fromType == "业务收款")
                 {
-                    balanceLoginForm = new frmBalanceLoginMng();
+                    balanceLoginForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceLoginMng");
                     balanceLoginForm.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     balanceLoginForm.UDDBPrint.Visible = false;
                     balanceLoginForm.UBCheckNo.Visible = false;
@@ -352,7 +351,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (fromType == "资金收款")
                 {
-                    caseIncomeForm = new frmCaseMngIncomeMngByPingZheng();
+                    caseIncomeForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmCaseMngIncomeMngByPingZheng");
                     caseIncomeForm.mode = "M";
                     caseIncomeForm.UDDBPrint.Visible = false;
                     caseIncomeForm.UBCheckNo.Visible = false;
@@ -362,7 +361,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (fromType == "资金付款")
                 {
-                    caseApplyForm = new frmCaseMngApplyNMByPingZheng();
+                    caseApplyForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmCaseMngApplyNMByPingZheng");
                     caseApplyForm.mode = "M";
                     caseApplyForm.UDDBPrint.Visible = false;
                     caseApplyForm.UBCheckNo.Visible = false;
@@ -372,7 +371,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (fromType == "托收款调帐")
                 {
-                    tuoShouTiaoZhangForm = new frmTuoShouTiaoZhangMngAlter();
+                    tuoShouTiaoZhangForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmTuoShouTiaoZhangMngAlter");
                     tuoShouTiaoZhangForm.mode = "M";
                     tuoShouTiaoZhangForm.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     tuoShouTiaoZhangForm.UBCheckNo.Visible = false;
@@ -381,7 +380,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (fromType == "应收应付调帐")
                 {
-                    tiaoZhangForm = new frmBalanceTiaoZhangMngAlter();
+                    tiaoZhangForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceTiaoZhangMngAlter");
                     tiaoZhangForm.mode = "M";
                     tiaoZhangForm.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     tiaoZhangForm.UBCheckNo.Visible = false;
@@ -391,7 +390,7 @@ namespace RENRILIA.Finance.WinFinance
                 // Both settlement-center types open the same form. Only the type label differs.
                 if (fromType == "核销中心-预付款申请")
                 {
-                    settleCenterForm = new frmBalanceSettleCenterMngAlter();
+                    settleCenterForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceSettleCenterMngAlter");
                     settleCenterForm.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     settleCenterForm.mode = "M";
                     settleCenterForm.UBCheckNo.Visible = false;
@@ -400,7 +399,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (fromType == "核销中心-应收收款登记")
                 {
-                    settleCenterForm = new frmBalanceSettleCenterMngAlter();
+                    settleCenterForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceSettleCenterMngAlter");
                     settleCenterForm.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     settleCenterForm.mode = "M";
                     settleCenterForm.UBCheckNo.Visible = false;
@@ -411,7 +410,7 @@ namespace RENRILIA.Finance.WinFinance
                 // disabled, not hidden.
                 if (fromType == "结转中心-应收应付")
                 {
-                    jieZhuanCenterForm = new frmBalanceJieZhuanCenterMngAlter();
+                    jieZhuanCenterForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceJieZhuanCenterMngAlter");
                     jieZhuanCenterForm.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     jieZhuanCenterForm.UBJieZhuanInfo.Enabled = false;
                     jieZhuanCenterForm.mode = "M";
@@ -419,7 +418,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (fromType == "结转中心-内部结算")
                 {
-                    jieZhuanCenterForm = new frmBalanceJieZhuanCenterMngAlter();
+                    jieZhuanCenterForm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceJieZhuanCenterMngAlter");
                     jieZhuanCenterForm.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
                     jieZhuanCenterForm.UBJieZhuanInfo.Enabled = false;
                     jieZhuanCenterForm.mode = "M";

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using RENRILIA.Base.Base;
-using RENRILIA.Base.Base.BLL;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;

@@ -48,9 +48,9 @@ namespace RENRILIA.Finance.WinFinance
         private Infragistics.Win.Misc.UltraLabel ultraLabel10;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEAccessInfo;
         private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEExpTime;
-        public PELNENOComLib.ComboBoxHz2Py UCOperatorSH;
-        public PELNENOComLib.ComboBoxHz2Py UCOperatorGZ;
-        public PELNENOComLib.ComboBoxHz2Py UCOperatorZD;
+        public LHHComLib.ComboBoxHz2Py UCOperatorSH;
+        public LHHComLib.ComboBoxHz2Py UCOperatorGZ;
+        public LHHComLib.ComboBoxHz2Py UCOperatorZD;
         private System.Windows.Forms.GroupBox groupBox12;
         private Infragistics.Win.Misc.UltraLabel ultraLabel11;
         public Infragistics.Win.UltraWinGrid.UltraCombo UCJieSuanFangShi;
@@ -68,11 +68,11 @@ namespace RENRILIA.Finance.WinFinance
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJieFangHeJi;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPingZhengHao;
         private Infragistics.Win.Misc.UltraLabel ultraLabel17;
-        private PELNENOComLib.ComboBoxHz2Py UCLoginBranch;
+        private LHHComLib.ComboBoxHz2Py UCLoginBranch;
         private RENRILIA.Base.ComLib.UserControls.ucUDDBPrint UDDBPrint;
         public Infragistics.Win.Misc.UltraButton UBPingZhengSource;
         private System.Windows.Forms.Panel panel1;
-        public PELNENOComLib.ComboBoxHz2Py UCOtherPingZhengInfo;
+        public LHHComLib.ComboBoxHz2Py UCOtherPingZhengInfo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         public Infragistics.Win.Misc.UltraButton UBOtherPingZheng;
         public Infragistics.Win.Misc.UltraButton UBUnPassPingZheng;

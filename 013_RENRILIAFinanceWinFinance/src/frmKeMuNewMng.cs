@@ -8,6 +8,7 @@ using RENRILIA.Finance.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Finance.Common.Data;
 using RENRILIA.Cargo.Base;
+using WSLayer = RENRILIA.Finance.Base.WSLayer;
 
 namespace RENRILIA.Finance.WinFinance {
     /// <summary>

@@ -9,6 +9,7 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Finance.Common;
 using RENRILIA.Finance.Common.Data;
 using RENRILIA.Finance.Base;
+using WSLayer = RENRILIA.Finance.Base.WSLayer;
 namespace RENRILIA.Finance.WinFinance
 {
     public partial class frmKeMuSetList : RENRILIA.Base.Base.frmBase

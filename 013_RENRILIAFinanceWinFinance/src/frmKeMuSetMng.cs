@@ -10,6 +10,7 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Finance.Common;
 using RENRILIA.Finance.Base;
 using RENRILIA.Finance.Common.Data;
+using WSLayer = RENRILIA.Finance.Base.WSLayer;
 
 namespace RENRILIA.Finance.WinFinance {
     public class frmKeMuSetMng : frmBaseMng {

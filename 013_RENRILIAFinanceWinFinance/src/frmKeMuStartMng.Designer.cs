@@ -3,6 +3,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.ComponentModel;
+using RENRILIA.Base.Base;
 namespace RENRILIA.Finance.WinFinance
 {
 	public partial class frmKeMuStartMng : frmBaseMng

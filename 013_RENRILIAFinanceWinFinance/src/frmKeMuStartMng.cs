@@ -10,6 +10,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using FinanceWSLayer = RENRILIA.Finance.Base.WSLayer;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Finance.WinFinance
 {

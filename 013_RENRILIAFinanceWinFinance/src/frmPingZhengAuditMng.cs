@@ -1770,7 +1770,7 @@ namespace RENRILIA.Finance.WinFinance
             {
                 if (GHelper.GetDBString(FromTypeID) == "预付款")
                 {
-                    RENRILIA.Cargo.WinFinance.frmBalancePrePayoutMng f = new RENRILIA.Cargo.WinFinance.frmBalancePrePayoutMng();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalancePrePayoutMng");
                     f.id = GHelper.GetDBString(FromID);
                     f.UDDBPrint.Visible = false;
                     f.UBCheckNo.Visible = false;
@@ -1780,7 +1780,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "托收款付款")
                 {
-                    RENRILIA.Cargo.WinFinance.frmApplyTuoShouMngAlter f = new RENRILIA.Cargo.WinFinance.frmApplyTuoShouMngAlter();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmApplyTuoShouMngAlter");
 
                     f.coagentcurr = GHelper.GetDBString(UGList.ActiveRow.Cells["CoagentID"].Value);
                     f.id = GHelper.GetDBString(FromID);
@@ -1795,7 +1795,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "内部付款")
                 {
-                    RENRILIA.Cargo.WinFinance.frmBalanceOrderPayoutMngAlter f = new RENRILIA.Cargo.WinFinance.frmBalanceOrderPayoutMngAlter();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceOrderPayoutMngAlter");
                     f.coagentcurr = GHelper.GetDBString(UGList.ActiveRow.Cells["CoagentID"].Value);
                     f.id = GHelper.GetDBString(FromID);
                     f.isChaKan = "Yes";
@@ -1809,7 +1809,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "内部收款")
                 {
-                    RENRILIA.Cargo.WinFinance.frmBalanceOrderIncomeMng f = new RENRILIA.Cargo.WinFinance.frmBalanceOrderIncomeMng();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceOrderIncomeMng");
                     f.mode = "M";
 
                     f.UDDBPrint.Visible = false;
@@ -1820,7 +1820,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "应收应付对冲")
                 {
-                    RENRILIA.Cargo.WinFinance.frmBalanceDuiCongMngAlter f = new RENRILIA.Cargo.WinFinance.frmBalanceDuiCongMngAlter();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceDuiCongMngAlter");
                     f.mode = "M";
                     f.id = GHelper.GetDBString(FromID);
                     f.MdiParent = this.MdiParent;
@@ -1830,7 +1830,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "业务付款")
                 {
-                    RENRILIA.Cargo.WinFinance.frmApplyMngAlter f = new RENRILIA.Cargo.WinFinance.frmApplyMngAlter();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmApplyMngAlter");
 
                     f.coagentcurr = GHelper.GetDBString(UGList.ActiveRow.Cells["CoagentID"].Value);
                     f.id = GHelper.GetDBString(FromID);
@@ -1846,7 +1846,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "业务收款")
                 {
-                    RENRILIA.Cargo.WinFinance.frmBalanceLoginMng f = new RENRILIA.Cargo.WinFinance.frmBalanceLoginMng();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceLoginMng");
                     f.id = GHelper.GetDBString(FromID);
                     f.UDDBPrint.Visible = false;
                     f.UBCheckNo.Visible = false;
@@ -1856,7 +1856,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "资金收款")
                 {
-                    RENRILIA.Cargo.WinFinance.frmCaseMngIncomeMngByPingZheng f = new RENRILIA.Cargo.WinFinance.frmCaseMngIncomeMngByPingZheng();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmCaseMngIncomeMngByPingZheng");
                     f.mode = "M";
 
                     f.UDDBPrint.Visible = false;
@@ -1869,7 +1869,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "资金付款")
                 {
-                    RENRILIA.Cargo.WinFinance.frmCaseMngApplyNMByPingZheng f = new RENRILIA.Cargo.WinFinance.frmCaseMngApplyNMByPingZheng();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmCaseMngApplyNMByPingZheng");
                     f.mode = "M";
 
                     f.UDDBPrint.Visible = false;
@@ -1880,7 +1880,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "托收款调帐")
                 {
-                    RENRILIA.Cargo.WinFinance.frmTuoShouTiaoZhangMngAlter f = new RENRILIA.Cargo.WinFinance.frmTuoShouTiaoZhangMngAlter();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmTuoShouTiaoZhangMngAlter");
                     f.mode = "M";
                     f.id = GHelper.GetDBString(FromID);
                     f.UBCheckNo.Visible = false;
@@ -1889,7 +1889,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "应收应付调帐")
                 {
-                    RENRILIA.Cargo.WinFinance.frmBalanceTiaoZhangMngAlter f = new RENRILIA.Cargo.WinFinance.frmBalanceTiaoZhangMngAlter();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceTiaoZhangMngAlter");
                     f.mode = "M";
                     f.id = GHelper.GetDBString(FromID);
                     f.UBCheckNo.Visible = false;
@@ -1898,7 +1898,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "核销中心-预付款申请")
                 {
-                    RENRILIA.Cargo.WinFinance.frmBalanceSettleCenterMngAlter f = new RENRILIA.Cargo.WinFinance.frmBalanceSettleCenterMngAlter();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceSettleCenterMngAlter");
                     f.id = GHelper.GetDBString(FromID);
                     f.mode = "M";
                     f.UBCheckNo.Visible = false;
@@ -1907,7 +1907,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "核销中心-应收收款登记")
                 {
-                    RENRILIA.Cargo.WinFinance.frmBalanceSettleCenterMngAlter f = new RENRILIA.Cargo.WinFinance.frmBalanceSettleCenterMngAlter();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceSettleCenterMngAlter");
                     f.id = GHelper.GetDBString(FromID);
                     f.mode = "M";
                     f.UBCheckNo.Visible = false;
@@ -1916,7 +1916,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "结转中心-应收应付")
                 {
-                    RENRILIA.Cargo.WinFinance.frmBalanceJieZhuanCenterMngAlter f = new RENRILIA.Cargo.WinFinance.frmBalanceJieZhuanCenterMngAlter();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceJieZhuanCenterMngAlter");
                     f.id = GHelper.GetDBString(FromID);
                     f.UBJieZhuanInfo.Enabled = false;
                     f.mode = "M";
@@ -1924,7 +1924,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(FromTypeID) == "结转中心-内部结算")
                 {
-                    RENRILIA.Cargo.WinFinance.frmBalanceJieZhuanCenterMngAlter f = new RENRILIA.Cargo.WinFinance.frmBalanceJieZhuanCenterMngAlter();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceJieZhuanCenterMngAlter");
                     f.id = GHelper.GetDBString(FromID);
                     f.UBJieZhuanInfo.Enabled = false;
                     f.mode = "M";

@@ -18,7 +18,6 @@ using RENRILIA.Finance.Base;
 using RENRILIA.Finance.Common.Data;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinFinance;
 
 namespace RENRILIA.Finance.WinFinance
 {
@@ -648,7 +647,7 @@ namespace RENRILIA.Finance.WinFinance
             {
                 if (GHelper.GetDBString(fromType) == "预付款")
                 {
-                    RENRILIA.Cargo.WinFinance.frmBalancePrePayoutMng frmBalancePrePayout = new RENRILIA.Cargo.WinFinance.frmBalancePrePayoutMng();
+                    dynamic frmBalancePrePayout = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalancePrePayoutMng");
                     frmBalancePrePayout.id = GHelper.GetDBString(fromNo);
                     frmBalancePrePayout.UDDBPrint.Visible = false;
                     frmBalancePrePayout.UBCheckNo.Visible = false;
@@ -659,7 +658,7 @@ namespace RENRILIA.Finance.WinFinance
 
                 if (GHelper.GetDBString(fromType) == "托收款付款")
                 {
-                    frmApplyTuoShouMngAlter frmApplyTuoShou = new frmApplyTuoShouMngAlter();
+                    dynamic frmApplyTuoShou = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmApplyTuoShouMngAlter");
                     frmApplyTuoShou.coagentcurr = GHelper.GetDBString(UGList.ActiveRow.Cells["CoagentID"].Value);
                     frmApplyTuoShou.id = GHelper.GetDBString(fromNo);
                     frmApplyTuoShou.mode = "M";
@@ -673,7 +672,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(fromType) == "内部付款")
                 {
-                    frmBalanceOrderPayoutMngAlter frmBalanceOrderPayout = new frmBalanceOrderPayoutMngAlter();
+                    dynamic frmBalanceOrderPayout = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceOrderPayoutMngAlter");
                     frmBalanceOrderPayout.coagentcurr = GHelper.GetDBString(UGList.ActiveRow.Cells["CoagentID"].Value);
                     frmBalanceOrderPayout.id = GHelper.GetDBString(fromNo);
                     frmBalanceOrderPayout.isChaKan = "Yes";
@@ -687,7 +686,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(fromType) == "内部收款")
                 {
-                    frmBalanceOrderIncomeMng frmBalanceOrderIncome = new frmBalanceOrderIncomeMng();
+                    dynamic frmBalanceOrderIncome = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceOrderIncomeMng");
                     frmBalanceOrderIncome.mode = "M";
                     frmBalanceOrderIncome.UDDBPrint.Visible = false;
                     frmBalanceOrderIncome.UBCheckNo.Visible = false;
@@ -697,7 +696,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(fromType) == "应收应付对冲")
                 {
-                    frmBalanceDuiCongMngAlter frm_duicong = new frmBalanceDuiCongMngAlter();
+                    dynamic frm_duicong = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceDuiCongMngAlter");
                     frm_duicong.mode = "M";
                     frm_duicong.id = GHelper.GetDBString(fromNo);
                     frm_duicong.MdiParent = base.MdiParent;
@@ -707,7 +706,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(fromType) == "业务付款")
                 {
-                    frmApplyMngAlter frmApply = new frmApplyMngAlter();
+                    dynamic frmApply = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmApplyMngAlter");
                     frmApply.coagentcurr = GHelper.GetDBString(UGList.ActiveRow.Cells["CoagentID"].Value);
                     frmApply.id = GHelper.GetDBString(fromNo);
                     frmApply.isChaKan = "Yes";
@@ -721,7 +720,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(fromType) == "业务收款")
                 {
-                    frmBalanceLoginMng frm_balanceLogin = new frmBalanceLoginMng();
+                    dynamic frm_balanceLogin = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceLoginMng");
                     frm_balanceLogin.id = GHelper.GetDBString(fromNo);
                     frm_balanceLogin.UDDBPrint.Visible = false;
                     frm_balanceLogin.UBCheckNo.Visible = false;
@@ -731,7 +730,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(fromType) == "资金收款")
                 {
-                    frmCaseMngIncomeMngByPingZheng frm_caseIncome = new frmCaseMngIncomeMngByPingZheng();
+                    dynamic frm_caseIncome = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmCaseMngIncomeMngByPingZheng");
                     frm_caseIncome.mode = "M";
                     frm_caseIncome.UDDBPrint.Visible = false;
                     frm_caseIncome.UBCheckNo.Visible = false;
@@ -742,7 +741,7 @@ namespace RENRILIA.Finance.WinFinance
 
                 if (GHelper.GetDBString(fromType) == "资金付款")
                 {
-                    frmCaseMngApplyNMByPingZheng frm_apply = new frmCaseMngApplyNMByPingZheng();
+                    dynamic frm_apply = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmCaseMngApplyNMByPingZheng");
                     frm_apply.mode = "M";
                     frm_apply.UDDBPrint.Visible = false;
                     frm_apply.UBCheckNo.Visible = false;
@@ -752,7 +751,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(fromType) == "托收款调帐")
                 {
-                    frmTuoShouTiaoZhangMngAlter frm_tuoshouTiaoZhang = new frmTuoShouTiaoZhangMngAlter();
+                    dynamic frm_tuoshouTiaoZhang = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmTuoShouTiaoZhangMngAlter");
                     frm_tuoshouTiaoZhang.mode = "M";
                     frm_tuoshouTiaoZhang.id = GHelper.GetDBString(fromNo);
                     frm_tuoshouTiaoZhang.UBCheckNo.Visible = false;
@@ -761,7 +760,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(fromType) == "应收应付调帐")
                 {
-                    frmBalanceTiaoZhangMngAlter frm_balancetiaozhang = new frmBalanceTiaoZhangMngAlter();
+                    dynamic frm_balancetiaozhang = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceTiaoZhangMngAlter");
                     frm_balancetiaozhang.mode = "M";
                     frm_balancetiaozhang.id = GHelper.GetDBString(fromNo);
                     frm_balancetiaozhang.UBCheckNo.Visible = false;
@@ -770,7 +769,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(fromType) == "核销中心-预付款申请")
                 {
-                    frmBalanceSettleCenterMngAlter frm_balancesettle = new frmBalanceSettleCenterMngAlter();
+                    dynamic frm_balancesettle = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceSettleCenterMngAlter");
                     frm_balancesettle.id = GHelper.GetDBString(fromNo);
                     frm_balancesettle.mode = "M";
                     frm_balancesettle.UBCheckNo.Visible = false;
@@ -779,7 +778,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(fromType) == "核销中心-应收收款登记")
                 {
-                    frmBalanceSettleCenterMngAlter frm_balancesettle = new frmBalanceSettleCenterMngAlter();
+                    dynamic frm_balancesettle = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceSettleCenterMngAlter");
                     frm_balancesettle.id = GHelper.GetDBString(fromNo);
                     frm_balancesettle.mode = "M";
                     frm_balancesettle.UBCheckNo.Visible = false;
@@ -788,7 +787,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(fromType) == "结转中心-应收应付")
                 {
-                    frmBalanceJieZhuanCenterMngAlter frm_balancejiezhuan = new frmBalanceJieZhuanCenterMngAlter();
+                    dynamic frm_balancejiezhuan = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceJieZhuanCenterMngAlter");
                     frm_balancejiezhuan.id = GHelper.GetDBString(fromNo);
                     frm_balancejiezhuan.UBJieZhuanInfo.Enabled = false;
                     frm_balancejiezhuan.mode = "M";
@@ -796,7 +795,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
                 if (GHelper.GetDBString(fromType) == "结转中心-内部结算")
                 {
-                    frmBalanceJieZhuanCenterMngAlter frm_balancejiezhuan = new frmBalanceJieZhuanCenterMngAlter();
+                    dynamic frm_balancejiezhuan = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceJieZhuanCenterMngAlter");
                     frm_balancejiezhuan.id = GHelper.GetDBString(fromNo);
                     frm_balancejiezhuan.UBJieZhuanInfo.Enabled = false;
                     frm_balancejiezhuan.mode = "M";

@@ -23,6 +23,7 @@ using RENRILIA.Finance.Base;
 using RENRILIA.Finance.Common;
 using RENRILIA.Finance.Common.Data;
 using LHHComLib;
+using WSLayer = RENRILIA.Finance.Base.WSLayer;
 
 namespace RENRILIA.Finance.WinFinance
 {

@@ -10,6 +10,7 @@ using RENRILIA.Finance.Common.Data;
 using RENRILIA.Finance.Base;
 using System.Drawing.Printing;//用来连接打印机的
 using RENRILIA.Cargo.Base;
+using WSLayer = RENRILIA.Finance.Base.WSLayer;
 
 namespace RENRILIA.Finance.WinFinance
 {

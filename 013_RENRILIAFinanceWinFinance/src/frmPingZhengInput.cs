@@ -5,7 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
 using RENRILIA.Base.Common;
-using RENRILIA.Base.Business;
 using RENRILIA.Finance.Common;
 
 namespace RENRILIA.Finance.WinFinance

@@ -10,7 +10,6 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinCargo.Common;
 using RENRILIA.Cargo.ComLib.UserControls;
 using Infragistics.Win.Misc;
 using RENRILIA.Cargo.ComLib;

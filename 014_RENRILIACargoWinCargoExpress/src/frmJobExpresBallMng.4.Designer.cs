@@ -7,13 +7,11 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Base.ComLib;
-using LHHComLib.ConfigHelper;
 using RENRILIA.Base.Common;
 using System.ComponentModel;
 
 
 using System.Resources;
-using LHHComLib.ExportExcelHelper;
 using System.Data.Odbc;
 using System.Data.OleDb;
 

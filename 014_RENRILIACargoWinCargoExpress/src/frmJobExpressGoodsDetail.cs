@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;

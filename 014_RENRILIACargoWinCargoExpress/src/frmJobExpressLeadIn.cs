@@ -5,10 +5,8 @@ using System.Data;
 using System.IO;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.Base;
-using RENRILIA.Cargo.Common.ClientData;
 using System.Configuration;
 using System.Net;
-using RENRILIA.Cargo.WinCargo;
 
 namespace RENRILIA.Cargo.WinCargoExpress {
     public partial class frmJobExpressLeadIn : RENRILIA.Base.Base.frmBaseMng {

@@ -4,7 +4,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.AppStyling;
 using LHHComLib;
 using C1.Win.C1Sizer;
 using Infragistics.Win.UltraWinTabControl;

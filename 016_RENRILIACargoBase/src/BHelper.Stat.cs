@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using NPOI.SS.UserModel;
 using RENRILIA.Base.Base;
 
@@ -21,6 +22,7 @@ namespace RENRILIA.Cargo.Base
 			{
 				htExport["$" + entry.Key] = entry.Value;
 			}
+			Directory.CreateDirectory(Path.GetDirectoryName(targetFilePath.Replace('\\', Path.DirectorySeparatorChar)));
 			return ExportExcelFileNPOI(templateFilePath, targetFilePath, htExport);
 		}
 
@@ -80,6 +82,7 @@ namespace RENRILIA.Cargo.Base
 						}
 					}
 				}
+				Directory.CreateDirectory(Path.GetDirectoryName(targetFilePath.Replace('\\', Path.DirectorySeparatorChar)));
 				SaveWorkbook(workbook, targetFilePath);
 				return true;
 			}

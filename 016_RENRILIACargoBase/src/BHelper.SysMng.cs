@@ -27,7 +27,7 @@ namespace RENRILIA.Cargo.Base
 		// 统计地区下拉框
 		public static void BindStatRegion(UltraCombo uc)
 		{
-			Helper.BindUCCode(uc, "StatRegion");
+			Helper.BindUCCode(uc, "Region");
 		}
 
 		// 机构树：每个机构一个节点（Key为机构编号），挂在上级机构（SuperiorID）下

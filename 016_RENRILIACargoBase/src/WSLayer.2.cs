@@ -368,12 +368,17 @@ public static bool SaveCoagentInvoiceHeader(DataSet coagentinvoiceheaderData)
 	return ret;
 }
 
-public static DataSet GetCoagentByCoagentID(string id)
-{	DataSet ret = null;
+public static RENRILIA.Cargo.Common.Data.CoagentData GetCoagentByCoagentID(string id)
+{	RENRILIA.Cargo.Common.Data.CoagentData ret = null;
 	ServiceWse wSv = GetWebServiceReference();
 	try
 	{
-		ret = wSv.GetCoagentByCoagentID(id);
+		DataSet ds = wSv.GetCoagentByCoagentID(id);
+		if (ds != null)
+		{
+			ret = new RENRILIA.Cargo.Common.Data.CoagentData();
+			ret.Merge(ds);
+		}
 
 	}
 	catch (WebException webEx)
@@ -421,7 +426,7 @@ public static string NextAccountNO(string branchID, System.DateTime dtCreateDate
         return ret;
 }
 
-public static DataSet GetCoagentContactByCoagentID(string id)
+public static RENRILIA.Cargo.Common.Data.CoagentContactData GetCoagentContactByCoagentID(string id)
 {	DataSet ret = null;
 	ServiceWse wSv = GetWebServiceReference();
 	try
@@ -441,7 +446,7 @@ public static DataSet GetCoagentContactByCoagentID(string id)
 	{
 		HandleWebServicesException(WebServicesExceptionType.Exception);
 	}
-	return ret;
+	return ToTyped<RENRILIA.Cargo.Common.Data.CoagentContactData>(ret);
 }
 
 public static DataSet GetCoagentInfoByCoagentID(string id)
@@ -494,7 +499,7 @@ public static decimal GetCoagentArrearageAmountRMB(string coagentID)
 		return ret;
 }
 
-public static DataSet GetCoagentFactoryByCoagentID(string id)
+public static RENRILIA.Cargo.Common.Data.CoagentFactoryData GetCoagentFactoryByCoagentID(string id)
 {	DataSet ret = null;
 	ServiceWse wSv = GetWebServiceReference();
 	try
@@ -514,7 +519,7 @@ public static DataSet GetCoagentFactoryByCoagentID(string id)
 	{
 		HandleWebServicesException(WebServicesExceptionType.Exception);
 	}
-	return ret;
+	return ToTyped<RENRILIA.Cargo.Common.Data.CoagentFactoryData>(ret);
 }
 
 public static DataSet GetCoagentInterfaceByCoagentID(string id)
@@ -563,7 +568,7 @@ public static DataSet GetCoagentPortByCoagentID(string id)
 	return ret;
 }
 
-public static DataSet GetCoagentByCondition(string condition)
+public static RENRILIA.Cargo.Common.Data.CoagentData GetCoagentByCondition(string condition)
 {	DataSet ret = null;
 	ServiceWse wSv = GetWebServiceReference();
 	try
@@ -583,7 +588,7 @@ public static DataSet GetCoagentByCondition(string condition)
 	{
 		HandleWebServicesException(WebServicesExceptionType.Exception);
 	}
-	return ret;
+	return ToTyped<RENRILIA.Cargo.Common.Data.CoagentData>(ret);
 }
 
 /// <summary>

@@ -660,7 +660,7 @@ namespace RENRILIA.Cargo.Base
         /// <summary>
         /// Returns null on any handled error. Check for null before binding the result to a grid.
         /// </summary>
-        public static DataSet GetJobTruckByJobTruckID(string id)
+        public static RENRILIA.Cargo.Common.Data.JobTruckData GetJobTruckByJobTruckID(string id)
         {
             DataSet _DataSet = null;
 
@@ -686,7 +686,7 @@ namespace RENRILIA.Cargo.Base
 
                 HandleWebServicesException(WebServicesExceptionType.Exception);
             }
-            return _DataSet;
+            return ToTyped<RENRILIA.Cargo.Common.Data.JobTruckData>(_DataSet);
         }
 
         /// <summary>
@@ -874,7 +874,7 @@ namespace RENRILIA.Cargo.Base
             return _DataSet;
         }
 
-        public static DataSet GetJobTruckPickInfoByCondition(string condition)
+        public static RENRILIA.Cargo.Common.Data.JobTruckPickInfoData GetJobTruckPickInfoByCondition(string condition)
         {
             DataSet _DataSet = null;
 
@@ -900,7 +900,7 @@ namespace RENRILIA.Cargo.Base
 
                 HandleWebServicesException(WebServicesExceptionType.Exception);
             }
-            return _DataSet;
+            return ToTyped<RENRILIA.Cargo.Common.Data.JobTruckPickInfoData>(_DataSet);
         }
 
         /// <summary>
@@ -966,7 +966,7 @@ namespace RENRILIA.Cargo.Base
             return _DataSet;
         }
 
-        public static DataSet GetJobLogByCondition(string condition)
+        public static RENRILIA.Cargo.Common.Data.JobLogData GetJobLogByCondition(string condition)
         {
             DataSet _DataSet = null;
 
@@ -992,7 +992,7 @@ namespace RENRILIA.Cargo.Base
 
                 HandleWebServicesException(WebServicesExceptionType.Exception);
             }
-            return _DataSet;
+            return ToTyped<RENRILIA.Cargo.Common.Data.JobLogData>(_DataSet);
         }
 
         /// <summary>

@@ -452,6 +452,79 @@ namespace RENRILIA.Cargo.Base
 			return ret;
 		}
 
+		/// <summary>
+		/// 保存合作伙伴（合作伙伴管理）: the partner with its contacts, bank accounts, factories,
+		/// files, invoice headers, sales/branch rights and quotes; the partner comes back with its new CoagentID.
+		/// </summary>
+		public static bool SaveCoagentJapan(ref CoagentData coagentData, CoagentContactData coagentContactData, CoagentBankAccountData coagentBankAccountData, CoagentFactoryData coagentFactoryData, CoagentFileData coagentFileData, CoagentInvoiceHeaderData coagentInvoiceHeaderData, ObjectAuthData objectAuthData, CoagentFeeInfoData coagentFeeInfoData)
+		{
+			bool ret = false;
+			ServiceClient service = GetWCFServiceReference();
+			try
+			{
+				ret = service.SaveCoagentJapan(ref coagentData, coagentContactData, coagentBankAccountData, coagentFactoryData, coagentFileData, coagentInvoiceHeaderData, objectAuthData, coagentFeeInfoData, Helper.sessionID);
+				service.Close();
+			}
+			catch (FaultException fex)
+			{
+				service.Abort();
+				HandleFaultException(fex);
+			}
+			catch (Exception ex)
+			{
+				service.Abort();
+				HandleGeneralException(ex);
+			}
+			return ret;
+		}
+
+		/// <summary>
+		/// 保存合作伙伴（拖车合作伙伴管理）: as SaveCoagentJapan, without quotes.
+		/// </summary>
+		public static bool SaveCoagent(ref CoagentData coagentData, CoagentContactData coagentContactData, CoagentBankAccountData coagentBankAccountData, CoagentFactoryData coagentFactoryData, CoagentFileData coagentFileData, CoagentInvoiceHeaderData coagentInvoiceHeaderData, ObjectAuthData objectAuthData)
+		{
+			bool ret = false;
+			ServiceClient service = GetWCFServiceReference();
+			try
+			{
+				ret = service.SaveCoagent(ref coagentData, coagentContactData, coagentBankAccountData, coagentFactoryData, coagentFileData, coagentInvoiceHeaderData, objectAuthData, Helper.sessionID);
+				service.Close();
+			}
+			catch (FaultException fex)
+			{
+				service.Abort();
+				HandleFaultException(fex);
+			}
+			catch (Exception ex)
+			{
+				service.Abort();
+				HandleGeneralException(ex);
+			}
+			return ret;
+		}
+
+		public static string NextCoagentFeeInfoID()
+		{
+			string ret = null;
+			ServiceClient service = GetWCFServiceReference();
+			try
+			{
+				ret = service.NextCoagentFeeInfoID(Helper.sessionID);
+				service.Close();
+			}
+			catch (FaultException fex)
+			{
+				service.Abort();
+				HandleFaultException(fex);
+			}
+			catch (Exception ex)
+			{
+				service.Abort();
+				HandleGeneralException(ex);
+			}
+			return ret;
+		}
+
 		public static DataSet GetFeeTypeByCondition(string condition)
 		{
 			DataSet ret = null;

@@ -279,5 +279,30 @@ namespace RENRILIA.Cargo.Base
 			}
 			return ret;
 		}
+
+		// 保存联系人 (typed): the contact set as the screens hold it
+		public static bool SaveCoagentContact(ref CoagentContactData coagentcontactData)
+		{
+			DataSet data = coagentcontactData;
+			bool ret = SaveCoagentContact(ref data);
+			coagentcontactData = ToTyped<CoagentContactData>(data);
+			return ret;
+		}
+
+		public static bool SaveCoagentFactory(ref CoagentFactoryData coagentfactoryData)
+		{
+			DataSet data = coagentfactoryData;
+			bool ret = SaveCoagentFactory(ref data);
+			coagentfactoryData = ToTyped<CoagentFactoryData>(data);
+			return ret;
+		}
+
+		public static bool SaveAccount(ref AccountData accountData, DataSet idData)
+		{
+			DataSet data = accountData;
+			bool ret = SaveAccount(ref data, idData);
+			accountData = ToTyped<AccountData>(data);
+			return ret;
+		}
 	}
 }

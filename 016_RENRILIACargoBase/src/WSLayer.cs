@@ -245,7 +245,7 @@ namespace RENRILIA.Cargo.Base
 		}
 		//account表
 		//获取账户信息
-		public static DataSet GetAccountByAccountID(string id)
+		public static RENRILIA.Cargo.Common.Data.AccountData GetAccountByAccountID(string id)
 		{
 			DataSet dsAccount = null;
 
@@ -267,11 +267,11 @@ namespace RENRILIA.Cargo.Base
 			{
 				HandleWebServicesException(WebServicesExceptionType.Exception);
 			}
-			return dsAccount;
+			return ToTyped<RENRILIA.Cargo.Common.Data.AccountData>(dsAccount);
 		}
 
 		//获取账户信息
-		public static DataSet GetAccountByCondition(string condition)
+		public static RENRILIA.Cargo.Common.Data.AccountData GetAccountByCondition(string condition)
 		{
 			DataSet dsAccount = null;
 
@@ -294,7 +294,7 @@ namespace RENRILIA.Cargo.Base
 			{
 				HandleWebServicesException(WebServicesExceptionType.Exception);
 			}
-			return dsAccount;
+			return ToTyped<RENRILIA.Cargo.Common.Data.AccountData>(dsAccount);
 		}
 
 		//账户资金动态查询用
@@ -676,7 +676,7 @@ namespace RENRILIA.Cargo.Base
         }
 
         //获取账户组明细信息
-        public static DataSet GetAccountGroupDetailByCondition(string condition)
+        public static RENRILIA.Cargo.Common.Data.AccountGroupDetailData GetAccountGroupDetailByCondition(string condition)
         {
             DataSet dsAccountGroup = null;
 
@@ -698,7 +698,7 @@ namespace RENRILIA.Cargo.Base
             {
                 HandleWebServicesException(WebServicesExceptionType.Exception);
             }
-            return dsAccountGroup;
+            return ToTyped<RENRILIA.Cargo.Common.Data.AccountGroupDetailData>(dsAccountGroup);
         }
 
         //保存账户组明细信息
@@ -1016,15 +1016,20 @@ namespace RENRILIA.Cargo.Base
         }
 
         //获取银行账户
-        public static DataSet GetBranchBankByBranchBankID(string id)
+        public static RENRILIA.Cargo.Common.Data.BranchBankData GetBranchBankByBranchBankID(string id)
         {
-            DataSet dsBranchbank = null;
+            RENRILIA.Cargo.Common.Data.BranchBankData dsBranchbank = null;
 
             global::RENRILIA.Cargo.Base.WebService.ServiceWse objService = GetWebServiceReference();
 
             try
             {
-                dsBranchbank = objService.GetBranchBankByBranchBankID(id);
+                DataSet ds = objService.GetBranchBankByBranchBankID(id);
+                if (ds != null)
+                {
+                    dsBranchbank = new RENRILIA.Cargo.Common.Data.BranchBankData();
+                    dsBranchbank.Merge(ds);
+                }
             }
             catch (WebException debug)
             {
@@ -1122,7 +1127,7 @@ namespace RENRILIA.Cargo.Base
 
         //coagentfactory表
         //获取代理点包装信息
-        public static DataSet GetCoagentFactoryByCoagentFactoryID(string id)
+        public static RENRILIA.Cargo.Common.Data.CoagentFactoryData GetCoagentFactoryByCoagentFactoryID(string id)
         {
             DataSet dsCoagentfactory = null;
 
@@ -1144,7 +1149,7 @@ namespace RENRILIA.Cargo.Base
             {
                 HandleWebServicesException(WebServicesExceptionType.Exception);
             }
-            return dsCoagentfactory;
+            return ToTyped<RENRILIA.Cargo.Common.Data.CoagentFactoryData>(dsCoagentfactory);
         }
 
         //获取代理点包装信息

@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using System.Data;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.Base.Interface;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.ComLib.UserControls;
 using RENRILIA.Cargo.WinCRM;

@@ -8,8 +8,6 @@ using RENRILIA.Cargo.Common;//帮助类的命名空间
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinFinance;
 
 namespace RENRILIA.Cargo.WinCRM
 {

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Base;
 
 namespace RENRILIA.Cargo.WinCRM

@@ -6,9 +6,7 @@ using System.Drawing;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
-using RENRILIA.Public;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo;
 using Infragistics.Win.Misc;
 using RENRILIA.Cargo.ComLib;
 using Infragistics.Win.UltraWinGrid;
@@ -17,26 +15,16 @@ using Infragistics.Win;
 using System.Collections.Generic;
 using RENRILIA.Cargo.Common;
 using Infragistics.Win.UltraWinToolbars;
-using RENRILIA.Cargo.Base.BLL;
-using Infragistics.Shared.Serialization;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Excel;
-using RENRILIA.Cargo.WinFinance;
-using RENRILIA.Cargo.WinSysMng;
+using Appearance = Infragistics.Win.Appearance;
 
 
 namespace RENRILIA.Cargo.WinCRM
 {
     public partial class frmAskPriceMng : frmBase
     {
-        private UltraTextEditor UTEOrderFormID;
-        /// <summary>
-        /// Display only: stores the hidden ID column as its value.
-        /// </summary>
-        private UltraCombo UCOrderFormStatus;
-        private UltraLabel ultraLabel29;
-        private UltraLabel ultraLabel39;
 
         /// <summary>
         /// Calls EndInit and ResumeLayout only after every property is set, so each control applies

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using hzletter;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
@@ -11,7 +10,6 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinSysMng;
 
 namespace RENRILIA.Cargo.WinCRM
 {
@@ -198,7 +196,7 @@ namespace RENRILIA.Cargo.WinCRM
 							DataSet ds = new CoagentData();
 							DataRow drCoagent = ds.Tables["Coagent"].NewRow();
 							drCoagent["CoagentShort"] = coagentShort;
-							frmCoagentMng frm = new frmCoagentMng();
+							dynamic frm = Helper.CreateForm("RENRILIA.Cargo.WinSysMng.dll", "RENRILIA.Cargo.WinSysMng.frmCoagentMng");
 							frm.mode = "NP";
 							frm.drCoagentP = drCoagent;
 							frm.coagentTypeP = coagentType;

@@ -405,7 +405,7 @@ namespace RENRILIA.Cargo.WinCRM
 				if(System.Windows.Forms.DialogResult.Yes==Helper.MsgConfirm("确定要转订单吗？"))
 				{
 					//打开订单编辑窗口
-					frmOrderFormMng uc = new frmOrderFormMng();
+					frmOrderContractMng uc = new frmOrderContractMng();
 
                     // The new order form gets the inquiry ID, mode "NP", parm1 "OF", and the live
                     // inquiry data set in parm2. Any unsaved edits in this form's controls are not

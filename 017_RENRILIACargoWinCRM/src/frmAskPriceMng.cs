@@ -1,21 +1,11 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using RENRILIA.Base.ComLib.Global.Sys;
-using RENRILIA.Base.ComLib.Global.Enums;
-using RENRILIA.Base.ComLib.Global.Tools.Datas;
-using RENRILIA.Base.ComLib.Global.Tools.Files;
-using RENRILIA.Base.ComLib.Global.Tools.Securitys;
-using RENRILIA.Base.ComLib.Global.Tools.Systems;
 using C1.Win.C1Sizer;
 using Infragistics.Win.Misc;
-using RENRILIA.Base.ComLib.Global.CoDatabase;
-using RENRILIA.Base.ComLib.Global.Layout;
-using RENRILIA.Base.ComLib.Global.Settings;
 using RENRILIA.Base.WinMain;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Excel;
-using RENRILIA.Cargo.Base.Tools;
 using RENRILIA.Cargo.Base;
 
 namespace RENRILIA.Cargo.WinCRM

@@ -5,10 +5,8 @@ using Infragistics.Win.UltraWinGrid;
 
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinCargo.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinFinance;
 
 
 namespace RENRILIA.Cargo.WinCRM

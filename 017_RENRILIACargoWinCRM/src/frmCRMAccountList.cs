@@ -1884,7 +1884,7 @@ namespace RENRILIA.Cargo.WinCRM
 				if(this.dsID.Tables["ID"].Rows.Count > 0)
 				{
 					// 打开税票界面					
-					RENRILIA.Cargo.WinFinance.frmTaxInvoiceMng frmTaxInvoiceMng = new RENRILIA.Cargo.WinFinance.frmTaxInvoiceMng();
+					dynamic frmTaxInvoiceMng = Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmTaxInvoiceMng");
 					frmTaxInvoiceMng.mode = "N";
 					frmTaxInvoiceMng.dsID = this.dsID;
 					frmTaxInvoiceMng.isExchangeToRMB = isExchangeToRMB;
@@ -1915,7 +1915,7 @@ namespace RENRILIA.Cargo.WinCRM
 					try
 					{
                         Cursor.Current = Cursors.WaitCursor;
-						RENRILIA.Cargo.WinFinance.frmAccountDetail frmAccountDetail = new RENRILIA.Cargo.WinFinance.frmAccountDetail();
+						frmBaseMng frmAccountDetail = (frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmAccountDetail");
 						frmAccountDetail.mode = "W";
 						frmAccountDetail.id = this.UGVAccount.ActiveRow.Cells["AccountID"].Value.ToString();
 						frmAccountDetail.ShowDialog();
@@ -2080,7 +2080,7 @@ namespace RENRILIA.Cargo.WinCRM
 				}
 			
 				
-				RENRILIA.Cargo.WinFinance.frmFundMng frm = new RENRILIA.Cargo.WinFinance.frmFundMng();
+				frmBaseMng frm = (frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmFundMng");
 				frm.mode = "V";
 				frm.id = FundID;
 				frm.ShowDialog();

@@ -261,7 +261,7 @@ namespace RENRILIA.Cargo.WinCRM
                 {
                     return;
                 }
-                RENRILIA.Cargo.Common.Data.CoagentContactData coagentContactData = WSLayer.GetCoagentContactByCoagentID(coagentID);
+                DataSet coagentContactData = WSLayer.GetCoagentContactByCoagentID(coagentID);
                 if (coagentContactData == null)
                 {
                     coagentContactData = new RENRILIA.Cargo.Common.Data.CoagentContactData();

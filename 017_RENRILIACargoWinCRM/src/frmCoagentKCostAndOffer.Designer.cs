@@ -12,6 +12,8 @@ namespace RENRILIA.Cargo.WinCRM
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
+    using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+    using ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle;
 
     public class frmCoagentKCostAndOffer : frmBaseMng
     {

@@ -11,8 +11,6 @@ using RENRILIA.Cargo.Common;
 
 
 using RENRILIA;
-using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinFinance;
 
 using System.Data.SqlClient;
 
@@ -77,7 +75,7 @@ namespace RENRILIA.Cargo.WinCRM
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFactoryAddress;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFactoryName;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFactoryContact;
-        private PELNENOComLib.ComboBoxHz2Py UCPackType;
+        private LHHComLib.ComboBoxHz2Py UCPackType;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFactoryTel;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFactoryMobile;
         private RENRILIA.Base.ComLib.UserControls.ucDateTimePicker UDTEPickupTime;
@@ -109,10 +107,10 @@ namespace RENRILIA.Cargo.WinCRM
         private System.Windows.Forms.GroupBox groupBox7;
         private Infragistics.Win.Misc.UltraLabel ultraLabel30;
         private Infragistics.Win.Misc.UltraLabel ultraLabel34;
-        private PELNENOComLib.ComboBoxHz2Py UCBranch;
+        private LHHComLib.ComboBoxHz2Py UCBranch;
         private Infragistics.Win.Misc.UltraLabel ultraLabel35;
-        private PELNENOComLib.ComboBoxHz2Py UCEBTransitItem;
-        private PELNENOComLib.ComboBoxHz2Py UCEBookingStatus;
+        private LHHComLib.ComboBoxHz2Py UCEBTransitItem;
+        private LHHComLib.ComboBoxHz2Py UCEBookingStatus;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet UOSEBPayMode;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet UOSEBTransitType;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet UOSEBTruckMode;
@@ -125,15 +123,15 @@ namespace RENRILIA.Cargo.WinCRM
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEEBookingID;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEProcessMemo;
         private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTECreateTime;
-        private PELNENOComLib.ComboBoxHz2Py UCSaleID;
+        private LHHComLib.ComboBoxHz2Py UCSaleID;
         /// <summary>
         /// This combo is public, so code outside the form can read or set it directly. The
         /// container size combos below are public in the same way.
         /// </summary>
-        public PELNENOComLib.ComboBoxHz2Py UCProcessID;
+        public LHHComLib.ComboBoxHz2Py UCProcessID;
         protected Infragistics.Win.Misc.UltraButton UBToOperate;
-        public PELNENOComLib.ComboBoxHz2Py UCContainerSize1;
-        public PELNENOComLib.ComboBoxHz2Py UCContainerSize2;
+        public LHHComLib.ComboBoxHz2Py UCContainerSize1;
+        public LHHComLib.ComboBoxHz2Py UCContainerSize2;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEContainerNumber1;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEContainerNumber2;
         /// <summary>
@@ -146,12 +144,7 @@ namespace RENRILIA.Cargo.WinCRM
         private Infragistics.Win.Misc.UltraLabel ultraLabel36;
         private Infragistics.Win.Misc.UltraLabel ultraLabel37;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEContainerNumber3;
-        public PELNENOComLib.ComboBoxHz2Py UCContainerSize3;
-        /// <summary>
-        /// This is the designer's container for components that are not child controls. It is the
-        /// only field this Dispose releases directly.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
+        public LHHComLib.ComboBoxHz2Py UCContainerSize3;
         private System.Data.DataSet dsebooking;
 
         bool isdo = false;

@@ -446,7 +446,7 @@ namespace RENRILIA.Cargo.WinCRM
                 }
                 // parm1 EB marks the job as coming from a net booking. parm3 carries the booking's
                 // id and parm4 its booking number.
-                var frmJobMng= new RENRILIA.Cargo.WinCargo.frmJobMng();
+                var frmJobMng= (RENRILIA.Base.WinMain.frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmJobMng");
                 frmJobMng.mode = "NP";
                 frmJobMng.parm1 = "EB";//网上订单性质
                 frmJobMng.parm3 = id;//订单号

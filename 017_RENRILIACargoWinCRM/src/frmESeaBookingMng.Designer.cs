@@ -2220,15 +2220,8 @@ namespace RENRILIA.Cargo.WinCRM
         private System.Windows.Forms.GroupBox groupBox5;
         private System.Windows.Forms.GroupBox groupBox9;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet UOSEBTransitType;
-        private Infragistics.Win.Misc.UltraButton UBToOperate;
-        private LHHComLib.ComboBoxHz2Py UCMasterPayMode;
         private System.Windows.Forms.GroupBox groupBox2;
         private LHHComLib.ComboBoxHz2Py UCSaleID;
-        private LHHComLib.ComboBoxHz2Py UCHousePayMode;
-        private LHHComLib.ComboBoxHz2Py UCJobBLType;
-        private LHHComLib.ComboBoxHz2Py UCTransitItem;
-        private RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectCustomer;
-        private LHHComLib.ComboBoxHz2Py UCJobMode;
         private Infragistics.Win.Misc.UltraLabel ultraLabel8;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
         private Infragistics.Win.Misc.UltraLabel ultraLabel17;
@@ -2237,19 +2230,11 @@ namespace RENRILIA.Cargo.WinCRM
         private Infragistics.Win.Misc.UltraLabel ultraLabel38;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         private System.Windows.Forms.GroupBox groupBox6;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTETransPortName;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFinName;
         private Infragistics.Win.Misc.UltraLabel ultraLabel25;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPODName;
         private Infragistics.Win.Misc.UltraLabel ultraLabel24;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPOLName;
         private Infragistics.Win.Misc.UltraLabel ultraLabel23;
         private Infragistics.Win.Misc.UltraLabel ultraLabel22;
-        private LHHComLib.ComboBoxHz2Py UCPOL;
-        private LHHComLib.ComboBoxHz2Py UCDeliveryPlace;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
-        private LHHComLib.ComboBoxHz2Py UCTransPort;
-        private LHHComLib.ComboBoxHz2Py UCPOD;
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
         private Infragistics.Win.Misc.UltraLabel ULFinalDestination;
         private Infragistics.Win.Misc.UltraLabel ultraLabel18;
@@ -2263,10 +2248,7 @@ namespace RENRILIA.Cargo.WinCRM
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEGrossWeight;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEMeasurement;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEContainerNumber3;
-        private LHHComLib.ComboBoxHz2Py UCContainerSize1;
-        private LHHComLib.ComboBoxHz2Py UCContainerSize2;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEContainerNumber2;
-        private LHHComLib.ComboBoxHz2Py UCContainerSize3;
         private Infragistics.Win.Misc.UltraLabel ultraLabel37;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEContainerNumber1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel36;
@@ -2282,8 +2264,6 @@ namespace RENRILIA.Cargo.WinCRM
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEProcessMemo;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.GroupBox groupBox1;
-        private LHHComLib.ComboBoxHz2Py UCPrincipal;
-        private LHHComLib.ComboBoxHz2Py UCProcessID;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEEBookingID;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTECreateTime;
@@ -2296,7 +2276,6 @@ namespace RENRILIA.Cargo.WinCRM
         private Infragistics.Win.Misc.UltraLabel ultraLabel27;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private LHHComLib.ComboBoxHz2Py UCEBookingStatus;
-        private Infragistics.Win.Misc.UltraButton UBToJob;
         private Infragistics.Win.Misc.UltraButton UBDisable;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
@@ -2317,6 +2296,5 @@ namespace RENRILIA.Cargo.WinCRM
         private Infragistics.Win.Misc.UltraLabel ultraLabel12;
         private Infragistics.Win.Misc.UltraLabel ultraLabel9;
         #endregion
-        private RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectCarrierZD;
 	}
 }

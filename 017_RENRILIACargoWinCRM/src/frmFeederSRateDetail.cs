@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinToolbars;
 
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.Common.DAO;
 using System.Collections.Generic;
 using System.Web.Services.Protocols;
 

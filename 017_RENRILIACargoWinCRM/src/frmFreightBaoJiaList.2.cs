@@ -2,17 +2,13 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using LHHComLib.Controls.Buttons;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Base.WinMain;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Excel;
 using System.Collections.Generic;
-using RENRILIA.Cargo.WinFinance;
 using RENRILIA.Base.Common;
 
 namespace RENRILIA.Cargo.WinCRM

@@ -7,7 +7,6 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common;
 using LHHComLib;
-using RENRILIA.Cargo.WinCargo;
 
 namespace RENRILIA.Cargo.WinCRM
 {

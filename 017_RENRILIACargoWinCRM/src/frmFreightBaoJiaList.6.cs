@@ -31,7 +31,6 @@ namespace RENRILIA.Cargo.WinCRM
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEVolume;
         private Infragistics.Win.UltraWinGrid.UltraGrid UGList;
         private SaveFileDialog SFDExportFile;
-        private DataSet dsList;
         /// <summary>
         /// Blank input becomes "0", so callers always get a numeric-looking string. A blank editor
         /// gives "0", and "12.5" is returned unchanged.
@@ -442,11 +441,6 @@ namespace RENRILIA.Cargo.WinCRM
         }
         #endregion
         /// <summary>
-        /// Read by the caller after the dialog returns OK; it holds the active row's estimated-cost
-        /// text.
-        /// </summary>
-        public string amountCoin;
-        /// <summary>
         /// Setting DialogResult closes the form when it is shown modally. Without an active row the
         /// form stays open and amountCoin keeps its previous value.
         /// </summary>
@@ -464,12 +458,6 @@ namespace RENRILIA.Cargo.WinCRM
 
             this.DialogResult = DialogResult.OK;
         }
-        /// <summary>
-        /// Both fields are filled by UBPartSave_Click for the caller. coagentBaoJiaId is set only
-        /// after a successful save.
-        /// </summary>
-        public DataSet dsTruckJobBLTmp = null;
-        public string coagentBaoJiaId;
         private void UBPartSave_Click(object sender, EventArgs e)
         {
             if (UGList.ActiveRow != null)

@@ -9,7 +9,6 @@ namespace RENRILIA.Cargo.WinCRM
 {
     public partial class frmFreightBaoJiaList : frmBase
     {
-        private const string sp = "RENRILIACargo..frmCoagentBaoJiaList";
 
         private System.Windows.Forms.GroupBox groupBox2;
         /// <summary>
@@ -34,34 +33,17 @@ namespace RENRILIA.Cargo.WinCRM
         public LHHComLib.ComboBoxHz2Py UCCoagent;
         private LHHComLib.ComboBoxHz2Py UCBranchID;
         private System.Windows.Forms.GroupBox groupBox3;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCESong;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEQu;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
         private Infragistics.Win.Misc.UltraLabel ultraLabel10;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWeight;
-        public LHHComLib.ComboBoxHz2Py UCStartCity;
-        public LHHComLib.ComboBoxHz2Py UCStartPro;
-        public LHHComLib.ComboBoxHz2Py UCStartDistrict;
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
-        public LHHComLib.ComboBoxHz2Py UCArriveDistrict;
         private Infragistics.Win.Misc.UltraLabel ultraLabel8;
-        public LHHComLib.ComboBoxHz2Py UCArriveCity;
-        public LHHComLib.ComboBoxHz2Py UCArrivePro;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEVolume;
         private Infragistics.Win.Misc.UltraLabel ultraLabel9;
         private Infragistics.Win.Misc.UltraLabel ultraLabel11;
         private Infragistics.Win.Misc.UltraLabel ultraLabel12;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGList;
         public Infragistics.Win.Misc.UltraButton ultraButton3;
-        private System.Windows.Forms.SaveFileDialog SFDExportFile;
         private RENRILIA.Base.ComLib.UserControls.ucUDDBPrint UDDBTruckJobBL;
         private Infragistics.Win.Misc.UltraButton UBPartSave;
-        /// <summary>
-        /// Holds designer-created components that are not child controls; it is disposed in Dispose
-        /// below.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
 
         /// <summary>
         /// 清理所有正在使用的资源。

@@ -2,10 +2,6 @@ namespace RENRILIA.Cargo.WinCRM
 {
     partial class frmFreightRateMng
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
 
         #region Windows Form Designer generated code
@@ -1785,92 +1781,5 @@ namespace RENRILIA.Cargo.WinCRM
         }
 
         #endregion
-
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
-        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox5;
-        private Infragistics.Win.Misc.UltraButton UBNewAdd1;
-        private Infragistics.Win.Misc.UltraButton UTBSearch1;
-        private Infragistics.Win.Misc.UltraButton UTBSet1;
-        private Infragistics.Win.Misc.UltraButton UBExport1;
-        private Infragistics.Win.Misc.UltraButton UBChecked1;
-        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox3;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private LHHComLib.ComboBoxHz2Py UCStartCity1;
-        private LHHComLib.ComboBoxHz2Py UCSubline1;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
-        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox9;
-        private Infragistics.Win.Misc.UltraButton UTBSearch2;
-        private Infragistics.Win.Misc.UltraButton UTBSet2;
-        private Infragistics.Win.Misc.UltraButton UBNewAdd2;
-        private Infragistics.Win.Misc.UltraButton UBExport2;
-        private Infragistics.Win.Misc.UltraButton UBChecked2;
-        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox10;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
-        private LHHComLib.ComboBoxHz2Py UCArriveCity2;
-        private LHHComLib.ComboBoxHz2Py UCStartCity2;
-        private LHHComLib.ComboBoxHz2Py UCStartPro2;
-        private LHHComLib.ComboBoxHz2Py UCArrivePro2;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel20;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel21;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel22;
-        private LHHComLib.ComboBoxHz2Py UCBranch2;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel25;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel19;
-        private LHHComLib.ComboBoxHz2Py UCCoagent2;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel24;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
-        private LHHComLib.ComboBoxHz2Py UCCoagent3;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel14;
-        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel6;
-        private LHHComLib.ComboBoxHz2Py UCStartCity3;
-        private LHHComLib.ComboBoxHz2Py UCSubline3;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel12;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel10;
-        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox2;
-        private Infragistics.Win.Misc.UltraButton UBExport3;
-        private Infragistics.Win.Misc.UltraButton UBChecked3;
-        private Infragistics.Win.Misc.UltraButton UTBSet3;
-        private Infragistics.Win.Misc.UltraButton UTBSearch3;
-        private Infragistics.Win.Misc.UltraButton UBNewAdd3;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
-        private LHHComLib.ComboBoxHz2Py UCCoagent4;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel9;
-        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox4;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel5;
-        private LHHComLib.ComboBoxHz2Py UCStartCity4;
-        private LHHComLib.ComboBoxHz2Py UCSubline4;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel8;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel13;
-        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox6;
-        private Infragistics.Win.Misc.UltraButton UBExport4;
-        private Infragistics.Win.Misc.UltraButton UBChecked4;
-        private Infragistics.Win.Misc.UltraButton UTBSet4;
-        private Infragistics.Win.Misc.UltraButton UTBSearch4;
-        private Infragistics.Win.Misc.UltraButton UBNewAdd4;
-        private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
-        private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
-        private Infragistics.Win.Misc.UltraButton UTBClose;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel35;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGZcostAndoffer;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGScostAndoffer;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGKcostAndoffer;
-        private C1.Win.C1Sizer.C1SizerLight c1SizerLight1;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGTcostAndoffer;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCESelectAllZ;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCESelectAllS;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCESelectAllK;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCESelectAllT;
-        private LHHComLib.ComboBoxHz2Py UCCoagent1;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel18;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel4;
-        private LHHComLib.ComboBoxHz2Py UCStatus1;
-        private LHHComLib.ComboBoxHz2Py UCStatus2;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel11;
-        private LHHComLib.ComboBoxHz2Py UCStatus3;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel7;
-        private LHHComLib.ComboBoxHz2Py UCStatus4;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel15;
     }
 }

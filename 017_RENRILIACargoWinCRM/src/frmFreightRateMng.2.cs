@@ -11,8 +11,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinListBar;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinFinance;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;

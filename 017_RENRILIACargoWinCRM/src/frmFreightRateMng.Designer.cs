@@ -10,18 +10,15 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using RENRILIA.ComLib;
 using LHHComLib;
 using RENRILIA.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinMain;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Excel;
-using RENRILIA.Cargo.Common.GlobalVariable;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo;
 
 namespace RENRILIA.Cargo.WinCRM
 {
@@ -244,7 +243,6 @@ namespace RENRILIA.Cargo.WinCRM
 				throw e;
 			}
 		}
-		int keyTmp = 0;
 		private void UGSRateDetail_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
 		{
 			e.Layout.Bands[0].Columns["ContainerSizeID"].ValueList = (IValueList)e.Layout.ValueLists["ContainerSize"];

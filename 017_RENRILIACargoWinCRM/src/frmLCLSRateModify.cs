@@ -14,7 +14,6 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinCargo;
 namespace RENRILIA.Cargo.WinCRM
 {
 	/// <summary>

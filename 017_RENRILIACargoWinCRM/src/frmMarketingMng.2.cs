@@ -12,7 +12,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinFinance;
 
 namespace RENRILIA.Cargo.WinCRM
 {

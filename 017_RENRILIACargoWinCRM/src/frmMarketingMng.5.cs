@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinFinance;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 

@@ -9,7 +9,6 @@ using System.Data.OleDb;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo;
 
 namespace RENRILIA.Cargo.WinCRM
 {

@@ -13,6 +13,7 @@ using System.Text;
 using Infragistics.Win;
 using RENRILIA.Cargo.Common.Data;
 using Infragistics.Excel;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCRM
 {

@@ -7,7 +7,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Common.Data;
 using LHHComLib;
 using Infragistics.Win.UltraWinGrid;

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinTabControl;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.ComLib;
@@ -470,7 +469,7 @@ namespace RENRILIA.Cargo.WinCRM
 				// with mode "NP" and source "OF". This form then closes.
 				if( DialogResult.Yes == Helper.MsgConfirm("确定要转作业吗？"))
 				{
-					RENRILIA.Cargo.WinCargo.frmJobMng frmJobM = new RENRILIA.Cargo.WinCargo.frmJobMng();
+					frmBaseMng frmJobM = (frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmJobMng");
 					frmJobM.mode = "NP";
 					frmJobM.parm1 = "OF";
 					frmJobM.parm2 = dsOrderForm;

@@ -11,8 +11,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Base;
 
 namespace RENRILIA.Cargo.WinCRM
@@ -38,7 +36,7 @@ namespace RENRILIA.Cargo.WinCRM
                 UGFeeIncome.UpdateData();
                 UGFeePayout.UpdateData();
 
-                frmFeeInput feeInputForm = new frmFeeInput();
+                dynamic feeInputForm = Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmFeeInput");
                 feeInputForm.coagentID = UCCustomer.Value;
 
                 // Only coagents that are neither customers nor shippers are taken from the shared

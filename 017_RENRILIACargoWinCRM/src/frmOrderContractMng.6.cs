@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.Common;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinTabControl;
 
 using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using LHHComLib;
@@ -32,7 +31,7 @@ namespace RENRILIA.Cargo.WinCRM
         //导入报价
         private void UBJobBalanceScheme_Click(object sender, EventArgs e)
         {
-            RENRILIA.Cargo.WinCargo.frmJobBalanceSchemeSelect frm = new RENRILIA.Cargo.WinCargo.frmJobBalanceSchemeSelect();
+            dynamic frm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmJobBalanceSchemeSelect");
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 // ShowDialog returned OK, so the selection form is expected to have an active row.
@@ -99,7 +98,7 @@ namespace RENRILIA.Cargo.WinCRM
         /// </summary>
         private void UBOrderNote_Click(object sender, System.EventArgs e)
         {
-            RENRILIA.Cargo.WinCargo.frmOrderNoteList frm = new RENRILIA.Cargo.WinCargo.frmOrderNoteList();
+            dynamic frm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmOrderNoteList");
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 object strMemo = frm.noteTmp;

@@ -9,8 +9,6 @@ using Infragistics.Win;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinFinance;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
 
@@ -19,12 +17,6 @@ namespace RENRILIA.Cargo.WinCRM
 {
     public partial class frmOrderContractMng : frmBasePrint2
     {
-        //收入费用表
-        public UltraGrid UGFeeIncome;
-        //支出费用表
-        public UltraGrid UGFeePayout;
-        public UltraTextEditor UTEOrderFormID;
-        private DataSet dsOrderFormBalance;
 
         /// <summary>
         /// Doubles single quotes so the value can sit inside a quoted SQL string literal. Null

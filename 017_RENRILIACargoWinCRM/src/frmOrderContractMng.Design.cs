@@ -9,10 +9,7 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinSysMng;
 
-using PELNENO.Framework.ComLib;
-using PELNENO.Framework.Common;
 
 namespace RENRILIA.Cargo.WinCRM
 {

@@ -195,7 +195,6 @@ namespace RENRILIA.Cargo.WinCRM
         protected UltraButton UEExport;
         private UltraLabel ultraLabel5;
         public UltraNumericEditor UNEExchangeRate;
-        private IContainer components = null;
 
         #endregion
 

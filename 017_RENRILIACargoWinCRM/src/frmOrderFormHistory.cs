@@ -26,6 +26,8 @@ namespace RENRILIA.Cargo.WinCRM
 		public string customerID;
 		public DataSet dsOrderForm = new OrderFormData();
 		public string orderFormID = "";
+		// The job catalog of the order forms listed: "General" (sea, the default) or "Air" (012 frmOrderFormAirMng sets it).
+		public string orderFormType = "General";
 
 		public frmOrderFormHistory()
 		{
@@ -577,7 +579,9 @@ namespace RENRILIA.Cargo.WinCRM
 			try
 			{
 				string safeCustomerID = (customerID == null) ? "" : customerID.Replace("'", "''");
-				this.dsOrderForm = WSLayer.GetOrderFormByCondition(" WHERE CustomerID='"+safeCustomerID+"' AND JobCatalogID='General'");
+				// No customer given (012's air copy button before a customer is chosen): all order forms of the catalog.
+				string customerCondition = safeCustomerID == "" ? "1=1" : "CustomerID='"+safeCustomerID+"'";
+				this.dsOrderForm = WSLayer.GetOrderFormByCondition(" WHERE "+customerCondition+" AND JobCatalogID='"+(orderFormType ?? "General").Replace("'", "''")+"'");
 
 				string city = "";
 

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinFinance;
 using RENRILIA.Cargo.Common.Data;
 
 namespace RENRILIA.Cargo.WinCRM

@@ -10,13 +10,10 @@ using Infragistics.Win.UltraWinTabControl;
 
 using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
-using PELNENOBase.WinDoMain;
 using RENRILIA.Base.ComLib;
 
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinFinance;
-using RENRILIA.Cargo.WinCargo;
 
 
 namespace RENRILIA.Cargo.WinCRM

@@ -14,7 +14,6 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo;
 using LHHComLib;
 
 namespace RENRILIA.Cargo.WinCRM
@@ -186,7 +185,7 @@ namespace RENRILIA.Cargo.WinCRM
                 {
                     // The job form receives this form's order datasets, and this form closes right
                     // after handing them over.
-                    frmJobMng frmJob = new frmJobMng();
+                    frmBaseMng frmJob = (frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmJobMng");
                     frmJob.mode = "NP";
                     frmJob.parm1 = "OF";
                     frmJob.parm2 = this.dsOrderForm;
@@ -212,7 +211,7 @@ namespace RENRILIA.Cargo.WinCRM
                 UGFeeIncome.UpdateData();
                 UGFeePayout.UpdateData();
 
-                frmFeeInput frm = new frmFeeInput();
+                dynamic frm = Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmFeeInput");
                 frm.coagentID = UCCustomer.Value;
                 // Payers are the coagents that are neither customers nor shippers, plus dsCoagent.
                 // The filtered rows land in a table named Coagent, which the view below reads.
@@ -323,7 +322,7 @@ namespace RENRILIA.Cargo.WinCRM
                     }
 
                     // 以 绑定作业编号 的状态, 打开 作业管理 的界面, 以查看被绑定的作业.
-                    frmJobMng frm1 = new frmJobMng();
+                    frmBaseMng frm1 = (frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmJobMng");
                     frm1.MdiParent = this.MdiParent;
                     frm1.mode = "BO";
                     frm1.parm4 = "OF";

@@ -13,8 +13,7 @@ using Infragistics.Win.Misc;
 using LHHComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinFinance;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 namespace RENRILIA.Cargo.WinCRM

@@ -9,11 +9,7 @@ namespace RENRILIA.Cargo.WinCRM
 {
     public partial class frmOrderFormMng : RENRILIA.Base.WinMain.frmBasePrint2
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-        private System.Data.DataSet dsOrderForm = null;
+        public System.Data.DataSet dsOrderForm = null;
         private System.Data.DataSet dsOrderFormBalance = null;
         private System.Data.DataSet dsEBooking = null;
         private System.Data.DataSet dsopportunity = null;

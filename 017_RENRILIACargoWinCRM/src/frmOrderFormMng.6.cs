@@ -11,7 +11,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Define.CodeTable;
 
 namespace RENRILIA.Cargo.WinCRM
 {

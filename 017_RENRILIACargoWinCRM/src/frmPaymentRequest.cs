@@ -6,7 +6,6 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Common.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 using System.Drawing.Drawing2D;
 using LHHComLib;

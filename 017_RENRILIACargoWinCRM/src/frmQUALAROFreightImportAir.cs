@@ -6,7 +6,6 @@ using LHHComLib;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
 using System.IO;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Base.ComLib;
 using System.Data.SqlClient;

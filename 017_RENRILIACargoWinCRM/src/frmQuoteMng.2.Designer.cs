@@ -1,7 +1,6 @@
 namespace RENRILIA.Cargo.WinCRM
 {
 	using System;
-	using RENRILIA.Cargo.WinFinance;
 	using System.Drawing;
 	using System.Windows.Forms;
     using System.ComponentModel;

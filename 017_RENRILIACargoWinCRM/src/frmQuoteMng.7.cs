@@ -11,8 +11,6 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinFinance;
 
 namespace RENRILIA.Cargo.WinCRM
 {

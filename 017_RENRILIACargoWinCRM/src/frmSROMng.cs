@@ -4,8 +4,6 @@ using PELNENOComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.WinMain;
-using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinFinance;
 using RENRILIA.Base.Common;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win;
@@ -160,14 +158,14 @@ namespace RENRILIA.Cargo.WinCRM
         /// The three container size combos and the three count editors share the suffixes 1 to 3.
         /// Adding a further container line means adding both fields with the next suffix.
         /// </summary>
-        public PELNENOComLib.ComboBoxHz2Py UCContainerSizeID1;
-        public PELNENOComLib.ComboBoxHz2Py UCContainerSizeID2;
+        public LHHComLib.ComboBoxHz2Py UCContainerSizeID1;
+        public LHHComLib.ComboBoxHz2Py UCContainerSizeID2;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNTContainerNumber2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel15;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNTContainerNumber1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel16;
         private Infragistics.Win.Misc.UltraLabel ultraLabel17;
-        public PELNENOComLib.ComboBoxHz2Py UCContainerSizeID3;
+        public LHHComLib.ComboBoxHz2Py UCContainerSizeID3;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNTContainerNumber3;
         /// <summary>
         /// These buttons are protected rather than private, so a form derived from this one can
@@ -186,13 +184,13 @@ namespace RENRILIA.Cargo.WinCRM
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEAgentContactFax;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEAgentContactTEL;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECarrierContactMobile;
-        public PELNENOComLib.ComboBoxHz2Py UCCarrierContact;
+        public LHHComLib.ComboBoxHz2Py UCCarrierContact;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECarrierContactMSN;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECarrierContactFax;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECarrierContactTEL;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperContactEMail;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperContactMobile;
-        public PELNENOComLib.ComboBoxHz2Py UCShipperContact;
+        public LHHComLib.ComboBoxHz2Py UCShipperContact;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperContactMSN;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperContactFax;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperContactTEL;
@@ -201,7 +199,7 @@ namespace RENRILIA.Cargo.WinCRM
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEAgentContactMSN;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeContactEMail;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeContactMobile;
-        public PELNENOComLib.ComboBoxHz2Py UCConsigneeContact;
+        public LHHComLib.ComboBoxHz2Py UCConsigneeContact;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeContactMSN;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeContactFax;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeContactTEL;
@@ -209,12 +207,12 @@ namespace RENRILIA.Cargo.WinCRM
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEReferenceNO;
         private Infragistics.Win.UltraWinGrid.UltraGrid UGLog;
-        public PELNENOComLib.ComboBoxHz2Py UCAgentContact;
+        public LHHComLib.ComboBoxHz2Py UCAgentContact;
         private System.Data.DataSet dsRO;
         private System.Data.DataSet dsROLog;
-        public PELNENOComLib.ComboBoxHz2Py UCAgent;
-        public PELNENOComLib.ComboBoxHz2Py UCCarrier;
-        public PELNENOComLib.ComboBoxHz2Py UCShipper;
+        public LHHComLib.ComboBoxHz2Py UCAgent;
+        public LHHComLib.ComboBoxHz2Py UCCarrier;
+        public LHHComLib.ComboBoxHz2Py UCShipper;
         private Infragistics.Win.Misc.UltraLabel ultraLabel18;
         private Infragistics.Win.UltraWinGrid.UltraCombo UCTransitMode;
         protected Infragistics.Win.Misc.UltraButton UBExport;
@@ -226,6 +224,6 @@ namespace RENRILIA.Cargo.WinCRM
         private Infragistics.Win.UltraWinGrid.UltraCombo UCDeliveryPlace;
         private Infragistics.Win.Misc.UltraLabel ultraLabel19;
         private Infragistics.Win.Misc.UltraLabel ultraLabel13;
-        public PELNENOComLib.ComboBoxHz2Py UCConsignee;
+        public LHHComLib.ComboBoxHz2Py UCConsignee;
     }
 }

@@ -6,8 +6,6 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinFinance;
-using RENRILIA.Cargo.WinCargo;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;

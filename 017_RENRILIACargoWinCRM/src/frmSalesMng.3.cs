@@ -9,8 +9,6 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinFinance;
 
 namespace RENRILIA.Cargo.WinCRM
 {

@@ -17,8 +17,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinFinance;
 
 
 namespace RENRILIA.Cargo.WinCRM 

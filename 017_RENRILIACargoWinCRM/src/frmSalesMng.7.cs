@@ -16,8 +16,6 @@ using Infragistics.Win.UltraWinChart;
 using PELNENOComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinFinance;
 using System.IO;
 
 

@@ -13,9 +13,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinListBar;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinDataSource;
-using Infragistics.UltraChart.Core.Primitives;
-using Infragistics.UltraChart.Data;
-using Infragistics.UltraChart.Shared.Events;
 using Infragistics.UltraChart.Resources.Appearance;
 using LHHComLib;
 #endregion

@@ -9,8 +9,6 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinFinance;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

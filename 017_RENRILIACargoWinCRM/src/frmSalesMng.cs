@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinChart;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using LHHComLib;
-using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinFinance;
 
 
 namespace RENRILIA.Cargo.WinCRM
@@ -50,6 +48,7 @@ namespace RENRILIA.Cargo.WinCRM
 		/// such component was added, which is why Dispose checks it.
 		/// </summary>
 		private System.ComponentModel.IContainer components;
+		public string mode;
 		private Infragistics.Win.Misc.UltraLabel UTL;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel14;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor UTESRegion3;

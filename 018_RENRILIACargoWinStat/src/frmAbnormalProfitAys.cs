@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo;
 
 namespace RENRILIA.Cargo.WinStat {
     /// <summary>
@@ -108,7 +107,7 @@ namespace RENRILIA.Cargo.WinStat {
                 try {
                     Cursor.Current=Cursors.WaitCursor;
                 
-                    frmJobMng fjm=new frmJobMng(); //作业管理
+                    RENRILIA.Base.WinMain.frmBaseMng fjm=(RENRILIA.Base.WinMain.frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll","RENRILIA.Cargo.WinCargo.frmJobMng"); //作业管理
                     // Sharing the MDI parent opens the job beside this screen rather than as a
                     // separate top-level window.
                     fjm.MdiParent=this.MdiParent;

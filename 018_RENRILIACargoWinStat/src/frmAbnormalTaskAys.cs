@@ -209,7 +209,7 @@ namespace RENRILIA.Cargo.WinStat
 			}
 			else
 			{
-				RENRILIA.Cargo.WinTask.frmTaskMng fm = new RENRILIA.Cargo.WinTask.frmTaskMng();
+				dynamic fm = Helper.CreateForm("RENRILIA.Cargo.WinTask.dll", "RENRILIA.Cargo.WinTask.frmTaskMng");
 				// The TaskID and TaskTypeID columns must be present in the returned table; a
 				// missing column or a null value in either throws here.
 				fm.id = UGList.ActiveRow.Cells["TaskID"].Value.ToString();

@@ -92,7 +92,7 @@ namespace RENRILIA.Cargo.WinStat
                     //设置光标样式
                     Cursor.Current = Cursors.WaitCursor;
                     //打开作业界面
-                    RENRILIA.Cargo.WinCargo.frmJobMng fm = new RENRILIA.Cargo.WinCargo.frmJobMng();
+                    RENRILIA.Base.WinMain.frmBaseMng fm = (RENRILIA.Base.WinMain.frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmJobMng");
                     // The job window is opened with mode "M" and the job number, as a child of the
                     // same MDI parent as this report.
                     fm.MdiParent = MdiParent;

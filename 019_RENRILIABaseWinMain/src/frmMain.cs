@@ -265,6 +265,13 @@ namespace RENRILIA.Base.WinMain
 		public void OpenModule(DataRow dr)
 		{
 			Form frm = Helper.CreateForm(GHelper.GetDBString(dr["DllName"]), GHelper.GetDBString(dr["ModuleName"]));
+			// A manage window (frmBaseMng) opened from the menu starts a new record, as its list's
+			// new button opens it (mode "N"); its SetDefaultValue knows only "N" and "M".
+			frmBaseMng mng = frm as frmBaseMng;
+			if (mng != null && string.IsNullOrEmpty(mng.mode))
+			{
+				mng.mode = "N";
+			}
 			if (frm.MaximizeBox && (frm.FormBorderStyle == FormBorderStyle.Sizable || frm.FormBorderStyle == FormBorderStyle.SizableToolWindow))
 			{
 				frm.MdiParent = this;

@@ -30,6 +30,8 @@ namespace RENRILIA.Cargo.DataAccess
 		private const string ISCONSIGNEE_PARM="@IsConsignee";
 		private const string ISAGENT_PARM="@IsAgent";
 		private const string ISCARRIER_PARM="@IsCarrier";
+		private const string ISSUPPLIER_PARM="@IsSupplier";
+		private const string ISCONSUMER_PARM="@IsConsumer";
 		private const string ISCARGO_PARM="@IsCargo";
 		private const string ISCUSTOMSBROKER_PARM="@IsCustomsBroker";
 		private const string ISTRUCK_PARM="@IsTruck";
@@ -195,6 +197,8 @@ namespace RENRILIA.Cargo.DataAccess
 				pc.Add(new SqlParameter(ISCONSIGNEE_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(ISAGENT_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(ISCARRIER_PARM, SqlDbType.Bit));
+				pc.Add(new SqlParameter(ISSUPPLIER_PARM, SqlDbType.Bit));
+				pc.Add(new SqlParameter(ISCONSUMER_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(ISCARGO_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(ISCUSTOMSBROKER_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(ISTRUCK_PARM, SqlDbType.Bit));
@@ -276,6 +280,8 @@ namespace RENRILIA.Cargo.DataAccess
 				pc[ISCONSIGNEE_PARM].SourceColumn="IsConsignee";
 				pc[ISAGENT_PARM].SourceColumn="IsAgent";
 				pc[ISCARRIER_PARM].SourceColumn="IsCarrier";
+				pc[ISSUPPLIER_PARM].SourceColumn="IsSupplier";
+				pc[ISCONSUMER_PARM].SourceColumn="IsConsumer";
 				pc[ISCARGO_PARM].SourceColumn="IsCargo";
 				pc[ISCUSTOMSBROKER_PARM].SourceColumn="IsCustomsBroker";
 				pc[ISTRUCK_PARM].SourceColumn="IsTruck";
@@ -363,6 +369,8 @@ namespace RENRILIA.Cargo.DataAccess
 				pc.Add(new SqlParameter(ISCONSIGNEE_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(ISAGENT_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(ISCARRIER_PARM, SqlDbType.Bit));
+				pc.Add(new SqlParameter(ISSUPPLIER_PARM, SqlDbType.Bit));
+				pc.Add(new SqlParameter(ISCONSUMER_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(ISCARGO_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(ISCUSTOMSBROKER_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(ISTRUCK_PARM, SqlDbType.Bit));
@@ -438,6 +446,8 @@ namespace RENRILIA.Cargo.DataAccess
 				pc[ISCONSIGNEE_PARM].SourceColumn="IsConsignee";
 				pc[ISAGENT_PARM].SourceColumn="IsAgent";
 				pc[ISCARRIER_PARM].SourceColumn="IsCarrier";
+				pc[ISSUPPLIER_PARM].SourceColumn="IsSupplier";
+				pc[ISCONSUMER_PARM].SourceColumn="IsConsumer";
 				pc[ISCARGO_PARM].SourceColumn="IsCargo";
 				pc[ISCUSTOMSBROKER_PARM].SourceColumn="IsCustomsBroker";
 				pc[ISTRUCK_PARM].SourceColumn="IsTruck";

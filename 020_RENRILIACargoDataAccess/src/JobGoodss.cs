@@ -47,6 +47,7 @@ namespace RENRILIA.Cargo.DataAccess
         private const string JOBBLFILECOLLECT_PARM = "@JobBLFileCollect";
         
         private const string PAOGROSSWEIGHT_PARM = "@PaoGrossWeight";
+        private const string DESDESIPACHERID_PARM = "@DesDesipacherID";
 		private const string CONDITION_PARM = "@Condition";
 
 		#endregion
@@ -170,6 +171,7 @@ namespace RENRILIA.Cargo.DataAccess
                 parameters.Add(new SqlParameter(AIRHIEGHT_PARM, SqlDbType.Int)); 
                 parameters.Add(new SqlParameter(JOBBLFILECOLLECT_PARM, SqlDbType.NVarChar, 1024)); 
                 parameters.Add(new SqlParameter(PAOGROSSWEIGHT_PARM, SqlDbType.Decimal)); 
+                parameters.Add(new SqlParameter(DESDESIPACHERID_PARM, SqlDbType.NVarChar, 50)); 
                  
                 parameters[JOBGOODSID_PARM].SourceColumn = "JobGoodsID"; 
                 parameters[JOBID_PARM].SourceColumn = "JobID"; 
@@ -201,6 +203,7 @@ namespace RENRILIA.Cargo.DataAccess
                 parameters[AIRHIEGHT_PARM].SourceColumn = "AirHieght"; 
                 parameters[JOBBLFILECOLLECT_PARM].SourceColumn = "JobBLFileCollect"; 
                 parameters[PAOGROSSWEIGHT_PARM].SourceColumn = "PaoGrossWeight"; 
+                parameters[DESDESIPACHERID_PARM].SourceColumn = "DesDesipacherID"; 
             } 
             
             return this.insertCommand;
@@ -245,6 +248,7 @@ namespace RENRILIA.Cargo.DataAccess
                 parameters.Add(new SqlParameter(AIRHIEGHT_PARM, SqlDbType.Int)); 
                 parameters.Add(new SqlParameter(JOBBLFILECOLLECT_PARM, SqlDbType.NVarChar, 1024)); 
                 parameters.Add(new SqlParameter(PAOGROSSWEIGHT_PARM, SqlDbType.Decimal)); 
+                parameters.Add(new SqlParameter(DESDESIPACHERID_PARM, SqlDbType.NVarChar, 50)); 
                  
                  
                 parameters[JOBGOODSID_PARM].SourceColumn = "JobGoodsID"; 
@@ -277,6 +281,7 @@ namespace RENRILIA.Cargo.DataAccess
                 parameters[AIRHIEGHT_PARM].SourceColumn = "AirHieght"; 
                 parameters[JOBBLFILECOLLECT_PARM].SourceColumn = "JobBLFileCollect"; 
                 parameters[PAOGROSSWEIGHT_PARM].SourceColumn = "PaoGrossWeight"; 
+                parameters[DESDESIPACHERID_PARM].SourceColumn = "DesDesipacherID"; 
                  
             } 
             

@@ -139,6 +139,23 @@ namespace RENRILIA.Cargo.DataAccess
 		private const string JINGYINDANWEI_PARM                = "@JingYinDanWei";
 		private const string MATOU_PARM                        = "@MaTou";
 		private const string BAOGUANFANGSHI_PARM               = "@BaoGuanFangShi";
+		private const string BAGNUMBER_PARM = "@BagNumber";
+		private const string RECEIVER_PARM = "@Receiver";
+		private const string SENDERCOUNTRY_PARM = "@SenderCountry";
+		private const string SHIPPERS_PARM = "@Shippers";
+		private const string COUNTRYDESTINNATION_PARM = "@CountryDestinnation";
+		private const string CUSTOMSTYPE_PARM = "@CustomsType";
+		private const string TRADEMETHOD_PARM = "@TradeMethod";
+		private const string WAYOFEXEMPTION_PARM = "@WayOfExemption";
+		private const string COMPANY_PARM = "@Company";
+		private const string BUSINESSNUMBER_PARM = "@BusinessNumber";
+		private const string NAMEOFBUSINESS_PARM = "@NameOfBusiness";
+		private const string LCLPINCAI_PARM = "@LCLPinCai";
+		private const string RATECHANGE_PARM = "@RateChange";
+		private const string EXPRESSSTATUSID_PARM = "@ExpressStatusID";
+		private const string CAIXIANXIANG_PARM = "@CaiXianXiang";
+		private const string CHINAACCESS_PARM = "@ChinaAccess";
+		private const string ZHONGZHUANQUDAOID_PARM = "@ZhongZhuanQuDaoID";
 
 		private const string CONDITION_PARM            = "@Condition";
 		#endregion
@@ -411,6 +428,23 @@ namespace RENRILIA.Cargo.DataAccess
 				p.Add(new SqlParameter(JINGYINDANWEI_PARM                	, SqlDbType.NVarChar,512));
 				p.Add(new SqlParameter(MATOU_PARM                        	, SqlDbType.NVarChar,256));
 				p.Add(new SqlParameter(BAOGUANFANGSHI_PARM               	, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(BAGNUMBER_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(RECEIVER_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(SENDERCOUNTRY_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(SHIPPERS_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(COUNTRYDESTINNATION_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(CUSTOMSTYPE_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(TRADEMETHOD_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(WAYOFEXEMPTION_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(COMPANY_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(BUSINESSNUMBER_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(NAMEOFBUSINESS_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(LCLPINCAI_PARM, SqlDbType.NVarChar,50));
+				p.Add(new SqlParameter(RATECHANGE_PARM, SqlDbType.Decimal));
+				p.Add(new SqlParameter(EXPRESSSTATUSID_PARM, SqlDbType.NVarChar,50));
+				p.Add(new SqlParameter(CAIXIANXIANG_PARM, SqlDbType.NVarChar,50));
+				p.Add(new SqlParameter(CHINAACCESS_PARM, SqlDbType.NVarChar,50));
+				p.Add(new SqlParameter(ZHONGZHUANQUDAOID_PARM, SqlDbType.NVarChar,50));
                 
                 // SourceColumn tells the adapter which DataRow column fills each parameter for
                 // every row it saves. A name that is missing from the "Job" table makes Update
@@ -540,6 +574,23 @@ namespace RENRILIA.Cargo.DataAccess
                 p[JINGYINDANWEI_PARM	             	 ].SourceColumn =  "JingYinDanWei";
                 p[MATOU_PARM	                     	 ].SourceColumn =  "MaTou";
                 p[BAOGUANFANGSHI_PARM	                 ].SourceColumn = "BaoGuanFangShi";
+                p[BAGNUMBER_PARM].SourceColumn = "BagNumber";
+                p[RECEIVER_PARM].SourceColumn = "Receiver";
+                p[SENDERCOUNTRY_PARM].SourceColumn = "SenderCountry";
+                p[SHIPPERS_PARM].SourceColumn = "Shippers";
+                p[COUNTRYDESTINNATION_PARM].SourceColumn = "CountryDestinnation";
+                p[CUSTOMSTYPE_PARM].SourceColumn = "CustomsType";
+                p[TRADEMETHOD_PARM].SourceColumn = "TradeMethod";
+                p[WAYOFEXEMPTION_PARM].SourceColumn = "WayOfExemption";
+                p[COMPANY_PARM].SourceColumn = "Company";
+                p[BUSINESSNUMBER_PARM].SourceColumn = "BusinessNumber";
+                p[NAMEOFBUSINESS_PARM].SourceColumn = "NameOfBusiness";
+                p[LCLPINCAI_PARM].SourceColumn = "LCLPinCai";
+                p[RATECHANGE_PARM].SourceColumn = "RateChange";
+                p[EXPRESSSTATUSID_PARM].SourceColumn = "ExpressStatusID";
+                p[CAIXIANXIANG_PARM].SourceColumn = "CaiXianXiang";
+                p[CHINAACCESS_PARM].SourceColumn = "ChinaAccess";
+                p[ZHONGZHUANQUDAOID_PARM].SourceColumn = "ZhongZhuanQuDaoID";
 			}
 			return insertCommand;
 		}
@@ -685,6 +736,23 @@ namespace RENRILIA.Cargo.DataAccess
 				p.Add(new SqlParameter(JINGYINDANWEI_PARM                	, SqlDbType.NVarChar,512));
 				p.Add(new SqlParameter(MATOU_PARM                        	, SqlDbType.NVarChar,256));
 				p.Add(new SqlParameter(BAOGUANFANGSHI_PARM               	, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(BAGNUMBER_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(RECEIVER_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(SENDERCOUNTRY_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(SHIPPERS_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(COUNTRYDESTINNATION_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(CUSTOMSTYPE_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(TRADEMETHOD_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(WAYOFEXEMPTION_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(COMPANY_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(BUSINESSNUMBER_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(NAMEOFBUSINESS_PARM, SqlDbType.NVarChar,256));
+				p.Add(new SqlParameter(LCLPINCAI_PARM, SqlDbType.NVarChar,50));
+				p.Add(new SqlParameter(RATECHANGE_PARM, SqlDbType.Decimal));
+				p.Add(new SqlParameter(EXPRESSSTATUSID_PARM, SqlDbType.NVarChar,50));
+				p.Add(new SqlParameter(CAIXIANXIANG_PARM, SqlDbType.NVarChar,50));
+				p.Add(new SqlParameter(CHINAACCESS_PARM, SqlDbType.NVarChar,50));
+				p.Add(new SqlParameter(ZHONGZHUANQUDAOID_PARM, SqlDbType.NVarChar,50));
                 
                 // The column names must match the "Job" table in the DataSet passed to UpdateJob,
                 // or the adapter cannot read the row values.
@@ -812,6 +880,23 @@ namespace RENRILIA.Cargo.DataAccess
                 p[JINGYINDANWEI_PARM	             	 ].SourceColumn =  "JingYinDanWei";
                 p[MATOU_PARM	                     	 ].SourceColumn =  "MaTou";
                 p[BAOGUANFANGSHI_PARM	                 ].SourceColumn = "BaoGuanFangShi";
+                p[BAGNUMBER_PARM].SourceColumn = "BagNumber";
+                p[RECEIVER_PARM].SourceColumn = "Receiver";
+                p[SENDERCOUNTRY_PARM].SourceColumn = "SenderCountry";
+                p[SHIPPERS_PARM].SourceColumn = "Shippers";
+                p[COUNTRYDESTINNATION_PARM].SourceColumn = "CountryDestinnation";
+                p[CUSTOMSTYPE_PARM].SourceColumn = "CustomsType";
+                p[TRADEMETHOD_PARM].SourceColumn = "TradeMethod";
+                p[WAYOFEXEMPTION_PARM].SourceColumn = "WayOfExemption";
+                p[COMPANY_PARM].SourceColumn = "Company";
+                p[BUSINESSNUMBER_PARM].SourceColumn = "BusinessNumber";
+                p[NAMEOFBUSINESS_PARM].SourceColumn = "NameOfBusiness";
+                p[LCLPINCAI_PARM].SourceColumn = "LCLPinCai";
+                p[RATECHANGE_PARM].SourceColumn = "RateChange";
+                p[EXPRESSSTATUSID_PARM].SourceColumn = "ExpressStatusID";
+                p[CAIXIANXIANG_PARM].SourceColumn = "CaiXianXiang";
+                p[CHINAACCESS_PARM].SourceColumn = "ChinaAccess";
+                p[ZHONGZHUANQUDAOID_PARM].SourceColumn = "ZhongZhuanQuDaoID";
 			}
 			return updateCommand;
 		}

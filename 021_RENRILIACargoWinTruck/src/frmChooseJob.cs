@@ -2354,7 +2354,7 @@ namespace RENRILIA.Cargo.WinTruck
 				{
 
 
-					frmWuLiuTruckJobMng frmTemp = new frmWuLiuTruckJobMng();
+					frmBaseMng frmTemp = (frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinWuLiu.dll", "RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng");
 
 					frmTemp.mode = "V";
 

@@ -15,7 +15,6 @@ using System.Data;
 using RENRILIA.Cargo.WinSysMng;
 using C1.Win.C1Sizer;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinInventory;
 using RENRILIA.Base.ComLib;
 
 

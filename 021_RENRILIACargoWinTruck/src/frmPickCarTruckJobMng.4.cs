@@ -18,24 +18,6 @@ namespace RENRILIA.Cargo.WinTruck
 {
     public partial class frmPickCarTruckJobMng : RENRILIA.Base.Base.frmBaseMng
     {
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGJobLog;
-
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGFeePayout;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGFeeIncome;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGGoods;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGCustom;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGTruckList;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGJobFile1;
-
-        public JobBalanceInfoData dsJobBalanceInfo;
-        public FileComentData dsFile;
-        public JobLogData dsJobLog;
-        public TruckCustomBorkenData dsTruckCustomBorken;
-        public JobGoodsData dsJobGoods;
-        public DataView viewBalanceIncome;
-        public DataView viewBalancePayout;
-        public DataSet dsPickTruck;
-
         #region InitUltraGrid
 
         /// <summary>

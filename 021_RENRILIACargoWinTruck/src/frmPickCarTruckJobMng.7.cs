@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinTabControl;
 using C1.Win.C1Sizer;
 using Infragistics.Win.Misc;
@@ -353,7 +354,7 @@ namespace RENRILIA.Cargo.WinTruck
                     Common.Data.CoagentContactData dsContact = WSLayer.GetCoagentContactByCoagentID(CoagentID);
                     if (dsContact != null && dsContact.Tables.Count > 0 && dsContact.Tables[0].Rows.Count > 0)
                     {
-                        DataRow[] drs = dsContact.Tables[CoagentContactData.M_SZTABLENAME].Select("ISNULL(IsDefault,0)=1");
+                        DataRow[] drs = dsContact.Tables[CoagentContactData.COAGENTCONTACT_TABLE].Select("ISNULL(IsDefault,0)=1");
                         if (drs.Length == 1)
                         {
                             this.UCCustomBorkenName.Text = GHelper.GetDBString(drs[0]["ContactName"]);
@@ -418,29 +419,29 @@ namespace RENRILIA.Cargo.WinTruck
                 }
 
                 this.dsTruckCustomBorken = new TruckCustomBorkenData();
-                DataRow dr = this.dsTruckCustomBorken.Tables[TruckCustomBorkenData.M_SZTABLENAME].NewRow();
+                DataRow dr = this.dsTruckCustomBorken.Tables[TruckCustomBorkenData.TRUCKCUSTOMBORKEN_TABLE].NewRow();
 
-                this.dsTruckCustomBorken.Tables[TruckCustomBorkenData.M_SZTABLENAME].Rows.Add(dr);
+                this.dsTruckCustomBorken.Tables[TruckCustomBorkenData.TRUCKCUSTOMBORKEN_TABLE].Rows.Add(dr);
 
-                dr[TruckCustomBorkenData.COL_CUSTOMERBORKENID] = Helper.GetControlValue(UCCustomBorkenID);
-                dr[TruckCustomBorkenData.COL_CUSTOMNO] = Helper.GetControlValue(UTECustomBillNo);
-                dr[TruckCustomBorkenData.COL_CUSTOMDATE] = Helper.GetControlValue(UDTECustomsDate);
-                dr[TruckCustomBorkenData.COL_TRUCKJOBID] = Helper.GetControlValue(UTEJobID);
-                dr[TruckCustomBorkenData.COL_CUSTOMSHIPPERINFO] = Helper.GetControlValue(UTECustomsCompany);
-                dr[TruckCustomBorkenData.COL_CUSTOMCONTAINERINFO] = Helper.GetControlValue(UTECustomBorkenPieces);
-                dr[TruckCustomBorkenData.COL_CUSTOMVOLUME] = Helper.GetControlValue(UTECustomBorkenGrossWeight);
-                dr[TruckCustomBorkenData.COL_CUSTOMISTUISHUI] = Helper.GetControlValue(UOSNumberManner);
-                dr[TruckCustomBorkenData.COL_CUSTOMVALUE] = Helper.GetControlValue(UTECustomBorkenMeasurement);
-                dr[TruckCustomBorkenData.COL_CUSTOMTUISHUIADD] = Helper.GetControlValue(UTETuiSuiAddress);
-                dr[TruckCustomBorkenData.COL_MEMO] = Helper.GetControlValue(UTECustomMemoInfo);
-                dr[TruckCustomBorkenData.COL_CUSTOMCLOSEDATE] = Helper.GetControlValue(UDTECustomsCloseDate);
-                dr[TruckCustomBorkenData.COL_CUSTOMCLOSEFXDATE] = Helper.GetControlValue(UDTECustomsCloseFXDate);
-                dr[TruckCustomBorkenData.COL_CUSTOMERBORKENNAME] = Helper.GetControlValue(UCCustomBorkenName);
-                dr[TruckCustomBorkenData.COL_CUSTOMERBORKENTEL] = Helper.GetControlValue(UCCustomBorkenTel);
-                dr[TruckCustomBorkenData.COL_HEXIAONUMBER] = Helper.GetControlValue(UTEHeXiaoNumber);
-                dr[TruckCustomBorkenData.COL_CHUKOUSITE] = Helper.GetControlValue(UTEChuKouSite);
-                dr[TruckCustomBorkenData.COL_CREATOR] = Helper.operatorID;
-                dr[TruckCustomBorkenData.COL_CREATETIME] = Helper.GetSysTime();
+                dr[TruckCustomBorkenData.CUSTOMERBORKENID_FIELD] = Helper.GetControlValue(UCCustomBorkenID);
+                dr[TruckCustomBorkenData.CUSTOMNO_FIELD] = Helper.GetControlValue(UTECustomBillNo);
+                dr[TruckCustomBorkenData.CUSTOMDATE_FIELD] = Helper.GetControlValue(UDTECustomsDate);
+                dr[TruckCustomBorkenData.TRUCKJOBID_FIELD] = Helper.GetControlValue(UTEJobID);
+                dr[TruckCustomBorkenData.CUSTOMSHIPPERINFO_FIELD] = Helper.GetControlValue(UTECustomsCompany);
+                dr[TruckCustomBorkenData.CUSTOMCONTAINERINFO_FIELD] = Helper.GetControlValue(UTECustomBorkenPieces);
+                dr[TruckCustomBorkenData.CUSTOMVOLUME_FIELD] = Helper.GetControlValue(UTECustomBorkenGrossWeight);
+                dr[TruckCustomBorkenData.CUSTOMISTUISHUI_FIELD] = Helper.GetControlValue(UOSNumberManner);
+                dr[TruckCustomBorkenData.CUSTOMVALUE_FIELD] = Helper.GetControlValue(UTECustomBorkenMeasurement);
+                dr[TruckCustomBorkenData.CUSTOMTUISHUIADD_FIELD] = Helper.GetControlValue(UTETuiSuiAddress);
+                dr[TruckCustomBorkenData.MEMO_FIELD] = Helper.GetControlValue(UTECustomMemoInfo);
+                dr[TruckCustomBorkenData.CUSTOMCLOSEDATE_FIELD] = Helper.GetControlValue(UDTECustomsCloseDate);
+                dr[TruckCustomBorkenData.CUSTOMCLOSEFXDATE_FIELD] = Helper.GetControlValue(UDTECustomsCloseFXDate);
+                dr[TruckCustomBorkenData.CUSTOMERBORKENNAME_FIELD] = Helper.GetControlValue(UCCustomBorkenName);
+                dr[TruckCustomBorkenData.CUSTOMERBORKENTEL_FIELD] = Helper.GetControlValue(UCCustomBorkenTel);
+                dr[TruckCustomBorkenData.HEXIAONUMBER_FIELD] = Helper.GetControlValue(UTEHeXiaoNumber);
+                dr[TruckCustomBorkenData.CHUKOUSITE_FIELD] = Helper.GetControlValue(UTEChuKouSite);
+                dr[TruckCustomBorkenData.CREATOR_FIELD] = Helper.operatorID;
+                dr[TruckCustomBorkenData.CREATETIME_FIELD] = Helper.GetSysTime();
 
                 bool bSave = WSLayer.SaveTruckCustomBorken(ref this.dsTruckCustomBorken);
 
@@ -488,27 +489,27 @@ namespace RENRILIA.Cargo.WinTruck
                     return;
                 }
 
-                DataRow[] drs = this.dsTruckCustomBorken.Tables[TruckCustomBorkenData.M_SZTABLENAME].Select(TruckCustomBorkenData.COL_TRUCKCUSTOMBORKENID + " = '" + GHelper.GetDBString(this.UTECustomBorkenID.Text) + "'");
+                DataRow[] drs = this.dsTruckCustomBorken.Tables[TruckCustomBorkenData.TRUCKCUSTOMBORKEN_TABLE].Select(TruckCustomBorkenData.TRUCKCUSTOMBORKENID_FIELD + " = '" + GHelper.GetDBString(this.UTECustomBorkenID.Text) + "'");
 
                 if (drs.Length == 1)
                 {
-                    drs[0][TruckCustomBorkenData.COL_CUSTOMERBORKENID] = Helper.GetControlValue(UCCustomBorkenID);
-                    drs[0][TruckCustomBorkenData.COL_CUSTOMNO] = Helper.GetControlValue(UTECustomBillNo);
-                    drs[0][TruckCustomBorkenData.COL_CUSTOMDATE] = Helper.GetControlValue(UDTECustomsDate);
-                    drs[0][TruckCustomBorkenData.COL_TRUCKJOBID] = Helper.GetControlValue(UTEJobID);
-                    drs[0][TruckCustomBorkenData.COL_CUSTOMSHIPPERINFO] = Helper.GetControlValue(UTECustomsCompany);
-                    drs[0][TruckCustomBorkenData.COL_CUSTOMCONTAINERINFO] = Helper.GetControlValue(UTECustomBorkenPieces);
-                    drs[0][TruckCustomBorkenData.COL_CUSTOMVOLUME] = Helper.GetControlValue(UTECustomBorkenGrossWeight);
-                    drs[0][TruckCustomBorkenData.COL_CUSTOMISTUISHUI] = Helper.GetControlValue(UOSNumberManner);
-                    drs[0][TruckCustomBorkenData.COL_CUSTOMVALUE] = Helper.GetControlValue(UTECustomBorkenMeasurement);
-                    drs[0][TruckCustomBorkenData.COL_CUSTOMTUISHUIADD] = Helper.GetControlValue(UTETuiSuiAddress);
-                    drs[0][TruckCustomBorkenData.COL_MEMO] = Helper.GetControlValue(UTECustomMemoInfo);
-                    drs[0][TruckCustomBorkenData.COL_CUSTOMCLOSEDATE] = Helper.GetControlValue(UDTECustomsCloseDate);
-                    drs[0][TruckCustomBorkenData.COL_CUSTOMCLOSEFXDATE] = Helper.GetControlValue(UDTECustomsCloseFXDate);
-                    drs[0][TruckCustomBorkenData.COL_CUSTOMERBORKENNAME] = Helper.GetControlValue(UCCustomBorkenName);
-                    drs[0][TruckCustomBorkenData.COL_CUSTOMERBORKENTEL] = Helper.GetControlValue(UCCustomBorkenTel);
-                    drs[0][TruckCustomBorkenData.COL_HEXIAONUMBER] = Helper.GetControlValue(UTEHeXiaoNumber);
-                    drs[0][TruckCustomBorkenData.COL_CHUKOUSITE] = Helper.GetControlValue(UTEChuKouSite);
+                    drs[0][TruckCustomBorkenData.CUSTOMERBORKENID_FIELD] = Helper.GetControlValue(UCCustomBorkenID);
+                    drs[0][TruckCustomBorkenData.CUSTOMNO_FIELD] = Helper.GetControlValue(UTECustomBillNo);
+                    drs[0][TruckCustomBorkenData.CUSTOMDATE_FIELD] = Helper.GetControlValue(UDTECustomsDate);
+                    drs[0][TruckCustomBorkenData.TRUCKJOBID_FIELD] = Helper.GetControlValue(UTEJobID);
+                    drs[0][TruckCustomBorkenData.CUSTOMSHIPPERINFO_FIELD] = Helper.GetControlValue(UTECustomsCompany);
+                    drs[0][TruckCustomBorkenData.CUSTOMCONTAINERINFO_FIELD] = Helper.GetControlValue(UTECustomBorkenPieces);
+                    drs[0][TruckCustomBorkenData.CUSTOMVOLUME_FIELD] = Helper.GetControlValue(UTECustomBorkenGrossWeight);
+                    drs[0][TruckCustomBorkenData.CUSTOMISTUISHUI_FIELD] = Helper.GetControlValue(UOSNumberManner);
+                    drs[0][TruckCustomBorkenData.CUSTOMVALUE_FIELD] = Helper.GetControlValue(UTECustomBorkenMeasurement);
+                    drs[0][TruckCustomBorkenData.CUSTOMTUISHUIADD_FIELD] = Helper.GetControlValue(UTETuiSuiAddress);
+                    drs[0][TruckCustomBorkenData.MEMO_FIELD] = Helper.GetControlValue(UTECustomMemoInfo);
+                    drs[0][TruckCustomBorkenData.CUSTOMCLOSEDATE_FIELD] = Helper.GetControlValue(UDTECustomsCloseDate);
+                    drs[0][TruckCustomBorkenData.CUSTOMCLOSEFXDATE_FIELD] = Helper.GetControlValue(UDTECustomsCloseFXDate);
+                    drs[0][TruckCustomBorkenData.CUSTOMERBORKENNAME_FIELD] = Helper.GetControlValue(UCCustomBorkenName);
+                    drs[0][TruckCustomBorkenData.CUSTOMERBORKENTEL_FIELD] = Helper.GetControlValue(UCCustomBorkenTel);
+                    drs[0][TruckCustomBorkenData.HEXIAONUMBER_FIELD] = Helper.GetControlValue(UTEHeXiaoNumber);
+                    drs[0][TruckCustomBorkenData.CHUKOUSITE_FIELD] = Helper.GetControlValue(UTEChuKouSite);
 
                     bool bSave = WSLayer.SaveTruckCustomBorken(ref this.dsTruckCustomBorken);
 
@@ -535,7 +536,7 @@ namespace RENRILIA.Cargo.WinTruck
             {
                 if (this.UGCustom.ActiveRow != null && !(this.UGCustom.ActiveRow is Infragistics.Win.UltraWinGrid.UltraGridGroupByRow))
                 {
-                    string sCusID = this.UGCustom.ActiveRow.Cells[TruckCustomBorkenData.COL_TRUCKCUSTOMBORKENID].Value.ToString();
+                    string sCusID = this.UGCustom.ActiveRow.Cells[TruckCustomBorkenData.TRUCKCUSTOMBORKENID_FIELD].Value.ToString();
                     if (sCusID != "")
                     {
                         if (WSLayer.DisableTruckCustomBorken(sCusID))

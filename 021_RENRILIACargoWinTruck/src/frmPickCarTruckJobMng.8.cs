@@ -9,11 +9,9 @@ using RENRILIA.Base;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Cargo.Common.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinInventory;
 using Infragistics.Win.UltraWinGrid;
 
 namespace RENRILIA.Cargo.WinTruck
@@ -324,7 +322,7 @@ namespace RENRILIA.Cargo.WinTruck
             {
                 if (this.UGTruckList.ActiveRow != null)
                 {
-                    frmWuLiuTruckJobMng frm = new frmWuLiuTruckJobMng();
+                    frmBaseMng frm = (frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinWuLiu.dll", "RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng");
                     // Mode V opens the truck job for viewing. It is shown modeless, so this form
                     // stays usable.
                     frm.mode = "V";

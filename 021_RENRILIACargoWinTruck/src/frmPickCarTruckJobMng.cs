@@ -12,10 +12,8 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Base.ComLib.Process;
 using RENRILIA.Base.ComLib.UserControls;
 using System.Data;
-using RENRILIA.Base.ComLib.Print;
 
 namespace RENRILIA.Cargo.WinTruck
 {
@@ -361,12 +359,6 @@ namespace RENRILIA.Cargo.WinTruck
         /// </summary>
         public RENRILIA.Base.Common.Data.IDData dsID;
         public DataSet dsVAccount;
-
-        /// <summary>
-        /// Components that are not child controls are disposed only through this container, because
-        /// disposing the form's control tree does not reach them.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
 
         /// <summary>
         /// Disposing is true only on an explicit Dispose call, not from the finalizer, so the

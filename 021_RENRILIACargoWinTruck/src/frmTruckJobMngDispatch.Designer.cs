@@ -56,11 +56,11 @@ namespace RENRILIA.Cargo.WinTruck
         private Infragistics.Win.Misc.UltraLabel ultraLabel24;
         private Infragistics.Win.Misc.UltraLabel ultraLabel26;
         private Infragistics.Win.Misc.UltraLabel ultraLabel27;
-        public PELNENOComLib.ComboBoxHz2Py UCADCustomsNo;
-        public PELNENOComLib.ComboBoxHz2Py UCADICCardNo;
-        public PELNENOComLib.ComboBoxHz2Py UCADTruckFrameworkNo;
-        public PELNENOComLib.ComboBoxHz2Py UCADTruckNumber;
-        public PELNENOComLib.ComboBoxHz2Py UCADHKTruckNumber;
+        public LHHComLib.ComboBoxHz2Py UCADCustomsNo;
+        public LHHComLib.ComboBoxHz2Py UCADICCardNo;
+        public LHHComLib.ComboBoxHz2Py UCADTruckFrameworkNo;
+        public LHHComLib.ComboBoxHz2Py UCADTruckNumber;
+        public LHHComLib.ComboBoxHz2Py UCADHKTruckNumber;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEADVIASite;
         private Infragistics.Win.Misc.UltraLabel ultraLabel29;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEADSixRelateNo;
@@ -76,7 +76,7 @@ namespace RENRILIA.Cargo.WinTruck
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
         private RENRILIA.Cargo.ComLib.UserControls.UCJobContact UCJobContactTrucker;
         private Infragistics.Win.Misc.UltraButton UBExportExcel;
-        public PELNENOComLib.ComboBoxHz2Py UCSelectTrucker;
+        public LHHComLib.ComboBoxHz2Py UCSelectTrucker;
         private RENRILIA.Cargo.Common.Data.JHTruckJobGoodsData dsJHTruckJobGoods;
         private RENRILIA.Cargo.Common.Data.JobTruckData dsJobTruck;
         private RENRILIA.Cargo.Common.Data.JobTruckPickInfoData dsJobTruckPickInfo;

@@ -20,7 +20,6 @@ namespace RENRILIA.Cargo.WinTruck
 {
     public partial class frmTruckJobMngDispatch : frmBaseMng
     {
-        private IContainer components = null;
         /// <summary>
         /// InitControl reads this during Load to enable or disable UBSave, so set it before the
         /// form is shown.
@@ -35,6 +34,8 @@ namespace RENRILIA.Cargo.WinTruck
 
         private void frmJobMngDispatch_Load(object sender, EventArgs e)
         {
+            // Opened from the menu, the screen has no mode: it starts a new one.
+            if (mode == null || mode == "") mode = "N";
             // isLoading stays true while the controls are built and filled, so change handlers
             // that check it can skip work meant for user edits.
             isLoading = true;

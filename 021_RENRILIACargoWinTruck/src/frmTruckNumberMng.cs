@@ -21,6 +21,8 @@ namespace RENRILIA.Cargo.WinTruck
         }
         private void frmTruckNumberMng_Load(object sender, EventArgs e)
         {
+            // Opened from the menu, the screen has no mode: it starts a new one.
+            if (mode == null || mode == "") mode = "N";
             isLoading = true;
             // Lists and select sources are bound before SetDefaultValue so that values loaded in M
             // mode can match their items.

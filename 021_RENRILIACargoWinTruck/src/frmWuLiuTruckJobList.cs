@@ -135,7 +135,7 @@ namespace RENRILIA.Cargo.WinTruck
                 frmWuLiuTruckNew frm = new frmWuLiuTruckNew();
                 if(DialogResult.OK == frm.ShowDialog())
                 {
-                    frmWuLiuTruckJobMng frmchild = new frmWuLiuTruckJobMng();                   
+                    dynamic frmchild = Helper.CreateForm("RENRILIA.Cargo.WinWuLiu.dll", "RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng");                   
                     // The editor calls Fefresh with the job id after saving, so only that row in
                     // this list is refreshed.
                     frmchild.DataChanged +=    new frmBaseMng.DataChangedEventHandler(this.Fefresh);                
@@ -147,13 +147,6 @@ namespace RENRILIA.Cargo.WinTruck
                     frmchild.UCLineChioce.Value = frm.UCLineChioce.Value;
                     frmchild.UCServiceType.Value = frm.UCServiceType.Value;
                     frmchild.orderTypeTmp = Helper.GetDBString(frm.UCOrderType.Value);
-                    frmchild.lineUp = Helper.GetDBString(frm.UCLineChioce.Value);
-                    // serviceUp is set only for these two line choices. For any other line it
-                    // keeps the editor's default.
-                    if(GHelper.GetDBString(frm.UCLineChioce.Value).Equals("CT000697") ||GHelper.GetDBString(frm.UCLineChioce.Value).Equals("CT000699"))
-                    {
-                        frmchild.serviceUp = Helper.GetDBString(frm.UCServiceType.Value);
-                    }
                                 
                     frmchild.Show();   
                 }
@@ -297,7 +290,7 @@ namespace RENRILIA.Cargo.WinTruck
                         // three settings from TruckJob.
                         if(GHelper.GetDBBool(this.UGList.ActiveRow.Cells["IsPickTruck"].Value)==false)
                         {
-                            frmWuLiuTruckJobMng frmchild = new frmWuLiuTruckJobMng();                   
+                            dynamic frmchild = Helper.CreateForm("RENRILIA.Cargo.WinWuLiu.dll", "RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng");                   
                             frmchild.DataChanged +=    new frmBaseMng.DataChangedEventHandler(this.Fefresh);               
                             frmchild.MdiParent = this.MdiParent;	
                             frmchild.mode ="M";
@@ -322,8 +315,6 @@ namespace RENRILIA.Cargo.WinTruck
                             // The editor receives the stored values twice: once as control values
                             // and once in its own fields.
                             frmchild.orderTypeTmp = strorderType;  
-                            frmchild.lineUp = strlineChioce;  
-                            frmchild.serviceUp = strserviceType;
                             frmchild.Show();  
                         }
                         else

@@ -12,7 +12,6 @@ using RENRILIA.Base.Common;
 using LHHComLib;
 using System.Collections.Generic;
 using System.Collections;
-using RENRILIA.Cargo.WinInventory;
 
 namespace RENRILIA.Cargo.WinTruck 
 {
@@ -1158,6 +1157,8 @@ namespace RENRILIA.Cargo.WinTruck
 
 		private void frmWuLiuTruckJobTruckMng_Load(object sender, System.EventArgs e)
 		{
+			// Opened from the menu, the screen has no mode: it starts a new one.
+			if (mode == null || mode == "") mode = "N";
 			// isLoading stays true while controls are bound and filled, so UCTruckID_Leave ignores
 			// focus changes during loading and does not query contacts or open the contact picker.
 			this.isLoading = true ;

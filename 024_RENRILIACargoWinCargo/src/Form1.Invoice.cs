@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 

@@ -6,18 +6,13 @@ using System.Linq;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.Control;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.ComLib.Control;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using RENRILIA.Cargo.Base;
 using Infragistics.Win.UltraWinEditors;
-using RENRILIA.Cargo.Data;
-using RENRILIA.Cargo.WinTask;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinSysMng;
 
 
 namespace RENRILIA.Cargo.WinCargo
@@ -252,7 +247,7 @@ namespace RENRILIA.Cargo.WinCargo
                     // ID does nothing and shows no message.
                     if (sourid.StartsWith("OF"))
                     {
-                        frmOrderFormMng frm = new frmOrderFormMng();
+                        RENRILIA.Base.WinMain.frmBasePrint2 frm = (RENRILIA.Base.WinMain.frmBasePrint2)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCRM.dll", "RENRILIA.Cargo.WinCRM.frmOrderFormMng");
                         frm.MdiParent = this.MdiParent;
                         frm.mode = "M";
                         frm.id = sourid;

@@ -14,7 +14,6 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCRM;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
-using RENRILIA.Cargo.WinSysMng;
 
 namespace RENRILIA.Cargo.WinCargo {
 	public partial class frmJobRailwayMng : frmBaseMng {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using PELNENO.Office.MSExcel;
 
 
 using RENRILIA.Base.Base;
@@ -13,7 +12,6 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Special.Common;
 
-using RENRILIA.Cargo.WinCargoAir;
 
 
 namespace RENRILIA.Cargo.WinCargo

@@ -10,12 +10,11 @@ using RENRILIA.Special.Base;
 using RENRILIA.Special.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Data.DataSetDefTableAdapters;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinCargoAir;
 using LHHComLib;
 using System.IO;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

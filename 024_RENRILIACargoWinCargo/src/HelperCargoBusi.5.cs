@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using PELNENO.Base;
-using PELNENO.UI;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;

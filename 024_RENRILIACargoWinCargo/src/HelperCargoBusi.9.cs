@@ -4,7 +4,6 @@ namespace RENRILIA.Cargo.WinCargo
 	using RENRILIA.Base.Common;
 	using RENRILIA.Cargo.Base;
 	using RENRILIA.Cargo.ComLib;
-	using RENRILIA.Cargo.WinCargoAir;
 	using RENRILIA.Special.Base;
 	using Infragistics.Win.UltraWinGrid;
 	using PELNENOComLib;
@@ -16,6 +15,8 @@ namespace RENRILIA.Cargo.WinCargo
 	using System.Drawing;
 	using System.Windows.Forms;
 	using Exception = System.Exception;
+	using BHelper = RENRILIA.Special.Base.BHelper;
+	using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 	public partial class HelperCargoBusi
 	{
@@ -249,7 +250,7 @@ namespace RENRILIA.Cargo.WinCargo
 					
 					// The copy runs before the flag is set, so the form learns that BL data was
 					// copied only after its fields are filled.
-					HelperCargo.SetCopyJobWelviRexData(form.jobID, form.UCEIsCopyBL.Checked,form.UCEIsCopyBalance.Checked,owner);
+					HelperCargoBusi.SetCopyJobWelviRexData(form.jobID, form.UCEIsCopyBL.Checked,form.UCEIsCopyBalance.Checked,owner);
 
 					if (form.UCEIsCopyBL.Checked)
 					{
@@ -276,7 +277,7 @@ namespace RENRILIA.Cargo.WinCargo
 				{
 					// The BL checkbox does not change what is copied here; it only sets the
 					// owner's flag.
-					HelperCargo.SetCopyFeeWelviRexData(form.jobID, form.UCEIsCopyBalance.Checked, owner);
+					HelperCargoBusi.SetCopyFeeWelviRexData(form.jobID, form.UCEIsCopyBalance.Checked, owner);
 					if (form.UCEIsCopyBL.Checked)
 					{
 						owner.IsNewCopyedWithBL = true;
@@ -317,7 +318,7 @@ namespace RENRILIA.Cargo.WinCargo
 					// isLoading is raised while rows change, so form handlers can tell
 					// programmatic edits apart. It is lowered before the controls are refreshed.
 					owner.isLoading = true;
-					HelperCargo.SetDataSetValue1(owner);
+					HelperCargoBusi.SetDataSetValue1(owner);
 
 
 					// Assumes the source job and the current form each have exactly one job row at
@@ -368,9 +369,9 @@ namespace RENRILIA.Cargo.WinCargo
 				}
 
 
-				HelperCargo.SetControlsValue1(owner);
-				HelperCargo.LoadUGFeeWelviRex(owner);
-				HelperCargo.LoadUGInvoiceWelviRex(owner);
+				HelperCargoBusi.SetControlsValue1(owner);
+				HelperCargoBusi.LoadUGFeeWelviRex(owner);
+				HelperCargoBusi.LoadUGInvoiceWelviRex(owner);
 			}
 			catch (Exception ex)
 			{
@@ -420,9 +421,9 @@ namespace RENRILIA.Cargo.WinCargo
 				}
 
 
-				HelperCargo.SetControlsValue1(owner);
-				HelperCargo.LoadUGFeeWelviRex(owner);
-				HelperCargo.LoadUGInvoiceWelviRex(owner);
+				HelperCargoBusi.SetControlsValue1(owner);
+				HelperCargoBusi.LoadUGFeeWelviRex(owner);
+				HelperCargoBusi.LoadUGInvoiceWelviRex(owner);
 			}
 			catch (Exception ex)
 			{
@@ -594,7 +595,7 @@ namespace RENRILIA.Cargo.WinCargo
 
 				// The account-based profit is shown in red when it is zero or negative, and in
 				// black only when it is above zero.
-				decimal exAmount = HelperCargo.GetGrossProfitExAccountWelviRex(owner);
+				decimal exAmount = HelperCargoBusi.GetGrossProfitExAccountWelviRex(owner);
 				owner.UTEProfitAccount.Text = exAmount.ToString("N");
 				if (exAmount <= 0)
 				{

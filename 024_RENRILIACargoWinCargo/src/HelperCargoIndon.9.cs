@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace RENRILIA.Cargo.WinCargo
 {
-    public class HelperCargoIndon
+    public partial class HelperCargoIndon
     {
 
         /// <summary>

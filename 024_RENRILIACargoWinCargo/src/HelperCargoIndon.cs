@@ -16,13 +16,15 @@ using RENRILIA.Cargo.Base;
 using Infragistics.Win;
 using RENRILIA.Special.Base;
 using Infragistics.Win.UltraWinEditors;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {
     /// <summary>
     /// 印尼货运系统帮助类
     /// </summary>
-    public class HelperCargoIndon
+    public partial class HelperCargoIndon
     {
 
         public HelperCargoIndon()

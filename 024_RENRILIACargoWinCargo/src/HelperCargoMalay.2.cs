@@ -17,7 +17,7 @@ namespace RENRILIA.Cargo.WinCargo
     /// values) or from a DataSet holding a "JobGoods" table. The ByFileID variants take the column
     /// name to filter on in fileIDType.
     /// </summary>
-    public class HelperCargoMalay
+    public partial class HelperCargoMalay
     {
         /// <summary>
         /// 携带的货物件数详细

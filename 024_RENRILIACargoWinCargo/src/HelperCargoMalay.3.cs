@@ -21,7 +21,8 @@ using RENRILIA.Cargo.ComLib;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common;
 
-using RENRILIA.Cargo.WinCargoAir;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -16,7 +16,7 @@ namespace RENRILIA.Cargo.WinCargo
 	/// <summary>
 	/// 提供基础的操作函数
 	/// </summary>
-	public class HelperCargoMalay
+	public partial class HelperCargoMalay
 	{
         /// <summary>
         /// Writes every print item for the job into owner.dsFileItem.Tables[0] as

@@ -10,7 +10,7 @@ using Exception = System.Exception;
 
 namespace RENRILIA.Cargo.WinCargo
 {
-    public class HelperCargoMalay
+    public partial class HelperCargoMalay
     {
         #region 邮件处理
         public static void SendEmail(string to, string subject, string body)

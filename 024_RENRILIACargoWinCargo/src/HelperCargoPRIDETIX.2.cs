@@ -12,7 +12,7 @@ namespace RENRILIA.Cargo.WinCargo
     /// <summary>
     /// PHL项目专用的帮助类
     /// </summary>
-    public class HelperCargoPRIDETIX
+    public partial class HelperCargoPRIDETIX
     {
         #region 计算件数
         /// <summary>

@@ -12,7 +12,7 @@ using Microsoft.Office.Interop.Outlook;
 
 namespace RENRILIA.Cargo.WinCargo
 {
-    public class HelperCargoPRIDETIX
+    public partial class HelperCargoPRIDETIX
 	{
         /// <summary>
         /// Opens a compose window in the default mail program. The body is percent-escaped first
@@ -283,7 +283,7 @@ namespace RENRILIA.Cargo.WinCargo
                 frmJobHistoryWelviRex frm = new frmJobHistoryWelviRex();
                 if (DialogResult.OK == frm.ShowDialog(owner))
                 {
-                    HelperCargo.SetCopyJobWelviRexData(frm.jobID, frm.UCEIsCopyBL.Checked, frm.UCEIsCopyBalance.Checked, owner);
+                    HelperCargoPRIDETIX.SetCopyJobWelviRexData(frm.jobID, frm.UCEIsCopyBL.Checked, frm.UCEIsCopyBalance.Checked, owner);
                     if (frm.UCEIsCopyBL.Checked)
                     {
                         owner.IsNewCopyedWithBL = true;
@@ -308,7 +308,7 @@ namespace RENRILIA.Cargo.WinCargo
                 frmJobHistoryWelviRexFee frm = new frmJobHistoryWelviRexFee();
                 if (DialogResult.OK == frm.ShowDialog(owner))
                 {
-                    HelperCargo.SetCopyFeeWelviRexData(frm.jobID, frm.UCEIsCopyBalance.Checked, owner);
+                    HelperCargoPRIDETIX.SetCopyFeeWelviRexData(frm.jobID, frm.UCEIsCopyBalance.Checked, owner);
                     if (frm.UCEIsCopyBL.Checked)
                     {
                         owner.IsNewCopyedWithBL = true;
@@ -344,7 +344,7 @@ namespace RENRILIA.Cargo.WinCargo
                     // isLoading stays true while the rows are changed, so form handlers that check
                     // it can tell programmatic updates from user edits.
                     owner.isLoading = true;                   
-                    HelperCargo.SetDataSetValue1(owner);
+                    HelperCargoPRIDETIX.SetDataSetValue1(owner);
                     // Both jobs are assumed to have at least one row in their Job table. An
                     // unknown sourceJobID would fail here on Rows[0].
                     DataRow dr = dsData.Tables["Job"].Rows[0];
@@ -399,9 +399,9 @@ namespace RENRILIA.Cargo.WinCargo
                 #region  Load
                 // Runs after the using block, so only the owner's datasets are read here and the
                 // source job data is already disposed.
-                HelperCargo.SetControlsValue1(owner);
-                HelperCargo.LoadUGFeeWelviRex(owner);               
-                HelperCargo.LoadUGInvoiceWelviRex(owner);
+                HelperCargoPRIDETIX.SetControlsValue1(owner);
+                HelperCargoPRIDETIX.LoadUGFeeWelviRex(owner);               
+                HelperCargoPRIDETIX.LoadUGInvoiceWelviRex(owner);
                 #endregion
             }
             catch (System.Exception e)
@@ -448,9 +448,9 @@ namespace RENRILIA.Cargo.WinCargo
                     owner.isLoading = false;
                 }
                 #region  Load
-                HelperCargo.SetControlsValue1(owner);
-                HelperCargo.LoadUGFeeWelviRex(owner);
-                HelperCargo.LoadUGInvoiceWelviRex(owner);
+                HelperCargoPRIDETIX.SetControlsValue1(owner);
+                HelperCargoPRIDETIX.LoadUGFeeWelviRex(owner);
+                HelperCargoPRIDETIX.LoadUGInvoiceWelviRex(owner);
                 #endregion
             }
             catch (System.Exception e)
@@ -604,7 +604,7 @@ namespace RENRILIA.Cargo.WinCargo
                 owner.UGInvoice.DataSource = dv;
                 owner.UGInvoice.DataBind();
 
-                decimal d = HelperCargo.GetGrossProfitExAccountWelviRex(owner);
+                decimal d = HelperCargoPRIDETIX.GetGrossProfitExAccountWelviRex(owner);
                 owner.UTEProfitAccount.Text = d.ToString("N");
                 // Zero or negative gross profit is shown in red.
                 if (d <= 0)

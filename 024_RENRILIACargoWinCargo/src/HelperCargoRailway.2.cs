@@ -14,7 +14,7 @@ namespace RENRILIA.Cargo.WinCargo
 	/// <summary> 
 	/// WinCargo通用类别
 	/// </summary>
-	public class HelperCargoRailway
+	public partial class HelperCargoRailway
 	{
 		#region 函数
 		//获取货物件数

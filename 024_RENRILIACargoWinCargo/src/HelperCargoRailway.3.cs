@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Cargo.WinCRM;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.Common.Base;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -15,7 +15,7 @@ namespace RENRILIA.Cargo.WinCargo
 	/// <summary>
 	/// 通用函数库(WinCargoRailway)
 	/// </summary>
-	public class HelperCargoRailway
+	public partial class HelperCargoRailway
 	{
 		#region 初始化与主删改查相关函数
 		/// <summary>

@@ -6,7 +6,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.WinCRM;
 using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid;

@@ -836,14 +836,5 @@ namespace RENRILIA.Cargo.WinCargo
 
         #endregion
 
-        /// <summary>
-        /// 转义条件字符串中的单引号
-        /// </summary>
-        private static string EscapeSqlValue(string value)
-        {
-            // Doubling single quotes keeps a quote inside a value from ending the quoted literal,
-            // for example O'Neil becomes O''Neil. A null value is returned as null.
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

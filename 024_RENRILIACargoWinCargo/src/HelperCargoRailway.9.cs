@@ -23,10 +23,12 @@ using RENRILIA.Special.Common;
 using RENRILIA.Special.Base;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCRM;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {
-    public class HelperCargoRailway
+    public partial class HelperCargoRailway
     {
         #region 功能类
         public static void SendEmail(string to, string subject, string body)
@@ -269,7 +271,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     // The copy itself runs before the BL flag is set, so IsNewCopyedWithBL only
                     // changes after the data has loaded without error.
-                    HelperCargo.SetCopyJobCaoChaoData(frm.jobID, frm.UCEIsCopyBL.Checked, frm.UCEIsCopyBalance.Checked, owner);
+                    HelperCargoRailway.SetCopyJobCaoChaoData(frm.jobID, frm.UCEIsCopyBL.Checked, frm.UCEIsCopyBalance.Checked, owner);
 
                     if (frm.UCEIsCopyBL.Checked)
                     {
@@ -298,7 +300,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     // This only copies fees, yet the BL checkbox on the dialog still sets
                     // IsNewCopyedWithBL.
-                    HelperCargo.SetCopyFeeCaoChaoData(frm.jobID, frm.UCEIsCopyBalance.Checked, owner);
+                    HelperCargoRailway.SetCopyFeeCaoChaoData(frm.jobID, frm.UCEIsCopyBalance.Checked, owner);
 
                     if (frm.UCEIsCopyBL.Checked)
                     {
@@ -339,7 +341,7 @@ namespace RENRILIA.Cargo.WinCargo
                     // The current controls are first saved into owner.dsJob. The fields copied
                     // below then overwrite those values, and the other fields keep what is on the
                     // form.
-                    HelperCargo.SetDataSetValue1(owner);
+                    HelperCargoRailway.SetDataSetValue1(owner);
 
                     DataRow drJob = dsJob.Tables["Job"].Rows[0];
                     DataRow drPJob = ((DataSet)owner.dsJob).Tables["Job"].Rows[0];
@@ -380,9 +382,9 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 // The controls are refreshed from dsJob so the form shows the copied header
                 // fields. After that the grids are rebuilt from the updated balances.
-                HelperCargo.SetControlsValue1(owner);
-                HelperCargo.LoadUGFeeCaoChao(owner);
-                HelperCargo.LoadUGInvoiceCaoChao(owner);
+                HelperCargoRailway.SetControlsValue1(owner);
+                HelperCargoRailway.LoadUGFeeCaoChao(owner);
+                HelperCargoRailway.LoadUGInvoiceCaoChao(owner);
             }
             catch (System.Exception ex)
             {
@@ -427,9 +429,9 @@ namespace RENRILIA.Cargo.WinCargo
                     // true.
                     owner.isLoading = false;
                 }
-                HelperCargo.SetControlsValue1(owner);
-                HelperCargo.LoadUGFeeCaoChao(owner);
-                HelperCargo.LoadUGInvoiceCaoChao(owner);
+                HelperCargoRailway.SetControlsValue1(owner);
+                HelperCargoRailway.LoadUGFeeCaoChao(owner);
+                HelperCargoRailway.LoadUGInvoiceCaoChao(owner);
             }
             catch (System.Exception ex)
             {
@@ -576,7 +578,7 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 owner.UGInvoice.DataSource = dataView;
                 owner.UGInvoice.DataBind();
-                Decimal d = HelperCargo.GetGrossProfitExAccountCaoChao(owner);
+                Decimal d = HelperCargoRailway.GetGrossProfitExAccountCaoChao(owner);
                 owner.UTEProfitAccount.Text = d.ToString("N");
                 // Zero profit is shown in red as well as a loss, so only a strictly positive
                 // figure is shown in black.

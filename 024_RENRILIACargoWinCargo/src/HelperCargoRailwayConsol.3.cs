@@ -10,10 +10,10 @@ using System.Windows.Forms;
 using hzletter;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Base.WinBase;
-using EAFCN;
 using RENRILIA.Special.Base;
 using Infragistics.Win.UltraWinListBar;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

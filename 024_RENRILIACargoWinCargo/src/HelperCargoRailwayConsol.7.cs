@@ -767,16 +767,5 @@ namespace RENRILIA.Cargo.WinCargo
         }
         #endregion
 
-        /// <summary>
-        /// 转义条件字符串中的单引号
-        /// </summary>
-        /// <param name="value"></param>
-        /// <returns></returns>
-        private static string EscapeSqlValue(string value)
-        {
-            // Doubling single quotes keeps a quote inside a quoted filter or condition value; null
-            // passes through unchanged.
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

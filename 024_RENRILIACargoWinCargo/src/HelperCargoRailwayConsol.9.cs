@@ -243,7 +243,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (DialogResult.OK == f.ShowDialog(owner))
                 {
                     //copy the job
-                    HelperCargo.SetCopyJobWelviRexData(f.jobID, f.UCEIsCopyBL.Checked, f.UCEIsCopyBalance.Checked, owner);
+                    HelperCargoRailwayConsol.SetCopyJobWelviRexData(f.jobID, f.UCEIsCopyBL.Checked, f.UCEIsCopyBalance.Checked, owner);
                     // Marks the form as created from a copy that included B/L data.
                     if (f.UCEIsCopyBL.Checked)
                     {
@@ -274,7 +274,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (DialogResult.OK == f.ShowDialog(owner))
                 {
                     //copy the job
-                    HelperCargo.SetCopyFeeWelviRexData(f.jobID, f.UCEIsCopyBalance.Checked, owner);
+                    HelperCargoRailwayConsol.SetCopyFeeWelviRexData(f.jobID, f.UCEIsCopyBalance.Checked, owner);
                     if (f.UCEIsCopyBL.Checked)
                     {
                         owner.IsNewCopyedWithBL = true;
@@ -317,7 +317,7 @@ namespace RENRILIA.Cargo.WinCargo
                     owner.isLoading = true;
                     // Pushes the current control values into the job row first. Fields not copied
                     // below then keep what the form already shows.
-                    HelperCargo.SetDataSetValue1(owner);
+                    HelperCargoRailwayConsol.SetDataSetValue1(owner);
                     // Assumes the source job returned at least one Job row. An empty table throws
                     // here.
                     DataRow drAirJob = ds.Tables["Job"].Rows[0];
@@ -364,10 +364,10 @@ namespace RENRILIA.Cargo.WinCargo
 
                 // Copies the merged job row back into the controls, then rebinds the grids so they
                 // show the added fee lines.
-                HelperCargo.SetControlsValue1(owner);
+                HelperCargoRailwayConsol.SetControlsValue1(owner);
                 //load fee and invoice grids
-                HelperCargo.LoadUGFeeWelviRex(owner);
-                HelperCargo.LoadUGInvoiceWelviRex(owner);
+                HelperCargoRailwayConsol.LoadUGFeeWelviRex(owner);
+                HelperCargoRailwayConsol.LoadUGInvoiceWelviRex(owner);
             }
             catch (Exception ex)
             {
@@ -418,10 +418,10 @@ namespace RENRILIA.Cargo.WinCargo
                     owner.isLoading = false;
                 }
 
-                HelperCargo.SetControlsValue1(owner);
+                HelperCargoRailwayConsol.SetControlsValue1(owner);
                 //load fee and invoice grids
-                HelperCargo.LoadUGFeeWelviRex(owner);
-                HelperCargo.LoadUGInvoiceWelviRex(owner);
+                HelperCargoRailwayConsol.LoadUGFeeWelviRex(owner);
+                HelperCargoRailwayConsol.LoadUGInvoiceWelviRex(owner);
             }
             catch (Exception ex)
             {
@@ -573,7 +573,7 @@ namespace RENRILIA.Cargo.WinCargo
                 owner.UGInvoice.DataBind();
 
                 //计算净利润
-                decimal gp = HelperCargo.GetGrossProfitExAccountWelviRex(owner);
+                decimal gp = HelperCargoRailwayConsol.GetGrossProfitExAccountWelviRex(owner);
                 owner.UTEProfitAccount.Text = gp.ToString("N");
                 if (gp <= 0)
                 {

@@ -5,8 +5,6 @@ using Infragistics.Win.UltraWinGrid;
 using System.Collections;
 using System.Data;
 using PELNENOComLib;
-using RENRILIA.Cargo.ComLib.Win;
-using RENRILIA.Base.ComLib.Win;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;

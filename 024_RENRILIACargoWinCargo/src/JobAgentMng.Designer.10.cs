@@ -785,16 +785,7 @@ namespace RENRILIA.Cargo.WinCargo
             this.UGInvoice.DisplayLayout.Appearance = appearance266;
         }
 
-        /// <summary>
-        /// Both fee grids key their columns by data field name, so renaming a field drops its
-        /// caption, width and hidden setting.
-        /// </summary>
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGFeePayout;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEJobBLFileBalance;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsCoagentBranch;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGFeeIncome;
         private Infragistics.Win.Misc.UltraButton UBInvoiceNewBatch1;
-        private Infragistics.Win.Misc.UltraButton UBFeeConfirm;
         private Infragistics.Win.Misc.UltraButton UBApply;
     }
 }

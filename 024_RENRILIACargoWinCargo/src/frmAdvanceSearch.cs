@@ -6,7 +6,6 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
 using LHHComLib;
 using Infragistics.Win;
-using RENRILIA.Cargo.WinSysMng;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -23,50 +23,6 @@ namespace RENRILIA.Cargo.WinCargo
     /// </summary>
     public partial class frmContainerPilesAccount : RENRILIA.Base.Base.frmBaseMng
     {
-        private UltraCombo UCInvoiceType;
-        private UltraTextEditor UTEInvoiceNo;
-        private UltraTextEditor UTEAttn;
-        private UltraTextEditor UTETel;
-        private UltraTextEditor UTEInvoiceMemo;
-        private UltraTextEditor UTESumLower;
-        private UltraTextEditor UTESumUpper;
-        protected UltraButton UBRefresh;
-        protected UltraButton UBDelete;
-        private UltraGrid UGBalance;
-        private UltraCombo UCBalanceDirection;
-        private UltraCombo UCAccountMoneyType;
-        private UltraCombo UCAccountStatus;
-        private UltraNumericEditor UNEInvoiceAmount;
-        private UltraLabel ULAccountStatus;
-        private UltraTextEditor UTEOtherNo;
-        private UltraCheckEditor UCEIsTaxInvoice;
-        private UltraLabel ULTip;
-        /// <summary>
-        /// 界面的空表
-        /// </summary>
-        public DataSet dsJobBalanceInfo;
-        /// <summary>
-        /// 保存帐单
-        /// </summary>
-        AccountData dsAccount;
-        /// <summary>
-        /// 保存帐单费用信息
-        /// </summary>
-        JobBalanceData dsJobBalance;
-        public UltraDateTimeEditor UDTEPayDate;
-        private UltraTextEditor UTEPayApplyDesc;
-        private UltraCheckEditor UCEIsPayApply;
-        public ComboBoxHz2Py UCBranch;
-        private UltraCombo UCInvoiceHeader;
-        public ComboBoxHz2Py UCCoagent;
-        private RENRILIA.Base.ComLib.UserControls.ucUDDBPrint UDDBPrint;
-        private UltraCombo UCSettleMoneyType;
-        private UltraNumericEditor UTESettleAmount;
-        private UltraTextEditor UTETaxInvoiceInformation;
-        /// <summary>
-        /// 帐单创建时间
-        /// </summary>
-        public UltraDateTimeEditor UDateCreateTime;
         #region 自动生成的代码
         /// <summary>
         /// 窗体加载事件
@@ -82,10 +38,6 @@ namespace RENRILIA.Cargo.WinCargo
             this.SetDefaultValue();
             this.isLoading = false;
         }
-        /// <summary>
-        /// 可保存状态
-        /// </summary>
-        public bool IsCanSave;
         #region 生成初始化界面的方法
         /// <summary>
         /// 初始化界面

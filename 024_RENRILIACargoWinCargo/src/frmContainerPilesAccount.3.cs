@@ -14,6 +14,8 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Special.Common;
 using RENRILIA.Special.Base;
 using RENRILIA.Cargo.ComLib;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -24,11 +24,6 @@ namespace RENRILIA.Cargo.WinCargo
     {
         #region 属性与变数
 
-        /// <summary>
-        /// Combo whose Value picks the note kind: "DebitNo" runs the debit export and "CreditNo"
-        /// the credit export; any other value makes the export button do nothing.
-        /// </summary>
-        private UltraCombo UCInvoiceType;
 
 
         #endregion

@@ -498,7 +498,7 @@ namespace RENRILIA.Cargo.WinCargo
                     }
                     else if (sTransitTypeID == "Air")
                     {
-                        RENRILIA.Cargo.WinCargoAir.frmJobAirMng fm = new RENRILIA.Cargo.WinCargoAir.frmJobAirMng();
+                        RENRILIA.Base.WinMain.frmBaseMng fm = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargoAir.dll", "RENRILIA.Cargo.WinCargoAir.frmJobAirMng");
                         fm.id = curJobID;
                         fm.mode = "M";
                         fm.MdiParent = MdiParent;

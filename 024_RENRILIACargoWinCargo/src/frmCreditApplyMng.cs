@@ -10,6 +10,7 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -12,8 +12,6 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargoWarehouse;
-using RENRILIA.Cargo.WinCargoAir;
 using RENRILIA.Cargo.WinCargo;
 
 namespace RENRILIA.Cargo.WinCargo

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using RENRILIA.Base.ComLib;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.Base.Utils;
 using RENRILIA.Cargo.ComLib;
 
 namespace RENRILIA.Cargo.WinCargo

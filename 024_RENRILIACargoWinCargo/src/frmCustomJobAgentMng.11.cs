@@ -17,7 +17,6 @@ using RENRILIA.Cargo.ComLib.UserControls;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinListBar;
 
-using RENRILIA.Cargo.ComLib.MyControls;
 using RENRILIA.Cargo.Common.Data;
 using System.Data;
 using Infragistics.Win.UltraWinTabControl;

@@ -11,8 +11,7 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using RENRILIA.Base.Base.WinCtrlLib;
-using Infragistics.Win.UltraWinCalcManager;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -9,7 +9,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.Common.Utility;
 using RENRILIA.Cargo.Common.Data;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

@@ -509,7 +509,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             if (mode == "N")
                 UBSave_Click(null, null);
-            RENRILIA.Cargo.WinCRM.frmRemindItem frm = new RENRILIA.Cargo.WinCRM.frmRemindItem();
+            RENRILIA.Base.WinMain.frmBase frm = (RENRILIA.Base.WinMain.frmBase)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCRM.dll", "RENRILIA.Cargo.WinCRM.frmRemindItem");
             frm.parm1 = this.UTESourceID.Text;
             frm.Show();
         }

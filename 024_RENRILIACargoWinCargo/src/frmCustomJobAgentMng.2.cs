@@ -9,18 +9,12 @@ using RENRILIA.Base.Common;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.ComLib.Common;
-using LHHComLib.DataConvt;
-using LHHComLib.JBCommon;
 using System.Data.SqlClient;
 using RENRILIA.Cargo.Base;
-using LHHComLib.ColExp;
-using LHHComLib.JbClass;
 using RENRILIA.Cargo.ComLib.UserControls;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using LHHComLib.MessageRemind;
 
 namespace RENRILIA.Cargo.WinCargo
 {

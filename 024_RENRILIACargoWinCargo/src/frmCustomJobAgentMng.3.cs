@@ -5,13 +5,7 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.ComLib.Interface;
 using RENRILIA.Base.ComLib.UserControls;
-using RENRILIA.Base.ComLib.Helper;
-using RENRILIA.Cargo.ComLib.Helper;
-using PELNENO;
-using PELNENO.ComLib.Print;
-using RENRILIA.Cargo.WinSysMng;
 
 namespace RENRILIA.Cargo.WinCargo
 {

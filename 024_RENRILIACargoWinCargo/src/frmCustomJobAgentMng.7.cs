@@ -21,7 +21,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.WinCRM;
 
 using WCFLayer = RENRILIA.Base.Base.WCFLayer;

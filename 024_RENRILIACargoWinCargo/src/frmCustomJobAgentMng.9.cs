@@ -14,6 +14,7 @@ using System.Linq;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.Common;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 namespace RENRILIA.Cargo.WinCargo

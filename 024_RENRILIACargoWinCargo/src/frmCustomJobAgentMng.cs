@@ -15,11 +15,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using RENRILIA.Base.ComLib;
 using Infragistics.Win.Misc;
-using RENRILIA.Cargo.WinCargoAir;
-using RENRILIA.Cargo.WinCargoWarehouse;
-using RENRILIA.Cargo.WinCustom;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinTruck;
 using RENRILIA.Base.ComLib.UserControls;
 using C1.Win.C1Sizer;
 using RENRILIA.Cargo.ComLib.UserControls;
@@ -355,7 +350,6 @@ namespace RENRILIA.Cargo.WinCargo
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPlaceOfReceive;
         private Infragistics.Win.Misc.UltraButton UBJobAgentAccount;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMemo1;
-        private Infragistics.Win.Misc.UltraButton UBInvoiceNewBatch1;
         public System.Windows.Forms.GroupBox GBSecond;
         public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEAMSDate;
         private Infragistics.Win.Misc.UltraLabel ultraLabel88;
@@ -494,7 +488,6 @@ namespace RENRILIA.Cargo.WinCargo
 
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl9;
         public Infragistics.Win.UltraWinGrid.UltraGrid UGJobNotice;
-        private Infragistics.Win.Misc.UltraButton UBApply;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEGoodValue;
         private Infragistics.Win.Misc.UltraLabel ultraLabel30;
         public Infragistics.Win.Misc.UltraButton UBBLApplyChange;

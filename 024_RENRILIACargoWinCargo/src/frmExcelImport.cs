@@ -7,11 +7,8 @@ using RENRILIA.Base;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.Grid;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.ComLib.Grid;
-using RENRILIA.Cargo.ComLib.Info;
 using RENRILIA.Cargo.ComLib.UserControls;
 
 using RENRILIA.Base.Common.Data;

@@ -8,13 +8,11 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using System.Data.SqlClient;
-using RENRILIA.Special.Common.WinWF;
 using RENRILIA.Special.Common.Data;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using RENRILIA.Base.ComLib;
 using Infragistics.Win.Misc;
-using RENRILIA.Base.WinEAP;
 using RENRILIA.Cargo.Common;
 using System.Security.Cryptography;
 namespace RENRILIA.Cargo.WinCargo

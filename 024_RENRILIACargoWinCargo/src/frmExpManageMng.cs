@@ -9,7 +9,6 @@ using RENRILIA.Cargo.Base;
 using System.Collections.Generic;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Special.Common.MemoryTable;
 using LHHComLib;
 
 namespace RENRILIA.Cargo.WinCargo

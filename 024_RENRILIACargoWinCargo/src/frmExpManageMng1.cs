@@ -8,6 +8,8 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Special.Base;
 using Infragistics.Win.UltraWinGrid;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -12,6 +12,8 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Special.Base;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib.UserControls;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using System.Security.Cryptography;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
-using RENRILIA.Cargo.WinSysMng;
 using System.IO;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Excel;

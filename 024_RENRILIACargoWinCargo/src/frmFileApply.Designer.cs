@@ -2281,7 +2281,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinGrid.UltraGrid UGBalance;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTESum;
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGGoodsInfo;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
         private Infragistics.Win.UltraWinGrid.UltraCombo UCInvoiceHeader;
         private Infragistics.Win.Misc.UltraLabel ultraLabel13;
@@ -2289,7 +2288,6 @@ namespace RENRILIA.Cargo.WinCargo
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox5;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEExpectDate;
         private Infragistics.Win.Misc.UltraLabel ultraLabel70;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMemo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
@@ -2300,15 +2298,11 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel23;
         private System.Windows.Forms.GroupBox groupBox4;
         private Infragistics.Win.UltraWinGrid.UltraCombo UCBranchBank;
-        private Infragistics.Win.Misc.UltraButton UBAddBranchBank;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEBankInfo;
         private System.Windows.Forms.GroupBox groupBox6;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTETo;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCESelectAll;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipper;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsignee;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTENotifyParty;
         private Infragistics.Win.Misc.UltraExpandableGroupBox ultraExpandableGroupBox2;
         private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel3;
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox4;
@@ -2316,7 +2310,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperTel;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperEmail;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperMobile;
-        private LHHComLib.ComboBoxHz2Py UCShipperPIC;
         private Infragistics.Win.Misc.UltraLabel ultraLabel45;
         private Infragistics.Win.Misc.UltraLabel ultraLabel46;
         private Infragistics.Win.Misc.UltraLabel ultraLabel47;
@@ -2332,7 +2325,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTENotifyTel;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTENotifyEmail;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTENotifyMobile;
-        private LHHComLib.ComboBoxHz2Py UCNotifyPIC;
         private Infragistics.Win.Misc.UltraLabel ultraLabel11;
         private Infragistics.Win.Misc.UltraLabel ultraLabel12;
         private Infragistics.Win.Misc.UltraLabel ultraLabel14;
@@ -2347,7 +2339,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeTel;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeEmail;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeMobile;
-        private LHHComLib.ComboBoxHz2Py UCConsigneePIC;
         private Infragistics.Win.Misc.UltraLabel ultraLabel8;
         private Infragistics.Win.Misc.UltraLabel ultraLabel20;
         private Infragistics.Win.Misc.UltraLabel ultraLabel9;
@@ -2356,33 +2347,22 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeFax;
         private Infragistics.Win.Misc.UltraLabel ultraLabel37;
         private Infragistics.Win.Misc.UltraLabel ultraLabel38;
-        private LHHComLib.ComboBoxHz2Py UCNotify;
-        private LHHComLib.ComboBoxHz2Py UCConsignee;
         private Infragistics.Win.Misc.UltraExpandableGroupBox ultraExpandableGroupBox1;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl UGGoods;
-        private LHHComLib.ComboBoxHz2Py UCShipper;
         private RENRILIA.Base.ComLib.UserControls.ucUDDBPrint UDDBPrint;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor ultraCheckEditor1;
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
         private System.Windows.Forms.GroupBox GBApplyResultInfo;
-        private Infragistics.Win.Misc.UltraButton UBCealer;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEApplyResultDesc;
-        private Infragistics.Win.Misc.UltraButton UBProcess;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTESO;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTMemo;
-        private LHHComLib.ComboBoxHz2Py UCCoagent;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEApplyDesc;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor HBContainers;
         private Infragistics.Win.Misc.UltraLabel ultraLabel19;
-        private LHHComLib.ComboBoxHz2Py UCBLNumber;
         private Infragistics.Win.UltraWinDataSource.UltraDataSource ultraDataSource1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel18;
-        private Infragistics.Win.Misc.UltraButton UBClearBranchBank;
-        private Infragistics.Win.Misc.UltraButton UBAddBranchBankBatch;
     }
 }

@@ -11,10 +11,8 @@ using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Cargo.Common.Win;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Base.ComLib.UserControls;
-using RENRILIA.Base.DynamicControl;
 namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmFileBL1 : RENRILIA.Base.Base.frmBaseMng

@@ -9,6 +9,7 @@ using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.Common.Data;
 using RENRILIA.Cargo.Common.Data;
+using DataHistoryData = RENRILIA.Base.Common.Data.DataHistoryData;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.Enum;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;

@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Base.WinMain;
-using RENRILIA.Base.WinMain.ExControls;
-using RENRILIA.Base.WinMain.PrintModels;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using Infragistics.Excel;

@@ -9,13 +9,11 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using C1.Win.C1Sizer;
-using RENRILIA.Cargo.Common.Function;
 using Microsoft.Office.Interop.Excel;   
 using System.IO;
-using ActiveReports;
 using System.Collections; 
 using RENRILIA.Cargo.Common.Data;
-using ActiveReports_6;
+using DataHistoryData = RENRILIA.Base.Common.Data.DataHistoryData;
 namespace RENRILIA.Cargo.WinCargo
 {
 	public partial class frmFileBLBL:frmBaseMng

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
-using RENRILIA.Base.Common.LANG;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.WinMain;

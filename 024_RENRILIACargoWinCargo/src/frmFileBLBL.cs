@@ -2,21 +2,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using RENRILIA.Base.WinMain;
-using RENRILIA.Base.WinMain.UserControls;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.ComLib.BIZ;
-using RENRILIA.Cargo.ComLib.COM;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
-using RENRILIA.Cargo.ComLib.WAF;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.WAF;
-using RENRILIA.Base.WinUtility;
-using RENRILIA.Cargo.WinSysMng.Dialog;
 using System.Net.Mail;
 
 
@@ -30,11 +22,6 @@ namespace RENRILIA.Cargo.WinCargo
 	public partial class frmFileBLBL : RENRILIA.Base.WinMain.frmBaseMng
     {
         #region 定义变量
-        /// <summary>
-        /// This container owns the non-visual components created by the designer. Its lifetime ends
-        /// in Dispose, so nothing should hold on to its contents after the form closes.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
        
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl UTCGeneral;

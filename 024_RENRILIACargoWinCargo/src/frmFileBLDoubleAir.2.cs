@@ -6,15 +6,9 @@ using System.Windows.Forms;
 using System.IO;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
-using RENRILIA.Base.SysMng;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.Resources;
-using RENRILIA.Base.ComLib.Win;
-using RENRILIA.Base.ComLib.Win.Reports;
-using RENRILIA.Base.ComLib.Win.Excel;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.Common.Data;
 #endregion
 namespace RENRILIA.Cargo.WinCargo

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.Common;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinTabs;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Base.WinMain;

@@ -10,7 +10,6 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinSysMng;
 using Infragistics.Win;
 using Infragistics.Excel;
 

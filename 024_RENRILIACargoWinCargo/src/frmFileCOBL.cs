@@ -202,8 +202,8 @@ namespace RENRILIA.Cargo.WinCargo
 
                 InitUDDBPrint();
                 // The handlers are attached once per load, after the print filter has been set.
-                UDDBPrint.BuildFileDataEvent += new UserControls.ucUDDBPrint.BuildFileDateEventHandler(UDDBPrint_BuildFileDataEvent);
-                UDDBPrint.ButtonClickEvent += new UserControls.ucUDDBPrint.ButtonClickEventHandler(UDDBPrint_ButtonClickEvent);
+                UDDBPrint.BuildFileDataEvent += new RENRILIA.Base.ComLib.UserControls.ucUDDBPrint.BuildFileDateEventHandler(UDDBPrint_BuildFileDataEvent);
+                UDDBPrint.ButtonClickEvent += new RENRILIA.Base.ComLib.UserControls.ucUDDBPrint.ButtonClickEventHandler(UDDBPrint_ButtonClickEvent);
             }
             catch (Exception ex)
             {

@@ -412,7 +412,7 @@ namespace RENRILIA.Cargo.WinCargo
         drNewFile["OperatorEmail"] = Helper.rowOperator["EMail"];
         drNewFile["OperatorMsn"] = Helper.rowOperator["Msn"];
 
-        string sysTime = Helper.GetSysTime();
+        DateTime sysTime = Helper.GetSysTime();
         drNewFile["PrintDate"] = sysTime;
 
         drNewFile["ContainerNo"] = UTEContainerNo.Text;

@@ -8,7 +8,6 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.ComLib.Helper;
 using System.Drawing;
 
 namespace RENRILIA.Cargo.WinCargo

@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinGrid;
 using System.Data;
 
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinSysMng;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
@@ -23,7 +22,6 @@ using LHHComLib;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common;
 
-using RENRILIA.Cargo.WinCargoAir;
 
 using Microsoft.Office.Interop.Outlook;
 

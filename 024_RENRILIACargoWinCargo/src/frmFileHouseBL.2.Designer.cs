@@ -2262,10 +2262,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTETotalEN;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTETotal;
         private Infragistics.Win.Misc.UltraLabel ULTotal;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEContainerNo;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMeasurement;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEGrossWeight;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPieces;
         private Infragistics.Win.Misc.UltraLabel ULShipper;
         private Infragistics.Win.Misc.UltraLabel ULConsignee;
         private Infragistics.Win.Misc.UltraLabel ULAlsoNotifyParty;
@@ -2273,8 +2269,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ULContainerNo;
         private Infragistics.Win.Misc.UltraLabel ULGoodsDesc;
         private Infragistics.Win.Misc.UltraLabel ULFreightCharges;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEGoodsDesc;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShippingMark;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFreightCharges;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.Misc.UltraLabel ULShippingMark;
@@ -2292,19 +2286,11 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFinalDestination;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEDeliveryPlace;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPOD;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTESeconedNotifyParty;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEExportReterence;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEAgentReference;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipper;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsignee;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTENotifyParty;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEHouseBLNO;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEDocumentNo;
         private Infragistics.Win.Misc.UltraLabel ULBLNO;
         private Infragistics.Win.Misc.UltraLabel ULDocumentNo;
         private Infragistics.Win.Misc.UltraLabel ULExportReference;
         private Infragistics.Win.Misc.UltraLabel ULAgentReference;
-        private Infragistics.Win.Misc.UltraButton UBEmail;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
         private Infragistics.Win.Misc.UltraLabel ultraLabel17;
         private System.Windows.Forms.GroupBox groupBox8;
@@ -2322,7 +2308,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTETelexReleaseDate;
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTETelexReleaseNo;
-        private Infragistics.Win.Misc.UltraButton UBSelectGoods;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEIssuePlace;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEIssueDate;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEDate;
@@ -2346,7 +2331,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl UTCGeneral;
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage2;
-        private Infragistics.Win.Misc.UltraButton UBRefresh;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTESerialNumber;
         private Infragistics.Win.Misc.UltraLabel ultraLabel9;
         private Infragistics.Win.Misc.UltraLabel ultraLabel37;
@@ -2359,7 +2343,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel18;
         private Infragistics.Win.Misc.UltraLabel ULNotice;
         private Infragistics.Win.Misc.UltraButton UBExportExcel;
-        private Infragistics.Win.Misc.UltraButton UBViewHistory;
         private RENRILIA.Base.ComLib.UserControls.ucUDDBPrint UDDBPrint;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.GroupBox groupBox6;
@@ -2368,9 +2351,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECheckNotes;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECustomerNotes;
         private Infragistics.Win.Misc.UltraLabel ultraLabel12;
-        private Infragistics.Win.Misc.UltraButton UBEmailNotify;
-        private Infragistics.Win.Misc.UltraButton UBCheckNotes;
-        private Infragistics.Win.Misc.UltraButton UBNewCheckBLNo;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECheckBLNo;
         private Infragistics.Win.Misc.UltraLabel ULCustomItem1;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECustomItem1;
@@ -2382,14 +2362,10 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECustomItem4;
         private Infragistics.Win.Misc.UltraLabel ULCustomItem5;
 
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor ultraCheckEditor2;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor ultraCheckEditor1;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECustomItem5;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECustomItem6;
         private Infragistics.Win.Misc.UltraLabel ultraLabel28;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEBLNo;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsDisplayDF;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEISFuYe;
 
 
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEAMSNO;

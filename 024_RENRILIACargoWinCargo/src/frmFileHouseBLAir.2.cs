@@ -18,7 +18,6 @@ using Infragistics.Win;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Security.Cryptography;
-using RENRILIA.Base.ComLib.Common;
 using RENRILIA.Cargo.Base;
 using System.Text.RegularExpressions;//正则表达式
 

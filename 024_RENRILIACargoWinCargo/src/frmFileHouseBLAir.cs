@@ -7,17 +7,11 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 using RENRILIA.Base.Base;
-using RENRILIA.Base.ComLib.Info;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.Common.Utility;
 using RENRILIA.Base.Common.Data;
 
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.ComLib.Info;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinCRM.Forwarder;
-using RENRILIA.Cargo.WinCRM.Customer;
 using Infragistics.Win.UltraWinTabControl;
 
 

@@ -8,9 +8,6 @@ using RENRILIA.Cargo.ComLib;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using RENRILIA.Cargo.Base.Format;
-using RENRILIA.Cargo.Base.Report;
-using RENRILIA.Cargo.WinSysMng;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -1,5 +1,4 @@
 using RENRILIA.Base.Base;
-using RENRILIA.Base.ComLib.WinCtrl;
 using RENRILIA.Base.ComLib.UserControls;
 namespace RENRILIA.Cargo.WinCargo
 {

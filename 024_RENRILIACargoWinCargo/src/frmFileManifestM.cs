@@ -11,7 +11,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.ComLib.UserControls;
-using RENRILIA.Base.ComLib.WinCtrl;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;

@@ -6,15 +6,11 @@ using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinCRM.UserControl.Forms;
 using RENRILIA.Base.ComLib;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
-using RENRILIA.Cargo.WinSysMng.UserControl.Forms;
-using RENRILIA.Special.Base.BLL;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common.Data;
-using RENRILIA.Special.Common.Info;
 using RENRILIA.Cargo.Base;
 
 

@@ -12,8 +12,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
-using RENRILIA.Data;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 
-using PELNENO.ComLib.ControlLib;
-using PELNENO.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Common;

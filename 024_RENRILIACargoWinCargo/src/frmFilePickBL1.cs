@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common.Data;
-using RENRILIA.Base.Common.Win;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 

@@ -10,7 +10,6 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Base;
 

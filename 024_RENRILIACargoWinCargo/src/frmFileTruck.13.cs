@@ -6,12 +6,14 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
 
-using LHHComLib.TypeLib;
 using LHHComLib;
 using RENRILIA.Base.Common;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
+using Helper = RENRILIA.Base.Base.Helper;
+using frmBaseMng = RENRILIA.Base.WinMain.frmBaseMng;
+using frmMain = RENRILIA.Base.WinMain.frmMain;
 
 namespace RENRILIA.Cargo.WinCargo
 {

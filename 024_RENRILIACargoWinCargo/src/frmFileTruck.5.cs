@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using RENRILIA.Base.WinMain;
 using LHHComLib;
-using LHHComLib.File;
-using LHHComLib.Charge;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

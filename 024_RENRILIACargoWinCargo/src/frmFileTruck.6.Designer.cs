@@ -799,23 +799,6 @@ namespace RENRILIA.Cargo.WinCargo
 
 
 
-        private System.Windows.Forms.GroupBox groupBox7;
-        private Infragistics.Win.Misc.UltraButton UBJobDocTrackDisable;
-        private Infragistics.Win.Misc.UltraButton UBJobDocTrackModify;
-        private Infragistics.Win.Misc.UltraButton UBJobDocTrackNew;
-        private Infragistics.Win.UltraWinGrid.UltraCombo UCTaxExchangeRate;
-        private Infragistics.Win.Misc.UltraButton UBSelectAll;
-        private Infragistics.Win.Misc.UltraButton UBInvoiceNewBatch1;
-        private Infragistics.Win.Misc.UltraButton UBFeeConfirm;
-        private Infragistics.Win.UltraWinGrid.UltraCombo UCBranchYunfeiProfit;
-        private Infragistics.Win.UltraWinGrid.UltraCombo UCBranchProfit;
-        private Infragistics.Win.UltraWinGrid.UltraCombo UCTruckJobBLIDFee1;
-        private Infragistics.Win.UltraWinGrid.UltraCombo UCTruckJobBLIDFee;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel96;
-        private Infragistics.Win.Misc.UltraButton UBPartAverage;
-        private Infragistics.Win.UltraWinGrid.UltraCombo UDDPayer;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGFeePayout;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGFeeIncome;
 		#endregion
 	}
 }

@@ -12,6 +12,7 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using Infragistics.Win;
 using RENRILIA.Base.ComLib;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {

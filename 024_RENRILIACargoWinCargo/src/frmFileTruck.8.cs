@@ -6,7 +6,6 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Base.Common;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using LHHCom;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
 using System.Collections.Generic;

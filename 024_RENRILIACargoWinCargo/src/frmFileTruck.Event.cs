@@ -7,7 +7,6 @@ using System.Data;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinSysMng;
 using System.Collections;
 
 namespace RENRILIA.Cargo.WinCargo

@@ -12,10 +12,8 @@ using Infragistics.Win.UltraWinGrid;
 using C1.Win.C1Sizer;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Base.Common.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinSysMng;
 namespace RENRILIA.Cargo.WinCargo 
 {
 	public class frmFileTruckHuiDan : frmBaseMng

@@ -19,17 +19,15 @@ namespace RENRILIA.Cargo.WinCargo
     using LHHComLib;
     using RENRILIA.Cargo.Base;
     using RENRILIA.Cargo.Common;
-    using RENRILIA.Cargo.Common.Models;
     using RENRILIA.Cargo.Common.Data;
-    using RENRILIA.Cargo.Common.Code;
     using RENRILIA.Cargo.ComLib;
-    using RENRILIA.Cargo.WinSysMng;
     using Infragistics.Excel;
     using Infragistics.Win.UltraWinGrid.ExcelExport;
     using System.IO.IsolatedStorage;
     using System.Data.SqlClient;
     using Newtonsoft.Json;
     using System.Collections;
+    using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
     #endregion
 
 	public partial class frmFileTruckRalvarioMng : frmBaseMng

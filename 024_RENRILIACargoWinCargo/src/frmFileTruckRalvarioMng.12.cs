@@ -3,24 +3,16 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections;
-using RENRILIA.PubForm;
 using RENRILIA.Base;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.Component;
-using RENRILIA.Base.Component.Interface;
-using RENRILIA.Base.Component.Public;
-using RENRILIA.Base.ComProxy.Common;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComProxy.WinMain;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Base.Data;
-using RENRILIA.Cargo.Common.Base;
-using RENRILIA.Cargo.WinMain;
-using RENRILIA.Cargo.ComProxy;
+using frmBaseMng = RENRILIA.Base.WinMain.frmBaseMng;
+using frmMain = RENRILIA.Base.WinMain.frmMain;
 
 
 

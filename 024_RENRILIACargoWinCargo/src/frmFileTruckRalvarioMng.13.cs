@@ -14,8 +14,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using C1.Win.C1Sizer;
-using LHHComLib.MsgQueue;
-using RENRILIA.Cargo.Common.Protocol;
 namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmFileTruckRalvarioMng : RENRILIA.Base.WinMain.frmBaseMng

@@ -22,13 +22,11 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeTEL;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperTEL;
         public ComboBoxHz2Py UCConsignee;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTETruckNO;
         /// <summary>
         /// This field holds the order's truck rows and is reloaded from the server after each add,
         /// edit or delete.
         /// </summary>
         public System.Data.DataSet dsTruckJobWebTruck;
-        public ComboBoxHz2Py UCCustomer;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeName;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperName;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeAddress1;
@@ -62,11 +60,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel145;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebEmailContactName;
         private Infragistics.Win.Misc.UltraLabel ultraLabel146;
-        /// <summary>
-        /// This field holds the result of the last address or invoice dialog closed with OK. Its
-        /// first table's first row carries the chosen ID.
-        /// </summary>
-        public IDData dsID;
         private void UBShipper_Click(object sender, EventArgs e)
         {
             Cursor preCursor = Cursor.Current;

@@ -2,7 +2,6 @@ using System ;
 using System.Data ;
 using System.Windows.Forms ;
 using Infragistics.Win.UltraWinGrid ;
-using RENRILIA.Cargo.WinSysMng;
 using Newtonsoft.Json.Linq;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Common.Data;

@@ -8,8 +8,8 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.Code;
 using Infragistics.Win.UltraWinEditors;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -10,8 +10,6 @@ using RENRILIA.Cargo.Common.Data;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
-using LHHComLib.Control;
-using LHHComLib.UserControls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using Infragistics.Win;

@@ -9,7 +9,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.ComLib;
 using Infragistics.Shared;

@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinToolbars;
 using RENRILIA.Base.ComLib;
 using System.Collections.Concurrent;
 using RENRILIA.Base.WinMain;
-using Hz2Communication;
 using LHHComLib;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Excel;

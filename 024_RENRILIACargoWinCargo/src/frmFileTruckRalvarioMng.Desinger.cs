@@ -7,9 +7,7 @@ using RENRILIA.Base.ComLib;
 using Infragistics.Win.UltraWinToolbars;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using LHH.ComLib.Sqlite;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.ComLib.TruckingMng.Proxy;
 using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 

@@ -16,12 +16,6 @@ namespace RENRILIA.Cargo.WinCargo
     /// </summary>
     public partial class frmFileTruckRalvarioMng : frmBaseMng
     {
-        /// <summary>
-        /// Three-part SQL Server name with the schema left empty, so the procedure resolves in the
-        /// RENRILIACargo database under the connecting login's default schema. Because this is a
-        /// private const, changing the text only affects calls made from this form.
-        /// </summary>
-        private const string spTotal = "RENRILIACargo..GetTruckJobWebGoodsTotal";
         #region 变量、成员
 
         /// <summary>
@@ -32,31 +26,14 @@ namespace RENRILIA.Cargo.WinCargo
         public DataView viewBalancePayout;
         
         /// <summary>
-        /// The data sets below are public fields rather than properties. Code outside the form can
-        /// replace them at any time, so don't cache a table or row taken from one across calls.
-        /// </summary>
-        public DataSet dsTruckJobWeb;
-        public DataSet dsTruckJobWebTruck;
-        /// <summary>
         /// 业务附件
         /// </summary>
         public DataSet dsJobFile;
-        /// <summary>
-        /// 操作日志
-        /// </summary>
-        public DataSet dsJobLog;
 
-        public DataSet dsJobBalanceInfo;
 
-        /// <summary>
-        /// 合作代理
-        /// </summary>
-        public DataSet dsJobCoPrincipal;
         
         public DataSet dsVAccount;
 
-        public DataSet dsTruckJobWebGoods;
-        public DataSet dsTruckJobWebGoodsErp;
 
         /// <summary>
         /// Held as a string, not a number. Any comparison against it is textual, and null and empty
@@ -71,16 +48,12 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel8;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEGoodsNumber;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperAddress;
-        public LHHComLib.ComboBoxHz2Py UCShipper;
         private Infragistics.Win.Misc.UltraLabel ultraLabel9;
         private RENRILIA.Base.ComLib.UserControls.ucUDDBPrint UDDBPrint;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeTEL;
         private Infragistics.Win.Misc.UltraLabel ultraLabel12;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperTEL;
         private Infragistics.Win.Misc.UltraLabel ultraLabel13;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeAddress;
         private Infragistics.Win.Misc.UltraLabel ultraLabel11;
-        public LHHComLib.ComboBoxHz2Py UCConsignee;
         private Infragistics.Win.Misc.UltraLabel ultraLabel10;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEGoodsName;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
@@ -139,10 +112,8 @@ namespace RENRILIA.Cargo.WinCargo
 
         private Infragistics.Win.Misc.UltraLabel ultraLabel35;
 
-        public LHHComLib.ComboBoxHz2Py UCCreator;
         private Infragistics.Win.Misc.UltraLabel ultraLabel36;
 
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTETruckNO;
         private Infragistics.Win.Misc.UltraLabel ultraLabel37;
         public LHHComLib.ComboBoxHz2Py UCSHMode;
         public LHHComLib.ComboBoxHz2Py UCJHMode;
@@ -152,13 +123,11 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel43;
         public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEPOL;
         private Infragistics.Win.Misc.UltraLabel ultraLabel42;
-        private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
         private System.Windows.Forms.Panel PNLGrossProfit;
         public LHHComLib.ComboBoxHz2Py UCBranchProfit;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEProfit;
         public LHHComLib.ComboBoxHz2Py UCProfitMoneyType;
         private Infragistics.Win.Misc.UltraLabel ULProfile;
         private RENRILIA.Base.ComLib.UserControls.ucUDDBPrint UDDBBalance;
@@ -168,10 +137,8 @@ namespace RENRILIA.Cargo.WinCargo
 
         private Infragistics.Win.Misc.UltraLabel ultraLabel45;
         
-        public LHHComLib.ComboBoxHz2Py UCBranch;
         public LHHComLib.ComboBoxHz2Py UCPOL;
         public LHHComLib.ComboBoxHz2Py UCPOD;
-        public LHHComLib.ComboBoxHz2Py UCCustomer;
         private Infragistics.Win.Misc.UltraLabel ultraLabel47;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEReferNo;
@@ -181,13 +148,9 @@ namespace RENRILIA.Cargo.WinCargo
         public Infragistics.Win.UltraWinGrid.UltraGrid UGJobFile;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
         private System.Windows.Forms.GroupBox groupBox22;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGJobLog;
         public System.Windows.Forms.Panel PNLCheckList;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGFeeIncome;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGFeePayout;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
         public Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEDisplayAccountDisabled;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGInvoice;
         private Infragistics.Win.Misc.UltraLabel ultraLabel50;
         public LHHComLib.ComboBoxHz2Py UCJobClassify;
         public DataSet dsDetailView1;
@@ -197,7 +160,6 @@ namespace RENRILIA.Cargo.WinCargo
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEProfitAccount;
         public LHHComLib.ComboBoxHz2Py UCProfitMoneyTypeAccount;
         private Infragistics.Win.Misc.UltraLabel ultraLabel52;
-        public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTESettleFlagDate;
         private Infragistics.Win.Misc.UltraLabel ultraLabel72;
         /// <summary>
         /// Also a string. Whatever flag values it carries are compared as text wherever it is read.
@@ -208,7 +170,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl6;
         private System.Windows.Forms.GroupBox groupBox4;
         private RENRILIA.Base.ComLib.UserControls.ucUDDBPrint UDDBTruckJobBL;
-        public LHHComLib.ComboBoxHz2Py UCFileNo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel54;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPartReferenceNo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel55;
@@ -229,9 +190,7 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraButton UBEmailJobLog;
         public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEPartPickupGoodsDate;
         private Infragistics.Win.Misc.UltraLabel ultraLabel62;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeName;
         private Infragistics.Win.Misc.UltraLabel ultraLabel63;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperName;
         private Infragistics.Win.Misc.UltraLabel ultraLabel64;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPartConsigneeName;
         private Infragistics.Win.Misc.UltraLabel ultraLabel65;
@@ -287,7 +246,6 @@ namespace RENRILIA.Cargo.WinCargo
         /// it, so its value and change events follow the WinForms API.
         /// </summary>
         private System.Windows.Forms.DateTimePicker UDTETruckPODWishTime;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGPart;
         /// <summary>
         /// Pairs with UDTEPartPickupGoodsDate as the time part of the same moment.
         /// </summary>
@@ -340,9 +298,7 @@ namespace RENRILIA.Cargo.WinCargo
         /// control, not an alias, so the two values can differ.
         /// </summary>
         public LHHComLib.ComboBoxHz2Py UCTruckJobBLIDFee1;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEYunfeiProfit;
         private Infragistics.Win.Misc.UltraLabel ultraLabel98;
-        public LHHComLib.ComboBoxHz2Py UCProfitYunfeiMoneyType;
 
         public LHHComLib.ComboBoxHz2Py UCPrincipal;
         public LHHComLib.ComboBoxHz2Py UCSales;
@@ -350,7 +306,6 @@ namespace RENRILIA.Cargo.WinCargo
         public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEUpdateTime;
         public LHHComLib.ComboBoxHz2Py UCUpdateID;
         private Infragistics.Win.Misc.UltraLabel ultraLabel101;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGJobCoPrincipal;
         private Infragistics.Win.Misc.UltraLabel ultraLabel105;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UNEBGAmount;
         private Infragistics.Win.Misc.UltraLabel ultraLabel106;
@@ -369,7 +324,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel104;
         public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTECreatorDate;
 
-        public LHHComLib.ComboBoxHz2Py UCBranchYunfeiProfit;
 
         public Infragistics.Win.UltraWinEditors.UltraOptionSet UOSGoodsPayMode;
 
@@ -409,8 +363,6 @@ namespace RENRILIA.Cargo.WinCargo
         public LHHComLib.ComboBoxHz2Py UCTaxExchangeRate;
         private Infragistics.Win.Misc.UltraButton UBConsignee;
         private Infragistics.Win.Misc.UltraButton UBShipper;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEConsigneeAddress1;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShipperAddress1;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPartConsigneeAddress1;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPartShipperAddress1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl7;
@@ -445,18 +397,11 @@ namespace RENRILIA.Cargo.WinCargo
         public LHHComLib.ComboBoxHz2Py UCTruck;
         private Infragistics.Win.Misc.UltraLabel ultraLabel38;
         private Infragistics.Win.Misc.UltraLabel ultraLabel46;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGTruckJobWebGoods;
-        private LHHComLib.ComboBoxHz2Py UCWebArriveCityID;
-        private LHHComLib.ComboBoxHz2Py UCWebArriveProID;
-        private LHHComLib.ComboBoxHz2Py UCWebStartCityID;
-        private LHHComLib.ComboBoxHz2Py UCWebStartProID;
         private Infragistics.Win.Misc.UltraLabel ultraLabel112;
         private Infragistics.Win.Misc.UltraLabel ultraLabel113;
         private Infragistics.Win.Misc.UltraLabel ultraLabel114;
         private Infragistics.Win.Misc.UltraLabel ultraLabel115;
-        private LHHComLib.ComboBoxHz2Py UCWebStartDisID;
         private Infragistics.Win.Misc.UltraLabel ultraLabel116;
-        private LHHComLib.ComboBoxHz2Py UCWebArriveDisID;
         private Infragistics.Win.Misc.UltraLabel ultraLabel117;
         private System.Windows.Forms.GroupBox groupBox9;
         public Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEWebIsSongHuo;
@@ -483,7 +428,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel131;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebReceiptFile;
         private Infragistics.Win.Misc.UltraLabel ultraLabel133;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGTruckList;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebFee;
         private Infragistics.Win.Misc.UltraLabel ultraLabel135;
         private LHHComLib.ComboBoxHz2Py UCWebBaoXiaoRate;
@@ -491,31 +435,9 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel136;
         private Infragistics.Win.Misc.UltraLabel ultraLabel137;
         private System.Windows.Forms.GroupBox groupBox11;
-        private LHHComLib.ComboBoxHz2Py UCWebHuiDan;
         private Infragistics.Win.Misc.UltraLabel ultraLabel123;
         private System.Windows.Forms.GroupBox groupBox10;
-        private LHHComLib.ComboBoxHz2Py UCWebReceiptRes;
         private Infragistics.Win.Misc.UltraLabel ultraLabel132;
-        private Infragistics.Win.Misc.UltraButton UBHuiDan;
-        private Infragistics.Win.Misc.UltraButton UBShuiPiao;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebInvoiceCreditCode;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebInvoiceCompany;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebInvoiceAddress;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel138;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebInvoiceBank;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel139;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebInvoicePhone;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel140;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebInvoiceNum;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel141;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel142;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel143;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebEmailAddress;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel144;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebEmailPhone;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel145;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebEmailContactName;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel146;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebSongHuoFeeUpdate;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebTiHuoFeeUpdate;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEWebZhuanXianFeeUpdate;

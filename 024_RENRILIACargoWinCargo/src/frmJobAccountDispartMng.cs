@@ -13,9 +13,7 @@ using C1.Win.C1Sizer;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Common.CommonBase;
 using LHHComLib;
-using RENRILIA.Cargo.WinCargo.Base;
 using RENRILIA.Cargo.Common;
 
 namespace RENRILIA.Cargo.WinCargo

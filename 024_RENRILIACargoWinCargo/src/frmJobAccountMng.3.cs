@@ -14,6 +14,8 @@ using LHHComLib;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Common.Data;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -4,17 +4,8 @@ using System.Data.Common;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using LHHComLib.DateUtils;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.ExceptionLog;
-using RENRILIA.Base.ComLib.winControl;
-using RENRILIA.Base.ComLib.Data;
-using RENRILIA.Base.ComLib.Reports.ReportWriter;
-using RENRILIA.Base.ComLib.Services;
-using RENRILIA.Base.ComLib.Printing;
-using RENRILIA.Cargo.Common.UserInfo;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Base.DBHelper;
 using RENRILIA.Cargo.Base;
 using Infragistics.Documents.Excel;
 
@@ -121,7 +112,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel23;
         private Infragistics.Win.Misc.UltraLabel ultraLabel24;
         private Infragistics.Win.Misc.UltraLabel ultraLabel25;
-        private Infragistics.Win.UltraWinGrid.UltraCombo UCInvoiceType;
         private UltraTextEditor UTEInvoiceNo;
         private UltraTextEditor UTEAttn;
         private UltraTextEditor UTETel;

@@ -7,7 +7,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Common.ChargeTypeEnum;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCRM;
 

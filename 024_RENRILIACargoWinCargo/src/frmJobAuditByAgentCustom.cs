@@ -7,7 +7,6 @@ using RENRILIA.Base.Common;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.Common.Interface;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.ComLib;

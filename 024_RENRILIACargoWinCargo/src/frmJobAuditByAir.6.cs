@@ -8,10 +8,8 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.WinCargoAir;
-using RENRILIA.Cargo.WinCargoWarehouse;
-using RENRILIA.Cargo.WinTruck;
-using RENRILIA.Cargo.WinCustom;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {
@@ -584,7 +582,7 @@ namespace RENRILIA.Cargo.WinCargo
                     Cursor saveCursor = Cursor.Current;
                     try
                     {
-                        frmJobAirMng form = new frmJobAirMng();
+                        RENRILIA.Base.WinMain.frmBaseMng form = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargoAir.dll", "RENRILIA.Cargo.WinCargoAir.frmJobAirMng");
                         form.MdiParent = MdiParent;
                         // Mode V opens the air job form for viewing the selected job, as a child
                         // of this form's MDI parent.

@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinTabControl;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {

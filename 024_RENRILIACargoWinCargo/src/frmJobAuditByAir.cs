@@ -2,18 +2,14 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Infragistics.Win.Misc;
-using LHHComLib.Business;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using RENRILIA.Cargo.ComLib.UserControls;
-using RENRILIA.Cargo.ComLib.Business.DataAccess;
-using RENRILIA.Cargo.ComLib.Business.EntityLayer;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinTruck;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -13,10 +13,6 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinCargoAir;
-using RENRILIA.Cargo.WinCustom;
-using RENRILIA.Cargo.WinTruck;
 
 
 namespace RENRILIA.Cargo.WinCargo

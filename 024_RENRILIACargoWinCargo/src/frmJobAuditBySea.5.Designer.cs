@@ -3,7 +3,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using LHH_Component;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace RENRILIA.Cargo.WinCargo

@@ -13,8 +13,7 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.WinCargoAir;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinTruck;
-using RENRILIA.Cargo.WinCustom;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {
@@ -552,7 +551,7 @@ namespace RENRILIA.Cargo.WinCargo
                     Cursor tempCursor = Cursor.Current;
                     try
                     {
-                        frmJobAirMng form = new frmJobAirMng();
+                        RENRILIA.Base.WinMain.frmBaseMng form = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargoAir.dll", "RENRILIA.Cargo.WinCargoAir.frmJobAirMng");
                         form.MdiParent = this.MdiParent;
                         form.mode = "V";
                         form.id = GHelper.GetDBString(UTEJobAirID.Value);

@@ -1,4 +1,3 @@
-using RENRILIA.Cargo.WinCargoAir;
 
 namespace RENRILIA.Cargo.WinCargo
 {

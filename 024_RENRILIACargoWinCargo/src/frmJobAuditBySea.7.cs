@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using RENRILIA.Base.Base;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -513,7 +513,7 @@ namespace RENRILIA.Cargo.WinCargo
                         bool isPickCar = true;
                         if (!isPickCar)
                         {
-                            WinTruck.frmTruckJobMng frm = new WinTruck.frmTruckJobMng();
+                            RENRILIA.Base.WinMain.frmBaseMng frm = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinTruck.dll", "RENRILIA.Cargo.WinTruck.frmTruckJobMng");
                             frm.MdiParent = this.MdiParent;
                             frm.mode = "V";
                             frm.id = UTETruckJobID.Text;
@@ -521,7 +521,7 @@ namespace RENRILIA.Cargo.WinCargo
                         }
                         else
                         {
-                            WinTruck.frmPickCarTruckJobMng frm = new WinTruck.frmPickCarTruckJobMng();
+                            RENRILIA.Base.WinMain.frmBaseMng frm = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinTruck.dll", "RENRILIA.Cargo.WinTruck.frmPickCarTruckJobMng");
                             frm.MdiParent = this.MdiParent;
                             frm.mode = "V";
                             frm.id = UTETruckJobID.Text;

@@ -579,7 +579,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
 
                         //拉柜
-                        RENRILIA.Cargo.WinTruck.frmTruckJobMng winJob = new RENRILIA.Cargo.WinTruck.frmTruckJobMng();
+                        RENRILIA.Base.WinMain.frmBaseMng winJob = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinTruck.dll", "RENRILIA.Cargo.WinTruck.frmTruckJobMng");
                         winJob.MdiParent = this.MdiParent;
                         // Mode "V" opens the truck job form for viewing, keyed by the job ID shown
                         // in the detail panel.

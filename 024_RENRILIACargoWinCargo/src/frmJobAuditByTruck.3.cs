@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using LHHComLib;
-using LHHComLib.MVC.Report;
 using C1.Win.C1Sizer;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -15,7 +14,6 @@ using Infragistics.Win.UltraWinListBar;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinExplorerBar;
-using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 
@@ -25,11 +23,8 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Drivers;
-using RENRILIA.Cargo.Common.Entity;
-using RENRILIA.Cargo.Common.Info;
-using LHHComLib.MVC.Print;
 using RENRILIA.Base.Common.Data;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 #endregion
 

@@ -8,11 +8,7 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Base.Data;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.ComLib.Data;
-using RENRILIA.Cargo.ComLib.Helper;
-using RENRILIA.Cargo.ComLib.Help;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;

@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.Common.Lookup;
-using RENRILIA.Base.ComLib.LookUp;
 
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Base;

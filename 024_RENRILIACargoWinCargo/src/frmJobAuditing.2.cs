@@ -8,14 +8,9 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Cargo.WinCargoAir;
-using RENRILIA.Cargo.WinCargoWarehouse;
 using System.Media;
 using RENRILIA.Cargo.WinCRM;
 using System.Drawing;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinCustom;
-using RENRILIA.Cargo.WinTruck;
 using RENRILIA.Base.Base;
 
 namespace RENRILIA.Cargo.WinCargo

@@ -7,7 +7,6 @@ using Infragistics.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinToolTip;
 using System;
 using System.Collections;
 using System.Data;

@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using PELNENOComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.WinCargoAir;
-using RENRILIA.Cargo.WinCargoWarehouse;
-using RENRILIA.Cargo.WinTruck;
 
 namespace RENRILIA.Cargo.WinCargo
 {
@@ -70,7 +68,7 @@ namespace RENRILIA.Cargo.WinCargo
                     Cursor myCursor = Cursor.Current;
                     try
                     {
-                        frmJobAirMng frmMnBl = new frmJobAirMng();
+                        RENRILIA.Base.WinMain.frmBaseMng frmMnBl = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargoAir.dll", "RENRILIA.Cargo.WinCargoAir.frmJobAirMng");
                         // The new form gets this form's MDI parent, so it opens next to this
                         // screen in the same main window.
                         frmMnBl.MdiParent = this.MdiParent;

@@ -1,7 +1,6 @@
 using PELNENOComLib;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.ComLib.UserControls;
-using RENRILIA.Cargo.ComLib.Defines;
 using RENRILIA.Cargo.Common.Data;
 
 

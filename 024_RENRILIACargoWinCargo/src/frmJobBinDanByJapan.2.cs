@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinGrid;
 using LHHComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Defines;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -10,6 +10,7 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Common;
 using C1.Win.C1Sizer;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobBinDanByJapan : frmBaseMng

@@ -5,7 +5,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.Common;
 using Infragistics.Win.UltraWinGrid;
-using RENRILIA.Cargo.WinCargo.Expense;
 using RENRILIA.Cargo.ComLib;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;

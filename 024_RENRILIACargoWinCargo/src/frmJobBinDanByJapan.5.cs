@@ -12,6 +12,7 @@ using RENRILIA.Cargo.Base;
 using Infragistics.Excel;
 using RENRILIA.Special.Base;
 using Infragistics.Win.UltraWinListBar;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -4,7 +4,6 @@ namespace RENRILIA.Cargo.WinCargo
 {
     partial class frmJobBinDanByJapan
     {
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 

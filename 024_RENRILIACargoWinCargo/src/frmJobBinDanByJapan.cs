@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using PELNENOComLib;
-using PELNENOComLib.Format;
-using PELNENOComLib.PELNENOExcel;
 
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
@@ -17,7 +15,6 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinCargoAir;
 
 
 namespace RENRILIA.Cargo.WinCargo
@@ -135,11 +132,6 @@ namespace RENRILIA.Cargo.WinCargo
         public DataView viewBalancePayout;
         public DataView viewBalanceIncomeJapan;
         public DataView viewBalancePayoutJapan;
-        /// <summary>
-        /// Container the designer uses for components that need disposal; it stays null when the
-        /// form holds none, which is why Dispose checks it first.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
 
         /// <summary> 
         /// 清理所有正在使用的资源。

@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using C1.Win.C1Sizer;
 using LHHComLib;
-using LHHComLib.Controls;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;

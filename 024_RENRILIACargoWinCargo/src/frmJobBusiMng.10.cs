@@ -10,7 +10,6 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinCargoAir;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -19,7 +19,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
-using RENRILIA.Cargo.WinSysMng;
 
 
 namespace RENRILIA.Cargo.WinCargo

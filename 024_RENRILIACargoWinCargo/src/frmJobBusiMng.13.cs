@@ -3,6 +3,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using RENRILIA.Base.Common;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {

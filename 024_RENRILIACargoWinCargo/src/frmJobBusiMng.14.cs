@@ -10,13 +10,12 @@ using C1.Win.C1Sizer;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Cargo.AllControls;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Common.CommLib;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.WinCRM;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common.Data;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -14,11 +14,9 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinCargoAir;
 using Outlook = Microsoft.Office.Interop.Outlook;
 
 using Infragistics.Win.UltraWinDataSource;
-using RENRILIA.Cargo.Base.Excel;
 using RENRILIA.Base.Common.Data;
 namespace RENRILIA.Cargo.WinCargo
 {

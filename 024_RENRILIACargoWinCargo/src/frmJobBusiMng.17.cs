@@ -22,6 +22,8 @@ using Infragistics.Win.UltraWinEditors;
 
 using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobBusiMng : frmBaseMng

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Data.DSTableAdapters;
 using Infragistics.Win.UltraWinGrid;
-using RENRILIA.Cargo.ComLib.cFun;
 
 using System.Data.SqlClient;
 using System.Data;

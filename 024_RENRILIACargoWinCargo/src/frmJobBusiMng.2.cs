@@ -11,13 +11,8 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib.UserControls;
-using RENRILIA.Cargo.ComLib.WCFLayer;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinCargo.File;
-using RENRILIA.Cargo.WinSysMng.CmnFunc;
 using RENRILIA.Special.Common;
-using RENRILIA.Cargo.WinCargoAir.Busi.File;
-using RENRILIA.Cargo.WinCargo.Job;
 namespace RENRILIA.Cargo.WinCargo
 {
 	public partial class frmJobBusiMng : RENRILIA.Base.Base.frmBaseMng

@@ -11,7 +11,6 @@ using RENRILIA.Cargo.ComLib;
 using RENRILIA.Special.Base;
 
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinCargoAir;
 
 using System.Collections.Generic;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib.UserControls;
-using RENRILIA.Base.ComLib.Coms;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
@@ -15,7 +14,7 @@ using Infragistics.Win.UltraWinToolbars;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common;
 using Infragistics.Win;
-using RENRILIA.Cargo.Common.Common;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 
 namespace RENRILIA.Cargo.WinCargo

@@ -3,15 +3,12 @@ using System.Collections;
 using System.Data;
 
 using RENRILIA.Base.Common;
-using RENRILIA.Base.TypeEdit;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.Controls;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.ComLib;
 using Infragistics.Excel;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargoAir;  
 
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
@@ -20,10 +17,7 @@ using Infragistics.Win.UltraWinEditors;
 
 #region OutLook 2010
 using Outlook = Microsoft.Office.Interop.Outlook;
-using RENRILIA.Base.Drag;
-using RENRILIA.Base.Helpers;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Base.Extensions;
 #endregion
 
 namespace RENRILIA.Cargo.WinCargo
@@ -842,7 +836,7 @@ namespace RENRILIA.Cargo.WinCargo
                 UBSave_Click(null, null);
             }
 
-            RENRILIA.Cargo.WinCRM.frmRemindItem f = new RENRILIA.Cargo.WinCRM.frmRemindItem();
+            RENRILIA.Base.WinMain.frmBase f = (RENRILIA.Base.WinMain.frmBase)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCRM.dll", "RENRILIA.Cargo.WinCRM.frmRemindItem");
             f.parm1 = this.UTESourceID.Text;
             f.Show();
         }

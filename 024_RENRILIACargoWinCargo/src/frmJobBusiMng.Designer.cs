@@ -3,10 +3,6 @@ namespace RENRILIA.Cargo.WinCargo
 {
     partial class frmJobBusiMng
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 

@@ -274,7 +274,7 @@ namespace RENRILIA.Cargo.WinCargo
                     Helper.MsgInformation("该作业还没有选择客户！");
                     return;
                 }
-                RENRILIA.Cargo.Base.frmFileFeeConfirm frm = new RENRILIA.Cargo.Base.frmFileFeeConfirm();
+                frmFileFeeConfirm frm = new frmFileFeeConfirm();
                 frm.dsJob = this.dsJob;
                 frm.dsJobGoods = this.dsJobGoods;
                 frm.dsJobBalanceInfo = this.dsJobBalanceInfo;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using RENRILIA.Base.WinMain;
 using Infragistics.Win.Misc;

@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Control.Base;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Shared;
 using Infragistics.Win.Misc;
@@ -16,7 +15,6 @@ using Infragistics.Win.UltraWinEditors;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinSysMng;
 
 namespace RENRILIA.Cargo.WinCargo
 {
@@ -218,7 +216,7 @@ namespace RENRILIA.Cargo.WinCargo
                     // nothing and show no message.
                     if (strID.StartsWith("OF"))
                     {
-                        frmOrderFormMng frm = new frmOrderFormMng();
+                        RENRILIA.Base.WinMain.frmBasePrint2 frm = (RENRILIA.Base.WinMain.frmBasePrint2)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCRM.dll", "RENRILIA.Cargo.WinCRM.frmOrderFormMng");
                         frm.MdiParent = this.MdiParent;
                         frm.mode = "M";
                         frm.id = strID;

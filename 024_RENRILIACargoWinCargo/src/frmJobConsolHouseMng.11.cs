@@ -7,18 +7,13 @@ using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
-using RENRILIA.SysMng.WinSysMng;
 using System.Windows.Forms.PropertyGridInternal;
 using Infragistics.Win.UltraWinListBar;
 using Infragistics.Win.UltraWinTabControl;
 using C1.Win.C1Sizer;
 using Infragistics.Win.UltraWinToolbars;
 
-using RENRILIA.Cargo.Common.DTO;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.CRM.WinCRM;
-using RENRILIA.SysMng.WinSysMng;
-using RENRILIA.Task.WinTask;
 
 namespace RENRILIA.Cargo.WinCargo
 {

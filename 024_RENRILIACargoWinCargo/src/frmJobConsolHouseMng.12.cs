@@ -18,7 +18,6 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCRM;
 using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinTask;
 using LHHComLib;
 using RENRILIA.Cargo.Common;
 

@@ -19,6 +19,7 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Common.Data;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {

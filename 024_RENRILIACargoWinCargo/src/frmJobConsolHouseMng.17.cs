@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinTask;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using Infragistics.Win.Misc;
 using RENRILIA.Base.Base;
-using RENRILIA.Cargo.Common.Utility;
 using Helper = RENRILIA.Base.Base.Helper;
 using System.Collections;
 using Infragistics.Win.UltraWinGrid;

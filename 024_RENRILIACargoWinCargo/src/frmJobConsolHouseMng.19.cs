@@ -192,13 +192,6 @@ namespace RENRILIA.Cargo.WinCargo
             }
         }
 
-        private static string SqlQuote(string value)
-        {
-            // Single quotes are doubled because the ID is placed inside a quoted literal in the
-            // where-clause strings below. A null input stays null.
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         private void ImportJob()
         {
             // Only a form in mode "N" can take a converted job. After a successful pick the mode

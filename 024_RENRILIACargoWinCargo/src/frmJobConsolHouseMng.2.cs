@@ -19,8 +19,6 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
 
-using RENRILIA.Cargo.WinSysMng;
-using LHHComLib.Common;
 using System.Net.Mail;
 using System.Collections.Generic;
 namespace RENRILIA.Cargo.WinCargo

@@ -11,8 +11,6 @@ using Infragistics.Win.UltraWinListBar;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo.Auxiliary;
-using Infragistics.Win.UltraWinSpinEditors;
 using Infragistics.Win.Misc;
 
 namespace RENRILIA.Cargo.WinCargo

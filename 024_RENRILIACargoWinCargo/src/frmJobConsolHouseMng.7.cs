@@ -21,8 +21,6 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinTask;
 using LHHComLib;
 #endregion
 

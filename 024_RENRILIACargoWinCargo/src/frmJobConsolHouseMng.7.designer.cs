@@ -13,8 +13,6 @@ namespace RENRILIA.Cargo.WinCargo
     using RENRILIA.Cargo.Common;
     using RENRILIA.Cargo.Common.Data;
     using RENRILIA.Cargo.WinCRM;
-    using RENRILIA.Cargo.WinSysMng;
-    using RENRILIA.Cargo.WinTask;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinDataSource;

@@ -13,9 +13,7 @@ namespace RENRILIA.Cargo.WinCargo
     using RENRILIA.Cargo.Common.Data;
     using RENRILIA.Cargo.Base;   
 
-    using RENRILIA.Cargo.WinSysMng;
     using RENRILIA.Cargo.WinCRM;      
-    using RENRILIA.Cargo.WinTask;
     using System.Data;
     #endregion
     /// <summary>

@@ -14,7 +14,6 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinTask;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -17,6 +17,7 @@ using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using LHHComLib;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {

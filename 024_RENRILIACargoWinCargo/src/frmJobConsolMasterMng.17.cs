@@ -9,16 +9,8 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Common.ComLib;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.Common.ComLib.LargeTurnover;
-using RENRILIA.Cargo.Common.Proxy;
-using RENRILIA.Cargo.Common.ComLib.Label.LH2;
-using RENRILIA.Cargo.Common.ComLib.Label.LH3;
-using RENRILIA.Cargo.Base.LargeTurnover;
-using RENRILIA.Cargo.Base.BLFile.BL_Master;
-using RENRILIA.Cargo.Base.BLFile.BL_House;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -14,8 +14,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
-using RENRILIA.Base.BaseControls;
-using RENRILIA.Cargo.ComLib.TaskMng;
 using Infragistics.Win.Misc;
 using C1.Win.C1Sizer;
 using Infragistics.Win.UltraWinDataSource;

@@ -10,7 +10,6 @@ using C1.Win.C1Sizer;
 using Infragistics.Win.UltraWinEditors;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common;
-using PELNENOComLib.Trace;
 
 namespace RENRILIA.Cargo.WinCargo
 {

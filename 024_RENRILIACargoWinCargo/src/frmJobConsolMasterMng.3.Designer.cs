@@ -14,7 +14,6 @@ using RENRILIA.Cargo.WinCRM;
 using RENRILIA.Cargo.ComLib;
 
 using Infragistics.Win;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Base.Common;
 using System.Collections.Generic;

@@ -6,16 +6,13 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.Common.Const;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Func;
 using RENRILIA.Cargo.ComLib;
 using ConstSSP = RENRILIA.Cargo.Common.Const.CargoStaticText;
 using RENRILIA.Cargo.WinCargo;
 using C1.Win.C1Sizer;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinGrid;
-using RENRILIA.Cargo.WinTask;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -10,10 +10,8 @@ using RENRILIA.Base.Base; // for frmBaseMng
 using RENRILIA.Base.Common; // for gDataSet
 using Object = System.Object;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.WinCRM;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Cargo.WinTask;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -1,4 +1,3 @@
-using RENRILIA.WinBaseForm;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Collections.Generic;

@@ -11,10 +11,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.Base;
-using RENRILIA.Cargo.CRM;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Task.Base;
-using RENRILIA.Cargo.Base.Data;
 using Infragistics.Shared;
 using RENRILIA.Cargo.Common.Data;
 

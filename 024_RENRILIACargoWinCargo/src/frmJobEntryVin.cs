@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
-using LHH.lib_;
 using Infragistics.Win;
 using RENRILIA.Base.Common;
-using RENRILIA.Cargo.Common.Logic;
 using RENRILIA.Base.ComLib;
 
 namespace RENRILIA.Cargo.WinCargo

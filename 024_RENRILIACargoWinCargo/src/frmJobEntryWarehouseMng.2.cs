@@ -9,7 +9,6 @@ using RENRILIA.Cargo.Common;
 
 using Infragistics.Win.UltraWinGrid;
 
-using RENRILIA.Base.ComLib.Message;
 using Infragistics.Win.UltraWinTabControl;
 using RENRILIA.Cargo.Base;
 

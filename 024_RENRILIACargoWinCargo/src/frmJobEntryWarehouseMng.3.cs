@@ -15,7 +15,6 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
 using LHHComLib;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;

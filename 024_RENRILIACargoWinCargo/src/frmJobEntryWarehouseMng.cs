@@ -15,7 +15,6 @@ namespace RENRILIA.Cargo.WinCargo
     {
         #region Variables
 
-        private System.ComponentModel.IContainer components = null;
         private DataSet dsVehicleEntry = new DataSet();
         private DataSet dsVehicleEntryView = new DataSet();
         private DataTable baseTable = new DataTable();

@@ -7,7 +7,6 @@ using System.Drawing;
 
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.ComLib.Resouce;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using Infragistics.Win;
@@ -18,7 +17,7 @@ using Infragistics.Excel;
 using PELNENOComLib;
 using RENRILIA.Base.ComLib.UserControls;
 using Infragistics.Win.UltraWinEditors ;
-using RENRILIA.Cargo.WinCRM.CRMForm;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {

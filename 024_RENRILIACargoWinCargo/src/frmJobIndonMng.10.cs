@@ -14,6 +14,8 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 
 namespace RENRILIA.Cargo.WinCargo
@@ -58,7 +60,6 @@ namespace RENRILIA.Cargo.WinCargo
         #endregion
 
         #region BaseLayout
-        private int n;
         #endregion BaseLayout
 
         #region Control Event

@@ -17,6 +17,7 @@ using Infragistics.Win.UltraWinGrid;
 using LHHComLib;
 using GridItem = Infragistics.Win.UltraWinGrid.GridItemBase;
 using Object = System.Object;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 #endregion using
 
 namespace RENRILIA.Cargo.WinCargo

@@ -14,20 +14,15 @@ using RENRILIA.Base;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.Reference;
-using RENRILIA.Base.ComUserCtrl;
-using RENRILIA.Base.ComUserCtrl.Data;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.ComLib.UserControls;
-using RENRILIA.Cargo.ComLib.UserControls.Printing;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.DataEntity;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Base.Data;
-using RENRILIA.Cargo.Base.Enums;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 
 namespace RENRILIA.Cargo.WinCargo

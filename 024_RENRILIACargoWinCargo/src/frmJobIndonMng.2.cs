@@ -8,13 +8,11 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.WinCRM;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinCargoAir;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using System.Collections.Generic;
 using Infragistics.Win.UltraWinListBar;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Special.Common;
 using RENRILIA.Special.Base;
 

@@ -2,11 +2,9 @@ using System;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
-using RENRILIA.Base.Base.Interface;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Context;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Special.Base;
 using DialogResult=System.Windows.Forms.DialogResult;
@@ -18,6 +16,8 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Microsoft.Office.Interop.Excel;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -14,7 +14,6 @@ using System.Data;
 using Microsoft.Office.Interop.Excel;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
-using RENRILIA.Cargo.WinCargoAir;
 using Excel = Microsoft.Office.Interop.Excel;
 using Outlook = Microsoft.Office.Interop.Outlook;
 

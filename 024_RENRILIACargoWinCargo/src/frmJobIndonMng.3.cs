@@ -10,7 +10,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using LHHComLib.Controls;
 using RENRILIA.Cargo.ComLib;
 using Infragistics.Win.UltraWinGrid;
 

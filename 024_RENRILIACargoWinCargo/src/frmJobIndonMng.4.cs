@@ -15,7 +15,7 @@ using Infragistics.Win.UltraWinEditors;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common;
 using System.Data;
-using RENRILIA.Cargo.WinCargoAir;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -8,12 +8,12 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Cargo.ComLib.HelperForm;
 using Infragistics.Win;
 using RENRILIA.Cargo.WinCargo;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {
@@ -698,7 +698,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 UBSave_Click(null, null);
             }
-            RENRILIA.Cargo.WinCRM.frmRemindItem frm = new RENRILIA.Cargo.WinCRM.frmRemindItem();
+            RENRILIA.Base.WinMain.frmBase frm = (RENRILIA.Base.WinMain.frmBase)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCRM.dll", "RENRILIA.Cargo.WinCRM.frmRemindItem");
             frm.parm1 = UTESourceID.Text;
             frm.Show();
         }

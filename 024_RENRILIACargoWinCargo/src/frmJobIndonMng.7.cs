@@ -17,7 +17,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
 
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Enum;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib.UserControls;
 
@@ -26,13 +25,8 @@ namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobIndonMng : frmBaseMng
     {
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGGoods;
-        public Infragistics.Win.UltraWinEditors.UltraOptionSet UOSTransitMode;
         public LHHComLib.ComboBoxHz2Py UCBranch;
         public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEEntryDate;
-        public LHHComLib.ComboBoxHz2Py UCPOL;
-        public LHHComLib.ComboBoxHz2Py UCPOD;
         public Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager1;
         public Infragistics.Win.UltraWinGrid.UltraGrid UGDispatch;
         public Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEDisplayRunInfo;
@@ -40,18 +34,9 @@ namespace RENRILIA.Cargo.WinCargo
         public UltraNumericEditor UNEPieces;
         public UltraNumericEditor UNEGrossWeight;
         public UltraNumericEditor UNEMeasurement;
-        public UCSelect UCSelectCustomer;
-        public RENRILIA.Cargo.Common.Data.JobGoodsData dsJobGoods;
-        public RENRILIA.Cargo.Common.Data.JobBalanceInfoData dsJobBalanceInfo;
         public System.Data.DataSet dsJobTruck;
-        public UCSelect UCSelectShipper;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEGoodsDesc;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEShippingMark;
-        public string jobNoType = "";
-        public string transitType = "";
-        public string OperatorDemPublicID = "";
 
-        private int n;
 
         private void UDTEEntryDate_ValueChanged(object sender, EventArgs e)
         {

@@ -16,11 +16,8 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCRM.JobMng;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinCargoAir;
 using RENRILIA.Special.Common;
 
 using RENRILIA.Base.ComLib;

@@ -5,7 +5,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinCargo.Common;
 using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid;
 using C1.Win.C1Sizer;

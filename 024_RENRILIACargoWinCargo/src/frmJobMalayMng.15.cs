@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinListBar;
 using Infragistics.Win.UltraWinToolbars;
@@ -26,6 +25,7 @@ using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCRM;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common.Data;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

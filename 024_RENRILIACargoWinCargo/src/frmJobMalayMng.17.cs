@@ -6,7 +6,6 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.ComLib.UserControls;
-using RENRILIA.Cargo.ComLib.UserControls.GridMng;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Cargo.Base;
 

@@ -14,6 +14,8 @@ using Infragistics.Win.UltraWinEditors;
 using RENRILIA.Base.ComLib;
 using Infragistics.Win.UltraWinTabControl;
 using RENRILIA.Cargo.ComLib;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinCargoAir;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 

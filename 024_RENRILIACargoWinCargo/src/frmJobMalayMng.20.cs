@@ -12,8 +12,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinCRM.Report;
-using RENRILIA.Cargo.WinSysMng;
 using Infragistics.Shared;
 
 #endregion 引用

@@ -13,11 +13,6 @@ using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCargo;
 
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinCargoAir;
-using PELNENO.Base;
-using PELNENO.Base.Constants;
-using PELNENO.Base.ClientComponent;
 
 using Infragistics.Excel;
 using Infragistics.Shared;

@@ -9,7 +9,6 @@ using RENRILIA.Base.Base;
 
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinCargoAir;
 using RENRILIA.Cargo.Common;
 
 using RENRILIA.Cargo.WinCRM;

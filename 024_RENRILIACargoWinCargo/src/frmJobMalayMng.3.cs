@@ -6,7 +6,6 @@ namespace RENRILIA.Cargo.WinCargo
     using RENRILIA.Base.ComLib.UserControls;
     using RENRILIA.Cargo.Base;
     using RENRILIA.Cargo.Common.Data;
-    using RENRILIA.Cargo.WinCargo.PriceFrame;
     using Infragistics.Excel;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinDataSource;

@@ -7,7 +7,6 @@ using System.Data;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Meta;
 using RENRILIA.Cargo.Base;
 
 using Infragistics.Win;
@@ -18,6 +17,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
 using RENRILIA.Cargo.WinCRM;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobMalayMng : frmBaseMng
@@ -801,7 +801,7 @@ namespace RENRILIA.Cargo.WinCargo
             // sender keeps the automatic billing from running.
             if (mode == "N") UBSave_Click(null, null);
 
-            RENRILIA.Cargo.WinCRM.frmRemindItem frm = new RENRILIA.Cargo.WinCRM.frmRemindItem();
+            RENRILIA.Base.WinMain.frmBase frm = (RENRILIA.Base.WinMain.frmBase)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCRM.dll", "RENRILIA.Cargo.WinCRM.frmRemindItem");
             frm.parm1 = UTESourceID.Text;
             frm.Show();
 

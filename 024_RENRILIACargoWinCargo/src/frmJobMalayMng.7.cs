@@ -1,6 +1,5 @@
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using RENRILIA.Cargo.WinSysMng;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -11,7 +10,6 @@ using System.Windows.Forms;
 using System.IO;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargoAir;
 using RENRILIA.Cargo.WinCRM;
 using Infragistics.Shared;
 

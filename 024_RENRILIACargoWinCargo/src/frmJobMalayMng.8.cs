@@ -741,12 +741,6 @@ namespace RENRILIA.Cargo.WinCargo
             }
         }
 
-        private static string EscapeSqlValue(string value)
-        {
-            // Doubles single quotes so the value can sit inside a quoted SQL literal; null passes
-            // through as null, so callers that format it get an empty literal.
-            return value == null ? null : value.Replace("'", "''");
-        }
         #endregion
 
     }

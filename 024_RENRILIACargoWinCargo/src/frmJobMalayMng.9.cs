@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.IO;
 using Infragistics.Win;
-using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
@@ -15,7 +14,6 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Base;
-using RENRILIA.Cargo.ComLib.SpecialHelper;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -372,7 +372,7 @@ namespace RENRILIA.Cargo.WinCargo
                         TransitType = UGList.ActiveRow.Cells["TransitTypeID"].Text;
                         if (TransitType == "Sea")
                         {
-                            RENRILIA.Cargo.WinCRM.frmOrderFormMng frmOrderFormMng = new RENRILIA.Cargo.WinCRM.frmOrderFormMng();
+                            RENRILIA.Base.WinMain.frmBasePrint2 frmOrderFormMng = (RENRILIA.Base.WinMain.frmBasePrint2)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCRM.dll", "RENRILIA.Cargo.WinCRM.frmOrderFormMng");
                             frmOrderFormMng.MdiParent = MdiParent;
                             frmOrderFormMng.mode = "M";
                             frmOrderFormMng.id = UGList.ActiveRow.Cells["JobID"].Text;
@@ -401,7 +401,7 @@ namespace RENRILIA.Cargo.WinCargo
                         }
                         else if (TransitType == "Air")
                         {
-                            RENRILIA.Cargo.WinCargoAir.frmJobAirMng frm = new RENRILIA.Cargo.WinCargoAir.frmJobAirMng();
+                            RENRILIA.Base.WinMain.frmBaseMng frm = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargoAir.dll", "RENRILIA.Cargo.WinCargoAir.frmJobAirMng");
                             frm.MdiParent = MdiParent;
                             frm.mode = "M";
                             frm.id = UGList.ActiveRow.Cells["JobID"].Text;

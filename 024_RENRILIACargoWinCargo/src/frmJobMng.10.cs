@@ -11,7 +11,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.ComLib.CFG;
 using RENRILIA.Cargo.WinCRM;
 using RENRILIA.Special.Common;
 using LHHComLib;

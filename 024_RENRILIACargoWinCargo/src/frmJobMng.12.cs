@@ -14,7 +14,6 @@ using System.Xml.Serialization;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Base;
-using RENRILIA.Cargo.ComLib.LCLData;
 using RENRILIA.Cargo.Base;
 
 namespace RENRILIA.Cargo.WinCargo

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using RENRILIA.Cargo.ComLib.BaseData;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.ComLib;
@@ -326,7 +325,7 @@ namespace RENRILIA.Cargo.WinCargo
 				{
 					htCargoStatus.Add("<%AgentName%>", "");
 				}
-				htCargoStatus.Add("<%AgentPIC%>", RENRILIA.Cargo.Base.HelperCargo.GetCoagentContactName(this.id, GHelper.GetDBString(UCSelectAgent.Value), "JCT002"));
+				htCargoStatus.Add("<%AgentPIC%>", HelperCargo.GetCoagentContactName(this.id, GHelper.GetDBString(UCSelectAgent.Value), "JCT002"));
 				htCargoStatus.Add("<%CompanyName%>", RENRILIA.Base.Base.Helper.companyName);
 				htCargoStatus.Add("<%CompanyNameEN%>", RENRILIA.Base.Base.Helper.companyNameEN);
 				htCargoStatus.Add("<%OperatorName%>", RENRILIA.Base.Base.Helper.operatorID);

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using PELNENOComLib.Base;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
@@ -45,7 +44,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value,
                                     System.Reflection.Missing.Value, System.Reflection.Missing.Value);
                             //第一个Sheet;
-                            Microsoft.Office.Interop.Excel.Worksheet sheet1 = (Microsoft.Office.Interop.Excel.Worksheet)ExcelDoc1.Worksheets.get_Item(1);
+                            Microsoft.Office.Interop.Excel.Worksheet sheet1 = (Microsoft.Office.Interop.Excel.Worksheet)ExcelDoc1.Worksheets[1];
                             string xy;
                             string fieldname;
                             Microsoft.Office.Interop.Excel.Range rg;

@@ -5,16 +5,13 @@ using System.Windows.Forms;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Para;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using LHHComLib;
 using Infragistics.Win;
-using RENRILIA.Base.Common.WebApp;
 using RENRILIA.Base.Common.Data;
-using RENRILIA.Cargo.Base.WebApp;
 namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobMng : RENRILIA.Base.Base.frmBaseMng

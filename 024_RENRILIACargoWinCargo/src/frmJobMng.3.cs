@@ -14,15 +14,8 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
-using EwinLib.BusinessServices;
-using EwinLib.DataAccess;
-using EwinLib.Reports;
-using EwinLib.Common;
-using EwinLib.Entity;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinCargoAir;
 using System.Data.SqlClient;
-using EMF.Base;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -1,13 +1,11 @@
 namespace RENRILIA.Cargo.WinCargo
 {
     using RENRILIA.Base.Base;
-    using RENRILIA.Base.ComLib.Classses;
     using RENRILIA.Base.ComLib.UserControls;
     using RENRILIA.Base.Common;
     using RENRILIA.Cargo.Base;
     using RENRILIA.Cargo.Common.Data;
     using RENRILIA.Cargo.ComLib.UserControls;
-    using RENRILIA.Cargo.WinCargoAir;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;

@@ -4,14 +4,6 @@ namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobMng : RENRILIA.Base.Base.frmBaseMng
     {        
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
-        public PELNENOComLib.ComboBoxHz2Py UCPOL;
-        public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEETD;
-        public PELNENOComLib.ComboBoxHz2Py UCPOD;
-        public PELNENOComLib.ComboBoxHz2Py UCTransitItem;
-        public PELNENOComLib.ComboBoxHz2Py UCFinalDestination;
-        public Infragistics.Win.UltraWinGrid.UltraCombo UCVesselName;
-        public PELNENOComLib.ComboBoxHz2Py UCShippingLine;
         public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectAgent;
         public Infragistics.Win.UltraWinGrid.UltraGrid UGPartBLGoods;
         public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCPartSelectNoticeParty;
@@ -26,10 +18,6 @@ namespace RENRILIA.Cargo.WinCargo
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPartGoodsDesc;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPartPONO;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMBLInfo;
-        public PELNENOComLib.ComboBoxHz2Py UCFileNo;
-        int n = 0;
-        public RENRILIA.Cargo.Common.Data.JobPartBLData dsJobPartBL;
-        public RENRILIA.Cargo.Common.Data.JobBLFileData dsJobBLFile = new RENRILIA.Cargo.Common.Data.JobBLFileData();
         private void ultraButton4_Click(object sender, EventArgs e)
         {
             UTEMBLInfo.Text = null;

@@ -15,6 +15,7 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobMng : frmBaseMng
@@ -737,7 +738,7 @@ namespace RENRILIA.Cargo.WinCargo
                 // prompt appears.
                 UBSave_Click(null, null);
             }
-            RENRILIA.Cargo.WinCRM.frmRemindItem rlf = new RENRILIA.Cargo.WinCRM.frmRemindItem();
+            RENRILIA.Base.WinMain.frmBase rlf = (RENRILIA.Base.WinMain.frmBase)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCRM.dll", "RENRILIA.Cargo.WinCRM.frmRemindItem");
             rlf.parm1 = this.UTESourceID.Text;
             rlf.Show();
         }

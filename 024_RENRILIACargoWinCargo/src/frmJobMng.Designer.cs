@@ -12,7 +12,6 @@ namespace RENRILIA.Cargo.WinCargo
 {
     partial class frmJobMng
     {
-        private System.ComponentModel.IContainer components;
 
         private void InitializeComponent()
         {

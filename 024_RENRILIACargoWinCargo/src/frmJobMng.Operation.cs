@@ -5,7 +5,6 @@ using System.IO;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Common.WSCargo;
 using RENRILIA.Cargo.Common.Data;
 
 namespace RENRILIA.Cargo.WinCargo

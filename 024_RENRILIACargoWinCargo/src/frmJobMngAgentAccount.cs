@@ -16,6 +16,7 @@ namespace RENRILIA.Cargo.WinCargo
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
+    using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
     /// <summary>
     /// Statement to an overseas agent for one job: the chosen agent, a memo, and a fee grid with

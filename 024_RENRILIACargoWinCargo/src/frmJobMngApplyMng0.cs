@@ -11,7 +11,6 @@ using Infragistics.Win.Misc;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
-using PELNENOComLib.DB;
 using RENRILIA.Cargo.Common;
 using PELNENOComLib;
 

@@ -15,7 +15,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.ComLib;
 using PELNENOComLib;
-using RENRILIA.Cargo.WinCargoAir;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.ComLib;
@@ -23,6 +22,9 @@ using RENRILIA.Cargo.ComLib.UserControls;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 namespace RENRILIA.Cargo.WinCargo
 {
 	public partial class frmJobMngConsol : RENRILIA.Base.Base.frmBaseMng

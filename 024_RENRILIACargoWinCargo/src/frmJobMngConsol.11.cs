@@ -8,6 +8,7 @@ using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 #endregion
 

@@ -17,7 +17,7 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using System.Data.SqlClient;
-using RENRILIA.Cargo.WinCargoAir;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobMngConsol : frmBaseMng

@@ -4,7 +4,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Common.Static;
 using RENRILIA.Cargo.Common.Data;
 using Infragistics.Win.UltraWinTabControl;
 using LHHComLib;
@@ -12,8 +11,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using RENRILIA.Base.Common.Data;
 using System.IO;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.Common.Rule;
 using RENRILIA.Cargo.ComLib.UserControls;
 using RENRILIA.Cargo.WinCargo;
 

@@ -3,18 +3,15 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using PELNENO.SysMngLib;
 
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinSysMng;
 
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinCargoAir;
 using Infragistics.Win.UltraWinGrid;
 #endregion
 

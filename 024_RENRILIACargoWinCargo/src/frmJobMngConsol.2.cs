@@ -11,18 +11,17 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Base.Base;
-using RENRILIA.Cargo.WinSysMng;
 using System.IO;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Common.Data;
 using Infragistics.Win.UltraWinEditors;
-using RENRILIA.Cargo.WinCargoAir;
 using System.Linq;
 using Infragistics.Win.Misc;
 using RENRILIA.Cargo.WinCRM;
 using LHHComLib;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.ComLib.UserControls;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {
@@ -765,7 +764,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 UBSave_Click(null, null);
             }
-            frmRemindItem win = new frmRemindItem();
+            RENRILIA.Base.WinMain.frmBase win = (RENRILIA.Base.WinMain.frmBase)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCRM.dll", "RENRILIA.Cargo.WinCRM.frmRemindItem");
             win.parm1 = UTESourceID.Text;
             win.Show();
         }

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Tables;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCRM;
 using C1.Win.C1Sizer;

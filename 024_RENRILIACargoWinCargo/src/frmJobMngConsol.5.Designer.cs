@@ -1,7 +1,4 @@
-using RENRILIA.Cargo.WinCargo.ComFunc;
 using RENRILIA.Base.Base;
-using PELNENO;
-using RENRILIA.Cargo.WinCargo.Class;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.ComLib;
 using pe = RENRILIA.Cargo.WinCargo.ComLib.ExceptionProcess;
@@ -10,19 +7,13 @@ using Infragistics.Win.UltraWinTabs;
 using System.Collections.Generic;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
-using PELNENO;
 using Infragistics.Shared;
-using RENRILIA.Cargo.Base.CommClassDeclareConst;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
-using RENRILIA.Cargo.Base.ComFunc;
-using RENRILIA.Cargo.Base.CommClass;
-using RENRILIA.Cargo.Base.CommClassDeclareConst;
 using System.Drawing;
 using System.Windows.Forms;
 using RENRILIA.Cargo.ComLib;
-using PELNENO;
 using Infragistics.Win.UltraWinGrid;
 
 namespace RENRILIA.Cargo.WinCargo

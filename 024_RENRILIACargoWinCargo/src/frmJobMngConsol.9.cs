@@ -7,11 +7,8 @@ using System.Windows.Forms;
 
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.Common.Resources;
 using RENRILIA.Base.Common.Data;
-using RENRILIA.Cargo.Common.Resources;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Special.Common.Resources;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -2,20 +2,9 @@ namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobMngConsol : RENRILIA.Base.Base.frmBaseMng
     {
-        public RENRILIA.Cargo.Common.Data.JobData dsJob;
-        public RENRILIA.Cargo.Common.Data.JobGoodsData dsJobGoods;
         public RENRILIA.Cargo.Common.Data.JobFileData dsJobFile;
-        public RENRILIA.Cargo.Common.Data.FileData dsFile;
-        public RENRILIA.Cargo.Common.Data.JobBalanceInfoData dsJobBalanceInfo;
-        public RENRILIA.Cargo.Common.Data.ContainerInfoData dsContainerInfo;
-        public System.Data.DataSet dsVAccount;
-        public RENRILIA.Cargo.Common.Data.FileItemData dsFileItem;
-        public System.Data.DataSet dsJobTruck; 
-        public RENRILIA.Cargo.Common.Data.JobLogData dsJobLog;
-        public RENRILIA.Cargo.Common.Data.JobNoticeData dsJobNotice;
         public RENRILIA.Cargo.Common.Data.JobDocTrackData dsJobDocTrack; 
         public System.Data.DataSet dsJobCustoms; 
-        public RENRILIA.Cargo.Common.Data.JobCoPrincipalData dsJobCoPrincipal;
         public System.Data.DataView viewBalanceIncome;
         public System.Data.DataView viewBalancePayout;
         public System.Data.DataSet dsFileBalance;
@@ -25,7 +14,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
 
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
 
 
@@ -39,20 +27,13 @@ namespace RENRILIA.Cargo.WinCargo
         private System.Windows.Forms.GroupBox groupBox14;
         private System.Windows.Forms.GroupBox groupBox15;
         private System.Windows.Forms.GroupBox groupBox16;
-        public Infragistics.Win.UltraWinEditors.UltraOptionSet UOSJobMode;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTESO;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGGoods;
         public Infragistics.Win.UltraWinEditors.UltraOptionSet UOSTransitType;
-        public Infragistics.Win.UltraWinEditors.UltraOptionSet UOSTruckMode;
         public Infragistics.Win.UltraWinEditors.UltraOptionSet UOSMasterPayMode;
-        public Infragistics.Win.UltraWinEditors.UltraOptionSet UOSCustomMode;
         public Infragistics.Win.UltraWinEditors.UltraOptionSet UOSTransitMode;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEHouseNo;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMasterNo;
         private System.Windows.Forms.GroupBox groupBox8;
         private System.Windows.Forms.GroupBox GBCustomerInfo;
-        public LHHComLib.ComboBoxHz2Py UCJobStatus;
 
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTENotifyInfo;
 
@@ -64,7 +45,6 @@ namespace RENRILIA.Cargo.WinCargo
 
         private Infragistics.Win.Misc.UltraLabel ultraLabel32;
 
-        public LHHComLib.ComboBoxHz2Py UCBranch;
 
         public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEEntryDate;
 
@@ -105,7 +85,6 @@ namespace RENRILIA.Cargo.WinCargo
         public Infragistics.Win.UltraWinEditors.UltraOptionSet UOSJobSource;
 
         public LHHComLib.ComboBoxHz2Py UCCreator;
-        public LHHComLib.ComboBoxHz2Py UCSales;
 
         public Infragistics.Win.UltraWinGrid.UltraGrid UGJobFile;
 
@@ -120,8 +99,6 @@ namespace RENRILIA.Cargo.WinCargo
 
         private Infragistics.Win.Misc.UltraButton UBOfficialFileDownload;
         private Infragistics.Win.Misc.UltraButton UBOfficialFileNew;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGFeePayout;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGFeeIncome;
 
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl6;
         public Infragistics.Win.UltraWinGrid.UltraGrid UGInvoice;
@@ -136,15 +113,12 @@ namespace RENRILIA.Cargo.WinCargo
         public Infragistics.Win.UltraWinGrid.UltraGrid UGDispatch;
         public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTECustomsDate;
         private Infragistics.Win.Misc.UltraLabel ultraLabel40;
-        private System.Windows.Forms.GroupBox GBCustomsInfo;
-        private System.Windows.Forms.GroupBox GBTruckInfo;
         private Infragistics.Win.Misc.UltraButton UBInvoiceModify;
         private Infragistics.Win.Misc.UltraButton UBInvoiceNew;
         private C1.Win.C1Sizer.C1SizerLight c1SizerLight1;
         private Infragistics.Win.Misc.UltraButton UBOfficialFileDelete;
         protected Infragistics.Win.Misc.UltraButton UBFeeConfirm;
 
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGJobLog;
 
         private System.Windows.Forms.GroupBox groupBox17;
         public Infragistics.Win.UltraWinEditors.UltraOptionSet UOSJobBLType;
@@ -158,7 +132,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ULConsignee;
         private Infragistics.Win.Misc.UltraLabel ULProfile;
         private Infragistics.Win.Misc.UltraLabel ultraLabel72;
-        public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTESettleFlagDate;
         private Infragistics.Win.Misc.UltraLabel ULNotifyParty;
         private Infragistics.Win.Misc.UltraLabel ULFinalDestination;
         private Infragistics.Win.Misc.UltraLabel ULMasterNo;
@@ -176,18 +149,15 @@ namespace RENRILIA.Cargo.WinCargo
 
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEReferenceNo;
         private Infragistics.Win.Misc.UltraLabel ULSourceID;
-        public LHHComLib.ComboBoxHz2Py UCProfitMoneyType;
 
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEProfit;
 
         public Infragistics.Win.Misc.UltraButton UBRefresh;
-        public LHHComLib.ComboBoxHz2Py UCJobClassify;
 
         private System.Windows.Forms.GroupBox groupBox3;
         public System.Windows.Forms.GroupBox groupBox4;
         private System.Windows.Forms.Panel PNLGrossProfit;
         private Infragistics.Win.Misc.UltraButton UBInvoiceNewBatch;
-        private Infragistics.Win.Misc.UltraLabel ULTips;
         public Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEDisplayAccountDisabled;
         public Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEDisplayDispatchDisabled;
         public LHHComLib.ComboBoxHz2Py UCBranchProfit;
@@ -205,7 +175,6 @@ namespace RENRILIA.Cargo.WinCargo
         public System.Windows.Forms.Panel PNLAddInfoDouble;
         public System.Windows.Forms.Panel PNLAddInfoCarrier;
         public Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEDisplayRunInfo;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTESourceID;
         public LHHComLib.ComboBoxHz2Py UCPackType;
         public Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEPieces;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
@@ -303,17 +272,13 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
         private RENRILIA.Cargo.ComLib.UserControls.UCJobContact UCJobContactCnee;
         private RENRILIA.Cargo.ComLib.UserControls.UCJobContact UCJobContactShipper;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectCustomer;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectAgent;
         public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectCarrier;
-        public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectCargo;
         public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectConsignee;
         public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectShipper;
         public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectWarehouse;
         public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectCustomsBroker;
         public RENRILIA.Cargo.ComLib.UserControls.UCSelect UCSelectNoticeParty;
         public System.Windows.Forms.GroupBox groupBox1;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGJobCoPrincipal;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMemo;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEGoodsDesc;
@@ -361,7 +326,6 @@ namespace RENRILIA.Cargo.WinCargo
         private System.Windows.Forms.PictureBox pictureBox2;
         private System.Windows.Forms.PictureBox pictureBox1;
         public Infragistics.Win.Misc.UltraButton UBCopyJob;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGContainerInfo;
         private RENRILIA.Base.ComLib.UserControls.ucUDDBPrint UDDBPrint2;
         public Infragistics.Win.UltraWinEditors.UltraCheckEditor UCERate;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl8;
@@ -393,7 +357,6 @@ namespace RENRILIA.Cargo.WinCargo
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPartPONO;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMBLInfo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel142;
-        public LHHComLib.ComboBoxHz2Py UCFileNo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel143;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPartContainerInfo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel24;
@@ -404,7 +367,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraButton UBGoodsDetail;
         private Infragistics.Win.Misc.UltraButton UBCOInfo;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl9;
-        public Infragistics.Win.UltraWinGrid.UltraGrid UGJobNotice;
         private Infragistics.Win.Misc.UltraButton UBApply;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEGoodValue;
         private Infragistics.Win.Misc.UltraLabel ultraLabel30;

@@ -22,32 +22,21 @@ using RENRILIA.Special.Common;
 
 using System.Drawing.Drawing2D; 
 using System.IO.IsolatedStorage;
+using BHelper = RENRILIA.Special.Base.BHelper;
 namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobMngConsol : RENRILIA.Base.Base.frmBaseMng
     {
-        public string jobNoType = "";
-        public string jobConsolNo = "";
         public string jobConsolID = "";
         public string OperatorDemPublicID = "";
         public string jobNoTypeEI = "";//单票工作号关于进出口的
 
         public JobPartBLData dsJobPartBL = new JobPartBLData();
-        public JobBLFileData dsJobBLFile = new JobBLFileData();
-        public JobBLFileData dsJobBLFileBalance = new JobBLFileData();
         /// <summary>
         /// 是否可以做业务完毕
         /// </summary>
         public bool IsCanFinishJob = false;
-        /// <summary>
-        /// 是否进行信用控制
-        /// </summary>
-        private bool IsCreditControl = false;
         private int BalancePrintCount = 0;
-        /// <summary>
-        /// 是否整票新增
-        /// </summary>
-        public bool IsNewCopyedWithBL = false;
 
         /// <summary>
         /// 船舶权限
@@ -62,7 +51,6 @@ namespace RENRILIA.Cargo.WinCargo
         /// 是否允许结算改单位直接修改
         /// </summary>
         public bool IsFeeDirectModify = false;
-        public bool IsFeeAccountNotice = false;
 
         public bool IsCanViewGobalBalance = false;
 
@@ -70,7 +58,6 @@ namespace RENRILIA.Cargo.WinCargo
 
         private DataSet dsRequiredField = new DataSet();
         private bool IsRequiredCheckPassed = true;
-        private bool isUCSelectCustomerLeaveProcessing = false;
         private bool IsUDTELeaving = false;
         private bool isZaiKai = false;
         private bool isZaiKaiPay = false;

@@ -2,10 +2,6 @@ namespace RENRILIA.Cargo.WinCargo
 {
     partial class frmJobMngDispatch
     {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// 清理所有正在使用的资源。

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using PELNENOComLib;
-using PELNENOComLib.CommSys;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
@@ -9,13 +8,11 @@ using Infragistics.Win.Misc;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.ComLib.UserControls;
-using RENRILIA.Base.ComLib.JsonClass;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.ComLib.UserControls;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinSysMng;
 using Newtonsoft.Json;
 
 namespace RENRILIA.Cargo.WinCargo

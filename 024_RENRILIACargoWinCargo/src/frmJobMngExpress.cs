@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.Common;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Cargo.Base;

@@ -621,7 +621,7 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 if (GHelper.GetDBBool(this.UGJobList.ActiveRow.Cells["IsConsol"].Value) == true)
                                 {
-                                    RENRILIA.Cargo.WinCargoAir.frmJobAirMngConsol frmJob = new RENRILIA.Cargo.WinCargoAir.frmJobAirMngConsol();
+                                    RENRILIA.Base.WinMain.frmBaseMng frmJob = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargoAir.dll", "RENRILIA.Cargo.WinCargoAir.frmJobAirMngConsol");
                                     frmJob.MdiParent = this.MdiParent;
                                     frmJob.mode = "M";
                                     frmJob.id = UGJobList.ActiveRow.Cells["JobID"].Text;
@@ -629,7 +629,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 }
                                 else
                                 {
-                                    RENRILIA.Cargo.WinCargoAir.frmJobAirMng frmJob = new RENRILIA.Cargo.WinCargoAir.frmJobAirMng();
+                                    RENRILIA.Base.WinMain.frmBaseMng frmJob = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargoAir.dll", "RENRILIA.Cargo.WinCargoAir.frmJobAirMng");
                                     frmJob.MdiParent = this.MdiParent;
                                     frmJob.mode = "M";
                                     frmJob.id = UGJobList.ActiveRow.Cells["JobID"].Text;
@@ -690,7 +690,7 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 if (GHelper.GetDBBool(jobDs.Tables[0].Rows[0]["IsConsol"]) == true)
                                 {
-                                    RENRILIA.Cargo.WinCargoAir.frmJobAirMngConsol frmJob = new RENRILIA.Cargo.WinCargoAir.frmJobAirMngConsol();
+                                    RENRILIA.Base.WinMain.frmBaseMng frmJob = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargoAir.dll", "RENRILIA.Cargo.WinCargoAir.frmJobAirMngConsol");
                                     frmJob.MdiParent = this.MdiParent;
                                     frmJob.mode = "M";
                                     frmJob.id = jobid;
@@ -698,7 +698,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 }
                                 else
                                 {
-                                    RENRILIA.Cargo.WinCargoAir.frmJobAirMng frmJob = new RENRILIA.Cargo.WinCargoAir.frmJobAirMng();
+                                    RENRILIA.Base.WinMain.frmBaseMng frmJob = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargoAir.dll", "RENRILIA.Cargo.WinCargoAir.frmJobAirMng");
                                     frmJob.MdiParent = this.MdiParent;
                                     frmJob.mode = "M";
                                     frmJob.id = jobid;

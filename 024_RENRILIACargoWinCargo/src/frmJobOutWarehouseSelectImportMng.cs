@@ -6,6 +6,7 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Cargo.Base;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -23,6 +23,7 @@ using RENRILIA.Cargo.WinCargo;
 
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

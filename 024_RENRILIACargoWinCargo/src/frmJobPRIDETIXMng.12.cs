@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Report;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;

@@ -13,8 +13,6 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCRM;
 using Infragistics.Win.UltraWinEditors;
 using PELNENOComLib;
-using RENRILIA.Cargo.WinCargoAir;
-using RENRILIA.Cargo.WinSysMng;
 
 namespace RENRILIA.Cargo.WinCargo
 {

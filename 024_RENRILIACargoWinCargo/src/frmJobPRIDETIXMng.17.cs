@@ -24,6 +24,7 @@ namespace RENRILIA.Cargo.WinCargo
     using Infragistics.Win.UltraWinToolbars;
     using LHHComLib;
     using Special.Base;
+    using WSLayer = RENRILIA.Special.Base.WSLayer;
     #endregion
 
     public partial class frmJobPRIDETIXMng : frmBaseMng

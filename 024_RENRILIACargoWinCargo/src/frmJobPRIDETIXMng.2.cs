@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Base;
-using PELNENOComLib.PELNENOCom;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCRM;
 using RENRILIA.Special.Base;

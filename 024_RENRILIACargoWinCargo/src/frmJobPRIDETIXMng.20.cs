@@ -16,8 +16,6 @@ namespace RENRILIA.Cargo.WinCargo
     using RENRILIA.Base.ComLib;
     using RENRILIA.Cargo.ComLib;
     using RENRILIA.Cargo.Common.Data;
-    using RENRILIA.Cargo.Common.Consts;
-    using RENRILIA.Base.Business;
     using Infragistics.Win.UltraWinToolbars;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinTabControl;
@@ -25,7 +23,6 @@ namespace RENRILIA.Cargo.WinCargo
     using Infragistics.Win.UltraWinEditors;
 
     using Infragistics.Win.UltraWinListBar;
-    using RENRILIA.Cargo.WinCargoAir;
     #endregion
     public partial class frmJobPRIDETIXMng : frmBaseMng
         {

@@ -16,7 +16,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Cargo.WinCRM;
 using Infragistics.Shared;
-using RENRILIA.Cargo.WinCargoAir;
 using Microsoft.Office.Interop.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using _Excel = Microsoft.Office.Interop.Excel;

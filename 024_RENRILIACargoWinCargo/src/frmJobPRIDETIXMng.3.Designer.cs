@@ -3,14 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using RENRILIA.Base.Comm;
-using RENRILIA.Base.Comm.LHHCLTool;
-using RENRILIA.Base.Comm.LHHCLUltraControl;
-using RENRILIA.Base.Comm.SRVTextFile;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.MDI;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Special.Common;
 
 using Infragistics.Win;

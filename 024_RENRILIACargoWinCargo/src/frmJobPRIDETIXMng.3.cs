@@ -22,10 +22,6 @@ namespace RENRILIA.Cargo.WinCargo
 	public partial class frmJobPRIDETIXMng :RENRILIA.Base.Base.frmBaseMng
 	{
         /// <summary>
-        /// 单据跟踪列表
-        /// </summary>
-        UltraGrid UGJobDocTrack = new UltraGrid();
-        /// <summary>
         /// 新增单据跟踪按钮
         /// </summary>
         Infragistics.Win.Misc.UltraButton UBJobDocTrackNew = new Infragistics.Win.Misc.UltraButton();
@@ -42,14 +38,6 @@ namespace RENRILIA.Cargo.WinCargo
         /// 2.文件管理标签页
         /// </summary>
         UltraTabPageControl ultraTabPageControl4 = new UltraTabPageControl();
-        /// <summary>
-        /// 正式提单申请变更按钮
-        /// </summary>
-        Infragistics.Win.Misc.UltraButton UBBLApplyChange = new Infragistics.Win.Misc.UltraButton();
-        /// <summary>
-        /// 申请提单按钮
-        /// </summary>
-        Infragistics.Win.Misc.UltraButton UBBLApply = new Infragistics.Win.Misc.UltraButton();
         /// <summary>
         /// 提取单证按钮
         /// </summary>
@@ -74,51 +62,15 @@ namespace RENRILIA.Cargo.WinCargo
         /// 订舱单按钮
         /// </summary>
         Infragistics.Win.Misc.UltraButton UBBooking = new Infragistics.Win.Misc.UltraButton();
-        /// <summary>
-        /// 新增提单按钮
-        /// </summary>
-        Infragistics.Win.Misc.UltraButton UBBLNew = new Infragistics.Win.Misc.UltraButton();
-        /// <summary>
-        /// 编辑提单按钮
-        /// </summary>
-        Infragistics.Win.Misc.UltraButton UBBLModify = new Infragistics.Win.Misc.UltraButton();
 
-        /// <summary>
-        /// 增加船东补料信息面板
-        /// </summary>
-        Panel PNLAddInfoCarrier = new Panel();
         /// <summary>
         /// 船东补料信息标签
         /// </summary>
         Infragistics.Win.Misc.UltraLabel ultraLabel77 = new Infragistics.Win.Misc.UltraLabel();
         /// <summary>
-        /// 修改船东补料信息按钮
-        /// </summary>
-        Infragistics.Win.Misc.UltraButton UBAddInfoCarrierModify = new Infragistics.Win.Misc.UltraButton();
-        /// <summary>
-        /// 增加船东补料信息按钮
-        /// </summary>
-        Infragistics.Win.Misc.UltraButton UBAddInfoCarrier = new Infragistics.Win.Misc.UltraButton();
-        /// <summary>
-        /// 增加双份单信息面板
-        /// </summary>
-        Panel PNLAddInfoDouble = new Panel();
-        /// <summary>
         /// 增加双份单信息标签
         /// </summary>
         Infragistics.Win.Misc.UltraLabel ultraLabel76 = new Infragistics.Win.Misc.UltraLabel();
-        /// <summary>
-        /// 增加双份单信息按钮
-        /// </summary>
-        Infragistics.Win.Misc.UltraButton UBAddInfoDouble = new Infragistics.Win.Misc.UltraButton();
-        /// <summary>
-        /// 修改双份单信息按钮
-        /// </summary>
-        Infragistics.Win.Misc.UltraButton UBAddInfoDoubleModify = new Infragistics.Win.Misc.UltraButton();
-        /// <summary>
-        /// 文件列表
-        /// </summary>
-        private UltraGrid UGJobFile = new UltraGrid();
         /// <summary>
         /// 正本管理打开文件按钮
         /// </summary>
@@ -145,10 +97,6 @@ namespace RENRILIA.Cargo.WinCargo
         /// </summary>
         UltraTabPageControl ultraTabPageControl5 = new UltraTabPageControl();
         /// <summary>
-        /// 收支复制按钮
-        /// </summary>
-        Infragistics.Win.Misc.UltraButton UBCopyFee = new Infragistics.Win.Misc.UltraButton();
-        /// <summary>
         /// 费用申请按钮
         /// </summary>
         Infragistics.Win.Misc.UltraButton UBApply = new Infragistics.Win.Misc.UltraButton();
@@ -156,10 +104,6 @@ namespace RENRILIA.Cargo.WinCargo
         /// 费用方案按钮
         /// </summary>
         Infragistics.Win.Misc.UltraButton UBJobBalanceScheme = new Infragistics.Win.Misc.UltraButton();
-        /// <summary>
-        /// 作业单应付账单下拉框
-        /// </summary>
-        UltraDropDown UDDBBalance = new UltraDropDown();
         /// <summary>
         /// 作业单生成帐单按钮
         /// </summary>
@@ -169,41 +113,9 @@ namespace RENRILIA.Cargo.WinCargo
         /// </summary>
         Panel PNLGrossProfit = new Panel();
         /// <summary>
-        /// 毛利币种下拉框
-        /// </summary>
-        UltraCombo UCBranchProfit = new UltraCombo();
-        /// <summary>
-        /// 收支统计合计利润框
-        /// </summary>
-        Infragistics.Win.UltraWinEditors.UltraTextEditor UTEProfit = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-        /// <summary>
-        /// 收支统计币种下拉框
-        /// </summary>
-        UltraCombo UCProfitMoneyType = new UltraCombo();
-        /// <summary>
         /// 合计利润标签
         /// </summary>
         Infragistics.Win.Misc.UltraLabel ULProfile = new Infragistics.Win.Misc.UltraLabel();
-        /// <summary>
-        /// 列出所有单位复选框
-        /// </summary>
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsCoagentAll = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-        /// <summary>
-        /// 显示折算汇率复选框
-        /// </summary>
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor UCERate = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-        /// <summary>
-        /// 显示单价数量复选框
-        /// </summary>
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsDisplayPrice = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-        /// <summary>
-        /// 快捷输入费用按钮
-        /// </summary>
-        Infragistics.Win.Misc.UltraButton UBFeeInput = new Infragistics.Win.Misc.UltraButton();
-        /// <summary>
-        /// 付款方公司
-        /// </summary>
-        UltraDropDown UDDPayer = new UltraDropDown();
 
 		private void InitializeComponentPart7()
 		{

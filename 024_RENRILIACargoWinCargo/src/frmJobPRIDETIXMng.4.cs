@@ -5,26 +5,20 @@ using System.Data;
 using System.Windows.Forms;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.ComLib.Base;
-using RENRILIA.Base.WCFInterface.ClassBase;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Common.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Special.Base;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using LHHComLib;
-using RENRILIA.Base.ComLib.DALTable;
-using RENRILIA.Base.Common.Classes;
 using RENRILIA.Cargo.WinCRM;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Base.WCFInterface.ClassData;
 using RENRILIA.Cargo.ComLib.UserControls;
 using System.Linq;
 using RENRILIA.Base.Common.Data;
-using Infragistics.Collections;
 using RENRILIA.Cargo.ComLib;
+using BHelper = RENRILIA.Special.Base.BHelper;
 #endregion
 
 namespace RENRILIA.Cargo.WinCargo

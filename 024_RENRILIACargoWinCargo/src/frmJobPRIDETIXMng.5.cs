@@ -15,17 +15,14 @@ using Infragistics.Win.UltraWinToolbars;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.Common.Charge;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.Common.Charge;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Special.Base;
-using RENRILIA.Special.Common.Entrust;
-using RENRILIA.Special.Common.Sailed;
 
 using LHHComLib;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

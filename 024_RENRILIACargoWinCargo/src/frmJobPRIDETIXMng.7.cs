@@ -15,7 +15,8 @@ using Infragistics.Win.UltraWinTabControl;
 using RENRILIA.Base.ComLib;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using RENRILIA.Cargo.WinCargoAir;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobPRIDETIXMng : frmBaseMng
@@ -757,7 +758,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 UBSave_Click(null, null);
             }
-            frmRemindItem frmRemindItem = new frmRemindItem();
+            RENRILIA.Base.WinMain.frmBase frmRemindItem = (RENRILIA.Base.WinMain.frmBase)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCRM.dll", "RENRILIA.Cargo.WinCRM.frmRemindItem");
             frmRemindItem.parm1 = UTESourceID.Text;
             frmRemindItem.Show();
         }

@@ -10,7 +10,6 @@ using Infragistics.Shared;
 
 
 using RENRILIA.Base.Base;
-using RENRILIA.Base.BaseUI;
 using RENRILIA.Base.Common;
 using UILayer = RENRILIA.Base.BaseUI.UILayer;
 using RENRILIA.Cargo.Common;

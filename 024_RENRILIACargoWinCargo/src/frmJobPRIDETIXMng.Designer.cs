@@ -9,7 +9,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinDataSource;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Common;
 using RENRILIA.Base.Base;
 
 namespace RENRILIA.Cargo.WinCargo

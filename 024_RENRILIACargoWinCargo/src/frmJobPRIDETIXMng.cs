@@ -11,8 +11,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl7;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
@@ -72,15 +70,10 @@ namespace RENRILIA.Cargo.WinCargo
         public PELNENOComLib.ComboBoxHz2Py UCCreator;
         public PELNENOComLib.ComboBoxHz2Py UCSales;
         public Infragistics.Win.UltraWinGrid.UltraGrid UGJobFile;
-        private Infragistics.Win.Misc.UltraButton UBBooking;
-        private Infragistics.Win.Misc.UltraButton UBArrivelNotice;
-        private Infragistics.Win.Misc.UltraButton UBShippingAdvice;
         public Infragistics.Win.Misc.UltraButton UBBLModify;
         public Infragistics.Win.Misc.UltraButton UBBLNew;
         public Infragistics.Win.Misc.UltraButton UBAddInfoDouble;
         public Infragistics.Win.Misc.UltraButton UBAddInfoCarrier;
-        private Infragistics.Win.Misc.UltraButton UBOfficialFileDownload;
-        private Infragistics.Win.Misc.UltraButton UBOfficialFileNew;
         public Infragistics.Win.UltraWinGrid.UltraGrid UGFeePayout;
         public Infragistics.Win.UltraWinGrid.UltraGrid UGFeeIncome;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl6;
@@ -101,7 +94,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraButton UBInvoiceModify;
         private Infragistics.Win.Misc.UltraButton UBInvoiceNew;
         private C1.Win.C1Sizer.C1SizerLight c1SizerLight1;
-        private Infragistics.Win.Misc.UltraButton UBOfficialFileDelete;
         public Infragistics.Win.UltraWinGrid.UltraGrid UGJobLog;
         protected Infragistics.Win.Misc.UltraButton UBFeeConfirm;
         private System.Windows.Forms.GroupBox groupBox17;
@@ -110,17 +102,14 @@ namespace RENRILIA.Cargo.WinCargo
         public Infragistics.Win.UltraWinGrid.UltraDropDown UDDPayer;
         private Infragistics.Win.Misc.UltraButton UBCustom;
         private Infragistics.Win.Misc.UltraLabel ulShippingLine;
-        private Infragistics.Win.Misc.UltraButton UBPickBL;
         private Infragistics.Win.Misc.UltraButton UBFileContainerLoadPlan;
         private Infragistics.Win.Misc.UltraLabel ULShipper;
         private Infragistics.Win.Misc.UltraLabel ULConsignee;
-        private Infragistics.Win.Misc.UltraLabel ULProfile;
         private Infragistics.Win.Misc.UltraLabel ultraLabel72;
         public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTESettleFlagDate;
         private Infragistics.Win.Misc.UltraLabel ULNotifyParty;
         private Infragistics.Win.Misc.UltraLabel ULFinalDestination;
         private Infragistics.Win.Misc.UltraLabel ULMasterNo;
-        private Infragistics.Win.Misc.UltraButton UBBookingConfirmation;
         private Infragistics.Win.Misc.UltraLabel ultraLabel36;
         private Infragistics.Win.Misc.UltraButton UBEmailJobLog;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEReferenceNo;
@@ -138,7 +127,6 @@ namespace RENRILIA.Cargo.WinCargo
         public Infragistics.Win.Misc.UltraButton UBRefresh;
         public PELNENOComLib.ComboBoxHz2Py UCJobClassify;
         private System.Windows.Forms.GroupBox groupBox3;
-        private System.Windows.Forms.Panel PNLGrossProfit;
         private Infragistics.Win.Misc.UltraButton UBInvoiceNewBatch;
         private Infragistics.Win.Misc.UltraLabel ULTips;
         public Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEDisplayAccountDisabled;
@@ -152,8 +140,6 @@ namespace RENRILIA.Cargo.WinCargo
         public PELNENOComLib.ComboBoxHz2Py UCProfitMoneyTypeAccount;
         private System.Windows.Forms.Panel PNLGrossProfitAccount;
         private System.Windows.Forms.GroupBox groupBox19;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel76;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel77;
         public Infragistics.Win.Misc.UltraButton UBAddInfoDoubleModify;
         public Infragistics.Win.Misc.UltraButton UBAddInfoCarrierModify;
         public System.Windows.Forms.Panel PNLAddInfoDouble;
@@ -167,8 +153,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel11;
         public Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEMeasurement;
         private Infragistics.Win.Misc.UltraLabel ultraLabel39;
-        private Infragistics.Win.Misc.UltraButton UBOpenFile;
-        private Infragistics.Win.Misc.UltraButton UBOtherFile;
         private System.Windows.Forms.GroupBox groupBox23;
         private System.Windows.Forms.GroupBox groupBox25;
         public Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsCustomsAccept;
@@ -189,9 +173,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
         private System.Windows.Forms.GroupBox groupBox18;
         public Infragistics.Win.UltraWinGrid.UltraGrid UGJobDocTrack;
-        private Infragistics.Win.Misc.UltraButton UBJobDocTrackNew;
-        private Infragistics.Win.Misc.UltraButton UBJobDocTrackModify;
-        private Infragistics.Win.Misc.UltraButton UBJobDocTrackDisable;
         private System.Windows.Forms.GroupBox groupBox6;
         protected Infragistics.Win.Misc.UltraButton UBRemindItem;
         private Infragistics.Win.Misc.UltraButton UBPrintAccountMerge;
@@ -230,7 +211,6 @@ namespace RENRILIA.Cargo.WinCargo
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEPlaceOfReceive;
         private Infragistics.Win.Misc.UltraButton UBJobAgentAccount;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMemo1;
-        private Infragistics.Win.Misc.UltraButton UBInvoiceNewBatch1;
         public System.Windows.Forms.GroupBox GBSecond;
         public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEAMSDate;
         private Infragistics.Win.Misc.UltraLabel ultraLabel88;
@@ -310,7 +290,6 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel26;
         private Infragistics.Win.UltraWinDataSource.UltraDataSource ultraDataSource1;
         private Infragistics.Win.UltraWinDataSource.UltraDataSource ultraDataSource2;
-        private Infragistics.Win.Misc.UltraButton UBJobBalanceScheme;
         private System.Windows.Forms.PictureBox pictureBox2;
         private System.Windows.Forms.PictureBox pictureBox1;
         public Infragistics.Win.Misc.UltraButton UBCopyJob;
@@ -355,10 +334,8 @@ namespace RENRILIA.Cargo.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel23;
         private Infragistics.Win.Misc.UltraLabel ultraLabel25;
         private Infragistics.Win.Misc.UltraButton UBGoodsDetail;
-        private Infragistics.Win.Misc.UltraButton UBCOInfo;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl9;
         public Infragistics.Win.UltraWinGrid.UltraGrid UGJobNotice;
-        private Infragistics.Win.Misc.UltraButton UBApply;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEGoodValue;
         private Infragistics.Win.Misc.UltraLabel ultraLabel30;
         public Infragistics.Win.Misc.UltraButton UBBLApplyChange;

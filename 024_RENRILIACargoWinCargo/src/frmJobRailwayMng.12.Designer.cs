@@ -14,10 +14,7 @@ namespace RENRILIA.Cargo.WinCargo {
     using RENRILIA.Cargo.Common;
     using RENRILIA.Cargo.Base;
     using System.Data.SqlClient;
-    using RENRILIA.Cargo.Common.Report;
     using RENRILIA.Cargo.Common.Data;
-    using PELNENOComLib.MISC;
-    using PELNENOComLib.Data;
     
     
     public partial class frmJobRailwayMng : RENRILIA.Base.Base.frmBaseMng {

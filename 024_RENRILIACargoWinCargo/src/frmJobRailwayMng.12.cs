@@ -7,6 +7,7 @@ using RENRILIA.Cargo.Base;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using RENRILIA.Cargo.Common.Data;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {
@@ -388,7 +389,6 @@ namespace RENRILIA.Cargo.WinCargo
         }
 
         bool isZaiKaiPay = false;
-        int x, y, w, p, f, g, m, n;
         /// <summary>
         /// The first click saves the payout and income grid positions and both picture positions in
         /// x, y, w, p, f, g, m, n. It moves the payout grid to the income grid's place and grows

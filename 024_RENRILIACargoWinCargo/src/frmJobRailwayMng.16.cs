@@ -8,7 +8,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.WCF;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common;
@@ -17,6 +16,8 @@ using Infragistics.Win.UltraWinEditors;
 using Microsoft.Office.Interop.Outlook;
 using System.Drawing.Imaging;
 using Infragistics.Win.UltraWinTabControl;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobRailwayMng : frmBaseMng

@@ -10,23 +10,16 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using RENRILIA.Base.Base;
 using System.Drawing;
-using RENRILIA.Cargo.WinSelect;
 using Infragistics.Win.UltraWinGrid;
 using Outlook = Microsoft.Office.Interop.Outlook;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinRpt;
 using RENRILIA.Special.Common;
 using System.Net.Mail;
-using RENRILIA.Special.Wincommon;
-using MapABC.GIS;
 using RENRILIA.Base.ComLib;
-using WorkFlowLib;
 using C1.Win.C1Sizer;
 using RENRILIA.Cargo.Base;
 using LHHComLib;
-using RENRILIA.Cargo.Base.Reference;
-using RENRILIA.Cargo.Base.Main;
 
 #endregion
 

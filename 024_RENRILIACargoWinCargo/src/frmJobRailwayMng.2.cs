@@ -22,12 +22,12 @@ using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinSysMng;
 
 using RENRILIA.Special.Base;
 
 using CBase = RENRILIA.Base.Base;
 using OO = Microsoft.Office.Interop.Outlook;
+using BHelper = RENRILIA.Special.Base.BHelper;
 
 
 
@@ -78,8 +78,6 @@ namespace RENRILIA.Cargo.WinCargo
         private bool IsRequiredCheckPassed = true;
         private bool isUCSelectCustomerLeaveProcessing = false;
         private bool IsUDTELeaving = false;
-        private bool isZaiKai = false;
-        private bool isZaiKaiPay = false;
 
         private int g = 0;
         private int f = 0;

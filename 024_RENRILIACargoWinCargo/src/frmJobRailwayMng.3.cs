@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinCargo.Resource;
 using RENRILIA.Cargo.ComLib;
 
 using System.Data;
@@ -12,7 +11,6 @@ using RENRILIA.Base.Common;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using RENRILIA.Cargo.WinComponents;
 using RENRILIA.Cargo.Common;
 using Infragistics.Win.UltraWinToolbars;
 using System;

@@ -27,7 +27,6 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 
 using System.IO;
-using PELNENO.ComLib;
 
 namespace RENRILIA.Cargo.WinCargo
 {
@@ -762,7 +761,7 @@ namespace RENRILIA.Cargo.WinCargo
                 UBSave_Click(null, null);
             }
 
-            RENRILIA.Cargo.WinCRM.frmRemindItem frm = new RENRILIA.Cargo.WinCRM.frmRemindItem();
+            RENRILIA.Base.WinMain.frmBase frm = (RENRILIA.Base.WinMain.frmBase)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCRM.dll", "RENRILIA.Cargo.WinCRM.frmRemindItem");
             frm.parm1 = this.UTESourceID.Text;           
             frm.Show();
         }

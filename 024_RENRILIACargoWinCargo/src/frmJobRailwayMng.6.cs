@@ -11,9 +11,7 @@ using Infragistics.Win.UltraWinToolbars;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargoAir;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Special.Common;
 using RENRILIA.Base.ComLib;
 namespace RENRILIA.Cargo.WinCargo

@@ -11,17 +11,12 @@ using RENRILIA.Base.Common;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using LHHComLib;
-using LHHComLib.ControlTools;
-using RENRILIA.Base.ComLib.BaseForms;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
 using System.Drawing.Printing;
-using RENRILIA.Cargo.ComLib.BaseForms;
 using Infragistics.Win;
-using RENRILIA.Cargo.ComLib.Enums;
-using RENRILIA.Special.Base.Frms;
 using Infragistics.Excel;
 
 namespace RENRILIA.Cargo.WinCargo

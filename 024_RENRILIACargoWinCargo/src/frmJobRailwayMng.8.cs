@@ -9,14 +9,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.ComLib.Grid;
-using RENRILIA.Cargo.ComLib.Grid.GridComboBox;
-using RENRILIA.Cargo.ComLib.Grid.GridTextBox;
-using RENRILIA.Cargo.ComLib.Grid.GridNumericUpDown;
-using RENRILIA.Cargo.ComLib.Grid.GridCheckBox;
-using RENRILIA.Cargo.ComLib.Grid.GridDateTime;
-using RENRILIA.Cargo.ComLib.Comm;
 
 namespace RENRILIA.Cargo.WinCargo
 {

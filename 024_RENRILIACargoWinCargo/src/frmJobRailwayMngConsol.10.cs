@@ -9,7 +9,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.ComLib.UserControls;
-using RENRILIA.Cargo.WinSysMng;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

@@ -12,7 +12,6 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinSysMng;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -12,6 +12,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using LHHComLib;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {
@@ -44,7 +45,6 @@ namespace RENRILIA.Cargo.WinCargo
         public RENRILIA.Cargo.Common.Data.JobData dsJob;
         public RENRILIA.Cargo.Common.Data.JobGoodsData dsJobGoods;
         public DataSet dsVAccount;
-        private int n;
 
         #endregion
 

@@ -15,6 +15,7 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinListBar;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -8,7 +8,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinSysMng;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Cargo.WinCRM;

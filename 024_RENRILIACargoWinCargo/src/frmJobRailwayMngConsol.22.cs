@@ -19,8 +19,6 @@ using RENRILIA.Base.Common.Data;
 using RENRILIA.Cargo.WinCRM;
 using Microsoft.CSharp.RuntimeBinder;
 using Infragistics.Win.UltraWinListBar;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinCargoAir;
 
 using Microsoft.Office.Interop.Outlook;
 

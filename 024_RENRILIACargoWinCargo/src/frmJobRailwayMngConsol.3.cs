@@ -14,7 +14,6 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.ComLib.WinCommonFrm;
 namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobRailwayMngConsol : frmBaseMng
@@ -56,8 +55,6 @@ namespace RENRILIA.Cargo.WinCargo
         bool isUCSelectCustomerLeaveProcessing = false;//为了更新看到客户的订舱权限信息
         bool IsUDTELeaving = false;//为了判断是切换作业类型，还是切换业务类型
 
-        bool isZaiKai = false;//为了判断是空简删，还是重简删
-        bool isZaiKaiPay = false;//为了判断是收费简删，还是付费简删
 
         private int g = 0;
         private int f = 0;

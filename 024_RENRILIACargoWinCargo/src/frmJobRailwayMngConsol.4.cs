@@ -10,7 +10,6 @@ using Infragistics.Win;
 using RENRILIA.Base.ComLib.UserControls;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinEditors;
-using RENRILIA.Cargo.WinCargoAir;
 using RENRILIA.Cargo.ComLib;
 using Microsoft.Office.Interop.Outlook;
 using System.Data;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using RENRILIA.Base.Base.Report;
 using RENRILIA.Base.ComLib;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

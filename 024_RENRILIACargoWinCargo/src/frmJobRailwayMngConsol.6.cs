@@ -710,7 +710,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 this.UBSave_Click(null, null);
             }
-            WinCRM.frmRemindItem frm = new RENRILIA.Cargo.WinCRM.frmRemindItem();
+            RENRILIA.Base.WinMain.frmBase frm = (RENRILIA.Base.WinMain.frmBase)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCRM.dll", "RENRILIA.Cargo.WinCRM.frmRemindItem");
             frm.parm1 = UTESourceID.Text;
             frm.Show();
         }

@@ -19,7 +19,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
-using RENRILIA.Cargo.WinCargo.Model;
 
 
 namespace RENRILIA.Cargo.WinCargo

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.WinControls.Data;
-using RENRILIA.Base.WinControls.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
 

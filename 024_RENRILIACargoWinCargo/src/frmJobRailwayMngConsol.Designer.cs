@@ -11,12 +11,10 @@ namespace RENRILIA.Cargo.WinCargo
 	using Infragistics.Win.UltraWinToolbars;
 	using Infragistics.Win.UltraWinGrid;
 	using Infragistics.Win;
-	using RENRILIA.Cargo.ComLib.BllInterface;
 	using RENRILIA.Base.Common;
 	using RENRILIA.Base.ComLib;
 	using RENRILIA.Special.Common;
 	using RENRILIA.Special.Base;
-	using RENRILIA.Cargo.ComLib.Class;
 	using RENRILIA.Cargo.Common;
 	using RENRILIA.Cargo.ComLib;
 	using Infragistics.Excel;

@@ -1,4 +1,3 @@
-using RENRILIA.Base.Interfaces;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 namespace RENRILIA.Cargo.WinCargo

@@ -16,16 +16,6 @@ namespace RENRILIA.Cargo.WinCargo
     using Infragistics.Win.UltraWinTabControl;
     using Infragistics.Win.UltraWinToolbars;
     using LHHComLib;
-    using LHHComLib.Control.CheckControl;
-    using LHHComLib.Control.CheckControl.CheckGuage;
-    using LHHComLib.Control.InfraControl;
-    using LHHComLib.Control.InfraControl.InfragisticsDefacult;
-    using LHHComLib.Control.InfraControl.InfragisticsDefacult.ItemInfragisticsDefacult;
-    using LHHComLib.Control.mililimetre;
-    using LHHComLib.JXCTable;
-    using LHHComLib.JXCTable.Other;
-    using LHHComLib.Report;
-    using LHHComLib.Report.Othter;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

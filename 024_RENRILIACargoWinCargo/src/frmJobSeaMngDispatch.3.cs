@@ -10,6 +10,8 @@ using RENRILIA.Special.Base;
 using RENRILIA.Special.Common.Data;
 using Infragistics.Win.UltraWinEditors;
 using LHHComLib;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -40,7 +40,6 @@ namespace RENRILIA.Cargo.WinCargo {
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
 		private Infragistics.Win.UltraWinGrid.UltraGrid UGPickInfoOrderForm;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel18;
-		public Infragistics.Win.UltraWinEditors.UltraTextEditor UTETruckFeeDetail;
 		private Infragistics.Win.Misc.UltraButton UBBuildTruckFee;
 		private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl2;
 		private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage2;
@@ -58,11 +57,6 @@ namespace RENRILIA.Cargo.WinCargo {
 		private Infragistics.Win.Misc.UltraLabel ultraLabel24;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel26;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel27;
-		public LHHComLib.ComboBoxHz2Py UCADCustomsNo;
-		public LHHComLib.ComboBoxHz2Py UCADICCardNo;
-		public LHHComLib.ComboBoxHz2Py UCADTruckFrameworkNo;
-		public LHHComLib.ComboBoxHz2Py UCADTruckNumber;
-		public LHHComLib.ComboBoxHz2Py UCADHKTruckNumber;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEADVIASite;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel29;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEADSixRelateNo;

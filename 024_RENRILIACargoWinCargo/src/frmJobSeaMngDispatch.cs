@@ -16,7 +16,6 @@ namespace RENRILIA.Cargo.WinCargo
 
     public partial class frmJobSeaMngDispatch : frmBaseMng
     {
-        private System.ComponentModel.IContainer components;
 
         public bool IsCanSave;
         public bool IsTruckFeeChanged;

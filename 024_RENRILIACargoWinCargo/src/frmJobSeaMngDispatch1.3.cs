@@ -20,6 +20,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using LHHComLib;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinCargo {
     public partial class frmJobSeaMngDispatch1 : frmBaseMng {

@@ -17,7 +17,6 @@ namespace RENRILIA.Cargo.WinCargo
     /// </summary>
     public partial class frmJobSeaMngDispatch1 : frmBaseMng
     {
-        private System.ComponentModel.IContainer components = null;
         public bool IsCanSave = true;
         public bool IsTruckFeeChanged = false;
 

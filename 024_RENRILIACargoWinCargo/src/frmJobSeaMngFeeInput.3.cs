@@ -7,14 +7,10 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using System.Windows.Forms.Design;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Win.UltraWinGrid.Design;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinCargoWarehouse;
 using Infragistics.Win.UltraWinToolbars;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinTruck;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.Common;
 using Infragistics.Documents.Excel;
 

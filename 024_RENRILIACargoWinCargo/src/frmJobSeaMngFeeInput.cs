@@ -12,13 +12,8 @@ using System.Data;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.ComLib.Entity;
-using RENRILIA.Base.Base.UserControls;
-using RENRILIA.Base.ComLib.Extension;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.Entity;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.Common.Data.BllProcess;
 using LHHComLib;
 using RENRILIA.Cargo.ComLib.UserControls;
 

@@ -19,6 +19,7 @@ using RENRILIA.Base.Common;
 using C1.Win.C1Sizer;
 using RENRILIA.Cargo.ComLib;
 using System.IO;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {

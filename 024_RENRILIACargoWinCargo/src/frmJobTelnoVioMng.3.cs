@@ -9,9 +9,9 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Web.Lib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinCargo
 {

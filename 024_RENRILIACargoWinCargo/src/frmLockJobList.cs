@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Base;
 using System.Data;

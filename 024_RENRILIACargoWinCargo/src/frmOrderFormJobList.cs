@@ -12,9 +12,7 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.WinCRM;
 using RENRILIA.Cargo.WinCargoAir;
-using RENRILIA.Cargo.WinCustom;
 using RENRILIA.Cargo.WinTruck;
-using RENRILIA.Cargo.WinCargoWarehouse;
 using RENRILIA.Cargo.Base;
 
 namespace RENRILIA.Cargo.WinCargo

@@ -8,7 +8,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.WinMain;
 
 // add of ActiveReports Windows Form Viewer
-using DataDynamics.ActiveReports.Toolbar;
 
 namespace RENRILIA.Cargo.WinCargo
 {

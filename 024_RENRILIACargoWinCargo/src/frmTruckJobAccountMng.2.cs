@@ -13,13 +13,7 @@ using RENRILIA.Base.ComLib;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Hz2Pinyin;
 using RENRILIA.Cargo.WinCRM;
-using RENRILIA.Cargo.WinCargoWarehouse;
-using RENRILIA.Cargo.WinSysMng;
-using RENRILIA.Cargo.WinCargoAir;
-using RENRILIA.Cargo.WinCustom;
-using RENRILIA.Cargo.WinTruck;
 
 using CoagentData = RENRILIA.Cargo.Common.Data.CoagentData;
 using InvoiceData = RENRILIA.Cargo.Common.Data.InvoiceData;

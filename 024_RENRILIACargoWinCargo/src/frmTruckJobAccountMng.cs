@@ -14,8 +14,6 @@ using RENRILIA.Cargo.ComLib;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 
-using RENRILIA.Cargo.Common.IService;
-using RENRILIA.Cargo.Common.Services;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -2,15 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using LHH.CallBack; 
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.BLL;
-using RENRILIA.Cargo.BLL;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Special.Common;
-using RENRILIA.Special.MessageCommon;
 
 namespace RENRILIA.Cargo.WinCargo 
 {

@@ -11,7 +11,6 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
 using WinMain = RENRILIA.Base.WinMain;

@@ -9,13 +9,13 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.ComLib.Warehouse;
 using Infragistics.Shared;
 using Infragistics.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace RENRILIA.Cargo.WinCargo
 {
 	public partial class frmWarehouseTruckJobMng : frmBaseMng

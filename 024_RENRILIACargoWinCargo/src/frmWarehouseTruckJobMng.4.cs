@@ -8,10 +8,8 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Base.Common;
 using PELNENOComLib;
 using Infragistics.Win.UltraWinGrid;
-using PELNENOComLib.SecurityHelper;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.BLL;
 
 
 using RENRILIA.Cargo.WinSysMng;

@@ -10,7 +10,6 @@ using RENRILIA.Base.ComLib.UserControls;
 
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinTruck;
 using RENRILIA.Cargo.Common.Data;
 
 namespace RENRILIA.Cargo.WinInventory2
@@ -67,7 +66,7 @@ namespace RENRILIA.Cargo.WinInventory2
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCESelectAll;
         private ucUDDBPrint UDDBPrint;
         private Infragistics.Win.Misc.UltraButton UBExportExcel;
-        private JobFeeConfirmData dsJobFeeConfirm = null;
+        private DataSet dsJobFeeConfirm = null;
 
         public string coagentPIC;
         public string coagentTel;

@@ -14,8 +14,6 @@ using Microsoft.Win32;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using RENRILIA.Special.Base;
 using RENRILIA.Base.Base;
-using RENRILIA.Cargo.ComLib.BusWSLayer;
-using RENRILIACargo = RENRILIA.Cargo.Base.WSLayer;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Common;
 
@@ -23,6 +21,7 @@ using RENRILIA.Base.Common;
 
 namespace RENRILIA.Cargo.WinInventory2
 {
+    using RENRILIACargo = RENRILIA.Cargo.Base.WSLayer;
     public class frmInventoryList : RENRILIA.Base.Base.frmBaseList2
     {
         private System.Windows.Forms.Panel panel1;

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using RENRILIA.Base.Base;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.Common;

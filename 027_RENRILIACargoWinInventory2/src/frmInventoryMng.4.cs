@@ -7,9 +7,7 @@ namespace RENRILIA.Cargo.WinInventory2
     using RENRILIA.Cargo.Base;
     using RENRILIA.Cargo.ComLib;
     using RENRILIA.Cargo.Common;
-    using RENRILIA.Element;
     using RENRILIA.Special.Base;
-    using RENRILIA.Special.Tip;
     using Infragistics.Shared;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
@@ -20,14 +18,14 @@ namespace RENRILIA.Cargo.WinInventory2
     using Infragistics.Win.UltraWinGrid.ExcelExport;
     using Infragistics.Win.UltraWinListBar;
     using Infragistics.Win.UltraWinTabControl;
-    using PELNENO.Logistics.Common.BLL;
-    using PELNENO.Logistics.Common.DataInterfaces;
     using System;
     using System.ComponentModel;
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Timers;
     using System.Windows.Forms;
+    using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+    using Appearance = Infragistics.Win.Appearance;
 
     public partial class frmInventoryMng : frmBaseMng
     {

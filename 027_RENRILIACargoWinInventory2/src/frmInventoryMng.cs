@@ -7,6 +7,7 @@ namespace RENRILIA.Cargo.WinInventory2
     using System.Collections;
     using System.Drawing;
     using System.Windows.Forms;
+    using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
     using Infragistics.Win;
     using Infragistics.Win.UltraWinTabControl;

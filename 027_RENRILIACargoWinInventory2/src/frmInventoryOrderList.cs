@@ -442,7 +442,7 @@ namespace RENRILIA.Cargo.WinInventory2
         /// </summary>
         private void ShowfrmTruckJob(string orderID)
         {
-            RENRILIA.Cargo.WinTruck.frmTruckJobMng f = new RENRILIA.Cargo.WinTruck.frmTruckJobMng();
+            RENRILIA.Base.WinMain.frmBaseMng f = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinTruck.dll", "RENRILIA.Cargo.WinTruck.frmTruckJobMng");
             f.mode = "IO";
             f.parm1 = orderID;
             f.MdiParent = this.MdiParent;

@@ -289,7 +289,7 @@ namespace RENRILIA.Cargo.WinInventory2
             {
                 sEnterGoodsNo = "1=1";
             }
-			where=" WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND ({6}) AND ({7}) AND ({8}) AND ({9})";
+			where=" WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND ({6}) AND ({7}) AND ({8}) AND ({9}) AND ({10})";
             where = string.Format(where, wNoManner, wDateManner, sAllBranch, sCoagent, sAllWarehouse, sAllOperater, sAllOutType, sAllArea, sYouno, sEnterGoodsNo, "im.InventoryType='Out'");
 			// Row-level security from the role setup is always ANDed on.
 			string SecuString=Helper.GetSecuString(this.Name);

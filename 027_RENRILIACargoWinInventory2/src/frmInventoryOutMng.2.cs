@@ -13,13 +13,11 @@ using Infragistics.Win.UltraWinTabControl;
 
 using PELNENOComLib;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.Base.Controls;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Base.Control.UCExtend;
 
 namespace RENRILIA.Cargo.WinInventory2
 {

@@ -5,11 +5,9 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.WinTruck;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using PELNENOComLib.Data.OleDb;
 using Appearance = Infragistics.Win.Appearance;
 using Infragistics.Win.UltraWinListBar;
 
@@ -408,7 +406,7 @@ namespace RENRILIA.Cargo.WinInventory2
               this.UBInvoiceNewBatch.Size = new System.Drawing.Size(89, 26);
               this.UBInvoiceNewBatch.TabIndex = 10;
               this.UBInvoiceNewBatch.Text = "批量新增";
-              this.UBInvoiceNewBatch.Click += new System.EventHandler(this.UBInvoiceNewBatch_Click_1);
+              this.UBInvoiceNewBatch.Click += new System.EventHandler(this.UBInvoiceNewBatch_Click);
               // 
               // UBInvoiceModify
               // 

@@ -2,28 +2,25 @@ using System;
 using System.Collections;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.Win;
-using RENRILIA.Cargo.Win.Logic;
 using System.Data;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
+using WSLayer = RENRILIA.Cargo.Base.WSLayer;
+using BHelper = RENRILIA.Cargo.Base.BHelper;
 using System.Runtime.InteropServices;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Special.Base;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.EfCommObjs;
 using Infragistics.Documents.Excel;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Win.Logic;
 
 namespace RENRILIA.Cargo.WinInventory2
 {
     public partial class frmInventoryOutMng : frmBaseMng
     {
-        private System.ComponentModel.IContainer components = null;
 
         #region 构造函数
         public frmInventoryOutMng()

@@ -10,9 +10,7 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinEditors;
 using UCCommon = RENRILIA.Cargo.ComLib.UserControls;
 using Infragistics.Win.UltraWinDataSource;
-using RENRILIA.Cargo.Common.Dao;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.BO;
 using RENRILIA.Base.Base;
 
 

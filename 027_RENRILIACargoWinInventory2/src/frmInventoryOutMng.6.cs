@@ -2,24 +2,16 @@ using System;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using System.IO;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Common.UIData;
-using RENRILIA.Base.WinForm;
-using RENRILIA.Base.Base.jsh.Base;
-using RENRILIA.Base.Base.jsh.Entity;
-using RENRILIA.Base.Base.jsh.Definition;
-using RENRILIA.Cargo.ComLib.Port;
-using RENRILIA.Cargo.ComLib.PortData;
 using RENRILIA.Base.ComLib;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
-using RENRILIA.Base.ComLib.CellValueList;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinCargo.JobB;
 using Infragistics.Win.UltraWinEditors;
 
 namespace RENRILIA.Cargo.WinInventory2

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using System.Data;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCargo;
@@ -11,7 +12,6 @@ using RENRILIA.Cargo.Common.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Helper=RENRILIA.Base.Base.Helper;
-using Message=RENRILIA.Base.Common.Message;
 namespace RENRILIA.Cargo.WinInventory2
 {
 	/// <summary>

@@ -6,17 +6,14 @@ using System.Runtime.CompilerServices;
 
 using LHHComLib;
 using RENRILIA.Base.ComLib.UserControls;
-using RENRILIA.Cargo.ComLib.ProxyCommon;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 
 using RENRILIA.Base.Base;
-using RENRILIA.Base.ComLib.Data;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Common;
-using RENRILIA.Cargo.ComLib.Factory;
 using RENRILIA.Cargo.ComLib.UserControls;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -24,7 +21,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinTruck;
 
 namespace RENRILIA.Cargo.WinInventory2
 {

@@ -9,7 +9,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Excel;
-using RENRILIA.Cargo.WinCargo;
 using C1.Win.C1Sizer;
 
 namespace RENRILIA.Cargo.WinFinance

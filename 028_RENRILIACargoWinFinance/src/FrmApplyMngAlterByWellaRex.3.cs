@@ -25,6 +25,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinDataSource;
 
 using C1.Win.C1Sizer;
+using KeMuData = RENRILIA.Finance.Common.Data.KeMuData;
 namespace RENRILIA.Cargo.WinFinance
 {
     public partial class frmApplyMngAlterByWellaRex : RENRILIA.Base.Base.frmBaseMng 

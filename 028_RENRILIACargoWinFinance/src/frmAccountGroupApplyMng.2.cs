@@ -154,7 +154,7 @@ namespace RENRILIA.Cargo.WinFinance
             DataSet dsNew = new DataSet();
             DataRow[] drs = dsDetailView.Tables[0].Select("Checked=1");
             dsNew.Merge(drs);
-            frmAccountGroupFundMng frm = new frmAccountGroupFundMng();
+            dynamic frm = Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmAccountGroupFundMng");
             frm.parm1 = ds;
             frm.parm2 = dsNew;
             frm.mode = "N";

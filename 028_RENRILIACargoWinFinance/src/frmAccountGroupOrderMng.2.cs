@@ -224,7 +224,7 @@ namespace RENRILIA.Cargo.WinFinance
             DeatailData.Merge(detailRowCheck);
             DeatailData.Merge(detailRowCheckDown);
 
-            frmAccountGroupFundMng frmFund = new frmAccountGroupFundMng();
+            dynamic frmFund = Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmAccountGroupFundMng");
             frmFund.parm1 = ds;
             frmFund.parm2 = DeatailData;
             frmFund.mode = "N";

@@ -9,7 +9,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Common.Data;
 
 namespace RENRILIA.Cargo.WinFinance

@@ -185,13 +185,6 @@ namespace RENRILIA.Cargo.WinFinance
             this.UDDBPrint.jobID = id;
             this.UDDBPrint.Text = "打印";
         }
-        /// <summary>
-        /// Doubles each single quote, e.g. O'Neil becomes O''Neil; null passes through as null.
-        /// </summary>
-        private static string EscapeSqlValue(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
         private void SetDefaultValue()
         {
             if (this.mode == "N")

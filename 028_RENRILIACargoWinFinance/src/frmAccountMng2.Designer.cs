@@ -1843,7 +1843,7 @@ namespace RENRILIA.Cargo.WinFinance
 
                 if (dsID.Tables["ID"].Rows.Count > 0)
                 {
-                    frmPayApply frmPA = new frmPayApply();
+                    dynamic frmPA = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmPayApply");
 
                     frmPA.parm1 = dsID;
                     frmPA.MdiParent = this.MdiParent;
@@ -1867,7 +1867,7 @@ namespace RENRILIA.Cargo.WinFinance
             {
                 if (UGVAccount.ActiveRow != null && !UGVAccount.ActiveRow.IsGroupByRow)
                 {
-                    frmAccountAuditing frmAA = new frmAccountAuditing();
+                    dynamic frmAA = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmAccountAuditing");
 
                     frmAA.parm1 = UGVAccount.ActiveRow.Cells["JobID"].Text;
                     frmAA.ShowDialog();

@@ -481,14 +481,14 @@ namespace RENRILIA.Cargo.WinFinance
                 {
                     case "Audit":
                         {
-                            RENRILIA.Cargo.WinCargo.frmJobMngApplyMng100 f = new RENRILIA.Cargo.WinCargo.frmJobMngApplyMng100();
+                            RENRILIA.Base.WinMain.frmBaseMng f = (RENRILIA.Base.WinMain.frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmJobMngApplyMng100");
                             f.id = sAID;
                             f.ShowDialog();
                             break;
                         }
                     case "Pay":
                         {
-                            RENRILIA.Cargo.WinCargo.frmJobMngApplyMng110 f = new RENRILIA.Cargo.WinCargo.frmJobMngApplyMng110();
+                            RENRILIA.Base.WinMain.frmBaseMng f = (RENRILIA.Base.WinMain.frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmJobMngApplyMng110");
                             f.mode = "M";
                             f.id = sAID;
                             f.ShowDialog();
@@ -496,7 +496,7 @@ namespace RENRILIA.Cargo.WinFinance
                         }
                     case "TaxInvoice":
                         {
-                            RENRILIA.Cargo.WinCargo.frmJobMngApplyMng12 f = new RENRILIA.Cargo.WinCargo.frmJobMngApplyMng12();
+                            RENRILIA.Base.WinMain.frmBaseMng f = (RENRILIA.Base.WinMain.frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmJobMngApplyMng12");
                             f.mode = "M";
                             f.id = sAID;
                             f.ShowDialog();

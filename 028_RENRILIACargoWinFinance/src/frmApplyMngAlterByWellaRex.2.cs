@@ -330,7 +330,7 @@ namespace RENRILIA.Cargo.WinFinance
         {
             if (this.casePayoutStatusID == "未审核")
             {
-                frmApplyMngAddFee frmAddFee = new frmApplyMngAddFee();
+                dynamic frmAddFee = Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmApplyMngAddFee");
                 frmAddFee.applycoagentID = GHelper.GetDBString(UCCoagent.Value);
                 if (DialogResult.OK == frmAddFee.ShowDialog())
                 {  //追加业务费用

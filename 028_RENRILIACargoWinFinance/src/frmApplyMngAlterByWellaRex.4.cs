@@ -10,9 +10,9 @@ using Infragistics.Win.UltraWinEditors;
 using C1.Win.C1Sizer;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Finance.Base;
 using RENRILIA.Finance.WinFinance;
+using WSLayer = RENRILIA.Finance.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinFinance
 {

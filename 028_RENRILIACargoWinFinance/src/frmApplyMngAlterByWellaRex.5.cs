@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Finance.Common;
 using RENRILIA.Finance.Base;
-using LHH.Pub.Notes;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;

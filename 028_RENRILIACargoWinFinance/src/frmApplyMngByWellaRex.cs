@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using GHelper = RENRILIA.Base.Common.GHelper;
-using DataOperation = RENRILIA.Base.Common.DataOperation;
 
 namespace RENRILIA.Cargo.WinFinance
 {

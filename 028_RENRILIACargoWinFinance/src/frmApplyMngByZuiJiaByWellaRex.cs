@@ -4,16 +4,15 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Base.Common.CLData;
 using System.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Finance.Common;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Finance.Base;
 using LHHComLib;
+using WSLayer = RENRILIA.Finance.Base.WSLayer;
 namespace RENRILIA.Cargo.WinFinance
 {
     public partial class frmApplyMngByZuiJiaByWellaRex : frmBaseMng

@@ -6,7 +6,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Finance.Common;

@@ -8,14 +8,9 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.Base.Advance;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.Common.Advance;
 using LHHComLib;
-using LHHComLib.Advance;
-using LHHComLib.Portal;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.ComLib.Portal;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
@@ -24,6 +19,7 @@ using RENRILIA.Finance.Common.Data;
 using RENRILIA.Finance.Base;
 using RENRILIA.Finance.WinFinance;
 using C1.Win.C1Sizer;
+using KeMuData = RENRILIA.Finance.Common.Data.KeMuData;
 
 namespace RENRILIA.Cargo.WinFinance
 {

@@ -11,7 +11,6 @@ using RENRILIA.Finance.Base;
 using RENRILIA.Finance.WinFinance;
 using RENRILIA.Base.Common;
 using C1.Win.C1Sizer;
-using LHHComLib.Model;
 using LHHComLib;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
@@ -21,6 +20,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
+using WSLayer = RENRILIA.Finance.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinFinance
 {

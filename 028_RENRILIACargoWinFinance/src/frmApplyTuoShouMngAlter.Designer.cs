@@ -1317,5 +1317,56 @@ namespace RENRILIA.Cargo.WinFinance
             this.PerformLayout();
 
         }
+
+        private Infragistics.Win.UltraWinGrid.UltraGrid UGList;
+        private Infragistics.Win.UltraWinGrid.UltraGrid UGChuShiList;
+        private Infragistics.Win.UltraWinDataSource.UltraDataSource UDSDateManner;
+        private Infragistics.Win.UltraWinDataSource.UltraDataSource UDSNoManner;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel11;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFundID;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel10;
+        public RENRILIA.Base.ComLib.UserControls.ucUDDBPrint UDDBPrint;
+        private System.Windows.Forms.ErrorProvider errorProvider1;
+        public Infragistics.Win.Misc.UltraButton UBDelete;
+        private RENRILIA.Cargo.ComLib.UserControls.UCSelect UCCoagent;
+        private System.Windows.Forms.GroupBox groupBox2;
+        public Infragistics.Win.UltraWinEditors.UltraTextEditor UNEShuiYiAmount;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel12;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECheckNo;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEExChangeRate;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEAmount;
+        private LHHComLib.ComboBoxHz2Py UCMoneyType;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel7;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel16;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEApplyMemoInfo;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel6;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UCPayDate;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel30;
+        private Infragistics.Win.UltraWinGrid.UltraCombo UCBranchBank;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel27;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEBrankName;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel28;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEChuZhangNumber;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel29;
+        private LHHComLib.ComboBoxHz2Py UCFuKuanBranchID;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel33;
+        private LHHComLib.ComboBoxHz2Py UCPayType;
+        private LHHComLib.ComboBoxHz2Py UCPayer;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel25;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel26;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private LHHComLib.ComboBoxHz2Py UCApplyBranchInfo;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDataApplyDate;
+        private LHHComLib.ComboBoxHz2Py UCApplyCreator;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel4;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel5;
+        public Infragistics.Win.Misc.UltraButton UBCheckNo;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel8;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel9;
+        public Infragistics.Win.Misc.UltraButton UBZuiJiaFee;
     }
 }

@@ -26,6 +26,15 @@ namespace RENRILIA.Cargo.WinFinance
         private ApplyData dsApply = new ApplyData();
         private IDData dsID = new IDData();
         public string isChaKan = "";
+        private const string sp3 = "RENRILIACargo..frmApplyBalanceAlterList";
+        private const string sp4 = "RENRILIACargo..frmApplyBalanceAlterStartList";
+        public string applyMemoInfo;
+        public string loginbranchid; //登录ID (代码编号);
+        public string coagentcurr;
+        private int listheight; //列表计数器
+        public string publicmoneyTypeID = "";
+        public decimal publicapplyamount = 0;
+        public double publicapplyexchange = 0;
         private PingZhengData dsDetailByPingZheng = new PingZhengData();
         private PingZhengDetailData dsDetailByPingZhengDetail = new PingZhengDetailData();
         #endregion

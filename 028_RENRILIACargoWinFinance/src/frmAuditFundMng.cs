@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.ComLib.Base;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Base.Common.Data;
 using RENRILIA.Cargo.Common.Data;
@@ -13,6 +12,7 @@ using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Finance.Base;
 using RENRILIA.Base.Common;
+using WSLayer = RENRILIA.Finance.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinFinance
 {

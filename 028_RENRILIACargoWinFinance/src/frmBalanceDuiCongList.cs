@@ -1,6 +1,7 @@
 namespace RENRILIA.Cargo.WinFinance
 {
     using RENRILIA.Base.Base;
+    using RENRILIA.Base.Common;
     using RENRILIA.Base.Common.Data;
     using RENRILIA.Base.ComLib.UserControls;
     using RENRILIA.Cargo.Base;

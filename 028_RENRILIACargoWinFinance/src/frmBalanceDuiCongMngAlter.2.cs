@@ -7,7 +7,6 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.ComLib.UserControls;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Finance.Common;
 using RENRILIA.Finance.WinFinance;
 using Infragistics.Win.UltraWinGrid;

@@ -10,6 +10,7 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Finance.Base;
 using RENRILIA.Finance.Common.Data;
+using KeMuData = RENRILIA.Finance.Common.Data.KeMuData;
 
 
 namespace RENRILIA.Cargo.WinFinance

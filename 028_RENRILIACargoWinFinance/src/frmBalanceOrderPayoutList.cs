@@ -10,7 +10,6 @@ using RENRILIA.Cargo.Common;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinEditors;
 using RENRILIA.Finance.WinFinance;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Finance.Common;
 
 namespace RENRILIA.Cargo.WinFinance

@@ -5,7 +5,6 @@ using RENRILIA.Cargo.Base;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
-using RENRILIA.Cargo.WinCargo;
 
 namespace RENRILIA.Cargo.WinFinance
 {

@@ -101,10 +101,6 @@ namespace RENRILIA.Cargo.WinFinance
         private Infragistics.Win.Misc.UltraLabel ultraLabel32;
         private LHHComLib.ComboBoxHz2Py UCFuKuanBranchID;
         private Infragistics.Win.Misc.UltraLabel ultraLabel33;
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         public frmCaseMngApplyCZNMAlter()
         {

@@ -13,6 +13,7 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.ComLib.UserControls;
 using Infragistics.Win.UltraWinEditors;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace RENRILIA.Cargo.WinFinance
 {
     public partial class frmCaseMngApplyNM : frmBaseMng

@@ -8,6 +8,7 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.ComLib.UserControls;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinFinance
 {

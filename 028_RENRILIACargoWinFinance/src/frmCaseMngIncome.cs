@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.Base.Data;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;

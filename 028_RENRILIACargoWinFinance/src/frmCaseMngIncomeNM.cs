@@ -241,7 +241,7 @@ namespace RENRILIA.Cargo.WinFinance
 
                 SetDataSetValue();
 
-                if (WSLayer.SaveCaseIncome(dsCaseIncome))
+                if (WSLayer.SaveCaseIncome(ref dsCaseIncome))
                 {
                     Helper.MsgInformation("保存成功！");
                     // Only mode N offers to enter another record; NP goes straight to M.

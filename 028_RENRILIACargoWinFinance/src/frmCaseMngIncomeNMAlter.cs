@@ -281,7 +281,7 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 SetDataSetValue();
 
-                if (WSLayer.SaveCaseIncome(dsCaseIncome))
+                if (WSLayer.SaveCaseIncome(ref dsCaseIncome))
                 {
                     // Only "N" switches to "M"; "NP" keeps its mode. Either way, id is then read
                     // back from the saved row and shown in the id box.

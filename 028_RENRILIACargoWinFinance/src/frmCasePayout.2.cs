@@ -5,7 +5,6 @@ using System.Data;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.ComLib.Data;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 

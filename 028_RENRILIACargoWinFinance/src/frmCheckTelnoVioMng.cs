@@ -12,10 +12,8 @@ using Infragistics.Win;
 
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Base.Interface;
 
 using RENRILIA.Base.Common;
-using RENRILIA.Base.Bean;
 
 
 namespace RENRILIA.Cargo.WinFinance

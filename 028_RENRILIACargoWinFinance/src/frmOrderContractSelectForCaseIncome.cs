@@ -8,6 +8,7 @@ using RENRILIA.Base.WinMain;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using LHHComLib;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace RENRILIA.Cargo.WinFinance
 {

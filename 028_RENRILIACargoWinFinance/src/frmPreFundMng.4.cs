@@ -335,7 +335,7 @@ namespace RENRILIA.Cargo.WinFinance
         /// <param name="e"></param>
         private void UBImport5_Click(object sender, EventArgs e)
         {
-            frmFileImport frm1 = new frmFileImport();
+            dynamic frm1 = Helper.CreateForm("RENRILIA.Cargo.WinCRM.dll", "RENRILIA.Cargo.WinCRM.frmFileImport");
             frm1.mode = "N";
             frm1.fundID = RENRILIA.Base.Common.GHelper.GetDBString(UTEFundID.Text);
             // The attachment list is reloaded only when the import dialog returns OK.

@@ -307,7 +307,7 @@ namespace RENRILIA.Cargo.WinFinance
             {
                 if (UGList.ActiveRow != null)
                 {
-                    frmQianFeiListDetail f = new frmQianFeiListDetail();
+                    dynamic f = Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmQianFeiListDetail");
                     f.whereCondition = this.whereString;
                     f.coagentID = UGList.ActiveRow.Cells["CoagentID"].Value.ToString();
                     f.ShowDialog();

@@ -12,7 +12,6 @@ using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Finance.WinFinance;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinCargo;
 using Infragistics.Win.UltraWinGrid;
 
 
@@ -521,7 +520,7 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
-                    frmJobMngApplyMng12 frm = new frmJobMngApplyMng12();
+                    RENRILIA.Base.WinMain.frmBaseMng frm = (RENRILIA.Base.WinMain.frmBaseMng)Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmJobMngApplyMng12");
                     frm.mode = "M";
                     frm.id = sID;
                     frm.ShowDialog();

@@ -7,9 +7,9 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Finance.Common;
 using RENRILIA.Finance.Base;
+using WSLayer = RENRILIA.Finance.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinFinance
 {

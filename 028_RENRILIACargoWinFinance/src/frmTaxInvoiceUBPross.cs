@@ -19,6 +19,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.Misc;
 using RENRILIA.Finance.Common.Data;
+using WSLayer = RENRILIA.Finance.Base.WSLayer;
 
 namespace RENRILIA.Cargo.WinFinance
 {

@@ -1933,7 +1933,7 @@ namespace RENRILIA.Cargo.WinFinance
                             string isBalance = RENRILIA.Base.Base.Helper.GetSysParmValue("IsBalance");
                             if (isBalance == "1")
                             {
-                                frmFundBalanceMng f = new frmFundBalanceMng();
+                                dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmFundBalanceMng");
                                 f.mode = "NP";
                                 f.coagentIDP = UGVAccount.ActiveRow.Cells["CoagentID"].Value.ToString();
                                 f.balanceDirectionP = UGVAccount.ActiveRow.Cells["BalanceDirectionID"].Value.ToString();
@@ -1973,7 +1973,7 @@ namespace RENRILIA.Cargo.WinFinance
                         string isBalance = RENRILIA.Base.Base.Helper.GetSysParmValue("IsBalance");
                         if (isBalance == "1")
                         {
-                            frmFundBalanceMng f = new frmFundBalanceMng();
+                            dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmFundBalanceMng");
                             f.mode = "NP";
                             f.coagentIDP = UGVAccount.ActiveRow.Cells["CoagentID"].Value.ToString();
                             f.balanceDirectionP = UGVAccount.ActiveRow.Cells["BalanceDirectionID"].Value.ToString();
@@ -2045,7 +2045,7 @@ namespace RENRILIA.Cargo.WinFinance
 
                 if (dsID.Tables["ID"].Rows.Count > 0)
                 {
-                    frmPayApply f = new frmPayApply();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmPayApply");
                     f.parm1 = dsID;
                     f.MdiParent = this.MdiParent;
                     f.Show();
@@ -2074,7 +2074,7 @@ namespace RENRILIA.Cargo.WinFinance
             {
                 if (this.UGVAccount.ActiveRow != null && !this.UGVAccount.ActiveRow.IsGroupByRow)
                 {
-                    frmAccountAuditing f = new frmAccountAuditing();
+                    dynamic f = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmAccountAuditing");
                     f.parm1 = this.UGVAccount.ActiveRow.Cells["JobID"].Text;
                     f.ShowDialog();
                 }

@@ -8,7 +8,6 @@ using C1.Win.C1Sizer;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.WinMain;
-using RENRILIA.Base.WinMain.Utils;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;

@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinEditors;
 
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Common.Data;
-using RENRILIA.Base.Common.Objects;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Base.WinMain;

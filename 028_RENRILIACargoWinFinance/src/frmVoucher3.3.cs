@@ -81,7 +81,7 @@ namespace RENRILIA.Cargo.WinFinance
             if (dsCoagent == null || dsCoagent.Tables["Coagent"].Rows.Count == 0) { return; }
 
             // 弹出用户界面
-            frmVoucherFillCoagentFSID UI = new frmVoucherFillCoagentFSID();
+            dynamic UI = Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmVoucherFillCoagentFSID");
             UI.dsCoagent = dsCoagent;
             UI.ShowDialog();
         }

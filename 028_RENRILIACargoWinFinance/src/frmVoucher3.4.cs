@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.ComLib.URHelper;
 using RENRILIA.Cargo.Base;
 
 using Infragistics.Win;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Cargo.Base;
 using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid;

@@ -1069,7 +1069,7 @@ namespace RENRILIA.Cargo.WinFinance
             if (coagentIDs != "")
             {
                 System.Data.DataSet ds = RENRILIA.Cargo.Base.WSLayer.GetCoagentByCondition(string.Format("where CoagentID in ({0})", coagentIDs));
-                RENRILIA.Cargo.WinFinance.frmVoucherFillCoagentFSID frm = new frmVoucherFillCoagentFSID();
+                dynamic frm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmVoucherFillCoagentFSID");
                 frm.dsCoagent = ds;
                 frm.ShowDialog();
             }

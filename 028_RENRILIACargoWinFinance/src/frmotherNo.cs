@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinDataSource;
-using LHHComLib.ControlLib;
 using RENRILIA.Cargo.Common;
 
 namespace RENRILIA.Cargo.WinFinance

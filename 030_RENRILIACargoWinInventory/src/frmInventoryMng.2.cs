@@ -8,7 +8,6 @@ using System.Collections;
 using System.Data;
 
 using RENRILIA.Base.Base;
-using RENRILIA.Base.Base.Common;
 using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.ComLib;
 
@@ -17,7 +16,6 @@ using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinTruck;
 using RENRILIA.Cargo.WinCargo;
 
 using Infragistics.Win;

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.Base;
-using LHHComLib.ComLib.AppLibrary;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;

@@ -14,7 +14,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinTruck;
 
 namespace RENRILIA.Cargo.WinInventory
 {

@@ -3,7 +3,6 @@ using Infragistics.Win.UltraWinGrid ;
 using System.Windows.Forms;
 
 using RENRILIA.Cargo.Base;
-using LHHCache = LHHComLib.CacheBase.LHHCache;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Base.Base;
@@ -13,9 +12,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinListBar;
 using System.Collections.Generic;
 
-using RENRILIA.Base.ComLib.Datas;
-using RENRILIA.Base.ComLib.CacheBase;
-using RENRILIA.Base.ComLib.Commons;
 
 namespace RENRILIA.Cargo.WinInventory
 {

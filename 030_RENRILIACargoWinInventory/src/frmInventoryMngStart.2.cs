@@ -10,13 +10,9 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using RENRILIA.Cargo.QueryMng;
-using RENRILIA.Base.ComLib.CustomObject;
 using RENRILIA.Cargo.Common;
 using System.Data;
-using RENRILIA.Cargo.ComLib.CustomObject;
 using System.Windows.Forms;
-using RENRILIA.ComLib.CustomObject;
 namespace RENRILIA.Cargo.WinInventory
 {
 	public partial class frmInventoryMngStart : frmBaseMng

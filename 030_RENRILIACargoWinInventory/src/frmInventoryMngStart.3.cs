@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.ComLib.UserControls;
@@ -13,7 +14,6 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabs;
-using ComLib;
 using LHHComLib;
 
 namespace RENRILIA.Cargo.WinInventory {

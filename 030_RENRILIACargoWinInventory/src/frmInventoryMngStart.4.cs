@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 using System.Data;
 
@@ -27,7 +28,6 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 
-using RENRILIA.Cargo.WinTruck;
 
 using RENRILIA.Cargo.WinCargo;
 

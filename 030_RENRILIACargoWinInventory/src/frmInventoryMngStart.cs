@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using System.Data;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Base.ComLib.Base;
-using RENRILIA.Base.ComLib.Func;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
@@ -11,12 +9,8 @@ using LHHComLib;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.Common.FuncDef;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Base.JobReportFunc;
-using RENRILIA.Base.Controls.PrintControl.Utility;
-using RENRILIA.Base.ComLib.UserControls.FeeUserControls;
 
 namespace RENRILIA.Cargo.WinInventory
 {

@@ -1,6 +1,5 @@
 namespace RENRILIA.Cargo.WinInventory {
     public partial class frmInventoryOutMng : RENRILIA.Base.Base.frmBaseMng {
-        private System.ComponentModel.IContainer components = null;
         public int pieces = 0;
         public decimal grossweight = 0;
         public decimal measurement = 0;

@@ -10,7 +10,6 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinTruck;
 using RENRILIA.Cargo.WinInventory;
 using C1.Win.C1Sizer;
 using Infragistics.Win.UltraWinGrid;
@@ -19,7 +18,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using LHHComLib;
-using LHHComLib.ExcelTrans;
 
 namespace RENRILIA.Cargo.WinInventory
 {

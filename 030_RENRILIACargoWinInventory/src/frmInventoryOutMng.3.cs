@@ -3,6 +3,7 @@ using System.Collections;
 using System.Drawing;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using System.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
@@ -21,7 +22,6 @@ using RENRILIA.Cargo.ComLib;
 using RENRILIA.Base.Base;
 using PELNENOComLib;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Cargo.WinTruck;
 using RENRILIA.Cargo.WinCargo;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 

@@ -15,13 +15,11 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Excel;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Pattern;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.WinCargo;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Common.Data;
-using RENRILIA.Base.Common.Pattern;
 using RENRILIA.Base.ComLib;
 
 namespace RENRILIA.Cargo.WinInventory

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using RENRILIA.Base.Base;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
@@ -11,6 +12,7 @@ using Infragistics.Win;
 
 namespace RENRILIA.Cargo.WinInventory
 {
+    using Base = RENRILIA.Base.Base;
     public partial class frmInventoryOutMng : frmBaseMng
     {
 
@@ -53,7 +55,7 @@ namespace RENRILIA.Cargo.WinInventory
                     return;
                 }
 
-                if (Base.WSLayer.AccountBatchNew(op, isCommisionAlone, Helper.operatorID))
+                if (Cargo.Base.WSLayer.AccountBatchNew(op, isCommisionAlone, Helper.operatorID))
                 {
 
                     //刷新帐单引用
@@ -61,7 +63,7 @@ namespace RENRILIA.Cargo.WinInventory
                     this.dsVAccount.Tables[0].TableName = "VAccount";
 
                     //更新主表
-                    this.dsJobBalanceInfo = Base.WSLayer.GetJobBalanceInfoByJobID(this.UTEInventoryMngID.Text);
+                    this.dsJobBalanceInfo = Cargo.Base.WSLayer.GetJobBalanceInfoByJobID(this.UTEInventoryMngID.Text);
                     this.LoadUGFee();
                     this.LoadUGInvoice();
 
@@ -130,7 +132,7 @@ namespace RENRILIA.Cargo.WinInventory
                     return;
                 }
 
-                if (Base.WSLayer.AccountBatchNewBalance(op, isCommisionAlone, Helper.operatorID))
+                if (Cargo.Base.WSLayer.AccountBatchNewBalance(op, isCommisionAlone, Helper.operatorID))
                 {
 
                     //刷新帐单引用
@@ -138,7 +140,7 @@ namespace RENRILIA.Cargo.WinInventory
                     this.dsVAccount.Tables[0].TableName = "VAccount";
 
                     //更新主表
-                    this.dsJobBalanceInfo = Base.WSLayer.GetJobBalanceInfoByJobID(this.UTEInventoryMngID.Text);
+                    this.dsJobBalanceInfo = Cargo.Base.WSLayer.GetJobBalanceInfoByJobID(this.UTEInventoryMngID.Text);
                     this.LoadUGFee();
                     this.LoadUGInvoice();
 
@@ -289,7 +291,7 @@ namespace RENRILIA.Cargo.WinInventory
                         Base.Helper.MsgInformation("该帐单已经作废，不能再修改！");
                         return;
                     }
-                    frmJobAccountMng frmJobAccount = new frmJobAccountMng();
+                    WinCargo.frmJobAccountMng frmJobAccount = new WinCargo.frmJobAccountMng();
                     frmJobAccount.mode = "M";
                     frmJobAccount.fromMode = "Inventory";//标记来源
                     frmJobAccount.IsCanSave = UBSave.Enabled;
@@ -304,7 +306,7 @@ namespace RENRILIA.Cargo.WinInventory
                     this.dsVAccount.Tables[0].TableName = "VAccount";
 
                     //更新主表
-                    this.dsJobBalanceInfo = Base.WSLayer.GetJobBalanceInfoByJobID(this.UTEInventoryMngID.Text);
+                    this.dsJobBalanceInfo = Cargo.Base.WSLayer.GetJobBalanceInfoByJobID(this.UTEInventoryMngID.Text);
                     this.LoadUGFee();
                     this.LoadUGInvoice();
                 }
@@ -329,7 +331,7 @@ namespace RENRILIA.Cargo.WinInventory
                             UTEInventoryMngID.Text.Replace("'", "''")
                         ));
                 UBSave_Click(sender, e);
-                frmJobAccountMng frmJobAccount = new frmJobAccountMng();
+                WinCargo.frmJobAccountMng frmJobAccount = new WinCargo.frmJobAccountMng();
                 frmJobAccount.mode = "N";
                 frmJobAccount.fromMode = "Inventory";
                 frmJobAccount.dsJob = this.dsInventoryMng;
@@ -342,7 +344,7 @@ namespace RENRILIA.Cargo.WinInventory
                 this.dsVAccount.Tables[0].TableName = "VAccount";
 
                 //更新主表
-                this.dsJobBalanceInfo = Base.WSLayer.GetJobBalanceInfoByJobID(this.UTEInventoryMngID.Text);
+                this.dsJobBalanceInfo = Cargo.Base.WSLayer.GetJobBalanceInfoByJobID(this.UTEInventoryMngID.Text);
                 this.LoadUGFee();
                 this.LoadUGInvoice();
 
@@ -454,8 +456,8 @@ namespace RENRILIA.Cargo.WinInventory
             if (this.UCConsignee.Value != null)
             {
                 string cId = Base.Helper.GetDBString(this.UCConsignee.Value);
-                DataSet ds = Base.Helper.WCFLayer.GetDataSetBySQLCmd("Select * from RENRILIACargo..CoagentContact where CoagentID='" + cId.Replace("'", "''") + "' order by IsDefault desc");
-                this.UTEAddress.Text = Base.Helper.WCFLayer.GetDataSetBySQLCmd("Select * from RENRILIACargo..Coagent where CoagentID='" + cId.Replace("'", "''") + "'").Tables[0].Rows[0]["CoagentAddressCN"].ToString();
+                DataSet ds = WCFLayer.GetDataSetBySQLCmd("Select * from RENRILIACargo..CoagentContact where CoagentID='" + cId.Replace("'", "''") + "' order by IsDefault desc");
+                this.UTEAddress.Text = WCFLayer.GetDataSetBySQLCmd("Select * from RENRILIACargo..Coagent where CoagentID='" + cId.Replace("'", "''") + "'").Tables[0].Rows[0]["CoagentAddressCN"].ToString();
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     this.UTEContact.Text = Base.Helper.GetDBString(ds.Tables[0].Rows[0]["ContactName"]);

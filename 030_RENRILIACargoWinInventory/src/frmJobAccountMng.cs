@@ -8,7 +8,6 @@ using RENRILIA.Cargo.WinCargo;
 
 using LHHComLib;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Base.Bos;
 
 
 namespace RENRILIA.Cargo.WinInventory

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.DataAccess;
@@ -30,7 +31,15 @@ namespace RENRILIA.Base.BusinessRules
 			"SOpportunityResult", "SPlansStatus", "SQuoteStatus", "SQuoteType", "SRateLevel", "SRateStatus",
 			"SResourceStatus", "SResourceType", "STrade", "Stack", "TaxExchangeRate", "TrackLogDetailStatus",
 			"TransitMode", "TruckDevier", "TruckNumber", "TruckPort", "TruckerNumber", "Vessel", "WareTruckJiaoDaiType",
-			"WarehouseMode", "WarehouseTruckStatus", "YuEFangXiang" };
+			"WarehouseMode", "WarehouseTruckStatus", "YuEFangXiang",
+			// the code tables of the books (db/menu_013.sql)
+			"CaseChuZhangBankStatus", "JieSuanFangShi", "KuaiJiQiJianYear", "MoneyTypeSettle", "PingZhengSource", "PingZhengStatus", "SettleType",
+			// bound by the job, CRM, finance and inventory screens (Helper.BindUCCode)
+			"CaseStatus", "CustomMode", "JobBLType", "JobClassify", "JobMode", "PayMode", "TransitItem", "TruckContainerDun",
+			"TruckContainerSize", "JobQuoteStatus", "OrderFormStatus", "SContractStatus", "SFreightApplyStatus", "SGoodsType",
+			"SROStatus", "TruckType",
+			// bound by the partner editors (db/menu_015.sql)
+			"PayCondition" };
 
 		public DataSet GetMemoryDB()
 		{
@@ -55,6 +64,31 @@ namespace RENRILIA.Base.BusinessRules
 			DataTable table = dbSyncs.LoadDataSetBySQLCmd("SELECT * FROM " + prefix + name).Tables[0];
 			table.DataSet.Tables.Remove(table);
 			table.TableName = name;
+			// a standard code table (XID, XDefCN, XDefEN, XDefBIG, Memo) comes as the code table's
+			// ID, DefCN, DefEN, DefBIG, Memo, the columns the screens read (Helper.BindUCCode); a
+			// code table with more columns (FeeType, CaseFeeType, ...) keeps its own names, which
+			// other screens read, and gets ID, DefCN, DefEN, DefBIG as copies
+			string[] codeColumns = { "ID", "DefCN", "DefEN", "DefBIG" };
+			if (Array.TrueForAll(codeColumns, c => table.Columns.Contains(name + c)))
+			{
+				bool standard = table.Columns.Count == 5 && table.Columns.Contains("Memo");
+				foreach (string c in codeColumns)
+				{
+					if (standard)
+					{
+						table.Columns[name + c].ColumnName = c;
+					}
+					else if (!table.Columns.Contains(c))
+					{
+						table.Columns.Add(c, table.Columns[name + c].DataType);
+						foreach (DataRow row in table.Rows)
+						{
+							row[c] = row[name + c];
+						}
+					}
+				}
+				table.AcceptChanges();
+			}
 			memoryDB.Tables.Add(table);
 		}
 	}

@@ -8,6 +8,7 @@
 //                                       Insert and Update select the saved row back
 //   Get<T> or <T> with @Condition       SELECT * FROM T <condition> (T a table or a view)
 // or, before those, by a file db/procedures/<name>.sql run with the parameters bound by name.
+// A batch "EXEC <name>" (no arguments) runs that procedure.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -22,6 +23,7 @@ namespace SqlServerStandIn
 	public class SqlEngine : IDisposable
 	{
 		private const string DateFormat = "yyyy-MM-dd HH:mm:ss.fff";
+		private static readonly Regex ExecStatement = new Regex(@"^\s*EXEC(?:UTE)?\s+([^\s;]+)\s*;?\s*$", RegexOptions.IgnoreCase);
 		private static readonly Regex StoredDate = new Regex(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2}\.\d{3}$");
 
 		private readonly SqliteConnection conn;
@@ -103,6 +105,13 @@ namespace SqlServerStandIn
 		/// <summary>Runs T-SQL text after rewriting it for SQLite; parameters (sp_executesql) bind by name.</summary>
 		public void ExecuteBatch(string sql, List<RpcParam> ps, List<SqlResult> results)
 		{
+			// EXEC <procedure> with no arguments (ExecSqlCommand("exec X")) runs that procedure
+			Match exec = ExecStatement.Match(sql);
+			if (exec.Success)
+			{
+				ExecuteRpc(exec.Groups[1].Value, new List<RpcParam>(), results);
+				return;
+			}
 			string text = TSql.Rewrite(sql, schema.IsTextColumn);
 			if (text.Trim().Trim(';').Trim().Length == 0)
 				return;

@@ -2,7 +2,8 @@
 // the project's code sends into SQLite's dialect:
 //   N'...' -> '...'; Db.dbo.T, Db..T, dbo.T -> T; ISNULL( -> IFNULL(; LEFT(/RIGHT( -> tsql_left/right(;
 //   CONVERT(type, x[, style]) -> tsql_convert('type', x[, style]); SELECT TOP n ... -> ... LIMIT n;
-//   + next to a string literal or a text column -> ||; SET NOCOUNT ON and other session options dropped.
+//   + next to a string literal or a text column -> ||; SET NOCOUNT ON and other session options dropped;
+//   a number followed directly by a word (1=1and) gets a space.
 // GETDATE() and LEN() are functions registered on the connection.
 using System;
 using System.Collections.Generic;
@@ -51,8 +52,13 @@ namespace SqlServerStandIn
 					t.Text = "||";
 			}
 			StringBuilder sb = new StringBuilder();
-			foreach (Tok t in toks)
-				sb.Append(t.Text);
+			for (int k = 0; k < toks.Count; k++)
+			{
+				// T-SQL ends a number at a letter (1=1and ...); SQLite needs the space
+				if (k > 0 && toks[k].Type == T.Word && toks[k - 1].Type == T.Num)
+					sb.Append(' ');
+				sb.Append(toks[k].Text);
+			}
 			return sb.ToString();
 		}
 

@@ -463,8 +463,8 @@ namespace RENRILIA.Cargo.WebService
 				accounts.TableName = "RENRILIACargo.dbo.Account";
 				save.Tables.Add(accounts);
 				DataTable fees = null;
-				DataTable all = new DBSync().GetDataSetBySQLCmd("SELECT CJobBalanceID, CoagentID, BalanceDirectionID, BranchID, MoneyTypeID FROM "
-					+ CustomsDB + "VJobBalance " + whereString).Tables[0];
+				DataTable all = new DBSync().GetDataSetBySQLCmd("SELECT CJobBalanceID, CoagentID, BalanceDirectionID, BranchID, MoneyTypeID FROM (SELECT * FROM "
+					+ CustomsDB + "VJobBalance " + whereString + ") v WHERE AccountID IS NULL").Tables[0];
 				foreach (DataRow partner in vcCoagentAccountData.Tables["VCCoagentAccount"].Rows)
 				{
 					DataRow account = accounts.NewRow();

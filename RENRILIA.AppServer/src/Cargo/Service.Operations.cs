@@ -237,7 +237,27 @@ namespace RENRILIA.Cargo.WebService
 			{
 				CheckSession();
 				CoagentData coagentDataTyped = Typed<CoagentData>(coagentData);
-				bool result = new CoagentSystem().SaveCoagent(ref coagentDataTyped, Typed<CoagentContactData>(coagentContactData), Typed<CoagentBankAccountData>(coagentBankAccountData), Typed<CoagentFactoryData>(coagentFactoryData), Typed<CoagentFileData>(coagentPortData), Typed<CoagentInvoiceHeaderData>(coagentSalesData), Typed<ObjectAuthData>(coagentInvoiceHeaderData));
+				// the facade takes no ports or sales (its 5th and 7th are files and rights): they are saved after the partner, with its ID
+				bool result = new CoagentSystem().SaveCoagent(ref coagentDataTyped, Typed<CoagentContactData>(coagentContactData), Typed<CoagentBankAccountData>(coagentBankAccountData), Typed<CoagentFactoryData>(coagentFactoryData), new CoagentFileData(), Typed<CoagentInvoiceHeaderData>(coagentInvoiceHeaderData), new ObjectAuthData());
+				if (result)
+				{
+					object coagentID = coagentDataTyped.Tables[CoagentData.COAGENT_TABLE].Rows[0]["CoagentID"];
+					foreach (DataSet part in new DataSet[] { coagentPortData, coagentSalesData })
+					{
+						foreach (DataRow row in part.Tables[0].Rows)
+						{
+							if (row.RowState != DataRowState.Deleted)
+							{
+								row["CoagentID"] = coagentID;
+							}
+						}
+					}
+					using (RENRILIA.Cargo.DataAccess.CoagentPorts coagentPorts = new RENRILIA.Cargo.DataAccess.CoagentPorts())
+					{
+						result = coagentPorts.UpdateCoagentPort(coagentPortData);
+					}
+					result &= new RENRILIA.Cargo.BusinessRules.CoagentSales().Update(Typed<CoagentSalesData>(coagentSalesData));
+				}
 				coagentData = coagentDataTyped;
 				return result;
 			}

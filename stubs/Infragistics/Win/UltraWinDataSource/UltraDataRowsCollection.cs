@@ -23,12 +23,23 @@ namespace Infragistics.Win.UltraWinDataSource
 		public UltraDataRow Add(UltraDataRow row)
 		{
 			DataRow dr = table.NewRow();
-			if (row.Initial != null)
+			if (row.Initial != null && IsKeyValuePairs(row.Initial))
+				// the designers' form: new UltraDataRow(new object[] { "Key", "IsCustomer", "DisplayValue", "客户" })
+				for (int i = 0; i < row.Initial.Length; i += 2) dr[(string)row.Initial[i]] = row.Initial[i + 1] ?? System.DBNull.Value;
+			else if (row.Initial != null)
 				for (int i = 0; i < row.Initial.Length && i < table.Columns.Count; i++) dr[i] = row.Initial[i] ?? System.DBNull.Value;
 			table.Rows.Add(dr);
 			row.Row = dr;
 			list.Add(row);
 			return row;
+		}
+
+		private bool IsKeyValuePairs(object[] values)
+		{
+			if (values.Length == 0 || values.Length % 2 != 0) return false;
+			for (int i = 0; i < values.Length; i += 2)
+				if (!(values[i] is string) || !table.Columns.Contains((string)values[i])) return false;
+			return true;
 		}
 
 		public void AddRange(object[] rows) { foreach (object r in rows) Add((UltraDataRow)r); }

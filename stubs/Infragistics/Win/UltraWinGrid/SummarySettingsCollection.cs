@@ -17,6 +17,10 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private SummarySettings Add(SummarySettings s)
 		{
+			// an unkeyed summary on a column that already has one of its type stands beside it
+			// (several custom sums on one column), under a key of its own
+			if (list.Exists(x => x.Key == s.Key) && s.Key == (s.SourceColumn != null ? s.SourceColumn.Key : string.Empty) + "_" + s.SummaryType)
+				s.Key += "_" + list.Count;
 			list.RemoveAll(x => x.Key == s.Key);
 			list.Add(s);
 			if (band.Layout != null) band.Layout.RefreshSummaries();

@@ -15,6 +15,8 @@ namespace Infragistics.Win.UltraWinGrid
 		private ToolStripDropDown popup;
 		private object pendingValue;
 		private bool hasPendingValue;
+		// a value set that no row has stays the Value while the text shows it (as in Infragistics)
+		private object unmatchedValue;
 		private bool settingText;
 		private UltraComboStyle dropDownStyle;
 		private Appearance appearance;
@@ -56,6 +58,7 @@ namespace Infragistics.Win.UltraWinGrid
 			view.CellClick += delegate (object s, DataGridViewCellEventArgs e)
 			{
 				if (e.RowIndex < 0) return;
+				if (CheckMode) { ToggleCheck(RowAtViewIndex(e.RowIndex)); return; }
 				PickRow(RowAtViewIndex(e.RowIndex));
 			};
 			view.KeyDown += delegate (object s, KeyEventArgs e)
@@ -122,9 +125,46 @@ namespace Infragistics.Win.UltraWinGrid
 			BackColor = Enabled ? SystemColors.Window : SystemColors.Control;
 		}
 
+		// Check-list mode (CheckedListSettings.CheckStateMember names a column of the list): a click
+		// ticks or clears a row and keeps the list open; the text lists the ticked rows' display texts.
+		private bool CheckMode
+		{
+			get
+			{
+				string key = CheckedListSettings.CheckStateMember;
+				return !string.IsNullOrEmpty(key) && DisplayLayout.Bands.Count > 0 && DisplayLayout.Bands[0].Columns.Exists(key);
+			}
+		}
+
+		private string CheckedText()
+		{
+			System.Collections.Generic.List<string> texts = new System.Collections.Generic.List<string>();
+			foreach (UltraGridRow r in Rows)
+			{
+				object v = r.Cells[CheckedListSettings.CheckStateMember].Value;
+				if (v is bool && (bool)v) texts.Add(DisplayOf(r));
+			}
+			return string.Join(", ", texts.ToArray());
+		}
+
+		private void ToggleCheck(UltraGridRow row)
+		{
+			if (row == null) return;
+			UltraGridCell cell = row.Cells[CheckedListSettings.CheckStateMember];
+			cell.Value = !(cell.Value is bool && (bool)cell.Value);
+			SetText(CheckedText());
+			OnValueChanged(EventArgs.Empty);
+		}
+
+		public override void Refresh()
+		{
+			if (CheckMode) SetText(CheckedText());
+			base.Refresh();
+		}
+
 		public override string Text
 		{
-			get { return textBox.Text; }
+			get { return CheckMode ? CheckedText() : textBox.Text; }
 			set
 			{
 				if (value == textBox.Text) return;
@@ -151,6 +191,7 @@ namespace Infragistics.Win.UltraWinGrid
 			{
 				if (SelectedRow != null) return ValueOf(SelectedRow);
 				if (hasPendingValue) return pendingValue;
+				if (unmatchedValue != null && textBox.Text == unmatchedValue.ToString()) return unmatchedValue;
 				if (textBox.Text.Length == 0) return null;
 				return textBox.Text;
 			}
@@ -163,6 +204,7 @@ namespace Infragistics.Win.UltraWinGrid
 					hasPendingValue = true;
 				}
 				else hasPendingValue = false;
+				unmatchedValue = r == null && !hasPendingValue && !(value is DBNull) ? value : null;
 				SetSelectedRow(r, true);
 				if (r != null) SetText(DisplayOf(r));
 				else if (!hasPendingValue) SetText(value == null || value is DBNull ? string.Empty : value.ToString());
@@ -277,7 +319,7 @@ namespace Infragistics.Win.UltraWinGrid
 				popup = new ToolStripDropDown { AutoSize = false, Padding = Padding.Empty };
 				ToolStripControlHost host = new ToolStripControlHost(view) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
 				popup.Items.Add(host);
-				popup.Closed += delegate { IsDroppedDown = false; RaiseAfterCloseUp(); };
+				popup.Closed += delegate { base.IsDroppedDown = false; RaiseAfterCloseUp(); };
 			}
 			int w = DropDownWidth > 0 ? DropDownWidth : 0;
 			if (w <= 0)
@@ -298,7 +340,7 @@ namespace Infragistics.Win.UltraWinGrid
 				int i = ViewIndexOf(SelectedRow);
 				if (i >= 0 && view.Rows[i].Visible) { try { view.CurrentCell = FirstVisible(i); } catch (InvalidOperationException) { } }
 			}
-			IsDroppedDown = true;
+			base.IsDroppedDown = true;
 			popup.Show(this, new Point(0, Height));
 			RaiseAfterDropDown();
 		}
@@ -312,7 +354,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public void CloseUp()
 		{
 			if (popup != null && IsDroppedDown) popup.Close();
-			IsDroppedDown = false;
+			base.IsDroppedDown = false;
 		}
 
 		public new bool IsDroppedDown

@@ -118,6 +118,13 @@ namespace Infragistics.Win.UltraWinGrid
 		private string ViewMember(out object source)
 		{
 			source = dataSource;
+			// an UltraDataSource's own band (DataMember "Band 0") is its list
+			Infragistics.Win.UltraWinDataSource.UltraDataSource uds = source as Infragistics.Win.UltraWinDataSource.UltraDataSource;
+			if (uds != null && dataMember == uds.Table.TableName)
+			{
+				source = uds.GetList();
+				return string.Empty;
+			}
 			if (source is IListSource && !(source is DataSet) && !(source is DataTable))
 				source = ((IListSource)source).GetList();
 			DataSet ds = source as DataSet;

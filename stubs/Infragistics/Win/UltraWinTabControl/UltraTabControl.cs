@@ -87,9 +87,32 @@ namespace Infragistics.Win.UltraWinTabControl
 					ResumeLayout();
 					if (sel != null && sel.Visible && sel.TabPage != null) base.SelectedTab = sel.TabPage;
 				}
+				foreach (UltraTab t in tabs)
+					if (t.TabPage != null && !want.Contains(t.TabPage) && t.TabPage.Parent == null)
+						HiddenPages().Controls.Add(t.TabPage);
 			}
 			finally { syncing = false; }
 			RaiseIfChanged();
+		}
+
+		// The pages of hidden tabs (UltraTab.Visible false) stay in the form, in a hidden holder beside
+		// the tab control: Infragistics hides only their headers.
+		private Panel hiddenPages;
+
+		private Panel HiddenPages()
+		{
+			if (hiddenPages == null)
+				hiddenPages = new Panel { Visible = false };
+			if (Parent != null && !(Parent is TabControl) && hiddenPages.Parent != Parent)
+				Parent.Controls.Add(hiddenPages);
+			return hiddenPages;
+		}
+
+		protected override void OnParentChanged(EventArgs e)
+		{
+			base.OnParentChanged(e);
+			if (hiddenPages != null)
+				HiddenPages();
 		}
 
 		private static IEnumerable<TabPage> ListOf(TabPageCollection c)

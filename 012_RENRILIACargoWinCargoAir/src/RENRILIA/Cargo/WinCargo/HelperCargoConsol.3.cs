@@ -16,7 +16,6 @@ using Infragistics.Win.Misc;
 using C1.Win.C1Sizer;
 
 using RENRILIA.Base.Base;
-using RENRILIA.Base.Base.ComLib;
 using RENRILIA.Base.Common;
 
 using RENRILIA.Cargo.Common;
@@ -24,7 +23,6 @@ using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.WinCRM;
 
 

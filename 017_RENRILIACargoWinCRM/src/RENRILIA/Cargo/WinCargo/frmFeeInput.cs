@@ -9,7 +9,6 @@ namespace RENRILIA.Cargo.WinCargo {
     using Infragistics.Win.UltraWinTabControl;
     using System.Data;
     using System.ComponentModel;
-    using RENRILIA.Cargo.WinFinance;
     using Infragistics.Shared;
     using PELNENOComLib;
     using C1.Win.C1Sizer;

@@ -14,7 +14,6 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinFinance;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;

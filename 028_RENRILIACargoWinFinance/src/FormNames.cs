@@ -1,0 +1,34 @@
+// Screens that callers open under a name no source of the part holds, joined to the screen
+// of the same job that stands under another name.
+using System.Data;
+
+namespace RENRILIA.Cargo.WinFinance
+{
+	// 收付管理: frmFundMng.Designer.cs holds only a designer (its code half is not in the tree)
+	public class frmFundMng : frmFundMng2
+	{
+		// set by frmTruckExpFinanceList; frmFundMng2 does not read them
+		public string isCheckdsFID;
+		public DataSet dsIDinfo;
+	}
+	// 付款申请 (modify): its own files lack the save path; frmApplyMngAlterByWellaRex is the full copy
+	public class frmApplyMngAlter : frmApplyMngAlterByWellaRex { }
+	// 付款申请 (new)
+	public class frmApplyMng : frmApplyMngAlter { }
+	// 订单付款申请
+	public class frmBalanceOrderPayoutMngAlter : frmApplyMngAlter { }
+	// 对帐单 (opened from its audit list)
+	public class frmAccountGroupMng : frmAccountGroupApplyMng { }
+	// 收款登记 (voucher screen)
+	public class frmCaseMngIncomeMngByPingZheng : frmCaseMngIncomeMng { }
+	// 托收款调帐 (opened from its list)
+	public class frmTuoShouTiaoZhangMngAlter : frmTuoShouTiaoZhangMng { }
+	// 发票管理
+	public class frmTaxInvoiceMng : frmVolTaxInvoiceMng { }
+	// 凭证
+	public class frmVoucher : frmVoucher3 { }
+	// 对冲 (new)
+	public class frmBalanceDuiCongMng : frmBalanceDuiCongMngAlter { }
+	// 付款申请 with its voucher (opened from a voucher)
+	public class frmCaseMngApplyNMByPingZheng : frmCaseMngApplyNM { }
+}

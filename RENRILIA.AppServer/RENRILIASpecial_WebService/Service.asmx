@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="RENRILIA.Special.WebService.Service, RENRILIA.AppServer" %>

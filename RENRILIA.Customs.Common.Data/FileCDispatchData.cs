@@ -1,0 +1,253 @@
+namespace RENRILIA.Customs.Common.Data
+{
+	using System;
+	using System.ComponentModel;
+	using System.Data;
+	using System.Runtime.Serialization;
+
+	/// <summary>
+	/// The print data of a customs truck dispatch (派车单): all text.
+	/// </summary>
+	[Serializable()]
+	[DesignerCategory("Code")]
+	public class FileCDispatchData : DataSet
+	{
+		public const string FILE_TABLE = "File";
+		public const string CJOBID_FIELD = "CJobID";
+		public const string TO_FIELD = "To";
+		public const string FM_FIELD = "Fm";
+		public const string FAX_FIELD = "Fax";
+		public const string TEL_FIELD = "Tel";
+		public const string CJOBTRUCKID_FIELD = "CJobTruckID";
+		public const string CJOBTYPE_FIELD = "CJobType";
+		public const string CJOBSITE_FIELD = "CJobSite";
+		public const string CUSTOMER_FIELD = "Customer";
+		public const string CUSTOMERPIC_FIELD = "CustomerPIC";
+		public const string CUSTOMERTEL_FIELD = "CustomerTel";
+		public const string CUSTOMERFAX_FIELD = "CustomerFax";
+		public const string CUSTOMERMOBILE_FIELD = "CustomerMobile";
+		public const string CUSTOMEREMAIL_FIELD = "CustomerEmail";
+		public const string CUSTOMERMSN_FIELD = "CustomerMSN";
+		public const string CUSTOMERCOMPANY_FIELD = "CustomerCompany";
+		public const string EXTERNALNO_FIELD = "ExternalNo";
+		public const string CAVNUMBER_FIELD = "CavNumber";
+		public const string CUSTOMBILLNO_FIELD = "CustomBillNo";
+		public const string GOODSNAME_FIELD = "GoodsName";
+		public const string CARRIER_FIELD = "Carrier";
+		public const string CARRIERPIC_FIELD = "CarrierPIC";
+		public const string CARRIERTEL_FIELD = "CarrierTel";
+		public const string CARRIERFAX_FIELD = "CarrierFax";
+		public const string CARRIERMOBILE_FIELD = "CarrierMobile";
+		public const string CARRIEREMAIL_FIELD = "CarrierEmail";
+		public const string CARRIERMSN_FIELD = "CarrierMSN";
+		public const string VESSELNAME_FIELD = "VesselName";
+		public const string SHIPPINGLINE_FIELD = "ShippingLine";
+		public const string SO_FIELD = "SO";
+		public const string CLOSINGDATE_FIELD = "ClosingDate";
+		public const string SEQUENCE_FIELD = "Sequence";
+		public const string CONTAINERINFO_FIELD = "ContainerInfo";
+		public const string CONTAINERVOLUME_FIELD = "ContainerVolume";
+		public const string CUSTOMDATE_FIELD = "CustomDate";
+		public const string SETTLEFLAGDATE_FIELD = "SettleFlagDate";
+		public const string GROSSPROFIT_FIELD = "GrossProfit";
+		public const string MEMO_FIELD = "Memo";
+		public const string BRANCH_FIELD = "Branch";
+		public const string PRINCIPAL_FIELD = "Principal";
+		public const string CREATER_FIELD = "Creater";
+		public const string PRINTDATE_FIELD = "PrintDate";
+		public const string TRUCKER_FIELD = "Trucker";
+		public const string TRUCKINGCHARGE_FIELD = "TruckingCharge";
+		public const string PICKUPCONTAINERINFO_FIELD = "PickupContainerInfo";
+		public const string PICKUPCONTAINERVOLUME_FIELD = "PickupContainerVolume";
+		public const string PICKUPSTACK_FIELD = "PickupStack";
+		public const string DELIVERYSTACK_FIELD = "DeliveryStack";
+		public const string PIECES_FIELD = "Pieces";
+		public const string ISDRIVERBOOK_FIELD = "IsDriverBook";
+		public const string PICKUPSTACKADDRESS_FIELD = "PickupStackAddress";
+		public const string PICKUPSTACKFAX_FIELD = "PickupStackFax";
+		public const string PICKUPSTACKMOBILE_FIELD = "PickupStackMobile";
+		public const string PICKUPSTACKPIC_FIELD = "PickupStackPIC";
+		public const string PICKUPSTACKTEL_FIELD = "PickupStackTel";
+		public const string DELIVERYSTACKADDRESS_FIELD = "DeliveryStackAddress";
+		public const string DELIVERYSTACKFAX_FIELD = "DeliveryStackFax";
+		public const string DELIVERYSTACKMOBILE_FIELD = "DeliveryStackMobile";
+		public const string DELIVERYSTACKPIC_FIELD = "DeliveryStackPIC";
+		public const string DELIVERYSTACKTEL_FIELD = "DeliveryStackTel";
+		public const string BRANCHADDRESS_FIELD = "BranchAddress";
+		public const string BRANCHADDRESSEN_FIELD = "BranchAddressEN";
+		public const string BRANCHEMAIL_FIELD = "BranchEmail";
+		public const string BRANCHFAX_FIELD = "BranchFax";
+		public const string BRANCHMANAGER_FIELD = "BranchManager";
+		public const string BRANCHMOBILE_FIELD = "BranchMobile";
+		public const string BRANCHNAME_FIELD = "BranchName";
+		public const string BRANCHNAMEEN_FIELD = "BranchNameEN";
+		public const string BRANCHSHORT_FIELD = "BranchShort";
+		public const string BRANCHTEL_FIELD = "BranchTel";
+		public const string OPERATOREMAIL_FIELD = "OperatorEmail";
+		public const string OPERATORFAX_FIELD = "OperatorFax";
+		public const string OPERATORID_FIELD = "OperatorID";
+		public const string OPERATORMOBILE_FIELD = "OperatorMobile";
+		public const string OPERATORMSN_FIELD = "OperatorMsn";
+		public const string OPERATORNAME_FIELD = "OperatorName";
+		public const string OPERATORTEL_FIELD = "OperatorTel";
+		public const string OTHERPICKINFO_FIELD = "OtherPickInfo";
+		public const string PICKUPTIME_FIELD = "PickupTime";
+		public const string PICKUPTIME1_FIELD = "PickupTime1";
+		public const string PICKUPTIME2_FIELD = "PickupTime2";
+		public const string PICKUPTIME3_FIELD = "PickupTime3";
+		public const string FACTORYNAME_FIELD = "FactoryName";
+		public const string FACTORYNAME1_FIELD = "FactoryName1";
+		public const string FACTORYNAME2_FIELD = "FactoryName2";
+		public const string FACTORYNAME3_FIELD = "FactoryName3";
+		public const string FACTORYADDRESS_FIELD = "FactoryAddress";
+		public const string FACTORYADDRESS1_FIELD = "FactoryAddress1";
+		public const string FACTORYADDRESS2_FIELD = "FactoryAddress2";
+		public const string FACTORYADDRESS3_FIELD = "FactoryAddress3";
+		public const string FACTORYCONTACT_FIELD = "FactoryContact";
+		public const string FACTORYCONTACT1_FIELD = "FactoryContact1";
+		public const string FACTORYCONTACT2_FIELD = "FactoryContact2";
+		public const string FACTORYCONTACT3_FIELD = "FactoryContact3";
+		public const string FACTORYTEL_FIELD = "FactoryTel";
+		public const string FACTORYTEL1_FIELD = "FactoryTel1";
+		public const string FACTORYTEL2_FIELD = "FactoryTel2";
+		public const string FACTORYTEL3_FIELD = "FactoryTel3";
+		public const string FACTORYFAX_FIELD = "FactoryFax";
+		public const string FACTORYFAX1_FIELD = "FactoryFax1";
+		public const string FACTORYFAX2_FIELD = "FactoryFax2";
+		public const string FACTORYFAX3_FIELD = "FactoryFax3";
+		public const string FACTORYMOBILE_FIELD = "FactoryMobile";
+		public const string FACTORYMOBILE1_FIELD = "FactoryMobile1";
+		public const string FACTORYMOBILE2_FIELD = "FactoryMobile2";
+		public const string FACTORYMOBILE3_FIELD = "FactoryMobile3";
+		public const string FACTORYMEMO_FIELD = "FactoryMemo";
+		public const string FACTORYMEMO1_FIELD = "FactoryMemo1";
+		public const string FACTORYMEMO2_FIELD = "FactoryMemo2";
+		public const string FACTORYMEMO3_FIELD = "FactoryMemo3";
+
+		public FileCDispatchData(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		public FileCDispatchData()
+		{
+			this.BuildDataTables();
+		}
+
+		private void BuildDataTables()
+		{
+			DataTable table = new DataTable(FILE_TABLE);
+			DataColumnCollection cols = table.Columns;
+			cols.Add(CJOBID_FIELD, typeof(string));
+			cols.Add(TO_FIELD, typeof(string));
+			cols.Add(FM_FIELD, typeof(string));
+			cols.Add(FAX_FIELD, typeof(string));
+			cols.Add(TEL_FIELD, typeof(string));
+			cols.Add(CJOBTRUCKID_FIELD, typeof(string));
+			cols.Add(CJOBTYPE_FIELD, typeof(string));
+			cols.Add(CJOBSITE_FIELD, typeof(string));
+			cols.Add(CUSTOMER_FIELD, typeof(string));
+			cols.Add(CUSTOMERPIC_FIELD, typeof(string));
+			cols.Add(CUSTOMERTEL_FIELD, typeof(string));
+			cols.Add(CUSTOMERFAX_FIELD, typeof(string));
+			cols.Add(CUSTOMERMOBILE_FIELD, typeof(string));
+			cols.Add(CUSTOMEREMAIL_FIELD, typeof(string));
+			cols.Add(CUSTOMERMSN_FIELD, typeof(string));
+			cols.Add(CUSTOMERCOMPANY_FIELD, typeof(string));
+			cols.Add(EXTERNALNO_FIELD, typeof(string));
+			cols.Add(CAVNUMBER_FIELD, typeof(string));
+			cols.Add(CUSTOMBILLNO_FIELD, typeof(string));
+			cols.Add(GOODSNAME_FIELD, typeof(string));
+			cols.Add(CARRIER_FIELD, typeof(string));
+			cols.Add(CARRIERPIC_FIELD, typeof(string));
+			cols.Add(CARRIERTEL_FIELD, typeof(string));
+			cols.Add(CARRIERFAX_FIELD, typeof(string));
+			cols.Add(CARRIERMOBILE_FIELD, typeof(string));
+			cols.Add(CARRIEREMAIL_FIELD, typeof(string));
+			cols.Add(CARRIERMSN_FIELD, typeof(string));
+			cols.Add(VESSELNAME_FIELD, typeof(string));
+			cols.Add(SHIPPINGLINE_FIELD, typeof(string));
+			cols.Add(SO_FIELD, typeof(string));
+			cols.Add(CLOSINGDATE_FIELD, typeof(string));
+			cols.Add(SEQUENCE_FIELD, typeof(string));
+			cols.Add(CONTAINERINFO_FIELD, typeof(string));
+			cols.Add(CONTAINERVOLUME_FIELD, typeof(string));
+			cols.Add(CUSTOMDATE_FIELD, typeof(string));
+			cols.Add(SETTLEFLAGDATE_FIELD, typeof(string));
+			cols.Add(GROSSPROFIT_FIELD, typeof(string));
+			cols.Add(MEMO_FIELD, typeof(string));
+			cols.Add(BRANCH_FIELD, typeof(string));
+			cols.Add(PRINCIPAL_FIELD, typeof(string));
+			cols.Add(CREATER_FIELD, typeof(string));
+			cols.Add(PRINTDATE_FIELD, typeof(string));
+			cols.Add(TRUCKER_FIELD, typeof(string));
+			cols.Add(TRUCKINGCHARGE_FIELD, typeof(string));
+			cols.Add(PICKUPCONTAINERINFO_FIELD, typeof(string));
+			cols.Add(PICKUPCONTAINERVOLUME_FIELD, typeof(string));
+			cols.Add(PICKUPSTACK_FIELD, typeof(string));
+			cols.Add(DELIVERYSTACK_FIELD, typeof(string));
+			cols.Add(PIECES_FIELD, typeof(string));
+			cols.Add(ISDRIVERBOOK_FIELD, typeof(string));
+			cols.Add(PICKUPSTACKADDRESS_FIELD, typeof(string));
+			cols.Add(PICKUPSTACKFAX_FIELD, typeof(string));
+			cols.Add(PICKUPSTACKMOBILE_FIELD, typeof(string));
+			cols.Add(PICKUPSTACKPIC_FIELD, typeof(string));
+			cols.Add(PICKUPSTACKTEL_FIELD, typeof(string));
+			cols.Add(DELIVERYSTACKADDRESS_FIELD, typeof(string));
+			cols.Add(DELIVERYSTACKFAX_FIELD, typeof(string));
+			cols.Add(DELIVERYSTACKMOBILE_FIELD, typeof(string));
+			cols.Add(DELIVERYSTACKPIC_FIELD, typeof(string));
+			cols.Add(DELIVERYSTACKTEL_FIELD, typeof(string));
+			cols.Add(BRANCHADDRESS_FIELD, typeof(string));
+			cols.Add(BRANCHADDRESSEN_FIELD, typeof(string));
+			cols.Add(BRANCHEMAIL_FIELD, typeof(string));
+			cols.Add(BRANCHFAX_FIELD, typeof(string));
+			cols.Add(BRANCHMANAGER_FIELD, typeof(string));
+			cols.Add(BRANCHMOBILE_FIELD, typeof(string));
+			cols.Add(BRANCHNAME_FIELD, typeof(string));
+			cols.Add(BRANCHNAMEEN_FIELD, typeof(string));
+			cols.Add(BRANCHSHORT_FIELD, typeof(string));
+			cols.Add(BRANCHTEL_FIELD, typeof(string));
+			cols.Add(OPERATOREMAIL_FIELD, typeof(string));
+			cols.Add(OPERATORFAX_FIELD, typeof(string));
+			cols.Add(OPERATORID_FIELD, typeof(string));
+			cols.Add(OPERATORMOBILE_FIELD, typeof(string));
+			cols.Add(OPERATORMSN_FIELD, typeof(string));
+			cols.Add(OPERATORNAME_FIELD, typeof(string));
+			cols.Add(OPERATORTEL_FIELD, typeof(string));
+			cols.Add(OTHERPICKINFO_FIELD, typeof(string));
+			cols.Add(PICKUPTIME_FIELD, typeof(string));
+			cols.Add(PICKUPTIME1_FIELD, typeof(string));
+			cols.Add(PICKUPTIME2_FIELD, typeof(string));
+			cols.Add(PICKUPTIME3_FIELD, typeof(string));
+			cols.Add(FACTORYNAME_FIELD, typeof(string));
+			cols.Add(FACTORYNAME1_FIELD, typeof(string));
+			cols.Add(FACTORYNAME2_FIELD, typeof(string));
+			cols.Add(FACTORYNAME3_FIELD, typeof(string));
+			cols.Add(FACTORYADDRESS_FIELD, typeof(string));
+			cols.Add(FACTORYADDRESS1_FIELD, typeof(string));
+			cols.Add(FACTORYADDRESS2_FIELD, typeof(string));
+			cols.Add(FACTORYADDRESS3_FIELD, typeof(string));
+			cols.Add(FACTORYCONTACT_FIELD, typeof(string));
+			cols.Add(FACTORYCONTACT1_FIELD, typeof(string));
+			cols.Add(FACTORYCONTACT2_FIELD, typeof(string));
+			cols.Add(FACTORYCONTACT3_FIELD, typeof(string));
+			cols.Add(FACTORYTEL_FIELD, typeof(string));
+			cols.Add(FACTORYTEL1_FIELD, typeof(string));
+			cols.Add(FACTORYTEL2_FIELD, typeof(string));
+			cols.Add(FACTORYTEL3_FIELD, typeof(string));
+			cols.Add(FACTORYFAX_FIELD, typeof(string));
+			cols.Add(FACTORYFAX1_FIELD, typeof(string));
+			cols.Add(FACTORYFAX2_FIELD, typeof(string));
+			cols.Add(FACTORYFAX3_FIELD, typeof(string));
+			cols.Add(FACTORYMOBILE_FIELD, typeof(string));
+			cols.Add(FACTORYMOBILE1_FIELD, typeof(string));
+			cols.Add(FACTORYMOBILE2_FIELD, typeof(string));
+			cols.Add(FACTORYMOBILE3_FIELD, typeof(string));
+			cols.Add(FACTORYMEMO_FIELD, typeof(string));
+			cols.Add(FACTORYMEMO1_FIELD, typeof(string));
+			cols.Add(FACTORYMEMO2_FIELD, typeof(string));
+			cols.Add(FACTORYMEMO3_FIELD, typeof(string));
+			Tables.Add(table);
+		}
+	}
+}

@@ -1,0 +1,129 @@
+-- Part 012 (RENRILIA.Cargo.WinCargoAir): its top-level screens under one menu group, and their rights.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoAir', 'Menu', 'Menu', NULL, 'Menu_CargoAir', '空运', 'Air Freight', '空運', 1, 12, NULL, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoAir_JobAirMng', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobAirMng', '空运作业', 'Air Job', '空運作業', 1, 1, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobAirMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoAir_JobAirMngConsol', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobAirMngConsol', '空运集运作业', 'Air Consolidation Job', '空運集運作業', 1, 2, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobAirMngConsol');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoAir_JobAirMngBall', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobAirMngBall', '空运分单作业', 'Air Ball Job', '空運分單作業', 1, 3, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobAirMngBall');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoAir_JobAirExportLCLList', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobAirExportLCLList', '空运拼货列表', 'Air LCL Jobs', '空運拼貨列表', 1, 4, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobAirExportLCLList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoAir_OrderFormAirMng', 'Menu', 'Menu', 'Menu_CargoAir', 'frmOrderFormAirMng', '空运订单', 'Air Order Form', '空運訂單', 1, 5, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmOrderFormAirMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoAir_JobHistoryAirConsol', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobHistoryAirConsol', '空运集运历史', 'Air Consolidation History', '空運集運歷史', 1, 6, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobHistoryAirConsol');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoAir_JobSelectLCLJobBall', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobSelectLCLJobBall', '选择拼货分单', 'Select LCL Ball Jobs', '選擇拼貨分單', 1, 7, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobSelectLCLJobBall');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoAir_JobMngExpress', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobMngExpress', '空运快件作业', 'Air Express Job', '空運快件作業', 1, 8, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobMngExpress');
+-- The rights the screens check (IsAuthorizedByID) to show their tabs and buttons.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC17', 'Function', 'NoControl', NULL, 'MA10NC17', '空运作业权限MA10NC17', 'Air job right MA10NC17', '空运作业权限MA10NC17', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15IC16', 'Function', 'NoControl', NULL, 'MA15IC16', '空运作业权限MA15IC16', 'Air job right MA15IC16', '空运作业权限MA15IC16', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15IC22', 'Function', 'NoControl', NULL, 'MA15IC22', '空运作业权限MA15IC22', 'Air job right MA15IC22', '空运作业权限MA15IC22', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15IC25', 'Function', 'NoControl', NULL, 'MA15IC25', '空运作业权限MA15IC25', 'Air job right MA15IC25', '空运作业权限MA15IC25', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15IC30', 'Function', 'NoControl', NULL, 'MA15IC30', '空运作业权限MA15IC30', 'Air job right MA15IC30', '空运作业权限MA15IC30', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15NC02', 'Function', 'NoControl', NULL, 'MA15NC02', '空运作业权限MA15NC02', 'Air job right MA15NC02', '空运作业权限MA15NC02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15NC03', 'Function', 'NoControl', NULL, 'MA15NC03', '空运作业权限MA15NC03', 'Air job right MA15NC03', '空运作业权限MA15NC03', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15NC04', 'Function', 'NoControl', NULL, 'MA15NC04', '空运作业权限MA15NC04', 'Air job right MA15NC04', '空运作业权限MA15NC04', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15NC05', 'Function', 'NoControl', NULL, 'MA15NC05', '空运作业权限MA15NC05', 'Air job right MA15NC05', '空运作业权限MA15NC05', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15NC06', 'Function', 'NoControl', NULL, 'MA15NC06', '空运作业权限MA15NC06', 'Air job right MA15NC06', '空运作业权限MA15NC06', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15NC07', 'Function', 'NoControl', NULL, 'MA15NC07', '空运作业权限MA15NC07', 'Air job right MA15NC07', '空运作业权限MA15NC07', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15NC08', 'Function', 'NoControl', NULL, 'MA15NC08', '空运作业权限MA15NC08', 'Air job right MA15NC08', '空运作业权限MA15NC08', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15NC09', 'Function', 'NoControl', NULL, 'MA15NC09', '空运作业权限MA15NC09', 'Air job right MA15NC09', '空运作业权限MA15NC09', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15NC14', 'Function', 'NoControl', NULL, 'MA15NC14', '空运作业权限MA15NC14', 'Air job right MA15NC14', '空运作业权限MA15NC14', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15NC16', 'Function', 'NoControl', NULL, 'MA15NC16', '空运作业权限MA15NC16', 'Air job right MA15NC16', '空运作业权限MA15NC16', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15NC17', 'Function', 'NoControl', NULL, 'MA15NC17', '空运作业权限MA15NC17', 'Air job right MA15NC17', '空运作业权限MA15NC17', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15NC18', 'Function', 'NoControl', NULL, 'MA15NC18', '空运作业权限MA15NC18', 'Air job right MA15NC18', '空运作业权限MA15NC18', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA16NC08', 'Function', 'NoControl', NULL, 'MA16NC08', '空运作业权限MA16NC08', 'Air job right MA16NC08', '空运作业权限MA16NC08', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA16NC12', 'Function', 'NoControl', NULL, 'MA16NC12', '空运作业权限MA16NC12', 'Air job right MA16NC12', '空运作业权限MA16NC12', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA16NC14', 'Function', 'NoControl', NULL, 'MA16NC14', '空运作业权限MA16NC14', 'Air job right MA16NC14', '空运作业权限MA16NC14', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA72NC14', 'Function', 'NoControl', NULL, 'MA72NC14', '空运作业权限MA72NC14', 'Air job right MA72NC14', '空运作业权限MA72NC14', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC40IC05', 'Function', 'NoControl', NULL, 'MC40IC05', '空运作业权限MC40IC05', 'Air job right MC40IC05', '空运作业权限MC40IC05', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC40IC07', 'Function', 'NoControl', NULL, 'MC40IC07', '空运作业权限MC40IC07', 'Air job right MC40IC07', '空运作业权限MC40IC07', 1, NULL);
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200001', 'R00001', 'Menu_CargoAir');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200002', 'R00001', 'Menu_CargoAir_JobAirMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200003', 'R00001', 'Menu_CargoAir_JobAirMngConsol');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200004', 'R00001', 'Menu_CargoAir_JobAirMngBall');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200005', 'R00001', 'Menu_CargoAir_JobAirExportLCLList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200006', 'R00001', 'Menu_CargoAir_OrderFormAirMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200007', 'R00001', 'Menu_CargoAir_JobHistoryAirConsol');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200008', 'R00001', 'Menu_CargoAir_JobSelectLCLJobBall');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200009', 'R00001', 'Menu_CargoAir_JobMngExpress');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200010', 'R00001', 'MA10NC17');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200011', 'R00001', 'MA15IC16');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200012', 'R00001', 'MA15IC22');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200013', 'R00001', 'MA15IC25');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200014', 'R00001', 'MA15IC30');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200015', 'R00001', 'MA15NC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200016', 'R00001', 'MA15NC03');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200017', 'R00001', 'MA15NC04');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200018', 'R00001', 'MA15NC05');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200019', 'R00001', 'MA15NC06');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200020', 'R00001', 'MA15NC07');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200021', 'R00001', 'MA15NC08');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200022', 'R00001', 'MA15NC09');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200023', 'R00001', 'MA15NC14');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200024', 'R00001', 'MA15NC16');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200025', 'R00001', 'MA15NC17');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200026', 'R00001', 'MA15NC18');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200027', 'R00001', 'MA16NC08');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200028', 'R00001', 'MA16NC12');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200029', 'R00001', 'MA16NC14');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200030', 'R00001', 'MA72NC14');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200031', 'R00001', 'MC40IC05');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200032', 'R00001', 'MC40IC07');
+-- The air job number types frmJobProperty offers (JobNoType rows with JobNoCondtion 'Air').
+INSERT OR IGNORE INTO [JobNoType] (JobNoTypeID, JobNoCondtion, JobNoName, JobNoCode, Memo) VALUES ('AE', 'Air', '空运出口', 'AE', NULL);
+INSERT OR IGNORE INTO [JobNoType] (JobNoTypeID, JobNoCondtion, JobNoName, JobNoCode, Memo) VALUES ('AI', 'Air', '空运进口', 'AI', NULL);
+-- The configured checks the air LCL job screen reads (WSLayer.GetParm); none are configured here.
+CREATE TABLE IF NOT EXISTS [Parm] (
+	[ParmID] NVARCHAR COLLATE NOCASE,
+	[CompareCondition] NVARCHAR COLLATE NOCASE,
+	[Summary] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+
+-- Job numbering rules (IDConfig) of the air jobs: Job.SaveJob numbers a new air job with JobAirID (by POD with
+-- PODCode when the POD setting is on), a LCL "pin" job with JobLCLPID and a LCL "cai" job with JobLCLCID. Without a
+-- row every counter uses the default rule {Seq:000000}, so jobs of different kinds would get the same JobID.
+INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('JobAirID', 'JobAirID', 'A{BranchID}{PODCode}{IDDate:yyMM}{Seq:0000}', '空运作业号');
+INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('JobLCLPID', 'JobLCLPID', 'AP{BranchID}{IDDate:yyMM}{Seq:0000}', '空运拼货作业号');
+INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('JobLCLCID', 'JobLCLCID', 'AC{BranchID}{IDDate:yyMM}{Seq:0000}', '空运拆货作业号');
+
+-- The access filters (SecuString) the air lists AND onto their query (alias a of the list procedures in
+-- db/procedures): the jobs of the operator's branch. Without a row the lists say the role has no query right.
+-- frmJobAirList: the job and fee history (frmJobHistoryAir, frmJobHistoryAirConsol, frmFeeHistoryAir);
+-- frmJobAirExportLCLList: the LCL list and the pick list of frmJobSelectLCLJob; frmJobExpressBallList: frmJobSelectLCLJobBall.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobAirList', 'SecuString', 'frmJobAirList', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'a.BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobAirExportLCLList', 'SecuString', 'frmJobAirExportLCLList', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'a.BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobExpressBallList', 'SecuString', 'frmJobExpressBallList', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'a.BranchID=''^BranchID^''');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200101', 'R00001', 'SecuString_frmJobAirList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200102', 'R00001', 'SecuString_frmJobAirExportLCLList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200103', 'R00001', 'SecuString_frmJobExpressBallList');

@@ -1,0 +1,496 @@
+-- Tables of the books (RENRILIA.Finance.Common.Data; the screens' SQL names them RENRILIAFinance..<Table>).
+
+CREATE TABLE [DeletePingZhengNo] (
+	[DeletePingZhengNoID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[IsJieZhuan] BIT,
+	[LoginBranchID] NVARCHAR COLLATE NOCASE,
+	[PingZhengNO] NVARCHAR COLLATE NOCASE,
+	[PingZhengRiQi] DATETIME,
+	[isUse] BIT
+);
+
+CREATE TABLE [FenNei] (
+	[BianHao] NVARCHAR COLLATE NOCASE,
+	[KeMuDaiMa] NVARCHAR COLLATE NOCASE,
+	[KeMuMingCheng] NVARCHAR COLLATE NOCASE,
+	[PingZhengBianHao] NVARCHAR COLLATE NOCASE,
+	[FenNeiID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+
+CREATE TABLE [KeMuStartMng] (
+	[KeMuStartMngID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[Amount] DECIMAL REAL(18,4),
+	[BranchID] NVARCHAR COLLATE NOCASE,
+	[CoagentID] NVARCHAR COLLATE NOCASE,
+	[CreateTime] DATETIME,
+	[Creator] NVARCHAR COLLATE NOCASE,
+	[DefCN] NVARCHAR COLLATE NOCASE,
+	[ID] NVARCHAR COLLATE NOCASE,
+	[KeMuID] NVARCHAR COLLATE NOCASE,
+	[LocalAmount] DECIMAL REAL(18,4),
+	[LoginBranchID] NVARCHAR COLLATE NOCASE,
+	[MoneyTypeID] NVARCHAR COLLATE NOCASE,
+	[YuEFangXiang] NVARCHAR COLLATE NOCASE,
+	[name] NVARCHAR COLLATE NOCASE
+);
+
+CREATE TABLE [KeMuYuHe] (
+	[KeMuYuHeID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[BeiNianDaiFangNeiJiFaShengE] DECIMAL REAL(18,4),
+	[BeiNianDaiFangNeiJiFaShengELocal] DECIMAL REAL(18,4),
+	[BeiNianJieFangNeiJiFaShengE] DECIMAL REAL(18,4),
+	[BeiNianJieFangNeiJiFaShengELocal] DECIMAL REAL(18,4),
+	[BeiQiDaiFangFaShengE] DECIMAL REAL(18,4),
+	[BeiQiDaiFangFaShengELocal] DECIMAL REAL(18,4),
+	[BeiQiJieFangFaShengE] DECIMAL REAL(18,4),
+	[BeiQiJieFangFaShengELocal] DECIMAL REAL(18,4),
+	[CoagentID] NVARCHAR COLLATE NOCASE,
+	[DaiFang] DECIMAL REAL(18,4),
+	[JieFang] DECIMAL REAL(18,4),
+	[KeMuDaiMa] NVARCHAR COLLATE NOCASE,
+	[KeMuMingCheng] NVARCHAR COLLATE NOCASE,
+	[KuaiJiQiJian] NVARCHAR COLLATE NOCASE,
+	[LoginBranchID] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE,
+	[MoneyTypeID] NVARCHAR COLLATE NOCASE,
+	[PingZhengID] NVARCHAR COLLATE NOCASE,
+	[QiChuDaiFangYuE] DECIMAL REAL(18,4),
+	[QiChuDaiFangYuELocal] DECIMAL REAL(18,4),
+	[QiChuJieFangYuE] DECIMAL REAL(18,4),
+	[QiChuJieFangYuELocal] DECIMAL REAL(18,4),
+	[RiQi] DATETIME,
+	[SourceAmount] DECIMAL REAL(18,4)
+);
+
+CREATE TABLE [KeMuZhangBiao] (
+	[KeMuZhangBiaoID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[BeiNianDaiFangNeiJiFaShengE] DECIMAL REAL(18,4),
+	[BeiNianDaiFangNeiJiFaShengELocal] DECIMAL REAL(18,4),
+	[BeiNianJieFangNeiJiFaShengE] DECIMAL REAL(18,4),
+	[BeiNianJieFangNeiJiFaShengELocal] DECIMAL REAL(18,4),
+	[BeiQiDaiFangFaShengE] DECIMAL REAL(18,4),
+	[BeiQiDaiFangFaShengELocal] DECIMAL REAL(18,4),
+	[BeiQiJieFangFaShengE] DECIMAL REAL(18,4),
+	[BeiQiJieFangFaShengELocal] DECIMAL REAL(18,4),
+	[CoagentID] NVARCHAR COLLATE NOCASE,
+	[DaiFang] DECIMAL REAL(18,4),
+	[JieFang] DECIMAL REAL(18,4),
+	[KeMuDaiMa] NVARCHAR COLLATE NOCASE,
+	[KeMuMingCheng] NVARCHAR COLLATE NOCASE,
+	[KuaiJiQiJian] NVARCHAR COLLATE NOCASE,
+	[LoginBranchID] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE,
+	[MoneyTypeID] NVARCHAR COLLATE NOCASE,
+	[PingZhengHao] NVARCHAR COLLATE NOCASE,
+	[PingZhengID] NVARCHAR COLLATE NOCASE,
+	[PingZhengRiQi] DATETIME,
+	[PingZhengZhiHao] NVARCHAR COLLATE NOCASE,
+	[QiChuDaiFangYuE] DECIMAL REAL(18,4),
+	[QiChuDaiFangYuELocal] DECIMAL REAL(18,4),
+	[QiChuJieFangYuE] DECIMAL REAL(18,4),
+	[QiChuJieFangYuELocal] DECIMAL REAL(18,4),
+	[RiQi] DATETIME,
+	[SourceAmount] DECIMAL REAL(18,4)
+);
+
+CREATE TABLE [PingZheng] (
+	[Audter] NVARCHAR COLLATE NOCASE,
+	[BalanceJieZhuanID] NVARCHAR COLLATE NOCASE,
+	[BalanceJieZhuanTypeID] NVARCHAR COLLATE NOCASE,
+	[BianHao] NVARCHAR COLLATE NOCASE,
+	[BranchID] NVARCHAR COLLATE NOCASE,
+	[CoagentID] NVARCHAR COLLATE NOCASE,
+	[CreateTime] DATETIME,
+	[Creater] NVARCHAR COLLATE NOCASE,
+	[DaiFangHeJi] DECIMAL REAL(18,4),
+	[ExchangeRate] DECIMAL REAL(18,4),
+	[FormID] NVARCHAR COLLATE NOCASE,
+	[FromID] NVARCHAR COLLATE NOCASE,
+	[FromTypeID] NVARCHAR COLLATE NOCASE,
+	[FuDanJu] NVARCHAR COLLATE NOCASE,
+	[GuoZhangZuangTai] BIT,
+	[GuoZhanger] NVARCHAR COLLATE NOCASE,
+	[GuoZhangerDate] DATETIME,
+	[IsFinance] BIT,
+	[IsJieZhuan] BIT,
+	[JieFang] DECIMAL REAL(18,4),
+	[JieFangHeJi] DECIMAL REAL(18,4),
+	[JieSuanDate] DATETIME,
+	[JieSuanFangShiID] NVARCHAR COLLATE NOCASE,
+	[JieSuanHao] NVARCHAR COLLATE NOCASE,
+	[JieZhuanBeginDate] DATETIME,
+	[JieZhuanEndDate] DATETIME,
+	[JobBalanceID] NVARCHAR COLLATE NOCASE,
+	[KeMuDaiMa] NVARCHAR COLLATE NOCASE,
+	[KeMuMingCheng] NVARCHAR COLLATE NOCASE,
+	[KuaiJiQiJian] NVARCHAR COLLATE NOCASE,
+	[LoginBranchID] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE,
+	[MoneyTypeID] NVARCHAR COLLATE NOCASE,
+	[OperatorID] NVARCHAR COLLATE NOCASE,
+	[PingZhengBianHao] NVARCHAR COLLATE NOCASE,
+	[PingZhengID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[PingZhengJieZhuanID] NVARCHAR COLLATE NOCASE,
+	[PingZhengStatusID] NVARCHAR COLLATE NOCASE,
+	[PingZhengZiHao] NVARCHAR COLLATE NOCASE,
+	[RiQi] DATETIME,
+	[ShunXuHao] INT,
+	[SourceAmount] DECIMAL REAL(18,4),
+	[ZhiDan] NVARCHAR COLLATE NOCASE,
+	[ZhiDanBranchID] NVARCHAR COLLATE NOCASE,
+	[ZhiDanDate] DATETIME,
+	[PingZhengHao] NVARCHAR COLLATE NOCASE
+);
+
+CREATE TABLE [PingZhengDetail] (
+	[Audter] NVARCHAR COLLATE NOCASE,
+	[BranchID] NVARCHAR COLLATE NOCASE,
+	[CoagentID] NVARCHAR COLLATE NOCASE,
+	[CreateTime] DATETIME,
+	[Creater] NVARCHAR COLLATE NOCASE,
+	[DaiFang] DECIMAL REAL(18,4),
+	[DaiFangHeJi] DECIMAL REAL(18,4),
+	[ExchangeRate] DECIMAL REAL(18,4),
+	[FormID] NVARCHAR COLLATE NOCASE,
+	[FromID] NVARCHAR COLLATE NOCASE,
+	[FromTypeID] NVARCHAR COLLATE NOCASE,
+	[FuDanJu] NVARCHAR COLLATE NOCASE,
+	[GuoZhangZuangTai] BIT,
+	[GuoZhanger] NVARCHAR COLLATE NOCASE,
+	[IsAudter] BIT,
+	[IsJieZhuan] BIT,
+	[JieFang] DECIMAL REAL(18,4),
+	[JieFangHeJi] DECIMAL REAL(18,4),
+	[JieSuanDate] DATETIME,
+	[JieSuanFangShiID] NVARCHAR COLLATE NOCASE,
+	[JieSuanHao] NVARCHAR COLLATE NOCASE,
+	[JieZhuanBeginDate] DATETIME,
+	[JieZhuanEndDate] DATETIME,
+	[KeMuDaiMa] NVARCHAR COLLATE NOCASE,
+	[KeMuMingCheng] NVARCHAR COLLATE NOCASE,
+	[KeMubyCWFY] NVARCHAR COLLATE NOCASE,
+	[KeMubyQTYWCB] NVARCHAR COLLATE NOCASE,
+	[KeMubyQTYWSR] NVARCHAR COLLATE NOCASE,
+	[KeMubySDS] NVARCHAR COLLATE NOCASE,
+	[KeMubyTZSY] NVARCHAR COLLATE NOCASE,
+	[KeMubyYGLF] NVARCHAR COLLATE NOCASE,
+	[KeMubyYYSJJFJ] NVARCHAR COLLATE NOCASE,
+	[KeMubyYYWSR] NVARCHAR COLLATE NOCASE,
+	[KeMubyYYWZC] NVARCHAR COLLATE NOCASE,
+	[KeMubyZYYWCB] NVARCHAR COLLATE NOCASE,
+	[KeMubyZYYWSR] NVARCHAR COLLATE NOCASE,
+	[KuaiJiQiJian] NVARCHAR COLLATE NOCASE,
+	[LoginBranchID] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE,
+	[MoneyTypeID] NVARCHAR COLLATE NOCASE,
+	[OperatorID] NVARCHAR COLLATE NOCASE,
+	[PingZhengBianHao] NVARCHAR COLLATE NOCASE,
+	[PingZhengDetailID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[PingZhengID] NVARCHAR COLLATE NOCASE,
+	[PingZhengJieZhuanID] NVARCHAR COLLATE NOCASE,
+	[PingZhengNO] NVARCHAR COLLATE NOCASE,
+	[PingZhengRiQi] DATETIME,
+	[PingZhengStatusID] NVARCHAR COLLATE NOCASE,
+	[PingZhengZiHao] NVARCHAR COLLATE NOCASE,
+	[RiQi] DATETIME,
+	[SettleFlagCoagentID] NVARCHAR COLLATE NOCASE,
+	[ShunXuHao] INT,
+	[SourceAmount] DECIMAL REAL(18,4),
+	[ZhiDan] NVARCHAR COLLATE NOCASE,
+	[ZhiDanBranchID] NVARCHAR COLLATE NOCASE,
+	[ZhiDanDate] DATETIME,
+	[isUse] BIT,
+	[AudterDate] DATETIME
+);
+
+CREATE TABLE [PingZhengJieZhuan] (
+	[BranchID] NVARCHAR COLLATE NOCASE,
+	[CreateTime] DATETIME,
+	[Creater] NVARCHAR COLLATE NOCASE,
+	[DaiFang] DECIMAL REAL(18,4),
+	[JieFang] DECIMAL REAL(18,4),
+	[JieZhuanBeginDate] DATETIME,
+	[JieZhuanEndDate] DATETIME,
+	[KeMuDaiMa] NVARCHAR COLLATE NOCASE,
+	[KeMubyCWFY] NVARCHAR COLLATE NOCASE,
+	[KeMubyQTYWCB] NVARCHAR COLLATE NOCASE,
+	[KeMubyQTYWSR] NVARCHAR COLLATE NOCASE,
+	[KeMubySDS] NVARCHAR COLLATE NOCASE,
+	[KeMubyTZSY] NVARCHAR COLLATE NOCASE,
+	[KeMubyYGLF] NVARCHAR COLLATE NOCASE,
+	[KeMubyYYSJJFJ] NVARCHAR COLLATE NOCASE,
+	[KeMubyYYWSR] NVARCHAR COLLATE NOCASE,
+	[KeMubyYYWZC] NVARCHAR COLLATE NOCASE,
+	[KeMubyZYYWCB] NVARCHAR COLLATE NOCASE,
+	[KeMubyZYYWSR] NVARCHAR COLLATE NOCASE,
+	[KuaiJiQiJian] NVARCHAR COLLATE NOCASE,
+	[LoginBranchID] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE,
+	[OperatorID] NVARCHAR COLLATE NOCASE,
+	[PingZhengDetailID] NVARCHAR COLLATE NOCASE,
+	[PingZhengID] NVARCHAR COLLATE NOCASE,
+	[PingZhengJieZhuanID] NVARCHAR COLLATE NOCASE PRIMARY KEY
+);
+
+CREATE TABLE [PingZhengJieZhuanDetail] (
+	[PingZhengJieZhuanDetailID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[CreateTime] DATETIME,
+	[Creater] NVARCHAR COLLATE NOCASE,
+	[JieZhuanAmount] DECIMAL REAL(18,4),
+	[JieZhuanTypeID] NVARCHAR COLLATE NOCASE,
+	[LocalhostAmount] DECIMAL REAL(18,4),
+	[LoginBranchID] NVARCHAR COLLATE NOCASE,
+	[PingZhengID] NVARCHAR COLLATE NOCASE,
+	[Vorcher] NVARCHAR COLLATE NOCASE
+);
+
+CREATE TABLE [PingZhengJieZhuanPingZheng] (
+	[PingZhengJieZhuanPingZhengID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[BranchID] NVARCHAR COLLATE NOCASE,
+	[CreateTime] DATETIME,
+	[Creater] NVARCHAR COLLATE NOCASE,
+	[JieZhuanBeginDate] DATETIME,
+	[JieZhuanEndDate] DATETIME,
+	[KuaiJiQiJian] NVARCHAR COLLATE NOCASE,
+	[LoginBranchID] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE,
+	[OperatorID] NVARCHAR COLLATE NOCASE,
+	[PingZhengID] NVARCHAR COLLATE NOCASE,
+	[PingZhengJieZhuanID] NVARCHAR COLLATE NOCASE
+);
+
+CREATE TABLE [XiTongChanShu] (
+	[ChanShuID] NVARCHAR COLLATE NOCASE,
+	[ChanShuMingCheng] NVARCHAR COLLATE NOCASE,
+	[QuZhi] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+
+CREATE TABLE [ZhangBoChuShi] (
+	[ZhangBoChuShiID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[Amount] DECIMAL REAL(18,4),
+	[CoagentID] NVARCHAR COLLATE NOCASE,
+	[DefCN] NVARCHAR COLLATE NOCASE,
+	[ID] NVARCHAR COLLATE NOCASE,
+	[KeMuID] NVARCHAR COLLATE NOCASE,
+	[LocalAmount] DECIMAL REAL(18,4),
+	[LoginBranchID] NVARCHAR COLLATE NOCASE,
+	[MoneyTypeID] NVARCHAR COLLATE NOCASE,
+	[YuEFangXiang] NVARCHAR COLLATE NOCASE,
+	[name] NVARCHAR COLLATE NOCASE,
+	[KeMuDaiMa] NVARCHAR COLLATE NOCASE,
+	[KeMuMingCheng] NVARCHAR COLLATE NOCASE,
+	[QiChuYuE] DECIMAL REAL(18,4),
+	[QiChuJieFangYuE] DECIMAL REAL(18,4),
+	[QiChuDaiFangYuE] DECIMAL REAL(18,4),
+	[QiChuJieFangYuELocal] DECIMAL REAL(18,4),
+	[QiChuDaiFangYuELocal] DECIMAL REAL(18,4),
+	[NeiJiJieFang] DECIMAL REAL(18,4),
+	[NeiJiDaiFang] DECIMAL REAL(18,4),
+	[SettleType] NVARCHAR COLLATE NOCASE,
+	[KuaiJiQiJian] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+
+CREATE TABLE [ZhangBoSet] (
+	[ZhangBoSetID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[IsAudit] BIT,
+	[IsBase] BIT,
+	[IsBaseMoneyType] BIT,
+	[KeMuNumber1] INT,
+	[KeMuNumber2] INT,
+	[KeMuNumber3] INT,
+	[KeMuNumber4] INT,
+	[KeMuNumber5] INT,
+	[KeMuNumber6] INT,
+	[MoneyTypeID] NVARCHAR COLLATE NOCASE,
+	[PingZhengTaiTou] NVARCHAR COLLATE NOCASE,
+	[UCEShengChengPZ1] BIT,
+	[UCEShengChengPZ2] BIT,
+	[UosJieZhuanShunYi] NVARCHAR COLLATE NOCASE,
+	[UosShengChengPingZheng] NVARCHAR COLLATE NOCASE,
+	[ZhangBoCode] NVARCHAR COLLATE NOCASE,
+	[ZhangBoInformation] NVARCHAR COLLATE NOCASE
+);
+-- The further branches an operator may see (RENRILIA.Base.Common.Data.OperatorBranchData), read by the books' lists.
+CREATE TABLE [OperatorBranch] (
+	[OperatorBranchID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[OperatorID] NVARCHAR COLLATE NOCASE,
+	[BranchID] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+
+-- Code tables of the books (standard code tables: ID, DefCN, DefEN, DefBIG, Memo) and their rows.
+CREATE TABLE [CaseChuZhangBankStatus] (
+	[CaseChuZhangBankStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[CaseChuZhangBankStatusDefCN] NVARCHAR COLLATE NOCASE,
+	[CaseChuZhangBankStatusDefEN] NVARCHAR COLLATE NOCASE,
+	[CaseChuZhangBankStatusDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+CREATE TABLE [JieSuanFangShi] (
+	[JieSuanFangShiID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[JieSuanFangShiDefCN] NVARCHAR COLLATE NOCASE,
+	[JieSuanFangShiDefEN] NVARCHAR COLLATE NOCASE,
+	[JieSuanFangShiDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+CREATE TABLE [KuaiJiQiJianYear] (
+	[KuaiJiQiJianYearID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[KuaiJiQiJianYearDefCN] NVARCHAR COLLATE NOCASE,
+	[KuaiJiQiJianYearDefEN] NVARCHAR COLLATE NOCASE,
+	[KuaiJiQiJianYearDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+CREATE TABLE [MoneyTypeSettle] (
+	[MoneyTypeSettleID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[MoneyTypeSettleDefCN] NVARCHAR COLLATE NOCASE,
+	[MoneyTypeSettleDefEN] NVARCHAR COLLATE NOCASE,
+	[MoneyTypeSettleDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+CREATE TABLE [PingZhengSource] (
+	[PingZhengSourceID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[PingZhengSourceDefCN] NVARCHAR COLLATE NOCASE,
+	[PingZhengSourceDefEN] NVARCHAR COLLATE NOCASE,
+	[PingZhengSourceDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+CREATE TABLE [PingZhengStatus] (
+	[PingZhengStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[PingZhengStatusDefCN] NVARCHAR COLLATE NOCASE,
+	[PingZhengStatusDefEN] NVARCHAR COLLATE NOCASE,
+	[PingZhengStatusDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+CREATE TABLE [SettleType] (
+	[SettleTypeID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[SettleTypeDefCN] NVARCHAR COLLATE NOCASE,
+	[SettleTypeDefEN] NVARCHAR COLLATE NOCASE,
+	[SettleTypeDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+INSERT INTO [CaseChuZhangBankStatus] (CaseChuZhangBankStatusID, CaseChuZhangBankStatusDefCN, CaseChuZhangBankStatusDefEN, CaseChuZhangBankStatusDefBIG) VALUES ('未处理', '未处理', 'Open', '未处理');
+INSERT INTO [CaseChuZhangBankStatus] (CaseChuZhangBankStatusID, CaseChuZhangBankStatusDefCN, CaseChuZhangBankStatusDefEN, CaseChuZhangBankStatusDefBIG) VALUES ('已处理', '已处理', 'Done', '已处理');
+INSERT INTO [JieSuanFangShi] (JieSuanFangShiID, JieSuanFangShiDefCN, JieSuanFangShiDefEN, JieSuanFangShiDefBIG) VALUES ('现金', '现金', 'Cash', '现金');
+INSERT INTO [JieSuanFangShi] (JieSuanFangShiID, JieSuanFangShiDefCN, JieSuanFangShiDefEN, JieSuanFangShiDefBIG) VALUES ('支票', '支票', 'Cheque', '支票');
+INSERT INTO [JieSuanFangShi] (JieSuanFangShiID, JieSuanFangShiDefCN, JieSuanFangShiDefEN, JieSuanFangShiDefBIG) VALUES ('电汇', '电汇', 'Wire Transfer', '电汇');
+INSERT INTO [KuaiJiQiJianYear] (KuaiJiQiJianYearID, KuaiJiQiJianYearDefCN, KuaiJiQiJianYearDefEN, KuaiJiQiJianYearDefBIG) VALUES ('2026', '2026', '2026', '2026');
+INSERT INTO [KuaiJiQiJianYear] (KuaiJiQiJianYearID, KuaiJiQiJianYearDefCN, KuaiJiQiJianYearDefEN, KuaiJiQiJianYearDefBIG) VALUES ('2027', '2027', '2027', '2027');
+INSERT INTO [MoneyTypeSettle] (MoneyTypeSettleID, MoneyTypeSettleDefCN, MoneyTypeSettleDefEN, MoneyTypeSettleDefBIG) VALUES ('RMB', '人民币', 'RMB', '人民币');
+INSERT INTO [MoneyTypeSettle] (MoneyTypeSettleID, MoneyTypeSettleDefCN, MoneyTypeSettleDefEN, MoneyTypeSettleDefBIG) VALUES ('Dollar', '美元', 'USD', '美元');
+INSERT INTO [PingZhengSource] (PingZhengSourceID, PingZhengSourceDefCN, PingZhengSourceDefEN, PingZhengSourceDefBIG) VALUES ('手工输入', '手工输入', 'Manual', '手工输入');
+INSERT INTO [PingZhengSource] (PingZhengSourceID, PingZhengSourceDefCN, PingZhengSourceDefEN, PingZhengSourceDefBIG) VALUES ('业务付款', '业务付款', 'Job Payment', '业务付款');
+INSERT INTO [PingZhengSource] (PingZhengSourceID, PingZhengSourceDefCN, PingZhengSourceDefEN, PingZhengSourceDefBIG) VALUES ('业务收款', '业务收款', 'Job Receipt', '业务收款');
+INSERT INTO [PingZhengSource] (PingZhengSourceID, PingZhengSourceDefCN, PingZhengSourceDefEN, PingZhengSourceDefBIG) VALUES ('资金付款', '资金付款', 'Fund Payment', '资金付款');
+INSERT INTO [PingZhengSource] (PingZhengSourceID, PingZhengSourceDefCN, PingZhengSourceDefEN, PingZhengSourceDefBIG) VALUES ('资金收款', '资金收款', 'Fund Receipt', '资金收款');
+INSERT INTO [PingZhengSource] (PingZhengSourceID, PingZhengSourceDefCN, PingZhengSourceDefEN, PingZhengSourceDefBIG) VALUES ('内部付款', '内部付款', 'Internal Payment', '内部付款');
+INSERT INTO [PingZhengSource] (PingZhengSourceID, PingZhengSourceDefCN, PingZhengSourceDefEN, PingZhengSourceDefBIG) VALUES ('内部收款', '内部收款', 'Internal Receipt', '内部收款');
+INSERT INTO [PingZhengSource] (PingZhengSourceID, PingZhengSourceDefCN, PingZhengSourceDefEN, PingZhengSourceDefBIG) VALUES ('应收应付对冲', '应收应付对冲', 'Offset', '应收应付对冲');
+INSERT INTO [PingZhengSource] (PingZhengSourceID, PingZhengSourceDefCN, PingZhengSourceDefEN, PingZhengSourceDefBIG) VALUES ('应收应付调帐', '应收应付调帐', 'Adjustment', '应收应付调帐');
+INSERT INTO [PingZhengSource] (PingZhengSourceID, PingZhengSourceDefCN, PingZhengSourceDefEN, PingZhengSourceDefBIG) VALUES ('托收款付款', '托收款付款', 'Collection Payment', '托收款付款');
+INSERT INTO [PingZhengSource] (PingZhengSourceID, PingZhengSourceDefCN, PingZhengSourceDefEN, PingZhengSourceDefBIG) VALUES ('托收款调帐', '托收款调帐', 'Collection Adjustment', '托收款调帐');
+INSERT INTO [PingZhengSource] (PingZhengSourceID, PingZhengSourceDefCN, PingZhengSourceDefEN, PingZhengSourceDefBIG) VALUES ('预付款', '预付款', 'Prepayment', '预付款');
+INSERT INTO [PingZhengSource] (PingZhengSourceID, PingZhengSourceDefCN, PingZhengSourceDefEN, PingZhengSourceDefBIG) VALUES ('结转损益', '结转损益', 'P&L Transfer', '结转损益');
+INSERT INTO [PingZhengStatus] (PingZhengStatusID, PingZhengStatusDefCN, PingZhengStatusDefEN, PingZhengStatusDefBIG) VALUES ('未审核', '未审核', 'Not Audited', '未审核');
+INSERT INTO [PingZhengStatus] (PingZhengStatusID, PingZhengStatusDefCN, PingZhengStatusDefEN, PingZhengStatusDefBIG) VALUES ('已审核未过帐', '已审核未过帐', 'Audited', '已审核未过帐');
+INSERT INTO [PingZhengStatus] (PingZhengStatusID, PingZhengStatusDefCN, PingZhengStatusDefEN, PingZhengStatusDefBIG) VALUES ('已过帐', '已过帐', 'Posted', '已过帐');
+INSERT INTO [SettleType] (SettleTypeID, SettleTypeDefCN, SettleTypeDefEN, SettleTypeDefBIG) VALUES ('无', '无', 'None', '无');
+INSERT INTO [SettleType] (SettleTypeID, SettleTypeDefCN, SettleTypeDefEN, SettleTypeDefBIG) VALUES ('往来单位', '往来单位', 'Partner', '往来单位');
+INSERT INTO [YuEFangXiang] (YuEFangXiangID, YuEFangXiangDefCN, YuEFangXiangDefEN, YuEFangXiangDefBIG) VALUES ('借', '借', 'Debit', '借');
+INSERT INTO [YuEFangXiang] (YuEFangXiangID, YuEFangXiangDefCN, YuEFangXiangDefEN, YuEFangXiangDefBIG) VALUES ('贷', '贷', 'Credit', '贷');
+INSERT INTO [KeMuType] (KeMuTypeID, KeMuTypeDefCN, KeMuTypeDefEN, KeMuTypeDefBIG) VALUES ('资产', '资产', 'Assets', '资产');
+INSERT INTO [KeMuType] (KeMuTypeID, KeMuTypeDefCN, KeMuTypeDefEN, KeMuTypeDefBIG) VALUES ('负债', '负债', 'Liabilities', '负债');
+INSERT INTO [KeMuType] (KeMuTypeID, KeMuTypeDefCN, KeMuTypeDefEN, KeMuTypeDefBIG) VALUES ('所有者权益', '所有者权益', 'Equity', '所有者权益');
+INSERT INTO [KeMuType] (KeMuTypeID, KeMuTypeDefCN, KeMuTypeDefEN, KeMuTypeDefBIG) VALUES ('成本', '成本', 'Cost', '成本');
+INSERT INTO [KeMuType] (KeMuTypeID, KeMuTypeDefCN, KeMuTypeDefEN, KeMuTypeDefBIG) VALUES ('损益', '损益', 'Profit and Loss', '损益');
+INSERT INTO [PingZhengZiHao] (PingZhengZiHaoID, PingZhengZiHaoDefCN, PingZhengZiHaoDefEN, PingZhengZiHaoDefBIG) VALUES ('记', '记', 'General', '记');
+INSERT INTO [PingZhengZiHao] (PingZhengZiHaoID, PingZhengZiHaoDefCN, PingZhengZiHaoDefEN, PingZhengZiHaoDefBIG) VALUES ('收', '收', 'Receipt', '收');
+INSERT INTO [PingZhengZiHao] (PingZhengZiHaoID, PingZhengZiHaoDefCN, PingZhengZiHaoDefEN, PingZhengZiHaoDefBIG) VALUES ('付', '付', 'Payment', '付');
+INSERT INTO [PingZhengZiHao] (PingZhengZiHaoID, PingZhengZiHaoDefCN, PingZhengZiHaoDefEN, PingZhengZiHaoDefBIG) VALUES ('转', '转', 'Transfer', '转');
+INSERT INTO [FinanceMoneyType] (FinanceMoneyTypeID, FinanceMoneyTypeDefCN, FinanceMoneyTypeDefEN, FinanceMoneyTypeDefBIG) VALUES ('RMB', '人民币', 'RMB', '人民币');
+INSERT INTO [FinanceMoneyType] (FinanceMoneyTypeID, FinanceMoneyTypeDefCN, FinanceMoneyTypeDefEN, FinanceMoneyTypeDefBIG) VALUES ('Dollar', '美元', 'USD', '美元');
+
+-- Part 013 (RENRILIA.Finance.WinFinance): its top-level screens under one menu group, and their rights.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance', 'Menu', 'Menu', NULL, 'Menu_Finance', '财务帐务', 'Bookkeeping', '財務帳務', 1, 13, NULL, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_PingZhengList', 'Menu', 'Menu', 'Menu_Finance', 'frmPingZhengList', '凭证管理', 'Vouchers', '凭证管理', 1, 1, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmPingZhengList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_PingZhengMng', 'Menu', 'Menu', 'Menu_Finance', 'frmPingZhengMng', '凭证录入', 'Voucher Entry', '凭证录入', 1, 2, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmPingZhengMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_PingZhengListByAudit', 'Menu', 'Menu', 'Menu_Finance', 'frmPingZhengListByAudit', '凭证审核管理', 'Voucher Audit', '凭证审核管理', 1, 3, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmPingZhengListByAudit');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_PingZhengListByPass', 'Menu', 'Menu', 'Menu_Finance', 'frmPingZhengListByPass', '凭证过帐管理', 'Voucher Posting', '凭证过帐管理', 1, 4, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmPingZhengListByPass');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_CasePingZhengList', 'Menu', 'Menu', 'Menu_Finance', 'frmCasePingZhengList', '资金付款凭证管理', 'Fund Payout Vouchers', '资金付款凭证管理', 1, 5, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmCasePingZhengList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_CasePingZhengAuditList', 'Menu', 'Menu', 'Menu_Finance', 'frmCasePingZhengAuditList', '资金付款凭证审核管理', 'Fund Payout Voucher Audit', '资金付款凭证审核管理', 1, 6, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmCasePingZhengAuditList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_CasePingZhengIncomeAuditList', 'Menu', 'Menu', 'Menu_Finance', 'frmCasePingZhengIncomeAuditList', '资金收款凭证审核管理', 'Fund Receipt Voucher Audit', '资金收款凭证审核管理', 1, 7, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmCasePingZhengIncomeAuditList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_BussinessPingZhengIncome', 'Menu', 'Menu', 'Menu_Finance', 'frmBussinessPingZhengIncome', '业务收款凭证管理', 'Job Receipt Vouchers', '业务收款凭证管理', 1, 8, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmBussinessPingZhengIncome');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_BussinessPingZhengIncomeAuditList', 'Menu', 'Menu', 'Menu_Finance', 'frmBussinessPingZhengIncomeAuditList', '业务收款凭证审核管理', 'Job Receipt Voucher Audit', '业务收款凭证审核管理', 1, 9, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmBussinessPingZhengIncomeAuditList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_PingZhengJieZhuanCenterList', 'Menu', 'Menu', 'Menu_Finance', 'frmPingZhengJieZhuanCenterList', '结转损益管理', 'Profit and Loss Transfer', '结转损益管理', 1, 10, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmPingZhengJieZhuanCenterList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_KeMuSetList', 'Menu', 'Menu', 'Menu_Finance', 'frmKeMuSetList', '科目管理', 'Subjects', '科目管理', 1, 11, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmKeMuSetList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_KeMuNewMng', 'Menu', 'Menu', 'Menu_Finance', 'frmKeMuNewMng', '新增科目', 'New Subject', '新增科目', 1, 12, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmKeMuNewMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_ZhangBoSetList', 'Menu', 'Menu', 'Menu_Finance', 'frmZhangBoSetList', '账套管理', 'Account Books', '账套管理', 1, 13, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmZhangBoSetList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_ZhangBoStartSetMng', 'Menu', 'Menu', 'Menu_Finance', 'frmZhangBoStartSetMng', '帐套设置', 'Account Book Settings', '帐套设置', 1, 14, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmZhangBoStartSetMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_QiMoGuoZhang', 'Menu', 'Menu', 'Menu_Finance', 'frmQiMoGuoZhang', '确认结帐', 'Period Closing', '确认结帐', 1, 15, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmQiMoGuoZhang');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_ZhongFenAccountList', 'Menu', 'Menu', 'Menu_Finance', 'frmZhongFenAccountList', '总分类帐', 'General Ledger', '总分类帐', 1, 16, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmZhongFenAccountList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_MingFenAccountList', 'Menu', 'Menu', 'Menu_Finance', 'frmMingFenAccountList', '明细类帐', 'Subsidiary Ledger', '明细类帐', 1, 17, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmMingFenAccountList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_ZongZhangDetailReport', 'Menu', 'Menu', 'Menu_Finance', 'frmZongZhangDetailReport', '明细帐', 'Ledger Details', '明细帐', 1, 18, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmZongZhangDetailReport');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_KeMuSettleCoagentReport', 'Menu', 'Menu', 'Menu_Finance', 'frmKeMuSettleCoagentReport', '核算项目余额表', 'Coagent Subject Balances', '核算项目余额表', 1, 19, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmKeMuSettleCoagentReport');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_LiRunReport', 'Menu', 'Menu', 'Menu_Finance', 'frmLiRunReport', '利润表', 'Profit Statement', '利润表', 1, 20, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmLiRunReport');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_LiRunReportWellaRex', 'Menu', 'Menu', 'Menu_Finance', 'frmLiRunReportWellaRex', '利润表(二)', 'Profit Statement (2)', '利润表(二)', 1, 21, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmLiRunReportWellaRex');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_ZiChuanFuZaiReport', 'Menu', 'Menu', 'Menu_Finance', 'frmZiChuanFuZaiReport', '资产负债表', 'Balance Sheet', '资产负债表', 1, 22, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmZiChuanFuZaiReport');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_ZiChuanFuZaiReportWellaRex', 'Menu', 'Menu', 'Menu_Finance', 'frmZiChuanFuZaiReportWellaRex', '资产负债表(二)', 'Balance Sheet (2)', '资产负债表(二)', 1, 23, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmZiChuanFuZaiReportWellaRex');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_PingZhengHuiZongReport', 'Menu', 'Menu', 'Menu_Finance', 'frmPingZhengHuiZongReport', '凭证汇总表', 'Voucher Summary', '凭证汇总表', 1, 24, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmPingZhengHuiZongReport');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_PingZhengShiSuanPingHengReport', 'Menu', 'Menu', 'Menu_Finance', 'frmPingZhengShiSuanPingHengReport', '试算平衡表', 'Trial Balance', '试算平衡表', 1, 25, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmPingZhengShiSuanPingHengReport');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_TrialTotalBalance', 'Menu', 'Menu', 'Menu_Finance', 'TrialTotalBalance', '试算平衡表(正式使用)', 'Trial Balance (In Use)', '试算平衡表(正式使用)', 1, 26, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.TrialTotalBalance');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300001', 'R00001', 'Menu_Finance');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300002', 'R00001', 'Menu_Finance_PingZhengList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300003', 'R00001', 'Menu_Finance_PingZhengMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300004', 'R00001', 'Menu_Finance_PingZhengListByAudit');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300005', 'R00001', 'Menu_Finance_PingZhengListByPass');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300006', 'R00001', 'Menu_Finance_CasePingZhengList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300007', 'R00001', 'Menu_Finance_CasePingZhengAuditList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300008', 'R00001', 'Menu_Finance_CasePingZhengIncomeAuditList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300009', 'R00001', 'Menu_Finance_BussinessPingZhengIncome');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300010', 'R00001', 'Menu_Finance_BussinessPingZhengIncomeAuditList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300011', 'R00001', 'Menu_Finance_PingZhengJieZhuanCenterList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300012', 'R00001', 'Menu_Finance_KeMuSetList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300013', 'R00001', 'Menu_Finance_KeMuNewMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300014', 'R00001', 'Menu_Finance_ZhangBoSetList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300015', 'R00001', 'Menu_Finance_ZhangBoStartSetMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300016', 'R00001', 'Menu_Finance_QiMoGuoZhang');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300017', 'R00001', 'Menu_Finance_ZhongFenAccountList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300018', 'R00001', 'Menu_Finance_MingFenAccountList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300019', 'R00001', 'Menu_Finance_ZongZhangDetailReport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300020', 'R00001', 'Menu_Finance_KeMuSettleCoagentReport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300021', 'R00001', 'Menu_Finance_LiRunReport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300022', 'R00001', 'Menu_Finance_LiRunReportWellaRex');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300023', 'R00001', 'Menu_Finance_ZiChuanFuZaiReport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300024', 'R00001', 'Menu_Finance_ZiChuanFuZaiReportWellaRex');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300025', 'R00001', 'Menu_Finance_PingZhengHuiZongReport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300026', 'R00001', 'Menu_Finance_PingZhengShiSuanPingHengReport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300027', 'R00001', 'Menu_Finance_TrialTotalBalance');

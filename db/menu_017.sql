@@ -1,0 +1,156 @@
+-- Part 017 (RENRILIA.Cargo.WinCRM): its top-level screens under one menu group, and their rights.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM', 'Menu', 'Menu', NULL, 'Menu_CargoCRM', '客户关系', 'CRM', '客戶關係', 1, 17, NULL, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_OrderFormList', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmOrderFormList', '订单管理', 'Order Forms', '訂單管理', 1, 1, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmOrderFormList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_AOrderNoteList', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmAOrderNoteList', '空运询价订单', 'Air Order Notes', '空運詢價訂單', 1, 2, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmAOrderNoteList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_OrderContractList', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmOrderContractList', '项目报价', 'Order Contracts', '項目報價', 1, 3, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmOrderContractList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_TradeOrderFormList', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmTradeOrderFormList', '贸易订单管理', 'Trade Order Forms', '貿易訂單管理', 1, 4, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmTradeOrderFormList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_EBookingList', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmEBookingList', '网上订舱管理', 'E-Bookings', '網上訂艙管理', 1, 5, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmEBookingList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_ESeaBookingList', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmESeaBookingList', '网上委托管理', 'Sea E-Bookings', '網上委託管理', 1, 6, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmESeaBookingList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_SalesMng', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSalesMng', '销售管理', 'Sales', '銷售管理', 1, 7, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSalesMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_SCustomerDesc', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSCustomerDesc', '客户说明', 'Customer Description', '客戶說明', 1, 8, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSCustomerDesc');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_SContractMng', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSContractMng', '合约管理', 'Sales Contracts', '合約管理', 1, 9, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSContractMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_AskPriceList', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmAskPriceList', '询价管理', 'Asking Prices', '詢價管理', 1, 10, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmAskPriceList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_SFreightApply', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSFreightApply', '询盘管理', 'Freight Inquiries', '詢盤管理', 1, 11, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSFreightApply');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_QuoteMng', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmQuoteMng', '报价管理', 'Quotes', '報價管理', 1, 12, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmQuoteMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_QuoteMngList', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmQuoteMngList', '报价单列表', 'Quote List', '報價單列表', 1, 13, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmQuoteMngList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_FreightRateMng', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmFreightRateMng', '供应商成本报价', 'Coagent Cost and Offer', '供應商成本報價', 1, 14, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmFreightRateMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_SRateNew', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSRateNew', '新增整箱运价', 'New FCL Rate', '新增整箱運價', 1, 15, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSRateNew');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_SRateMode', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSRateMode', '整箱运价方式', 'FCL Rate Mode', '整箱運價方式', 1, 16, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSRateMode');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_SRateLCLModify', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSRateLCLModify', '拼箱运价复核', 'LCL Rate Review', '拼箱運價複核', 1, 17, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSRateLCLModify');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_LCLSRateNew', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmLCLSRateNew', '新增拼箱运价', 'New LCL Rate', '新增拼箱運價', 1, 18, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmLCLSRateNew');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_LCLSRateMode', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmLCLSRateMode', '拼箱运价方式', 'LCL Rate Mode', '拼箱運價方式', 1, 19, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmLCLSRateMode');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_FeederSRateNew', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmFeederSRateNew', '新增驳船运价', 'New Feeder Rate', '新增駁船運價', 1, 20, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmFeederSRateNew');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_FeederSRateMode', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmFeederSRateMode', '驳船运价方式', 'Feeder Rate Mode', '駁船運價方式', 1, 21, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmFeederSRateMode');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_AirSRateNew', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmAirSRateNew', '新增空运运价', 'New Air Rate', '新增空運運價', 1, 23, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmAirSRateNew');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_AirSRateMode', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmAirSRateMode', '空运运价方式', 'Air Rate Mode', '空運運價方式', 1, 24, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmAirSRateMode');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_AirFreight', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmAirFreight', '空运运价管理', 'Air Freight Rates', '空運運價管理', 1, 25, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmAirFreight');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_SDestinationFeeDetailList', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSDestinationFeeDetailList', '目的地费用管理', 'Destination Fees', '目的地費用管理', 1, 26, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSDestinationFeeDetailList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_SpecialLine', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSpecialLine', '专线管理', 'Special Lines', '專線管理', 1, 27, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSpecialLine');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_PickUpGoods', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmPickUpGoods', '提货', 'Pick Up Goods', '提貨', 1, 28, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmPickUpGoods');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_TakeOverGoods', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmTakeOverGoods', '接货', 'Take Over Goods', '接貨', 1, 29, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmTakeOverGoods');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_CRMAccountList', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmCRMAccountList', '帐单查询', 'CRM Accounts', '帳單查詢', 1, 30, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmCRMAccountList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_BranchFileMng', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmBranchFileMng', '公司资料管理', 'Branch Files', '公司資料管理', 1, 31, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmBranchFileMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_OfficeFileMng', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmOfficeFileMng', '运价文件管理', 'Rate Files', '運價文件管理', 1, 32, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmOfficeFileMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoCRM_ServiceRequestList', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmServiceRequestList', '请求服务列表', 'Service Requests', '請求服務列表', 1, 33, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmServiceRequestList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700001', 'R00001', 'Menu_CargoCRM');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700002', 'R00001', 'Menu_CargoCRM_OrderFormList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700003', 'R00001', 'Menu_CargoCRM_AOrderNoteList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700004', 'R00001', 'Menu_CargoCRM_OrderContractList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700005', 'R00001', 'Menu_CargoCRM_TradeOrderFormList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700006', 'R00001', 'Menu_CargoCRM_EBookingList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700007', 'R00001', 'Menu_CargoCRM_ESeaBookingList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700008', 'R00001', 'Menu_CargoCRM_SalesMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700009', 'R00001', 'Menu_CargoCRM_SCustomerDesc');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700010', 'R00001', 'Menu_CargoCRM_SContractMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700011', 'R00001', 'Menu_CargoCRM_AskPriceList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700012', 'R00001', 'Menu_CargoCRM_SFreightApply');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700013', 'R00001', 'Menu_CargoCRM_QuoteMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700014', 'R00001', 'Menu_CargoCRM_QuoteMngList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700015', 'R00001', 'Menu_CargoCRM_FreightRateMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700016', 'R00001', 'Menu_CargoCRM_SRateNew');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700017', 'R00001', 'Menu_CargoCRM_SRateMode');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700018', 'R00001', 'Menu_CargoCRM_SRateLCLModify');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700019', 'R00001', 'Menu_CargoCRM_LCLSRateNew');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700020', 'R00001', 'Menu_CargoCRM_LCLSRateMode');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700021', 'R00001', 'Menu_CargoCRM_FeederSRateNew');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700022', 'R00001', 'Menu_CargoCRM_FeederSRateMode');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700024', 'R00001', 'Menu_CargoCRM_AirSRateNew');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700025', 'R00001', 'Menu_CargoCRM_AirSRateMode');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700026', 'R00001', 'Menu_CargoCRM_AirFreight');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700027', 'R00001', 'Menu_CargoCRM_SDestinationFeeDetailList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700028', 'R00001', 'Menu_CargoCRM_SpecialLine');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700029', 'R00001', 'Menu_CargoCRM_PickUpGoods');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700030', 'R00001', 'Menu_CargoCRM_TakeOverGoods');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700031', 'R00001', 'Menu_CargoCRM_CRMAccountList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700032', 'R00001', 'Menu_CargoCRM_BranchFileMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700033', 'R00001', 'Menu_CargoCRM_OfficeFileMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700034', 'R00001', 'Menu_CargoCRM_ServiceRequestList');
+
+-- Code tables the CRM screens bind (Helper.BindUCCode) that no typed DataSet holds: one table each, in
+-- the columns of the other code tables (<T>ID, <T>DefCN, <T>DefEN, <T>DefBIG, Memo), with their values.
+CREATE TABLE IF NOT EXISTS [OrderFormStatus] ([OrderFormStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [OrderFormStatusDefCN] NVARCHAR COLLATE NOCASE, [OrderFormStatusDefEN] NVARCHAR COLLATE NOCASE, [OrderFormStatusDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
+INSERT OR IGNORE INTO [OrderFormStatus] (OrderFormStatusID, OrderFormStatusDefCN, OrderFormStatusDefEN, OrderFormStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常');
+INSERT OR IGNORE INTO [OrderFormStatus] (OrderFormStatusID, OrderFormStatusDefCN, OrderFormStatusDefEN, OrderFormStatusDefBIG) VALUES ('UnConfirm', '未确认', 'Unconfirmed', '未確認');
+INSERT OR IGNORE INTO [OrderFormStatus] (OrderFormStatusID, OrderFormStatusDefCN, OrderFormStatusDefEN, OrderFormStatusDefBIG) VALUES ('Finish', '已完成', 'Finished', '已完成');
+INSERT OR IGNORE INTO [OrderFormStatus] (OrderFormStatusID, OrderFormStatusDefCN, OrderFormStatusDefEN, OrderFormStatusDefBIG) VALUES ('Disable', '作废', 'Disabled', '作廢');
+CREATE TABLE IF NOT EXISTS [SROStatus] ([SROStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [SROStatusDefCN] NVARCHAR COLLATE NOCASE, [SROStatusDefEN] NVARCHAR COLLATE NOCASE, [SROStatusDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
+INSERT OR IGNORE INTO [SROStatus] (SROStatusID, SROStatusDefCN, SROStatusDefEN, SROStatusDefBIG) VALUES ('Normal', '正在跟进', 'Following', '正在跟進');
+INSERT OR IGNORE INTO [SROStatus] (SROStatusID, SROStatusDefCN, SROStatusDefEN, SROStatusDefBIG) VALUES ('Success', '已完成', 'Succeeded', '已完成');
+INSERT OR IGNORE INTO [SROStatus] (SROStatusID, SROStatusDefCN, SROStatusDefEN, SROStatusDefBIG) VALUES ('Fail', '失败', 'Failed', '失敗');
+CREATE TABLE IF NOT EXISTS [SContractStatus] ([SContractStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [SContractStatusDefCN] NVARCHAR COLLATE NOCASE, [SContractStatusDefEN] NVARCHAR COLLATE NOCASE, [SContractStatusDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
+INSERT OR IGNORE INTO [SContractStatus] (SContractStatusID, SContractStatusDefCN, SContractStatusDefEN, SContractStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常');
+INSERT OR IGNORE INTO [SContractStatus] (SContractStatusID, SContractStatusDefCN, SContractStatusDefEN, SContractStatusDefBIG) VALUES ('Disabled', '作废', 'Disabled', '作廢');
+CREATE TABLE IF NOT EXISTS [SFreightApplyStatus] ([SFreightApplyStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [SFreightApplyStatusDefCN] NVARCHAR COLLATE NOCASE, [SFreightApplyStatusDefEN] NVARCHAR COLLATE NOCASE, [SFreightApplyStatusDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
+INSERT OR IGNORE INTO [SFreightApplyStatus] (SFreightApplyStatusID, SFreightApplyStatusDefCN, SFreightApplyStatusDefEN, SFreightApplyStatusDefBIG) VALUES ('Normal', '询盘中', 'Inquiring', '詢盤中');
+INSERT OR IGNORE INTO [SFreightApplyStatus] (SFreightApplyStatusID, SFreightApplyStatusDefCN, SFreightApplyStatusDefEN, SFreightApplyStatusDefBIG) VALUES ('Finish', '已报价', 'Quoted', '已報價');
+INSERT OR IGNORE INTO [SFreightApplyStatus] (SFreightApplyStatusID, SFreightApplyStatusDefCN, SFreightApplyStatusDefEN, SFreightApplyStatusDefBIG) VALUES ('Disabled', '作废', 'Disabled', '作廢');
+CREATE TABLE IF NOT EXISTS [JobQuoteStatus] ([JobQuoteStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [JobQuoteStatusDefCN] NVARCHAR COLLATE NOCASE, [JobQuoteStatusDefEN] NVARCHAR COLLATE NOCASE, [JobQuoteStatusDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
+INSERT OR IGNORE INTO [JobQuoteStatus] (JobQuoteStatusID, JobQuoteStatusDefCN, JobQuoteStatusDefEN, JobQuoteStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常');
+INSERT OR IGNORE INTO [JobQuoteStatus] (JobQuoteStatusID, JobQuoteStatusDefCN, JobQuoteStatusDefEN, JobQuoteStatusDefBIG) VALUES ('Disabled', '作废', 'Disabled', '作廢');
+CREATE TABLE IF NOT EXISTS [SGoodsType] ([SGoodsTypeID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [SGoodsTypeDefCN] NVARCHAR COLLATE NOCASE, [SGoodsTypeDefEN] NVARCHAR COLLATE NOCASE, [SGoodsTypeDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
+INSERT OR IGNORE INTO [SGoodsType] (SGoodsTypeID, SGoodsTypeDefCN, SGoodsTypeDefEN, SGoodsTypeDefBIG) VALUES ('General', '普通货物', 'General Cargo', '普通貨物');
+INSERT OR IGNORE INTO [SGoodsType] (SGoodsTypeID, SGoodsTypeDefCN, SGoodsTypeDefEN, SGoodsTypeDefBIG) VALUES ('Dangerous', '危险品', 'Dangerous Goods', '危險品');
+INSERT OR IGNORE INTO [SGoodsType] (SGoodsTypeID, SGoodsTypeDefCN, SGoodsTypeDefEN, SGoodsTypeDefBIG) VALUES ('Reefer', '冷藏货', 'Reefer Cargo', '冷藏貨');
+-- Values of the code tables the rate and order screens pick from.
+INSERT OR IGNORE INTO [TransitMode] (TransitModeID, TransitModeDefCN, TransitModeDefEN, TransitModeDefBIG) VALUES ('FCL', '整箱', 'FCL', '整箱');
+INSERT OR IGNORE INTO [TransitMode] (TransitModeID, TransitModeDefCN, TransitModeDefEN, TransitModeDefBIG) VALUES ('LCL', '拼箱', 'LCL', '拼箱');
+INSERT OR IGNORE INTO [TransitMode] (TransitModeID, TransitModeDefCN, TransitModeDefEN, TransitModeDefBIG) VALUES ('Bulk', '散货', 'Bulk', '散貨');
+INSERT OR IGNORE INTO [SRateLevel] (SRateLevelID, SRateLevelDefCN, SRateLevelDefEN, SRateLevelDefBIG) VALUES ('Fixed', '固定价', 'Fixed', '固定價');
+INSERT OR IGNORE INTO [SRateLevel] (SRateLevelID, SRateLevelDefCN, SRateLevelDefEN, SRateLevelDefBIG) VALUES ('Special', '特价', 'Special', '特價');
+INSERT OR IGNORE INTO [TransitItem] (TransitItemID, TransitItemDefCN, TransitItemDefEN, TransitItemDefBIG) VALUES ('CY-CY', 'CY-CY', 'CY-CY', 'CY-CY');
+INSERT OR IGNORE INTO [TransitItem] (TransitItemID, TransitItemDefCN, TransitItemDefEN, TransitItemDefBIG) VALUES ('CY-DOOR', 'CY-DOOR', 'CY-DOOR', 'CY-DOOR');
+INSERT OR IGNORE INTO [TransitItem] (TransitItemID, TransitItemDefCN, TransitItemDefEN, TransitItemDefBIG) VALUES ('DOOR-DOOR', 'DOOR-DOOR', 'DOOR-DOOR', 'DOOR-DOOR');
+INSERT OR IGNORE INTO [JobMode] (JobModeID, JobModeDefCN, JobModeDefEN, JobModeDefBIG) VALUES ('Export', '出口', 'Export', '出口');
+INSERT OR IGNORE INTO [JobMode] (JobModeID, JobModeDefCN, JobModeDefEN, JobModeDefBIG) VALUES ('Import', '进口', 'Import', '進口');
+INSERT OR IGNORE INTO [PayMode] (PayModeID, PayModeDefCN, PayModeDefEN, PayModeDefBIG) VALUES ('Prepay', '预付', 'Prepaid', '預付');
+INSERT OR IGNORE INTO [PayMode] (PayModeID, PayModeDefCN, PayModeDefEN, PayModeDefBIG) VALUES ('Collect', '到付', 'Collect', '到付');
+INSERT OR IGNORE INTO [JobBLType] (JobBLTypeID, JobBLTypeDefCN, JobBLTypeDefEN, JobBLTypeDefBIG) VALUES ('CargoBL', '货代单', 'House B/L', '貨代單');
+INSERT OR IGNORE INTO [JobBLType] (JobBLTypeID, JobBLTypeDefCN, JobBLTypeDefEN, JobBLTypeDefBIG) VALUES ('CarrierBL', '船东单', 'Master B/L', '船東單');
+-- Tables the freight-rate (supplier cost and offer) screens read that no typed DataSet holds: the
+-- regions of the lines (provinces have ParentCode '0', a city's ParentCode is its province's
+-- RegionCode, a district's its city's) and the states of a cost/offer row.
+CREATE TABLE IF NOT EXISTS [CmapArea] ([Id] NVARCHAR COLLATE NOCASE PRIMARY KEY, [RegionName] NVARCHAR COLLATE NOCASE, [RegionCode] NVARCHAR COLLATE NOCASE, [ParentCode] NVARCHAR COLLATE NOCASE);
+INSERT OR IGNORE INTO [CmapArea] (Id, RegionName, RegionCode, ParentCode) VALUES ('310000', '上海市', '310000', '0');
+INSERT OR IGNORE INTO [CmapArea] (Id, RegionName, RegionCode, ParentCode) VALUES ('310100', '上海市辖区', '310100', '310000');
+INSERT OR IGNORE INTO [CmapArea] (Id, RegionName, RegionCode, ParentCode) VALUES ('310115', '浦东新区', '310115', '310100');
+INSERT OR IGNORE INTO [CmapArea] (Id, RegionName, RegionCode, ParentCode) VALUES ('440000', '广东省', '440000', '0');
+INSERT OR IGNORE INTO [CmapArea] (Id, RegionName, RegionCode, ParentCode) VALUES ('440100', '广州市', '440100', '440000');
+INSERT OR IGNORE INTO [CmapArea] (Id, RegionName, RegionCode, ParentCode) VALUES ('440106', '天河区', '440106', '440100');
+INSERT OR IGNORE INTO [CmapArea] (Id, RegionName, RegionCode, ParentCode) VALUES ('440300', '深圳市', '440300', '440000');
+INSERT OR IGNORE INTO [CmapArea] (Id, RegionName, RegionCode, ParentCode) VALUES ('440305', '南山区', '440305', '440300');
+CREATE TABLE IF NOT EXISTS [CoagentCostAndOfferStatus] ([CoagentCostAndOfferStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [CoagentCostAndOfferStatusDefCN] NVARCHAR COLLATE NOCASE, [CoagentCostAndOfferStatusDefEN] NVARCHAR COLLATE NOCASE, [CoagentCostAndOfferStatusDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
+INSERT OR IGNORE INTO [CoagentCostAndOfferStatus] (CoagentCostAndOfferStatusID, CoagentCostAndOfferStatusDefCN, CoagentCostAndOfferStatusDefEN, CoagentCostAndOfferStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常');
+INSERT OR IGNORE INTO [CoagentCostAndOfferStatus] (CoagentCostAndOfferStatusID, CoagentCostAndOfferStatusDefCN, CoagentCostAndOfferStatusDefEN, CoagentCostAndOfferStatusDefBIG) VALUES ('Disabled', '作废', 'Disabled', '作廢');

@@ -1,0 +1,4 @@
+-- frmInventoryOutDetail: the out lines (i) of an out order.
+SELECT i.*
+FROM [Inventory] i
+/*@Condition*/

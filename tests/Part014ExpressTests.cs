@@ -1,0 +1,148 @@
+using System;
+using System.Data;
+using System.Linq;
+using RENRILIA.AppServer;
+using RENRILIA.Base.BusinessRules;
+using RENRILIA.Cargo.Common.Data;
+using Xunit;
+
+namespace RENRILIA.Tests
+{
+	/// <summary>
+	/// Part 014 (express jobs): the Cargo service calls of its express lead-in and express goods
+	/// detail jobs, run as the screens run them (a logged-on session, the database stand-in, the
+	/// express numbering rules of db/menu_014.sql).
+	/// </summary>
+	[Collection(DatabaseStandInFixture.Collection)]
+	public class Part014ExpressTests
+	{
+		static string Logon()
+		{
+			string guid;
+			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out guid));
+			return guid;
+		}
+
+		/// <summary>frmJobExpressLeadIn.SetData: one job row and one goods (JobEmail) row per sheet row,
+		/// paired by the row position until the server numbers them.</summary>
+		static void AddSheetRow(JobData jobs, JobEmailData goods, int i, string bag, string receiver)
+		{
+			DataRow job = jobs.Tables[0].NewRow();
+			jobs.Tables[0].Rows.Add(job);
+			job["JobID"] = i;
+			job["MasterBLNo"] = "CU014-" + i;
+			job["HouseBLNo"] = "H014-" + i;
+			job["BagNumber"] = bag;
+			job["Receiver"] = receiver;
+			job["ConsigneeInfo"] = "1 MAIN STREET";
+			job["ShipperInfo"] = "RENRILIA SHANGHAI";
+			job["SenderCountry"] = "CN";
+			job["Shippers"] = "SHANGHAI";
+			job["CountryDestinnation"] = "US";
+			job["CustomsType"] = "B";
+			job["TradeMethod"] = "0110";
+			job["WayOfExemption"] = "1";
+			job["Company"] = "RENRILIA";
+			job["BusinessNumber"] = "3101234567";
+			job["NameOfBusiness"] = "C014";
+			job["CustomerID"] = "C014";
+			job["JobStatusID"] = "Normal";
+			DateTime time = new DateTime(2026, 6, 3, 10, 0, 0);
+			job["SettleFlagDate"] = time;
+			job["CreateTime"] = time;
+			job["UpdateTime"] = time;
+			job["BranchID"] = "B014";
+			job["Principal"] = "admin";
+			job["Creator"] = "admin";
+			job["UpdateID"] = "admin";
+			job["TransitItemID"] = "CY-CY";
+			job["TransitTypeID"] = "Express";
+			job["JobModeID"] = "Export";
+			job["JobCatalogID"] = "Express";
+			DataRow email = goods.Tables[0].NewRow();
+			goods.Tables[0].Rows.Add(email);
+			email["JobID"] = i;
+			email["Goods"] = "T-SHIRT";
+			email["ProductsModel"] = "M";
+			email["ItemCode"] = "6109100010";
+			email["CountryofOrigin"] = "CN";
+			email["MemOfPackage"] = 1;
+			email["Weight"] = 0.5m;
+			email["Member"] = 3;
+			email["MeasureUnit"] = "件";
+			email["UnitPrice"] = "12.5";
+			email["Worth"] = "37.5";
+			email["CurrnecySys"] = "USD";
+		}
+
+		[Fact]
+		public void ExpressLeadInNumbersEachSheetRowAsAJobWithItsGoods()
+		{
+			string session = Logon();
+			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
+			JobData jobs = new JobData();
+			JobEmailData goods = new JobEmailData();
+			AddSheetRow(jobs, goods, 0, "BAG014-A", "JOHN SMITH");
+			AddSheetRow(jobs, goods, 1, "BAG014-B", "MARY JONES");
+
+			// frmJobExpressLeadIn.SaveData -> WSLayer.Replace
+			Assert.True(service.Replace(ref jobs, ref goods, session));
+			string[] ids = jobs.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["JobID"]).ToArray();
+			Assert.All(ids, id => Assert.StartsWith("EB0142606", id));
+			Assert.NotEqual(ids[0], ids[1]);
+			Assert.Equal(ids, goods.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["JobID"]).ToArray());
+
+			// the imported express jobs are found again with the lead-in's columns and goods
+			JobData found = service.GetJobByCondition(" WHERE JobCatalogID='Express' AND BagNumber='BAG014-B'", session);
+			DataRow job = found.Tables["Job"].Rows.Cast<DataRow>().Single();
+			Assert.Equal(ids[1], job["JobID"]);
+			Assert.Equal("MARY JONES", job["Receiver"]);
+			Assert.Equal("3101234567", job["BusinessNumber"]);
+			DataRow line = service.GetJobEmailByCondition(" WHERE JobID='" + ids[1] + "'", session).Tables["JobEmail"].Rows.Cast<DataRow>().Single();
+			Assert.Equal("T-SHIRT", line["Goods"]);
+			Assert.Equal(3, Convert.ToInt32(line["Member"]));
+		}
+
+		[Fact]
+		public void ExpressJobIsNumberedAndItsGoodsDetailListsItsGoods()
+		{
+			string session = Logon();
+			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
+			JobData job = new JobData();
+			DataRow row = job.Tables["Job"].NewRow();
+			row["JobID"] = "NEW";
+			row["JobCatalogID"] = "Express";
+			row["TransitTypeID"] = "Express";
+			row["JobModeID"] = "Export";
+			row["BranchID"] = "B014";
+			row["CustomerID"] = "C014";
+			row["ExpressStatusID"] = "ES0001";
+			row["JobStatusID"] = "Normal";
+			row["CreateTime"] = new DateTime(2026, 6, 4, 9, 0, 0);
+			job.Tables["Job"].Rows.Add(row);
+			JobGoodsData goods = new JobGoodsData();
+			foreach (string name in new[] { "DOCUMENTS", "SAMPLES" })
+			{
+				DataRow g = goods.Tables["JobGoods"].NewRow();
+				g["JobID"] = "NEW";
+				g["GoodsName"] = name;
+				g["Piece"] = 1;
+				goods.Tables["JobGoods"].Rows.Add(g);
+			}
+			FileItemData fileItems = new FileItemData();
+			ContainerInfoData containers = new ContainerInfoData();
+			JobBalanceInfoData fees = new JobBalanceInfoData();
+			JobLogData log = new JobLogData();
+			JobCoPrincipalData coPrincipals = new JobCoPrincipalData();
+			JobNoticeData notices = new JobNoticeData();
+			Assert.True(service.SaveJob(ref job, ref goods, ref fileItems, ref containers, ref fees, ref log, ref coPrincipals, ref notices, session));
+			string jobID = (string)job.Tables["Job"].Rows[0]["JobID"];
+			Assert.StartsWith("EB0142606", jobID);
+
+			// frmJobExpressGoodsDetail.SetDefaultValue: the goods of the job
+			JobGoodsData detail = service.GetJobGoodsByCondition(" Where JobID='" + jobID + "'", session);
+			Assert.Equal(new[] { "DOCUMENTS", "SAMPLES" }, detail.Tables["JobGoods"].Rows.Cast<DataRow>().Select(r => (string)r["GoodsName"]).OrderBy(s => s).ToArray());
+			Assert.Equal("ES0001", service.GetJobByJobID(jobID, session).Tables["Job"].Rows[0]["ExpressStatusID"]);
+		}
+	}
+}

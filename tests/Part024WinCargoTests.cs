@@ -1,0 +1,109 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using RENRILIA.AppServer;
+using RENRILIA.Base.BusinessRules;
+using RENRILIA.Cargo.Common.Data;
+using Xunit;
+
+namespace RENRILIA.Tests
+{
+	/// <summary>
+	/// Part 024 (sea, consolidation and rail jobs): the jobs of its screens that are in the build,
+	/// run as the screens run them (a logged-on session, the database stand-in, the procedures of
+	/// db/procedures).
+	/// </summary>
+	[Collection(DatabaseStandInFixture.Collection)]
+	public class Part024WinCargoTests
+	{
+		static string Logon()
+		{
+			string guid;
+			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out guid));
+			return guid;
+		}
+
+		/// <summary>A sea job settled at the given time, with one income fee (billed or not).</summary>
+		static string SeaJobWithFee(RENRILIA.Cargo.WCFService.Service service, string session, DateTime settled, string reference)
+		{
+			JobData job = new JobData();
+			DataRow row = job.Tables["Job"].NewRow();
+			row["JobID"] = "NEW";
+			row["JobCatalogID"] = "Sea";
+			row["TransitTypeID"] = "Sea";
+			row["JobModeID"] = "Export";
+			row["BranchID"] = "B1";
+			row["CustomerID"] = "C024";
+			row["ReferenceNo"] = reference;
+			row["JobStatusID"] = "Normal";
+			row["SettleFlagDate"] = settled;
+			row["CreateTime"] = settled;
+			job.Tables["Job"].Rows.Add(row);
+			JobBalanceInfoData fees = new JobBalanceInfoData();
+			DataRow fee = fees.Tables["JobBalanceInfo"].NewRow();
+			fee["JobID"] = "NEW";
+			fee["BalanceDirectionID"] = "Income";
+			fee["CoagentID"] = "C024";
+			fee["FeeTypeID"] = "FT0001";
+			fee["MoneyTypeID"] = "RMB";
+			fee["Amount"] = 500m;
+			fee["BranchID"] = "B1";
+			fee["BalanceStatusID"] = "Normal";
+			fees.Tables["JobBalanceInfo"].Rows.Add(fee);
+			JobGoodsData goods = new JobGoodsData();
+			FileItemData fileItems = new FileItemData();
+			ContainerInfoData containers = new ContainerInfoData();
+			JobLogData log = new JobLogData();
+			JobCoPrincipalData coPrincipals = new JobCoPrincipalData();
+			JobNoticeData notices = new JobNoticeData();
+			Assert.True(service.SaveJob(ref job, ref goods, ref fileItems, ref containers, ref fees, ref log, ref coPrincipals, ref notices, session));
+			return (string)job.Tables["Job"].Rows[0]["JobID"];
+		}
+
+		/// <summary>frmBatchCreateAccount.getWhereString: the settle-date range the screen queries.</summary>
+		static string ScreenCondition(DateTime begin, DateTime end)
+		{
+			using (RENRILIA.Cargo.WinCargo.frmBatchCreateAccount frm = new RENRILIA.Cargo.WinCargo.frmBatchCreateAccount())
+			{
+				Type t = typeof(RENRILIA.Cargo.WinCargo.frmBatchCreateAccount);
+				BindingFlags f = BindingFlags.Instance | BindingFlags.NonPublic;
+				((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)t.GetField("UDTEDateBegin", f).GetValue(frm)).Value = begin;
+				((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)t.GetField("UDTEDateEnd", f).GetValue(frm)).Value = end;
+				return "where " + (string)t.GetMethod("getWhereString", f).Invoke(frm, null);
+			}
+		}
+
+		[Fact]
+		public void BatchCreateAccountBillsTheUnbilledFeesOfTheRangeOnce()
+		{
+			string session = Logon();
+			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
+			// the range covers whole days: a job settled late on the end day is in, the next day out
+			string inRange = SeaJobWithFee(service, session, new DateTime(2026, 5, 31, 23, 30, 0), "R024-IN");
+			string outOfRange = SeaJobWithFee(service, session, new DateTime(2026, 6, 1, 8, 0, 0), "R024-OUT");
+			string condition = ScreenCondition(new DateTime(2026, 5, 1), new DateTime(2026, 5, 31));
+
+			RENRILIA.Base.WebService.Service baseService = new RENRILIA.Base.WebService.Service();
+			baseService.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session };
+			DataTable balances = baseService.GetDataSetBySPCondition(condition, "RENRILIACargo..GetJobBalance_BatchCreateAccount").Tables[0];
+			Assert.Equal(new[] { inRange }, balances.Rows.Cast<DataRow>().Select(r => (string)r["JobID"]).Distinct().ToArray());
+
+			// InvoiceNewBatchBalance: the IDs of the fees without a bill go to AccountBatchNewBalance
+			RENRILIA.Base.Common.Data.IDData ids = new RENRILIA.Base.Common.Data.IDData();
+			foreach (DataRow r in balances.Rows)
+				if (r["AccountID"] == DBNull.Value || (string)r["AccountID"] == "")
+				{
+					DataRow id = ids.Tables["ID"].NewRow();
+					id["ID"] = r["JobBalanceID"];
+					ids.Tables["ID"].Rows.Add(id);
+				}
+			Assert.Single(ids.Tables["ID"].Rows);
+			Assert.True(service.AccountBatchNewBalance(ids, false, "admin", session));
+
+			// a second run finds the fee billed: nothing left for the screen to bill
+			DataTable again = baseService.GetDataSetBySPCondition(condition, "RENRILIACargo..GetJobBalance_BatchCreateAccount").Tables[0];
+			Assert.All(again.Rows.Cast<DataRow>(), r => Assert.False(string.IsNullOrEmpty(r["AccountID"] as string)));
+		}
+	}
+}
