@@ -56,6 +56,29 @@ namespace RENRILIA.Special.Base
 			return ret;
 		}
 
+		public static bool DeleteQUALAROFreight(string id)
+		{
+			bool ret = false;
+			ServiceWse wSv = GetSpecialServiceReference();
+			try
+			{
+				ret = wSv.DeleteQUALAROFreight(id);
+			}
+			catch (WebException)
+			{
+				HandleWebServicesException(WebServicesExceptionType.WebException);
+			}
+			catch (SoapException soapEx)
+			{
+				HandleSoapException(soapEx);
+			}
+			catch (Exception)
+			{
+				HandleWebServicesException(WebServicesExceptionType.Exception);
+			}
+			return ret;
+		}
+
 		public static bool DeleteQUALAROVesselSchedule(string id)
 		{
 			bool ret = false;
@@ -539,6 +562,18 @@ namespace RENRILIA.Special.Base
 			catch (Exception)
 			{
 				HandleWebServicesException(WebServicesExceptionType.Exception);
+			}
+			return ret;
+		}
+
+		public static bool SaveQUALAROFreight(ref QUALAROFreightData cksfreightData)
+		{
+			DataSet cksfreightDataSent = cksfreightData;
+			bool ret = SaveQUALAROFreight(ref cksfreightDataSent);
+			if (ret)
+			{
+				cksfreightData = new QUALAROFreightData();
+				cksfreightData.Merge(cksfreightDataSent);
 			}
 			return ret;
 		}

@@ -218,7 +218,7 @@ SELECT a.[AccountID],
 	j.[Principal],
 	j.[SalesID],
 	j.[JobStatusID],
-	NULL AS [OnBoardDate],
+	nb.[ETD] AS [OnBoardDate],
 	a.[BalanceDirectionID],
 	a.[InvoiceTypeID],
 	a.[InvoiceNo],
@@ -260,14 +260,17 @@ SELECT a.[AccountID],
 	a.[AuditingDate],
 	f.[VoucherNumber],
 	NULL AS [PayConditionID],
-	NULL AS [PaySettleDays],
-	NULL AS [PaySettleNoticeDays],
+	nb.[SO] AS [PaySettleDays],
+	nb.[SO] AS [PaySettleNoticeDays],
 	j.BranchID AS [JobBranchID],
 	NULL AS [TaxInvoiceInfor]
 FROM [Account] a
 LEFT JOIN [Job] j ON j.JobID = a.JobID
 LEFT JOIN (SELECT AccountID, MIN(FundID) AS FundID, MIN(FundMoneyTypeID) AS FundMoneyTypeID, SUM(FundAmount) AS FundAmount FROM [AccountFund] GROUP BY AccountID) af ON af.AccountID = a.AccountID
-LEFT JOIN [Fund] f ON f.FundID = af.FundID;
+LEFT JOIN [Fund] f ON f.FundID = af.FundID
+-- no on-board date or pay settle days are kept: columns of a row that never joins, always NULL, so the
+-- columns keep their types (VAccountData: OnBoardDate DATETIME, PaySettleDays/PaySettleNoticeDays text)
+LEFT JOIN [Job] nb ON 0;
 
 -- 作业号规则 (IDConfig): C + branch + year and month + running number.
 INSERT INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('CJobID', 'CJobID', 'C{BranchID}{IDDate:yyMM}{Seq:0000}', '报关作业号');

@@ -4,8 +4,6 @@ VALUES ('Menu_CargoAir', 'Menu', 'Menu', NULL, 'Menu_CargoAir', '空运', 'Air F
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoAir_JobAirMng', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobAirMng', '空运作业', 'Air Job', '空運作業', 1, 1, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobAirMng');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoAir_JobAirMngConsol', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobAirMngConsol', '空运集运作业', 'Air Consolidation Job', '空運集運作業', 1, 2, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobAirMngConsol');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoAir_JobAirMngBall', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobAirMngBall', '空运分单作业', 'Air Ball Job', '空運分單作業', 1, 3, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobAirMngBall');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoAir_JobAirExportLCLList', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobAirExportLCLList', '空运拼货列表', 'Air LCL Jobs', '空運拼貨列表', 1, 4, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobAirExportLCLList');
@@ -66,7 +64,6 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('MC40IC07', 'Function', 'NoControl', NULL, 'MC40IC07', '空运作业权限MC40IC07', 'Air job right MC40IC07', '空运作业权限MC40IC07', 1, NULL);
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200001', 'R00001', 'Menu_CargoAir');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200002', 'R00001', 'Menu_CargoAir_JobAirMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200003', 'R00001', 'Menu_CargoAir_JobAirMngConsol');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200004', 'R00001', 'Menu_CargoAir_JobAirMngBall');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200005', 'R00001', 'Menu_CargoAir_JobAirExportLCLList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200006', 'R00001', 'Menu_CargoAir_OrderFormAirMng');
@@ -127,3 +124,15 @@ VALUES ('SecuString_frmJobExpressBallList', 'SecuString', 'frmJobExpressBallList
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200101', 'R00001', 'SecuString_frmJobAirList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200102', 'R00001', 'SecuString_frmJobAirExportLCLList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200103', 'R00001', 'SecuString_frmJobExpressBallList');
+
+-- The save buttons of the air job screens are enabled by right (UIControl, Attribute1 = 1; frmBase and
+-- InitCanSaveJob read it); the designers leave them disabled.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobAirMng_UBSave', 'UIControl', 'frmJobAirMng', NULL, 'UBSave', '保存', 'UBSave', '保存', 1, 1, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobAirMngConsol_UBSave', 'UIControl', 'frmJobAirMngConsol', NULL, 'UBSave', '保存', 'UBSave', '保存', 1, 2, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobAirMngBall_UBSave', 'UIControl', 'frmJobAirMngBall', NULL, 'UBSave', '保存', 'UBSave', '保存', 1, 3, '1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200201', 'R00001', 'UIControl_frmJobAirMng_UBSave');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200202', 'R00001', 'UIControl_frmJobAirMngConsol_UBSave');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200203', 'R00001', 'UIControl_frmJobAirMngBall_UBSave');

@@ -494,3 +494,28 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300024', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300025', 'R00001', 'Menu_Finance_PingZhengHuiZongReport');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300026', 'R00001', 'Menu_Finance_PingZhengShiSuanPingHengReport');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300027', 'R00001', 'Menu_Finance_TrialTotalBalance');
+
+-- The query rights of the lists (Helper.GetSecuString: a condition the list adds, here all rows, "1=1").
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmPingZhengList', 'SecuString', 'frmPingZhengList', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmPingZhengListByAudit', 'SecuString', 'frmPingZhengListByAudit', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmLiRunReport', 'SecuString', 'frmLiRunReport', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmLiRunReportWellaRex', 'SecuString', 'frmLiRunReportWellaRex', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300101', 'R00001', 'SecuString_frmPingZhengList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300102', 'R00001', 'SecuString_frmPingZhengListByAudit');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300103', 'R00001', 'SecuString_frmLiRunReport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300104', 'R00001', 'SecuString_frmLiRunReportWellaRex');
+
+-- The function rights the books screens check (Helper.IsAuthorizedByID), given to the seeded role.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC83NC01', 'Function', 'NoControl', NULL, 'MC83NC01', '财务权限MC83NC01', 'Finance right MC83NC01', '財務權限MC83NC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC84NC01', 'Function', 'NoControl', NULL, 'MC84NC01', '财务权限MC84NC01', 'Finance right MC84NC01', '財務權限MC84NC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC85NC01', 'Function', 'NoControl', NULL, 'MC85NC01', '财务权限MC85NC01', 'Finance right MC85NC01', '財務權限MC85NC01', 1, NULL);
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300301', 'R00001', 'MC83NC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300302', 'R00001', 'MC84NC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300303', 'R00001', 'MC85NC01');

@@ -143,3 +143,23 @@ INSERT INTO [PayCondition] (PayConditionID, PayConditionDefCN, PayConditionDefEN
 INSERT INTO [PayCondition] (PayConditionID, PayConditionDefCN, PayConditionDefEN, PayConditionDefBIG) VALUES ('PC0007', '月结', 'Monthly', '月結');
 INSERT INTO [PayCondition] (PayConditionID, PayConditionDefCN, PayConditionDefEN, PayConditionDefBIG) VALUES ('PC0008', '票结', 'Per Invoice', '票結');
 INSERT INTO [PayCondition] (PayConditionID, PayConditionDefCN, PayConditionDefEN, PayConditionDefBIG) VALUES ('PC0009', '限期结算', 'Settle In Days', '限期結算');
+-- 客户列表 (frmCustomerList, opens frmCustomerMng), its access filter and the Save/New/Export buttons.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSysMng_CustomerList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCustomerList', '客户列表', 'Customers', '客戶列表', 1, 38, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCustomerList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmCustomerList', 'SecuString', 'frmCustomerList', NULL, 'SecuString', '全部客户', 'All Customers', '全部客戶', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmCustomerMng_UBSave', 'UIControl', 'frmCustomerMng', NULL, 'UBSave', '保存', 'UBSave', '保存', 1, 5, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmCustomerList_UBNew', 'UIControl', 'frmCustomerList', NULL, 'UBNew', '新增', 'UBNew', '新增', 1, 6, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmCustomerList_UBExport', 'UIControl', 'frmCustomerList', NULL, 'UBExport', '导出', 'UBExport', '导出', 1, 7, '1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500039', 'R00001', 'Menu_CargoSysMng_CustomerList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500106', 'R00001', 'SecuString_frmCustomerList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500107', 'R00001', 'UIControl_frmCustomerMng_UBSave');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500108', 'R00001', 'UIControl_frmCustomerList_UBNew');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500109', 'R00001', 'UIControl_frmCustomerList_UBExport');
+-- 合作伙伴状态 (CoagentStatus): the status the editors bind (Helper.BindUCCode(UCCoagentStatus, "CoagentStatus"));
+-- new partners start as 'Normal', and the lists grey the 'Disabled' ones.
+INSERT INTO [CoagentStatus] (CoagentStatusID, CoagentStatusDefCN, CoagentStatusDefEN, CoagentStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常');
+INSERT INTO [CoagentStatus] (CoagentStatusID, CoagentStatusDefCN, CoagentStatusDefEN, CoagentStatusDefBIG) VALUES ('Disabled', '停用', 'Disabled', '停用');

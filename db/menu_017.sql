@@ -154,3 +154,60 @@ INSERT OR IGNORE INTO [CmapArea] (Id, RegionName, RegionCode, ParentCode) VALUES
 CREATE TABLE IF NOT EXISTS [CoagentCostAndOfferStatus] ([CoagentCostAndOfferStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [CoagentCostAndOfferStatusDefCN] NVARCHAR COLLATE NOCASE, [CoagentCostAndOfferStatusDefEN] NVARCHAR COLLATE NOCASE, [CoagentCostAndOfferStatusDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
 INSERT OR IGNORE INTO [CoagentCostAndOfferStatus] (CoagentCostAndOfferStatusID, CoagentCostAndOfferStatusDefCN, CoagentCostAndOfferStatusDefEN, CoagentCostAndOfferStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常');
 INSERT OR IGNORE INTO [CoagentCostAndOfferStatus] (CoagentCostAndOfferStatusID, CoagentCostAndOfferStatusDefCN, CoagentCostAndOfferStatusDefEN, CoagentCostAndOfferStatusDefBIG) VALUES ('Disabled', '作废', 'Disabled', '作廢');
+
+-- The access filters (SecuString, by form and key) the sales and quote screens AND onto their queries
+-- (frmSalesMng and its dialogs, the quote and rate screens under the name frmMarketingMng): all rows for
+-- the seeded role. Without a row the screens say the role has no right configured.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmSalesMng_Analysis', 'SecuString', 'frmSalesMng', NULL, 'Analysis', '全部业务员分析', 'All Sales Analysis', '全部业务员分析', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmSalesMng_SMission', 'SecuString', 'frmSalesMng', NULL, 'SMission', '全部任务管理', 'All Missions', '全部任务管理', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmSalesMng_Customer', 'SecuString', 'frmSalesMng', NULL, 'Customer', '全部客户', 'All Customers', '全部客户', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmSalesMng_Opportunity', 'SecuString', 'frmSalesMng', NULL, 'Opportunity', '全部销售机会', 'All Opportunities', '全部销售机会', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmSalesMng_Clue', 'SecuString', 'frmSalesMng', NULL, 'Clue', '全部线索', 'All Clues', '全部线索', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmSalesMng_Resource', 'SecuString', 'frmSalesMng', NULL, 'Resource', '全部资源', 'All Resources', '全部资源', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmSalesMng_ResourceMng', 'SecuString', 'frmSalesMng', NULL, 'ResourceMng', '全部资源管理', 'All Resource Management', '全部资源管理', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmMarketingMng_Quote', 'SecuString', 'frmMarketingMng', NULL, 'Quote', '全部报价', 'All Quotes', '全部报价', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmMarketingMng_RateSea', 'SecuString', 'frmMarketingMng', NULL, 'RateSea', '全部海运运价', 'All Sea Rates', '全部海运运价', 1, 1, '1=1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700201', 'R00001', 'SecuString_frmSalesMng_Analysis');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700202', 'R00001', 'SecuString_frmSalesMng_SMission');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700203', 'R00001', 'SecuString_frmSalesMng_Customer');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700204', 'R00001', 'SecuString_frmSalesMng_Opportunity');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700205', 'R00001', 'SecuString_frmSalesMng_Clue');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700206', 'R00001', 'SecuString_frmSalesMng_Resource');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700207', 'R00001', 'SecuString_frmSalesMng_ResourceMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700208', 'R00001', 'SecuString_frmMarketingMng_Quote');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700209', 'R00001', 'SecuString_frmMarketingMng_RateSea');
+-- The same for the screens that read one filter by form name (Helper.GetSecuString(this.Name)) and the inquiry
+-- list's 查询范围 (BHelper.GetSecuStringEx).
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmOrderFormMng', 'SecuString', 'frmOrderFormMng', NULL, 'SecuString', '全部订单', 'All Order Forms', '全部订单', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmQuoteMngList', 'SecuString', 'frmQuoteMngList', NULL, 'SecuString', '全部报价单', 'All Quotes', '全部报价单', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmTradeOrderFormList', 'SecuString', 'frmTradeOrderFormList', NULL, 'SecuString', '全部贸易订单', 'All Trade Orders', '全部贸易订单', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmCRMAccountList', 'SecuString', 'frmCRMAccountList', NULL, 'SecuString', '全部帐单', 'All Accounts', '全部帐单', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmBranchFileMng', 'SecuString', 'frmBranchFileMng', NULL, 'SecuString', '全部公司资料', 'All Branch Files', '全部公司资料', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmOfficeFileMng', 'SecuString', 'frmOfficeFileMng', NULL, 'SecuString', '全部运价文件', 'All Rate Files', '全部运价文件', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmSFreightApply', 'SecuString', 'frmSFreightApply', NULL, 'SecuString', '全部询盘客户', 'All Inquiry Customers', '全部询盘客户', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmSFreightApply_Range', 'SecuString', 'frmSFreightApply', NULL, '查询范围', '全部询盘', 'All Inquiries', '全部询盘', 1, 1, '1=1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700211', 'R00001', 'SecuString_frmOrderFormMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700212', 'R00001', 'SecuString_frmQuoteMngList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700213', 'R00001', 'SecuString_frmTradeOrderFormList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700214', 'R00001', 'SecuString_frmCRMAccountList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700215', 'R00001', 'SecuString_frmBranchFileMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700216', 'R00001', 'SecuString_frmOfficeFileMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700217', 'R00001', 'SecuString_frmSFreightApply');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700218', 'R00001', 'SecuString_frmSFreightApply_Range');

@@ -16,6 +16,11 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02100003', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02100004', 'R00001', 'Menu_Truck_WuLiuTruckJobTruckMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02100005', 'R00001', 'Menu_Truck_TruckNumberMng');
 
+-- The access filter (SecuString) of the logistics job list: the operator's branch (the list's alias a).
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmWuLiuTruckJobList', 'SecuString', 'frmWuLiuTruckJobList', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'a.BranchID=''^BranchID^''');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02100006', 'R00001', 'SecuString_frmWuLiuTruckJobList');
+
 -- The truck ports the pick-up and chooser screens list (TruckPort), kept if another part has them.
 INSERT OR IGNORE INTO [TruckPort] (TruckPortID, PortName) VALUES ('TP0001', '深圳');
 INSERT OR IGNORE INTO [TruckPort] (TruckPortID, PortName) VALUES ('TP0002', '香港');

@@ -24,41 +24,151 @@ VALUES ('Menu_CargoSea_BatchCreateAccount', 'Menu', 'Menu', 'Menu_CargoSea', 'fr
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_BatchFinishJob', 'Menu', 'Menu', 'Menu_CargoSea', 'frmBatchFinishJob', '作业批量完成', 'BatchFinishJob', '作业批量完成', 1, 6, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmBatchFinishJob');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_ChangeRate', 'Menu', 'Menu', 'Menu_CargoSea', 'frmChangeRate', '修改汇率', 'ChangeRate', '修改汇率', 1, 7, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmChangeRate');
+VALUES ('Menu_CargoSea_Branch', 'Menu', 'Menu', 'Menu_CargoSea', 'frmBranch', '选择分公司', 'Branch', '选择分公司', 1, 7, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmBranch');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_CloneContainer', 'Menu', 'Menu', 'Menu_CargoSea', 'frmCloneContainer', '柜号信息复制', 'CloneContainer', '柜号信息复制', 1, 8, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmCloneContainer');
+VALUES ('Menu_CargoSea_ChangeRate', 'Menu', 'Menu', 'Menu_CargoSea', 'frmChangeRate', '修改汇率', 'ChangeRate', '修改汇率', 1, 8, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmChangeRate');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_CoagentQuery', 'Menu', 'Menu', 'Menu_CargoSea', 'frmCoagentQuery', '单位查询', 'CoagentQuery', '单位查询', 1, 9, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmCoagentQuery');
+VALUES ('Menu_CargoSea_CloneContainer', 'Menu', 'Menu', 'Menu_CargoSea', 'frmCloneContainer', '柜号信息复制', 'CloneContainer', '柜号信息复制', 1, 9, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmCloneContainer');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_FileBLGoodsYC', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileBLGoodsYC', '已出货物', 'FileBLGoodsYC', '已出货物', 1, 10, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileBLGoodsYC');
+VALUES ('Menu_CargoSea_CoagentQuery', 'Menu', 'Menu', 'Menu_CargoSea', 'frmCoagentQuery', '单位查询', 'CoagentQuery', '单位查询', 1, 10, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmCoagentQuery');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_FileCustomJobWeiTuo', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileCustomJobWeiTuo', '代理委托书', 'FileCustomJobWeiTuo', '代理委托书', 1, 11, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileCustomJobWeiTuo');
+VALUES ('Menu_CargoSea_CreditApplyList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmCreditApplyList', '超额申请列表', 'CreditApplyList', '超额申请列表', 1, 11, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmCreditApplyList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_FilePickBL1', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFilePickBL1', '十联单', 'FilePickBL1', '十联单', 1, 12, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFilePickBL1');
+VALUES ('Menu_CargoSea_DocTrackMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmDocTrackMng', '文件跟踪管理', 'DocTrackMng', '文件跟踪管理', 1, 12, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmDocTrackMng');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_FinishJobs', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFinishJobs', '批量完成作业', 'FinishJobs', '批量完成作业', 1, 13, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFinishJobs');
+VALUES ('Menu_CargoSea_FileBL1', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileBL1', '提单', 'FileBL1', '提单', 1, 13, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileBL1');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobBinDanMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobBinDanMng', '补料并单管理', 'JobBinDanMng', '补料并单管理', 1, 14, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobBinDanMng');
+VALUES ('Menu_CargoSea_FileBLGoodsYC', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileBLGoodsYC', '已出货物', 'FileBLGoodsYC', '已出货物', 1, 14, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileBLGoodsYC');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobEntrySave', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobEntrySave', 'note', 'JobEntrySave', 'note', 1, 15, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobEntrySave');
+VALUES ('Menu_CargoSea_FileCustomJobWeiTuo', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileCustomJobWeiTuo', '代理委托书', 'FileCustomJobWeiTuo', '代理委托书', 1, 15, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileCustomJobWeiTuo');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobMngApplyMng0', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngApplyMng0', '发起申请', 'JobMngApplyMng0', '发起申请', 1, 16, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngApplyMng0');
+VALUES ('Menu_CargoSea_FilePickBL1', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFilePickBL1', '十联单', 'FilePickBL1', '十联单', 1, 16, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFilePickBL1');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobMngExpress', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngExpress', '进出口选择', 'JobMngExpress', '进出口选择', 1, 17, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngExpress');
+VALUES ('Menu_CargoSea_FilePickSeaBL', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFilePickSeaBL', '十联单', 'FilePickSeaBL', '十联单', 1, 17, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFilePickSeaBL');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobPODSelect', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobPODSelect', '作业属性', 'JobPODSelect', '作业属性', 1, 18, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobPODSelect');
+VALUES ('Menu_CargoSea_FinishJobs', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFinishJobs', '批量完成作业', 'FinishJobs', '批量完成作业', 1, 18, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFinishJobs');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_MinGrossProfit', 'Menu', 'Menu', 'Menu_CargoSea', 'frmMinGrossProfit', '设置最低利润', 'MinGrossProfit', '设置最低利润', 1, 19, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmMinGrossProfit');
+VALUES ('Menu_CargoSea_JobBinDanMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobBinDanMng', '补料并单管理', 'JobBinDanMng', '补料并单管理', 1, 19, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobBinDanMng');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_OrderContractSelect', 'Menu', 'Menu', 'Menu_CargoSea', 'frmOrderContractSelect', '项目报价选择', 'OrderContractSelect', '项目报价选择', 1, 20, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmOrderContractSelect');
+VALUES ('Menu_CargoSea_JobCastList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobCastList', '任务列表', 'JobCastList', '任务列表', 1, 20, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobCastList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_PartContainer', 'Menu', 'Menu', 'Menu_CargoSea', 'frmPartContainer', '货物明细管理', 'PartContainer', '货物明细管理', 1, 21, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmPartContainer');
+VALUES ('Menu_CargoSea_JobEntrySave', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobEntrySave', 'note', 'JobEntrySave', 'note', 1, 21, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobEntrySave');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_StatInventoryDetail', 'Menu', 'Menu', 'Menu_CargoSea', 'frmStatInventoryDetail', '查看明细', 'StatInventoryDetail', '查看明细', 1, 22, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmStatInventoryDetail');
+VALUES ('Menu_CargoSea_JobMngApplyMng0', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngApplyMng0', '发起申请', 'JobMngApplyMng0', '发起申请', 1, 22, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngApplyMng0');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_UpdateSettleFlagDate', 'Menu', 'Menu', 'Menu_CargoSea', 'frmUpdateSettleFlagDate', '调整核算时间', 'UpdateSettleFlagDate', '调整核算时间', 1, 23, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmUpdateSettleFlagDate');
+VALUES ('Menu_CargoSea_JobMngApplyMng10', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngApplyMng10', '审核申请', 'JobMngApplyMng10', '审核申请', 1, 23, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngApplyMng10');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_WebUserList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmWebUserList', '网站用户管理', 'WebUserList', '网站用户管理', 1, 24, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmWebUserList');
+VALUES ('Menu_CargoSea_JobMngExpress', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngExpress', '进出口选择', 'JobMngExpress', '进出口选择', 1, 24, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngExpress');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobPODSelect', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobPODSelect', '作业属性', 'JobPODSelect', '作业属性', 1, 25, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobPODSelect');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_MinGrossProfit', 'Menu', 'Menu', 'Menu_CargoSea', 'frmMinGrossProfit', '设置最低利润', 'MinGrossProfit', '设置最低利润', 1, 26, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmMinGrossProfit');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_OrderBalanceList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmOrderBalanceList', '费用信息', 'OrderBalanceList', '费用信息', 1, 27, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmOrderBalanceList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_OrderContractSelect', 'Menu', 'Menu', 'Menu_CargoSea', 'frmOrderContractSelect', '项目报价选择', 'OrderContractSelect', '项目报价选择', 1, 28, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmOrderContractSelect');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_PartContainer', 'Menu', 'Menu', 'Menu_CargoSea', 'frmPartContainer', '货物明细管理', 'PartContainer', '货物明细管理', 1, 29, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmPartContainer');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_StatInventoryDetail', 'Menu', 'Menu', 'Menu_CargoSea', 'frmStatInventoryDetail', '查看明细', 'StatInventoryDetail', '查看明细', 1, 30, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmStatInventoryDetail');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_UpdateSettleFlagDate', 'Menu', 'Menu', 'Menu_CargoSea', 'frmUpdateSettleFlagDate', '调整核算时间', 'UpdateSettleFlagDate', '调整核算时间', 1, 31, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmUpdateSettleFlagDate');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_VGMList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmVGMList', 'VGM', 'VGMList', 'VGM', 1, 32, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmVGMList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_WebUserList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmWebUserList', '网站用户管理', 'WebUserList', '网站用户管理', 1, 33, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmWebUserList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMng', '作业管理', 'JobMng', '作业管理', 1, 34, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMng');
+-- The rights the screens check (IsAuthorizedByID) to show their tabs and buttons.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10IC09', 'Function', 'NoControl', NULL, 'MA10IC09', '海运作业权限MA10IC09', 'Sea job right MA10IC09', '海運作業權限MA10IC09', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10IC16', 'Function', 'NoControl', NULL, 'MA10IC16', '海运作业权限MA10IC16', 'Sea job right MA10IC16', '海運作業權限MA10IC16', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10IC17', 'Function', 'NoControl', NULL, 'MA10IC17', '海运作业权限MA10IC17', 'Sea job right MA10IC17', '海運作業權限MA10IC17', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10IC18', 'Function', 'NoControl', NULL, 'MA10IC18', '海运作业权限MA10IC18', 'Sea job right MA10IC18', '海運作業權限MA10IC18', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10IC19', 'Function', 'NoControl', NULL, 'MA10IC19', '海运作业权限MA10IC19', 'Sea job right MA10IC19', '海運作業權限MA10IC19', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10IC20', 'Function', 'NoControl', NULL, 'MA10IC20', '海运作业权限MA10IC20', 'Sea job right MA10IC20', '海運作業權限MA10IC20', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10IC21', 'Function', 'NoControl', NULL, 'MA10IC21', '海运作业权限MA10IC21', 'Sea job right MA10IC21', '海運作業權限MA10IC21', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10IC22', 'Function', 'NoControl', NULL, 'MA10IC22', '海运作业权限MA10IC22', 'Sea job right MA10IC22', '海運作業權限MA10IC22', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC02', 'Function', 'NoControl', NULL, 'MA10NC02', '海运作业权限MA10NC02', 'Sea job right MA10NC02', '海運作業權限MA10NC02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC03', 'Function', 'NoControl', NULL, 'MA10NC03', '海运作业权限MA10NC03', 'Sea job right MA10NC03', '海運作業權限MA10NC03', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC04', 'Function', 'NoControl', NULL, 'MA10NC04', '海运作业权限MA10NC04', 'Sea job right MA10NC04', '海運作業權限MA10NC04', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC05', 'Function', 'NoControl', NULL, 'MA10NC05', '海运作业权限MA10NC05', 'Sea job right MA10NC05', '海運作業權限MA10NC05', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC06', 'Function', 'NoControl', NULL, 'MA10NC06', '海运作业权限MA10NC06', 'Sea job right MA10NC06', '海運作業權限MA10NC06', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC07', 'Function', 'NoControl', NULL, 'MA10NC07', '海运作业权限MA10NC07', 'Sea job right MA10NC07', '海運作業權限MA10NC07', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC08', 'Function', 'NoControl', NULL, 'MA10NC08', '海运作业权限MA10NC08', 'Sea job right MA10NC08', '海運作業權限MA10NC08', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC09', 'Function', 'NoControl', NULL, 'MA10NC09', '海运作业权限MA10NC09', 'Sea job right MA10NC09', '海運作業權限MA10NC09', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC10', 'Function', 'NoControl', NULL, 'MA10NC10', '海运作业权限MA10NC10', 'Sea job right MA10NC10', '海運作業權限MA10NC10', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC12', 'Function', 'NoControl', NULL, 'MA10NC12', '海运作业权限MA10NC12', 'Sea job right MA10NC12', '海運作業權限MA10NC12', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC13', 'Function', 'NoControl', NULL, 'MA10NC13', '海运作业权限MA10NC13', 'Sea job right MA10NC13', '海運作業權限MA10NC13', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC14', 'Function', 'NoControl', NULL, 'MA10NC14', '海运作业权限MA10NC14', 'Sea job right MA10NC14', '海運作業權限MA10NC14', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC15', 'Function', 'NoControl', NULL, 'MA10NC15', '海运作业权限MA10NC15', 'Sea job right MA10NC15', '海運作業權限MA10NC15', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC16', 'Function', 'NoControl', NULL, 'MA10NC16', '海运作业权限MA10NC16', 'Sea job right MA10NC16', '海運作業權限MA10NC16', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10NC20', 'Function', 'NoControl', NULL, 'MA10NC20', '海运作业权限MA10NC20', 'Sea job right MA10NC20', '海運作業權限MA10NC20', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA16IC14', 'Function', 'NoControl', NULL, 'MA16IC14', '海运作业权限MA16IC14', 'Sea job right MA16IC14', '海運作業權限MA16IC14', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA16IC15', 'Function', 'NoControl', NULL, 'MA16IC15', '海运作业权限MA16IC15', 'Sea job right MA16IC15', '海運作業權限MA16IC15', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA16IC16', 'Function', 'NoControl', NULL, 'MA16IC16', '海运作业权限MA16IC16', 'Sea job right MA16IC16', '海運作業權限MA16IC16', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MAA6IC01', 'Function', 'NoControl', NULL, 'MAA6IC01', '海运作业权限MAA6IC01', 'Sea job right MAA6IC01', '海運作業權限MAA6IC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MAA6IC02', 'Function', 'NoControl', NULL, 'MAA6IC02', '海运作业权限MAA6IC02', 'Sea job right MAA6IC02', '海運作業權限MAA6IC02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB60NC01', 'Function', 'NoControl', NULL, 'MB60NC01', '海运作业权限MB60NC01', 'Sea job right MB60NC01', '海運作業權限MB60NC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB60NC02', 'Function', 'NoControl', NULL, 'MB60NC02', '海运作业权限MB60NC02', 'Sea job right MB60NC02', '海運作業權限MB60NC02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB60NC04', 'Function', 'NoControl', NULL, 'MB60NC04', '海运作业权限MB60NC04', 'Sea job right MB60NC04', '海運作業權限MB60NC04', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB60NC05', 'Function', 'NoControl', NULL, 'MB60NC05', '海运作业权限MB60NC05', 'Sea job right MB60NC05', '海運作業權限MB60NC05', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB60NC06', 'Function', 'NoControl', NULL, 'MB60NC06', '海运作业权限MB60NC06', 'Sea job right MB60NC06', '海運作業權限MB60NC06', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB60NC07', 'Function', 'NoControl', NULL, 'MB60NC07', '海运作业权限MB60NC07', 'Sea job right MB60NC07', '海運作業權限MB60NC07', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB60NC08', 'Function', 'NoControl', NULL, 'MB60NC08', '海运作业权限MB60NC08', 'Sea job right MB60NC08', '海運作業權限MB60NC08', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB60NC09', 'Function', 'NoControl', NULL, 'MB60NC09', '海运作业权限MB60NC09', 'Sea job right MB60NC09', '海運作業權限MB60NC09', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB60NC10', 'Function', 'NoControl', NULL, 'MB60NC10', '海运作业权限MB60NC10', 'Sea job right MB60NC10', '海運作業權限MB60NC10', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB60NC11', 'Function', 'NoControl', NULL, 'MB60NC11', '海运作业权限MB60NC11', 'Sea job right MB60NC11', '海運作業權限MB60NC11', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB60NC12', 'Function', 'NoControl', NULL, 'MB60NC12', '海运作业权限MB60NC12', 'Sea job right MB60NC12', '海運作業權限MB60NC12', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MH10SS03', 'Function', 'NoControl', NULL, 'MH10SS03', '海运作业权限MH10SS03', 'Sea job right MH10SS03', '海運作業權限MH10SS03', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MH21', 'Function', 'NoControl', NULL, 'MH21', '海运作业权限MH21', 'Sea job right MH21', '海運作業權限MH21', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MH27', 'Function', 'NoControl', NULL, 'MH27', '海运作业权限MH27', 'Sea job right MH27', '海運作業權限MH27', 1, NULL);
+-- The buttons the screens enable by right (UIControl, Attribute1 = 1).
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobMng_UBSave', 'UIControl', 'frmJobMng', NULL, 'UBSave', '保存', 'UBSave', '保存', 1, 1, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobMngApplyMng10_UBSave', 'UIControl', 'frmJobMngApplyMng10', NULL, 'UBSave', '保存', 'UBSave', '保存', 1, 2, '1');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400001', 'R00001', 'Menu_CargoSea');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400002', 'R00001', 'Menu_CargoSea_AdvanceSearch');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400003', 'R00001', 'Menu_CargoSea_ApplyGaiDanList');
@@ -66,21 +176,75 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400004', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400005', 'R00001', 'Menu_CargoSea_BLEDIList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400006', 'R00001', 'Menu_CargoSea_BatchCreateAccount');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400007', 'R00001', 'Menu_CargoSea_BatchFinishJob');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400008', 'R00001', 'Menu_CargoSea_ChangeRate');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400009', 'R00001', 'Menu_CargoSea_CloneContainer');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400010', 'R00001', 'Menu_CargoSea_CoagentQuery');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400011', 'R00001', 'Menu_CargoSea_FileBLGoodsYC');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400012', 'R00001', 'Menu_CargoSea_FileCustomJobWeiTuo');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400013', 'R00001', 'Menu_CargoSea_FilePickBL1');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400014', 'R00001', 'Menu_CargoSea_FinishJobs');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400015', 'R00001', 'Menu_CargoSea_JobBinDanMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400016', 'R00001', 'Menu_CargoSea_JobEntrySave');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400017', 'R00001', 'Menu_CargoSea_JobMngApplyMng0');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400018', 'R00001', 'Menu_CargoSea_JobMngExpress');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400019', 'R00001', 'Menu_CargoSea_JobPODSelect');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400020', 'R00001', 'Menu_CargoSea_MinGrossProfit');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400021', 'R00001', 'Menu_CargoSea_OrderContractSelect');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400022', 'R00001', 'Menu_CargoSea_PartContainer');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400023', 'R00001', 'Menu_CargoSea_StatInventoryDetail');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400024', 'R00001', 'Menu_CargoSea_UpdateSettleFlagDate');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400025', 'R00001', 'Menu_CargoSea_WebUserList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400008', 'R00001', 'Menu_CargoSea_Branch');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400009', 'R00001', 'Menu_CargoSea_ChangeRate');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400010', 'R00001', 'Menu_CargoSea_CloneContainer');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400011', 'R00001', 'Menu_CargoSea_CoagentQuery');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400012', 'R00001', 'Menu_CargoSea_CreditApplyList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400013', 'R00001', 'Menu_CargoSea_DocTrackMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400014', 'R00001', 'Menu_CargoSea_FileBL1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400015', 'R00001', 'Menu_CargoSea_FileBLGoodsYC');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400016', 'R00001', 'Menu_CargoSea_FileCustomJobWeiTuo');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400017', 'R00001', 'Menu_CargoSea_FilePickBL1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400018', 'R00001', 'Menu_CargoSea_FilePickSeaBL');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400019', 'R00001', 'Menu_CargoSea_FinishJobs');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400020', 'R00001', 'Menu_CargoSea_JobBinDanMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400021', 'R00001', 'Menu_CargoSea_JobCastList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400022', 'R00001', 'Menu_CargoSea_JobEntrySave');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400023', 'R00001', 'Menu_CargoSea_JobMngApplyMng0');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400024', 'R00001', 'Menu_CargoSea_JobMngApplyMng10');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400025', 'R00001', 'Menu_CargoSea_JobMngExpress');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400026', 'R00001', 'Menu_CargoSea_JobPODSelect');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400027', 'R00001', 'Menu_CargoSea_MinGrossProfit');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400028', 'R00001', 'Menu_CargoSea_OrderBalanceList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400029', 'R00001', 'Menu_CargoSea_OrderContractSelect');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400030', 'R00001', 'Menu_CargoSea_PartContainer');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400031', 'R00001', 'Menu_CargoSea_StatInventoryDetail');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400032', 'R00001', 'Menu_CargoSea_UpdateSettleFlagDate');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400033', 'R00001', 'Menu_CargoSea_VGMList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400034', 'R00001', 'Menu_CargoSea_WebUserList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400035', 'R00001', 'Menu_CargoSea_JobMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400036', 'R00001', 'MA10IC09');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400037', 'R00001', 'MA10IC16');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400038', 'R00001', 'MA10IC17');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400039', 'R00001', 'MA10IC18');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400040', 'R00001', 'MA10IC19');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400041', 'R00001', 'MA10IC20');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400042', 'R00001', 'MA10IC21');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400043', 'R00001', 'MA10IC22');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400044', 'R00001', 'MA10NC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400045', 'R00001', 'MA10NC03');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400046', 'R00001', 'MA10NC04');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400047', 'R00001', 'MA10NC05');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400048', 'R00001', 'MA10NC06');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400049', 'R00001', 'MA10NC07');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400050', 'R00001', 'MA10NC08');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400051', 'R00001', 'MA10NC09');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400052', 'R00001', 'MA10NC10');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400053', 'R00001', 'MA10NC12');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400054', 'R00001', 'MA10NC13');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400055', 'R00001', 'MA10NC14');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400056', 'R00001', 'MA10NC15');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400057', 'R00001', 'MA10NC16');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400058', 'R00001', 'MA10NC20');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400059', 'R00001', 'MA16IC14');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400060', 'R00001', 'MA16IC15');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400061', 'R00001', 'MA16IC16');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400062', 'R00001', 'MAA6IC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400063', 'R00001', 'MAA6IC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400064', 'R00001', 'MB60NC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400065', 'R00001', 'MB60NC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400066', 'R00001', 'MB60NC04');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400067', 'R00001', 'MB60NC05');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400068', 'R00001', 'MB60NC06');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400069', 'R00001', 'MB60NC07');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400070', 'R00001', 'MB60NC08');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400071', 'R00001', 'MB60NC09');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400072', 'R00001', 'MB60NC10');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400073', 'R00001', 'MB60NC11');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400074', 'R00001', 'MB60NC12');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400075', 'R00001', 'MH10SS03');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400076', 'R00001', 'MH21');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400077', 'R00001', 'MH27');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400078', 'R00001', 'UIControl_frmJobMng_UBSave');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400079', 'R00001', 'UIControl_frmJobMngApplyMng10_UBSave');

@@ -137,3 +137,181 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800043', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800044', 'R00001', 'Menu_CargoFinance_TuoShouTiaoZhangList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800045', 'R00001', 'Menu_CargoFinance_VoucherSQL');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800046', 'R00001', 'Menu_CargoFinance_otherNo');
+
+-- The code tables the finance screens bind (Helper.BindUCCode) that schema.sql lacks, and the values the code sets.
+CREATE TABLE [AccountGroupStatus] (
+	[AccountGroupStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[AccountGroupStatusDefCN] NVARCHAR COLLATE NOCASE,
+	[AccountGroupStatusDefEN] NVARCHAR COLLATE NOCASE,
+	[AccountGroupStatusDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+CREATE TABLE [PrePayoutStatus] (
+	[PrePayoutStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[PrePayoutStatusDefCN] NVARCHAR COLLATE NOCASE,
+	[PrePayoutStatusDefEN] NVARCHAR COLLATE NOCASE,
+	[PrePayoutStatusDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+CREATE TABLE [TaxInvoiceStatus] (
+	[TaxInvoiceStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[TaxInvoiceStatusDefCN] NVARCHAR COLLATE NOCASE,
+	[TaxInvoiceStatusDefEN] NVARCHAR COLLATE NOCASE,
+	[TaxInvoiceStatusDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+CREATE TABLE [BalanceDuiCongType] (
+	[BalanceDuiCongTypeID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[BalanceDuiCongTypeDefCN] NVARCHAR COLLATE NOCASE,
+	[BalanceDuiCongTypeDefEN] NVARCHAR COLLATE NOCASE,
+	[BalanceDuiCongTypeDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+CREATE TABLE [BankCarType] (
+	[BankCarTypeID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[BankCarTypeDefCN] NVARCHAR COLLATE NOCASE,
+	[BankCarTypeDefEN] NVARCHAR COLLATE NOCASE,
+	[BankCarTypeDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+CREATE TABLE [FaxInvoiceStatus] (
+	[FaxInvoiceStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[FaxInvoiceStatusDefCN] NVARCHAR COLLATE NOCASE,
+	[FaxInvoiceStatusDefEN] NVARCHAR COLLATE NOCASE,
+	[FaxInvoiceStatusDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+CREATE TABLE [PayObjectType] (
+	[PayObjectTypeID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[PayObjectTypeDefCN] NVARCHAR COLLATE NOCASE,
+	[PayObjectTypeDefEN] NVARCHAR COLLATE NOCASE,
+	[PayObjectTypeDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+CREATE TABLE [TaxType] (
+	[TaxTypeID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[TaxTypeDefCN] NVARCHAR COLLATE NOCASE,
+	[TaxTypeDefEN] NVARCHAR COLLATE NOCASE,
+	[TaxTypeDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+INSERT INTO [AccountGroupStatus] (AccountGroupStatusID, AccountGroupStatusDefCN, AccountGroupStatusDefEN, AccountGroupStatusDefBIG) VALUES ('Normal', '未审核', 'Unaudited', '未审核');
+INSERT INTO [AccountGroupStatus] (AccountGroupStatusID, AccountGroupStatusDefCN, AccountGroupStatusDefEN, AccountGroupStatusDefBIG) VALUES ('DepAudit', '部门已审核', 'Department Audited', '部门已审核');
+INSERT INTO [AccountGroupStatus] (AccountGroupStatusID, AccountGroupStatusDefCN, AccountGroupStatusDefEN, AccountGroupStatusDefBIG) VALUES ('Finish', '财务已审核', 'Finance Audited', '财务已审核');
+INSERT INTO [AccountGroupStatus] (AccountGroupStatusID, AccountGroupStatusDefCN, AccountGroupStatusDefEN, AccountGroupStatusDefBIG) VALUES ('Disabled', '作废', 'Disabled', '作废');
+INSERT INTO [PrePayoutStatus] (PrePayoutStatusID, PrePayoutStatusDefCN, PrePayoutStatusDefEN, PrePayoutStatusDefBIG) VALUES ('未审核', '未审核', 'Unaudited', '未审核');
+INSERT INTO [PrePayoutStatus] (PrePayoutStatusID, PrePayoutStatusDefCN, PrePayoutStatusDefEN, PrePayoutStatusDefBIG) VALUES ('已审核', '已审核', 'Audited', '已审核');
+INSERT INTO [PrePayoutStatus] (PrePayoutStatusID, PrePayoutStatusDefCN, PrePayoutStatusDefEN, PrePayoutStatusDefBIG) VALUES ('已付款', '已付款', 'Paid', '已付款');
+INSERT INTO [TaxInvoiceStatus] (TaxInvoiceStatusID, TaxInvoiceStatusDefCN, TaxInvoiceStatusDefEN, TaxInvoiceStatusDefBIG) VALUES ('New', '新开', 'New', '新开');
+INSERT INTO [TaxInvoiceStatus] (TaxInvoiceStatusID, TaxInvoiceStatusDefCN, TaxInvoiceStatusDefEN, TaxInvoiceStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常');
+INSERT INTO [CaseStatus] (CaseStatusID, CaseStatusDefCN, CaseStatusDefEN, CaseStatusDefBIG) VALUES ('未确认', '未确认', 'Unconfirmed', '未确认');
+INSERT INTO [CaseStatus] (CaseStatusID, CaseStatusDefCN, CaseStatusDefEN, CaseStatusDefBIG) VALUES ('已确认', '已确认', 'Confirmed', '已确认');
+INSERT INTO [InvoiceType] (InvoiceTypeID, InvoiceTypeDefCN, InvoiceTypeDefEN, InvoiceTypeDefBIG) VALUES ('Normal', '普通', 'Normal', '普通');
+INSERT INTO [InvoiceType] (InvoiceTypeID, InvoiceTypeDefCN, InvoiceTypeDefEN, InvoiceTypeDefBIG) VALUES ('DoFor', '代开', 'Issued for Others', '代开');
+-- The lists of the statement screen (frmAccountGroupApplyMng: business type, scene, tax rates offered where Memo='8').
+INSERT INTO [AccountBusiness] (AccountBusinessID, AccountBusinessDefCN, AccountBusinessDefEN, AccountBusinessDefBig) VALUES ('Sea', '海运', 'Sea Freight', '海運');
+INSERT INTO [AccountBusiness] (AccountBusinessID, AccountBusinessDefCN, AccountBusinessDefEN, AccountBusinessDefBig) VALUES ('Air', '空运', 'Air Freight', '空運');
+INSERT INTO [Accountscene] (AccountsceneID, AccountsceneDefCN, AccountsceneDefEN, AccountsceneDefBig) VALUES ('Export', '出口', 'Export', '出口');
+INSERT INTO [Accountscene] (AccountsceneID, AccountsceneDefCN, AccountsceneDefEN, AccountsceneDefBig) VALUES ('Import', '进口', 'Import', '進口');
+INSERT INTO [TaxExchangeRate] (TaxExchangeRateID, TaxExchangeRateDefCN, TaxExchangeRateDefEN, TaxExchangeRateDefBIG, Memo) VALUES ('0.06', '6%', '0.06', '6%', '8');
+INSERT INTO [TaxExchangeRate] (TaxExchangeRateID, TaxExchangeRateDefCN, TaxExchangeRateDefEN, TaxExchangeRateDefBIG, Memo) VALUES ('0.09', '9%', '0.09', '9%', '8');
+
+-- The query rights of the lists (Helper.GetSecuString: a condition the list adds, here all rows, "1=1").
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmAccountGroupApplyList', 'SecuString', 'frmAccountGroupApplyList', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmAccountMng', 'SecuString', 'frmAccountMng', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmApplyList', 'SecuString', 'frmApplyList', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmApplyTuoShouList', 'SecuString', 'frmApplyTuoShouList', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmBalanceOrderPayoutList', 'SecuString', 'frmBalanceOrderPayoutList', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmTuoShouTiaoZhangList', 'SecuString', 'frmTuoShouTiaoZhangList', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800101', 'R00001', 'SecuString_frmAccountGroupApplyList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800102', 'R00001', 'SecuString_frmAccountMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800103', 'R00001', 'SecuString_frmApplyList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800104', 'R00001', 'SecuString_frmApplyTuoShouList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800105', 'R00001', 'SecuString_frmBalanceOrderPayoutList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800106', 'R00001', 'SecuString_frmTuoShouTiaoZhangList');
+
+-- The function rights the job finance screens check (Helper.IsAuthorizedByID), given to the seeded role.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA26IC01', 'Function', 'NoControl', NULL, 'MA26IC01', '财务权限MA26IC01', 'Finance right MA26IC01', '財務權限MA26IC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA26IC06', 'Function', 'NoControl', NULL, 'MA26IC06', '财务权限MA26IC06', 'Finance right MA26IC06', '財務權限MA26IC06', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB12IC01', 'Function', 'NoControl', NULL, 'MB12IC01', '财务权限MB12IC01', 'Finance right MB12IC01', '財務權限MB12IC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB20IC01', 'Function', 'NoControl', NULL, 'MB20IC01', '财务权限MB20IC01', 'Finance right MB20IC01', '財務權限MB20IC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB20NC02', 'Function', 'NoControl', NULL, 'MB20NC02', '财务权限MB20NC02', 'Finance right MB20NC02', '財務權限MB20NC02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB27IC01', 'Function', 'NoControl', NULL, 'MB27IC01', '财务权限MB27IC01', 'Finance right MB27IC01', '財務權限MB27IC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB27IC02', 'Function', 'NoControl', NULL, 'MB27IC02', '财务权限MB27IC02', 'Finance right MB27IC02', '財務權限MB27IC02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB27IC03', 'Function', 'NoControl', NULL, 'MB27IC03', '财务权限MB27IC03', 'Finance right MB27IC03', '財務權限MB27IC03', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB40NC01', 'Function', 'NoControl', NULL, 'MB40NC01', '财务权限MB40NC01', 'Finance right MB40NC01', '財務權限MB40NC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB40NC02', 'Function', 'NoControl', NULL, 'MB40NC02', '财务权限MB40NC02', 'Finance right MB40NC02', '財務權限MB40NC02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB60NC03', 'Function', 'NoControl', NULL, 'MB60NC03', '财务权限MB60NC03', 'Finance right MB60NC03', '財務權限MB60NC03', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB91NC01', 'Function', 'NoControl', NULL, 'MB91NC01', '财务权限MB91NC01', 'Finance right MB91NC01', '財務權限MB91NC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB91NC03', 'Function', 'NoControl', NULL, 'MB91NC03', '财务权限MB91NC03', 'Finance right MB91NC03', '財務權限MB91NC03', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB98C01', 'Function', 'NoControl', NULL, 'MB98C01', '财务权限MB98C01', 'Finance right MB98C01', '財務權限MB98C01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB98C02', 'Function', 'NoControl', NULL, 'MB98C02', '财务权限MB98C02', 'Finance right MB98C02', '財務權限MB98C02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB98C03', 'Function', 'NoControl', NULL, 'MB98C03', '财务权限MB98C03', 'Finance right MB98C03', '財務權限MB98C03', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB98C04', 'Function', 'NoControl', NULL, 'MB98C04', '财务权限MB98C04', 'Finance right MB98C04', '財務權限MB98C04', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC20NC01', 'Function', 'NoControl', NULL, 'MC20NC01', '财务权限MC20NC01', 'Finance right MC20NC01', '財務權限MC20NC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC20NC02', 'Function', 'NoControl', NULL, 'MC20NC02', '财务权限MC20NC02', 'Finance right MC20NC02', '財務權限MC20NC02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC20SS01', 'Function', 'NoControl', NULL, 'MC20SS01', '财务权限MC20SS01', 'Finance right MC20SS01', '財務權限MC20SS01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC30SS01', 'Function', 'NoControl', NULL, 'MC30SS01', '财务权限MC30SS01', 'Finance right MC30SS01', '財務權限MC30SS01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MJ96IC01', 'Function', 'NoControl', NULL, 'MJ96IC01', '财务权限MJ96IC01', 'Finance right MJ96IC01', '財務權限MJ96IC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MJ96IC02', 'Function', 'NoControl', NULL, 'MJ96IC02', '财务权限MJ96IC02', 'Finance right MJ96IC02', '財務權限MJ96IC02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MJ96IC03', 'Function', 'NoControl', NULL, 'MJ96IC03', '财务权限MJ96IC03', 'Finance right MJ96IC03', '財務權限MJ96IC03', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MJ97IC01', 'Function', 'NoControl', NULL, 'MJ97IC01', '财务权限MJ97IC01', 'Finance right MJ97IC01', '財務權限MJ97IC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('ZA00NC02', 'Function', 'NoControl', NULL, 'ZA00NC02', '财务权限ZA00NC02', 'Finance right ZA00NC02', '財務權限ZA00NC02', 1, NULL);
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800301', 'R00001', 'MA26IC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800302', 'R00001', 'MA26IC06');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800303', 'R00001', 'MB12IC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800304', 'R00001', 'MB20IC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800305', 'R00001', 'MB20NC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800306', 'R00001', 'MB27IC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800307', 'R00001', 'MB27IC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800308', 'R00001', 'MB27IC03');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800309', 'R00001', 'MB40NC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800310', 'R00001', 'MB40NC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800311', 'R00001', 'MB60NC03');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800312', 'R00001', 'MB91NC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800313', 'R00001', 'MB91NC03');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800314', 'R00001', 'MB98C01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800315', 'R00001', 'MB98C02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800316', 'R00001', 'MB98C03');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800317', 'R00001', 'MB98C04');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800318', 'R00001', 'MC20NC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800319', 'R00001', 'MC20NC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800320', 'R00001', 'MC20SS01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800321', 'R00001', 'MC30SS01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800322', 'R00001', 'MJ96IC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800323', 'R00001', 'MJ96IC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800324', 'R00001', 'MJ96IC03');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800325', 'R00001', 'MJ97IC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800326', 'R00001', 'ZA00NC02');

@@ -41,6 +41,9 @@ INSERT INTO [BalanceDirection] (BalanceDirectionID, BalanceDirectionDefCN, Balan
 INSERT INTO [AccountStatus] (AccountStatusID, AccountStatusDefCN, AccountStatusDefEN, AccountStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常');
 INSERT INTO [AccountStatus] (AccountStatusID, AccountStatusDefCN, AccountStatusDefEN, AccountStatusDefBIG) VALUES ('Disabled', '作废', 'Disabled', '作廢');
 INSERT INTO [AccountStatus] (AccountStatusID, AccountStatusDefCN, AccountStatusDefEN, AccountStatusDefBIG) VALUES ('Settle', '已结算', 'Settled', '已結算');
+-- the application results the apply lists name (024 frmApplyList: 新申请 can be voided, 作废 cannot be opened)
+INSERT INTO [ApplyResult] (ApplyResultID, ApplyResultDefCN, ApplyResultDefEN, ApplyResultDefBIG) VALUES ('New', '新申请', 'New', '新申請');
+INSERT INTO [ApplyResult] (ApplyResultID, ApplyResultDefCN, ApplyResultDefEN, ApplyResultDefBIG) VALUES ('Disabled', '作废', 'Disabled', '作廢');
 INSERT INTO [ExchangeDirection] (ExchangeDirectionID, ExchangeDirectionDefCN, ExchangeDirectionDefEN, ExchangeDirectionDefBIG) VALUES ('ED0001', '兑人民币', 'To RMB', '兌人民幣');
 INSERT INTO [ExchangeDirection] (ExchangeDirectionID, ExchangeDirectionDefCN, ExchangeDirectionDefEN, ExchangeDirectionDefBIG) VALUES ('ED0002', '自人民币', 'From RMB', '自人民幣');
 

@@ -16,16 +16,17 @@ namespace RENRILIA.Tests
 {
 	/// <summary>
 	/// The application server (RENRILIA.AppServer) on free ports in front of a database stand-in of
-	/// its own; started once for the test class. The tests call it through the client's own
+	/// its own; started once for the test class, as its own process by the README's command (hosted in
+	/// the test process, Mono's ASP.NET host would take over the configuration the other tests set). The tests call it through the client's own
 	/// proxies with their address set: under the test host the client's service layers cannot be
 	/// pointed at a free port (their appSettings are unreadable in a secondary application domain
 	/// once the proxy's Settings have loaded, a Mono quirk the real WinUI.exe does not meet).
 	/// </summary>
 	public class AppServerFixture : IDisposable
 	{
-		public readonly string BaseUrl, CargoUrl, WcfCargoUrl, FinanceUrl, SpecialUrl;
+		public readonly string BaseUrl, CargoUrl, WcfCargoUrl, WcfOAUrl, FinanceUrl, SpecialUrl;
 		private readonly TdsServer db;
-		private readonly RENRILIA.AppServer.AppServer server;
+		private readonly System.Diagnostics.Process server;
 		private readonly string dbFile, root;
 
 		private static int FreePort()
@@ -35,6 +36,23 @@ namespace RENRILIA.Tests
 			int port = ((IPEndPoint)l.LocalEndpoint).Port;
 			l.Stop();
 			return port;
+		}
+
+		private static void WaitForPort(int port)
+		{
+			for (DateTime end = DateTime.Now.AddSeconds(60); ; System.Threading.Thread.Sleep(200))
+			{
+				try
+				{
+					using (TcpClient c = new TcpClient("127.0.0.1", port))
+						return;
+				}
+				catch (SocketException)
+				{
+					if (DateTime.Now > end)
+						throw;
+				}
+			}
 		}
 
 		/// <summary>RENRILIA.AppServer.exe and the assemblies of the test folder it needs.</summary>
@@ -69,16 +87,21 @@ namespace RENRILIA.Tests
 			File.WriteAllText(Path.Combine(root, "Web.config"), File.ReadAllText(Path.Combine(source, "Web.config"))
 				.Replace("127.0.0.1,1433", "127.0.0.1," + db.Port).Replace("run/upload", Path.Combine(root, "upload")));
 			int port = FreePort(), wcfPort = FreePort();
-			server = RENRILIA.AppServer.AppServer.Start(root, port, wcfPort);
+			server = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono",
+				"\"" + Path.Combine(root, "bin", "RENRILIA.AppServer.exe") + "\" --port " + port + " --wcfport " + wcfPort + " --root \"" + root + "\"") { UseShellExecute = false });
+			WaitForPort(port);
+			WaitForPort(wcfPort);
 			BaseUrl = "http://127.0.0.1:" + port + "/RENRILIABase_WebService/Service.asmx";
 			CargoUrl = "http://127.0.0.1:" + port + "/RENRILIACargo_WebService/Service.asmx";
 			WcfCargoUrl = "http://127.0.0.1:" + wcfPort + "/RENRILIACargo/Service";
+			WcfOAUrl = "http://127.0.0.1:" + wcfPort + "/RENRILIAOA/Service";
 			FinanceUrl = "http://127.0.0.1:" + port + "/RENRILIAFinance_WebService/Service.asmx";
 			SpecialUrl = "http://127.0.0.1:" + port + "/RENRILIASpecial_WebService/Service.asmx";
 		}
 
 		public void Dispose()
 		{
+			try { server.Kill(); server.WaitForExit(10000); } catch (InvalidOperationException) { }
 			server.Dispose();
 			db.Dispose();
 			try { File.Delete(dbFile); Directory.Delete(root, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
@@ -275,6 +298,37 @@ namespace RENRILIA.Tests
 
 			FaultException fault = Assert.Throws<FaultException>(() => new ServiceClient(binding, new EndpointAddress(fixture.WcfCargoUrl)).GetMoneyTypeByCondition(" WHERE 1=1", "no session"));
 			Assert.Equal("Security", fault.Code.Name);
+		}
+
+		[Fact]
+		public void CargoWCFServiceRepliesATypedDataSetOfADataSetOperation()
+		{
+			BasicHttpBinding binding = new BasicHttpBinding();
+			binding.MaxReceivedMessageSize = int.MaxValue;
+			// the facade gives a StatFundData; the operation is declared DataSet (018 frmStatFund)
+			DataSet stat = new ServiceClient(binding, new EndpointAddress(fixture.WcfCargoUrl)).GetStatFund(" WHERE 1=1", Logon());
+			Assert.NotNull(stat.Tables["StatFund"]);
+		}
+
+		[Fact]
+		public void OAWCFServiceSavesADayWithItsTargets()
+		{
+			BasicHttpBinding binding = new BasicHttpBinding();
+			binding.MaxReceivedMessageSize = int.MaxValue;
+			RENRILIA.OA.Base.WCFService.ServiceClient client = new RENRILIA.OA.Base.WCFService.ServiceClient(binding, new EndpointAddress(fixture.WcfOAUrl));
+			RENRILIA.OA.Common.Data.OAStatDailyData daily = new RENRILIA.OA.Common.Data.OAStatDailyData();
+			DataRow day = daily.Tables["OAStatDaily"].NewRow();
+			day["StaffID"] = "admin";
+			daily.Tables["OAStatDaily"].Rows.Add(day);
+			RENRILIA.OA.Common.Data.OAStatDailyTargetData target = new RENRILIA.OA.Common.Data.OAStatDailyTargetData();
+			DataRow goal = target.Tables["OAStatDailyTarget"].NewRow();
+			goal["TargetValue"] = 5m;
+			target.Tables["OAStatDailyTarget"].Rows.Add(goal);
+			string session = Logon();
+			Assert.True(client.SaveOAStatDaily(ref daily, ref target, session));
+
+			string id = (string)daily.Tables["OAStatDaily"].Rows[0]["OAStatDailyID"];
+			Assert.Equal(5m, client.GetOAStatDailyTargetByCondition(" WHERE OAStatDailyID='" + id + "'", session).Tables["OAStatDailyTarget"].Rows[0]["TargetValue"]);
 		}
 	}
 }

@@ -30,6 +30,11 @@ namespace RENRILIA.Tests
             Server = new TdsServer(dbFile, Path.Combine(dbDir, "procedures"), 0);
             Server.Start();
             string cs = "Data Source=127.0.0.1," + Server.Port + ";Initial Catalog=RENRILIACargo;User ID=sa;Password=sa";
+            // Mono's System.Web takes over the configuration of the domain when a SOAP proxy first reads
+            // it (the other test classes use the client's proxies), dropping settings added in memory
+            // before: let it take over first
+            Type.GetType("System.Web.Configuration.WebConfigurationManager, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", true)
+                .GetMethod("GetSection", new[] { typeof(string) }).Invoke(null, new object[] { "system.web/webServices" });
             foreach (string name in new[] { "ConnectionStringCargo", "ConnectionStringBase" })
             {
                 ConnectionStringSettings s = ConfigurationManager.ConnectionStrings[name];
@@ -174,6 +179,20 @@ namespace RENRILIA.Tests
             DataSet bills = new RENRILIA.Base.BusinessRules.DBSync().GetDataSetBySPCondition("WHERE JobID='J900005'", "RENRILIACargo..GetFJobMngAccount");
             Assert.Equal("A900005", bills.Tables[0].Rows[0]["AccountID"]);
             Assert.Equal(1234.56m, bills.Tables[0].Rows[0]["AccountAmount"]);
+        }
+
+        [Fact]
+        public void AuditedAccountGroupIsListedAsAudited()
+        {
+            // 028 frmAccountGroupAudit sets Audit on the group; its lists filter on g.Audit
+            AccountGroupData group = new AccountGroupData();
+            DataRow row = group.Tables["AccountGroup"].NewRow();
+            row["AccountGroupID"] = "AG900001";
+            row["Audit"] = true;
+            group.Tables["AccountGroup"].Rows.Add(row);
+            Assert.True(new AccountGroups().UpdateAccountGroup(group));
+            DataSet list = new RENRILIA.Base.BusinessRules.DBSync().GetDataSetBySPCondition("WHERE (isnull(g.Audit,0)=1) AND g.AccountGroupID='AG900001'", "RENRILIACargo..frmAccountGroupAuditList");
+            Assert.Single(list.Tables[0].Rows);
         }
 
         [Fact]

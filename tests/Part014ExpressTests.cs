@@ -144,5 +144,84 @@ namespace RENRILIA.Tests
 			Assert.Equal(new[] { "DOCUMENTS", "SAMPLES" }, detail.Tables["JobGoods"].Rows.Cast<DataRow>().Select(r => (string)r["GoodsName"]).OrderBy(s => s).ToArray());
 			Assert.Equal("ES0001", service.GetJobByJobID(jobID, session).Tables["Job"].Rows[0]["ExpressStatusID"]);
 		}
+
+		/// <summary>frmJobExpresMng (mode N then M): the screen's own HelperCargoExpres.SetDataSetValue files the
+		/// express fields into the Job row as an express job; saved and read back (GetJobInfoByJobID),
+		/// SetControlsValue shows them again on a new screen.</summary>
+		[Fact]
+		public void ExpressJobScreenSavesAndReopensItsExpressFields()
+		{
+			string session = Logon();
+			RENRILIA.Base.WinMain.frmMain.operatorID = "admin";
+			RENRILIA.Base.WinMain.frmMain.pulseTime = RENRILIA.Base.WinMain.frmMain.pulseLocalTime = DateTime.Now;
+			RENRILIA.Cargo.WinCargoExpress.frmJobExpresMng form = new RENRILIA.Cargo.WinCargoExpress.frmJobExpresMng();
+			form.dsJob = new JobData();
+			form.dsJob.Tables["Job"].Rows.Add(form.dsJob.Tables["Job"].NewRow());
+			form.dsJobBalanceInfo = new JobBalanceInfoData();
+			form.UTEJobID.Text = "NEW";
+			form.UTEBagNumber.Text = "BAG014-S";
+			form.UTEReceiver.Text = "JANE DOE";
+			form.UTECountryDestinnation.Text = "DE";
+			form.UTEMasterBLNo.Text = "CU014-S";
+			RENRILIA.Cargo.WinCargoExpress.HelperCargoExpres.SetDataSetValue(form);
+			DataRow row = form.dsJob.Tables["Job"].Rows[0];
+			Assert.Equal("Express", row["JobCatalogID"]);
+			Assert.Equal("Express", row["TransitTypeID"]);
+			row["BranchID"] = "B014";
+
+			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
+			JobData job = (JobData)form.dsJob;
+			JobGoodsData goods = new JobGoodsData();
+			FileItemData fileItems = new FileItemData();
+			ContainerInfoData containers = new ContainerInfoData();
+			JobBalanceInfoData fees = new JobBalanceInfoData();
+			JobLogData log = new JobLogData();
+			JobCoPrincipalData coPrincipals = new JobCoPrincipalData();
+			JobNoticeData notices = new JobNoticeData();
+			Assert.True(service.SaveJob(ref job, ref goods, ref fileItems, ref containers, ref fees, ref log, ref coPrincipals, ref notices, session));
+			string jobID = (string)job.Tables["Job"].Rows[0]["JobID"];
+			Assert.StartsWith("EB0142", jobID);
+
+			RENRILIA.Cargo.WinCargoExpress.frmJobExpresMng reopened = new RENRILIA.Cargo.WinCargoExpress.frmJobExpresMng();
+			reopened.dsJob = new JobData();
+			RENRILIA.Cargo.WebService.Service asmx = new RENRILIA.Cargo.WebService.Service();
+			asmx.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session };
+			reopened.dsJob.Tables[0].Merge(asmx.GetJobInfoByJobID(jobID).Tables["Job"]);
+			RENRILIA.Cargo.WinCargoExpress.HelperCargoExpres.SetControlsValue(reopened);
+			Assert.Equal(jobID, reopened.UTEJobID.Text);
+			Assert.Equal("BAG014-S", reopened.UTEBagNumber.Text);
+			Assert.Equal("JANE DOE", reopened.UTEReceiver.Text);
+			Assert.Equal("DE", reopened.UTECountryDestinnation.Text);
+			Assert.Equal("CU014-S", reopened.UTEMasterBLNo.Text);
+		}
+
+		/// <summary>frmJobExpresBallMng (mode N): HelperCargoExpresBall.SetDataSetValue files the ball as an
+		/// ExpresBall job, which the server numbers by the ball rule (JobExBID) and not as an express job.</summary>
+		[Fact]
+		public void ExpressBallJobIsNumberedByTheBallRule()
+		{
+			string session = Logon();
+			RENRILIA.Base.WinMain.frmMain.operatorID = "admin";
+			RENRILIA.Base.WinMain.frmMain.pulseTime = RENRILIA.Base.WinMain.frmMain.pulseLocalTime = DateTime.Now;
+			RENRILIA.Cargo.WinCargoExpress.frmJobExpresBallMng form = new RENRILIA.Cargo.WinCargoExpress.frmJobExpresBallMng();
+			form.dsJob = new JobData();
+			form.dsJob.Tables["Job"].Rows.Add(form.dsJob.Tables["Job"].NewRow());
+			form.dsJobBalanceInfo = new JobBalanceInfoData();
+			form.UTEJobID.Text = "NEW";
+			form.UTEReferenceNo.Text = "BALL014";
+			RENRILIA.Cargo.WinCargoExpress.HelperCargoExpresBall.SetDataSetValue(form);
+			JobData job = form.dsJob;
+			job.Tables["Job"].Rows[0]["BranchID"] = "B014";
+			JobGoodsData goods = new JobGoodsData();
+			FileItemData fileItems = new FileItemData();
+			ContainerInfoData containers = new ContainerInfoData();
+			JobBalanceInfoData fees = new JobBalanceInfoData();
+			JobLogData log = new JobLogData();
+			JobCoPrincipalData coPrincipals = new JobCoPrincipalData();
+			JobNoticeData notices = new JobNoticeData();
+			Assert.True(new RENRILIA.Cargo.WCFService.Service().SaveJob(ref job, ref goods, ref fileItems, ref containers, ref fees, ref log, ref coPrincipals, ref notices, session));
+			Assert.StartsWith("EBB014", (string)job.Tables["Job"].Rows[0]["JobID"]);
+			Assert.Equal("BALL014", job.Tables["Job"].Rows[0]["ReferenceNo"]);
+		}
 	}
 }

@@ -105,5 +105,53 @@ namespace RENRILIA.Tests
 			DataTable again = baseService.GetDataSetBySPCondition(condition, "RENRILIACargo..GetJobBalance_BatchCreateAccount").Tables[0];
 			Assert.All(again.Rows.Cast<DataRow>(), r => Assert.False(string.IsNullOrEmpty(r["AccountID"] as string)));
 		}
+		/// <summary>frmJobMng reopened (mode M): the job and its accounts merge into the screen's typed sets.</summary>
+		[Fact]
+		public void SeaJobSavedWithItsBusinessReopensIntoTheScreensTypedSets()
+		{
+			string session = Logon();
+			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
+			string id = SeaJobWithFee(service, session, new DateTime(2026, 7, 1), "R024-REOPEN");
+			JobData job = new JobData();
+			job.Tables["Job"].Merge(service.GetJobInfoByJobID(id, session).Tables["Job"]);
+			job.Tables["Job"].Rows[0]["Business"] = "admin";
+			JobGoodsData goods = new JobGoodsData();
+			FileItemData fileItems = new FileItemData();
+			ContainerInfoData containers = new ContainerInfoData();
+			JobBalanceInfoData fees = new JobBalanceInfoData();
+			JobLogData log = new JobLogData();
+			JobCoPrincipalData coPrincipals = new JobCoPrincipalData();
+			JobNoticeData notices = new JobNoticeData();
+			Assert.True(service.SaveJob(ref job, ref goods, ref fileItems, ref containers, ref fees, ref log, ref coPrincipals, ref notices, session));
+
+			DataSet info = service.GetJobInfoByJobID(id, session);
+			JobData reopened = new JobData();
+			reopened.Tables[0].Merge(info.Tables["Job"]);
+			Assert.Equal("admin", reopened.Tables[0].Rows[0]["Business"]);
+			VAccountData accounts = new VAccountData();
+			accounts.Tables[0].Merge(info.Tables["VAccount"]);
+			Assert.Equal(typeof(DateTime), accounts.Tables[0].Columns["OnBoardDate"].DataType);
+		}
+
+		/// <summary>frmJobMng's "add the vessel" path: a new vessel saved as a code table gets its ID and keeps its English name.</summary>
+		[Fact]
+		public void NewVesselSavedAsCodeTableKeepsItsEnglishName()
+		{
+			string session = Logon();
+			RENRILIA.Base.WebService.Service baseService = new RENRILIA.Base.WebService.Service();
+			baseService.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session };
+			RENRILIA.Base.Common.Data.CodeTableData vessel = new RENRILIA.Base.Common.Data.CodeTableData();
+			DataRow row = vessel.Tables[0].NewRow();
+			vessel.Tables[0].Rows.Add(row);
+			row["DefBIG"] = row["DefCN"] = row["DefEN"] = "EVER 024";
+			DataSet data = vessel;
+			Assert.True(baseService.SaveCodeTableEx("RENRILIACargo..Vessel", ref data));
+			string newID = (string)data.Tables[0].Rows[0]["ID"];
+			Assert.False(string.IsNullOrEmpty(newID));
+
+			DataTable table = baseService.GetCodeTableByTableName("RENRILIACargo..Vessel").Tables[0];
+			DataRow saved = table.Select("ID='" + newID + "'").Single();
+			Assert.Equal("EVER 024", saved["DefEN"]);
+		}
 	}
 }

@@ -262,6 +262,22 @@ namespace RENRILIA.Base.Base
 			return success;
 		}
 
+		/// <summary>
+		/// 保存代码表 with the typed set; the IDs the server gives to new rows come back into it.
+		/// </summary>
+		public static bool SaveCodeTableEx(string tableName, ref CodeTableData codeTableData)
+		{
+			DataSet data = codeTableData;
+			bool success = SaveCodeTableEx(tableName, ref data);
+			if (success && data != codeTableData)
+			{
+				codeTableData.Clear();
+				codeTableData.Merge(data);
+				codeTableData.AcceptChanges();
+			}
+			return success;
+		}
+
 		private static T ToTyped<T>(DataSet data) where T : DataSet, new()
 		{
 			if (data == null || data is T)

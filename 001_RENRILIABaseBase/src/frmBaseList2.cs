@@ -103,6 +103,8 @@ namespace RENRILIA.Base.Base
 				Helper.InitUltraGrid(UGList, this.Text, Helper.GetResString("UGGROUPBYPROMPT"));
 				InitUGList();
 				Helper.DoUGLayoutLoad(UGList);
+				// a list that starts new jobs (spNewString "Yes") has its new button on
+				if (spNewString == "Yes") UBNew.Enabled = true;
 			}
 			catch (Exception ex)
 			{

@@ -55,16 +55,16 @@ namespace RENRILIA.Cargo.WinWuLiu
                     UDTEPickDateOne.Value = null;
 
                     //时间
-                    UDTEPickupGoodsStartTime.Text = DateTime.Now.ToString("HHmm");
-                    // Start and end times both default to the local time of day as HHmm; for
-                    // example, 14:05 gives "1405".
-                    UDTEPickupGoodsEndTime.Text = DateTime.Now.ToString("HHmm");
+                    UDTEPickupGoodsStartTime.Text = DateTime.Now.ToString("HH:mm");
+                    // Start and end times both default to the local time of day as HH:mm (the
+                    // pickers' format); for example, 14:05 gives "14:05".
+                    UDTEPickupGoodsEndTime.Text = DateTime.Now.ToString("HH:mm");
 
-                    UDTEdeliverGoodsTihuoStartTime.Text = DateTime.Now.ToString("HHmm");
-                    UDTEdeliverGoodsTihuoEndTime.Text = DateTime.Now.ToString("HHmm");
+                    UDTEdeliverGoodsTihuoStartTime.Text = DateTime.Now.ToString("HH:mm");
+                    UDTEdeliverGoodsTihuoEndTime.Text = DateTime.Now.ToString("HH:mm");
 
-                    UDTEdeliverGoodsSonghuoStartTime.Text = DateTime.Now.ToString("HHmm");
-                    UDTEdeliverGoodsSonghuoEndTime.Text = DateTime.Now.ToString("HHmm");
+                    UDTEdeliverGoodsSonghuoStartTime.Text = DateTime.Now.ToString("HH:mm");
+                    UDTEdeliverGoodsSonghuoEndTime.Text = DateTime.Now.ToString("HH:mm");
 
                     //新增时隐藏服务类型
                     UCServiceType.Visible = false;

@@ -277,7 +277,7 @@ namespace RENRILIA.Cargo.WinWuLiu
                 UGFeePayout.UpdateData();
                 UGGoods.UpdateData();//数据保存
 
-                frmTruckJobMngFeeInput ftjmfi = new frmTruckJobMngFeeInput();
+                dynamic ftjmfi = Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmTruckJobMngFeeInput");
                 ftjmfi.coagentID = UCCustomer.Value;
                 // This total is not rounded, unlike the value from GetChangGrossProfit.
                 ftjmfi.numbertotal = NumberTotal(dsTruckJobGoods);

@@ -9,7 +9,7 @@ using RENRILIA.Base.WinMain;
 
 namespace RENRILIA.Special.WinVelteTro
 {
-    public partial class HelperCargo
+    public partial class HelperCargo : RENRILIA.Cargo.WinCargo.HelperCargo
     {
         /// <summary>
         /// Copies the first row of the Job table, plus the first customs row and the first normal

@@ -12,12 +12,10 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 
 using RENRILIA.Base.Common;
-using RENRILIA.Base.Common.PermissionConstant;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.ComLib.UserControls;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Constants;
 using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.WinCargo;
 namespace RENRILIA.Special.WinVelteTro

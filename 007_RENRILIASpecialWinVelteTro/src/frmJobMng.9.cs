@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing.Design;
-using Infragistics.Shared.Serialization;
 using Infragistics.Shared;
 using System.IO;
 using RENRILIA.Base.WinMain;

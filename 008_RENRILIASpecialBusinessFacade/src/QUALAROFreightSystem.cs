@@ -71,6 +71,22 @@ namespace RENRILIA.Special.BusinessFacade
 		}
 														
 		/// <summary>
+		/// Deletes by ID; the rules layer's result is returned as is.
+		/// </summary>
+		public bool DeleteQUALAROFreight(string id)
+		{
+			try 
+			{
+				QUALAROFreight obj = new QUALAROFreight();
+				return obj.DeleteQUALAROFreight(id);
+			}
+			catch (Exception ex)
+			{
+				throw ex;
+			}
+		}
+
+		/// <summary>
 		/// ref returns the DataSet, as changed by the save, to a remote caller.
 		/// </summary>
 		public bool SaveQUALAROFreight(ref DataSet cksfreightData)

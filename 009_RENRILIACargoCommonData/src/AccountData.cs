@@ -126,6 +126,8 @@ namespace RENRILIA.Cargo.Common.Data
 			// references, not contents.
 			columns.Add("TimeStamp", typeof(byte[]));
 			columns.Add("Memo", typeof(string));
+			// 022 Account sets it on the accounts the sales may not see (the job screens filter on it)
+			columns.Add("IsSalesCanNotSee", typeof(bool));
             this.Tables.Add(table);
         }
     }

@@ -23,6 +23,9 @@ namespace RENRILIA.Cargo.Common.Data{
             public const string MEMO_FIELD = "Memo";
             public const string BALANCEPRINTCOUNT_FIELD = "BalancePrintCount";
             public const string BALANCEPRINTDATE_FIELD = "BalancePrintDate";
+            public const string AUDIT_FIELD = "Audit";
+            public const string AUDITER_FIELD = "Auditer";
+            public const string AUDITTIME_FIELD = "AuditTime";
 
 
             /// <summary>
@@ -54,6 +57,25 @@ namespace RENRILIA.Cargo.Common.Data{
             // increments it, so the count is kept together with BalancePrintDate by the caller.
             dtAccountGroup.Columns.Add(BALANCEPRINTCOUNT_FIELD, typeof(int));
             dtAccountGroup.Columns.Add(BALANCEPRINTDATE_FIELD, typeof(DateTime));
+            // 审核 (028 frmAccountGroupAudit sets Audit/Auditer/AuditTime; the lists filter on g.Audit)
+            dtAccountGroup.Columns.Add(AUDIT_FIELD, typeof(bool));
+            dtAccountGroup.Columns.Add(AUDITER_FIELD, typeof(System.String));
+            dtAccountGroup.Columns.Add(AUDITTIME_FIELD, typeof(DateTime));
+            // the statement's invoice, tax and bank (028 frmAccountGroupApplyMng.SetDataSetValue)
+            dtAccountGroup.Columns.Add("TaxInvoiceNo", typeof(System.String));
+            dtAccountGroup.Columns.Add("TaxAmount", typeof(decimal));
+            dtAccountGroup.Columns.Add("TaxExchangeRateID", typeof(System.String));
+            dtAccountGroup.Columns.Add("MoneyTypeID", typeof(System.String));
+            dtAccountGroup.Columns.Add("AccountAmount", typeof(decimal));
+            dtAccountGroup.Columns.Add("TaxLimit", typeof(decimal));
+            dtAccountGroup.Columns.Add("TaxNoLimit", typeof(decimal));
+            dtAccountGroup.Columns.Add("PayMode", typeof(System.String));
+            dtAccountGroup.Columns.Add("InvoiceDate", typeof(DateTime));
+            dtAccountGroup.Columns.Add("AccountBusinessID", typeof(System.String));
+            dtAccountGroup.Columns.Add("AccountsceneID", typeof(System.String));
+            dtAccountGroup.Columns.Add("BranchID", typeof(System.String));
+            dtAccountGroup.Columns.Add("CoagentID", typeof(System.String));
+            dtAccountGroup.Columns.Add("BankInfo", typeof(System.String));
 
 
             // The table has no primary key or constraints.

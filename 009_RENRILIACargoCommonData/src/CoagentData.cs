@@ -93,6 +93,18 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string COAGENTAUDITSTATUSID_FIELD = "CoagentAuditStatusID";
 		public const string UCEISCUIKUANVISIBLE_FIELD = "UCEIsCuiKuanVisible";
 		public const string UCEISDUIZHANGVISIBLE_FIELD = "UCEIsDuiZhangVisible";
+		// the customer editor's web and code fields
+		public const string COAGENTNUMBER_FIELD = "CoagentNumber";
+		public const string WAYBILLCODE_FIELD = "WaybillCode";
+		public const string TWOCODES_FIELD = "TwoCodes";
+		public const string WEBUSERNAME_FIELD = "Webusername";
+		public const string WEBPHONE_FIELD = "WebPhone";
+		public const string WEBREGISTERADDRESS_FIELD = "WebRegisterAddress";
+		public const string REGISTERSOURCE_FIELD = "RegisterSource";
+		public const string WEBBUSSNUM_FIELD = "WebbussNum";
+		public const string WEBSEANUM_FIELD = "WebseaNum";
+		public const string WEBCOMPANYTEL_FIELD = "WebCompanyTel";
+		public const string WEBCOAGENTSTATUS_FIELD = "WebCoagentStatus";
 
 		/// <summary>
 		/// Deserialization constructor. The tables come from the stream, and building them again
@@ -201,6 +213,17 @@ namespace RENRILIA.Cargo.Common.Data
 			// Boolean columns.
 			columns.Add(UCEISCUIKUANVISIBLE_FIELD, typeof(Boolean));
 			columns.Add(UCEISDUIZHANGVISIBLE_FIELD, typeof(Boolean));
+			columns.Add(COAGENTNUMBER_FIELD, typeof(string));
+			columns.Add(WAYBILLCODE_FIELD, typeof(string));
+			columns.Add(TWOCODES_FIELD, typeof(string));
+			columns.Add(WEBUSERNAME_FIELD, typeof(string));
+			columns.Add(WEBPHONE_FIELD, typeof(string));
+			columns.Add(WEBREGISTERADDRESS_FIELD, typeof(string));
+			columns.Add(REGISTERSOURCE_FIELD, typeof(string));
+			columns.Add(WEBBUSSNUM_FIELD, typeof(string));
+			columns.Add(WEBSEANUM_FIELD, typeof(string));
+			columns.Add(WEBCOMPANYTEL_FIELD, typeof(string));
+			columns.Add(WEBCOAGENTSTATUS_FIELD, typeof(string));
 
             // The single table is added last. Code that reads Tables[0] relies on this being the
             // only table.

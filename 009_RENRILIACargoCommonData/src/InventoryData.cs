@@ -111,6 +111,7 @@ namespace RENRILIA.Cargo.Common.Data {
             t1.Columns.Add("Piece2", typeof(decimal));
             t1.Columns.Add("InventoryStatus", typeof(string));
             t1.Columns.Add("TEUNo", typeof(decimal));
+            t1.Columns.Add("WarehouseNameID", typeof(string));
             this.Tables.Add(t1);
         }
     }

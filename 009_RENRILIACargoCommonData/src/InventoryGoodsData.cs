@@ -63,7 +63,7 @@ namespace RENRILIA.Cargo.Common.Data
             // Counts are Int32 and volume and box weight are Decimal; no range is enforced, so
             // zero or negative values are accepted.
             columns.Add(GOODSPIECE_FIELD, typeof(Int32));
-            columns.Add(GOODSVOLUME_FIELD, typeof(Decimal));
+            columns.Add(GOODSVOLUME_FIELD, typeof(String)); // the goods screen keeps the model (产品型号) here
             // Units follow the comments: volume in CBM, box weight in KG, box contents in pieces;
             // for example 10 boxes of 12 pieces is 120 pieces.
             columns.Add(BOXWEIGHT_FIELD, typeof(Decimal));

@@ -205,6 +205,7 @@ using System.Data;
         public const string CAIXIANXIANG_FIELD = "CaiXianXiang";
         public const string CHINAACCESS_FIELD = "ChinaAccess";
         public const string ZHONGZHUANQUDAOID_FIELD = "ZhongZhuanQuDaoID";
+        public const string BUSINESS_FIELD = "Business"; //业务
 
         /// <summary>
         /// Deserialization constructor. It does not call BuildDataTables, so columns come from the
@@ -382,6 +383,7 @@ using System.Data;
             dataColumns.Add(CAIXIANXIANG_FIELD, typeof(System.String));
             dataColumns.Add(CHINAACCESS_FIELD, typeof(System.String));
             dataColumns.Add(ZHONGZHUANQUDAOID_FIELD, typeof(System.String));
+            dataColumns.Add(BUSINESS_FIELD, typeof(System.String));
             
             // The table joins the set only after all columns exist, so callers never see a partial
             // schema.

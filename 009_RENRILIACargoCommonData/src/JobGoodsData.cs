@@ -46,6 +46,7 @@ public class JobGoodsData : DataSet
     public const System.String JOBBLFILECOLLECT_FIELD = "JobBLFileCollect";
     public const System.String PAOGROSSWEIGHT_FIELD = "PaoGrossWeight";
     public const System.String DESDESIPACHERID_FIELD = "DesDesipacherID";
+    public const System.String VGM_FIELD = "VGM";
 
     /// <summary>
     /// Deserialization path. The schema comes from the stream, so BuildDataTables is deliberately
@@ -111,6 +112,8 @@ public class JobGoodsData : DataSet
         dcc.Add(JOBBLFILECOLLECT_FIELD, typeof(string));
         dcc.Add(PAOGROSSWEIGHT_FIELD, typeof(decimal));
         dcc.Add(DESDESIPACHERID_FIELD, typeof(string));
+        // 024 frmVGMList marks a container whose VGM is sent
+        dcc.Add(VGM_FIELD, typeof(bool));
         #endregion
         // Adds the finished table to the set.
         Tables.Add(dt);

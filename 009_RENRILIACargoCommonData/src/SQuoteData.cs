@@ -116,6 +116,12 @@ namespace RENRILIA.Cargo.Common.Data
         ///Represents the strongly named DataColumn class.
         ///</summary>
         public const string MEMO_FIELD = "Memo";
+        public const string QUOTENO_FIELD = "QuoteNo";
+        public const string FCLORLCL_FIELD = "FCLORLCL";
+        public const string ISCOAGENT_FIELD = "ISCoagent";
+        public const string CUSTOMERTEL_FIELD = "CustomerTEL";
+        public const string CUSTOMERNAME_FIELD = "CustomerName";
+        public const string CUSTOMERFAX_FIELD = "CustomerFAX";
 
 
         /// <summary>
@@ -174,6 +180,12 @@ namespace RENRILIA.Cargo.Common.Data
             cols.Add(CREATETIME_FIELD, typeof(System.DateTime));
             cols.Add(SQUOTESTATUSID_FIELD, typeof(string));
             cols.Add(MEMO_FIELD, typeof(string));
+            cols.Add(QUOTENO_FIELD, typeof(string));
+            cols.Add(FCLORLCL_FIELD, typeof(string));
+            cols.Add(ISCOAGENT_FIELD, typeof(string));
+            cols.Add(CUSTOMERTEL_FIELD, typeof(string));
+            cols.Add(CUSTOMERNAME_FIELD, typeof(string));
+            cols.Add(CUSTOMERFAX_FIELD, typeof(string));
 
             // The table is added only after all columns exist, so no caller ever sees a partial
             // schema.

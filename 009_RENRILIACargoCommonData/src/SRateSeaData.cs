@@ -59,6 +59,7 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string MEMO_FIELD = "Memo";	
 		public const string GOODSNAME_FIELD = "GoodsName";	
 		public const string TRANSITITEMID_FIELD = "TransitItemID";	
+		public const string FCLORLCL_FIELD = "FCLORLCL";
 		
 		/// <summary>
 		/// Deserialization constructor: the base class restores tables and columns from the stream,
@@ -124,6 +125,7 @@ namespace RENRILIA.Cargo.Common.Data
 			cols.Add(MEMO_FIELD, typeof(string));
 			cols.Add(GOODSNAME_FIELD, typeof(string));
 			cols.Add(TRANSITITEMID_FIELD, typeof(string));
+			cols.Add(FCLORLCL_FIELD, typeof(string));
 			
 			// The table is added last, after all columns, so the set never exposes a table with a
 			// partial schema.

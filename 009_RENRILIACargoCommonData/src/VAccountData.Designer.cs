@@ -170,6 +170,7 @@ namespace RENRILIA.Cargo.Common.Data
                 VAccountColumns.Add(PAYSETTLENOTICEDAYS_FIELD, typeof(System.String));
                 VAccountColumns.Add(JOBBRANCHID_FIELD, typeof(System.String));
                 VAccountColumns.Add(TAXINVOICEINFOR_FIELD, typeof(System.String));
+                VAccountColumns.Add("IsSalesCanNotSee", typeof(System.Boolean));
             this.Tables.Add(_VAccount);
 	
 		}

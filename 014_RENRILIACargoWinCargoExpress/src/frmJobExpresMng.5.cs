@@ -34,8 +34,8 @@ namespace RENRILIA.Cargo.WinCargoExpress
                     // A new job starts with exactly one job row, and later code reads the job
                     // through Rows[0] of this table.
                     this.dsJob = new JobData();
-                    DataRow rowJob = this.dsJob.Tables[JobData.JOB].NewRow();
-                    this.dsJob.Tables[JobData.JOB].Rows.Add(rowJob);
+                    DataRow rowJob = this.dsJob.Tables["Job"].NewRow();
+                    this.dsJob.Tables["Job"].Rows.Add(rowJob);
 
                     //默认一些值
                     this.UTEJobID.Text = WSLayer.NewJobID("JobExpID", Helper.branchID, Helper.GetSysTime());
@@ -72,10 +72,7 @@ namespace RENRILIA.Cargo.WinCargoExpress
                             this.UOSJobMode.Value = BaseData.JobModeID.EXPORT;
                     }
 
-                    UCTransport.Value = Common.WebRef.BaseData.TransportID.WATERTRANSPORT;
 
-                    UCContainerType.Value = Common.WebRef.BaseData.ContainerTypeID.STANDARDCONTAINER;
-                    UCCYCYClause.Value = Common.WebRef.BaseData.CYCYClause.CC0001;
                     this.UCTransitItem.Value = "CY-CY"; //运输条款
 
                     this.UDTEETD.Value = null;
@@ -127,17 +124,10 @@ namespace RENRILIA.Cargo.WinCargoExpress
                             if (dsOrderForm != null && dsOrderForm.Tables[CargoNTBase.OrderTable.ORDERFORM].Rows.Count > 0)
                             {
                                 DataRow rowOrderForm = dsOrderForm.Tables[CargoNTBase.OrderTable.ORDERFORM].Rows[0];
-                                // JobLimit is read only when it is not DBNull, because the cast to
-                                // int would throw on DBNull.
-                                if (rowOrderForm["JobLimit"] != DBNull.Value)
-                                {
-                                    UCEJobLimit.Value = (int)rowOrderForm["JobLimit"];
-                                }
                                 this.UCCargo.Value = GHelper.GetDBString(rowOrderForm["CargoID"]);
                                 this.UCCarrier.Value = GHelper.GetDBString(rowOrderForm["CarrierID"]);
                                 this.UTEGoodsDesc.Text = GHelper.GetDBString(rowOrderForm["ComDescribe"]);
                                 this.UCCustomer.Value = GHelper.GetDBString(rowOrderForm["CustomerID"]);
-                                UCCEmptyYard.Value = GHelper.GetDBString(rowOrderForm["ExportEmptyYardID"]);
 
                                 this.UCPODID.Value = rowOrderForm["POD"];
                                 this.UCPOLID.Value = rowOrderForm["POL"];
@@ -147,8 +137,6 @@ namespace RENRILIA.Cargo.WinCargoExpress
 
                                 this.UTEHouseBLNo.Text = GHelper.GetDBString(rowOrderForm["ReferenceNo"]);
                                 this.UOSJobMode.Value = rowOrderForm["JobModeID"];
-                                this.UOSSuperintendence.Value = rowOrderForm["Superintend"];
-                                this.UOSExamineType.Value = rowOrderForm["ExamineTypeID"];
                                 // This test reads the job mode that was just copied from the
                                 // order. Export jobs take the settle date from ETD and other jobs
                                 // take it from ETA. If that date is DBNull, the system time set
@@ -169,16 +157,10 @@ namespace RENRILIA.Cargo.WinCargoExpress
                                 this.MiscTextEditor.Value = rowOrderForm["ConsigneeInfo"];
                                 this.UTENotifyInfo.Value = rowOrderForm["NotifyPartyInfo"];
                                 this.UTEShippingMark.Value = rowOrderForm["ShippingMark"];
-                                this.UCOtherParty.Value = rowOrderForm["OtherParty"];
-                                this.UCAddNotifyParty.Value = rowOrderForm["AddNotifyParty"];
                                 this.UDTEETD.Value = rowOrderForm["ETD"];
                                 this.UDTEETA.Value = rowOrderForm["ETA"];
                                 this.UTEMemo1.Value = GHelper.GetDBString(rowOrderForm["Memo1"]);
-                                this.UCDepartType.Value = rowOrderForm["DepartType"];
 
-                                this.UCTransport.Value = GHelper.GetDBString(rowOrderForm[CargoNTBase.OrderTable.TRANSPORTID]);
-                                this.UCContainerType.Value = GHelper.GetDBString(rowOrderForm[CargoNTBase.OrderTable.Container_Type]);
-                                this.UCCYCYClause.Value = GHelper.GetDBString(rowOrderForm[CargoNTBase.OrderTable.CY_Clause]);
 
                                 string transitMode=GHelper.GetDBString(rowOrderForm["TransitModeID"]);
                                 //集装箱
@@ -199,8 +181,8 @@ namespace RENRILIA.Cargo.WinCargoExpress
                                             // Each row is added to the table before its size is
                                             // set, and the value is still written into the added
                                             // row.
-                                            DataRow rowGoods = this.dsJobGoods.Tables[JobGoodsData.JOBGOODS].NewRow();
-                                            this.dsJobGoods.Tables[JobGoodsData.JOBGOODS].Rows.Add(rowGoods);
+                                            DataRow rowGoods = this.dsJobGoods.Tables["JobGoods"].NewRow();
+                                            this.dsJobGoods.Tables["JobGoods"].Rows.Add(rowGoods);
                                             rowGoods["ContainerSizeID"] = containerSize1;
                                         }
                                     }
@@ -208,8 +190,8 @@ namespace RENRILIA.Cargo.WinCargoExpress
                                     {
                                         for (int i = container2; i > 0; i--)
                                         {
-                                            DataRow rowGoods = this.dsJobGoods.Tables[JobGoodsData.JOBGOODS].NewRow();
-                                            this.dsJobGoods.Tables[JobGoodsData.JOBGOODS].Rows.Add(rowGoods);
+                                            DataRow rowGoods = this.dsJobGoods.Tables["JobGoods"].NewRow();
+                                            this.dsJobGoods.Tables["JobGoods"].Rows.Add(rowGoods);
                                             rowGoods["ContainerSizeID"] = containerSize2;
                                         }
                                     }
@@ -217,8 +199,8 @@ namespace RENRILIA.Cargo.WinCargoExpress
                                     {
                                         for (int i = container3; i > 0; i--)
                                         {
-                                            DataRow rowGoods = this.dsJobGoods.Tables[JobGoodsData.JOBGOODS].NewRow();
-                                            this.dsJobGoods.Tables[JobGoodsData.JOBGOODS].Rows.Add(rowGoods);
+                                            DataRow rowGoods = this.dsJobGoods.Tables["JobGoods"].NewRow();
+                                            this.dsJobGoods.Tables["JobGoods"].Rows.Add(rowGoods);
                                             rowGoods["ContainerSizeID"] = containerSize3;
                                         }
                                     }
@@ -228,8 +210,8 @@ namespace RENRILIA.Cargo.WinCargoExpress
                                 {
                                     Decimal grossWeigth = GHelper.GetDBDecimal(rowOrderForm["GrossWeight"]);
                                     Decimal measur = GHelper.GetDBDecimal(rowOrderForm["Measurement"]);
-                                    DataRow rowGoods = this.dsJobGoods.Tables[JobGoodsData.JOBGOODS].NewRow();
-                                    this.dsJobGoods.Tables[JobGoodsData.JOBGOODS].Rows.Add(rowGoods);
+                                    DataRow rowGoods = this.dsJobGoods.Tables["JobGoods"].NewRow();
+                                    this.dsJobGoods.Tables["JobGoods"].Rows.Add(rowGoods);
                                     rowGoods["GrossWeight"] = grossWeigth;
                                     rowGoods["Measurement"] = measur;
                                 }
@@ -243,8 +225,8 @@ namespace RENRILIA.Cargo.WinCargoExpress
                                     {
                                         if (rowBalance.RowState != DataRowState.Deleted)
                                         {
-                                            DataRow rowJobBalanceInfo = this.dsJobBalanceInfo.Tables[JobData.JOBBALANCEINFO].NewRow();
-                                            this.dsJobBalanceInfo.Tables[JobData.JOBBALANCEINFO].Rows.Add(rowJobBalanceInfo);
+                                            DataRow rowJobBalanceInfo = this.dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
+                                            this.dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(rowJobBalanceInfo);
                                             rowJobBalanceInfo["Amount"] = rowBalance["Amount"];
                                             rowJobBalanceInfo["BalanceDirectionID"] = rowBalance["BalanceDirectionID"];
                                             rowJobBalanceInfo["BranchID"] = rowBalance["BranchID"];
@@ -296,9 +278,6 @@ namespace RENRILIA.Cargo.WinCargoExpress
 
                                 this.UTEHouseBLNo.Value = rowOrderForm["ReferenceNO"];
 
-                                this.UCContainerType.Value = rowOrderForm["ConTainerType"];
-                                this.UCTransport.Value = rowOrderForm["Transport"];
-                                this.UCCYCYClause.Value = rowOrderForm["CYCYClause"];
 
                                 this.ucSelect3.Value = rowOrderForm["ShipperID"];
                            
@@ -341,45 +320,45 @@ namespace RENRILIA.Cargo.WinCargoExpress
                         this.dsJob = new JobData();
                         // Merging into the typed dataset's first table keeps the typed schema
                         // while taking the rows returned by the service.
-                        this.dsJob.Tables[0].Merge(ds.Tables[JobData.JOB]);
+                        this.dsJob.Tables[0].Merge(ds.Tables["Job"]);
 
                         this.dsJobGoods = new JobGoodsData();
-                        this.dsJobGoods.Tables[0].Merge(ds.Tables[JobData.JOBGOODS]);
+                        this.dsJobGoods.Tables[0].Merge(ds.Tables["JobGoods"]);
 
                         this.dsFileItem = new FileItemData();
-                        this.dsFileItem.Tables[0].Merge(ds.Tables[FileData.FILEITEM]);
+                        this.dsFileItem.Tables[0].Merge(ds.Tables["FileItem"]);
 
                         this.dsFile = new FileData();
-                        this.dsFile.Tables[0].Merge(ds.Tables[RENRILIA.Cargo.Common.Data.FileData.FILE]);
+                        this.dsFile.Tables[0].Merge(ds.Tables["File"]);
 
                      
                         this.dsJobBalanceInfo = new JobBalanceInfoData();
-                        this.dsJobBalanceInfo.Tables[0].Merge(ds.Tables[JobData.JOBBALANCEINFO]);
+                        this.dsJobBalanceInfo.Tables[0].Merge(ds.Tables["JobBalanceInfo"]);
 
                         this.dsJobTruck = new JobTruckData();
                         this.dsJobTruck.Tables[0].Merge(ds.Tables[CargoNTBase.JobTruckTable.JOBTRUCK]);
 
                         this.dsVAccount = new VAccountData();
-                        this.dsVAccount.Tables[0].Merge(ds.Tables[VAccountData.VACCOUNT]);
+                        this.dsVAccount.Tables[0].Merge(ds.Tables["VAccount"]);
 
                         this.dsJobLog = new JobLogData();
-                        this.dsJobLog.Tables[0].Merge(ds.Tables[JobData.JOBLOG]);
+                        this.dsJobLog.Tables[0].Merge(ds.Tables["JobLog"]);
 
                         this.dsJobNotice = new JobNoticeData();
-                        this.dsJobNotice.Tables[0].Merge(ds.Tables[JobData.JOBNOTICE]);
+                        this.dsJobNotice.Tables[0].Merge(ds.Tables["JobNotice"]);
 
                         this.dsJobDocTrack = new JobDocTrackData();
-                        this.dsJobDocTrack.Tables[0].Merge(ds.Tables[JobData.JOBDOCTRACK]);
+                        this.dsJobDocTrack.Tables[0].Merge(ds.Tables["JobDocTrack"]);
 
                         this.dsJobCustoms = new JobCustomsData();
-                        this.dsJobCustoms.Tables[0].Merge(ds.Tables[JobData.JOBCUSTOMS]);
+                        this.dsJobCustoms.Tables[0].Merge(ds.Tables["JobCustoms"]);
 
                         this.dsJobCoPrincipal = new JobCoPrincipalData();
-                        this.dsJobCoPrincipal.Tables[0].Merge(ds.Tables[JobData.JOBCOPRINCIPAL]);
+                        this.dsJobCoPrincipal.Tables[0].Merge(ds.Tables["JobCoPrincipal"]);
 
                         // Single quotes in the job ID are doubled so that the ID stays one literal
                         // inside the where clause.
-                        this.dsJobEmail = WSLayer.GetJobEmailByCondition(" where JobID='" + this.dsJob.Tables[JobData.JOB].Rows[0]["JobID"].ToString().Replace("'", "''") + "'");
+                        this.dsJobEmail = WSLayer.GetJobEmailByCondition(" where JobID='" + this.dsJob.Tables["Job"].Rows[0]["JobID"].ToString().Replace("'", "''") + "'");
                         
                     }
                     finally
@@ -404,10 +383,7 @@ namespace RENRILIA.Cargo.WinCargoExpress
                         {
                             HelperCargoExpres.SetPartControlInLockEnabled(this);
                             Helper.SetUserControlReadOnlyInLock(this.UGGoods);
-                            Helper.SetUserControlReadOnlyInLock(this.UGBalanceFee);
-                            Helper.SetUserControlReadOnlyInLock(this.UGVAccountFee);
                             Helper.SetUserControlReadOnlyInLock(this.UGInvoice);
-                            this.UOSReceiver.DropDownBtnVisible = false;
                         }
                         catch (Exception ex1)
                         {
@@ -697,7 +673,7 @@ namespace RENRILIA.Cargo.WinCargoExpress
                 UBSave_Click(null, null);
             }
             //报关出单特殊处理，公共模块作业审核的时候带入报关行信息，在此处判断是否有报关行信息
-            DataRow rowJob = this.dsJob.Tables[JobData.JOB].Rows[0];
+            DataRow rowJob = this.dsJob.Tables["Job"].Rows[0];
             if (rowJob[CargoNTBase.JobTable.CUSTOMS_BROKER_ID] == DBNull.Value)
             {
                 Helper.MsgInformation("该作业还没有选择报关行！");

@@ -6,7 +6,7 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
-using PELNENOComLib;
+using LHHComLib;
 
 namespace RENRILIA.Cargo.WinSysMng
 {

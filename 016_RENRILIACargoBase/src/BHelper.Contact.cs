@@ -24,6 +24,20 @@ namespace RENRILIA.Cargo.Base
 				UCCoagent.Focus();
 				return;
 			}
+			SavePIC2(UCPIC, UTEEmail, UTEFax, UTEMobile, UTEMsn, UTETel, coagentID);
+		}
+
+		/// <summary>
+		/// Saves the contact as SavePIC does, for the partner given by its ID.
+		/// </summary>
+		public static void SavePIC2(LHHComLib.ComboBoxHz2Py UCPIC, UltraTextEditor UTEEmail, UltraTextEditor UTEFax,
+			UltraTextEditor UTEMobile, UltraTextEditor UTEMsn, UltraTextEditor UTETel, string coagentID)
+		{
+			if (coagentID == "")
+			{
+				Helper.MsgInformation("请先选择合作伙伴！");
+				return;
+			}
 			string contactName = UCPIC.Text.Trim();
 			if (contactName == "")
 			{

@@ -329,6 +329,12 @@ namespace RENRILIA.Cargo.Base
 			return FindRate(exchangeDirectionID, moneyTypeID, null, DateTime.Now);
 		}
 
+		// 一单位原币折合人民币（当前汇率）
+		public static decimal GetExchangeRateToRMB(string moneyTypeID)
+		{
+			return GetExchangeRateToRMB(moneyTypeID, DateTime.Now);
+		}
+
 		// 一单位原币折合人民币
 		public static decimal GetExchangeRateToRMB(string moneyTypeID, DateTime date)
 		{

@@ -322,7 +322,7 @@ public static DataSet GetCoagentInvoiceHeaderByCoagentInvoiceHeaderID(string id)
 	return ret;
 }
 
-public static DataSet GetCoagentInvoiceHeaderByCondition(string condition)
+public static RENRILIA.Cargo.Common.Data.CoagentInvoiceHeaderData GetCoagentInvoiceHeaderByCondition(string condition)
 {	DataSet ret = null;
 	ServiceWse wSv = GetWebServiceReference();
 	try
@@ -342,7 +342,7 @@ public static DataSet GetCoagentInvoiceHeaderByCondition(string condition)
 	{
 		HandleWebServicesException(WebServicesExceptionType.Exception);
 	}
-	return ret;
+	return ToTyped<RENRILIA.Cargo.Common.Data.CoagentInvoiceHeaderData>(ret);
 }
 
 public static bool SaveCoagentInvoiceHeader(DataSet coagentinvoiceheaderData)
@@ -714,6 +714,28 @@ public static string NextCoagentInvoiceHeaderID()
 			HandleWebServicesException(WebServicesExceptionType.Exception);
 		}
 		return ret;
+}
+
+public static string NextCoagentEmailID()
+{	string ret = "";
+	ServiceWse wSv = GetWebServiceReference();
+	try
+	{
+		ret = wSv.NextCoagentEmailID();
+	}
+	catch (WebException webEx)
+	{
+		HandleWebServicesException(WebServicesExceptionType.WebException);
+	}
+	catch (SoapException soapEx)
+	{
+		HandleSoapException(soapEx);
+	}
+	catch (Exception Ex)
+	{
+		HandleWebServicesException(WebServicesExceptionType.Exception);
+	}
+	return ret;
 }
 
 public static string NextCoagentPortID()

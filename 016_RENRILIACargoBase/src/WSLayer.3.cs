@@ -1394,7 +1394,7 @@ namespace RENRILIA.Cargo.Base
         /// <summary>
         /// Null is returned on failure.
         /// </summary>
-        public static DataSet GetJobDocTrackByJobDocTrackID(string id)
+        public static RENRILIA.Cargo.Common.Data.JobDocTrackData GetJobDocTrackByJobDocTrackID(string id)
         {
             DataSet _DataSet = null;
 
@@ -1420,10 +1420,10 @@ namespace RENRILIA.Cargo.Base
 
                 HandleWebServicesException(WebServicesExceptionType.Exception);
             }
-            return _DataSet;
+            return ToTyped<RENRILIA.Cargo.Common.Data.JobDocTrackData>(_DataSet);
         }
 
-        public static DataSet GetJobDocTrackByCondition(string condition)
+        public static RENRILIA.Cargo.Common.Data.JobDocTrackData GetJobDocTrackByCondition(string condition)
         {
             DataSet _DataSet = null;
 
@@ -1449,7 +1449,7 @@ namespace RENRILIA.Cargo.Base
 
                 HandleWebServicesException(WebServicesExceptionType.Exception);
             }
-            return _DataSet;
+            return ToTyped<RENRILIA.Cargo.Common.Data.JobDocTrackData>(_DataSet);
         }
 
         /// <summary>

@@ -4290,6 +4290,28 @@ namespace RENRILIA.Cargo.Base
 			return ret;
 		}
 
+		public static bool SaveFile(ref RENRILIA.Cargo.Common.Data.FileData fileData, ref RENRILIA.Cargo.Common.Data.FileItemData fileItemData)
+		{
+			bool ret = false;
+			ServiceClient service = GetWCFServiceReference();
+			try
+			{
+				ret = service.SaveFileANDFileItem(ref fileData, ref fileItemData, Helper.sessionID);
+				service.Close();
+			}
+			catch (FaultException fex)
+			{
+				service.Abort();
+				HandleFaultException(fex);
+			}
+			catch (Exception ex)
+			{
+				service.Abort();
+				HandleGeneralException(ex);
+			}
+			return ret;
+		}
+
 		public static bool SaveFileBL(ref RENRILIA.Cargo.Common.Data.FileData fileData, RENRILIA.Cargo.Common.Data.FileItemData dsfileItemContain, ref RENRILIA.Cargo.Common.Data.JobGoodsData dsJobGoods, bool needNewBLNo)
 		{
 			bool ret = false;

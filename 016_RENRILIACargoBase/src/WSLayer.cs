@@ -298,7 +298,7 @@ namespace RENRILIA.Cargo.Base
 		}
 
 		//账户资金动态查询用
-		public static DataSet GetAccountFundInfoByCondition(string condition)
+		public static RENRILIA.Cargo.Common.Data.AccountFundInfoData GetAccountFundInfoByCondition(string condition)
 		{
 			DataSet dsAccount = null;
 
@@ -320,7 +320,7 @@ namespace RENRILIA.Cargo.Base
 			{
 				HandleWebServicesException(WebServicesExceptionType.Exception);
 			}
-			return dsAccount;
+			return ToTyped<RENRILIA.Cargo.Common.Data.AccountFundInfoData>(dsAccount);
 		}
 
 		//查询账户
@@ -543,7 +543,7 @@ namespace RENRILIA.Cargo.Base
         }
 
         //获取账户组信息
-        public static DataSet GetAccountGroupByAccountGroupID(string id)
+        public static RENRILIA.Cargo.Common.Data.AccountGroupData GetAccountGroupByAccountGroupID(string id)
         {
             DataSet dsAccountGroup = null;
 
@@ -565,7 +565,7 @@ namespace RENRILIA.Cargo.Base
             {
                 HandleWebServicesException(WebServicesExceptionType.Exception);
             }
-            return dsAccountGroup;
+            return ToTyped<RENRILIA.Cargo.Common.Data.AccountGroupData>(dsAccountGroup);
         }
 
         //获取账户组信息
@@ -756,7 +756,7 @@ namespace RENRILIA.Cargo.Base
         }
 
         //获取网点信息
-        public static DataSet GetBranchByBranchID(string id)
+        public static RENRILIA.Cargo.Common.Data.BranchData GetBranchByBranchID(string id)
         {
             DataSet dsBranch = null;
 
@@ -778,7 +778,7 @@ namespace RENRILIA.Cargo.Base
             {
                 HandleWebServicesException(WebServicesExceptionType.Exception);
             }
-            return dsBranch;
+            return ToTyped<RENRILIA.Cargo.Common.Data.BranchData>(dsBranch);
         }
 
         //获取网点代理商信息
@@ -860,7 +860,7 @@ namespace RENRILIA.Cargo.Base
         }
 
         //获取网点票据属性信息
-        public static DataSet GetBranchVoucherConfigByBranchID(string id)
+        public static RENRILIA.Cargo.Common.Data.BranchVoucherConfigData GetBranchVoucherConfigByBranchID(string id)
         {
             DataSet dsBranch = null;
 
@@ -882,11 +882,11 @@ namespace RENRILIA.Cargo.Base
             {
                 HandleWebServicesException(WebServicesExceptionType.Exception);
             }
-            return dsBranch;
+            return ToTyped<RENRILIA.Cargo.Common.Data.BranchVoucherConfigData>(dsBranch);
         }
 
         //获取网点属性信息
-        public static DataSet GetBranchPropertyByCondition(string condition)
+        public static RENRILIA.Cargo.Common.Data.BranchPropertyData GetBranchPropertyByCondition(string condition)
         {
             DataSet dsBranch = null;
 
@@ -908,11 +908,11 @@ namespace RENRILIA.Cargo.Base
             {
                 HandleWebServicesException(WebServicesExceptionType.Exception);
             }
-            return dsBranch;
+            return ToTyped<RENRILIA.Cargo.Common.Data.BranchPropertyData>(dsBranch);
         }
 
         //获取网点信息
-        public static DataSet GetBranchByCondition(string condition)
+        public static RENRILIA.Cargo.Common.Data.BranchData GetBranchByCondition(string condition)
         {
             DataSet dsBranch = null;
 
@@ -934,7 +934,7 @@ namespace RENRILIA.Cargo.Base
             {
                 HandleWebServicesException(WebServicesExceptionType.Exception);
             }
-            return dsBranch;
+            return ToTyped<RENRILIA.Cargo.Common.Data.BranchData>(dsBranch);
         }
 
         //查询网点

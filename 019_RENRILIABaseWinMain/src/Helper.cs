@@ -945,7 +945,7 @@ namespace RENRILIA.Base.WinMain
 		/// <param name="key1">key1</param>
 		/// <param name="key2">key2</param>
 		/// <param name="key3">key3</param>
-		public static DataSet GetDataHistory(DataSet ds, string key1, string key2, string key3)
+		public static DataHistoryData GetDataHistory(DataSet ds, string key1, string key2, string key3)
 		{
 			//明细坐标
 			ArrayList arrMX=new ArrayList();
@@ -954,7 +954,7 @@ namespace RENRILIA.Base.WinMain
 			arrMX.Add("UpdateID");
 			arrMX.Add("UpdateTime");
 			arrMX.Add("ContainerVolume");
-			DataSet dsHistory = new DataHistoryData();
+			DataHistoryData dsHistory = new DataHistoryData();
 			DataSet dsChange = ds.GetChanges(DataRowState.Modified);
 			if (dsChange!=null)
 			{	

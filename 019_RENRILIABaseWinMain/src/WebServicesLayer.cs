@@ -608,6 +608,30 @@ namespace RENRILIA.Base.WinMain
             }
             return resultDataSet;
         }
+
+        // the procedure takes the operator besides the condition (@Condition, @OperatorID)
+        public static DataSet GetDataSetBySPConditionWithOp(string condition, string operatorID, string spName)
+        {
+            DataSet resultDataSet = null;
+            ServiceWse service = GetWebServiceReference();
+            try
+            {
+                resultDataSet = service.GetDataSetBySPConditionWithOp(condition, operatorID, spName);
+            }
+            catch (WebException we)
+            {
+                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
+            }
+            catch (SoapException soapEx)
+            {
+                WebServicesLayer.HandleSoapException(soapEx);
+            }
+            catch (System.Exception ex)
+            {
+                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.Exception);
+            }
+            return resultDataSet;
+        }
         #endregion
         #region View
         public static DataSet GetViewByCondition(string condition, string viewName)

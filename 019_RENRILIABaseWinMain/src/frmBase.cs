@@ -36,6 +36,14 @@ namespace RENRILIA.Base.WinMain
 		/// </summary>  
 	  public bool isLoading =false;
 		/// <summary>
+		/// False: the form leaves frmMain and shows as a window of its own
+		/// </summary>
+		public bool MdiChild
+		{
+			get { return IsMdiChild; }
+			set { if (!value && IsMdiChild) MdiParent = null; }
+		}
+		/// <summary>
 		/// Constructor
 		/// </summary>
 		public frmBase()

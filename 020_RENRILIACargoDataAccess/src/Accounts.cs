@@ -51,6 +51,7 @@ namespace RENRILIA.Cargo.DataAccess
         private const string PAYAPPLYHANDLER_PARM = "@PayApplyHandler";
         private const string PAYAPPLYHANDLEDATE_PARM = "@PayApplyHandleDate";
         private const string ISAUDITING_PARM = "@IsAuditing";
+        private const string ISSALESCANNOTSEE_PARM = "@IsSalesCanNotSee";
         private const string AUDITINGHANDLER_PARM = "@AuditingHandler";
         private const string AUDITINGDATE_PARM = "@AuditingDate";
         private const string ATTN_PARM = "@Attn";
@@ -184,6 +185,7 @@ namespace RENRILIA.Cargo.DataAccess
                 prams.Add(new SqlParameter(PAYAPPLYHANDLER_PARM, SqlDbType.NVarChar, 10));
                 prams.Add(new SqlParameter(PAYAPPLYHANDLEDATE_PARM, SqlDbType.SmallDateTime));
                 prams.Add(new SqlParameter(ISAUDITING_PARM, SqlDbType.Bit));
+                prams.Add(new SqlParameter(ISSALESCANNOTSEE_PARM, SqlDbType.Bit));
                 prams.Add(new SqlParameter(AUDITINGHANDLER_PARM, SqlDbType.NVarChar, 10));
                 prams.Add(new SqlParameter(AUDITINGDATE_PARM, SqlDbType.SmallDateTime));
                 prams.Add(new SqlParameter(ATTN_PARM, SqlDbType.NVarChar, 30));
@@ -229,6 +231,7 @@ namespace RENRILIA.Cargo.DataAccess
                 prams[PAYAPPLYHANDLER_PARM].SourceColumn = "PayApplyHandler";
                 prams[PAYAPPLYHANDLEDATE_PARM].SourceColumn = "PayApplyHandleDate";
                 prams[ISAUDITING_PARM].SourceColumn = "IsAuditing";
+                prams[ISSALESCANNOTSEE_PARM].SourceColumn = "IsSalesCanNotSee";
                 prams[AUDITINGHANDLER_PARM].SourceColumn = "AuditingHandler";
                 prams[AUDITINGDATE_PARM].SourceColumn = "AuditingDate";
                 prams[ATTN_PARM].SourceColumn = "Attn";
@@ -285,6 +288,7 @@ namespace RENRILIA.Cargo.DataAccess
                 prams.Add(new SqlParameter(PAYAPPLYHANDLER_PARM, SqlDbType.NVarChar, 10));
                 prams.Add(new SqlParameter(PAYAPPLYHANDLEDATE_PARM, SqlDbType.SmallDateTime));
                 prams.Add(new SqlParameter(ISAUDITING_PARM, SqlDbType.Bit));
+                prams.Add(new SqlParameter(ISSALESCANNOTSEE_PARM, SqlDbType.Bit));
                 prams.Add(new SqlParameter(AUDITINGHANDLER_PARM, SqlDbType.NVarChar, 10));
                 prams.Add(new SqlParameter(AUDITINGDATE_PARM, SqlDbType.SmallDateTime));
                 prams.Add(new SqlParameter(ATTN_PARM, SqlDbType.NVarChar, 30));
@@ -326,6 +330,7 @@ namespace RENRILIA.Cargo.DataAccess
                 prams[PAYAPPLYHANDLER_PARM].SourceColumn = "PayApplyHandler";
                 prams[PAYAPPLYHANDLEDATE_PARM].SourceColumn = "PayApplyHandleDate";
                 prams[ISAUDITING_PARM].SourceColumn = "IsAuditing";
+                prams[ISSALESCANNOTSEE_PARM].SourceColumn = "IsSalesCanNotSee";
                 prams[AUDITINGHANDLER_PARM].SourceColumn = "AuditingHandler";
                 prams[AUDITINGDATE_PARM].SourceColumn = "AuditingDate";
                 prams[ATTN_PARM].SourceColumn = "Attn";

@@ -48,6 +48,7 @@ namespace RENRILIA.Cargo.DataAccess
         
         private const string PAOGROSSWEIGHT_PARM = "@PaoGrossWeight";
         private const string DESDESIPACHERID_PARM = "@DesDesipacherID";
+        private const string VGM_PARM = "@VGM";
 		private const string CONDITION_PARM = "@Condition";
 
 		#endregion
@@ -172,6 +173,7 @@ namespace RENRILIA.Cargo.DataAccess
                 parameters.Add(new SqlParameter(JOBBLFILECOLLECT_PARM, SqlDbType.NVarChar, 1024)); 
                 parameters.Add(new SqlParameter(PAOGROSSWEIGHT_PARM, SqlDbType.Decimal)); 
                 parameters.Add(new SqlParameter(DESDESIPACHERID_PARM, SqlDbType.NVarChar, 50)); 
+                parameters.Add(new SqlParameter(VGM_PARM, SqlDbType.Bit));
                  
                 parameters[JOBGOODSID_PARM].SourceColumn = "JobGoodsID"; 
                 parameters[JOBID_PARM].SourceColumn = "JobID"; 
@@ -204,6 +206,7 @@ namespace RENRILIA.Cargo.DataAccess
                 parameters[JOBBLFILECOLLECT_PARM].SourceColumn = "JobBLFileCollect"; 
                 parameters[PAOGROSSWEIGHT_PARM].SourceColumn = "PaoGrossWeight"; 
                 parameters[DESDESIPACHERID_PARM].SourceColumn = "DesDesipacherID"; 
+                parameters[VGM_PARM].SourceColumn = "VGM";
             } 
             
             return this.insertCommand;
@@ -249,6 +252,7 @@ namespace RENRILIA.Cargo.DataAccess
                 parameters.Add(new SqlParameter(JOBBLFILECOLLECT_PARM, SqlDbType.NVarChar, 1024)); 
                 parameters.Add(new SqlParameter(PAOGROSSWEIGHT_PARM, SqlDbType.Decimal)); 
                 parameters.Add(new SqlParameter(DESDESIPACHERID_PARM, SqlDbType.NVarChar, 50)); 
+                parameters.Add(new SqlParameter(VGM_PARM, SqlDbType.Bit));
                  
                  
                 parameters[JOBGOODSID_PARM].SourceColumn = "JobGoodsID"; 
@@ -282,6 +286,7 @@ namespace RENRILIA.Cargo.DataAccess
                 parameters[JOBBLFILECOLLECT_PARM].SourceColumn = "JobBLFileCollect"; 
                 parameters[PAOGROSSWEIGHT_PARM].SourceColumn = "PaoGrossWeight"; 
                 parameters[DESDESIPACHERID_PARM].SourceColumn = "DesDesipacherID"; 
+                parameters[VGM_PARM].SourceColumn = "VGM";
                  
             } 
             

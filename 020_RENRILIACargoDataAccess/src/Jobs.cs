@@ -156,6 +156,7 @@ namespace RENRILIA.Cargo.DataAccess
 		private const string CAIXIANXIANG_PARM = "@CaiXianXiang";
 		private const string CHINAACCESS_PARM = "@ChinaAccess";
 		private const string ZHONGZHUANQUDAOID_PARM = "@ZhongZhuanQuDaoID";
+		private const string BUSINESS_PARM = "@Business";
 
 		private const string CONDITION_PARM            = "@Condition";
 		#endregion
@@ -445,6 +446,7 @@ namespace RENRILIA.Cargo.DataAccess
 				p.Add(new SqlParameter(CAIXIANXIANG_PARM, SqlDbType.NVarChar,50));
 				p.Add(new SqlParameter(CHINAACCESS_PARM, SqlDbType.NVarChar,50));
 				p.Add(new SqlParameter(ZHONGZHUANQUDAOID_PARM, SqlDbType.NVarChar,50));
+				p.Add(new SqlParameter(BUSINESS_PARM, SqlDbType.NVarChar,50));
                 
                 // SourceColumn tells the adapter which DataRow column fills each parameter for
                 // every row it saves. A name that is missing from the "Job" table makes Update
@@ -591,6 +593,7 @@ namespace RENRILIA.Cargo.DataAccess
                 p[CAIXIANXIANG_PARM].SourceColumn = "CaiXianXiang";
                 p[CHINAACCESS_PARM].SourceColumn = "ChinaAccess";
                 p[ZHONGZHUANQUDAOID_PARM].SourceColumn = "ZhongZhuanQuDaoID";
+                p[BUSINESS_PARM].SourceColumn = "Business";
 			}
 			return insertCommand;
 		}
@@ -753,6 +756,7 @@ namespace RENRILIA.Cargo.DataAccess
 				p.Add(new SqlParameter(CAIXIANXIANG_PARM, SqlDbType.NVarChar,50));
 				p.Add(new SqlParameter(CHINAACCESS_PARM, SqlDbType.NVarChar,50));
 				p.Add(new SqlParameter(ZHONGZHUANQUDAOID_PARM, SqlDbType.NVarChar,50));
+				p.Add(new SqlParameter(BUSINESS_PARM, SqlDbType.NVarChar,50));
                 
                 // The column names must match the "Job" table in the DataSet passed to UpdateJob,
                 // or the adapter cannot read the row values.
@@ -897,6 +901,7 @@ namespace RENRILIA.Cargo.DataAccess
                 p[CAIXIANXIANG_PARM].SourceColumn = "CaiXianXiang";
                 p[CHINAACCESS_PARM].SourceColumn = "ChinaAccess";
                 p[ZHONGZHUANQUDAOID_PARM].SourceColumn = "ZhongZhuanQuDaoID";
+                p[BUSINESS_PARM].SourceColumn = "Business";
 			}
 			return updateCommand;
 		}

@@ -412,6 +412,12 @@ namespace RENRILIA.Cargo.DataAccess
 		private const string CREATETIME_PARM  = "@CreateTime";
 		private const string SQUOTESTATUSID_PARM  = "@SQuoteStatusID";
 		private const string MEMO_PARM  = "@Memo";
+		private const string QUOTENO_PARM  = "@QuoteNo";
+		private const string FCLORLCL_PARM  = "@FCLORLCL";
+		private const string ISCOAGENT_PARM  = "@ISCoagent";
+		private const string CUSTOMERTEL_PARM  = "@CustomerTEL";
+		private const string CUSTOMERNAME_PARM  = "@CustomerName";
+		private const string CUSTOMERFAX_PARM  = "@CustomerFAX";
 
 		private const string CONDITION_PARM = "@Condition";
 
@@ -556,6 +562,12 @@ namespace RENRILIA.Cargo.DataAccess
 					prams.Add(new SqlParameter(CREATETIME_PARM,SqlDbType.SmallDateTime));
 					prams.Add(new SqlParameter(SQUOTESTATUSID_PARM,SqlDbType.NVarChar,10));
 					prams.Add(new SqlParameter(MEMO_PARM,SqlDbType.NVarChar,128));
+					prams.Add(new SqlParameter(QUOTENO_PARM,SqlDbType.NVarChar,30));
+					prams.Add(new SqlParameter(FCLORLCL_PARM,SqlDbType.NVarChar,10));
+					prams.Add(new SqlParameter(ISCOAGENT_PARM,SqlDbType.NVarChar,10));
+					prams.Add(new SqlParameter(CUSTOMERTEL_PARM,SqlDbType.NVarChar,100));
+					prams.Add(new SqlParameter(CUSTOMERNAME_PARM,SqlDbType.NVarChar,100));
+					prams.Add(new SqlParameter(CUSTOMERFAX_PARM,SqlDbType.NVarChar,100));
 
 				// sets the column names for SqlDataAdapter Update method
 				prams[SQUOTEID_PARM].SourceColumn = "SQuoteID";
@@ -578,6 +590,12 @@ namespace RENRILIA.Cargo.DataAccess
 				prams[CREATETIME_PARM].SourceColumn = "CreateTime";
 				prams[SQUOTESTATUSID_PARM].SourceColumn = "SQuoteStatusID";
 				prams[MEMO_PARM].SourceColumn = "Memo";
+				prams[QUOTENO_PARM].SourceColumn = "QuoteNo";
+				prams[FCLORLCL_PARM].SourceColumn = "FCLORLCL";
+				prams[ISCOAGENT_PARM].SourceColumn = "ISCoagent";
+				prams[CUSTOMERTEL_PARM].SourceColumn = "CustomerTEL";
+				prams[CUSTOMERNAME_PARM].SourceColumn = "CustomerName";
+				prams[CUSTOMERFAX_PARM].SourceColumn = "CustomerFAX";
 			}
 			return insertCommand;
 		}
@@ -613,6 +631,12 @@ namespace RENRILIA.Cargo.DataAccess
 					prams.Add(new SqlParameter(CREATETIME_PARM,SqlDbType.SmallDateTime));
 					prams.Add(new SqlParameter(SQUOTESTATUSID_PARM,SqlDbType.NVarChar,10));
 					prams.Add(new SqlParameter(MEMO_PARM,SqlDbType.NVarChar,128));
+					prams.Add(new SqlParameter(QUOTENO_PARM,SqlDbType.NVarChar,30));
+					prams.Add(new SqlParameter(FCLORLCL_PARM,SqlDbType.NVarChar,10));
+					prams.Add(new SqlParameter(ISCOAGENT_PARM,SqlDbType.NVarChar,10));
+					prams.Add(new SqlParameter(CUSTOMERTEL_PARM,SqlDbType.NVarChar,100));
+					prams.Add(new SqlParameter(CUSTOMERNAME_PARM,SqlDbType.NVarChar,100));
+					prams.Add(new SqlParameter(CUSTOMERFAX_PARM,SqlDbType.NVarChar,100));
 
 				// sets the column names for SqlDataAdapter Update method
 				prams[SQUOTEID_PARM].SourceColumn = "SQuoteID";
@@ -635,6 +659,12 @@ namespace RENRILIA.Cargo.DataAccess
 				prams[CREATETIME_PARM].SourceColumn = "CreateTime";
 				prams[SQUOTESTATUSID_PARM].SourceColumn = "SQuoteStatusID";
 				prams[MEMO_PARM].SourceColumn = "Memo";
+				prams[QUOTENO_PARM].SourceColumn = "QuoteNo";
+				prams[FCLORLCL_PARM].SourceColumn = "FCLORLCL";
+				prams[ISCOAGENT_PARM].SourceColumn = "ISCoagent";
+				prams[CUSTOMERTEL_PARM].SourceColumn = "CustomerTEL";
+				prams[CUSTOMERNAME_PARM].SourceColumn = "CustomerName";
+				prams[CUSTOMERFAX_PARM].SourceColumn = "CustomerFAX";
 			}
 			return updateCommand;
 		}

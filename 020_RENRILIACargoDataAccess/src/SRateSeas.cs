@@ -51,6 +51,7 @@ namespace RENRILIA.Cargo.DataAccess {
         private const string MEMO_PARM = "@Memo";
         private const string GOODSNAME_PARM = "@GoodsName";
         private const string TRANSITITEMID_PARM = "@TransitItemID";
+        private const string FCLORLCL_PARM = "@FCLORLCL";
 
         private const string CONDITION_PARM = "@Condition";
 
@@ -192,6 +193,7 @@ namespace RENRILIA.Cargo.DataAccess {
 				parameters.Add(new SqlParameter(MEMO_PARM, SqlDbType.NVarChar, 1024));
 				parameters.Add(new SqlParameter(GOODSNAME_PARM, SqlDbType.NVarChar, 1024));
 				parameters.Add(new SqlParameter(TRANSITITEMID_PARM, SqlDbType.NVarChar, 10));
+				parameters.Add(new SqlParameter(FCLORLCL_PARM, SqlDbType.NVarChar, 10));
 
                 // @PARM names should match the field names of datatable srateseaData
 				parameters[SRATESEAID_PARM].SourceColumn = "SRateSeaID";
@@ -233,6 +235,7 @@ namespace RENRILIA.Cargo.DataAccess {
 				parameters[MEMO_PARM].SourceColumn = "Memo";
 				parameters[GOODSNAME_PARM].SourceColumn = "GoodsName";
 				parameters[TRANSITITEMID_PARM].SourceColumn = "TransitItemID";
+				parameters[FCLORLCL_PARM].SourceColumn = "FCLORLCL";
             }
 
             return insertCommand;
@@ -290,6 +293,7 @@ namespace RENRILIA.Cargo.DataAccess {
 				parameters.Add(new SqlParameter(MEMO_PARM, SqlDbType.NVarChar, 1024));
 				parameters.Add(new SqlParameter(GOODSNAME_PARM, SqlDbType.NVarChar, 1024));
 				parameters.Add(new SqlParameter(TRANSITITEMID_PARM, SqlDbType.NVarChar, 10));
+				parameters.Add(new SqlParameter(FCLORLCL_PARM, SqlDbType.NVarChar, 10));
 
                 // @PARM names should match the field names of datatable srateseaData
 				parameters[SRATESEAID_PARM].SourceColumn = "SRateSeaID";
@@ -331,6 +335,7 @@ namespace RENRILIA.Cargo.DataAccess {
 				parameters[MEMO_PARM].SourceColumn = "Memo";
 				parameters[GOODSNAME_PARM].SourceColumn = "GoodsName";
 				parameters[TRANSITITEMID_PARM].SourceColumn = "TransitItemID";
+				parameters[FCLORLCL_PARM].SourceColumn = "FCLORLCL";
             }
             
             return updateCommand;

@@ -271,7 +271,7 @@ namespace RENRILIA.Cargo.WinTruck
         {
             try
             {
-                frmFileCustomMng frm = new frmFileCustomMng();
+                dynamic frm = Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmFileCustomMng");
 
                 frm.mode = "N";
                 frm.jobID = this.UTEJobID.Text;
@@ -294,7 +294,7 @@ namespace RENRILIA.Cargo.WinTruck
             try
             {
 
-                frmFileCustomMng frm = new frmFileCustomMng();
+                dynamic frm = Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmFileCustomMng");
 
                 frm.mode = "M";
                 frm.jobID = this.UTEJobID.Text;

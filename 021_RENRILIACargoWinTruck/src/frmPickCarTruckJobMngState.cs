@@ -716,7 +716,7 @@ namespace RENRILIA.Cargo.WinTruck
                 this.UGFeeIncome.UpdateData();
                 this.UGFeePayout.UpdateData();
 
-                RENRILIA.Cargo.WinCargo.frmTruckJobMngFeeInput frmFeeInputF = new RENRILIA.Cargo.WinCargo.frmTruckJobMngFeeInput();
+                dynamic frmFeeInputF = Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmTruckJobMngFeeInput");
 
                 frmFeeInputF.coagentID = this.UCTruckID.Value;
                 frmFeeInputF.jobID = GHelper.GetDBString(this.UTEJobID.Text);

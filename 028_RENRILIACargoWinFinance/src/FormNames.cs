@@ -13,8 +13,8 @@ namespace RENRILIA.Cargo.WinFinance
 	}
 	// 付款申请 (modify): its own files lack the save path; frmApplyMngAlterByWellaRex is the full copy
 	public class frmApplyMngAlter : frmApplyMngAlterByWellaRex { }
-	// 付款申请 (new)
-	public class frmApplyMng : frmApplyMngAlter { }
+	// 付款申请 (new): the supplier's fees are picked first (as frmApplyListByWellaRex opens frmApplyMngByWellaRex)
+	public class frmApplyMng : frmApplyMngByWellaRex { }
 	// 订单付款申请
 	public class frmBalanceOrderPayoutMngAlter : frmApplyMngAlter { }
 	// 对帐单 (opened from its audit list)

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using frmQUALAROFreightImport = RENRILIA.Cargo.WinCRM.frmQUALAROFreightImport;
 
 namespace RENRILIA.Special.TortaRix
 {

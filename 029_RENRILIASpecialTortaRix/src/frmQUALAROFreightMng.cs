@@ -10,6 +10,8 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Special.Common.Data;
 using RENRILIA.Special.Base;
 using RENRILIA.Cargo.Base;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Special.TortaRix
 {

@@ -19,6 +19,8 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 
 using WSLayer = RENRILIA.Special.Base.WSLayer;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using frmJobFileMng = RENRILIA.Cargo.WinCargo.frmJobFileMng;
 
 
 namespace RENRILIA.Special.TortaRix

@@ -12,6 +12,8 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Special.TortaRix
 {

@@ -11,7 +11,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Special.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
-using LHHComLib.Log;
 
 namespace RENRILIA.Special.TortaRix
 {

@@ -175,7 +175,7 @@ namespace RENRILIA.Special.TortaRix {
 
 				dsQuoteDetail = new RENRILIA.Special.Common.Data.QUALAROQuoteDetailData();
 
-				dsJobFile = new RENRILIA.Special.Common.Data.JobQuoteFileData();
+				dsJobFile = new RENRILIA.Cargo.Common.Data.JobQuoteFileData();
 
 				System.Data.DataRow r = ds.Tables[0].NewRow();
 				ds.Tables[0].Rows.Add(r);
@@ -605,7 +605,7 @@ namespace RENRILIA.Special.TortaRix {
 		private void UBOfficialFileNew_Click(object sender, System.EventArgs e)
 		{
 			try{
-				frmJobFileMng fjfm = new frmJobFileMng();
+				RENRILIA.Cargo.WinCargo.frmJobFileMng fjfm = new RENRILIA.Cargo.WinCargo.frmJobFileMng();
 				fjfm.mode = "N";
 				// The attachment is linked by the quote number shown, which exists even before the
 				// quote is first saved. The list is reloaded from the server after the dialog

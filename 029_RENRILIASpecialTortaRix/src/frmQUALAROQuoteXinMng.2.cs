@@ -16,6 +16,9 @@ using Infragistics.Win.Misc;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Special.Common.Data;
 using RENRILIA.Cargo.Common.Data;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 
 namespace RENRILIA.Special.TortaRix

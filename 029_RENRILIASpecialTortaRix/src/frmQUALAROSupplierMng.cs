@@ -8,6 +8,8 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common.Data;
 using RENRILIA.Base.WinMain;
+using BHelper = RENRILIA.Special.Base.BHelper;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 namespace RENRILIA.Special.TortaRix
 {
     public partial class frmQUALAROSupplierMng : RENRILIA.Base.WinMain.frmBaseMng

@@ -12,6 +12,7 @@ using RENRILIA.Cargo.Common.Data;
 using System.Data;
 namespace RENRILIA.Special.TortaRix
 {
+	using Base = RENRILIA.Base.Base;
 	/// <summary>
 	/// frmQUALAROTruckFreightList 的摘要说明。
 	/// </summary>
@@ -470,7 +471,7 @@ namespace RENRILIA.Special.TortaRix
                     if (ret)
                     {
                         string strDocSAID = GHelper.GetDBString(ugr.Cells["QUALAROFreightID"].Value);
-                        if (Base.WSLayer.DeleteQUALAROFreight(strDocSAID))
+                        if (RENRILIA.Special.Base.WSLayer.DeleteQUALAROFreight(strDocSAID))
                         {
                         }
                     }

@@ -16,6 +16,7 @@ using Infragistics.Win;
 using RENRILIA.Special.Base;
 using RENRILIA.Special.Common;
 using RENRILIA.Special.Common.Data;
+using WSLayer = RENRILIA.Special.Base.WSLayer;
 
 namespace RENRILIA.Special.TortaRix
 {

@@ -429,7 +429,7 @@ namespace RENRILIA.Cargo.WinInventory
         /// </summary>
         private void UButtonSave_Click(object sender, EventArgs e)
         {
-            if (!Helper.IsEmpty(UTEEnterGoodsNo, "请填写入仓编号！"))
+            if (Helper.IsEmpty(UTEEnterGoodsNo, "请填写入仓编号！"))
             {
                 return;
             }

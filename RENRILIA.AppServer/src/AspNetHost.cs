@@ -50,13 +50,14 @@ namespace RENRILIA.AppServer
 		}
 
 		/// <summary>
-		/// The WCF service of Cargo (contract "Service") at RENRILIACargo/Service.
+		/// The WCF services of Cargo and OA (contract "Service") at RENRILIACargo/Service and RENRILIAOA/Service.
 		/// </summary>
 		public void StartWcf(int port)
 		{
 			// the runtime unloads this domain when bin/ or Web.config changes: free the ports first
 			AppDomain.CurrentDomain.DomainUnload += delegate { Stop(); };
 			AddServiceHost(typeof(RENRILIA.Cargo.WCFService.Service), "http://127.0.0.1:" + port + "/RENRILIACargo/Service");
+			AddServiceHost(typeof(RENRILIA.OA.WCFService.Service), "http://127.0.0.1:" + port + "/RENRILIAOA/Service");
 		}
 
 		private void AddServiceHost(Type serviceType, string address)
@@ -74,7 +75,10 @@ namespace RENRILIA.AppServer
 			binding.ReceiveTimeout = TimeSpan.FromMinutes(10);
 			ServiceHost serviceHost = new ServiceHost(serviceType, new Uri(address));
 			serviceHost.Description.Behaviors.Add(new FaultBehavior());
-			serviceHost.AddServiceEndpoint(serviceType, binding, "");
+			foreach (System.ServiceModel.Description.OperationDescription operation in serviceHost.AddServiceEndpoint(serviceType, binding, "").Contract.Operations)
+			{
+				operation.Behaviors.Add(new PlainDataSetReply());
+			}
 			serviceHost.Open();
 			serviceHosts.Add(serviceHost);
 		}

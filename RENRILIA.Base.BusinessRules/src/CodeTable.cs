@@ -10,12 +10,25 @@ namespace RENRILIA.Base.BusinessRules
 	/// </summary>
 	public class CodeTable
 	{
+		/// <summary>The vessel table keeps its English name in VeselroVel (VesselData), not in VesselDefEN.</summary>
+		private const string VesselEnglishColumn = "VeselroVel";
+
+		/// <summary>Gives the vessel table's English name column the standard name XDefEN.</summary>
+		internal static void NameEnglishColumn(DataTable table, string name)
+		{
+			if (table.Columns.Contains(VesselEnglishColumn) && !table.Columns.Contains(name + "DefEN"))
+			{
+				table.Columns[VesselEnglishColumn].ColumnName = name + "DefEN";
+			}
+		}
+
 		public DataSet GetCodeTableByTableName(string tableName)
 		{
 			DataSet data = new DBSyncs().LoadDataSetBySQLCmd("SELECT * FROM " + tableName);
 			DataTable table = data.Tables[0];
 			table.TableName = "CodeTable";
 			string name = tableName.Substring(tableName.LastIndexOf('.') + 1);
+			NameEnglishColumn(table, name);
 			foreach (DataColumn column in table.Columns)
 			{
 				if (column.ColumnName.Length > name.Length && column.ColumnName.StartsWith(name))
@@ -43,6 +56,10 @@ namespace RENRILIA.Base.BusinessRules
 				if (dbColumns.Contains(name + column.ColumnName))
 				{
 					column.ColumnName = name + column.ColumnName;
+				}
+				else if (column.ColumnName == "DefEN" && dbColumns.Contains(VesselEnglishColumn))
+				{
+					column.ColumnName = VesselEnglishColumn;
 				}
 				else if (!dbColumns.Contains(column.ColumnName))
 				{

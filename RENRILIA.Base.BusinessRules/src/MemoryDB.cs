@@ -38,8 +38,15 @@ namespace RENRILIA.Base.BusinessRules
 			"CaseStatus", "CustomMode", "JobBLType", "JobClassify", "JobMode", "PayMode", "TransitItem", "TruckContainerDun",
 			"TruckContainerSize", "JobQuoteStatus", "OrderFormStatus", "SContractStatus", "SFreightApplyStatus", "SGoodsType",
 			"SROStatus", "TruckType",
+			// read by the order form's print data (frmOrderFormMng.AddFileRow, Helper.GetCodeTableDefCN)
+			"AuditResult", "TransitType", "TruckMode",
+			// bound by the job finance screens (db/menu_028.sql)
+			"AccountGroupStatus", "BalanceDuiCongType", "BankCarType", "FaxInvoiceStatus", "PayObjectType", "PrePayoutStatus",
+			"TaxInvoiceStatus", "TaxType",
 			// bound by the partner editors (db/menu_015.sql)
-			"PayCondition" };
+			"PayCondition",
+			// bound by the express and air ball job screens (db/menu_014.sql)
+			"ExpressStatus" };
 
 		public DataSet GetMemoryDB()
 		{
@@ -69,6 +76,12 @@ namespace RENRILIA.Base.BusinessRules
 			// code table with more columns (FeeType, CaseFeeType, ...) keeps its own names, which
 			// other screens read, and gets ID, DefCN, DefEN, DefBIG as copies
 			string[] codeColumns = { "ID", "DefCN", "DefEN", "DefBIG" };
+			// Vessel keeps its English name in VeselroVel (009 VesselData): its DefEN
+			if (table.Columns.Contains("VeselroVel") && !table.Columns.Contains(name + "DefEN"))
+			{
+				table.Columns["VeselroVel"].ColumnName = name + "DefEN";
+			}
+			CodeTable.NameEnglishColumn(table, name);
 			if (Array.TrueForAll(codeColumns, c => table.Columns.Contains(name + c)))
 			{
 				bool standard = table.Columns.Count == 5 && table.Columns.Contains("Memo");

@@ -16,7 +16,7 @@ namespace RENRILIA.Cargo.ComLib.UserControls
 	public class UCJobContact : UserControl
 	{
 		private string _contactTypeID = string.Empty;
-		private UCSelect _UCCoagent = null;
+		private Control _UCCoagent = null;
 		private UltraButton UBContactDetail;
 
 		public UCJobContact()
@@ -38,13 +38,20 @@ namespace RENRILIA.Cargo.ComLib.UserControls
 			_UCCoagent = UCCoagent;
 		}
 
+		/// <summary>The same, for a partner picker that is a plain drop-down grid.</summary>
+		public void Init(UltraCombo UCCoagent, string contactTypeID)
+		{
+			_contactTypeID = contactTypeID;
+			_UCCoagent = UCCoagent;
+		}
+
 		private void UBContactDetail_Click(object sender, EventArgs e)
 		{
 			if (this._UCCoagent == null)
 			{
 				return;
 			}
-			string coagentID = Helper.GetDBString(this._UCCoagent.Value);
+			string coagentID = Helper.GetDBString(this._UCCoagent is UCSelect ? ((UCSelect)this._UCCoagent).Value : ((UltraCombo)this._UCCoagent).Value);
 			if (coagentID == "")
 			{
 				if (this._contactTypeID.Equals("JCT001"))

@@ -34,6 +34,15 @@ namespace RENRILIA.Special.Base.WebService {
 
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteQUALAROFreight", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool DeleteQUALAROFreight(string id) {
+            object[] results = this.Invoke("DeleteQUALAROFreight", new object[] {
+                        id});
+            return ((bool)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteQUALAROVesselSchedule", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeleteQUALAROVesselSchedule(string id) {
             object[] results = this.Invoke("DeleteQUALAROVesselSchedule", new object[] {

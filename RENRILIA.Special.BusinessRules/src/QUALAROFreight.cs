@@ -75,5 +75,21 @@ namespace RENRILIA.Special.BusinessRules
 				return qualarofreights.UpdateQUALAROFreight(qualarofreightData);
 			}
 		}
+
+		/// <summary>
+		/// 删除
+		/// </summary>
+		public bool DeleteQUALAROFreight(string id)
+		{
+			QUALAROFreightData data = GetQUALAROFreightByQUALAROFreightID(id);
+			foreach (DataRow row in data.Tables["QUALAROFreight"].Rows)
+			{
+				row.Delete();
+			}
+			using (QUALAROFreights qualarofreights = new QUALAROFreights())
+			{
+				return qualarofreights.UpdateQUALAROFreight(data);
+			}
+		}
 	}
 }

@@ -1,9 +1,9 @@
 -- 027 frmInventoryOutGoodsItem: the in order lines (a, with their order's YouNo) of the in orders
 -- (i) that still hold goods, with what is left to take out (CanOutPieces, CanGrossWeight,
--- CanMeasurement) and empty Pieces/Pieces2 for the amounts to take; @Condition is the screen's
--- WHERE text.
+-- CanMeasurement) and empty Pieces/Pieces2 for the amounts to take; GoodsVolume is the column the
+-- screen shows as 品名; @Condition is the screen's WHERE text.
 SELECT 0 AS Checked, a.InventoryMngDetialID, a.InventoryMngID, a.InventoryGoodsNO, a.GoodsDescName,
-	a.GoodsDescName AS InventoryGoodsName, a.PackTypeID, a.Piece AS InventoryMngDetailPieces, a.Piece2, a.OneBoxGoodsPiece AS GoodsPiece,
+	a.GoodsDescName AS InventoryGoodsName, a.GoodsDescName AS GoodsVolume, a.PackTypeID, a.Piece AS InventoryMngDetailPieces, a.Piece2, a.OneBoxGoodsPiece AS GoodsPiece,
 	a.Shelflife, a.GrossWeight, a.Measurement, a.Memo, i.Memo AS IMemo, a.Places, a.GoodsExpiredDate, a.TEUNo, a.PlaceOrigin,
 	a.Damage, a.DamageNum, a.DamageRemarks, a.overDamage, a.YouNo, i.EnterGoodsNo, i.[Date], i.JobID, i.CoagentID,
 	i.WarehouseNameID AS InventoryWarehouseNameID, i.InventoryContactID,

@@ -9,6 +9,6 @@ namespace DataDynamics.ActiveReports
 		public string Type { get; set; }
 		public float Height { get; set; }
 		public bool Visible { get; set; } = true;
-		public List<ARControl> Controls { get; } = new List<ARControl>();
+		public ControlCollection Controls { get; } = new ControlCollection();
 	}
 }

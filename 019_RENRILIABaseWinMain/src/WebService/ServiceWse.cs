@@ -635,6 +635,14 @@ namespace RENRILIA.Base.WinMain.WebService {
         }
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetDataSetBySPConditionWithOp", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet GetDataSetBySPConditionWithOp(string condition, string operatorID, string spName) {
+            object[] results = this.Invoke("GetDataSetBySPConditionWithOp", new object[] {
+                        condition, operatorID, spName});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetUploadFileByUploadFileID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetUploadFileByUploadFileID(string id) {
             object[] results = this.Invoke("GetUploadFileByUploadFileID", new object[] {

@@ -256,6 +256,13 @@ namespace RENRILIA.Base.WebService
 
 		[WebMethod]
 		[SoapHeader("CredentialSoapHeaderValue")]
+		public DataSet GetDataSetBySPConditionWithOp(string condition, string operatorID, string spName)
+		{
+			return Invoke(() => new DBSync().GetDataSetBySP(spName, "@Condition", condition, "@OperatorID", operatorID));
+		}
+
+		[WebMethod]
+		[SoapHeader("CredentialSoapHeaderValue")]
 		public int ExecSqlCommand(string sqlCmd)
 		{
 			return Invoke(() => new DBSync().ExecSqlCommand(sqlCmd));

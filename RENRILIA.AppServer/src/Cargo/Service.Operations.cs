@@ -134,7 +134,20 @@ namespace RENRILIA.Cargo.WebService
 		[SoapHeader("CredentialSoapHeaderValue")]
 		public DataSet GetCoagentInfoByCoagentID(string id)
 		{
-			return Invoke<DataSet>(() => new CoagentSystem().GetCoagentInfoByCoagentID(id));
+			return Invoke<DataSet>(() =>
+			{
+				DataSet ds = new CoagentSystem().GetCoagentInfoByCoagentID(id);
+				// the ports, sales, interfaces and 回单 e-mails the customer editor reads as well
+				string where = "WHERE CoagentID='" + (id ?? "").Replace("'", "''") + "'";
+				using (RENRILIA.Cargo.DataAccess.CoagentPorts coagentPorts = new RENRILIA.Cargo.DataAccess.CoagentPorts())
+				{
+					ds.Tables.Add(coagentPorts.LoadCoagentPortByCondition(where).Tables["CoagentPort"].Copy());
+				}
+				ds.Tables.Add(new RENRILIA.Cargo.BusinessRules.CoagentSales().GetCoagentSalesByCondition(where).Tables["CoagentSales"].Copy());
+				ds.Tables.Add(new RENRILIA.Cargo.BusinessRules.CoagentInterface().GetCoagentInterfaceByCondition(where).Tables["CoagentInterface"].Copy());
+				ds.Tables.Add(new RENRILIA.Cargo.BusinessRules.CoagentEmail().GetCoagentEmailByCondition(where).Tables["CoagentEmail"].Copy());
+				return ds;
+			});
 		}
 
 		[WebMethod]

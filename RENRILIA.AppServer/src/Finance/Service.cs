@@ -25,14 +25,14 @@ namespace RENRILIA.Finance.WebService
 		private const string CARGO = "RENRILIACargo.dbo.";
 
 		#region reads
-		private static DataSet ByCondition(string db, string table, string condition)
+		internal static DataSet ByCondition(string db, string table, string condition)
 		{
 			DataSet data = new DBSync().GetDataSetBySPCondition(condition, db + "Get" + table + "ByCondition");
 			data.Tables[0].TableName = table;
 			return data;
 		}
 
-		private static DataSet ByID(string db, string table, string id)
+		internal static DataSet ByID(string db, string table, string id)
 		{
 			DataSet data = new DBSync().GetDataSetBySP(db + "Get" + table + "By" + table + "ID", "@" + table + "ID", id);
 			data.Tables[0].TableName = table;
@@ -219,7 +219,7 @@ namespace RENRILIA.Finance.WebService
 		/// new rows of the child tables that name no header get the key of the header (the one row
 		/// of the table) where they have its key column.
 		/// </summary>
-		private static void NewIDs(DataTable table, params DataTable[] children)
+		internal static void NewIDs(DataTable table, params DataTable[] children)
 		{
 			string key = Key(table);
 			foreach (DataRow row in table.Rows)
@@ -253,7 +253,7 @@ namespace RENRILIA.Finance.WebService
 		/// Saves the changed rows of the DataSets' tables (each to the table of its name) in one
 		/// transaction; new rows get their IDs first.
 		/// </summary>
-		private static bool Save(string db, params DataSet[] sets)
+		internal static bool Save(string db, params DataSet[] sets)
 		{
 			DataSet copy = new DataSet();
 			foreach (DataSet data in sets)

@@ -27,6 +27,13 @@ namespace RENRILIA.Special.WebService
 
 		[WebMethod]
 		[SoapHeader("CredentialSoapHeaderValue")]
+		public bool DeleteQUALAROFreight(string id)
+		{
+			return Invoke<bool>(() => new QUALAROFreightSystem().DeleteQUALAROFreight(id));
+		}
+
+		[WebMethod]
+		[SoapHeader("CredentialSoapHeaderValue")]
 		public bool DeleteQUALAROVesselSchedule(string id)
 		{
 			return Invoke<bool>(() => new QUALAROVesselScheduleSystem().DeleteQUALAROVesselSchedule(id));

@@ -8,6 +8,12 @@ namespace DataDynamics.ActiveReports.Viewer
 	{
 		private Document.Document document;
 
+		public ReportViewer ReportViewer { get; } = new ReportViewer();
+		public TableOfContents TableOfContents { get; } = new TableOfContents();
+		public DataDynamics.ActiveReports.Toolbar.Toolbar Toolbar { get; } = new DataDynamics.ActiveReports.Toolbar.Toolbar();
+		// no toolbar buttons are shown, so no tool is ever clicked
+		public event DataDynamics.ActiveReports.Toolbar.ToolClickEventHandler ToolClick { add { } remove { } }
+
 		public Viewer()
 		{
 			AutoScroll = true;

@@ -117,6 +117,13 @@ namespace Infragistics.Win.UltraWinEditors
 			base.OnValueChanged(eventargs);
 		}
 
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			// a click on an empty editor gives it today's date, on which its calendar opens
+			if (isNull && !ReadOnly && Enabled) { settingValue = true; base.Value = DateTime.Today; settingValue = false; isNull = false; ApplyFormat(); base.OnValueChanged(EventArgs.Empty); }
+			base.OnMouseDown(e);
+		}
+
 		protected override void OnCloseUp(EventArgs eventargs)
 		{
 			if (isNull) { isNull = false; ApplyFormat(); base.OnValueChanged(EventArgs.Empty); }

@@ -221,6 +221,11 @@ namespace Infragistics.Win.UltraWinGrid
 				hasPendingValue = false;
 				Value = v;
 			}
+			else if (SelectedRow == null && unmatchedValue != null && textBox.Text == unmatchedValue.ToString())
+			{
+				// a value set before the rows came picks its row once they are bound
+				Value = unmatchedValue;
+			}
 			else if (SelectedRow != null)
 			{
 				object v = ValueOf(SelectedRow);

@@ -68,10 +68,19 @@ namespace Infragistics.Win.UltraWinGrid
 			view.CellClick += View_CellClick;
 			view.CellDoubleClick += View_CellDoubleClick;
 			view.CurrentCellChanged += View_CurrentCellChanged;
-			view.SelectionChanged += delegate { if (AfterSelectChange != null) AfterSelectChange(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow))); };
+			// the add-row is no data row: a binding that puts the current cell on it selects nothing
+			view.SelectionChanged += delegate { if (AfterSelectChange != null && !(view.CurrentCell != null && view.CurrentCell.RowIndex >= 0 && view.Rows[view.CurrentCell.RowIndex].IsNewRow)) AfterSelectChange(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow))); };
 			view.UserDeletingRow += View_UserDeletingRow;
 			view.UserDeletedRow += delegate { if (!deletingBatch) return; deletingBatch = false; if (AfterRowsDeleted != null) AfterRowsDeleted(this, EventArgs.Empty); };
-			view.UserAddedRow += delegate { UltraGridRow r = ActiveRow; if (r != null && AfterRowInsert != null) AfterRowInsert(this, new RowEventArgs(r)); };
+			view.UserAddedRow += delegate
+			{
+				UltraGridRow r = ActiveRow;
+				// a row added through the add-row gets its columns' DefaultCellValue, as through Band.AddNew
+				if (r != null && r.Band != null)
+					foreach (UltraGridColumn c in r.Band.Columns)
+						if (c.DefaultCellValue != null && c.IsBound && (r.Cells[c].Value == null || r.Cells[c].Value == DBNull.Value)) r.Cells[c].SetValueQuiet(c.DefaultCellValue);
+				if (r != null && AfterRowInsert != null) AfterRowInsert(this, new RowEventArgs(r));
+			};
 			view.RowValidating += View_RowValidating;
 			view.CellBeginEdit += delegate (object s, DataGridViewCellCancelEventArgs e)
 			{
@@ -251,9 +260,15 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			if (suppressCellEvents) return;
 			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
-			if (cell == null) return;
-			RaiseAfterCellUpdate(cell);
+			// one AfterCellUpdate per commit: a handler's UpdateData ends the same edit again
+			if (cell == null || cell == committingCell) return;
+			UltraGridCell outer = committingCell;
+			committingCell = cell;
+			try { RaiseAfterCellUpdate(cell); }
+			finally { committingCell = outer; }
 		}
+
+		private UltraGridCell committingCell;
 
 		internal void RaiseAfterCellUpdate(UltraGridCell cell)
 		{

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="RENRILIA.OA.WebService.Service, RENRILIA.AppServer" %>

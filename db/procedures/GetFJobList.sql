@@ -1,0 +1,12 @@
+-- 作业列表 (RENRILIACargo..GetFJobList @Condition, the job search of 022 Job.QueryJob* and 007 frmJobList): the jobs
+-- (alias a; the searches name the columns unqualified) with the short names of their partners and the sales.
+SELECT * FROM (
+	SELECT a.*, cu.CoagentShort AS CustomerShort, ca.CoagentShort AS CarrierShort, ag.CoagentShort AS AgentShort,
+		sh.CoagentShort AS ShipperShort, o.OperatorName AS SalesName
+	FROM Job a
+	LEFT JOIN Coagent cu ON cu.CoagentID = a.CustomerID
+	LEFT JOIN Coagent ca ON ca.CoagentID = a.CarrierID
+	LEFT JOIN Coagent ag ON ag.CoagentID = a.AgentID
+	LEFT JOIN Coagent sh ON sh.CoagentID = a.ShipperID
+	LEFT JOIN Operator o ON o.OperatorID = a.SalesID
+) a /*@Condition*/

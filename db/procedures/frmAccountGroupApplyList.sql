@@ -1,0 +1,18 @@
+-- 对帐单申请列表 (RENRILIACargo..frmAccountGroupApplyList @Condition, 028 frmAccountGroupApplyList): the account groups
+-- (alias g) with the company, partner (单位名称), fund and sum of their accounts.
+SELECT * FROM (
+	SELECT g.*,
+		(SELECT j.BranchID FROM AccountGroupDetail agd JOIN Account a ON a.AccountID = agd.AccountID JOIN Job j ON j.JobID = a.JobID
+			WHERE agd.AccountGroupID = g.AccountGroupID LIMIT 1) AS BranchID,
+		(SELECT a.CoagentID FROM AccountGroupDetail agd JOIN Account a ON a.AccountID = agd.AccountID
+			WHERE agd.AccountGroupID = g.AccountGroupID LIMIT 1) AS CoagentID,
+		(SELECT c.CoagentNameCN FROM AccountGroupDetail agd JOIN Account a ON a.AccountID = agd.AccountID JOIN Coagent c ON c.CoagentID = a.CoagentID
+			WHERE agd.AccountGroupID = g.AccountGroupID LIMIT 1) AS [单位名称],
+		(SELECT af.FundID FROM AccountGroupDetail agd JOIN AccountFund af ON af.AccountID = agd.AccountID
+			WHERE agd.AccountGroupID = g.AccountGroupID LIMIT 1) AS FundID,
+		(SELECT MAX(agd.AccountGroupMoneyTypeID) FROM AccountGroupDetail agd WHERE agd.AccountGroupID = g.AccountGroupID) AS AccountGroupMoneyTypeID,
+		(SELECT SUM(agd.AccountGroupAmount) FROM AccountGroupDetail agd WHERE agd.AccountGroupID = g.AccountGroupID) AS AccountGroupAmount,
+		o.OperatorName AS CreatorName
+	FROM AccountGroup g
+	LEFT JOIN Operator o ON o.OperatorID = g.Creator
+) g /*@Condition*/

@@ -1,0 +1,74 @@
+using System;
+using System.Data;
+using RENRILIA.AppServer;
+using RENRILIA.Base.BusinessRules;
+using RENRILIA.Cargo.Common.Data;
+using Xunit;
+
+namespace RENRILIA.Tests
+{
+	/// <summary>
+	/// Part 006 (logistics truck jobs): the save the logistics job screen makes (the job with its
+	/// goods, fees and log) and the codes its new-job dialog lists, run as the program runs them (a
+	/// logged-on session, the database stand-in).
+	/// </summary>
+	[Collection(DatabaseStandInFixture.Collection)]
+	public class Part006WuLiuTests
+	{
+		static string Logon()
+		{
+			string guid;
+			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out guid));
+			return guid;
+		}
+
+		static RENRILIA.Cargo.WebService.Service CargoService()
+		{
+			RENRILIA.Cargo.WebService.Service service = new RENRILIA.Cargo.WebService.Service();
+			service.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = Logon() };
+			return service;
+		}
+
+		[Fact]
+		public void LogisticsJobIsNumberedAndSavedWithItsGoodsAndReopened()
+		{
+			RENRILIA.Cargo.WebService.Service service = CargoService();
+			// the screen's new job: SetDefaultValue shows the number it will get, SetDataSetValue fills it
+			DateTime now = DateTime.Now;
+			string id = service.NewJobID("TruckJobID", "B001", now);
+			Assert.StartsWith("TB001" + now.ToString("yyMM"), id);
+			DataSet job = new TruckJobData();
+			DataRow r = job.Tables["TruckJob"].NewRow();
+			r["TruckJobID"] = id;
+			r["JobStatusID"] = "New";
+			r["CustomerID"] = "C0001";
+			r["BranchID"] = "B001";
+			r["CreateTime"] = now;
+			r["orderType"] = "CT000689";
+			r["lineChioce"] = "CT000697";
+			r["pickupGoodsStartTime"] = "09:30";
+			job.Tables["TruckJob"].Rows.Add(r);
+			DataSet goods = new TruckJobGoodsData();
+			DataRow g = goods.Tables[0].NewRow();
+			g["TruckJobID"] = id;
+			goods.Tables[0].Rows.Add(g);
+			DataSet balance = new JobBalanceInfoData();
+			DataSet log = new JobLogData();
+			DataSet truckGoods = new TruckGoodsData();
+
+			Assert.True(service.SaveTruckJobAll2(ref job, ref goods, ref balance, ref log, ref truckGoods));
+			// the rule numbers the job when it saves it: the number shown is the one it gets
+			Assert.Equal(id, job.Tables["TruckJob"].Rows[0]["TruckJobID"]);
+
+			// reopened as the screen does (SetDefaultValue, mode M)
+			DataSet reopened = service.GetTruckJobInfoByTruckJobID(id);
+			DataRow back = reopened.Tables["TruckJob"].Rows[0];
+			Assert.Equal("C0001", back["CustomerID"]);
+			// the list reopens a job with the order type and line it was entered with
+			Assert.Equal("CT000689", back["orderType"]);
+			Assert.Equal("CT000697", back["lineChioce"]);
+			Assert.Equal("09:30", back["pickupGoodsStartTime"]);
+			Assert.Equal(1, reopened.Tables["TruckJobGoods"].Rows.Count);
+		}
+	}
+}

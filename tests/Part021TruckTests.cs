@@ -1,0 +1,155 @@
+using System;
+using System.Data;
+using System.Linq;
+using RENRILIA.AppServer;
+using RENRILIA.Base.BusinessRules;
+using RENRILIA.Cargo.Common.Data;
+using Xunit;
+
+namespace RENRILIA.Tests
+{
+	/// <summary>
+	/// Part 021 (truck jobs): the service operations its screens call (truck numbers, delivery
+	/// addresses, the dispatch save) and the list procedures its screens read, run as the program
+	/// runs them (a logged-on session, the database stand-in).
+	/// </summary>
+	[Collection(DatabaseStandInFixture.Collection)]
+	public class Part021TruckTests
+	{
+		static string Logon()
+		{
+			string guid;
+			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out guid));
+			return guid;
+		}
+
+		static RENRILIA.Cargo.WebService.Service CargoService()
+		{
+			RENRILIA.Cargo.WebService.Service service = new RENRILIA.Cargo.WebService.Service();
+			service.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = Logon() };
+			return service;
+		}
+
+		static RENRILIA.Base.WebService.Service BaseService()
+		{
+			RENRILIA.Base.WebService.Service service = new RENRILIA.Base.WebService.Service();
+			service.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = Logon() };
+			return service;
+		}
+
+		[Fact]
+		public void TruckNumberIsNumberedSavedReopenedAndFoundByPlate()
+		{
+			RENRILIA.Cargo.WebService.Service service = CargoService();
+			DataSet data = new TruckNumberMngData();
+			DataRow row = data.Tables["TruckNumberMng"].NewRow();
+			row["Memo"] = "粤B12345";
+			row["TruckName"] = "张三";
+			row["MainTel"] = "13800000000";
+			data.Tables["TruckNumberMng"].Rows.Add(row);
+
+			Assert.True(service.SaveTruckNumberMng(ref data));
+			string id = data.Tables["TruckNumberMng"].Rows[0]["TruckNumberMngID"].ToString();
+			Assert.StartsWith("CP", id);
+
+			DataSet reopened = service.GetTruckNumberMngByTruckNumberMngID(id);
+			Assert.Equal("张三", reopened.Tables["TruckNumberMng"].Rows[0]["TruckName"]);
+			reopened.Tables["TruckNumberMng"].Rows[0]["TruckName"] = "李四";
+			Assert.True(service.SaveTruckNumberMng(ref reopened));
+
+			// the dispatch screen looks a typed plate up this way (frmTruckJobMngDispatch.4.cs)
+			DataSet found = service.GetTruckNumberMngByCondition(" Where Memo='粤B12345'");
+			Assert.Equal(1, found.Tables["TruckNumberMng"].Rows.Count);
+			Assert.Equal("李四", found.Tables["TruckNumberMng"].Rows[0]["TruckName"]);
+		}
+
+		[Fact]
+		public void DeliveryAddressesOfATruckLegAreNumberedListedAndDeleted()
+		{
+			RENRILIA.Cargo.WebService.Service service = CargoService();
+			DataSet data = new TruckDownAddressData();
+			foreach (string address in new[] { "深圳福田", "深圳南山" })
+			{
+				DataRow row = data.Tables["TruckDownAddress"].NewRow();
+				row["TruckJobTruckID"] = "TJT-DA-1";
+				row["DownAddress"] = address;
+				data.Tables["TruckDownAddress"].Rows.Add(row);
+			}
+			Assert.True(service.SaveTruckDownAddress(data));
+
+			DataSet listed = service.GetTruckDownAddressByCondition("where TruckJobTruckID='TJT-DA-1'");
+			DataRow[] rows = listed.Tables["TruckDownAddress"].Rows.Cast<DataRow>().ToArray();
+			Assert.Equal(2, rows.Length);
+			Assert.Equal(2, rows.Select(r => r["TruckDownAddressID"].ToString()).Distinct().Count());
+			Assert.All(rows, r => Assert.StartsWith("TDA", r["TruckDownAddressID"].ToString()));
+
+			listed.Tables["TruckDownAddress"].Rows[0].Delete();
+			Assert.True(service.SaveTruckDownAddress(listed));
+			Assert.Equal(1, service.GetTruckDownAddressByCondition("where TruckJobTruckID='TJT-DA-1'").Tables[0].Rows.Count);
+		}
+
+		[Fact]
+		public void DispatchSaveNumbersTheTruckAndMovesOnlyTheTickedContainersToIt()
+		{
+			RENRILIA.Cargo.WebService.Service service = CargoService();
+			DataSet truck = new JobTruckData();
+			DataRow t = truck.Tables["JobTruck"].NewRow();
+			t["JobTruckID"] = "";
+			t["JobID"] = "TJ-DISPATCH-1";
+			t["TruckerID"] = "C0001";
+			truck.Tables["JobTruck"].Rows.Add(t);
+
+			// as UBSave_Click stamps them: a ticked container gets the truck's id, an unticked one DBNull
+			DataSet goods = new JHTruckJobGoodsData();
+			foreach (object truckID in new object[] { "", DBNull.Value })
+			{
+				DataRow g = goods.Tables["JHTruckJobGoods"].NewRow();
+				g["JHTruckJobGoodsID"] = "JHG-" + (truckID == DBNull.Value ? "2" : "1");
+				g["JHTruckJobID"] = "TJ-DISPATCH-1";
+				g["JobTruckID"] = truckID;
+				goods.Tables["JHTruckJobGoods"].Rows.Add(g);
+			}
+			DataSet pickInfo = new JobTruckPickInfoData();
+			pickInfo.Tables["JobTruckPickInfo"].Rows.Add(pickInfo.Tables["JobTruckPickInfo"].NewRow());
+
+			Assert.True(service.SaveJobTruckInfoTruck(ref truck, ref goods, ref pickInfo));
+			string id = truck.Tables["JobTruck"].Rows[0]["JobTruckID"].ToString();
+			Assert.NotEqual("", id);
+			Assert.Equal(id, pickInfo.Tables["JobTruckPickInfo"].Rows[0]["JobTruckID"]);
+			Assert.Equal(DataRowState.Unchanged, goods.Tables["JHTruckJobGoods"].Rows[0].RowState);
+
+			DataSet carried = service.GetJHTruckJobGoodsByCondition(" WHERE JobTruckID='" + id + "'");
+			Assert.Equal(new[] { "JHG-1" }, carried.Tables["JHTruckJobGoods"].Rows.Cast<DataRow>().Select(r => r["JHTruckJobGoodsID"].ToString()).ToArray());
+			DataSet free = service.GetJHTruckJobGoodsByCondition(" WHERE JHTruckJobID='TJ-DISPATCH-1' AND JobTruckID IS NULL");
+			Assert.Equal(1, free.Tables["JHTruckJobGoods"].Rows.Count);
+		}
+
+		[Fact]
+		public void PickUpTripTotalsSumTheJobsItCarries()
+		{
+			new DBSync().ExecSqlCommand("INSERT INTO TruckJob (TruckJobID, BillMeasurement, BillRealGrossWeight, Pieces) VALUES ('TJ-PICK-1', 1.5, 300, 10)");
+			new DBSync().ExecSqlCommand("INSERT INTO TruckJob (TruckJobID, BillMeasurement, BillRealGrossWeight, Pieces) VALUES ('TJ-PICK-2', 2.5, 700, 5)");
+			new DBSync().ExecSqlCommand("INSERT INTO TruckJob (TruckJobID, BillMeasurement, BillRealGrossWeight, Pieces) VALUES ('TJ-PICK-3', 9, 9, 9)");
+
+			// frmPickCarTruckJobMng's new trip: the chosen jobs' totals become its goods row
+			DataSet total = BaseService().GetDataSetBySPCondition("WHERE TruckJobID IN ('TJ-PICK-1','TJ-PICK-2')", "RENRILIACargo..frmWuLiuTruckUnTruckJobListTotal");
+			DataRow row = total.Tables[0].Rows[0];
+			Assert.Equal(4m, Convert.ToDecimal(row["体积"]));
+			Assert.Equal(1000m, Convert.ToDecimal(row["重量"]));
+			Assert.Equal(15, Convert.ToInt32(row["件数"]));
+		}
+
+		[Fact]
+		public void LogisticsJobListNamesTheStateThatGreysCancelledJobs()
+		{
+			new DBSync().ExecSqlCommand("INSERT INTO TruckJob (TruckJobID, JobStatusID) VALUES ('TJ-LIST-1', 'Disabled')");
+			new DBSync().ExecSqlCommand("INSERT INTO TruckJob (TruckJobID, JobStatusID) VALUES ('TJ-LIST-2', 'Normal')");
+
+			DataSet list = BaseService().GetDataSetBySPCondition(" WHERE (a.TruckJobID like '%TJ-LIST%')", "RENRILIACargo..frmWuLiuTruckJobList");
+			DataRow[] rows = list.Tables[0].Rows.Cast<DataRow>().OrderBy(r => r["TruckJobID"].ToString()).ToArray();
+			Assert.Equal(2, rows.Length);
+			Assert.Equal("作废", rows[0]["订单状态"]);
+			Assert.NotEqual("作废", rows[1]["订单状态"]);
+		}
+	}
+}
