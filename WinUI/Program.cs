@@ -13,6 +13,12 @@ namespace RENRILIA.WinUI
 		public static void Main()
 		{
 			Application.EnableVisualStyles();
+			// With no handler Mono quits on an unhandled UI exception (Application.Exit); show it
+			// and go on, as Windows Forms does.
+			Application.ThreadException += delegate(object sender, System.Threading.ThreadExceptionEventArgs e)
+			{
+				new ThreadExceptionDialog(e.Exception).ShowDialog();
+			};
 			frmMain.InitSystem();
 			frmLogon logon = new frmLogon();
 			if (logon.ShowDialog() == DialogResult.OK)

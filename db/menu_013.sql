@@ -519,3 +519,59 @@ VALUES ('MC85NC01', 'Function', 'NoControl', NULL, 'MC85NC01', '财务权限MC85
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300301', 'R00001', 'MC83NC01');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300302', 'R00001', 'MC84NC01');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300303', 'R00001', 'MC85NC01');
+
+-- The voucher lines as the books' reports read them (alias a in their conditions): each line once in
+-- local currency (MoneyTypeID 'BenBi', JieFang/DaiFang) and once in its own currency (SourceAmount; the local
+-- amounts in JieFangLocal/DaiFangLocal), as posting writes KeMuYuHe; with the voucher's date, period and partner and the subject's direction.
+CREATE VIEW [VPingZhengLine] AS
+	SELECT d.PingZhengDetailID, d.PingZhengID, p.PingZhengZiHao, p.PingZhengBianHao AS PingZhengHao, IFNULL(d.RiQi, p.RiQi) AS RiQi,
+		CAST(p.KuaiJiQiJian AS INTEGER) AS KuaiJiQiJian, IFNULL(d.LoginBranchID, p.LoginBranchID) AS LoginBranchID, IFNULL(d.CoagentID, p.CoagentID) AS CoagentID,
+		'BenBi' AS MoneyTypeID, IFNULL(d.Memo, '') AS Memo, d.KeMuDaiMa, IFNULL(k.name, d.KeMuMingCheng) AS KeMuMingCheng, k.YuEFangXiang,
+		IFNULL(d.JieFang, 0) AS JieFang, IFNULL(d.DaiFang, 0) AS DaiFang, IFNULL(d.JieFang, 0) AS JieFangLocal, IFNULL(d.DaiFang, 0) AS DaiFangLocal, p.PingZhengStatusID
+	FROM PingZhengDetail d JOIN PingZheng p ON p.PingZhengID = d.PingZhengID LEFT JOIN KeMu k ON k.KeMuID = d.KeMuDaiMa
+	UNION ALL
+	SELECT d.PingZhengDetailID, d.PingZhengID, p.PingZhengZiHao, p.PingZhengBianHao, IFNULL(d.RiQi, p.RiQi),
+		CAST(p.KuaiJiQiJian AS INTEGER), IFNULL(d.LoginBranchID, p.LoginBranchID), IFNULL(d.CoagentID, p.CoagentID),
+		d.MoneyTypeID, IFNULL(d.Memo, ''), d.KeMuDaiMa, IFNULL(k.name, d.KeMuMingCheng), k.YuEFangXiang,
+		CASE WHEN IFNULL(d.JieFang, 0) > 0 THEN IFNULL(d.SourceAmount, 0) ELSE 0 END,
+		CASE WHEN IFNULL(d.JieFang, 0) > 0 THEN 0 ELSE IFNULL(d.SourceAmount, 0) END, IFNULL(d.JieFang, 0), IFNULL(d.DaiFang, 0), p.PingZhengStatusID
+	FROM PingZhengDetail d JOIN PingZheng p ON p.PingZhengID = d.PingZhengID LEFT JOIN KeMu k ON k.KeMuID = d.KeMuDaiMa
+	WHERE IFNULL(d.MoneyTypeID, 'BenBi') <> 'BenBi';
+
+-- The accounting periods of the seeded years (ID = year + period): DefEN the period's date range, DefBIG its first
+-- moment and Memo its last, as the books' reports put them after a.RiQi.
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20261', '2026年1期', 'BETWEEN ''2026-01-01 00:00:00.000'' AND ''2026-01-31 23:59:59.999''', '''2026-01-01 00:00:00.000''', '''2026-01-31 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20262', '2026年2期', 'BETWEEN ''2026-02-01 00:00:00.000'' AND ''2026-02-28 23:59:59.999''', '''2026-02-01 00:00:00.000''', '''2026-02-28 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20263', '2026年3期', 'BETWEEN ''2026-03-01 00:00:00.000'' AND ''2026-03-31 23:59:59.999''', '''2026-03-01 00:00:00.000''', '''2026-03-31 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20264', '2026年4期', 'BETWEEN ''2026-04-01 00:00:00.000'' AND ''2026-04-30 23:59:59.999''', '''2026-04-01 00:00:00.000''', '''2026-04-30 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20265', '2026年5期', 'BETWEEN ''2026-05-01 00:00:00.000'' AND ''2026-05-31 23:59:59.999''', '''2026-05-01 00:00:00.000''', '''2026-05-31 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20266', '2026年6期', 'BETWEEN ''2026-06-01 00:00:00.000'' AND ''2026-06-30 23:59:59.999''', '''2026-06-01 00:00:00.000''', '''2026-06-30 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20267', '2026年7期', 'BETWEEN ''2026-07-01 00:00:00.000'' AND ''2026-07-31 23:59:59.999''', '''2026-07-01 00:00:00.000''', '''2026-07-31 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20268', '2026年8期', 'BETWEEN ''2026-08-01 00:00:00.000'' AND ''2026-08-31 23:59:59.999''', '''2026-08-01 00:00:00.000''', '''2026-08-31 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20269', '2026年9期', 'BETWEEN ''2026-09-01 00:00:00.000'' AND ''2026-09-30 23:59:59.999''', '''2026-09-01 00:00:00.000''', '''2026-09-30 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('202610', '2026年10期', 'BETWEEN ''2026-10-01 00:00:00.000'' AND ''2026-10-31 23:59:59.999''', '''2026-10-01 00:00:00.000''', '''2026-10-31 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('202611', '2026年11期', 'BETWEEN ''2026-11-01 00:00:00.000'' AND ''2026-11-30 23:59:59.999''', '''2026-11-01 00:00:00.000''', '''2026-11-30 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('202612', '2026年12期', 'BETWEEN ''2026-12-01 00:00:00.000'' AND ''2026-12-31 23:59:59.999''', '''2026-12-01 00:00:00.000''', '''2026-12-31 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20271', '2027年1期', 'BETWEEN ''2027-01-01 00:00:00.000'' AND ''2027-01-31 23:59:59.999''', '''2027-01-01 00:00:00.000''', '''2027-01-31 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20272', '2027年2期', 'BETWEEN ''2027-02-01 00:00:00.000'' AND ''2027-02-28 23:59:59.999''', '''2027-02-01 00:00:00.000''', '''2027-02-28 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20273', '2027年3期', 'BETWEEN ''2027-03-01 00:00:00.000'' AND ''2027-03-31 23:59:59.999''', '''2027-03-01 00:00:00.000''', '''2027-03-31 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20274', '2027年4期', 'BETWEEN ''2027-04-01 00:00:00.000'' AND ''2027-04-30 23:59:59.999''', '''2027-04-01 00:00:00.000''', '''2027-04-30 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20275', '2027年5期', 'BETWEEN ''2027-05-01 00:00:00.000'' AND ''2027-05-31 23:59:59.999''', '''2027-05-01 00:00:00.000''', '''2027-05-31 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20276', '2027年6期', 'BETWEEN ''2027-06-01 00:00:00.000'' AND ''2027-06-30 23:59:59.999''', '''2027-06-01 00:00:00.000''', '''2027-06-30 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20277', '2027年7期', 'BETWEEN ''2027-07-01 00:00:00.000'' AND ''2027-07-31 23:59:59.999''', '''2027-07-01 00:00:00.000''', '''2027-07-31 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20278', '2027年8期', 'BETWEEN ''2027-08-01 00:00:00.000'' AND ''2027-08-31 23:59:59.999''', '''2027-08-01 00:00:00.000''', '''2027-08-31 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('20279', '2027年9期', 'BETWEEN ''2027-09-01 00:00:00.000'' AND ''2027-09-30 23:59:59.999''', '''2027-09-01 00:00:00.000''', '''2027-09-30 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('202710', '2027年10期', 'BETWEEN ''2027-10-01 00:00:00.000'' AND ''2027-10-31 23:59:59.999''', '''2027-10-01 00:00:00.000''', '''2027-10-31 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('202711', '2027年11期', 'BETWEEN ''2027-11-01 00:00:00.000'' AND ''2027-11-30 23:59:59.999''', '''2027-11-01 00:00:00.000''', '''2027-11-30 23:59:59.999''');
+INSERT INTO [KuaiJiQiJianYearDuiYing] (KuaiJiQiJianYearDuiYingID, KuaiJiQiJianYearDuiYingDefCN, KuaiJiQiJianYearDuiYingDefEN, KuaiJiQiJianYearDuiYingDefBIG, Memo) VALUES ('202712', '2027年12期', 'BETWEEN ''2027-12-01 00:00:00.000'' AND ''2027-12-31 23:59:59.999''', '''2027-12-01 00:00:00.000''', '''2027-12-31 23:59:59.999''');
+
+-- The query rights (SecuString) of the balance sheets and the ledger, given to the seeded role.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmZiChuanFuZaiReport', 'SecuString', 'frmZiChuanFuZaiReport', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmZiChuanFuZaiReportWellaRex', 'SecuString', 'frmZiChuanFuZaiReportWellaRex', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmZongZhangDetailReport', 'SecuString', 'frmZongZhangDetailReport', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300105', 'R00001', 'SecuString_frmZiChuanFuZaiReport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300106', 'R00001', 'SecuString_frmZiChuanFuZaiReportWellaRex');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300107', 'R00001', 'SecuString_frmZongZhangDetailReport');

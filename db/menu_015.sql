@@ -163,3 +163,9 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500109', 'R000
 -- new partners start as 'Normal', and the lists grey the 'Disabled' ones.
 INSERT INTO [CoagentStatus] (CoagentStatusID, CoagentStatusDefCN, CoagentStatusDefEN, CoagentStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常');
 INSERT INTO [CoagentStatus] (CoagentStatusID, CoagentStatusDefCN, CoagentStatusDefEN, CoagentStatusDefBIG) VALUES ('Disabled', '停用', 'Disabled', '停用');
+-- the web status of a partner (UCWebCoagentStatus: WuLiuPublicData with Memo 'coagentstatus'), the codes
+-- that frmFileTruckRalvarioMng reads from Coagent.WebCoagentStatus
+INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN, WuLiuPublicDataDefEN, WuLiuPublicDataDefBIG, Memo) VALUES ('CT000742', '已注册', 'Registered', '已註冊', 'coagentstatus');
+INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN, WuLiuPublicDataDefEN, WuLiuPublicDataDefBIG, Memo) VALUES ('CT000744', '已认证', 'Certified', '已認證', 'coagentstatus');
+INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN, WuLiuPublicDataDefEN, WuLiuPublicDataDefBIG, Memo) VALUES ('CT000746', '已失效', 'Expired', '已失效', 'coagentstatus');
+INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN, WuLiuPublicDataDefEN, WuLiuPublicDataDefBIG, Memo) VALUES ('CT000750', '认证中', 'Certifying', '認證中', 'coagentstatus');

@@ -31,3 +31,11 @@ INSERT OR IGNORE INTO [JobStatus] (JobStatusID, JobStatusDefCN, JobStatusDefEN, 
 
 -- Job numbering rule (IDConfig) of the truck jobs (WSLayer.NewJobID("TruckJobID", ...)).
 INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('TruckJobID', 'TruckJobID', 'T{BranchID}{IDDate:yyMM}{Seq:0000}', '拖车作业号');
+
+-- Code tables the truck screens bind (frmTruckNumberMng: the driver's ID type; frmChooseJob: weight
+-- and volume notes), kept in the memory DB; kept if another part has them.
+CREATE TABLE IF NOT EXISTS [ZhengJianType] ([ZhengJianTypeID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [ZhengJianTypeDefCN] NVARCHAR COLLATE NOCASE, [ZhengJianTypeDefEN] NVARCHAR COLLATE NOCASE, [ZhengJianTypeDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
+CREATE TABLE IF NOT EXISTS [TruckContainerGrossWeight] ([TruckContainerGrossWeightID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [TruckContainerGrossWeightDefCN] NVARCHAR COLLATE NOCASE, [TruckContainerGrossWeightDefEN] NVARCHAR COLLATE NOCASE, [TruckContainerGrossWeightDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
+CREATE TABLE IF NOT EXISTS [TruckContainerMeasurement] ([TruckContainerMeasurementID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [TruckContainerMeasurementDefCN] NVARCHAR COLLATE NOCASE, [TruckContainerMeasurementDefEN] NVARCHAR COLLATE NOCASE, [TruckContainerMeasurementDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
+INSERT OR IGNORE INTO [ZhengJianType] (ZhengJianTypeID, ZhengJianTypeDefCN, ZhengJianTypeDefEN, ZhengJianTypeDefBIG) VALUES ('SFZ', '身份证', 'ID Card', '身份證');
+INSERT OR IGNORE INTO [ZhengJianType] (ZhengJianTypeID, ZhengJianTypeDefCN, ZhengJianTypeDefEN, ZhengJianTypeDefBIG) VALUES ('HZ', '护照', 'Passport', '護照');

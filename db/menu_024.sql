@@ -48,37 +48,47 @@ VALUES ('Menu_CargoSea_FilePickSeaBL', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFile
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_FinishJobs', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFinishJobs', '批量完成作业', 'FinishJobs', '批量完成作业', 1, 18, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFinishJobs');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobBinDanMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobBinDanMng', '补料并单管理', 'JobBinDanMng', '补料并单管理', 1, 19, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobBinDanMng');
+VALUES ('Menu_CargoSea_JobAuditByAir', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobAuditByAir', '空运作业审核', 'JobAuditByAir', '空运作业审核', 1, 19, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobAuditByAir');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobCastList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobCastList', '任务列表', 'JobCastList', '任务列表', 1, 20, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobCastList');
+VALUES ('Menu_CargoSea_JobAuditByCustom', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobAuditByCustom', '报关作业审核', 'JobAuditByCustom', '报关作业审核', 1, 20, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobAuditByCustom');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobEntrySave', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobEntrySave', 'note', 'JobEntrySave', 'note', 1, 21, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobEntrySave');
+VALUES ('Menu_CargoSea_JobAuditBySea', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobAuditBySea', '海运作业审核', 'JobAuditBySea', '海运作业审核', 1, 21, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobAuditBySea');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobMngApplyMng0', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngApplyMng0', '发起申请', 'JobMngApplyMng0', '发起申请', 1, 22, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngApplyMng0');
+VALUES ('Menu_CargoSea_JobAuditByTruck', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobAuditByTruck', '陆运作业审核', 'JobAuditByTruck', '陆运作业审核', 1, 22, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobAuditByTruck');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobMngApplyMng10', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngApplyMng10', '审核申请', 'JobMngApplyMng10', '审核申请', 1, 23, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngApplyMng10');
+VALUES ('Menu_CargoSea_JobBinDanMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobBinDanMng', '补料并单管理', 'JobBinDanMng', '补料并单管理', 1, 23, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobBinDanMng');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobMngExpress', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngExpress', '进出口选择', 'JobMngExpress', '进出口选择', 1, 24, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngExpress');
+VALUES ('Menu_CargoSea_JobCastList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobCastList', '任务列表', 'JobCastList', '任务列表', 1, 24, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobCastList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobPODSelect', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobPODSelect', '作业属性', 'JobPODSelect', '作业属性', 1, 25, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobPODSelect');
+VALUES ('Menu_CargoSea_JobEntrySave', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobEntrySave', 'note', 'JobEntrySave', 'note', 1, 25, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobEntrySave');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_MinGrossProfit', 'Menu', 'Menu', 'Menu_CargoSea', 'frmMinGrossProfit', '设置最低利润', 'MinGrossProfit', '设置最低利润', 1, 26, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmMinGrossProfit');
+VALUES ('Menu_CargoSea_JobMngApplyMng0', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngApplyMng0', '发起申请', 'JobMngApplyMng0', '发起申请', 1, 26, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngApplyMng0');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_OrderBalanceList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmOrderBalanceList', '费用信息', 'OrderBalanceList', '费用信息', 1, 27, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmOrderBalanceList');
+VALUES ('Menu_CargoSea_JobMngApplyMng10', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngApplyMng10', '审核申请', 'JobMngApplyMng10', '审核申请', 1, 27, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngApplyMng10');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_OrderContractSelect', 'Menu', 'Menu', 'Menu_CargoSea', 'frmOrderContractSelect', '项目报价选择', 'OrderContractSelect', '项目报价选择', 1, 28, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmOrderContractSelect');
+VALUES ('Menu_CargoSea_JobMngExpress', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngExpress', '进出口选择', 'JobMngExpress', '进出口选择', 1, 28, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngExpress');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_PartContainer', 'Menu', 'Menu', 'Menu_CargoSea', 'frmPartContainer', '货物明细管理', 'PartContainer', '货物明细管理', 1, 29, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmPartContainer');
+VALUES ('Menu_CargoSea_JobOrderList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobOrderList', '内部列表', 'JobOrderList', '内部列表', 1, 29, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobOrderList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_StatInventoryDetail', 'Menu', 'Menu', 'Menu_CargoSea', 'frmStatInventoryDetail', '查看明细', 'StatInventoryDetail', '查看明细', 1, 30, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmStatInventoryDetail');
+VALUES ('Menu_CargoSea_JobPODSelect', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobPODSelect', '作业属性', 'JobPODSelect', '作业属性', 1, 30, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobPODSelect');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_UpdateSettleFlagDate', 'Menu', 'Menu', 'Menu_CargoSea', 'frmUpdateSettleFlagDate', '调整核算时间', 'UpdateSettleFlagDate', '调整核算时间', 1, 31, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmUpdateSettleFlagDate');
+VALUES ('Menu_CargoSea_MinGrossProfit', 'Menu', 'Menu', 'Menu_CargoSea', 'frmMinGrossProfit', '设置最低利润', 'MinGrossProfit', '设置最低利润', 1, 31, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmMinGrossProfit');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_VGMList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmVGMList', 'VGM', 'VGMList', 'VGM', 1, 32, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmVGMList');
+VALUES ('Menu_CargoSea_OrderBalanceList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmOrderBalanceList', '费用信息', 'OrderBalanceList', '费用信息', 1, 32, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmOrderBalanceList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_WebUserList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmWebUserList', '网站用户管理', 'WebUserList', '网站用户管理', 1, 33, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmWebUserList');
+VALUES ('Menu_CargoSea_OrderContractSelect', 'Menu', 'Menu', 'Menu_CargoSea', 'frmOrderContractSelect', '项目报价选择', 'OrderContractSelect', '项目报价选择', 1, 33, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmOrderContractSelect');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMng', '作业管理', 'JobMng', '作业管理', 1, 34, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMng');
+VALUES ('Menu_CargoSea_PartContainer', 'Menu', 'Menu', 'Menu_CargoSea', 'frmPartContainer', '货物明细管理', 'PartContainer', '货物明细管理', 1, 34, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmPartContainer');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_StatInventoryDetail', 'Menu', 'Menu', 'Menu_CargoSea', 'frmStatInventoryDetail', '查看明细', 'StatInventoryDetail', '查看明细', 1, 35, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmStatInventoryDetail');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_UpdateSettleFlagDate', 'Menu', 'Menu', 'Menu_CargoSea', 'frmUpdateSettleFlagDate', '调整核算时间', 'UpdateSettleFlagDate', '调整核算时间', 1, 36, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmUpdateSettleFlagDate');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_VGMList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmVGMList', 'VGM', 'VGMList', 'VGM', 1, 37, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmVGMList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_WebUserList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmWebUserList', '网站用户管理', 'WebUserList', '网站用户管理', 1, 38, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmWebUserList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMng', '作业管理', 'JobMng', '作业管理', 1, 39, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMng');
 -- The rights the screens check (IsAuthorizedByID) to show their tabs and buttons.
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('MA10IC09', 'Function', 'NoControl', NULL, 'MA10IC09', '海运作业权限MA10IC09', 'Sea job right MA10IC09', '海運作業權限MA10IC09', 1, NULL);
@@ -159,6 +169,14 @@ VALUES ('MB60NC11', 'Function', 'NoControl', NULL, 'MB60NC11', '海运作业权�
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('MB60NC12', 'Function', 'NoControl', NULL, 'MB60NC12', '海运作业权限MB60NC12', 'Sea job right MB60NC12', '海運作業權限MB60NC12', 1, NULL);
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MG96NC01', 'Function', 'NoControl', NULL, 'MG96NC01', '海运作业权限MG96NC01', 'Sea job right MG96NC01', '海運作業權限MG96NC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MG97NC01', 'Function', 'NoControl', NULL, 'MG97NC01', '海运作业权限MG97NC01', 'Sea job right MG97NC01', '海運作業權限MG97NC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MG98NC01', 'Function', 'NoControl', NULL, 'MG98NC01', '海运作业权限MG98NC01', 'Sea job right MG98NC01', '海運作業權限MG98NC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MG99NC01', 'Function', 'NoControl', NULL, 'MG99NC01', '海运作业权限MG99NC01', 'Sea job right MG99NC01', '海運作業權限MG99NC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('MH10SS03', 'Function', 'NoControl', NULL, 'MH10SS03', '海运作业权限MH10SS03', 'Sea job right MH10SS03', '海運作業權限MH10SS03', 1, NULL);
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('MH21', 'Function', 'NoControl', NULL, 'MH21', '海运作业权限MH21', 'Sea job right MH21', '海運作業權限MH21', 1, NULL);
@@ -169,6 +187,15 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('UIControl_frmJobMng_UBSave', 'UIControl', 'frmJobMng', NULL, 'UBSave', '保存', 'UBSave', '保存', 1, 1, '1');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
 VALUES ('UIControl_frmJobMngApplyMng10_UBSave', 'UIControl', 'frmJobMngApplyMng10', NULL, 'UBSave', '保存', 'UBSave', '保存', 1, 2, '1');
+-- The query conditions the job audit screens add (Helper.GetSecuString): the jobs of the operator's branch.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobAuditBySea', 'SecuString', 'frmJobAuditBySea', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'j.BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobAuditByAir', 'SecuString', 'frmJobAuditByAir', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'j.BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobAuditByTruck', 'SecuString', 'frmJobAuditByTruck', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'j.BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobAuditByCustom', 'SecuString', 'frmJobAuditByCustom', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'j.BranchID=''^BranchID^''');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400001', 'R00001', 'Menu_CargoSea');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400002', 'R00001', 'Menu_CargoSea_AdvanceSearch');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400003', 'R00001', 'Menu_CargoSea_ApplyGaiDanList');
@@ -188,63 +215,76 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400016', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400017', 'R00001', 'Menu_CargoSea_FilePickBL1');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400018', 'R00001', 'Menu_CargoSea_FilePickSeaBL');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400019', 'R00001', 'Menu_CargoSea_FinishJobs');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400020', 'R00001', 'Menu_CargoSea_JobBinDanMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400021', 'R00001', 'Menu_CargoSea_JobCastList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400022', 'R00001', 'Menu_CargoSea_JobEntrySave');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400023', 'R00001', 'Menu_CargoSea_JobMngApplyMng0');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400024', 'R00001', 'Menu_CargoSea_JobMngApplyMng10');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400025', 'R00001', 'Menu_CargoSea_JobMngExpress');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400026', 'R00001', 'Menu_CargoSea_JobPODSelect');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400027', 'R00001', 'Menu_CargoSea_MinGrossProfit');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400028', 'R00001', 'Menu_CargoSea_OrderBalanceList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400029', 'R00001', 'Menu_CargoSea_OrderContractSelect');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400030', 'R00001', 'Menu_CargoSea_PartContainer');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400031', 'R00001', 'Menu_CargoSea_StatInventoryDetail');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400032', 'R00001', 'Menu_CargoSea_UpdateSettleFlagDate');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400033', 'R00001', 'Menu_CargoSea_VGMList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400034', 'R00001', 'Menu_CargoSea_WebUserList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400035', 'R00001', 'Menu_CargoSea_JobMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400036', 'R00001', 'MA10IC09');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400037', 'R00001', 'MA10IC16');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400038', 'R00001', 'MA10IC17');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400039', 'R00001', 'MA10IC18');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400040', 'R00001', 'MA10IC19');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400041', 'R00001', 'MA10IC20');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400042', 'R00001', 'MA10IC21');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400043', 'R00001', 'MA10IC22');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400044', 'R00001', 'MA10NC02');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400045', 'R00001', 'MA10NC03');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400046', 'R00001', 'MA10NC04');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400047', 'R00001', 'MA10NC05');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400048', 'R00001', 'MA10NC06');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400049', 'R00001', 'MA10NC07');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400050', 'R00001', 'MA10NC08');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400051', 'R00001', 'MA10NC09');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400052', 'R00001', 'MA10NC10');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400053', 'R00001', 'MA10NC12');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400054', 'R00001', 'MA10NC13');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400055', 'R00001', 'MA10NC14');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400056', 'R00001', 'MA10NC15');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400057', 'R00001', 'MA10NC16');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400058', 'R00001', 'MA10NC20');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400059', 'R00001', 'MA16IC14');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400060', 'R00001', 'MA16IC15');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400061', 'R00001', 'MA16IC16');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400062', 'R00001', 'MAA6IC01');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400063', 'R00001', 'MAA6IC02');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400064', 'R00001', 'MB60NC01');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400065', 'R00001', 'MB60NC02');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400066', 'R00001', 'MB60NC04');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400067', 'R00001', 'MB60NC05');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400068', 'R00001', 'MB60NC06');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400069', 'R00001', 'MB60NC07');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400070', 'R00001', 'MB60NC08');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400071', 'R00001', 'MB60NC09');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400072', 'R00001', 'MB60NC10');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400073', 'R00001', 'MB60NC11');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400074', 'R00001', 'MB60NC12');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400075', 'R00001', 'MH10SS03');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400076', 'R00001', 'MH21');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400077', 'R00001', 'MH27');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400078', 'R00001', 'UIControl_frmJobMng_UBSave');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400079', 'R00001', 'UIControl_frmJobMngApplyMng10_UBSave');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400020', 'R00001', 'Menu_CargoSea_JobAuditByAir');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400021', 'R00001', 'Menu_CargoSea_JobAuditByCustom');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400022', 'R00001', 'Menu_CargoSea_JobAuditBySea');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400023', 'R00001', 'Menu_CargoSea_JobAuditByTruck');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400024', 'R00001', 'Menu_CargoSea_JobBinDanMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400025', 'R00001', 'Menu_CargoSea_JobCastList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400026', 'R00001', 'Menu_CargoSea_JobEntrySave');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400027', 'R00001', 'Menu_CargoSea_JobMngApplyMng0');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400028', 'R00001', 'Menu_CargoSea_JobMngApplyMng10');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400029', 'R00001', 'Menu_CargoSea_JobMngExpress');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400030', 'R00001', 'Menu_CargoSea_JobOrderList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400031', 'R00001', 'Menu_CargoSea_JobPODSelect');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400032', 'R00001', 'Menu_CargoSea_MinGrossProfit');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400033', 'R00001', 'Menu_CargoSea_OrderBalanceList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400034', 'R00001', 'Menu_CargoSea_OrderContractSelect');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400035', 'R00001', 'Menu_CargoSea_PartContainer');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400036', 'R00001', 'Menu_CargoSea_StatInventoryDetail');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400037', 'R00001', 'Menu_CargoSea_UpdateSettleFlagDate');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400038', 'R00001', 'Menu_CargoSea_VGMList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400039', 'R00001', 'Menu_CargoSea_WebUserList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400040', 'R00001', 'Menu_CargoSea_JobMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400041', 'R00001', 'MA10IC09');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400042', 'R00001', 'MA10IC16');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400043', 'R00001', 'MA10IC17');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400044', 'R00001', 'MA10IC18');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400045', 'R00001', 'MA10IC19');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400046', 'R00001', 'MA10IC20');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400047', 'R00001', 'MA10IC21');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400048', 'R00001', 'MA10IC22');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400049', 'R00001', 'MA10NC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400050', 'R00001', 'MA10NC03');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400051', 'R00001', 'MA10NC04');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400052', 'R00001', 'MA10NC05');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400053', 'R00001', 'MA10NC06');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400054', 'R00001', 'MA10NC07');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400055', 'R00001', 'MA10NC08');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400056', 'R00001', 'MA10NC09');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400057', 'R00001', 'MA10NC10');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400058', 'R00001', 'MA10NC12');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400059', 'R00001', 'MA10NC13');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400060', 'R00001', 'MA10NC14');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400061', 'R00001', 'MA10NC15');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400062', 'R00001', 'MA10NC16');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400063', 'R00001', 'MA10NC20');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400064', 'R00001', 'MA16IC14');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400065', 'R00001', 'MA16IC15');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400066', 'R00001', 'MA16IC16');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400067', 'R00001', 'MAA6IC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400068', 'R00001', 'MAA6IC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400069', 'R00001', 'MB60NC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400070', 'R00001', 'MB60NC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400071', 'R00001', 'MB60NC04');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400072', 'R00001', 'MB60NC05');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400073', 'R00001', 'MB60NC06');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400074', 'R00001', 'MB60NC07');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400075', 'R00001', 'MB60NC08');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400076', 'R00001', 'MB60NC09');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400077', 'R00001', 'MB60NC10');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400078', 'R00001', 'MB60NC11');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400079', 'R00001', 'MB60NC12');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400080', 'R00001', 'MG96NC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400081', 'R00001', 'MG97NC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400082', 'R00001', 'MG98NC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400083', 'R00001', 'MG99NC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400084', 'R00001', 'MH10SS03');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400085', 'R00001', 'MH21');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400086', 'R00001', 'MH27');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400087', 'R00001', 'UIControl_frmJobMng_UBSave');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400088', 'R00001', 'UIControl_frmJobMngApplyMng10_UBSave');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400089', 'R00001', 'SecuString_frmJobAuditBySea');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400090', 'R00001', 'SecuString_frmJobAuditByAir');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400091', 'R00001', 'SecuString_frmJobAuditByTruck');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400092', 'R00001', 'SecuString_frmJobAuditByCustom');

@@ -315,3 +315,13 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800323', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800324', 'R00001', 'MJ96IC03');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800325', 'R00001', 'MJ97IC01');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800326', 'R00001', 'ZA00NC02');
+
+-- The jobs already exported by frmVoucherSQL (FIExportTypeID 'Account' or 'Fund', FIReferenceID the job), written by its
+-- export procedures and read by its list's export-status filter.
+CREATE TABLE [FIExportRecord] (
+	[FIExportRecordID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[FIExportTypeID] NVARCHAR COLLATE NOCASE,
+	[FIReferenceID] NVARCHAR COLLATE NOCASE,
+	[Creator] NVARCHAR COLLATE NOCASE,
+	[CreateTime] DATETIME
+);

@@ -88,5 +88,18 @@ namespace RENRILIA.Tests
 			Assert.Equal(250m, Convert.ToDecimal(lines.Select("科目代码='1001'")[0]["借方金额"]));
 			Assert.Equal(250m, Convert.ToDecimal(lines.Select("科目代码='6001'")[0]["贷方金额"]));
 		}
+
+		// frmLiRunReport UBQuery_Click (利润表): the period's voucher lines in local currency, summed
+		// by subject, which the screen folds into the report's lines by their subject code.
+		[Fact]
+		public void ProfitReportSumsTheVoucherLinesBySubject()
+		{
+			string id = SaveVoucher(Finance(), 400m);
+			DataTable sums = new DBSync().GetDataSetBySPCondition(string.Format("WHERE (a.PingZhengID='{0}') AND (a.MoneyTypeID='BenBi') AND (a.Memo<>'期初初始') AND (a.Memo<>'结转损益')", id), "RENRILIAFinance..frmLiRunReportBeiQi").Tables[0];
+			Assert.Equal(2, sums.Rows.Count);
+			Assert.Equal(400m, Convert.ToDecimal(sums.Select("KeMuDaiMa='1001'")[0]["本期发生借方"]));
+			Assert.Equal(400m, Convert.ToDecimal(sums.Select("KeMuDaiMa='6001'")[0]["本期发生贷方"]));
+			Assert.Equal(0m, Convert.ToDecimal(sums.Select("KeMuDaiMa='6001'")[0]["本期发生借方"]));
+		}
 	}
 }

@@ -81,6 +81,36 @@ namespace RENRILIA.Tests
 		}
 
 		[Fact]
+		public void CustomerIsSavedReopenedWithItsPortsChangedAndListedAsCustomer()
+		{
+			RENRILIA.Cargo.WebService.Service service = CargoService();
+			DataSet coagent = new CoagentData();
+			DataRow row = coagent.Tables["Coagent"].NewRow();
+			row["CoagentShort"] = "客户甲";
+			row["CoagentNameCN"] = "客户甲有限公司";
+			row["IsConsumer"] = true;
+			coagent.Tables["Coagent"].Rows.Add(row);
+			DataSet port = new CoagentPortData();
+			DataRow p = port.Tables["CoagentPort"].NewRow();
+			p["CoagentPortID"] = service.NextCoagentPortID();
+			p["PortID"] = "SHA";
+			port.Tables["CoagentPort"].Rows.Add(p);
+
+			Assert.True(service.SaveCoagent(ref coagent, new CoagentContactData(), new CoagentBankAccountData(), new CoagentFactoryData(), port, new CoagentSalesData(), new CoagentInvoiceHeaderData()));
+			string id = coagent.Tables["Coagent"].Rows[0]["CoagentID"].ToString();
+			DataSet info = service.GetCoagentInfoByCoagentID(id);
+			Assert.Equal("SHA", info.Tables["CoagentPort"].Rows[0]["PortID"]);
+			Assert.Equal(0, info.Tables["CoagentEmail"].Rows.Count);
+
+			DataSet reopened = new DataSet();
+			reopened.Tables.Add(info.Tables["Coagent"].Copy());
+			reopened.Tables["Coagent"].Rows[0]["CoagentAddressCN"] = "上海路2号";
+			Assert.True(service.SaveCoagent(ref reopened, new CoagentContactData(), new CoagentBankAccountData(), new CoagentFactoryData(), new CoagentPortData(), new CoagentSalesData(), new CoagentInvoiceHeaderData()));
+			DataSet list = new DBSync().GetDataSetBySPCondition(" WHERE CoagentID='" + id + "'", "RENRILIACargo..GetFCustomerList");
+			Assert.Equal("上海路2号", list.Tables[0].Rows[0]["CoagentAddressCN"]);
+		}
+
+		[Fact]
 		public void CallsWithoutASessionAreRefused()
 		{
 			RENRILIA.Cargo.WebService.Service service = new RENRILIA.Cargo.WebService.Service();

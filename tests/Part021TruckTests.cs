@@ -140,6 +140,18 @@ namespace RENRILIA.Tests
 		}
 
 		[Fact]
+		public void MemoryDBCarriesTheCodeTablesTheTruckScreensBind()
+		{
+			// frmTruckNumberMng and frmChooseJob bind these through Helper.BindUCCode (ID, DefCN)
+			DataSet memoryDB = new MemoryDB().GetMemoryDB();
+			foreach (string name in new[] { "ZhengJianType", "TruckContainerGrossWeight", "TruckContainerMeasurement", "TruckDevier" })
+			{
+				Assert.True(memoryDB.Tables.Contains(name), name);
+			}
+			Assert.Equal("身份证", memoryDB.Tables["ZhengJianType"].Select("ID='SFZ'")[0]["DefCN"]);
+		}
+
+		[Fact]
 		public void LogisticsJobListNamesTheStateThatGreysCancelledJobs()
 		{
 			new DBSync().ExecSqlCommand("INSERT INTO TruckJob (TruckJobID, JobStatusID) VALUES ('TJ-LIST-1', 'Disabled')");

@@ -153,5 +153,91 @@ namespace RENRILIA.Tests
 			DataRow saved = table.Select("ID='" + newID + "'").Single();
 			Assert.Equal("EVER 024", saved["DefEN"]);
 		}
+
+		/// <summary>frmJobAuditBySea's save (保存审核): the job passes audit and its fee is marked audited in one save.</summary>
+		[Fact]
+		public void SeaJobAuditSavesTheJobAndItsFeeAuditFlags()
+		{
+			string session = Logon();
+			string id = SeaJobWithFee(new RENRILIA.Cargo.WCFService.Service(), session, new DateTime(2026, 8, 1), "R024-AUDIT");
+			RENRILIA.Cargo.WebService.Service service = new RENRILIA.Cargo.WebService.Service();
+			service.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session };
+			// UEBList_ActiveItemChanged: the job and its fees into the screen's typed sets
+			DataSet info = service.GetJobInfoByJobID(id);
+			JobData job = new JobData();
+			job.Tables[0].Merge(info.Tables[JobData.tableTable]);
+			JobBalanceInfoData fees = new JobBalanceInfoData();
+			fees.Tables[0].Merge(info.Tables[JobBalanceInfoData.tableTable]);
+			DataRow row = job.Tables["Job"].Rows[0];
+			row["TongGuoJobAudit"] = true;
+			row["TongGuoAuditingHandler"] = "admin";
+			row["AuditingDate"] = new DateTime(2026, 8, 2);
+			DataRow fee = fees.Tables[0].Rows[0];
+			fee["IsAuditing"] = true;
+			fee["AuditingHandler"] = "admin";
+			DataSet jobSet = job, feeSet = fees;
+			Assert.True(service.SaveJobAudit(ref jobSet, ref feeSet));
+
+			DataSet again = service.GetJobInfoByJobID(id);
+			Assert.Equal(true, again.Tables["Job"].Rows[0]["TongGuoJobAudit"]);
+			DataRow saved = new RENRILIA.Cargo.BusinessRules.JobBalance().GetJobBalanceByCondition("WHERE JobID='" + id + "'").Tables["JobBalance"].Rows[0];
+			Assert.Equal(true, saved["IsAuditing"]);
+			Assert.Equal("admin", saved["AuditingHandler"]);
+			Assert.Equal(500m, Convert.ToDecimal(saved["Amount"]));
+		}
+
+		/// <summary>frmJobAuditByTruck's save (保存审核): a truck job and its payout fee pass audit; un-auditing clears the job's auditor.</summary>
+		[Fact]
+		public void TruckJobAuditSavesAndClearsTheAuditFlags()
+		{
+			string session = Logon();
+			RENRILIA.Cargo.WCFService.Service wcf = new RENRILIA.Cargo.WCFService.Service();
+			TruckJobData truck = new TruckJobData();
+			DataRow t = truck.Tables["TruckJob"].NewRow();
+			t["TruckJobID"] = "NEW";
+			t["BranchID"] = "B1";
+			t["JobStatusID"] = "Normal";
+			t["CreateTime"] = new DateTime(2026, 8, 1);
+			truck.Tables["TruckJob"].Rows.Add(t);
+			JobBalanceInfoData fees = new JobBalanceInfoData();
+			DataRow fee = fees.Tables["JobBalanceInfo"].NewRow();
+			fee["BalanceDirectionID"] = "Payout";
+			fee["CoagentID"] = "C024";
+			fee["FeeTypeID"] = "FT0001";
+			fee["MoneyTypeID"] = "RMB";
+			fee["Amount"] = 200m;
+			fee["BranchID"] = "B1";
+			fees.Tables["JobBalanceInfo"].Rows.Add(fee);
+			JobLogData log = new JobLogData();
+			Assert.True(wcf.SaveTruckJobAll(ref truck, ref fees, ref log, session));
+			string id = (string)truck.Tables["TruckJob"].Rows[0]["TruckJobID"];
+
+			// UGJob_AfterRowActivate: the truck job and its fees into the screen's typed sets
+			DataSet info = wcf.GetTruckJobInfoByTruckJobID(id, session);
+			TruckJobData job = new TruckJobData();
+			job.Tables[0].Merge(info.Tables["TruckJob"]);
+			JobBalanceInfoData jobFees = new JobBalanceInfoData();
+			jobFees.Tables[0].Merge(info.Tables["JobBalanceInfo"]);
+			job.Tables[0].Rows[0]["TongGuoJobAudit"] = true;
+			job.Tables[0].Rows[0]["TongGuoAuditingHandler"] = "admin";
+			jobFees.Tables[0].Rows[0]["IsAuditing"] = true;
+			RENRILIA.Cargo.WebService.Service service = new RENRILIA.Cargo.WebService.Service();
+			service.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session };
+			DataSet jobSet = job, feeSet = jobFees;
+			Assert.True(service.SaveTruckJobAudit(ref jobSet, ref feeSet));
+			Assert.Equal(true, wcf.GetTruckJobInfoByTruckJobID(id, session).Tables["TruckJob"].Rows[0]["TongGuoJobAudit"]);
+			Assert.Equal(true, new RENRILIA.Cargo.BusinessRules.JobBalance().GetJobBalanceByCondition("WHERE JobID='" + id + "'").Tables["JobBalance"].Rows[0]["IsAuditing"]);
+
+			// un-audit: the screen writes false and clears the auditor
+			job.AcceptChanges();
+			job.Tables[0].Rows[0]["TongGuoJobAudit"] = false;
+			job.Tables[0].Rows[0]["TongGuoAuditingHandler"] = DBNull.Value;
+			jobSet = job;
+			feeSet = new JobBalanceInfoData();
+			Assert.True(service.SaveTruckJobAudit(ref jobSet, ref feeSet));
+			DataRow reread = wcf.GetTruckJobInfoByTruckJobID(id, session).Tables["TruckJob"].Rows[0];
+			Assert.Equal(false, reread["TongGuoJobAudit"]);
+			Assert.Equal(DBNull.Value, reread["TongGuoAuditingHandler"]);
+		}
 	}
 }

@@ -13,6 +13,8 @@ namespace RENRILIA.Cargo.Common.Data
     [DesignerCategory("Code")]
     public class BranchData : DataSet
     {
+		// the same names in the newer form (frmJobAuditBySea reads them)
+		public const string colCoagentID = "CoagentID";
 		#region constructor
 
 		/// <summary>

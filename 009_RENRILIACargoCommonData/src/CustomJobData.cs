@@ -13,6 +13,16 @@ namespace RENRILIA.Cargo.Common.Data {
     [Serializable]
 	[System.ComponentModel.DesignerCategoryAttribute("Code")]
     public class CustomJobData : DataSet {
+        // the same names in the newer form (frmJobAuditBySea reads them)
+        public const string tableTable = "CustomJob";
+        public const string colBranchID = "BranchID";
+        public const string colCreator = "Creator";
+        public const string colCustomJobID = "CustomJobID";
+        public const string colCustomModeID = "CustomModeID";
+        public const string colCustomerID = "CustomerID";
+        public const string colSalesID = "SalesID";
+        public const string colTiJiaoJobAudit = "TiJiaoJobAudit";
+        public const string colTongGuoJobAudit = "TongGuoJobAudit";
 
         public const string CUSTOMJOB_TABLE = "CustomJob";
 

@@ -11,6 +11,19 @@ namespace RENRILIA.Cargo.Common.Data
 [Serializable, DesignerCategory("Code")]
 public class JobBalanceInfoData : DataSet
 {
+    // the same names in the newer form (frmJobAuditBySea reads them)
+    public const string tableTable = "JobBalanceInfo";
+    public const string colAccountID = "AccountID";
+    public const string colAuditingDate = "AuditingDate";
+    public const string colAuditingHandler = "AuditingHandler";
+    public const string colBalanceDirectionID = "BalanceDirectionID";
+    public const string colBranchID = "BranchID";
+    public const string colCoagentID = "CoagentID";
+    public const string colCreateID = "CreateID";
+    public const string colFeeTypeID = "FeeTypeID";
+    public const string colMoneyTypeID = "MoneyTypeID";
+    public const string colUpdateID = "UpdateID";
+    public const string colUpdateTime = "UpdateTime";
     /// <summary>
     /// The table and column names that callers index rows by.
     /// </summary>

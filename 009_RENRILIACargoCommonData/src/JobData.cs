@@ -15,6 +15,23 @@ using System.Data;
     [Serializable()]
     [System.ComponentModel.DesignerCategoryAttribute("Code")]
     public class JobData: DataSet {
+        // the same names in the newer form (frmJobAuditBySea reads them)
+        public const string tableTable = "Job";
+        public const string colAirID = "AirID";
+        public const string colBranchID = "BranchID";
+        public const string colCarrierID = "CarrierID";
+        public const string colCustomerID = "CustomerID";
+        public const string colDeliveryPlaceID = "DeliveryPlaceID";
+        public const string colETA = "ETA";
+        public const string colETD = "ETD";
+        public const string colJobID = "JobID";
+        public const string colPOD = "POD";
+        public const string colPOL = "POL";
+        public const string colPrincipal = "Principal";
+        public const string colReferenceNo = "ReferenceNo";
+        public const string colSalesID = "SalesID";
+        public const string colTiJiaoJobAudit = "TiJiaoJobAudit";
+        public const string colTongGuoJobAudit = "TongGuoJobAudit";
         //数据表名
         public const string JOB_TABLE = "Job";//进出口关务 
 

@@ -12,6 +12,10 @@ namespace RENRILIA.Cargo.Common.Data {
     [System.ComponentModel.DesignerCategoryAttribute("Code")]
     public class JobOrderData : DataSet
     {
+    // the same names in the newer form (frmJobAuditBySea reads them)
+    public const string colJobOrderTypeID = "JobOrderTypeID";
+    public const string colTarageBranchID = "TarageBranchID";
+    public const string colTarageJobID = "TarageJobID";
     
         public const string JOBORDER_TABLE = "JobOrder";
 

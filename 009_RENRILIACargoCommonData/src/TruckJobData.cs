@@ -10,6 +10,16 @@ namespace RENRILIA.Cargo.Common.Data {
   [Serializable()]
   [System.ComponentModel.DesignerCategory("Code")]	
   public class TruckJobData : DataSet {
+    // the same names in the newer form (frmJobAuditBySea reads them)
+    public const string tableTable = "TruckJob";
+    public const string colBranchID = "BranchID";
+    public const string colCreator = "Creator";
+    public const string colCustomerID = "CustomerID";
+    public const string colSalesID = "SalesID";
+    public const string colTiJiaoJobAudit = "TiJiaoJobAudit";
+    public const string colTongGuoJobAudit = "TongGuoJobAudit";
+    public const string colTruckJobID = "TruckJobID";
+    public const string colTruckNO = "TruckNO";
     /// <summary>
     /// Deserialization constructor used by the runtime when the DataSet crosses a serialization
     /// boundary. It does not call BuildDataTables, so the schema comes from the serialized data

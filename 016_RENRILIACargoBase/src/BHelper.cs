@@ -181,12 +181,10 @@ namespace RENRILIA.Cargo.Base
 					uc.DisplayMember = displayMember;
 					uc.DataBind();
 				}
+				// only the display column shows, also where the designer's layout hid it
 				foreach (UltraGridColumn col in uc.DisplayLayout.Bands[0].Columns)
 				{
-					if (col.Key != displayMember)
-					{
-						col.Hidden = true;
-					}
+					col.Hidden = col.Key != displayMember;
 				}
 			}
 			catch (Exception ex)

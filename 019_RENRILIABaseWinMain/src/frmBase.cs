@@ -36,13 +36,9 @@ namespace RENRILIA.Base.WinMain
 		/// </summary>  
 	  public bool isLoading =false;
 		/// <summary>
-		/// False: the form leaves frmMain and shows as a window of its own
+		/// Whether the form is meant to show inside frmMain (a form sets it false in its Load)
 		/// </summary>
-		public bool MdiChild
-		{
-			get { return IsMdiChild; }
-			set { if (!value && IsMdiChild) MdiParent = null; }
-		}
+		public bool MdiChild = true;
 		/// <summary>
 		/// Constructor
 		/// </summary>

@@ -386,7 +386,7 @@ namespace RENRILIA.Cargo.WinCargo
                         }
                         else
                         {
-                            Cargo.WinSysMng.frmTruckCoagentConactSelect frmTruckCoagents = new RENRILIA.Cargo.WinSysMng.frmTruckCoagentConactSelect();
+                            dynamic frmTruckCoagents = Helper.CreateForm("RENRILIA.Cargo.WinSysMng.dll", "RENRILIA.Cargo.WinSysMng.frmTruckCoagentConactSelect");
                             frmTruckCoagents.coagentID = coagentID;
                             if (DialogResult.OK == frmTruckCoagents.ShowDialog())
                             {
@@ -401,7 +401,7 @@ namespace RENRILIA.Cargo.WinCargo
                     //当前报关行不在合作伙伴中，新增，保存后重新刷新
                     if (DialogResult.Yes == Helper.MsgConfirm("当前报关行不在合作伙伴列表中,是否新增?"))
                     {
-                        RENRILIA.Cargo.WinSysMng.frmTruckCoagentMng frm = new RENRILIA.Cargo.WinSysMng.frmTruckCoagentMng();
+                        dynamic frm = Helper.CreateForm("RENRILIA.Cargo.WinSysMng.dll", "RENRILIA.Cargo.WinSysMng.frmTruckCoagentMng");
                         frm.mode = "N";                       
                         //1.报关行
                         frm.coagentRefType = "CustomsBroker";
@@ -426,7 +426,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 }
                                 else
                                 {
-                                    Cargo.WinSysMng.frmTruckCoagentConactSelect frmTruckCoagents = new RENRILIA.Cargo.WinSysMng.frmTruckCoagentConactSelect();
+                                    dynamic frmTruckCoagents = Helper.CreateForm("RENRILIA.Cargo.WinSysMng.dll", "RENRILIA.Cargo.WinSysMng.frmTruckCoagentConactSelect");
                                     frmTruckCoagents.coagentID = frm.id;
                                     if (DialogResult.OK == frmTruckCoagents.ShowDialog())
                                     {

@@ -301,7 +301,7 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             if (mode == "进口报关" || mode == "进境报关")
                             {
-                                RENRILIA.Cargo.WinCustom.frmImportJob frm = new RENRILIA.Cargo.WinCustom.frmImportJob();
+                                RENRILIA.Base.WinMain.frmBaseMng frm = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCustom.dll", "RENRILIA.Cargo.WinCustom.frmImportJob");
                                 frm.MdiParent = this.MdiParent;
                                 frm.mode = "M";
                                 frm.id = UTECustomJobID.Text;
@@ -309,7 +309,7 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                             else
                             {
-                                RENRILIA.Cargo.WinCustom.frmExportJob frm = new RENRILIA.Cargo.WinCustom.frmExportJob();
+                                RENRILIA.Base.WinMain.frmBaseMng frm = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCustom.dll", "RENRILIA.Cargo.WinCustom.frmExportJob");
                                 frm.MdiParent = this.MdiParent;
                                 frm.mode = "V";
                                 frm.id = UTECustomJobID.Text;
@@ -318,7 +318,7 @@ namespace RENRILIA.Cargo.WinCargo
                         }
                         else
                         {
-                            RENRILIA.Cargo.WinCustom.frmExportJobTorveRel frm = new RENRILIA.Cargo.WinCustom.frmExportJobTorveRel();
+                            RENRILIA.Base.WinMain.frmBaseMng frm = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCustom.dll", "RENRILIA.Cargo.WinCustom.frmExportJobTorveRel");
                             frm.MdiParent = this.MdiParent;
                             frm.mode = "V";
                             frm.id = UTECustomJobID.Text;
@@ -351,7 +351,7 @@ namespace RENRILIA.Cargo.WinCargo
                     Cursor currentCursor = Cursor.Current;
                     try
                     {
-                        RENRILIA.Cargo.WinTruck.frmPickCarTruckJobMng frm = new RENRILIA.Cargo.WinTruck.frmPickCarTruckJobMng();
+                        RENRILIA.Base.WinMain.frmBaseMng frm = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinTruck.dll", "RENRILIA.Cargo.WinTruck.frmPickCarTruckJobMng");
                         frm.MdiParent = this.MdiParent;
                         frm.mode = "V";
                         frm.id = UTETruckJobID.Text;

@@ -7,7 +7,6 @@ using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinCargoAir;
 using Infragistics.Win.UltraWinGrid;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 

@@ -527,7 +527,7 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             if (CustomMode == "进口报关" || CustomMode == "进境报关")
                             {
-                                RENRILIA.Cargo.WinCustom.frmImportJob work = new RENRILIA.Cargo.WinCustom.frmImportJob();
+                                RENRILIA.Base.WinMain.frmBaseMng work = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCustom.dll", "RENRILIA.Cargo.WinCustom.frmImportJob");
                                 work.MdiParent = this.MdiParent;
                                 work.mode = "M";
                                 work.id = UTECustomJobID.Text;
@@ -535,7 +535,7 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                             else
                             {
-                                RENRILIA.Cargo.WinCustom.frmExportJob work = new RENRILIA.Cargo.WinCustom.frmExportJob();
+                                RENRILIA.Base.WinMain.frmBaseMng work = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCustom.dll", "RENRILIA.Cargo.WinCustom.frmExportJob");
                                 work.MdiParent = this.MdiParent;
                                 work.mode = "V";
                                 work.id = UTECustomJobID.Text;
@@ -545,7 +545,7 @@ namespace RENRILIA.Cargo.WinCargo
                         }
                         else
                         {
-                            RENRILIA.Cargo.WinCustom.frmExportJobYuanChangDiZheng work = new RENRILIA.Cargo.WinCustom.frmExportJobYuanChangDiZheng();
+                            RENRILIA.Base.WinMain.frmBaseMng work = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCustom.dll", "RENRILIA.Cargo.WinCustom.frmExportJobYuanChangDiZheng");
                             work.MdiParent = this.MdiParent;
                             work.mode = "V";
                             work.id = UTECustomJobID.Text;

@@ -22,7 +22,7 @@ namespace RENRILIA.Cargo.WinCargo
     {
       try
       {
-        foreach (UltraGridRow allRow in (UltraGridBase) this.UGFeeIncomeAir.Rows)
+        foreach (UltraGridRow allRow in this.UGFeeIncomeAir.Rows)
         {
           // Null and DBNull both count as empty, since a new grid row may hold either before it is
           // bound.
@@ -85,7 +85,7 @@ namespace RENRILIA.Cargo.WinCargo
     {
       try
       {
-        foreach (UltraGridRow allRow in (UltraGridBase) this.UGFeePayoutAir.Rows)
+        foreach (UltraGridRow allRow in this.UGFeePayoutAir.Rows)
         {
           if (allRow.Cells["FeeTypeID"].Value == null || allRow.Cells["FeeTypeID"].Value == DBNull.Value)
           {
@@ -135,7 +135,7 @@ namespace RENRILIA.Cargo.WinCargo
     {
       try
       {
-        foreach (UltraGridRow allRow in (UltraGridBase) this.UGFeeIncomeTruck.Rows)
+        foreach (UltraGridRow allRow in this.UGFeeIncomeTruck.Rows)
         {
           if (allRow.Cells["FeeTypeID"].Value == null || allRow.Cells["FeeTypeID"].Value == DBNull.Value)
           {
@@ -185,7 +185,7 @@ namespace RENRILIA.Cargo.WinCargo
     {
       try
       {
-        foreach (UltraGridRow allRow in (UltraGridBase) this.UGFeePayoutTruck.Rows)
+        foreach (UltraGridRow allRow in this.UGFeePayoutTruck.Rows)
         {
           if (allRow.Cells["FeeTypeID"].Value == null || allRow.Cells["FeeTypeID"].Value == DBNull.Value)
           {
@@ -235,7 +235,7 @@ namespace RENRILIA.Cargo.WinCargo
     {
       try
       {
-        foreach (UltraGridRow allRow in (UltraGridBase) this.UGFeeIncomeCustom.Rows)
+        foreach (UltraGridRow allRow in this.UGFeeIncomeCustom.Rows)
         {
           if (allRow.Cells["FeeTypeID"].Value == null || allRow.Cells["FeeTypeID"].Value == DBNull.Value)
           {
@@ -285,7 +285,7 @@ namespace RENRILIA.Cargo.WinCargo
     {
       try
       {
-        foreach (UltraGridRow allRow in (UltraGridBase) this.UGFeePayoutCustom.Rows)
+        foreach (UltraGridRow allRow in this.UGFeePayoutCustom.Rows)
         {
           if (allRow.Cells["FeeTypeID"].Value == null || allRow.Cells["FeeTypeID"].Value == DBNull.Value)
           {

@@ -11,7 +11,6 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinCargoAir;
 using RENRILIA.Cargo.WinCRM;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 

@@ -451,7 +451,7 @@ namespace RENRILIA.Cargo.WinCargo
                             // in "V" mode.
                             if (customMode == "进口报关" || customMode == "进境报关") //进口报关
                             {
-                                RENRILIA.Cargo.WinCustom.frmImportJob frm = new RENRILIA.Cargo.WinCustom.frmImportJob();
+                                RENRILIA.Base.WinMain.frmBaseMng frm = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCustom.dll", "RENRILIA.Cargo.WinCustom.frmImportJob");
                                 frm.MdiParent = this.MdiParent;
                                 frm.mode = "M";
                                 frm.id = UTECustomJobID.Text;
@@ -460,7 +460,7 @@ namespace RENRILIA.Cargo.WinCargo
                             else
                             {
                         
-                                RENRILIA.Cargo.WinCustom.frmExportJob frm = new RENRILIA.Cargo.WinCustom.frmExportJob();
+                                RENRILIA.Base.WinMain.frmBaseMng frm = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCustom.dll", "RENRILIA.Cargo.WinCustom.frmExportJob");
                                 frm.MdiParent = this.MdiParent;
                                 frm.mode = "V";
                                 frm.id = UTECustomJobID.Text;
@@ -470,7 +470,7 @@ namespace RENRILIA.Cargo.WinCargo
                         else
                         {
                             // When the customs mode is empty, a third export form is used instead.
-                            RENRILIA.Cargo.WinCustom.frmExportJobYuanChangDiZheng frm = new RENRILIA.Cargo.WinCustom.frmExportJobYuanChangDiZheng();
+                            RENRILIA.Base.WinMain.frmBaseMng frm = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCustom.dll", "RENRILIA.Cargo.WinCustom.frmExportJobYuanChangDiZheng");
                             frm.MdiParent = this.MdiParent;
                             frm.mode = "V";
                             frm.id = UTECustomJobID.Text;

@@ -325,7 +325,7 @@ namespace RENRILIA.Cargo.WinCargo
                             // mode "V".
                             if (jobMode == "进口报关" || jobMode == "进境报关")
                             {
-                                RENRILIA.Cargo.WinCustom.frmImportJob frmTmpInstance = new RENRILIA.Cargo.WinCustom.frmImportJob();
+                                RENRILIA.Base.WinMain.frmBaseMng frmTmpInstance = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCustom.dll", "RENRILIA.Cargo.WinCustom.frmImportJob");
                                 frmTmpInstance.MdiParent = this.MdiParent;
 
                                 frmTmpInstance.mode = "M";
@@ -334,7 +334,7 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                             else
                             {
-                                RENRILIA.Cargo.WinCustom.frmExportJob frmTmpInstance = new RENRILIA.Cargo.WinCustom.frmExportJob();
+                                RENRILIA.Base.WinMain.frmBaseMng frmTmpInstance = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCustom.dll", "RENRILIA.Cargo.WinCustom.frmExportJob");
                                 frmTmpInstance.MdiParent = this.MdiParent;
 
                                 frmTmpInstance.mode = "V";
@@ -346,7 +346,7 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             // With no customs mode set, this third job form is used, also in mode
                             // "V".
-                            RENRILIA.Cargo.WinCustom.frmExportJobYuanChangDiZheng frmTmpInstance = new RENRILIA.Cargo.WinCustom.frmExportJobYuanChangDiZheng();
+                            RENRILIA.Base.WinMain.frmBaseMng frmTmpInstance = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCustom.dll", "RENRILIA.Cargo.WinCustom.frmExportJobYuanChangDiZheng");
                             frmTmpInstance.MdiParent = this.MdiParent;
 
                             frmTmpInstance.mode = "V";
@@ -382,7 +382,7 @@ namespace RENRILIA.Cargo.WinCargo
                     Cursor curCursor = Cursor.Current;
                     try
                     {
-                        RENRILIA.Cargo.WinTruck.frmPickCarTruckJobMng frmTmpInstance = new RENRILIA.Cargo.WinTruck.frmPickCarTruckJobMng();
+                        RENRILIA.Base.WinMain.frmBaseMng frmTmpInstance = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinTruck.dll", "RENRILIA.Cargo.WinTruck.frmPickCarTruckJobMng");
                         frmTmpInstance.MdiParent = this.MdiParent;
 
                         frmTmpInstance.mode = "V";

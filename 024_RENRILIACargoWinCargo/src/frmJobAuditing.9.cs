@@ -7,7 +7,6 @@ using RENRILIA.Base.Base;
 using Infragistics.Win.UltraWinEditors;
 using PELNENOComLib;
 using RENRILIA.Base.Common;
-using RENRILIA.Cargo.WinCargoAir;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -7,7 +7,6 @@ using Microsoft.Win32;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using RENRILIA.Cargo.WinCargoAir;
 using RENRILIA.Special.Common;
 namespace RENRILIA.Cargo.WinCargo
 {

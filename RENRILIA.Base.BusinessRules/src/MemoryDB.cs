@@ -46,7 +46,9 @@ namespace RENRILIA.Base.BusinessRules
 			// bound by the partner editors (db/menu_015.sql)
 			"PayCondition",
 			// bound by the express and air ball job screens (db/menu_014.sql)
-			"ExpressStatus" };
+			"ExpressStatus",
+			// bound by the truck screens (db/menu_021.sql)
+			"ZhengJianType", "TruckContainerGrossWeight", "TruckContainerMeasurement" };
 
 		public DataSet GetMemoryDB()
 		{

@@ -340,6 +340,8 @@ namespace Infragistics.Win.UltraWinGrid
 			hst.Size = new Size(w, h);
 			popup.Size = new Size(w + 2, h + 2);
 			view.Size = new Size(w, h);
+			// Mono's host centres the grid by its old size when the host is resized: put it back at the top left
+			view.Location = Point.Empty;
 			if (SelectedRow != null)
 			{
 				int i = ViewIndexOf(SelectedRow);

@@ -10,7 +10,7 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common ;
 using RENRILIA.Cargo.ComLib ;
 
-namespace RENRILIA.Cargo.WinCargoAir
+namespace RENRILIA.Cargo.WinCargo
 {
     public class frmJobProperty : frmBaseMng
     {

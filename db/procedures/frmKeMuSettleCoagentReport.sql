@@ -1,0 +1,20 @@
+-- 项目余额表 本期 (RENRILIAFinance..frmKeMuSettleCoagentReport @Condition, 013 frmKeMuSettleCoagentReport): the voucher
+-- lines of the chosen periods (the condition, alias a: KuaiJiQiJian, MoneyTypeID, LoginBranchID, CoagentID, KeMuDaiMa,
+-- Memo) summed by partner, subject and currency into the period columns. "Where 1=2" gives the report's layout.
+-- (The first, empty select gives the columns their types when no line matches; the amount columns are in the
+-- line's currency, the *Local ones in local currency; the three sets share one layout, which the screen merges.)
+SELECT z.CoagentID, z.KeMuMingCheng AS CoagentNameCN, z.KeMuDaiMa, z.KeMuMingCheng, z.Memo, z.MoneyTypeID, z.MoneyTypeID AS [币别],
+	z.CoagentID AS [项目代码], z.KeMuMingCheng AS [项目名称],
+	z.JieFang AS [期初余额借方], z.DaiFang AS [期初余额贷方], z.JieFang AS [本期发生借方], z.DaiFang AS [本期发生贷方],
+	z.JieFang AS [本年累计借方], z.DaiFang AS [本年累计贷方], z.JieFang AS [期末余额借方], z.DaiFang AS [期末余额贷方],
+	z.QiChuJieFangYuELocal, z.QiChuDaiFangYuELocal, z.BeiQiJieFangFaShengELocal, z.BeiQiDaiFangFaShengELocal,
+	z.BeiNianJieFangNeiJiFaShengELocal, z.BeiNianDaiFangNeiJiFaShengELocal, z.JieFang AS BeiQiJieFangYuELocal, z.DaiFang AS BeiQiDaiFangYuELocal
+FROM KeMuYuHe z WHERE 1 = 0
+UNION ALL
+SELECT a.CoagentID, MAX(c.CoagentNameCN), a.KeMuDaiMa, MAX(a.KeMuMingCheng), a.Memo, a.MoneyTypeID,
+	IFNULL(MAX(m.FinanceMoneyTypeDefCN), a.MoneyTypeID), a.CoagentID, MAX(c.CoagentNameCN),
+	NULL, NULL, SUM(a.JieFang), SUM(a.DaiFang), NULL, NULL, NULL, NULL,
+	NULL, NULL, SUM(a.JieFangLocal), SUM(a.DaiFangLocal), NULL, NULL, NULL, NULL
+FROM VPingZhengLine a LEFT JOIN Coagent c ON c.CoagentID = a.CoagentID LEFT JOIN FinanceMoneyType m ON m.FinanceMoneyTypeID = a.MoneyTypeID
+/*@Condition*/
+GROUP BY a.CoagentID, a.KeMuDaiMa, a.Memo, a.MoneyTypeID
