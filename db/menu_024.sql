@@ -288,3 +288,18 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400089', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400090', 'R00001', 'SecuString_frmJobAuditByAir');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400091', 'R00001', 'SecuString_frmJobAuditByTruck');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400092', 'R00001', 'SecuString_frmJobAuditByCustom');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_BLApplyList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmBLApplyList', '提单申请列表', 'BLApplyList', '提單申請列表', 1, 40, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmBLApplyList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_TruckMsnManageList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmTruckMsnManageList', '车辆列表', 'TruckMsnManageList', '車輛列表', 1, 41, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmTruckMsnManageList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_ChargeList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmChargeList', '收款管理', 'ChargeList', '收款管理', 1, 42, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmChargeList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_InventoryMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmInventoryMng', '进仓信息', 'InventoryMng', '進倉信息', 1, 43, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmInventoryMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_TrackLogMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmTrackLogMng', '操作流程管理', 'TrackLogMng', '操作流程管理', 1, 44, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmTrackLogMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400093', 'R00001', 'Menu_CargoSea_BLApplyList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400094', 'R00001', 'Menu_CargoSea_TruckMsnManageList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400095', 'R00001', 'Menu_CargoSea_ChargeList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400096', 'R00001', 'Menu_CargoSea_InventoryMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400097', 'R00001', 'Menu_CargoSea_TrackLogMng');

@@ -9,9 +9,9 @@ VALUES ('B1', 'B1', '总部', '总公司', 'Head Office', NULL);
 
 -- The operator admin, password admin123: PasswdHash = Base64(SHA1(UTF-8(PasswdSalt + password))),
 -- as Helper.HashString(salt + passwd) makes it.
-INSERT INTO [Operator] (OperatorID, BranchID, OperatorTypeID, IsOP, IsSales, PasswdHash, PasswdSalt, OperatorName, OperatorNameEN, EffTime, ExpTime)
+INSERT INTO [Operator] (OperatorID, BranchID, OperatorTypeID, IsOP, IsSales, PasswdHash, PasswdSalt, OperatorName, OperatorNameEN, EffTime, ExpTime, Msn)
 VALUES ('admin', 'B1', 'Employee', 1, 1, '35Y6FvTG1Cp6MFlLhouOUgXhG/c=', 'RpTHRVu6Ar5Uq6KhUEAfrVyvmB4=', '系统管理员', 'Administrator',
-	'2000-01-01 00:00:00.000', '2099-12-31 00:00:00.000');
+	'2000-01-01 00:00:00.000', '2099-12-31 00:00:00.000', '01');
 
 -- Its role, and the role's rights: one RoleDef row per SecuObj row (menu rows come with their parts).
 INSERT INTO [Role] (RoleID, RoleNameCN, RoleNameEN, RoleNameBIG, RoleDesc) VALUES ('R00001', '系统管理员', 'Administrator', '系統管理員', NULL);

@@ -250,6 +250,29 @@ namespace RENRILIA.Cargo.Base
 			Helper.BindUCOPSales(uc);
 		}
 
+		// 员工下拉框（按 Msn，如 销售、操作、财务、海外）
+		public static void BindUCOPMsn(LHHComLib.ComboBoxHz2Py uc, string msn)
+		{
+			DataView dv = new DataView(Helper.memoryDB.Tables["Operator"]);
+			dv.Sort = "OperatorName";
+			uc.Hz2HeadPyDataBind(dv, "OperatorID", "OperatorName");
+
+			uc.DisplayLayout.Bands[0].ColumnFilters["ExpTime"].FilterConditions.Clear();
+			uc.DisplayLayout.Bands[0].ColumnFilters["ExpTime"].FilterConditions.Add(FilterComparisionOperator.GreaterThanOrEqualTo, Helper.GetSysTime());
+			uc.DisplayLayout.Bands[0].ColumnFilters["OperatorTypeID"].FilterConditions.Clear();
+			uc.DisplayLayout.Bands[0].ColumnFilters["OperatorTypeID"].FilterConditions.Add(FilterComparisionOperator.Equals, "Employee");
+			uc.DisplayLayout.Bands[0].ColumnFilters["Msn"].FilterConditions.Clear();
+			uc.DisplayLayout.Bands[0].ColumnFilters["Msn"].FilterConditions.Add(FilterComparisionOperator.Equals, msn);
+
+			foreach (UltraGridColumn col in uc.DisplayLayout.Bands[0].Columns)
+			{
+				if (col.Key != "OperatorName")
+				{
+					col.Hidden = true;
+				}
+			}
+		}
+
 		// 助记码下拉框（HelperCode，按助记码类型）
 		public static void BindUCHelperCode(UltraCombo uc, string helperCodeTypeID)
 		{

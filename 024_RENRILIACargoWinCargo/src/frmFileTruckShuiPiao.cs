@@ -480,9 +480,7 @@ namespace RENRILIA.Cargo.WinCargo
                 // Pending edits in the active cell or row are committed first, otherwise the last
                 // change would be left out of the save.
                 UGFactory.UpdateData();//将激活的项的内容写入数据源
-                // ref lets the service replace the dataset; AcceptChanges then works on whatever
-                // instance came back.
-                bool isSucceed = Cargo.Base.WSLayer.SaveCoagentInvoiceHeader(ref dsCoagentInvoiceHeader);
+                bool isSucceed = Cargo.Base.WSLayer.SaveCoagentInvoiceHeader(dsCoagentInvoiceHeader);
                 if (isSucceed)
                 {
                     dsCoagentInvoiceHeader.AcceptChanges();

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 namespace RENRILIA.Cargo.WinCargo
 {
 	public class frmTrackLogDetail : RENRILIA.Base.WinMain.frmBase
