@@ -9,7 +9,6 @@ using RENRILIA.Base.Common;
 using C1.Win.C1Sizer;
 using RENRILIA.Base.ComLib;
 using LHHComLib;
-using Infragistics.Documents.Excel;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Finance.Common;

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
-using Infragistics.Documents.Excel;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Common.Data;

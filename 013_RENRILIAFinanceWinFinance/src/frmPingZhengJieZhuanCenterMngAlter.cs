@@ -9,7 +9,6 @@ using System.Data;
 using System.Xml.XPath;
 
 using Infragistics.Win.UltraWinGrid.ExcelExport;       
-using Infragistics.Documents.Excel;
 
 using Infragistics.Win.UltraWinGrid;
 

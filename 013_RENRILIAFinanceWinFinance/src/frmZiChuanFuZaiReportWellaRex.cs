@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Infragistics.Shared;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;

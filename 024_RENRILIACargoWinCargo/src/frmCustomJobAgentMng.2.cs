@@ -13,7 +13,6 @@ using System.Data.SqlClient;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib.UserControls;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 namespace RENRILIA.Cargo.WinCargo

@@ -7,7 +7,6 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Base.ComLib;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Documents.Excel;
 using System.Collections.Generic;
 using RENRILIA.Cargo.Base;
 using System;

@@ -7,7 +7,6 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCRM;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

@@ -15,7 +15,6 @@ using RENRILIA.Cargo.Common.Data;
 using BHelper = RENRILIA.Cargo.Base.BHelper;
 using RENRILIA.Cargo.WinCRM;
 
-using Infragistics.Documents.Excel;
 
 namespace RENRILIA.Cargo.WinCargo
 {

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
-using Infragistics.Documents.Excel;
 
 namespace RENRILIA.Cargo.WinCargo
 {

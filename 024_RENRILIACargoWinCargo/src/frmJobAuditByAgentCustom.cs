@@ -10,7 +10,6 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.ComLib;
-using Infragistics.Documents.Excel;
 using LHHComLib;
 using Infragistics.Win.Misc;
 

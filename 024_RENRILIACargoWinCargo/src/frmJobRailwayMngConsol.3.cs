@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using Infragistics.Documents.Excel;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Common;

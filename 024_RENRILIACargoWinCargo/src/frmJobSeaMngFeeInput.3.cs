@@ -12,7 +12,6 @@ using RENRILIA.Cargo.WinCRM;
 using Infragistics.Win.UltraWinToolbars;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using Infragistics.Documents.Excel;
 
 namespace RENRILIA.Cargo.WinCargo
 {

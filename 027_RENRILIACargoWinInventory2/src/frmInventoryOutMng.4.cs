@@ -13,7 +13,6 @@ using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.Special.Base;
 using RENRILIA.Base.ComLib;
-using Infragistics.Documents.Excel;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 
 using LHHComLib;

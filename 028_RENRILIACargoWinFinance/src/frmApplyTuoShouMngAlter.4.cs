@@ -18,7 +18,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using WSLayer = RENRILIA.Finance.Base.WSLayer;
 

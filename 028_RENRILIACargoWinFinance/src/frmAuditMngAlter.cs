@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using System.Collections;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using RENRILIA.Base.Base;

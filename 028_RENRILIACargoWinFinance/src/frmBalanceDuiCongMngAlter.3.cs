@@ -8,7 +8,6 @@ namespace RENRILIA.Cargo.WinFinance
     using RENRILIA.Finance.Base;
     using RENRILIA.Finance.Common.Data;
     using RENRILIA.Finance.WinFinance;
-    using Infragistics.Documents.Excel;
     using Infragistics.Shared;
     using Infragistics.Win;
     using Infragistics.Win.Misc;

@@ -7,7 +7,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinEditors;
 using RENRILIA.Finance.WinFinance;
 using RENRILIA.Finance.Common;

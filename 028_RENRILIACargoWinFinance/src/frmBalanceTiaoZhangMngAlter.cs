@@ -7,7 +7,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Finance.Common.Data;
-using Infragistics.Documents.Excel;
 using System.Drawing.Drawing2D;
 
 namespace RENRILIA.Cargo.WinFinance

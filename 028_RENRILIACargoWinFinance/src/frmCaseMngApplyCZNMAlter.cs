@@ -14,7 +14,6 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Documents.Excel;
 
 namespace RENRILIA.Cargo.WinFinance
 {

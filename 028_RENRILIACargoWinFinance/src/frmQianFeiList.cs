@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Documents.Excel;
 using RENRILIA.Base.Base;
 using LHHComLib;
 

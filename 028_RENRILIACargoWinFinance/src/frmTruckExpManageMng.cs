@@ -10,7 +10,6 @@ using RENRILIA.Base.ComLib;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using RENRILIA.Base.Common;
-using Infragistics.Documents.Excel;
 using RENRILIA.Base.Base.BaseReports;
 
 

@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using RENRILIA.Cargo.Common;
 using System.Data;
