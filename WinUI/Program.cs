@@ -19,6 +19,9 @@ namespace RENRILIA.WinUI
 			{
 				new ThreadExceptionDialog(e.Exception).ShowDialog();
 			};
+			// The application server (Mono's HttpListener) closes a kept-alive connection after 15 s idle;
+			// a request sent on such a connection waits for ever, so the client drops idle ones sooner.
+			System.Net.ServicePointManager.MaxServicePointIdleTime = 10000;
 			frmMain.InitSystem();
 			frmLogon logon = new frmLogon();
 			if (logon.ShowDialog() == DialogResult.OK)

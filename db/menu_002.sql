@@ -14,8 +14,6 @@ VALUES ('Menu_BaseSysMng_SessionList', 'Menu', 'Menu', 'Menu_BaseSysMng', 'frmSe
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_BaseSysMng_TextTemplateMng', 'Menu', 'Menu', 'Menu_BaseSysMng', 'frmTextTemplateMng', '文本模板', 'Text Templates', '文本模板', 1, 6, 'RENRILIA.Base.WinSysMng.dll', 'RENRILIA.Base.WinSysMng.frmTextTemplateMng');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_BaseSysMng_TemplateHistory', 'Menu', 'Menu', 'Menu_BaseSysMng', 'frmTemplateHistory', '模板历史', 'Template History', '模板历史', 1, 7, 'RENRILIA.Base.WinSysMng.dll', 'RENRILIA.Base.WinSysMng.frmTemplateHistory');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_BaseSysMng_TemplateReportType', 'Menu', 'Menu', 'Menu_BaseSysMng', 'frmTemplateReportType', '报表类型', 'Report Types', '报表类型', 1, 8, 'RENRILIA.Base.WinSysMng.dll', 'RENRILIA.Base.WinSysMng.frmTemplateReportType');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_BaseSysMng_EvalFinish', 'Menu', 'Menu', 'Menu_BaseSysMng', 'frmEvalFinish', '评估完成', 'Evaluation Finish', '评估完成', 1, 9, 'RENRILIA.Base.WinSysMng.dll', 'RENRILIA.Base.WinSysMng.frmEvalFinish');
@@ -26,6 +24,8 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00200004', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00200005', 'R00001', 'Menu_BaseSysMng_RoleMngCopyFrom');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00200006', 'R00001', 'Menu_BaseSysMng_SessionList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00200007', 'R00001', 'Menu_BaseSysMng_TextTemplateMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00200008', 'R00001', 'Menu_BaseSysMng_TemplateHistory');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00200009', 'R00001', 'Menu_BaseSysMng_TemplateReportType');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00200010', 'R00001', 'Menu_BaseSysMng_EvalFinish');
+-- 编码表维护 (frmCodeTableMng): the code tables it lists for editing (its navigator groups them by GroupName, by SN).
+INSERT INTO [CodeTableMng] (CodeTableMngID, DisplayName, GroupName, DBTableName, IsSTDCodeTable, WhereString, SN) VALUES ('CTM001', '付款条件', '业务代码', 'RENRILIACargo.dbo.PayCondition', 1, '', 1);
+INSERT INTO [CodeTableMng] (CodeTableMngID, DisplayName, GroupName, DBTableName, IsSTDCodeTable, WhereString, SN) VALUES ('CTM002', '文件类型', '业务代码', 'RENRILIACargo.dbo.BusiFileType', 1, '', 2);

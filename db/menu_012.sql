@@ -136,3 +136,26 @@ VALUES ('UIControl_frmJobAirMngBall_UBSave', 'UIControl', 'frmJobAirMngBall', NU
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200201', 'R00001', 'UIControl_frmJobAirMng_UBSave');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200202', 'R00001', 'UIControl_frmJobAirMngConsol_UBSave');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200203', 'R00001', 'UIControl_frmJobAirMngBall_UBSave');
+
+-- The job number suffixes frmJobHistoryAirConsol offers for an amended job (code list "JobConsol", whose table name
+-- the JobConsol data table holds: the memory DB loads this table under that name). The screen preselects CT001.
+CREATE TABLE IF NOT EXISTS [JobConsolSuffix] (
+	[JobConsolSuffixID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[JobConsolSuffixDefCN] NVARCHAR COLLATE NOCASE,
+	[JobConsolSuffixDefEN] NVARCHAR COLLATE NOCASE,
+	[JobConsolSuffixDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+INSERT OR IGNORE INTO [JobConsolSuffix] (JobConsolSuffixID, JobConsolSuffixDefCN, JobConsolSuffixDefEN, JobConsolSuffixDefBIG) VALUES ('CT001', 'A', 'A', 'A');
+INSERT OR IGNORE INTO [JobConsolSuffix] (JobConsolSuffixID, JobConsolSuffixDefCN, JobConsolSuffixDefEN, JobConsolSuffixDefBIG) VALUES ('CT002', 'B', 'B', 'B');
+INSERT OR IGNORE INTO [JobConsolSuffix] (JobConsolSuffixID, JobConsolSuffixDefCN, JobConsolSuffixDefEN, JobConsolSuffixDefBIG) VALUES ('CT003', 'C', 'C', 'C');
+
+-- The transit channels (中转渠道, Job.ZhongZhuanQuDaoID) the air LCL job pickers bind (frmJobSelectLCLJob,
+-- frmJobSelectLCLJobBall: Helper.BindUCCode "ZhongZhuanQuDao"). No channel is configured here.
+CREATE TABLE IF NOT EXISTS [ZhongZhuanQuDao] (
+	[ZhongZhuanQuDaoID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[ZhongZhuanQuDaoDefCN] NVARCHAR COLLATE NOCASE,
+	[ZhongZhuanQuDaoDefEN] NVARCHAR COLLATE NOCASE,
+	[ZhongZhuanQuDaoDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);

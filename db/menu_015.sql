@@ -1,12 +1,19 @@
 -- Part 015 (RENRILIA.Cargo.WinSysMng): its top-level screens under one menu group, and the rights the seeded role needs to see them.
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSysMng', 'Menu', 'Menu', NULL, 'Menu_CargoSysMng', '基础资料', 'Master Data', '基础资料', 1, 15, NULL, NULL);
+-- 功能导航 (frmMainWizard): one row per navigation group; the wizard shows the group whose key is the row's SecuObjID.
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSysMng_MainWizard', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmMainWizard', '功能导航', 'Main Wizard', '功能导航', 1, 1, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmMainWizard');
+VALUES ('ME0001', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmMainWizard', '业务员导航', 'Sales Wizard', '业务员导航', 1, 1, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmMainWizard');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('ME0002', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmMainWizard', '操作导航', 'Operation Wizard', '操作导航', 1, 1, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmMainWizard');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('ME0003', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmMainWizard', '财务导航', 'Finance Wizard', '财务导航', 1, 1, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmMainWizard');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('ME0004', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmMainWizard', '管理层导航', 'Management Wizard', '管理层导航', 1, 1, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmMainWizard');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('ME0005', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmMainWizard', '系统管理员导航', 'Administrator Wizard', '系统管理员导航', 1, 1, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmMainWizard');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSysMng_CoagentNew', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentNew', '新增合作伙伴', 'New Partner', '新增合作伙伴', 1, 2, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentNew');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSysMng_CoagentCheck', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentCheck', '合作伙伴检测', 'Partner Check', '合作伙伴检测', 1, 3, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentCheck');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSysMng_CoagentMerger', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentMerger', '合作伙伴合并', 'Partner Merge', '合作伙伴合并', 1, 4, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentMerger');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
@@ -76,9 +83,12 @@ VALUES ('Menu_CargoSysMng_OperatorExcel', 'Menu', 'Menu', 'Menu_CargoSysMng', 'f
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSysMng_CoagentList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentList', '合作伙伴', 'Partners', '合作伙伴', 1, 37, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500001', 'R00001', 'Menu_CargoSysMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500002', 'R00001', 'Menu_CargoSysMng_MainWizard');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500002', 'R00001', 'ME0001');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500111', 'R00001', 'ME0002');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500112', 'R00001', 'ME0003');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500113', 'R00001', 'ME0004');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500114', 'R00001', 'ME0005');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500003', 'R00001', 'Menu_CargoSysMng_CoagentNew');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500004', 'R00001', 'Menu_CargoSysMng_CoagentCheck');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500005', 'R00001', 'Menu_CargoSysMng_CoagentMerger');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500006', 'R00001', 'Menu_CargoSysMng_CoagentAssign');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500007', 'R00001', 'Menu_CargoSysMng_CoagentAssignMng');
@@ -143,6 +153,21 @@ INSERT INTO [PayCondition] (PayConditionID, PayConditionDefCN, PayConditionDefEN
 INSERT INTO [PayCondition] (PayConditionID, PayConditionDefCN, PayConditionDefEN, PayConditionDefBIG) VALUES ('PC0007', '月结', 'Monthly', '月結');
 INSERT INTO [PayCondition] (PayConditionID, PayConditionDefCN, PayConditionDefEN, PayConditionDefBIG) VALUES ('PC0008', '票结', 'Per Invoice', '票結');
 INSERT INTO [PayCondition] (PayConditionID, PayConditionDefCN, PayConditionDefEN, PayConditionDefBIG) VALUES ('PC0009', '限期结算', 'Settle In Days', '限期結算');
+-- 通知 (frmNoticeList): its access filter (SecuString, ANDed onto its query; without a row the list says the role has no query right).
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmNoticeList', 'SecuString', 'frmNoticeList', NULL, 'SecuString', '全部通知', 'All Notices', '全部通知', 1, 1, '1=1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500115', 'R00001', 'SecuString_frmNoticeList');
+-- 文件类型 (BusiFileType): the code table the file tracking screen binds (Helper.BindUCCode(UCBusiFileType, "BusiFileType"));
+-- its query matches BusiFile.BusiFileType by the name, as the job screens store it (货代提单, 船东单).
+CREATE TABLE [BusiFileType] (
+	[BusiFileTypeID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[BusiFileTypeDefCN] NVARCHAR COLLATE NOCASE,
+	[BusiFileTypeDefEN] NVARCHAR COLLATE NOCASE,
+	[BusiFileTypeDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+INSERT INTO [BusiFileType] (BusiFileTypeID, BusiFileTypeDefCN, BusiFileTypeDefEN, BusiFileTypeDefBIG) VALUES ('BFT01', '货代提单', 'House B/L', '貨代提單');
+INSERT INTO [BusiFileType] (BusiFileTypeID, BusiFileTypeDefCN, BusiFileTypeDefEN, BusiFileTypeDefBIG) VALUES ('BFT02', '船东单', 'Master B/L', '船東單');
 -- 客户列表 (frmCustomerList, opens frmCustomerMng), its access filter and the Save/New/Export buttons.
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSysMng_CustomerList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCustomerList', '客户列表', 'Customers', '客戶列表', 1, 38, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCustomerList');

@@ -211,3 +211,21 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700215', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700216', 'R00001', 'SecuString_frmOfficeFileMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700217', 'R00001', 'SecuString_frmSFreightApply');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700218', 'R00001', 'SecuString_frmSFreightApply_Range');
+-- Container sizes the sea rate and quote screens build their price rows from (frmSRateNew.InitUGSRateSeaDetail
+-- writes these IDs; the memory DB ContainerSize table names them).
+INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('20''', '20''', '20''', '20''', 1);
+INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('40''', '40''', '40''', '40''', 2);
+INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('40HQ', '40HQ', '40HQ', '40HQ', 2);
+INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('45''', '45''', '45''', '45''', 2);
+INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('20''RF', '20''RF', '20''RF', '20''RF', 1);
+INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('40''RH', '40''RH', '40''RH', '40''RH', 2);
+-- States of the e-bookings and sea e-bookings (the status combos and lists bind EBookingStatus).
+INSERT OR IGNORE INTO [EBookingStatus] (EBookingStatusID, EBookingStatusDefCN, EBookingStatusDefEN, EBookingStatusDefBIG) VALUES ('Normal', '未处理', 'New', '未處理');
+INSERT OR IGNORE INTO [EBookingStatus] (EBookingStatusID, EBookingStatusDefCN, EBookingStatusDefEN, EBookingStatusDefBIG) VALUES ('Processed', '已处理', 'Processed', '已處理');
+INSERT OR IGNORE INTO [EBookingStatus] (EBookingStatusID, EBookingStatusDefCN, EBookingStatusDefEN, EBookingStatusDefBIG) VALUES ('Disabled', '作废', 'Disabled', '作廢');
+-- Reminder kinds an order form carries (frmRemindItem seeds one row per kind with its default value).
+INSERT OR IGNORE INTO [RemindItemType] (RemindItemTypeID, RemindItemTypeDefCN, RemindItemTypeDefEN, RemindItemTypeDefBIG) VALUES ('Booking', '订舱确认', 'Booking confirmed', '訂艙確認');
+INSERT OR IGNORE INTO [RemindItemType] (RemindItemTypeID, RemindItemTypeDefCN, RemindItemTypeDefEN, RemindItemTypeDefBIG) VALUES ('Customs', '报关放行', 'Customs released', '報關放行');
+INSERT OR IGNORE INTO [RemindItemTypeValue] (RemindItemTypeValueID, RemindItemTypeID, RemindItemValue, IsDefault) VALUES ('RIV001', 'Booking', '邮件', 1);
+INSERT OR IGNORE INTO [RemindItemTypeValue] (RemindItemTypeValueID, RemindItemTypeID, RemindItemValue, IsDefault) VALUES ('RIV002', 'Booking', '短信', 0);
+INSERT OR IGNORE INTO [RemindItemTypeValue] (RemindItemTypeValueID, RemindItemTypeID, RemindItemValue, IsDefault) VALUES ('RIV003', 'Customs', '邮件', 1);

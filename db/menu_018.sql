@@ -158,3 +158,6 @@ CREATE VIEW [JobTelnoVioCoagentShort] AS SELECT CoagentID, CoagentShort, Coagent
 CREATE VIEW [JobTelnoVioJobClassify] AS SELECT * FROM [JobClassify];
 INSERT OR IGNORE INTO [JobClassify] (JobClassifyID, JobClassifyDefCN, JobClassifyDefEN, JobClassifyDefBIG) VALUES ('JC001', '海运', 'Sea', '海運');
 INSERT OR IGNORE INTO [JobClassify] (JobClassifyID, JobClassifyDefCN, JobClassifyDefEN, JobClassifyDefBIG) VALUES ('JC002', '空运', 'Air', '空運');
+
+-- the partner type (A: agent) the agent debt list filters its partner picker by
+ALTER TABLE [Coagent] ADD COLUMN [CoagentTypeID] NVARCHAR COLLATE NOCASE;

@@ -38,13 +38,7 @@ VALUES ('Menu_CargoSea_DocTrackMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmDocTra
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_FileBL1', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileBL1', '提单', 'FileBL1', '提单', 1, 13, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileBL1');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_FileBLGoodsYC', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileBLGoodsYC', '已出货物', 'FileBLGoodsYC', '已出货物', 1, 14, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileBLGoodsYC');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_FileCustomJobWeiTuo', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileCustomJobWeiTuo', '代理委托书', 'FileCustomJobWeiTuo', '代理委托书', 1, 15, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileCustomJobWeiTuo');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_FilePickBL1', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFilePickBL1', '十联单', 'FilePickBL1', '十联单', 1, 16, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFilePickBL1');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_FilePickSeaBL', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFilePickSeaBL', '十联单', 'FilePickSeaBL', '十联单', 1, 17, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFilePickSeaBL');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_FinishJobs', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFinishJobs', '批量完成作业', 'FinishJobs', '批量完成作业', 1, 18, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFinishJobs');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
@@ -210,10 +204,7 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400011', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400012', 'R00001', 'Menu_CargoSea_CreditApplyList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400013', 'R00001', 'Menu_CargoSea_DocTrackMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400014', 'R00001', 'Menu_CargoSea_FileBL1');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400015', 'R00001', 'Menu_CargoSea_FileBLGoodsYC');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400016', 'R00001', 'Menu_CargoSea_FileCustomJobWeiTuo');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400017', 'R00001', 'Menu_CargoSea_FilePickBL1');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400018', 'R00001', 'Menu_CargoSea_FilePickSeaBL');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400019', 'R00001', 'Menu_CargoSea_FinishJobs');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400020', 'R00001', 'Menu_CargoSea_JobAuditByAir');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400021', 'R00001', 'Menu_CargoSea_JobAuditByCustom');
@@ -303,3 +294,69 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400094', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400095', 'R00001', 'Menu_CargoSea_ChargeList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400096', 'R00001', 'Menu_CargoSea_InventoryMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400097', 'R00001', 'Menu_CargoSea_TrackLogMng');
+-- 024 payment applications, tax invoices and job orders (SN 60-, RD024001xx): the application lists, the tax invoice
+-- list, their query condition, the approved application result and the job order numbering rule.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_ApplyListMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmApplyListMng', '付款申请处理', 'ApplyListMng', '付款申請處理', 1, 60, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmApplyListMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobApplyList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmApplyList', '作业申请列表', 'JobApplyList', '作業申請列表', 1, 61, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmApplyList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_LuckTaxInvoiceList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmLuckTaxInvoiceList', '税票申请列表', 'TaxInvoiceApplyList', '稅票申請列表', 1, 62, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmLuckTaxInvoiceList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmLuckTaxInvoiceList', 'SecuString', 'frmLuckTaxInvoiceList', NULL, 'SecuString', '本公司税票', 'Own Branch', '本公司稅票', 1, 1, 'tax.BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobOrderList', 'SecuString', 'frmJobOrderList', NULL, 'SecuString', '本公司订单', 'Own Branch', '本公司訂單', 1, 1, 'jo.TargetBranchID=''^BranchID^''');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400101', 'R00001', 'Menu_CargoSea_ApplyListMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400102', 'R00001', 'Menu_CargoSea_JobApplyList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400103', 'R00001', 'Menu_CargoSea_LuckTaxInvoiceList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400104', 'R00001', 'SecuString_frmLuckTaxInvoiceList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400105', 'R00001', 'SecuString_frmJobOrderList');
+INSERT OR IGNORE INTO [ApplyResult] (ApplyResultID, ApplyResultDefCN, ApplyResultDefEN, ApplyResultDefBIG) VALUES ('Pass', '审核通过', 'Passed', '審核通過');
+INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('JobOrderID', 'JobOrderID', 'JO{BranchID}{IDDate:yyMM}{Seq:0000}', '内部订单号');
+-- 024 vehicle entry and exit (SN 63-): the two lists and the numbering rules of their saves.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobEntryWarehouseList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobEntryWarehouseList', '车辆进场', 'VehicleEntryList', '車輛進場', 1, 63, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobEntryWarehouseList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobOutWarehouseList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobOutWarehouseList', '车辆出场', 'VehicleOutList', '車輛出場', 1, 64, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobOutWarehouseList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400106', 'R00001', 'Menu_CargoSea_JobEntryWarehouseList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400107', 'R00001', 'Menu_CargoSea_JobOutWarehouseList');
+INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('VehicleEntry', 'VehicleEntry', 'VE{BranchID}{IDDate:yyMM}{Seq:0000}', '进场号');
+INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('VehicleOut', 'VehicleOut', 'VO{BranchID}{IDDate:yyMM}{Seq:0000}', '出场号');
+-- the vehicle statuses the entry and exit screens name (000001 VIN change, 000002 check-in, 000003 check-out, 000005 void)
+INSERT OR IGNORE INTO [VehicleStatus] (VehicleStatusID, VehicleStatusDefCN, VehicleStatusDefEN, VehicleStatusDefBIG) VALUES ('000001', '改VIN', 'VIN Change', '改VIN');
+INSERT OR IGNORE INTO [VehicleStatus] (VehicleStatusID, VehicleStatusDefCN, VehicleStatusDefEN, VehicleStatusDefBIG) VALUES ('000002', '进场', 'Checked In', '進場');
+INSERT OR IGNORE INTO [VehicleStatus] (VehicleStatusID, VehicleStatusDefCN, VehicleStatusDefEN, VehicleStatusDefBIG) VALUES ('000003', '出场', 'Checked Out', '出場');
+INSERT OR IGNORE INTO [VehicleStatus] (VehicleStatusID, VehicleStatusDefCN, VehicleStatusDefEN, VehicleStatusDefBIG) VALUES ('000005', '作废', 'Void', '作廢');
+-- the vehicle code lists of the entry screen (make, model, color, yes/no of L/C, damage, single, ownership)
+INSERT OR IGNORE INTO [VehicleMake] (VehicleMakeID, VehicleMakeDefCN, VehicleMakeDefEN, VehicleMakeDefBIG) VALUES ('TOYOTA', '丰田', 'TOYOTA', '豐田');
+INSERT OR IGNORE INTO [VehicleMake] (VehicleMakeID, VehicleMakeDefCN, VehicleMakeDefEN, VehicleMakeDefBIG) VALUES ('HONDA', '本田', 'HONDA', '本田');
+INSERT OR IGNORE INTO [VehicleBrandModel] (VehicleBrandModelID, VehicleMakeID, VehicleBrandModelDefCN, VehicleBrandModelDefEN, VehicleBrandModelDefBIG) VALUES ('COROLLA', 'TOYOTA', '卡罗拉', 'COROLLA', '卡羅拉');
+INSERT OR IGNORE INTO [VehicleBrandModel] (VehicleBrandModelID, VehicleMakeID, VehicleBrandModelDefCN, VehicleBrandModelDefEN, VehicleBrandModelDefBIG) VALUES ('CIVIC', 'HONDA', '思域', 'CIVIC', '思域');
+INSERT OR IGNORE INTO [VehicleColor] (VehicleColorID, VehicleColorDefCN, VehicleColorDefEN, VehicleColorDefBIG) VALUES ('WHITE', '白色', 'WHITE', '白色');
+INSERT OR IGNORE INTO [VehicleColor] (VehicleColorID, VehicleColorDefCN, VehicleColorDefEN, VehicleColorDefBIG) VALUES ('BLACK', '黑色', 'BLACK', '黑色');
+INSERT OR IGNORE INTO [VehicleLc] (VehicleLcID, VehicleLcDefCN, VehicleLcDefEN, VehicleLcDefBIG) VALUES ('NO', 'NO', 'NO', 'NO');
+INSERT OR IGNORE INTO [VehicleLc] (VehicleLcID, VehicleLcDefCN, VehicleLcDefEN, VehicleLcDefBIG) VALUES ('YES', 'YES', 'YES', 'YES');
+-- the payment terms a bill is split by (frmJobAccountDispartMng: Memo is the term's share of the bill)
+INSERT OR IGNORE INTO [Payment] (PaymentID, PaymentDefCN, PaymentDefEN, PaymentDefBIG, Memo) VALUES ('P30', '预付30%', 'Advance 30%', '預付30%', '0.3');
+INSERT OR IGNORE INTO [Payment] (PaymentID, PaymentDefCN, PaymentDefEN, PaymentDefBIG, Memo) VALUES ('P70', '尾款70%', 'Balance 70%', '尾款70%', '0.7');
+-- 024 list screens' query conditions (Helper.GetSecuString, RD024002xx): the credit and B/L applications and the
+-- settle-date list of the operator's branch, the work messages the operator sent or received.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmCreditApplyList', 'SecuString', 'frmCreditApplyList', NULL, 'SecuString', '本公司申请', 'Own Branch', '本公司申請', 1, 1, 'a.BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmBLApplyList', 'SecuString', 'frmBLApplyList', NULL, 'SecuString', '本公司申请', 'Own Branch', '本公司申請', 1, 1, 'ba.BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmUpdateSettleFlagDate', 'SecuString', 'frmUpdateSettleFlagDate', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'a.BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobCastList', 'SecuString', 'frmJobCastList', NULL, 'SecuString', '本人的传达', 'Own Messages', '本人的傳達', 1, 1, '(jc.SenderID=''^Principal^'' OR jc.RecipientID=''^Principal^'')');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400201', 'R00001', 'SecuString_frmCreditApplyList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400202', 'R00001', 'SecuString_frmBLApplyList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400203', 'R00001', 'SecuString_frmUpdateSettleFlagDate');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400204', 'R00001', 'SecuString_frmJobCastList');
+-- the buttons frmApplyListMng's designer leaves off until the role grants them (frmBase.SetUIControlSecu): 处理 (pass) and 查看 (open)
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmApplyListMng_UBProcess', 'UIControl', 'frmApplyListMng', NULL, 'UBProcess', '处理', 'UBProcess', '處理', 1, 1, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmApplyListMng_UBCL', 'UIControl', 'frmApplyListMng', NULL, 'UBCL', '查看', 'UBCL', '查看', 1, 2, '1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400108', 'R00001', 'UIControl_frmApplyListMng_UBProcess');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400109', 'R00001', 'UIControl_frmApplyListMng_UBCL');

@@ -325,3 +325,43 @@ CREATE TABLE [FIExportRecord] (
 	[Creator] NVARCHAR COLLATE NOCASE,
 	[CreateTime] DATETIME
 );
+-- Number series of the statements (对帐单) and internal statements (内部对帐单), which share the AccountGroup table.
+INSERT INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('AccountGroupID', 'AccountGroupID', 'DZ{BranchID}{IDDate:yyMM}{Seq:0000}', '对帐单号');
+INSERT INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('AccountGroupOrderID', 'AccountGroupOrderID', 'NB{BranchID}{IDDate:yyMM}{Seq:0000}', '内部对帐单号');
+-- The query ranges of the further list screens (all rows), and the bank ranges (the branch's own accounts) of the fund screens.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmAccountGroupAudit', 'SecuString', 'frmAccountGroupAudit', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmAccountGroupOrderList', 'SecuString', 'frmAccountGroupOrderList', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmAccountMng2', 'SecuString', 'frmAccountMng2', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmAccountPayoutMng', 'SecuString', 'frmAccountPayoutMng', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmBalanceDuiCongList', 'SecuString', 'frmBalanceDuiCongList', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmBalanceOrderIncomeList', 'SecuString', 'frmBalanceOrderIncomeList', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmCaseIncomeList', 'SecuString', 'frmCaseIncomeList', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmCaseMngIncome', 'SecuString', 'frmCaseMngIncome', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmQianFeiList', 'SecuString', 'frmQianFeiList', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmTruckJobVerificationList', 'SecuString', 'frmTruckJobVerificationList', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmCasePayout', 'SecuString', 'frmCasePayout', NULL, 'SecuString', '本公司银行', 'Own Banks', '本公司银行', 1, 1, 'BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmCaseIncome', 'SecuString', 'frmCaseIncome', NULL, 'SecuString', '本公司银行', 'Own Banks', '本公司银行', 1, 1, 'BranchID=''^BranchID^''');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800401', 'R00001', 'SecuString_frmAccountGroupAudit');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800402', 'R00001', 'SecuString_frmAccountGroupOrderList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800403', 'R00001', 'SecuString_frmAccountMng2');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800404', 'R00001', 'SecuString_frmAccountPayoutMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800405', 'R00001', 'SecuString_frmBalanceDuiCongList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800406', 'R00001', 'SecuString_frmBalanceOrderIncomeList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800407', 'R00001', 'SecuString_frmCaseIncomeList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800408', 'R00001', 'SecuString_frmCaseMngIncome');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800409', 'R00001', 'SecuString_frmQianFeiList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800410', 'R00001', 'SecuString_frmTruckJobVerificationList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800411', 'R00001', 'SecuString_frmCasePayout');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800412', 'R00001', 'SecuString_frmCaseIncome');

@@ -109,3 +109,8 @@ CREATE TABLE IF NOT EXISTS [QUALAROInAndOut] (
 );
 INSERT OR IGNORE INTO [QUALAROInAndOut] (QUALAROInAndOutID, QUALAROInAndOutDefCN, QUALAROInAndOutDefEN, QUALAROInAndOutDefBIG) VALUES ('Income', '收款', 'Income', '收款');
 INSERT OR IGNORE INTO [QUALAROInAndOut] (QUALAROInAndOutID, QUALAROInAndOutDefCN, QUALAROInAndOutDefEN, QUALAROInAndOutDefBIG) VALUES ('Payout', '付款', 'Payout', '付款');
+
+-- The job catalogs the quotes are saved under (QUALAROQuote.JobCatalogID 'Sea'/'Air'), listed by frmQUALAROQuoteMngJobCatalog
+-- from the memory DB's JobCatalog code table. Other parts may seed the same rows: OR IGNORE.
+INSERT OR IGNORE INTO [JobCatalog] (JobCatalogID, JobCatalogDefCN, JobCatalogDefEN, JobCatalogDefBIG) VALUES ('Sea', '海运', 'Sea', '海運');
+INSERT OR IGNORE INTO [JobCatalog] (JobCatalogID, JobCatalogDefCN, JobCatalogDefEN, JobCatalogDefBIG) VALUES ('Air', '空运', 'Air', '空運');

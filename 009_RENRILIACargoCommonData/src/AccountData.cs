@@ -106,6 +106,9 @@ namespace RENRILIA.Cargo.Common.Data
 			// DataSet.
 			columns.Add("SourceAccountID", typeof(string));
 			columns.Add("IsDispart", typeof(bool));
+			// the split bill's payment term and flag (024 frmJobAccountDispartMng)
+			columns.Add("TaxApplyMemo", typeof(string));
+			columns.Add("TaxApplyTel", typeof(bool));
 			columns.Add("IsNotForSettle", typeof(bool));
 			columns.Add("IsPayApply", typeof(bool));
 			columns.Add("PayApplyDesc", typeof(string));

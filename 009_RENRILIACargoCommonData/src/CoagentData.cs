@@ -105,6 +105,9 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string WEBSEANUM_FIELD = "WebseaNum";
 		public const string WEBCOMPANYTEL_FIELD = "WebCompanyTel";
 		public const string WEBCOAGENTSTATUS_FIELD = "WebCoagentStatus";
+		// the partner entry's airline role and code
+		public const string ISAIRCORP_FIELD = "IsAirCorp";
+		public const string AIRCORPCODE_FIELD = "AirCorpCode";
 
 		/// <summary>
 		/// Deserialization constructor. The tables come from the stream, and building them again
@@ -224,6 +227,8 @@ namespace RENRILIA.Cargo.Common.Data
 			columns.Add(WEBSEANUM_FIELD, typeof(string));
 			columns.Add(WEBCOMPANYTEL_FIELD, typeof(string));
 			columns.Add(WEBCOAGENTSTATUS_FIELD, typeof(string));
+			columns.Add(ISAIRCORP_FIELD, typeof(Boolean));
+			columns.Add(AIRCORPCODE_FIELD, typeof(string));
 
             // The single table is added last. Code that reads Tables[0] relies on this being the
             // only table.

@@ -223,6 +223,8 @@ using System.Data;
         public const string CHINAACCESS_FIELD = "ChinaAccess";
         public const string ZHONGZHUANQUDAOID_FIELD = "ZhongZhuanQuDaoID";
         public const string BUSINESS_FIELD = "Business"; //业务
+        // the number of jobs a LCL "cai" job splits into (012 frmJobLCLCaiAirMng)
+        public const string JOBCOUNT_FIELD = "JobCount";
 
         /// <summary>
         /// Deserialization constructor. It does not call BuildDataTables, so columns come from the
@@ -401,6 +403,7 @@ using System.Data;
             dataColumns.Add(CHINAACCESS_FIELD, typeof(System.String));
             dataColumns.Add(ZHONGZHUANQUDAOID_FIELD, typeof(System.String));
             dataColumns.Add(BUSINESS_FIELD, typeof(System.String));
+            dataColumns.Add(JOBCOUNT_FIELD, typeof(System.String));
             
             // The table joins the set only after all columns exist, so callers never see a partial
             // schema.

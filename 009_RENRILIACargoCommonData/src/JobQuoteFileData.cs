@@ -32,6 +32,7 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string CREATETIME_FIELD = "CreateTime";
 		public const string JOBFILESTATUSID_FIELD = "JobFileStatusID";
 		public const string MEMO_FIELD = "Memo";
+		public const string QUALAROQUOTEID_FIELD = "QUALAROQuoteID";
 		/// <summary>
 		/// Deserialization constructor; the table comes from the payload, so BuildDataTables is not
 		/// called.
@@ -71,6 +72,7 @@ namespace RENRILIA.Cargo.Common.Data
 			 columnCollectionJobQuoteFile.Add(CREATETIME_FIELD, typeof(System.DateTime));
 			 columnCollectionJobQuoteFile.Add(JOBFILESTATUSID_FIELD, typeof(string));
 			 columnCollectionJobQuoteFile.Add(MEMO_FIELD, typeof(string));
+			 columnCollectionJobQuoteFile.Add(QUALAROQUOTEID_FIELD, typeof(string));
 			 Tables.Add(tableJobQuoteFile);
 		}
 	}

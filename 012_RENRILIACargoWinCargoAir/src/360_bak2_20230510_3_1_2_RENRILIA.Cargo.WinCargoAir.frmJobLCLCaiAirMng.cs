@@ -137,8 +137,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             // 
             // ultraDataSource2
             // 
-            this.ultraDataSource2.Band.Columns.AddRange(new object[] {
-            SO});
+            // ultraDataSource2's column SO is added in InitializeComponentPart6 (frmJobLCLCaiAirMng.7.Designer.cs)
             // 
             // ultraTabPageControl7
             // 

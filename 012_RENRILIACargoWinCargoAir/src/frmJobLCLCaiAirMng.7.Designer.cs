@@ -891,8 +891,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             // 
             // ultraDataSource1
             // 
-            this.ultraDataSource1.Band.Columns.AddRange(new object[] {
-            ultraDataColumn1});
+            // ultraDataSource1's column NO is added in InitializeComponentPart5 (frmJobLCLCaiAirMng.5.Designer.cs)
             // 
             // ultraDataSource2
             // 

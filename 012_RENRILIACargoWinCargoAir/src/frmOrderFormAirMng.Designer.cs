@@ -3,8 +3,6 @@ namespace RENRILIA.Cargo.WinCargoAir
     partial class frmOrderFormAirMng
     {
         private System.ComponentModel.IContainer components;
-        private System.Drawing.Size AutoScaleBaseSize;
-        private System.Drawing.Size ClientSize;
         private System.Windows.Forms.GroupBox GBAudit;
         private System.Windows.Forms.Panel PNLLCL;
         private Infragistics.Win.Misc.UltraButton UBAPPLY;

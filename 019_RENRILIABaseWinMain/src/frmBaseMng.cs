@@ -28,7 +28,11 @@ namespace RENRILIA.Base.WinMain
 			// Windows Form 디자이너 지원에 필요합니다.
 			//
 			InitializeComponent();
+			baseLayout = new int[] { this.ClientSize.Width, UBSave.Left, UBClose.Left };
 		}
+
+		// The client width and button places this base lays its Top,Right-anchored buttons out for.
+		private int[] baseLayout;
 
 		/// <summary>
 		/// 사용중인 모든 리소스를 정리합니다.
@@ -151,7 +155,14 @@ namespace RENRILIA.Base.WinMain
 
 		private void frmBaseMng_Load(object sender, System.EventArgs e)
 		{
-		
+			// Mono leaves anchored buttons where this base put them when a derived designer widens the
+			// form inside its own SuspendLayout; move them as the anchor would.
+			int shift = this.ClientSize.Width - baseLayout[0];
+			if (shift != 0 && UBSave.Left == baseLayout[1] && UBClose.Left == baseLayout[2])
+			{
+				UBSave.Left += shift;
+				UBClose.Left += shift;
+			}
 		}
 
 		private void BTNCancel_Click(object sender, System.EventArgs e)

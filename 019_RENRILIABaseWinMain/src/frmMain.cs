@@ -265,6 +265,8 @@ namespace RENRILIA.Base.WinMain
 		public void OpenModule(DataRow dr)
 		{
 			Form frm = Helper.CreateForm(GHelper.GetDBString(dr["DllName"]), GHelper.GetDBString(dr["ModuleName"]));
+			// the menu row goes with the form (the navigation window reads its group from it)
+			frm.Tag = dr;
 			// A manage window (frmBaseMng) opened from the menu starts a new record, as its list's
 			// new button opens it (mode "N"); its SetDefaultValue knows only "N" and "M".
 			frmBaseMng mng = frm as frmBaseMng;
@@ -272,7 +274,8 @@ namespace RENRILIA.Base.WinMain
 			{
 				mng.mode = "N";
 			}
-			if (frm.MaximizeBox && (frm.FormBorderStyle == FormBorderStyle.Sizable || frm.FormBorderStyle == FormBorderStyle.SizableToolWindow))
+			// a manage window is an MDI child, as its list opens it (its save reads MdiParent.MdiChildren)
+			if (mng != null || frm.MaximizeBox && (frm.FormBorderStyle == FormBorderStyle.Sizable || frm.FormBorderStyle == FormBorderStyle.SizableToolWindow))
 			{
 				frm.MdiParent = this;
 				frm.Show();

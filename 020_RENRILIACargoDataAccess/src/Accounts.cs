@@ -42,6 +42,8 @@ namespace RENRILIA.Cargo.DataAccess
         private const string ACCOUNTBRANCHID_PARM = "@AccountBranchID";
         private const string SOURCEACCOUNTID_PARM = "@SourceAccountID";
         private const string ISDISPART_PARM = "@IsDispart";
+        private const string TAXAPPLYMEMO_PARM = "@TaxApplyMemo";
+        private const string TAXAPPLYTEL_PARM = "@TaxApplyTel";
         private const string ISNOTFORSETTLE_PARM = "@IsNotForSettle";
         private const string ISPAYAPPLY_PARM = "@IsPayApply";
         private const string PAYAPPLYDESC_PARM = "@PayApplyDesc";
@@ -176,6 +178,8 @@ namespace RENRILIA.Cargo.DataAccess
                 prams.Add(new SqlParameter(ACCOUNTBRANCHID_PARM, SqlDbType.NVarChar, 10));
                 prams.Add(new SqlParameter(SOURCEACCOUNTID_PARM, SqlDbType.NVarChar, 10));
                 prams.Add(new SqlParameter(ISDISPART_PARM, SqlDbType.Bit));
+                prams.Add(new SqlParameter(TAXAPPLYMEMO_PARM, SqlDbType.NVarChar, 128));
+                prams.Add(new SqlParameter(TAXAPPLYTEL_PARM, SqlDbType.Bit));
                 prams.Add(new SqlParameter(ISNOTFORSETTLE_PARM, SqlDbType.Bit));
                 prams.Add(new SqlParameter(ISPAYAPPLY_PARM, SqlDbType.Bit));
                 prams.Add(new SqlParameter(PAYAPPLYDESC_PARM, SqlDbType.NVarChar, 128));
@@ -222,6 +226,8 @@ namespace RENRILIA.Cargo.DataAccess
                 prams[ACCOUNTBRANCHID_PARM].SourceColumn = "AccountBranchID";
                 prams[SOURCEACCOUNTID_PARM].SourceColumn = "SourceAccountID";
                 prams[ISDISPART_PARM].SourceColumn = "IsDispart";
+                prams[TAXAPPLYMEMO_PARM].SourceColumn = "TaxApplyMemo";
+                prams[TAXAPPLYTEL_PARM].SourceColumn = "TaxApplyTel";
                 prams[ISNOTFORSETTLE_PARM].SourceColumn = "IsNotForSettle";
                 prams[ISPAYAPPLY_PARM].SourceColumn = "IsPayApply";
                 prams[PAYAPPLYDESC_PARM].SourceColumn = "PayApplyDesc";
@@ -279,6 +285,8 @@ namespace RENRILIA.Cargo.DataAccess
                 prams.Add(new SqlParameter(ACCOUNTBRANCHID_PARM, SqlDbType.NVarChar, 10));
                 prams.Add(new SqlParameter(SOURCEACCOUNTID_PARM, SqlDbType.NVarChar, 10));
                 prams.Add(new SqlParameter(ISDISPART_PARM, SqlDbType.Bit));
+                prams.Add(new SqlParameter(TAXAPPLYMEMO_PARM, SqlDbType.NVarChar, 128));
+                prams.Add(new SqlParameter(TAXAPPLYTEL_PARM, SqlDbType.Bit));
                 prams.Add(new SqlParameter(ISNOTFORSETTLE_PARM, SqlDbType.Bit));
                 prams.Add(new SqlParameter(ISPAYAPPLY_PARM, SqlDbType.Bit));
                 prams.Add(new SqlParameter(PAYAPPLYDESC_PARM, SqlDbType.NVarChar, 128));
@@ -321,6 +329,8 @@ namespace RENRILIA.Cargo.DataAccess
                 prams[ACCOUNTBRANCHID_PARM].SourceColumn = "AccountBranchID";
                 prams[SOURCEACCOUNTID_PARM].SourceColumn = "SourceAccountID";
                 prams[ISDISPART_PARM].SourceColumn = "IsDispart";
+                prams[TAXAPPLYMEMO_PARM].SourceColumn = "TaxApplyMemo";
+                prams[TAXAPPLYTEL_PARM].SourceColumn = "TaxApplyTel";
                 prams[ISNOTFORSETTLE_PARM].SourceColumn = "IsNotForSettle";
                 prams[ISPAYAPPLY_PARM].SourceColumn = "IsPayApply";
                 prams[PAYAPPLYDESC_PARM].SourceColumn = "PayApplyDesc";

@@ -90,6 +90,19 @@ namespace RENRILIA.Cargo.DataAccess
 		private const string COAGENTAUDITSTATUSID_PARM="@CoagentAuditStatusID";
 		private const string UCEISCUIKUANVISIBLE_PARM="@UCEIsCuiKuanVisible";
 		private const string UCEISDUIZHANGVISIBLE_PARM="@UCEIsDuiZhangVisible";
+		private const string COAGENTNUMBER_PARM="@CoagentNumber";
+		private const string WAYBILLCODE_PARM="@WaybillCode";
+		private const string TWOCODES_PARM="@TwoCodes";
+		private const string WEBUSERNAME_PARM="@Webusername";
+		private const string WEBPHONE_PARM="@WebPhone";
+		private const string WEBREGISTERADDRESS_PARM="@WebRegisterAddress";
+		private const string REGISTERSOURCE_PARM="@RegisterSource";
+		private const string WEBBUSSNUM_PARM="@WebbussNum";
+		private const string WEBSEANUM_PARM="@WebseaNum";
+		private const string WEBCOMPANYTEL_PARM="@WebCompanyTel";
+		private const string WEBCOAGENTSTATUS_PARM="@WebCoagentStatus";
+		private const string ISAIRCORP_PARM="@IsAirCorp";
+		private const string AIRCORPCODE_PARM="@AirCorpCode";
 		private const string CONDITION_PARM = "@Condition";
 
 		private SqlDataAdapter dsCommand;
@@ -261,6 +274,19 @@ namespace RENRILIA.Cargo.DataAccess
 				pc.Add(new SqlParameter(COAGENTAUDITSTATUSID_PARM, SqlDbType.NVarChar, 50));
 				pc.Add(new SqlParameter(UCEISCUIKUANVISIBLE_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(UCEISDUIZHANGVISIBLE_PARM, SqlDbType.Bit));
+				pc.Add(new SqlParameter(COAGENTNUMBER_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WAYBILLCODE_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(TWOCODES_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBUSERNAME_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBPHONE_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBREGISTERADDRESS_PARM, SqlDbType.NVarChar, 256));
+				pc.Add(new SqlParameter(REGISTERSOURCE_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBBUSSNUM_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBSEANUM_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBCOMPANYTEL_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBCOAGENTSTATUS_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(ISAIRCORP_PARM, SqlDbType.Bit));
+				pc.Add(new SqlParameter(AIRCORPCODE_PARM, SqlDbType.NVarChar, 50));
 				// Each SourceColumn must match a column name in the "Coagent" DataTable exactly.
 				// During DataAdapter.Update, each parameter takes its value from the current
 				// version of the row through this column. A misspelled name makes Update fail for
@@ -340,6 +366,19 @@ namespace RENRILIA.Cargo.DataAccess
 				pc[COAGENTAUDITSTATUSID_PARM].SourceColumn="CoagentAuditStatusID";
 				pc[UCEISCUIKUANVISIBLE_PARM].SourceColumn="UCEIsCuiKuanVisible";
 				pc[UCEISDUIZHANGVISIBLE_PARM].SourceColumn="UCEIsDuiZhangVisible";
+				pc[COAGENTNUMBER_PARM].SourceColumn="CoagentNumber";
+				pc[WAYBILLCODE_PARM].SourceColumn="WaybillCode";
+				pc[TWOCODES_PARM].SourceColumn="TwoCodes";
+				pc[WEBUSERNAME_PARM].SourceColumn="Webusername";
+				pc[WEBPHONE_PARM].SourceColumn="WebPhone";
+				pc[WEBREGISTERADDRESS_PARM].SourceColumn="WebRegisterAddress";
+				pc[REGISTERSOURCE_PARM].SourceColumn="RegisterSource";
+				pc[WEBBUSSNUM_PARM].SourceColumn="WebbussNum";
+				pc[WEBSEANUM_PARM].SourceColumn="WebseaNum";
+				pc[WEBCOMPANYTEL_PARM].SourceColumn="WebCompanyTel";
+				pc[WEBCOAGENTSTATUS_PARM].SourceColumn="WebCoagentStatus";
+				pc[ISAIRCORP_PARM].SourceColumn="IsAirCorp";
+				pc[AIRCORPCODE_PARM].SourceColumn="AirCorpCode";
 			}
 			return this.insertCommand;
 		}
@@ -431,6 +470,19 @@ namespace RENRILIA.Cargo.DataAccess
 				pc.Add(new SqlParameter(COAGENTAUDITSTATUSID_PARM, SqlDbType.NVarChar, 50));
 				pc.Add(new SqlParameter(UCEISCUIKUANVISIBLE_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(UCEISDUIZHANGVISIBLE_PARM, SqlDbType.Bit));
+				pc.Add(new SqlParameter(COAGENTNUMBER_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WAYBILLCODE_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(TWOCODES_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBUSERNAME_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBPHONE_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBREGISTERADDRESS_PARM, SqlDbType.NVarChar, 256));
+				pc.Add(new SqlParameter(REGISTERSOURCE_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBBUSSNUM_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBSEANUM_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBCOMPANYTEL_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBCOAGENTSTATUS_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(ISAIRCORP_PARM, SqlDbType.Bit));
+				pc.Add(new SqlParameter(AIRCORPCODE_PARM, SqlDbType.NVarChar, 50));
 				pc[COAGENTID_PARM].SourceColumn="CoagentID";
 				pc[ACCESSCODE_PARM].SourceColumn="AccessCode";
 				pc[FSID_PARM].SourceColumn="FSID";
@@ -509,6 +561,19 @@ namespace RENRILIA.Cargo.DataAccess
 				pc[COAGENTAUDITSTATUSID_PARM].SourceColumn="CoagentAuditStatusID";
 				pc[UCEISCUIKUANVISIBLE_PARM].SourceColumn="UCEIsCuiKuanVisible";
 				pc[UCEISDUIZHANGVISIBLE_PARM].SourceColumn="UCEIsDuiZhangVisible";
+				pc[COAGENTNUMBER_PARM].SourceColumn="CoagentNumber";
+				pc[WAYBILLCODE_PARM].SourceColumn="WaybillCode";
+				pc[TWOCODES_PARM].SourceColumn="TwoCodes";
+				pc[WEBUSERNAME_PARM].SourceColumn="Webusername";
+				pc[WEBPHONE_PARM].SourceColumn="WebPhone";
+				pc[WEBREGISTERADDRESS_PARM].SourceColumn="WebRegisterAddress";
+				pc[REGISTERSOURCE_PARM].SourceColumn="RegisterSource";
+				pc[WEBBUSSNUM_PARM].SourceColumn="WebbussNum";
+				pc[WEBSEANUM_PARM].SourceColumn="WebseaNum";
+				pc[WEBCOMPANYTEL_PARM].SourceColumn="WebCompanyTel";
+				pc[WEBCOAGENTSTATUS_PARM].SourceColumn="WebCoagentStatus";
+				pc[ISAIRCORP_PARM].SourceColumn="IsAirCorp";
+				pc[AIRCORPCODE_PARM].SourceColumn="AirCorpCode";
 			}
 			return this.updateCommand;
 		}

@@ -32,6 +32,7 @@ namespace RENRILIA.Cargo.DataAccess
 		private const string CREATETIME_PARM			= "@CreateTime";
 		private const string JOBFILESTATUSID_PARM		= "@JobFileStatusID";
 		private const string MEMO_PARM					= "@Memo";
+		private const string QUALAROQUOTEID_PARM		= "@QUALAROQuoteID";
 		private const string CONDITION_PARM				= "@Condition";
 		#endregion
 
@@ -159,6 +160,7 @@ namespace RENRILIA.Cargo.DataAccess
 				insertCommand.Parameters.Add(new SqlParameter(CREATETIME_PARM, SqlDbType.SmallDateTime));
 				insertCommand.Parameters.Add(new SqlParameter(JOBFILESTATUSID_PARM, SqlDbType.NVarChar, 10));
 				insertCommand.Parameters.Add(new SqlParameter(MEMO_PARM, SqlDbType.NVarChar, 128));
+				insertCommand.Parameters.Add(new SqlParameter(QUALAROQUOTEID_PARM, SqlDbType.NVarChar, 20));
 
 				// Each SourceColumn must match a column name in the JobQuoteFile table of the
 				// DataSet, because the adapter reads that column of each row to fill the
@@ -182,6 +184,7 @@ namespace RENRILIA.Cargo.DataAccess
 				insertCommand.Parameters[CREATETIME_PARM].SourceColumn = "CreateTime";
 				insertCommand.Parameters[JOBFILESTATUSID_PARM].SourceColumn = "JobFileStatusID";
 				insertCommand.Parameters[MEMO_PARM].SourceColumn = "Memo";
+				insertCommand.Parameters[QUALAROQUOTEID_PARM].SourceColumn = "QUALAROQuoteID";
 			}
 			return insertCommand;
 		}
@@ -219,6 +222,7 @@ namespace RENRILIA.Cargo.DataAccess
 				updateCommand.Parameters.Add(new SqlParameter(CREATETIME_PARM, SqlDbType.SmallDateTime));
 				updateCommand.Parameters.Add(new SqlParameter(JOBFILESTATUSID_PARM, SqlDbType.NVarChar, 10));
 				updateCommand.Parameters.Add(new SqlParameter(MEMO_PARM, SqlDbType.NVarChar, 128));
+				updateCommand.Parameters.Add(new SqlParameter(QUALAROQUOTEID_PARM, SqlDbType.NVarChar, 20));
 
 
 				updateCommand.Parameters[JOBQUOTEFILEID_PARM].SourceColumn = "JobQuoteFileID";
@@ -240,6 +244,7 @@ namespace RENRILIA.Cargo.DataAccess
 				updateCommand.Parameters[CREATETIME_PARM].SourceColumn = "CreateTime";
 				updateCommand.Parameters[JOBFILESTATUSID_PARM].SourceColumn = "JobFileStatusID";
 				updateCommand.Parameters[MEMO_PARM].SourceColumn = "Memo";
+				updateCommand.Parameters[QUALAROQUOTEID_PARM].SourceColumn = "QUALAROQuoteID";
 			}
 			return updateCommand;
 		}

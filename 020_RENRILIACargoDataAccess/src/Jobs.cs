@@ -157,6 +157,7 @@ namespace RENRILIA.Cargo.DataAccess
 		private const string CHINAACCESS_PARM = "@ChinaAccess";
 		private const string ZHONGZHUANQUDAOID_PARM = "@ZhongZhuanQuDaoID";
 		private const string BUSINESS_PARM = "@Business";
+		private const string JOBCOUNT_PARM = "@JobCount";
 
 		private const string CONDITION_PARM            = "@Condition";
 		#endregion
@@ -447,6 +448,7 @@ namespace RENRILIA.Cargo.DataAccess
 				p.Add(new SqlParameter(CHINAACCESS_PARM, SqlDbType.NVarChar,50));
 				p.Add(new SqlParameter(ZHONGZHUANQUDAOID_PARM, SqlDbType.NVarChar,50));
 				p.Add(new SqlParameter(BUSINESS_PARM, SqlDbType.NVarChar,50));
+				p.Add(new SqlParameter(JOBCOUNT_PARM, SqlDbType.NVarChar,50));
                 
                 // SourceColumn tells the adapter which DataRow column fills each parameter for
                 // every row it saves. A name that is missing from the "Job" table makes Update
@@ -594,6 +596,7 @@ namespace RENRILIA.Cargo.DataAccess
                 p[CHINAACCESS_PARM].SourceColumn = "ChinaAccess";
                 p[ZHONGZHUANQUDAOID_PARM].SourceColumn = "ZhongZhuanQuDaoID";
                 p[BUSINESS_PARM].SourceColumn = "Business";
+                p[JOBCOUNT_PARM].SourceColumn = "JobCount";
 			}
 			return insertCommand;
 		}
@@ -757,6 +760,7 @@ namespace RENRILIA.Cargo.DataAccess
 				p.Add(new SqlParameter(CHINAACCESS_PARM, SqlDbType.NVarChar,50));
 				p.Add(new SqlParameter(ZHONGZHUANQUDAOID_PARM, SqlDbType.NVarChar,50));
 				p.Add(new SqlParameter(BUSINESS_PARM, SqlDbType.NVarChar,50));
+				p.Add(new SqlParameter(JOBCOUNT_PARM, SqlDbType.NVarChar,50));
                 
                 // The column names must match the "Job" table in the DataSet passed to UpdateJob,
                 // or the adapter cannot read the row values.
@@ -902,6 +906,7 @@ namespace RENRILIA.Cargo.DataAccess
                 p[CHINAACCESS_PARM].SourceColumn = "ChinaAccess";
                 p[ZHONGZHUANQUDAOID_PARM].SourceColumn = "ZhongZhuanQuDaoID";
                 p[BUSINESS_PARM].SourceColumn = "Business";
+                p[JOBCOUNT_PARM].SourceColumn = "JobCount";
 			}
 			return updateCommand;
 		}

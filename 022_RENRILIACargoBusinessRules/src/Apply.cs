@@ -33,6 +33,8 @@ namespace RENRILIA.Cargo.BusinessRules
             ds.Tables.Add(dataapply.Tables["Apply"].Copy());
             dataapply = new ApplyBalance().GetApplyBalanceByCondition("WHERE ApplyID='" + (id ?? "").Replace("'", "''") + "'");
             ds.Tables.Add(dataapply.Tables["ApplyBalance"].Copy());
+            dataapply = new ApplyGoods().GetApplyGoodsByCondition("WHERE ApplyID='" + (id ?? "").Replace("'", "''") + "'");
+            ds.Tables.Add(dataapply.Tables["ApplyGoods"].Copy());
             return ds;
         }
 

@@ -27,7 +27,7 @@ namespace RENRILIA.Cargo.WinCargo
             if (CheckContralsValue())
             {
                 string jobType = this.UOSJobType.Value.ToString();
-                string condition = this.getWhereString();
+                string condition = "where " + this.getWhereString();
 
                 System.Data.DataSet spResult = null;
 

@@ -623,7 +623,7 @@ namespace RENRILIA.Cargo.WinCargo
                             DataSet msDS = new RENRILIA.Cargo.Common.Data.CoagentData();
                             DataRow drCoagent = msDS.Tables["Coagent"].NewRow();
                             drCoagent["CoagentShort"] = coagentShort;
-                            RENRILIA.Cargo.WinSysMng.frmCoagentMng childForm = new RENRILIA.Cargo.WinSysMng.frmCoagentMng();
+                            dynamic childForm = Helper.CreateForm("RENRILIA.Cargo.WinSysMng.dll", "RENRILIA.Cargo.WinSysMng.frmCoagentMng");
                             childForm.mode = "NP";
                             childForm.drCoagentP = drCoagent;
                             childForm.coagentTypeP = coagentType;

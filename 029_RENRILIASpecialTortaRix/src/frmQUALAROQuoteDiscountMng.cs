@@ -673,7 +673,7 @@ namespace RENRILIA.Special.TortaRix
         {
             try
             {
-                if (!Helper.IsEmpty(UCDiscountAuditID, "请选择审批人！")) return;
+                if (Helper.IsEmpty(UCDiscountAuditID, "请选择审批人！")) return;
 
                 // An applicant saving a rejected (QDR003) request may choose to reset it to
                 // unapproved (QDR001) and so resubmit it.

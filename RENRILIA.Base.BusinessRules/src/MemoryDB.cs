@@ -45,10 +45,18 @@ namespace RENRILIA.Base.BusinessRules
 			"TaxInvoiceStatus", "TaxType",
 			// bound by the partner editors (db/menu_015.sql)
 			"PayCondition",
+			// bound by the file tracking screen (db/menu_015.sql)
+			"BusiFileType",
 			// bound by the express and air ball job screens (db/menu_014.sql)
 			"ExpressStatus",
+			// the job number suffixes of 012's frmJobHistoryAirConsol (db/menu_012.sql), held as "JobConsol"
+			"JobConsolSuffix",
+			// the transit channels 012's LCL job pickers bind (db/menu_012.sql)
+			"ZhongZhuanQuDao",
 			// bound by the truck screens (db/menu_021.sql)
-			"ZhengJianType", "TruckContainerGrossWeight", "TruckContainerMeasurement" };
+			"ZhengJianType", "TruckContainerGrossWeight", "TruckContainerMeasurement",
+			// bound by the vehicle entry and exit screens (024 BHelper.Vehicle.cs)
+			"VehicleMake", "VehicleBrandModel", "VehicleColor", "VehicleLc", "VehicleStatus" };
 
 		public DataSet GetMemoryDB()
 		{
@@ -62,6 +70,8 @@ namespace RENRILIA.Base.BusinessRules
 			{
 				AddTable(memoryDB, dbSyncs, "RENRILIACargo.dbo.", name);
 			}
+			// the code list "JobConsol" the screens bind: its table name is taken by the JobConsol data table
+			memoryDB.Tables["JobConsolSuffix"].TableName = "JobConsol";
 			// the password columns stay on the server
 			memoryDB.Tables[OperatorData.OPERATOR_TABLE].Columns.Remove(OperatorData.PASSWDHASH_FIELD);
 			memoryDB.Tables[OperatorData.OPERATOR_TABLE].Columns.Remove(OperatorData.PASSWDSALT_FIELD);

@@ -1,8 +1,8 @@
 -- 代理欠费清单 (RENRILIACargo..GetStatAccountOfAgent @Condition): per partner, its fees not yet settled (no
 -- account, or an account neither settled nor disabled) of the jobs of the condition, by currency, in
 -- CAD (through RMB and the latest CAD rate, else as RMB) and by age (months since the second ETA, else
--- the job's entry). The condition names the fee's BalanceDirectionID and CoagentID and the job's
--- SecondETA and BranchID.
+-- the job's entry). The condition names the fee's BalanceDirectionID and CoagentID, the job's
+-- SecondETA, SettleFlagDate, ETD, JobCreateTime and BranchID, and the account's CreateTime.
 SELECT CoagentID, (SELECT CoagentShort FROM Coagent WHERE CoagentID = d.CoagentID) AS [代理],
 	SUM(d.Sign * d.CADAmount) AS [欠费合计CAD],
 	SUM(CASE WHEN d.MoneyTypeID = 'RMB' THEN d.Sign * d.Amount ELSE 0 END) AS [RMB],
@@ -16,6 +16,7 @@ SELECT CoagentID, (SELECT CoagentShort FROM Coagent WHERE CoagentID = d.CoagentI
 	SUM(CASE WHEN d.Age > 3 THEN d.Sign * d.CADAmount ELSE 0 END) AS [3个月以上]
 FROM (
 	SELECT b.CoagentID, b.BalanceDirectionID, b.MoneyTypeID, b.Amount, b.Sign, j.BranchID, j.SecondETA,
+		j.SettleFlagDate, j.ETD, j.CreateTime AS JobCreateTime, a.CreateTime,
 		b.LocalAmount / COALESCE((SELECT r.ExchangeRate FROM ExchangeRate r WHERE r.MoneyTypeID = 'CAD' AND r.TargetMoneyTypeID = 'RMB' ORDER BY r.EffTime DESC LIMIT 1), 1) AS CADAmount,
 		(CAST(strftime('%Y', 'now') AS INTEGER) - CAST(strftime('%Y', COALESCE(j.SecondETA, j.CreateTime)) AS INTEGER)) * 12
 			+ CAST(strftime('%m', 'now') AS INTEGER) - CAST(strftime('%m', COALESCE(j.SecondETA, j.CreateTime)) AS INTEGER) AS Age

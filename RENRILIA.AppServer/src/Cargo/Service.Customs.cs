@@ -90,6 +90,8 @@ namespace RENRILIA.Cargo.WebService
 				DataTable balance = data.Tables["CJobBalance"];
 				balance.TableName = "CJobBalanceInfo";
 				balance.Columns["CFeeTypeID"].ColumnName = "FeeTypeID";
+				// the fee rows in the columns (and order) of CJobBalanceInfoData: copying a job's fees loads them by position
+				balance.Columns.Remove("InvoiceNum");
 				return data;
 			});
 		}

@@ -352,7 +352,7 @@ namespace RENRILIA.Finance.WebService
 			DataSet jieZhuan = pingZhengJieZhuanData, detail = pingZhengJieZhuanDetailData, pingZheng = pingZhengJieZhuanPingZhengData;
 			return Invoke(delegate
 			{
-				NewIDs(jieZhuan.Tables[0], detail.Tables[0]);
+				NewIDs(jieZhuan.Tables[0], detail.Tables[0], pingZheng.Tables[0]);
 				return Save(FINANCE, jieZhuan, detail, pingZheng);
 			});
 		}

@@ -19,6 +19,8 @@ namespace Infragistics.Win.UltraWinEditors
 
 		public TextEditorControlBase()
 		{
+			// the editors take a transparent back color (designers set one)
+			SetStyle(ControlStyles.SupportsTransparentBackColor, true);
 			new EditorButtonHost(this, buttonsRight, DockStyle.Right, RaiseButtonClick);
 			new EditorButtonHost(this, buttonsLeft, DockStyle.Left, RaiseButtonClick);
 		}

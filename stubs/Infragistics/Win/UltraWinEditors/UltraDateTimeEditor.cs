@@ -135,7 +135,8 @@ namespace Infragistics.Win.UltraWinEditors
 			base.OnKeyDown(e);
 			if (e.Handled || ReadOnly) return;
 			if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && Nullable) { Value = null; e.Handled = true; }
-			else if (isNull && (char.IsDigit((char)e.KeyValue) || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)) { isNull = false; ApplyFormat(); }
+			// typing into an empty editor starts from today, as a click does (not from a date the designer set before null)
+			else if (isNull && (char.IsDigit((char)e.KeyValue) || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)) { settingValue = true; base.Value = DateTime.Today; settingValue = false; isNull = false; ApplyFormat(); }
 		}
 
 		public override string Text

@@ -135,6 +135,7 @@ namespace Infragistics.Win.UltraWinGrid
 
 		internal void Bind()
 		{
+			CancelUntouchedNewRow();
 			UnhookList();
 			rowCache.Clear();
 			view.DataSource = null;
@@ -194,12 +195,26 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			hookedList = List as IBindingList;
 			if (hookedList != null) hookedList.ListChanged += List_ListChanged;
+			hookedTable = hookedList is DataView ? ((DataView)hookedList).Table : null;
+			if (hookedTable != null) hookedTable.RowDeleting += Table_RowDeleting;
 		}
 
 		private void UnhookList()
 		{
 			if (hookedList != null) hookedList.ListChanged -= List_ListChanged;
 			hookedList = null;
+			if (hookedTable != null) hookedTable.RowDeleting -= Table_RowDeleting;
+			hookedTable = null;
+		}
+
+		private DataTable hookedTable;
+
+		/// <summary>An edit open on a row that is being deleted is dropped, not committed to the deleted row.</summary>
+		private void Table_RowDeleting(object sender, DataRowChangeEventArgs e)
+		{
+			if (!view.IsCurrentCellInEditMode || view.CurrentRow == null) return;
+			DataRowView drv = view.CurrentRow.DataBoundItem as DataRowView;
+			if (drv != null && drv.Row == e.Row) view.CancelEdit();
 		}
 
 		private void List_ListChanged(object sender, ListChangedEventArgs e)
@@ -300,8 +315,27 @@ namespace Infragistics.Win.UltraWinGrid
 		public void UpdateData()
 		{
 			if (view.IsCurrentCellInEditMode) view.EndEdit();
+			// an untouched add-row the current cell stands on is no data row: it is not committed
+			if (view.CurrentRow != null && view.CurrentRow.IsNewRow) return;
+			if (CancelUntouchedNewRow()) return;
 			CurrencyManager cm = Currency;
 			if (cm != null) { try { cm.EndCurrentEdit(); } catch (Exception) { } }
+		}
+
+		/// <summary>Drops the row the add-row began (a pending DataView.AddNew) while no value was typed into it.</summary>
+		private bool CancelUntouchedNewRow()
+		{
+			CurrencyManager cm = Currency;
+			if (cm == null || cm.Position < 0 || cm.Position >= cm.Count || (view.CurrentRow != null && view.CurrentRow.IsNewRow)) return false;
+			DataRowView drv = cm.Current as DataRowView;
+			if (drv == null || !drv.IsNew) return false;
+			foreach (DataColumn c in drv.Row.Table.Columns)
+			{
+				object v = drv.Row[c];
+				if (v != DBNull.Value && !c.AutoIncrement && !Equals(v, c.DefaultValue)) return false;
+			}
+			try { cm.CancelCurrentEdit(); } catch (Exception) { }
+			return true;
 		}
 
 		#endregion

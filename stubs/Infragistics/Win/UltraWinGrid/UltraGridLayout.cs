@@ -88,6 +88,8 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			bands.Clear();
 			valueLists.Clear();
+			// a bound grid takes its band from the data source again
+			if (grid != null && grid.DataSource != null) grid.Bind();
 		}
 
 		public void ClearGroupByColumns()

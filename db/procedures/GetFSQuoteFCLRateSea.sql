@@ -1,0 +1,11 @@
+-- 整箱报价参考底价 (RENRILIACargo..GetFSQuoteFCLRateSea @Condition): one row per sea rate with the tick the
+-- quote screens build their lines from, the names of its ports and carrier, and the closing week and effective date under
+-- the captions the quote file reads; the condition is the screens' filter.
+SELECT * FROM (
+	SELECT 0 AS Checked, s.*, pl.PortName AS POLName, pd.PortName AS PODName, c.CoagentShort AS CarrierShort,
+		s.ClosingWeek AS [CUSTOMS COT OFF], s.EffDate AS [EFFECTIVE DATE]
+	FROM SRateSea s
+	LEFT JOIN Port pl ON pl.PortID = s.POL
+	LEFT JOIN Port pd ON pd.PortID = s.POD
+	LEFT JOIN Coagent c ON c.CoagentID = s.CarrierID
+) s /*@Condition*/

@@ -1,0 +1,16 @@
+-- 结转损益 (RENRILIAFinance..frmPingZhengJieZhuan @Condition, 013 frmPingZhengJieZhuanCenterMng): the voucher lines in
+-- local currency not yet carried forward (alias a: LoginBranchID, RiQi), each KeMuby* column holding the name of its
+-- profit-and-loss category where the line's first-level subject (its first four digits) is that category.
+SELECT * FROM (
+	SELECT l.PingZhengDetailID, l.PingZhengID, l.RiQi, l.LoginBranchID, l.KeMuDaiMa, l.KeMuMingCheng, l.JieFang, l.DaiFang,
+		CASE WHEN t.name = '主营业务收入' THEN t.name END AS KeMubyZYYWSR, CASE WHEN t.name = '其他业务收入' THEN t.name END AS KeMubyQTYWSR,
+		CASE WHEN t.name = '主营业务成本' THEN t.name END AS KeMubyZYYWCB, CASE WHEN t.name = '其他业务成本' THEN t.name END AS KeMubyQTYWCB,
+		CASE WHEN t.name = '营业税金及附加' THEN t.name END AS KeMubyYYSJJFJ, CASE WHEN t.name = '管理费用' THEN t.name END AS KeMubyYGLF,
+		CASE WHEN t.name = '财务费用' THEN t.name END AS KeMubyCWFY, CASE WHEN t.name = '营业外收入' THEN t.name END AS KeMubyYYWSR,
+		CASE WHEN t.name = '营业外支出' THEN t.name END AS KeMubyYYWZC, CASE WHEN t.name = '投资收益' THEN t.name END AS KeMubyTZSY,
+		CASE WHEN t.name = '所得税' THEN t.name END AS KeMubySDS
+	FROM VPingZhengLine l
+	JOIN PingZhengDetail d ON d.PingZhengDetailID = l.PingZhengDetailID
+	LEFT JOIN KeMu t ON t.KeMuID = substr(l.KeMuDaiMa, 1, 4)
+	WHERE l.MoneyTypeID = 'BenBi' AND IFNULL(d.IsJieZhuan, 0) = 0
+) a /*@Condition*/

@@ -1,0 +1,119 @@
+using System;
+using System.Data;
+using System.Linq;
+using RENRILIA.AppServer;
+using RENRILIA.Base.BusinessRules;
+using RENRILIA.Cargo.Common.Data;
+using Xunit;
+
+namespace RENRILIA.Tests
+{
+	/// <summary>
+	/// Part 012 (air jobs), the jobs Part012AirTests leaves: the amended-job pick of the air
+	/// consolidation history (its suffix code list "JobConsol" in the memory DB) and the LCL "cai"
+	/// job's split count and split jobs; run against the database stand-in as the screens run them.
+	/// </summary>
+	[Collection(DatabaseStandInFixture.Collection)]
+	public class Part012AirJobsTests
+	{
+		static string Logon()
+		{
+			string guid;
+			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out guid));
+			return guid;
+		}
+
+		/// <summary>WSLayer.SaveJob of one job row, as frmJobLCLCaiAirMng.UBSave_Click and UBCaiFei_Click save it.</summary>
+		static string SaveJob(RENRILIA.Cargo.WCFService.Service service, string session, JobData job)
+		{
+			JobGoodsData goods = new JobGoodsData();
+			FileItemData fileItems = new FileItemData();
+			ContainerInfoData containers = new ContainerInfoData();
+			JobBalanceInfoData fees = new JobBalanceInfoData();
+			JobLogData log = new JobLogData();
+			JobCoPrincipalData coPrincipals = new JobCoPrincipalData();
+			JobNoticeData notices = new JobNoticeData();
+			Assert.True(service.SaveJob(ref job, ref goods, ref fileItems, ref containers, ref fees, ref log, ref coPrincipals, ref notices, session));
+			return (string)job.Tables["Job"].Rows[0]["JobID"];
+		}
+
+		static JobData NewJob(string catalog, string lclPinCai, string reference)
+		{
+			JobData job = new JobData();
+			DataRow row = job.Tables["Job"].NewRow();
+			row["JobID"] = "NEW";
+			row["JobCatalogID"] = catalog == null ? (object)DBNull.Value : catalog;
+			row["TransitTypeID"] = "Air";
+			row["JobModeID"] = "Export";
+			row["LCLPinCai"] = lclPinCai == null ? (object)DBNull.Value : lclPinCai;
+			row["BranchID"] = "B012J";
+			row["ReferenceNo"] = reference;
+			row["JobStatusID"] = "Normal";
+			row["CreateTime"] = new DateTime(2026, 7, 1, 9, 0, 0);
+			job.Tables["Job"].Rows.Add(row);
+			return job;
+		}
+
+		/// <summary>frmJobHistoryAirConsol.InitControl binds its suffix combo to the code list "JobConsol" and
+		/// SetDefaultValue picks CT001; UBSelect_Click takes the suffix text and refuses a job number + suffix
+		/// that already exists.</summary>
+		[Fact]
+		public void AirConsolHistoryOffersTheSuffixListAndFindsAFreeAmendedNumber()
+		{
+			string session = Logon();
+			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
+			string jobID = SaveJob(service, session, NewJob("Air", null, "R012J-H"));
+
+			DataSet memoryDB = new MemoryDB().GetMemoryDB();
+			// the code list is held under the screen's name; the JobConsol data table of the server is another table
+			Assert.Equal(new[] { "A", "B", "C" }, memoryDB.Tables["JobConsol"].Select("", "ID").Select(r => (string)r["DefCN"]).ToArray());
+			DataSet old = RENRILIA.Base.WinMain.frmMain.memoryDB;
+			RENRILIA.Base.WinMain.frmMain.memoryDB = memoryDB;
+			try
+			{
+				LHHComLib.ComboBoxHz2Py suffix = new LHHComLib.ComboBoxHz2Py();
+				RENRILIA.Base.WinMain.Helper.BindUCCode(suffix, "JobConsol");
+				suffix.Value = "CT001";
+				Assert.Equal("A", suffix.Text);
+				// UBSelect_Click: the amended number is free until a job of that number is saved
+				Assert.Equal(0, service.GetJobByJobID(jobID + suffix.Text, session).Tables["Job"].Rows.Count);
+				Assert.Equal(1, service.GetJobByJobID(jobID, session).Tables["Job"].Rows.Count);
+			}
+			finally
+			{
+				RENRILIA.Base.WinMain.frmMain.memoryDB = old;
+			}
+		}
+
+		/// <summary>frmJobLCLCaiAirMng: the "cai" job keeps its split count (HelperCargoLCLCaiAir.SetDataSetValue
+		/// files UTEJobCount as JobCount), and UBCaiFei_Click saves that many jobs and links them to it
+		/// (SaveJobByExpress), which UBShuaXin_Click reads back.</summary>
+		[Fact]
+		public void AirCaiJobKeepsItsSplitCountAndLinksItsSplitJobs()
+		{
+			string session = Logon();
+			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
+			JobData cai = NewJob("Air", "Cai", "R012J-C");
+			cai.Tables["Job"].Rows[0]["CaiXianXiang"] = "1";
+			cai.Tables["Job"].Rows[0]["JobCount"] = "2";
+			string caiID = SaveJob(service, session, cai);
+			Assert.Equal("2", service.GetJobByJobID(caiID, session).Tables["Job"].Rows[0]["JobCount"]);
+
+			JobByExpressData links = new JobByExpressData();
+			for (int i = 0; i < 2; i++)
+			{
+				// the split rows carry no job catalog, and the express status ES0005
+				JobData split = NewJob(null, null, "R012J-C" + i);
+				split.Tables["Job"].Rows[0]["ExpressStatusID"] = "ES0005";
+				DataRow link = links.Tables["JobByExpress"].NewRow();
+				link["JobID"] = caiID;
+				link["JobExpressID"] = SaveJob(service, session, split);
+				links.Tables["JobByExpress"].Rows.Add(link);
+			}
+			Assert.True(service.SaveJobByExpress(ref links, session));
+			DataTable linked = service.GetJobByExpressByCondition(" Where JobID='" + caiID + "'", session).Tables["JobByExpress"];
+			Assert.Equal(2, linked.Rows.Count);
+			Assert.All(linked.Rows.Cast<DataRow>(), r => Assert.Equal("ES0005", service.GetJobByJobID((string)r["JobExpressID"], session).Tables["Job"].Rows[0]["ExpressStatusID"]));
+		}
+	}
+}
