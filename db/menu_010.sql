@@ -336,6 +336,9 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('SecuString_frmStatCJob', 'SecuString', 'frmStatCJob', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'BranchID=''^BranchID^''');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01000101', 'R00001', 'SecuString_frmCJobList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01000102', 'R00001', 'SecuString_frmStatCJob');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmCJobBatchFinish', 'SecuString', 'frmCJobBatchFinish', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'BranchID=''^BranchID^''');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01000103', 'R00001', 'SecuString_frmCJobBatchFinish');
 
 -- The buttons the customs screens enable by right (UIControl, Attribute1 = 1).
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)

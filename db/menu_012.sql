@@ -159,3 +159,9 @@ CREATE TABLE IF NOT EXISTS [ZhongZhuanQuDao] (
 	[ZhongZhuanQuDaoDefBIG] NVARCHAR COLLATE NOCASE,
 	[Memo] NVARCHAR COLLATE NOCASE
 );
+
+-- The LCL list's consolidation button (拼板, UBNew: frmJobSelectLCLJob, then frmJobLCLPinAirMng) is enabled by right
+-- (UIControl, Attribute1 = 1, frmBase.SetUIControlSecu); the designer leaves it disabled.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobAirExportLCLList_UBNew', 'UIControl', 'frmJobAirExportLCLList', NULL, 'UBNew', '拼板', 'UBNew', '拼板', 1, 4, '1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200204', 'R00001', 'UIControl_frmJobAirExportLCLList_UBNew');

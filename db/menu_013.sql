@@ -575,3 +575,8 @@ VALUES ('SecuString_frmZongZhangDetailReport', 'SecuString', 'frmZongZhangDetail
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300105', 'R00001', 'SecuString_frmZiChuanFuZaiReport');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300106', 'R00001', 'SecuString_frmZiChuanFuZaiReportWellaRex');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300107', 'R00001', 'SecuString_frmZongZhangDetailReport');
+
+-- The books' settings (帐套设置, 013 frmZhangBoStartSetMng edits this one row; frmKeMuSetMng checks subject codes against
+-- its level lengths): subjects of 4-2-2-2-2-2 digits, local currency RMB.
+INSERT INTO [ZhangBoSet] (ZhangBoSetID, ZhangBoCode, ZhangBoInformation, PingZhengTaiTou, MoneyTypeID, IsBase, IsBaseMoneyType, IsAudit, KeMuNumber1, KeMuNumber2, KeMuNumber3, KeMuNumber4, KeMuNumber5, KeMuNumber6, UosShengChengPingZheng, UosJieZhuanShunYi)
+VALUES ('001', '001', '总帐套', 'GongSiMingCheng', 'RMB', 1, 1, 0, 4, 2, 2, 2, 2, 2, 'GongSiMingCheng', 'GongSiMingCheng');

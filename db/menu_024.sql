@@ -58,8 +58,6 @@ VALUES ('Menu_CargoSea_JobEntrySave', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobEn
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_JobMngApplyMng0', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngApplyMng0', '发起申请', 'JobMngApplyMng0', '发起申请', 1, 26, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngApplyMng0');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobMngApplyMng10', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngApplyMng10', '审核申请', 'JobMngApplyMng10', '审核申请', 1, 27, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngApplyMng10');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_JobMngExpress', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngExpress', '进出口选择', 'JobMngExpress', '进出口选择', 1, 28, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngExpress');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_JobOrderList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobOrderList', '内部列表', 'JobOrderList', '内部列表', 1, 29, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobOrderList');
@@ -214,7 +212,6 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400024', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400025', 'R00001', 'Menu_CargoSea_JobCastList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400026', 'R00001', 'Menu_CargoSea_JobEntrySave');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400027', 'R00001', 'Menu_CargoSea_JobMngApplyMng0');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400028', 'R00001', 'Menu_CargoSea_JobMngApplyMng10');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400029', 'R00001', 'Menu_CargoSea_JobMngExpress');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400030', 'R00001', 'Menu_CargoSea_JobOrderList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400031', 'R00001', 'Menu_CargoSea_JobPODSelect');
@@ -360,3 +357,18 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('UIControl_frmApplyListMng_UBCL', 'UIControl', 'frmApplyListMng', NULL, 'UBCL', '查看', 'UBCL', '查看', 1, 2, '1');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400108', 'R00001', 'UIControl_frmApplyListMng_UBProcess');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400109', 'R00001', 'UIControl_frmApplyListMng_UBCL');
+-- the lowest gross profit a job may have (frmMinGrossProfit reads and sets it); none by default
+INSERT OR IGNORE INTO [SysParm] (SysParmID, SysParmValue, Memo) VALUES ('JobGrossProfit', '0', '作业最低利润');
+-- the transport modes the project-quote picker (frmOrderContractSelect, 运输方式) lists; kept if another part has them
+CREATE TABLE IF NOT EXISTS [transport_type] ([transportTypeId] NVARCHAR COLLATE NOCASE PRIMARY KEY, [transportTypeNameCn] NVARCHAR COLLATE NOCASE, [transportTypeNameEn] NVARCHAR COLLATE NOCASE);
+INSERT OR IGNORE INTO [transport_type] (transportTypeId, transportTypeNameCn, transportTypeNameEn) VALUES ('Sea', '海运', 'Sea');
+INSERT OR IGNORE INTO [transport_type] (transportTypeId, transportTypeNameCn, transportTypeNameEn) VALUES ('Air', '空运', 'Air');
+INSERT OR IGNORE INTO [transport_type] (transportTypeId, transportTypeNameCn, transportTypeNameEn) VALUES ('Railway', '铁路', 'Railway');
+INSERT OR IGNORE INTO [transport_type] (transportTypeId, transportTypeNameCn, transportTypeNameEn) VALUES ('Truck', '陆运', 'Truck');
+-- the bill split and the job vehicle picker, which no other screen of the tree opens (SN 65-)
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobAccountDispartMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobAccountDispartMng', '账单拆分', 'AccountDispart', '賬單拆分', 1, 65, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobAccountDispartMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobOutWarehouseSelectImportMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobOutWarehouseSelectImportMng', '作业车辆选择', 'JobVehicleSelect', '作業車輛選擇', 1, 66, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobOutWarehouseSelectImportMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400110', 'R00001', 'Menu_CargoSea_JobAccountDispartMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400111', 'R00001', 'Menu_CargoSea_JobOutWarehouseSelectImportMng');

@@ -78,8 +78,6 @@ VALUES ('Menu_CargoFinance_TaxInvoiceApplyList', 'Menu', 'Menu', 'Menu_CargoFina
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_TaxInvoiceAuditMng', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmTaxInvoiceAuditMng', '税票审核管理', 'Tax Invoice Audit', '税票审核管理', 1, 38, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmTaxInvoiceAuditMng');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoFinance_TaxInvoiceMngFeeDetail', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmTaxInvoiceMngFeeDetail', '开票明细', 'Invoice Fee Details', '开票明细', 1, 39, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmTaxInvoiceMngFeeDetail');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_TruckExpFinanceList', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmTruckExpFinanceList', '帐单查询', 'Bill Query', '帐单查询', 1, 40, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmTruckExpFinanceList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_TruckExpManageList', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmTruckExpManageList', '费用管理列表', 'Expense List', '费用管理列表', 1, 41, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmTruckExpManageList');
@@ -130,7 +128,6 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800036', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800037', 'R00001', 'Menu_CargoFinance_QianFeiList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800038', 'R00001', 'Menu_CargoFinance_TaxInvoiceApplyList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800039', 'R00001', 'Menu_CargoFinance_TaxInvoiceAuditMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800040', 'R00001', 'Menu_CargoFinance_TaxInvoiceMngFeeDetail');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800041', 'R00001', 'Menu_CargoFinance_TruckExpFinanceList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800042', 'R00001', 'Menu_CargoFinance_TruckExpManageList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800043', 'R00001', 'Menu_CargoFinance_TruckJobVerificationList');
@@ -365,3 +362,7 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800409', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800410', 'R00001', 'SecuString_frmTruckJobVerificationList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800411', 'R00001', 'SecuString_frmCasePayout');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800412', 'R00001', 'SecuString_frmCaseIncome');
+-- The ways of receiving and paying (收款方式, code table PayType of the income and payout screens).
+INSERT INTO [PayType] (PayTypeID, PayTypeDefCN, PayTypeDefEN, PayTypeDefBIG) VALUES ('Cash', '现金', 'Cash', '現金');
+INSERT INTO [PayType] (PayTypeID, PayTypeDefCN, PayTypeDefEN, PayTypeDefBIG) VALUES ('Transfer', '转帐', 'Transfer', '轉帳');
+INSERT INTO [PayType] (PayTypeID, PayTypeDefCN, PayTypeDefEN, PayTypeDefBIG) VALUES ('Cheque', '支票', 'Cheque', '支票');

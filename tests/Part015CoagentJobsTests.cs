@@ -25,7 +25,7 @@ namespace RENRILIA.Tests
 			return service;
 		}
 
-		/// <summary>frmCustomerMng's web fields and frmCoagentEntry's airline role and code are kept by the partner save, reopened and changed.</summary>
+		/// <summary>frmCustomerMng's web fields and frmCoagentEntry's airline role (IsAir) and code are kept by the partner save, reopened and changed.</summary>
 		[Fact]
 		public void PartnerSaveKeepsTheWebAndAirlineFieldsOfTheEditors()
 		{
@@ -39,7 +39,7 @@ namespace RENRILIA.Tests
 			row["WebbussNum"] = "1234567890";
 			row["WebseaNum"] = "0987654321";
 			row["RegisterSource"] = "erp";
-			row["IsAirCorp"] = true;
+			row["IsAir"] = true;
 			row["AirCorpCode"] = "EO";
 			coagent.Tables["Coagent"].Rows.Add(row);
 
@@ -51,11 +51,49 @@ namespace RENRILIA.Tests
 			Assert.Equal("webuser1", saved["Webusername"]);
 			Assert.Equal("0987654321", saved["WebseaNum"]);
 			Assert.Equal("EO", saved["AirCorpCode"]);
-			Assert.True((bool)saved["IsAirCorp"]);
+			Assert.True((bool)saved["IsAir"]);
 
 			saved["WebCompanyTel"] = "021-6666";
 			Assert.True(service.SaveCoagent(ref reopened, new CoagentContactData(), new CoagentBankAccountData(), new CoagentFactoryData(), new CoagentPortData(), new CoagentSalesData(), new CoagentInvoiceHeaderData()));
 			Assert.Equal("021-6666", service.GetCoagentInfoByCoagentID(id).Tables["Coagent"].Rows[0]["WebCompanyTel"]);
+		}
+
+		/// <summary>frmEmployeeMng: a new employee with its login and role is saved in one call (SaveEmployeeInfor) and then logs on with the default password.</summary>
+		[Fact]
+		public void NewEmployeeIsSavedWithItsLoginAndRoleAndLogsOn()
+		{
+			string guid;
+			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out guid));
+			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
+			EmployeeData employee = new EmployeeData();
+			DataRow e = employee.Tables["Employee"].NewRow();
+			e["EmployeeID"] = service.NextEmployeeID(guid);
+			e["EmployeeName"] = "员工甲";
+			e["IsOperator"] = true;
+			e["BranchID"] = "B1";
+			employee.Tables["Employee"].Rows.Add(e);
+			RENRILIA.Base.Common.Data.OperatorData login = new RENRILIA.Base.Common.Data.OperatorData();
+			DataRow o = login.Tables["Operator"].NewRow();
+			o["OperatorID"] = "emp015";
+			o["OperatorName"] = "员工甲";
+			o["BranchID"] = "B1";
+			o["OperatorTypeID"] = "Employee";
+			o["IsOP"] = true;
+			string salt = RENRILIA.Base.WinMain.Helper.NewSalt();
+			o["PasswdSalt"] = salt;
+			o["PasswdHash"] = RENRILIA.Base.WinMain.Helper.HashString(salt + "123");
+			login.Tables["Operator"].Rows.Add(o);
+			RENRILIA.Base.Common.Data.OperatorRoleData roles = new RENRILIA.Base.Common.Data.OperatorRoleData();
+			DataRow r = roles.Tables["OperatorRole"].NewRow();
+			r["OperatorID"] = "emp015";
+			r["RoleID"] = "R00001";
+			roles.Tables["OperatorRole"].Rows.Add(r);
+			OrganizationData organizations = new OrganizationData();
+			EmployeeFamilyData family = new EmployeeFamilyData();
+			EmployeeTrainData train = new EmployeeTrainData();
+
+			Assert.True(service.SaveEmployeeInfor(ref employee, ref login, ref roles, ref organizations, ref family, ref train, guid));
+			Assert.Equal(LogonResult.Success, new Session().Logon("emp015", "123", "test", "1.0", "M1", "127.0.0.1", out guid));
 		}
 
 		/// <summary>002 frmCodeTableMng: a listed code table is read under its DBTableName, a row is added (NextCTID) and one changed, saved by UpdateDs2DB.</summary>

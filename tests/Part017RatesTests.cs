@@ -212,19 +212,29 @@ namespace RENRILIA.Tests
 			Assert.Equal(2, service.GetRemindItemByCondition(" WHERE OrderFormID='OF017R'").Tables[0].Rows.Count);
 		}
 
-		/// <summary>The localizable dialogs lay out their controls from their resources: none hides another.</summary>
+		/// <summary>The fourteen localizable dialogs lay out their controls from their resources: none lies over another.</summary>
 		[Fact]
 		public void LocalizableDialogsPlaceTheirControlsApart()
 		{
-			foreach (Form form in new Form[] { new RENRILIA.Cargo.WinCRM.frmSRateMode(), new RENRILIA.Cargo.WinCRM.frmAirSRateMode(),
-				new RENRILIA.Cargo.WinCRM.frmCoagentTCostAndOffer(), new RENRILIA.Cargo.WinCRM.frmCoagentZCostAndOffer(), new RENRILIA.Cargo.WinCRM.frmAddCustomFeeMng() })
+			foreach (string name in new[] { "frmSRateMode", "frmLCLSRateMode", "frmAirSRateMode", "frmFeederSRateMode", "frmSAddOnFeeMng2", "frmSAddOnFeeQuery",
+				"frmSClueMng", "frmSPlansMng", "frmCoagentKCostAndOffer", "frmCoagentSCostAndOffer", "frmCoagentTCostAndOffer", "frmCoagentZCostAndOffer",
+				"frmAddCustomFeeMng", "frmFileImport" })
 			{
-				using (form)
+				using (Form form = (Form)Activator.CreateInstance(typeof(RENRILIA.Cargo.WinCRM.frmSRateMode).Assembly.GetType("RENRILIA.Cargo.WinCRM." + name)))
 				{
-					Control[] controls = form.Controls.Cast<Control>().ToArray();
-					foreach (Control a in controls)
-						foreach (Control b in controls)
-							Assert.False(a != b && a.Bounds.IntersectsWith(b.Bounds), form.Name + ": " + a.Name + " lies over " + b.Name);
+					Action<Control> check = null;
+					check = parent =>
+					{
+						// the controls the designer names (a stand-in's own inner parts have no name)
+						Control[] controls = parent.Controls.Cast<Control>().Where(c => c.Name != "").ToArray();
+						foreach (Control a in controls)
+						{
+							foreach (Control b in controls)
+								Assert.False(a != b && a.Bounds.IntersectsWith(b.Bounds), name + ": " + a.Name + " lies over " + b.Name);
+							check(a);
+						}
+					};
+					check(form);
 				}
 			}
 		}

@@ -208,6 +208,32 @@ namespace RENRILIA.Tests
 			Assert.Equal(650m, Convert.ToDecimal(asmx.GetApplyByApplyID(id).Tables[0].Rows[0]["ApplyAmount"]));
 		}
 
+		// 028 frmApplyTuoShouMng 查询 (托收款申请): a registered collection's line is listed for the
+		// application with the part not yet settled.
+		[Fact]
+		public void RegisteredCollectionIsListedForApplying()
+		{
+			RENRILIA.Cargo.WebService.Service asmx = Cargo();
+			DataSet login = new BalanceLoginData();
+			DataRow row = login.Tables[0].NewRow();
+			row["CoagentID"] = "C028T";
+			row["LoginDate"] = DateTime.Today;
+			row["BranchID"] = "B1";
+			login.Tables[0].Rows.Add(row);
+			DataSet lines = new BalanceLoginDetailData();
+			DataRow line = lines.Tables[0].NewRow();
+			line["LoginBranchID"] = "B1";
+			line["MoneyTypeID"] = "RMB";
+			line["Amount"] = 700m;
+			line["SettleAmount"] = 200m;
+			lines.Tables[0].Rows.Add(line);
+			Assert.True(asmx.SaveBalanceLoginAll(ref login, ref lines));
+
+			DataRow listed = (DataRow)Assert.Single(Query(" WHERE (bl.CoagentID='C028T') AND (1=1) AND (1=1) AND (jb.LoginBranchID = 'B1')", "RENRILIACargo..frmApplyTuoShouBalanceList").Rows);
+			Assert.Equal(lines.Tables[0].Rows[0]["BalanceLoginDetailID"], listed["JobBalanceID"]);
+			Assert.Equal(500m, Convert.ToDecimal(listed["核销金额"]));
+		}
+
 		// 028 frmApplyListSign 查询: an application with its sign-off row is listed with the sign-off's
 		// result, which the list filters on.
 		[Fact]

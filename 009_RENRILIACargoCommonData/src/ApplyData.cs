@@ -66,6 +66,33 @@ namespace RENRILIA.Cargo.Common.Data {
             // IsMoreCoagentID is a String column despite its "Is" prefix, so it must not be cast
             // to bool.
             dc_1.Add(ISMORECOAGENTID_FIELD, typeof(System.String));
+            // the parties and B/L lines of a payment application (024 frmFileApply)
+            dc_1.Add("ShipperID", typeof(System.String));
+            dc_1.Add("ShipperPIC", typeof(System.String));
+            dc_1.Add("ShipperTEL", typeof(System.String));
+            dc_1.Add("ShipperFAX", typeof(System.String));
+            dc_1.Add("ShipperMobile", typeof(System.String));
+            dc_1.Add("ShipperEmail", typeof(System.String));
+            dc_1.Add("ShipperMsn", typeof(System.String));
+            dc_1.Add("ConsigneeID", typeof(System.String));
+            dc_1.Add("ConsigneePIC", typeof(System.String));
+            dc_1.Add("ConsigneeTEL", typeof(System.String));
+            dc_1.Add("ConsigneeFAX", typeof(System.String));
+            dc_1.Add("ConsigneeMobile", typeof(System.String));
+            dc_1.Add("ConsigneeEmail", typeof(System.String));
+            dc_1.Add("ConsigneeMsn", typeof(System.String));
+            dc_1.Add("NotifyID", typeof(System.String));
+            dc_1.Add("NotifyPIC", typeof(System.String));
+            dc_1.Add("NotifyTEL", typeof(System.String));
+            dc_1.Add("NotifyFAX", typeof(System.String));
+            dc_1.Add("NotifyMobile", typeof(System.String));
+            dc_1.Add("NotifyEmail", typeof(System.String));
+            dc_1.Add("NotifyMsn", typeof(System.String));
+            dc_1.Add("FileNo", typeof(System.String));
+            dc_1.Add("ShipperInfo", typeof(System.String));
+            dc_1.Add("ConsigneeInfo", typeof(System.String));
+            dc_1.Add("NotifyInfo", typeof(System.String));
+            dc_1.Add("BLNumberInfo", typeof(System.String));
             Tables.Add(dt_1);
                      }
                  

@@ -105,8 +105,7 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string WEBSEANUM_FIELD = "WebseaNum";
 		public const string WEBCOMPANYTEL_FIELD = "WebCompanyTel";
 		public const string WEBCOAGENTSTATUS_FIELD = "WebCoagentStatus";
-		// the partner entry's airline role and code
-		public const string ISAIRCORP_FIELD = "IsAirCorp";
+		// the partner entry's airline code
 		public const string AIRCORPCODE_FIELD = "AirCorpCode";
 
 		/// <summary>
@@ -227,7 +226,6 @@ namespace RENRILIA.Cargo.Common.Data
 			columns.Add(WEBSEANUM_FIELD, typeof(string));
 			columns.Add(WEBCOMPANYTEL_FIELD, typeof(string));
 			columns.Add(WEBCOAGENTSTATUS_FIELD, typeof(string));
-			columns.Add(ISAIRCORP_FIELD, typeof(Boolean));
 			columns.Add(AIRCORPCODE_FIELD, typeof(string));
 
             // The single table is added last. Code that reads Tables[0] relies on this being the

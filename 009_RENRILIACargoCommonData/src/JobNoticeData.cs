@@ -21,6 +21,11 @@ namespace RENRILIA.Cargo.Common.Data
         public const string OPERATEID_FIELD = "OperateID";	
         public const string OPERATETIME_FIELD = "OperateTime";	
         public const string MEMO_FIELD = "Memo";	
+        public const string APPLYID_FIELD = "ApplyID";
+        public const string COAGENTID_FIELD = "CoagentID";
+        public const string CREATEID_FIELD = "CreateID";
+        public const string CREATETIME_FIELD = "CreateTime";
+        public const string ISREAD_FIELD = "IsRead";
         
         /// <summary>
         /// Deserialization constructor; the schema comes from the stream.
@@ -50,6 +55,13 @@ namespace RENRILIA.Cargo.Common.Data
             cols.Add(OPERATEID_FIELD, typeof(string));
             cols.Add(OPERATETIME_FIELD, typeof(DateTime));
             cols.Add(MEMO_FIELD, typeof(string));
+            // the request a notice belongs to (frmChargeMng: the collection request), its partner,
+            // who raised it and when, and whether its operator has read it
+            cols.Add(APPLYID_FIELD, typeof(string));
+            cols.Add(COAGENTID_FIELD, typeof(string));
+            cols.Add(CREATEID_FIELD, typeof(string));
+            cols.Add(CREATETIME_FIELD, typeof(DateTime));
+            cols.Add(ISREAD_FIELD, typeof(bool));
             Tables.Add(table);
         }
     }

@@ -125,7 +125,7 @@ namespace RENRILIA.Cargo.WinSysMng
                 dr["IsSpecial"] = false;
                 dr["IsTruck"] = false;
                 dr["IsWarehouse"] = false;
-                dr["IsAirCorp"] = false;
+                dr["IsAir"] = false;
                 dsCoagentContact = new CoagentContactData();
                 // The controls are filled from the blank row first, which leaves the creator and
                 // time fields empty; the lines below then overwrite them with the current operator
@@ -229,9 +229,9 @@ namespace RENRILIA.Cargo.WinSysMng
                 {
                     SetCoagentRoleCheck("IsSpecial");
                 }
-                if (Helper.GetDBBool(dr["IsAirCorp"]))
+                if (Helper.GetDBBool(dr["IsAir"]))
                 {
-                    SetCoagentRoleCheck("IsAirCorp");
+                    SetCoagentRoleCheck("IsAir");
                 }   
                 UTECoagentShort.Text = GHelper.GetDBString(dr["CoagentShort"]);
                 UCBranch.Value = GHelper.GetDBString(dr["BranchID"]);

@@ -2634,7 +2634,7 @@ namespace RENRILIA.Cargo.WinSysMng
                         "船公司"}),
             new Infragistics.Win.UltraWinDataSource.UltraDataRow(new object[] {
                         "Key",
-                        "IsAirCorp",
+                        "IsAir",
                         "DisplayValue",
                         "航空公司"}),
             new Infragistics.Win.UltraWinDataSource.UltraDataRow(new object[] {

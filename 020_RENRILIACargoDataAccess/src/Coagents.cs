@@ -101,7 +101,6 @@ namespace RENRILIA.Cargo.DataAccess
 		private const string WEBSEANUM_PARM="@WebseaNum";
 		private const string WEBCOMPANYTEL_PARM="@WebCompanyTel";
 		private const string WEBCOAGENTSTATUS_PARM="@WebCoagentStatus";
-		private const string ISAIRCORP_PARM="@IsAirCorp";
 		private const string AIRCORPCODE_PARM="@AirCorpCode";
 		private const string CONDITION_PARM = "@Condition";
 
@@ -285,7 +284,6 @@ namespace RENRILIA.Cargo.DataAccess
 				pc.Add(new SqlParameter(WEBSEANUM_PARM, SqlDbType.NVarChar, 50));
 				pc.Add(new SqlParameter(WEBCOMPANYTEL_PARM, SqlDbType.NVarChar, 50));
 				pc.Add(new SqlParameter(WEBCOAGENTSTATUS_PARM, SqlDbType.NVarChar, 50));
-				pc.Add(new SqlParameter(ISAIRCORP_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(AIRCORPCODE_PARM, SqlDbType.NVarChar, 50));
 				// Each SourceColumn must match a column name in the "Coagent" DataTable exactly.
 				// During DataAdapter.Update, each parameter takes its value from the current
@@ -377,7 +375,6 @@ namespace RENRILIA.Cargo.DataAccess
 				pc[WEBSEANUM_PARM].SourceColumn="WebseaNum";
 				pc[WEBCOMPANYTEL_PARM].SourceColumn="WebCompanyTel";
 				pc[WEBCOAGENTSTATUS_PARM].SourceColumn="WebCoagentStatus";
-				pc[ISAIRCORP_PARM].SourceColumn="IsAirCorp";
 				pc[AIRCORPCODE_PARM].SourceColumn="AirCorpCode";
 			}
 			return this.insertCommand;
@@ -481,7 +478,6 @@ namespace RENRILIA.Cargo.DataAccess
 				pc.Add(new SqlParameter(WEBSEANUM_PARM, SqlDbType.NVarChar, 50));
 				pc.Add(new SqlParameter(WEBCOMPANYTEL_PARM, SqlDbType.NVarChar, 50));
 				pc.Add(new SqlParameter(WEBCOAGENTSTATUS_PARM, SqlDbType.NVarChar, 50));
-				pc.Add(new SqlParameter(ISAIRCORP_PARM, SqlDbType.Bit));
 				pc.Add(new SqlParameter(AIRCORPCODE_PARM, SqlDbType.NVarChar, 50));
 				pc[COAGENTID_PARM].SourceColumn="CoagentID";
 				pc[ACCESSCODE_PARM].SourceColumn="AccessCode";
@@ -572,7 +568,6 @@ namespace RENRILIA.Cargo.DataAccess
 				pc[WEBSEANUM_PARM].SourceColumn="WebseaNum";
 				pc[WEBCOMPANYTEL_PARM].SourceColumn="WebCompanyTel";
 				pc[WEBCOAGENTSTATUS_PARM].SourceColumn="WebCoagentStatus";
-				pc[ISAIRCORP_PARM].SourceColumn="IsAirCorp";
 				pc[AIRCORPCODE_PARM].SourceColumn="AirCorpCode";
 			}
 			return this.updateCommand;

@@ -342,7 +342,8 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void View_CurrentCellChanged(object sender, EventArgs e)
 		{
-			if (AfterCellActivate != null && view.CurrentCell != null) AfterCellActivate(this, EventArgs.Empty);
+			// a cell is activated only on a data row (no ActiveCell on the add-row or while the rows bind)
+			if (AfterCellActivate != null && ActiveCell != null) AfterCellActivate(this, EventArgs.Empty);
 			UltraGridRow row = ActiveRow;
 			if (row == lastActiveRow) return;
 			lastActiveRow = row;
