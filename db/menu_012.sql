@@ -4,8 +4,6 @@ VALUES ('Menu_CargoAir', 'Menu', 'Menu', NULL, 'Menu_CargoAir', '空运', 'Air F
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoAir_JobAirMng', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobAirMng', '空运作业', 'Air Job', '空運作業', 1, 1, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobAirMng');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoAir_JobAirMngBall', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobAirMngBall', '空运分单作业', 'Air Ball Job', '空運分單作業', 1, 3, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobAirMngBall');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoAir_JobAirExportLCLList', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobAirExportLCLList', '空运拼货列表', 'Air LCL Jobs', '空運拼貨列表', 1, 4, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobAirExportLCLList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoAir_OrderFormAirMng', 'Menu', 'Menu', 'Menu_CargoAir', 'frmOrderFormAirMng', '空运订单', 'Air Order Form', '空運訂單', 1, 5, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmOrderFormAirMng');
@@ -64,7 +62,6 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('MC40IC07', 'Function', 'NoControl', NULL, 'MC40IC07', '空运作业权限MC40IC07', 'Air job right MC40IC07', '空运作业权限MC40IC07', 1, NULL);
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200001', 'R00001', 'Menu_CargoAir');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200002', 'R00001', 'Menu_CargoAir_JobAirMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200004', 'R00001', 'Menu_CargoAir_JobAirMngBall');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200005', 'R00001', 'Menu_CargoAir_JobAirExportLCLList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200006', 'R00001', 'Menu_CargoAir_OrderFormAirMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200007', 'R00001', 'Menu_CargoAir_JobHistoryAirConsol');

@@ -372,3 +372,15 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('Menu_CargoSea_JobOutWarehouseSelectImportMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobOutWarehouseSelectImportMng', '作业车辆选择', 'JobVehicleSelect', '作業車輛選擇', 1, 66, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobOutWarehouseSelectImportMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400110', 'R00001', 'Menu_CargoSea_JobAccountDispartMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400111', 'R00001', 'Menu_CargoSea_JobOutWarehouseSelectImportMng');
+-- the cells frmJobMng's 订舱单导入 reads from the first sheet of a booking workbook (JobInfoExcel, Memo '订舱单')
+INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO01', 'Shipper', '发货人', 'B2', '订舱单');
+INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO02', 'Consignee', '收货人', 'B3', '订舱单');
+INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO03', 'NotifyParty', '通知人', 'B4', '订舱单');
+INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO04', 'POL', '起运港', 'B5', '订舱单');
+INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO05', 'POD', '目的港', 'B6', '订舱单');
+INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO06', 'PortOfDelivery', '目的地', 'B7', '订舱单');
+INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO07', 'Mark', '唛头', 'B8', '订舱单');
+INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO08', 'NoofPkgs', '件数', 'B9', '订舱单');
+INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO09', 'GrossWeight', '毛重', 'B10', '订舱单');
+INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO10', 'Measurement', '体积', 'B11', '订舱单');
+INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO11', '40GP', '40GP', 'B12', '订舱单');

@@ -110,6 +110,31 @@ namespace RENRILIA.Tests
 		}
 
 		[Fact]
+		public void QuoteExportListsTheSavedQuoteLinesUnderTheirCaptions()
+		{
+			string guid = Logon();
+			RENRILIA.Cargo.WebService.Service service = CargoService(guid);
+			DataSet quote = new SQuoteData();
+			DataRow q = quote.Tables[0].NewRow();
+			string id = service.NextSQuoteID();
+			q["SQuoteID"] = id;
+			q["QuoteNo"] = "01F017X";
+			q["POL"] = "SHA";
+			q["ContainerSizeID"] = "40'";
+			q["Price"] = 1500m;
+			quote.Tables[0].Rows.Add(q);
+			DataSet addOn = new SQuoteAddOnFeeData();
+			Assert.True(service.SaveSQuote2(quote, ref addOn));
+
+			// frmSQuoteMng.UBExport: the quote lines by their IDs, shown by the frame under their captions
+			DataRow row = BaseService(guid).GetDataSetBySPCondition(" WHERE SQuoteID IN('" + id + "')",
+				"RENRILIACargo..GetFSQuoteExport").Tables[0].Rows.Cast<DataRow>().Single();
+			Assert.Equal("01F017X", row["报价编号"]);
+			Assert.Equal("40'", row["柜型"]);
+			Assert.Equal(1500m, Convert.ToDecimal(row["价格"]));
+		}
+
+		[Fact]
 		public void SupplierOfferIsSavedAndFoundByTheCostScreensFilter()
 		{
 			string guid = Logon();

@@ -275,5 +275,86 @@ namespace RENRILIA.Tests
 			Assert.Empty(baseService.GetDataSetBySPCondition(condition, "RENRILIACargo..frmBLApplyList").Tables[0].Rows);
 			Assert.Equal("已驳回", wcf.GetFileByFileID(fileID, session).Tables[0].Rows[0]["BLStatus"]);
 		}
+
+		/// <summary>客户关系 网上委托 转作业 (frmJobMng mode NP, parm1 EB): the job made from a web booking saves with the booking's values and a master pay mode, and the save finishes the booking.</summary>
+		[Fact]
+		public void WebBookingTurnedIntoAJobIsSavedAndTheBookingProcessed()
+		{
+			string session = Logon();
+			RENRILIA.Cargo.WCFService.Service wcf = new RENRILIA.Cargo.WCFService.Service();
+			// the web fills the booking; no client screen creates one
+			NetBookingData booking = new NetBookingData();
+			DataRow b = booking.Tables["NetBooking"].NewRow();
+			b["NetBookingID"] = "NB024EB";
+			b["TransitModeID"] = "Sea";
+			b["JobModeID"] = "Export";
+			b["CustomerID"] = "C024";
+			b["BranchID"] = "B1";
+			b["HousePayModeID"] = "Prepay";
+			b["EStatusID"] = "Normal";
+			booking.Tables["NetBooking"].Rows.Add(b);
+			Assert.True(wcf.SaveNetBooking(ref booking, session));
+			string id = (string)booking.Tables["NetBooking"].Rows[0]["NetBookingID"];
+
+			// SetDefaultValue (EB): the job's fields from the booking; its master pay mode is the option set's "Prepay"
+			DataRow nb = wcf.GetNetBookingByNetBookingID(id, session).Tables["NetBooking"].Rows[0];
+			JobData job = new JobData();
+			DataRow row = job.Tables["Job"].NewRow();
+			row["JobID"] = "NEW";
+			row["TransitTypeID"] = "Sea";
+			row["JobModeID"] = nb["JobModeID"];
+			row["BranchID"] = nb["BranchID"];
+			row["CustomerID"] = nb["CustomerID"];
+			row["HousePayModeID"] = nb["HousePayModeID"];
+			row["MasterPayModeID"] = "Prepay";
+			row["JobSourceID"] = "JS002";
+			row["SourceID"] = nb["NetBookingID"];
+			row["JobStatusID"] = "Normal";
+			job.Tables["Job"].Rows.Add(row);
+			JobGoodsData goods = new JobGoodsData();
+			FileItemData fileItems = new FileItemData();
+			ContainerInfoData containers = new ContainerInfoData();
+			JobBalanceInfoData fees = new JobBalanceInfoData();
+			JobLogData log = new JobLogData();
+			JobCoPrincipalData coPrincipals = new JobCoPrincipalData();
+			JobNoticeData notices = new JobNoticeData();
+			Assert.True(wcf.SaveJob(ref job, ref goods, ref fileItems, ref containers, ref fees, ref log, ref coPrincipals, ref notices, session));
+			// UBSave_Click (mode N, parm1 EB): the booking finished by its number
+			Assert.True(wcf.FinishESInvoent(id, session));
+
+			DataRow saved = wcf.GetJobInfoByJobID((string)job.Tables["Job"].Rows[0]["JobID"], session).Tables["Job"].Rows[0];
+			Assert.Equal(id, saved["SourceID"]);
+			Assert.Equal("Prepay", saved["MasterPayModeID"]);
+			Assert.Equal("Processed", wcf.GetNetBookingByNetBookingID(id, session).Tables["NetBooking"].Rows[0]["EStatusID"]);
+		}
+
+		/// <summary>frmJobMng 文件制作 订舱单导入: the seeded booking-sheet layout (JobInfoExcel, Memo 订舱单) names cells that the workbook reader finds on the first sheet.</summary>
+		[Fact]
+		public void BookingSheetImportReadsTheSeededCells()
+		{
+			string session = Logon();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "so024.xls");
+			NPOI.HSSF.UserModel.HSSFWorkbook wb = new NPOI.HSSF.UserModel.HSSFWorkbook();
+			NPOI.SS.UserModel.ISheet sheet = wb.CreateSheet("SO");
+			string[] values = { "ACME TRADING", "WEST COAST IMPORTS", "SAME AS CONSIGNEE", "SHANGHAI", "HAMBURG", "HAMBURG", "N/M", "25", "2500.5", "12.3", "2" };
+			for (int i = 0; i < values.Length; i++)
+				sheet.CreateRow(i + 1).CreateCell(1).SetCellValue(values[i]);
+			using (System.IO.FileStream f = System.IO.File.Create(file))
+				wb.Write(f);
+
+			// UBSOImport_Click: the layout rows, then each cell by its address
+			JobInfoExcelData layout = new RENRILIA.Cargo.WCFService.Service().GetJobInfoExcelByCondition(" Where Memo='订舱单'", session);
+			Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.Application();
+			Microsoft.Office.Interop.Excel.Workbook book = excel.Application.Workbooks.Open(file, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+			Microsoft.Office.Interop.Excel.Worksheet sheet1 = (Microsoft.Office.Interop.Excel.Worksheet)book.Worksheets[1];
+			var read = layout.Tables[0].Rows.Cast<DataRow>().ToDictionary(r => (string)r["CustomFileldID"], r => sheet1.get_Range((string)r["ExcelXYLocal"], (string)r["ExcelXYLocal"]).Text.ToString());
+			book.Close(Type.Missing, Type.Missing, Type.Missing);
+
+			Assert.Equal("ACME TRADING", read["Shipper"]);
+			Assert.Equal("SHANGHAI", read["POL"]);
+			Assert.Equal("HAMBURG", read["POD"]);
+			Assert.Equal("25", read["NoofPkgs"]);
+			Assert.Equal("2", read["40GP"]);
+		}
 	}
 }

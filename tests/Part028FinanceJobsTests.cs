@@ -476,5 +476,57 @@ namespace RENRILIA.Tests
 			Assert.Equal(300m, Convert.ToDecimal(sum["本期发生借方"]));
 			Assert.Equal(120m, Convert.ToDecimal(sum["本期发生贷方"]));
 		}
+
+		// 028 frmAccountMng 查询 (帐务管理): a job's fees are listed with the 币种 column that the
+		// screen's sum groups by (its absence stopped the list with "Key not found: 币种").
+		[Fact]
+		public void FeeListCarriesTheCurrencyItsSumGroupsBy()
+		{
+			string session = Logon();
+			JobBalanceData fee = new JobBalanceData();
+			DataRow row = fee.Tables["JobBalance"].NewRow();
+			row["JobID"] = "J028T09";
+			row["BalanceDirectionID"] = "Income";
+			row["MoneyTypeID"] = "USD";
+			row["Amount"] = 150m;
+			fee.Tables["JobBalance"].Rows.Add(row);
+			Assert.True(new RENRILIA.Cargo.WCFService.Service().SaveJobBalance(fee, session));
+
+			DataRow listed = (DataRow)Assert.Single(Query(" WHERE (1=1) AND (a.JobID LIKE '%J028T09%')", "RENRILIACargo..frmJobBalanceMng").Rows);
+			Assert.Equal("USD", listed["币种"]);
+		}
+
+		// 028 frmAccountPayoutMng 查询 (付款申请管理): the accounts are listed with the 帐单币种 column that
+		// the screen's income and payout sums group by.
+		[Fact]
+		public void AccountListCarriesTheCurrencyItsSumsGroupBy()
+		{
+			new DBSync().ExecSqlCommand("INSERT INTO Account (AccountID, JobID, BalanceDirectionID, AccountMoneyTypeID, AccountAmount) VALUES ('A028T09', 'J028T10', 'Payout', 'EUR', 90)");
+			DataRow listed = (DataRow)Assert.Single(Query(" WHERE (a.JobID = 'J028T10')", "RENRILIACargo..GetFAccountApplyMng").Rows);
+			Assert.Equal("EUR", listed["帐单币种"]);
+		}
+
+		// 028 frmAccountGroupApplyMng 帐单 checked: the job is read for its account business (业务类型),
+		// which the statement takes over when none is chosen.
+		[Fact]
+		public void JobIsReadWithItsAccountBusiness()
+		{
+			new DBSync().ExecSqlCommand("INSERT INTO Job (JobID, AccountBusinessID) VALUES ('J028T11', 'AB1')");
+			Assert.Equal("AB1", Cargo().GetJobByJobID("J028T11").Tables["Job"].Rows[0]["AccountBusinessID"]);
+		}
+
+		// 028 frmAccountGroupApplyMng reopened (付款申请管理): the statement's own accounts come checked,
+		// which its save and settle hand over; the free accounts beside them do not.
+		[Fact]
+		public void ReopenedStatementHasItsAccountsChecked()
+		{
+			DBSync db = new DBSync();
+			db.ExecSqlCommand("INSERT INTO Account (AccountID, CoagentID, AccountStatusID, AccountAmount) VALUES ('A028T12', 'C028G', 'Normal', 10)");
+			db.ExecSqlCommand("INSERT INTO Account (AccountID, CoagentID, AccountStatusID, AccountAmount) VALUES ('A028T13', 'C028G', 'Normal', 20)");
+			db.ExecSqlCommand("INSERT INTO AccountGroupDetail (AccountGroupDetailID, AccountGroupID, AccountID) VALUES ('GD028T12', 'G028T12', 'A028T12')");
+			DataTable lines = Query(" WHERE (g.AccountGroupID='G028T12' OR (g.AccountGroupID is null AND a.AccountStatusID='Normal' AND a.CoagentID='C028G'))", "RENRILIACargo..frmAccountGroupMng");
+			Assert.Equal(1, Convert.ToInt32(lines.Select("AccountID='A028T12'")[0]["Checked"]));
+			Assert.Equal(0, Convert.ToInt32(lines.Select("AccountID='A028T13'")[0]["Checked"]));
+		}
 	}
 }

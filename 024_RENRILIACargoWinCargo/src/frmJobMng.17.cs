@@ -91,7 +91,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                                     if (DataPort != null && DataPort.Tables.Count > 0 && DataPort.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(DataPort.Tables[0].Rows[0]["PortID"]);
+                                        UCPOD.Value = GHelper.GetDBString(DataPort.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if (CustomFileldID == "PortOfDelivery")
@@ -100,7 +100,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                                     if (DataPort != null && DataPort.Tables.Count > 0 && DataPort.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(DataPort.Tables[0].Rows[0]["PortID"]);
+                                        UCFinalDestination.Value = GHelper.GetDBString(DataPort.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if (CustomFileldID == "ETD")

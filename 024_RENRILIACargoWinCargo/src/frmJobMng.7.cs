@@ -378,7 +378,7 @@ namespace RENRILIA.Cargo.WinCargo
                             UCTransitItem.Value = GHelper.GetDBString(drNetBooking["TransitItemID"]);    //运输条款
                             UOSJobBLType.Value = GHelper.GetDBString(drNetBooking["JobBLTypeID"]); //提单类型
                             UOSHousePayMode.Value = GHelper.GetDBString(drNetBooking["HousePayModeID"]);   //货款结算类型
-                            UOSMasterPayMode.Value = "Prepaid";    //船款结算类型 预付
+                            UOSMasterPayMode.Value = "Prepay";    //船款结算类型 预付
                             UCSelectCarrier.Value = GHelper.GetDBString(drNetBooking["CarrierID"]);    //船公司
                             DataRow drContainerInfo;
                             dsContainerInfo = new ContainerInfoData();

@@ -22,6 +22,44 @@ namespace Infragistics.Win.UltraWinGrid
 			EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
 		}
 
+		/// <summary>Raised when a move onto the add-row has begun a new row of the data source.</summary>
+		internal event DataGridViewRowEventHandler AddRowBegun;
+
+		/// <summary>The row the add-row added to the bound table, until another is added, and its values once begun.</summary>
+		internal System.Data.DataRow BegunRow;
+		internal object[] BegunValues;
+
+		/// <summary>Mono begins a pending new row only once the current cell stands on the add-row, removes the add-row from under
+		/// it, and shows the row twice once it is committed (its data view announces the row again), beginning yet another
+		/// row: here a move onto the add-row adds a row to the bound table in its place, the add-row below it, and a move off
+		/// a row so added with nothing typed into it drops that row.</summary>
+		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+		{
+			CurrencyManager cm = Owner.Currency;
+			int current = CurrentCellAddress.Y;
+			if (cm == null || rowIndex < 0 || rowIndex == current) return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+			System.Data.DataRowView drv = cm.Position >= 0 && cm.Position < cm.Count ? cm.Current as System.Data.DataRowView : null;
+			if (current >= 0 && drv != null && (drv.IsNew || drv.Row == BegunRow))
+			{
+				if (!base.SetCurrentCellAddressCore(-1, -1, setAnchorCellAddress, validateCurrentCell, throughMouseClick)) return false;
+				if (Owner.CancelUntouchedNewRow() && rowIndex > current) rowIndex--;
+			}
+			if (!AllowUserToAddRows || rowIndex != NewRowIndex) return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+			if (!base.SetCurrentCellAddressCore(-1, -1, setAnchorCellAddress, validateCurrentCell, throughMouseClick)) return false;
+			System.Data.DataView dv = cm.List as System.Data.DataView;
+			AllowUserToAddRows = false;
+			if (dv != null) { BegunRow = dv.Table.NewRow(); dv.Table.Rows.Add(BegunRow); } else cm.AddNew();
+			AllowUserToAddRows = true;
+			int index = cm.Count - 1;
+			if (dv != null) while (index >= 0 && dv[index].Row != BegunRow) index--;
+			// a row its data view filters out is not kept
+			if (index < 0) { BegunRow.Delete(); BegunRow = null; return false; }
+			base.SetCurrentCellAddressCore(columnIndex, index, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+			if (AddRowBegun != null) AddRowBegun(this, new DataGridViewRowEventArgs(Rows[index]));
+			if (BegunRow != null) BegunValues = BegunRow.ItemArray;
+			return true;
+		}
+
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
 			if (Owner.HandleViewKey(keyData)) return true;

@@ -72,7 +72,7 @@ namespace Infragistics.Win.UltraWinGrid
 			view.SelectionChanged += delegate { if (AfterSelectChange != null && !(view.CurrentCell != null && view.CurrentCell.RowIndex >= 0 && view.Rows[view.CurrentCell.RowIndex].IsNewRow)) AfterSelectChange(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow))); };
 			view.UserDeletingRow += View_UserDeletingRow;
 			view.UserDeletedRow += delegate { if (!deletingBatch) return; deletingBatch = false; if (AfterRowsDeleted != null) AfterRowsDeleted(this, EventArgs.Empty); };
-			view.UserAddedRow += delegate
+			view.AddRowBegun += delegate
 			{
 				UltraGridRow r = ActiveRow;
 				// a row added through the add-row gets its columns' DefaultCellValue, as through Band.AddNew

@@ -322,19 +322,25 @@ namespace Infragistics.Win.UltraWinGrid
 			if (cm != null) { try { cm.EndCurrentEdit(); } catch (Exception) { } }
 		}
 
-		/// <summary>Drops the row the add-row began (a pending DataView.AddNew) while no value was typed into it.</summary>
-		private bool CancelUntouchedNewRow()
+		/// <summary>Drops the row the add-row began (a pending DataView.AddNew or a row it added) while no value was typed into it.</summary>
+		internal bool CancelUntouchedNewRow()
 		{
 			CurrencyManager cm = Currency;
 			if (cm == null || cm.Position < 0 || cm.Position >= cm.Count || (view.CurrentRow != null && view.CurrentRow.IsNewRow)) return false;
 			DataRowView drv = cm.Current as DataRowView;
-			if (drv == null || !drv.IsNew) return false;
+			if (drv == null || !(drv.IsNew || drv.Row == view.BegunRow)) return false;
+			// the values the add-row's defaults and AfterRowInsert gave a row it added are no typing
+			object[] begun = drv.IsNew || view.BegunValues == null || view.BegunValues.Length != drv.Row.Table.Columns.Count ? null : view.BegunValues;
 			foreach (DataColumn c in drv.Row.Table.Columns)
 			{
 				object v = drv.Row[c];
-				if (v != DBNull.Value && !c.AutoIncrement && !Equals(v, c.DefaultValue)) return false;
+				if (begun != null ? !Equals(v, begun[c.Ordinal]) : v != DBNull.Value && !c.AutoIncrement && !Equals(v, c.DefaultValue)) return false;
 			}
-			try { cm.CancelCurrentEdit(); } catch (Exception) { }
+			if (drv.IsNew) { try { cm.CancelCurrentEdit(); } catch (Exception) { } return true; }
+			// a row the add-row added to the table goes again
+			view.BegunRow = null;
+			try { view.CurrentCell = null; } catch (InvalidOperationException) { }
+			drv.Row.Delete();
 			return true;
 		}
 
