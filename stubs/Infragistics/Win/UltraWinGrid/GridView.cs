@@ -28,6 +28,8 @@ namespace Infragistics.Win.UltraWinGrid
 		/// <summary>The row the add-row added to the bound table, until another is added, and its values once begun.</summary>
 		internal System.Data.DataRow BegunRow;
 		internal object[] BegunValues;
+		/// <summary>A row the add-row added that its data view filters out, while AddRowBegun gives it its defaults.</summary>
+		internal UltraGridRow PendingRow;
 
 		/// <summary>Mono begins a pending new row only once the current cell stands on the add-row, removes the add-row from under
 		/// it, and shows the row twice once it is committed (its data view announces the row again), beginning yet another
@@ -52,6 +54,14 @@ namespace Infragistics.Win.UltraWinGrid
 			AllowUserToAddRows = true;
 			int index = cm.Count - 1;
 			if (dv != null) while (index >= 0 && dv[index].Row != BegunRow) index--;
+			// such a row first gets the add-row's defaults: AfterRowInsert may give it the keys the filter asks for
+			if (index < 0 && dv != null && AddRowBegun != null)
+			{
+				foreach (System.Data.DataRowView r in new System.Data.DataView(dv.Table)) if (r.Row == BegunRow) PendingRow = Owner.RowFromListObject(r);
+				if (PendingRow != null) { AllowUserToAddRows = false; AddRowBegun(this, null); AllowUserToAddRows = true; }
+				for (index = cm.Count - 1; index >= 0 && dv[index].Row != BegunRow; ) index--;
+				if (index < 0) PendingRow = null;
+			}
 			// a row its data view filters out is not kept
 			if (index < 0) { BegunRow.Delete(); BegunRow = null; return false; }
 			base.SetCurrentCellAddressCore(columnIndex, index, setAnchorCellAddress, validateCurrentCell, throughMouseClick);

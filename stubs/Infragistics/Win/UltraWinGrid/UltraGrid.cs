@@ -74,7 +74,9 @@ namespace Infragistics.Win.UltraWinGrid
 			view.UserDeletedRow += delegate { if (!deletingBatch) return; deletingBatch = false; if (AfterRowsDeleted != null) AfterRowsDeleted(this, EventArgs.Empty); };
 			view.AddRowBegun += delegate
 			{
-				UltraGridRow r = ActiveRow;
+				UltraGridRow r = view.PendingRow ?? ActiveRow;
+				// a row given its defaults before it showed is not given them again once it is current
+				if (view.PendingRow != null && view.CurrentCell != null) { view.PendingRow = null; return; }
 				// a row added through the add-row gets its columns' DefaultCellValue, as through Band.AddNew
 				if (r != null && r.Band != null)
 					foreach (UltraGridColumn c in r.Band.Columns)
