@@ -8,6 +8,9 @@ using RENRILIA.Cargo.DataAccess;
 using SqlServerStandIn;
 using Xunit;
 
+// One collection at a time: the forms, the stand-in and the server processes share Mono's process-wide state.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace RENRILIA.Tests
 {
     /// <summary>
