@@ -30,43 +30,6 @@ namespace RENRILIA.Tests
 			return service;
 		}
 
-		/// <summary>A sea export job settled at the given time, with one income fee.</summary>
-		static string SeaJob(RENRILIA.Cargo.WCFService.Service service, string session, DateTime settled, string reference)
-		{
-			JobData job = new JobData();
-			DataRow row = job.Tables["Job"].NewRow();
-			row["JobID"] = "NEW";
-			row["JobCatalogID"] = "Sea";
-			row["TransitTypeID"] = "Sea";
-			row["JobModeID"] = "Export";
-			row["BranchID"] = "B1";
-			row["CustomerID"] = "C024";
-			row["ReferenceNo"] = reference;
-			row["JobStatusID"] = "Normal";
-			row["SettleFlagDate"] = settled;
-			row["CreateTime"] = settled;
-			job.Tables["Job"].Rows.Add(row);
-			JobBalanceInfoData fees = new JobBalanceInfoData();
-			DataRow fee = fees.Tables["JobBalanceInfo"].NewRow();
-			fee["JobID"] = "NEW";
-			fee["BalanceDirectionID"] = "Income";
-			fee["CoagentID"] = "C024";
-			fee["FeeTypeID"] = "FT0001";
-			fee["MoneyTypeID"] = "RMB";
-			fee["Amount"] = 300m;
-			fee["BranchID"] = "B1";
-			fee["BalanceStatusID"] = "Normal";
-			fees.Tables["JobBalanceInfo"].Rows.Add(fee);
-			JobGoodsData goods = new JobGoodsData();
-			FileItemData fileItems = new FileItemData();
-			ContainerInfoData containers = new ContainerInfoData();
-			JobLogData log = new JobLogData();
-			JobCoPrincipalData coPrincipals = new JobCoPrincipalData();
-			JobNoticeData notices = new JobNoticeData();
-			Assert.True(service.SaveJob(ref job, ref goods, ref fileItems, ref containers, ref fees, ref log, ref coPrincipals, ref notices, session));
-			return (string)job.Tables["Job"].Rows[0]["JobID"];
-		}
-
 		static T Field<T>(object form, string name)
 		{
 			return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
@@ -98,8 +61,8 @@ namespace RENRILIA.Tests
 		{
 			string session = Logon();
 			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
-			string billed = SeaJob(service, session, new DateTime(2026, 3, 10, 9, 0, 0), "F024-BILLED");
-			string open = SeaJob(service, session, new DateTime(2026, 3, 11, 9, 0, 0), "F024-OPEN");
+			string billed = Part024WinCargoTests.SeaJobWithFee(service, session, new DateTime(2026, 3, 10, 9, 0, 0), "F024-BILLED");
+			string open = Part024WinCargoTests.SeaJobWithFee(service, session, new DateTime(2026, 3, 11, 9, 0, 0), "F024-OPEN");
 			RENRILIA.Base.Common.Data.IDData ids = new RENRILIA.Base.Common.Data.IDData();
 			foreach (DataRow fee in new RENRILIA.Cargo.BusinessRules.JobBalance().GetJobBalanceByCondition("WHERE JobID='" + billed + "'").Tables["JobBalance"].Rows)
 			{
@@ -123,7 +86,7 @@ namespace RENRILIA.Tests
 		{
 			string session = Logon();
 			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
-			string job = SeaJob(service, session, new DateTime(2026, 4, 2), "D024");
+			string job = Part024WinCargoTests.SeaJobWithFee(service, session, new DateTime(2026, 4, 2), "D024");
 			JobDocTrackData doc = new JobDocTrackData();
 			DataRow row = doc.Tables[0].NewRow();
 			row["JobDocTrackID"] = "NEW";
@@ -157,7 +120,7 @@ namespace RENRILIA.Tests
 			RENRILIA.Cargo.WCFService.Service wcf = new RENRILIA.Cargo.WCFService.Service();
 			RENRILIA.Cargo.WebService.Service service = new RENRILIA.Cargo.WebService.Service();
 			service.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session };
-			string job = SeaJob(wcf, session, new DateTime(2026, 4, 20), "C024-CREDIT");
+			string job = Part024WinCargoTests.SeaJobWithFee(wcf, session, new DateTime(2026, 4, 20), "C024-CREDIT");
 			// frmCreditApplyMng.UBSave_Click: the application, the job waiting (ChinaAccess New)
 			ApplyData apply = new ApplyData();
 			DataRow row = apply.Tables["Apply"].NewRow();
@@ -199,7 +162,7 @@ namespace RENRILIA.Tests
 			string session = Logon();
 			RENRILIA.Cargo.WCFService.Service wcf = new RENRILIA.Cargo.WCFService.Service();
 			RENRILIA.Base.WebService.Service baseService = BaseService(session);
-			string job = SeaJob(wcf, session, new DateTime(2026, 5, 6), "H024-CHARGE");
+			string job = Part024WinCargoTests.SeaJobWithFee(wcf, session, new DateTime(2026, 5, 6), "H024-CHARGE");
 
 			// frmChargeMng (mode N) UBSearch_Click: the jobs to add, by job number and customer; the first one ticked
 			DataSet list = baseService.GetDataSetBySPCondition(" WHERE (j.JobID like '%" + job + "%') AND (j.CustomerID = 'C024')", "RENRILIACargo..GetChargeJobListForInsert");
@@ -237,7 +200,7 @@ namespace RENRILIA.Tests
 		{
 			string session = Logon();
 			RENRILIA.Cargo.WCFService.Service wcf = new RENRILIA.Cargo.WCFService.Service();
-			string job = SeaJob(wcf, session, new DateTime(2026, 5, 20), "B024-BL");
+			string job = Part024WinCargoTests.SeaJobWithFee(wcf, session, new DateTime(2026, 5, 20), "B024-BL");
 			// the job's house B/L (frmFileHouseBL) and its application (frmJobFileMngBLApply)
 			FileData bill = new FileData();
 			DataRow file = bill.Tables[0].NewRow();

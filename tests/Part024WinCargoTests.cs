@@ -25,7 +25,7 @@ namespace RENRILIA.Tests
 		}
 
 		/// <summary>A sea job settled at the given time, with one income fee (billed or not).</summary>
-		static string SeaJobWithFee(RENRILIA.Cargo.WCFService.Service service, string session, DateTime settled, string reference)
+		internal static string SeaJobWithFee(RENRILIA.Cargo.WCFService.Service service, string session, DateTime settled, string reference)
 		{
 			JobData job = new JobData();
 			DataRow row = job.Tables["Job"].NewRow();
