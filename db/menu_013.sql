@@ -15,7 +15,10 @@ CREATE TABLE [FenNei] (
 	[KeMuMingCheng] NVARCHAR COLLATE NOCASE,
 	[PingZhengBianHao] NVARCHAR COLLATE NOCASE,
 	[FenNeiID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
-	[Memo] NVARCHAR COLLATE NOCASE
+	[Memo] NVARCHAR COLLATE NOCASE,
+	[JieFang] DECIMAL REAL(18,4),
+	[DaiFang] DECIMAL REAL(18,4),
+	[ZaiYao] NVARCHAR COLLATE NOCASE
 );
 
 CREATE TABLE [KeMuStartMng] (
@@ -109,7 +112,7 @@ CREATE TABLE [PingZheng] (
 	[FromID] NVARCHAR COLLATE NOCASE,
 	[FromTypeID] NVARCHAR COLLATE NOCASE,
 	[FuDanJu] NVARCHAR COLLATE NOCASE,
-	[GuoZhangZuangTai] BIT,
+	[GuoZhangZuangTai] NVARCHAR COLLATE NOCASE,
 	[GuoZhanger] NVARCHAR COLLATE NOCASE,
 	[GuoZhangerDate] DATETIME,
 	[IsFinance] BIT,
@@ -156,7 +159,7 @@ CREATE TABLE [PingZhengDetail] (
 	[FromID] NVARCHAR COLLATE NOCASE,
 	[FromTypeID] NVARCHAR COLLATE NOCASE,
 	[FuDanJu] NVARCHAR COLLATE NOCASE,
-	[GuoZhangZuangTai] BIT,
+	[GuoZhangZuangTai] NVARCHAR COLLATE NOCASE,
 	[GuoZhanger] NVARCHAR COLLATE NOCASE,
 	[IsAudter] BIT,
 	[IsJieZhuan] BIT,
@@ -411,6 +414,8 @@ INSERT INTO [PingZhengZiHao] (PingZhengZiHaoID, PingZhengZiHaoDefCN, PingZhengZi
 INSERT INTO [PingZhengZiHao] (PingZhengZiHaoID, PingZhengZiHaoDefCN, PingZhengZiHaoDefEN, PingZhengZiHaoDefBIG) VALUES ('转', '转', 'Transfer', '转');
 INSERT INTO [FinanceMoneyType] (FinanceMoneyTypeID, FinanceMoneyTypeDefCN, FinanceMoneyTypeDefEN, FinanceMoneyTypeDefBIG) VALUES ('RMB', '人民币', 'RMB', '人民币');
 INSERT INTO [FinanceMoneyType] (FinanceMoneyTypeID, FinanceMoneyTypeDefCN, FinanceMoneyTypeDefEN, FinanceMoneyTypeDefBIG) VALUES ('Dollar', '美元', 'USD', '美元');
+INSERT INTO [FinanceMoneyType] (FinanceMoneyTypeID, FinanceMoneyTypeDefCN, FinanceMoneyTypeDefEN, FinanceMoneyTypeDefBIG) VALUES ('BenBi', '本位币', 'Local Currency', '本位幣');
+INSERT INTO [FinanceMoneyType] (FinanceMoneyTypeID, FinanceMoneyTypeDefCN, FinanceMoneyTypeDefEN, FinanceMoneyTypeDefBIG) VALUES ('AllMoneyType', '所有币种', 'All Currencies', '所有幣種');
 
 -- Part 013 (RENRILIA.Finance.WinFinance): its top-level screens under one menu group, and their rights.
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
@@ -467,6 +472,10 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('Menu_Finance_PingZhengShiSuanPingHengReport', 'Menu', 'Menu', 'Menu_Finance', 'frmPingZhengShiSuanPingHengReport', '试算平衡表', 'Trial Balance', '试算平衡表', 1, 25, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmPingZhengShiSuanPingHengReport');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_Finance_TrialTotalBalance', 'Menu', 'Menu', 'Menu_Finance', 'TrialTotalBalance', '试算平衡表(正式使用)', 'Trial Balance (In Use)', '试算平衡表(正式使用)', 1, 26, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.TrialTotalBalance');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_KeMuYuEReport', 'Menu', 'Menu', 'Menu_Finance', 'frmKeMuYuEReport', '科目余额表', 'Subject Balances', '科目餘額表', 1, 27, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmKeMuYuEReport');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_Finance_ZongZhangBaoBiaoReport', 'Menu', 'Menu', 'Menu_Finance', 'frmZongZhangBaoBiaoReport', '总帐', 'General Ledger Report', '總帳', 1, 28, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmZongZhangBaoBiaoReport');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300001', 'R00001', 'Menu_Finance');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300002', 'R00001', 'Menu_Finance_PingZhengList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300003', 'R00001', 'Menu_Finance_PingZhengMng');
@@ -494,6 +503,8 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300024', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300025', 'R00001', 'Menu_Finance_PingZhengHuiZongReport');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300026', 'R00001', 'Menu_Finance_PingZhengShiSuanPingHengReport');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300027', 'R00001', 'Menu_Finance_TrialTotalBalance');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300028', 'R00001', 'Menu_Finance_KeMuYuEReport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300029', 'R00001', 'Menu_Finance_ZongZhangBaoBiaoReport');
 
 -- The query rights of the lists (Helper.GetSecuString: a condition the list adds, here all rows, "1=1").
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
@@ -574,9 +585,21 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('SecuString_frmZongZhangDetailReport', 'SecuString', 'frmZongZhangDetailReport', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300105', 'R00001', 'SecuString_frmZiChuanFuZaiReport');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300106', 'R00001', 'SecuString_frmZiChuanFuZaiReportWellaRex');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmZongZhangBaoBiaoReport', 'SecuString', 'frmZongZhangBaoBiaoReport', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmPingZhengListByPass', 'SecuString', 'frmPingZhengListByPass', NULL, 'SecuString', '全部', 'All', '全部', 1, 1, '1=1');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300107', 'R00001', 'SecuString_frmZongZhangDetailReport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300109', 'R00001', 'SecuString_frmPingZhengListByPass');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300108', 'R00001', 'SecuString_frmZongZhangBaoBiaoReport');
 
 -- The books' settings (帐套设置, 013 frmZhangBoStartSetMng edits this one row; frmKeMuSetMng checks subject codes against
 -- its level lengths): subjects of 4-2-2-2-2-2 digits, local currency RMB.
 INSERT INTO [ZhangBoSet] (ZhangBoSetID, ZhangBoCode, ZhangBoInformation, PingZhengTaiTou, MoneyTypeID, IsBase, IsBaseMoneyType, IsAudit, KeMuNumber1, KeMuNumber2, KeMuNumber3, KeMuNumber4, KeMuNumber5, KeMuNumber6, UosShengChengPingZheng, UosJieZhuanShunYi)
 VALUES ('001', '001', '总帐套', 'GongSiMingCheng', 'RMB', 1, 1, 0, 4, 2, 2, 2, 2, 2, 'GongSiMingCheng', 'GongSiMingCheng');
+
+-- The books' parameters (系统参数, 013 frmZhangBoSetList shows and saves them with a new book; the voucher screens read
+-- 当前会计期间 and take a book with no parameter rows for one not yet started): the periods start in January, on the 1st.
+INSERT INTO [XiTongChanShu] (ChanShuID, ChanShuMingCheng, QuZhi) VALUES ('001', '会计期间开始月份', '1');
+INSERT INTO [XiTongChanShu] (ChanShuID, ChanShuMingCheng, QuZhi) VALUES ('002', '会计期间开始日期', '1');
+INSERT INTO [XiTongChanShu] (ChanShuID, ChanShuMingCheng, QuZhi) VALUES ('003', '当前会计期间', '1');

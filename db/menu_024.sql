@@ -384,3 +384,162 @@ INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYNam
 INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO09', 'GrossWeight', '毛重', 'B10', '订舱单');
 INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO10', 'Measurement', '体积', 'B11', '订舱单');
 INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO11', '40GP', '40GP', 'B12', '订舱单');
+-- the amended sea jobs (改单作业, frmJobListConsol opens frmJobHistoryConsol and frmJobMngConsol; nothing opens the list):
+-- its menu row, its query condition (the jobs of the operator's branch), its new button and the save button of the job screen
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobListConsol', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobListConsol', '海运改单作业', 'Amended Sea Jobs', '海運改單作業', 1, 70, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobListConsol');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobListConsol', 'SecuString', 'frmJobListConsol', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'a.BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobMngConsol_UBSave', 'UIControl', 'frmJobMngConsol', NULL, 'UBSave', '保存', 'UBSave', '保存', 1, 1, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobListConsol_UBNew', 'UIControl', 'frmJobListConsol', NULL, 'UBNew', '新增', 'UBNew', '新增', 1, 1, '1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400801', 'R00001', 'Menu_CargoSea_JobListConsol');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400802', 'R00001', 'SecuString_frmJobListConsol');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400803', 'R00001', 'UIControl_frmJobMngConsol_UBSave');
+-- expense management (frmExpManageList; its job screen frmExpManageMng opens from it)
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_ExpManageList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmExpManageList', '费用管理', 'Expense Management', '費用管理', 1, 81, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmExpManageList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240D001', 'R00001', 'Menu_CargoSea_ExpManageList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400804', 'R00001', 'UIControl_frmJobListConsol_UBNew');
+-- railway jobs (铁路作业, frmJobRailwayList opens frmJobRailwayMng; nothing opens the list): its menu row, its query
+-- condition (the jobs of the operator's branch), its new button and the save button of the job screen
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobRailwayList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobRailwayList', '铁路作业', 'Railway Jobs', '鐵路作業', 1, 90, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobRailwayList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobRailwayList', 'SecuString', 'frmJobRailwayList', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'a.BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobRailwayMng_UBSave', 'UIControl', 'frmJobRailwayMng', NULL, 'UBSave', '保存', 'UBSave', '保存', 1, 1, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobRailwayList_UBNew', 'UIControl', 'frmJobRailwayList', NULL, 'UBNew', '新增', 'UBNew', '新增', 1, 1, '1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E001', 'R00001', 'Menu_CargoSea_JobRailwayList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E002', 'R00001', 'SecuString_frmJobRailwayList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E003', 'R00001', 'UIControl_frmJobRailwayMng_UBSave');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E004', 'R00001', 'UIControl_frmJobRailwayList_UBNew');
+-- truck files (拖车管理, frmTruckJobList opens frmFileTruck; nothing opens the list): its menu row and its query condition
+-- (the truck files of the operator's branch)
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_TruckJobList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmTruckJobList', '拖车管理', 'Truck Files', '拖車管理', 1, 91, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmTruckJobList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmTruckJobList', 'SecuString', 'frmTruckJobList', NULL, 'SecuString', '本公司拖车', 'Own Branch', '本公司拖車', 1, 1, 'tj.BranchID=''^BranchID^''');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240C001', 'R00001', 'Menu_CargoSea_TruckJobList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240C002', 'R00001', 'SecuString_frmTruckJobList');
+-- job numbers are assigned without asking for a job type and department (the railway and amended-job lists read it)
+INSERT OR IGNORE INTO [SysParm] (SysParmID, SysParmValue, Memo) VALUES ('IsCustomJobNo', '0', '自定义作业编号');
+-- the code lists the truck list and file bind (Helper.BindUCCode "TruckStatus", "TruckBool": the file's status, and its
+-- delivery / pick-up / receipt yes-no boxes)
+INSERT OR IGNORE INTO [TruckStatus] (TruckStatusID, TruckStatusDefCN, TruckStatusDefEN, TruckStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常');
+INSERT OR IGNORE INTO [TruckStatus] (TruckStatusID, TruckStatusDefCN, TruckStatusDefEN, TruckStatusDefBIG) VALUES ('Finish', '完成', 'Finish', '完成');
+INSERT OR IGNORE INTO [TruckStatus] (TruckStatusID, TruckStatusDefCN, TruckStatusDefEN, TruckStatusDefBIG) VALUES ('Disabled', '作废', 'Disabled', '作廢');
+INSERT OR IGNORE INTO [TruckBool] (TruckBoolID, TruckBoolDefCN, TruckBoolDefEN, TruckBoolDefBIG) VALUES ('1', '是', 'Yes', '是');
+INSERT OR IGNORE INTO [TruckBool] (TruckBoolID, TruckBoolDefCN, TruckBoolDefEN, TruckBoolDefBIG) VALUES ('0', '否', 'No', '否');
+-- the railway job rights (MA88*) that the railway list, job screen and consolidation read, granted to the seeded role
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88IC07', 'Function', 'NoControl', NULL, 'MA88IC07', '铁路作业权限MA88IC07', 'Railway job right MA88IC07', '鐵路作業權限MA88IC07', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88IC16', 'Function', 'NoControl', NULL, 'MA88IC16', '铁路作业权限MA88IC16', 'Railway job right MA88IC16', '鐵路作業權限MA88IC16', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88IC17', 'Function', 'NoControl', NULL, 'MA88IC17', '铁路作业权限MA88IC17', 'Railway job right MA88IC17', '鐵路作業權限MA88IC17', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88IC18', 'Function', 'NoControl', NULL, 'MA88IC18', '铁路作业权限MA88IC18', 'Railway job right MA88IC18', '鐵路作業權限MA88IC18', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88IC19', 'Function', 'NoControl', NULL, 'MA88IC19', '铁路作业权限MA88IC19', 'Railway job right MA88IC19', '鐵路作業權限MA88IC19', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88IC20', 'Function', 'NoControl', NULL, 'MA88IC20', '铁路作业权限MA88IC20', 'Railway job right MA88IC20', '鐵路作業權限MA88IC20', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88IC21', 'Function', 'NoControl', NULL, 'MA88IC21', '铁路作业权限MA88IC21', 'Railway job right MA88IC21', '鐵路作業權限MA88IC21', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88IC22', 'Function', 'NoControl', NULL, 'MA88IC22', '铁路作业权限MA88IC22', 'Railway job right MA88IC22', '鐵路作業權限MA88IC22', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC02', 'Function', 'NoControl', NULL, 'MA88NC02', '铁路作业权限MA88NC02', 'Railway job right MA88NC02', '鐵路作業權限MA88NC02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC03', 'Function', 'NoControl', NULL, 'MA88NC03', '铁路作业权限MA88NC03', 'Railway job right MA88NC03', '鐵路作業權限MA88NC03', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC04', 'Function', 'NoControl', NULL, 'MA88NC04', '铁路作业权限MA88NC04', 'Railway job right MA88NC04', '鐵路作業權限MA88NC04', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC05', 'Function', 'NoControl', NULL, 'MA88NC05', '铁路作业权限MA88NC05', 'Railway job right MA88NC05', '鐵路作業權限MA88NC05', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC06', 'Function', 'NoControl', NULL, 'MA88NC06', '铁路作业权限MA88NC06', 'Railway job right MA88NC06', '鐵路作業權限MA88NC06', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC07', 'Function', 'NoControl', NULL, 'MA88NC07', '铁路作业权限MA88NC07', 'Railway job right MA88NC07', '鐵路作業權限MA88NC07', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC08', 'Function', 'NoControl', NULL, 'MA88NC08', '铁路作业权限MA88NC08', 'Railway job right MA88NC08', '鐵路作業權限MA88NC08', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC09', 'Function', 'NoControl', NULL, 'MA88NC09', '铁路作业权限MA88NC09', 'Railway job right MA88NC09', '鐵路作業權限MA88NC09', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC10', 'Function', 'NoControl', NULL, 'MA88NC10', '铁路作业权限MA88NC10', 'Railway job right MA88NC10', '鐵路作業權限MA88NC10', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC12', 'Function', 'NoControl', NULL, 'MA88NC12', '铁路作业权限MA88NC12', 'Railway job right MA88NC12', '鐵路作業權限MA88NC12', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC14', 'Function', 'NoControl', NULL, 'MA88NC14', '铁路作业权限MA88NC14', 'Railway job right MA88NC14', '鐵路作業權限MA88NC14', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC15', 'Function', 'NoControl', NULL, 'MA88NC15', '铁路作业权限MA88NC15', 'Railway job right MA88NC15', '鐵路作業權限MA88NC15', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC16', 'Function', 'NoControl', NULL, 'MA88NC16', '铁路作业权限MA88NC16', 'Railway job right MA88NC16', '鐵路作業權限MA88NC16', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA88NC20', 'Function', 'NoControl', NULL, 'MA88NC20', '铁路作业权限MA88NC20', 'Railway job right MA88NC20', '鐵路作業權限MA88NC20', 1, NULL);
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E005', 'R00001', 'MA88IC07');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E006', 'R00001', 'MA88IC16');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E007', 'R00001', 'MA88IC17');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E008', 'R00001', 'MA88IC18');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E009', 'R00001', 'MA88IC19');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E010', 'R00001', 'MA88IC20');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E011', 'R00001', 'MA88IC21');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E012', 'R00001', 'MA88IC22');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E013', 'R00001', 'MA88NC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E014', 'R00001', 'MA88NC03');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E015', 'R00001', 'MA88NC04');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E016', 'R00001', 'MA88NC05');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E017', 'R00001', 'MA88NC06');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E018', 'R00001', 'MA88NC07');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E019', 'R00001', 'MA88NC08');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E020', 'R00001', 'MA88NC09');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E021', 'R00001', 'MA88NC10');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E022', 'R00001', 'MA88NC12');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E023', 'R00001', 'MA88NC14');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E024', 'R00001', 'MA88NC15');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E025', 'R00001', 'MA88NC16');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E026', 'R00001', 'MA88NC20');
+-- B/L print requests (frmJobHBLFileApplyMng: nothing opens it), the jobs of the operator's branch, and the approve/revoke
+-- right its buttons ask for (MA52C01).
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobHBLFileApplyMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobHBLFileApplyMng', '提单打印审核', 'B/L Print Requests', '提單打印審核', 1, 92, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobHBLFileApplyMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobHBLFileApplyMng', 'SecuString', 'frmJobHBLFileApplyMng', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'j.BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA52C01', 'Function', 'NoControl', NULL, 'MA52C01', '提单打印审核权限', 'B/L print approval right', '提單打印審核權限', 1, NULL);
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240B001', 'R00001', 'Menu_CargoSea_JobHBLFileApplyMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240B002', 'R00001', 'SecuString_frmJobHBLFileApplyMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240B003', 'R00001', 'MA52C01');
+-- order fee management (订单管理列表, frmJobTelnoVioList opens frmJobTelnoVioNew and by the type chosen frmJobTelnoVioMng,
+-- frmJobTelnoVioMngQuick or frmJobTelnoVioMngAci; nothing opens the list)
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobTelnoVioList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobTelnoVioList', '订单管理列表', 'Order Fee List', '訂單管理列表', 1, 91, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobTelnoVioList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E030', 'R00001', 'Menu_CargoSea_JobTelnoVioList');
+-- pick-up notices (frmJobTiHuoMng: export and mark; frmJobTiHuoMngGroup: write-off by master B/L) and the template types
+-- their exports read (OutMethodName: the procedure of the export's rows)
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobTiHuoMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobTiHuoMng', '提货通知单', 'Pick-up Notices', '提貨通知單', 1, 82, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobTiHuoMng');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobTiHuoMngGroup', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobTiHuoMngGroup', '提货通知单核销', 'Pick-up Notice Write-off', '提貨通知單核銷', 1, 83, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobTiHuoMngGroup');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240D002', 'R00001', 'Menu_CargoSea_JobTiHuoMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240D003', 'R00001', 'Menu_CargoSea_JobTiHuoMngGroup');
+INSERT INTO [TemplateType] (TemplateTypeID, TemplateCatalogID, TemplateTypeName, OutMethodName) VALUES ('TiHuo', 'Excel', '提货通知单', 'RENRILIACargo..frmJobTiHuoMng');
+INSERT INTO [TemplateType] (TemplateTypeID, TemplateCatalogID, TemplateTypeName, OutMethodName) VALUES ('TiHuoGrop', 'Excel', '对帐清单', 'RENRILIACargo..frmJobTiHuoMngGroup');
+-- job notices and tasks of the operator (frmJobNoticeInfo) and the notices of its own branch it lists
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobNoticeInfo', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobNoticeInfo', '预警与任务', 'Notices and Tasks', '預警與任務', 1, 84, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobNoticeInfo');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobNoticeInfo', 'SecuString', 'frmJobNoticeInfo', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'j.BranchID=''^BranchID^''');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240D004', 'R00001', 'Menu_CargoSea_JobNoticeInfo');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240D005', 'R00001', 'SecuString_frmJobNoticeInfo');
+-- the job statuses the order fee screens (frmJobTelnoVioMngAci, frmJobTelnoVioMngQuick) list (GetJobTelnoVioJobStatus)
+CREATE VIEW IF NOT EXISTS [JobTelnoVioJobStatus] AS SELECT * FROM [JobStatus];
+-- the notice and credit list of the operator (frmJobMissionList; its notice entry frmJobMissionMng takes the job from its
+-- caller: no menu row) and the notices it lists: those of the own branch's jobs and those of no job
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobMissionList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMissionList', '任务提醒列表', 'Job Notices', '任務提醒列表', 1, 85, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMissionList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobMissionList', 'SecuString', 'frmJobMissionList', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'ISNULL(j.BranchID,''^BranchID^'')=''^BranchID^''');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240D006', 'R00001', 'Menu_CargoSea_JobMissionList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240D007', 'R00001', 'SecuString_frmJobMissionList');

@@ -89,6 +89,9 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('Menu_CargoFinance_VoucherSQL', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmVoucherSQL', '凭证导出接口', 'Voucher Export', '凭证导出接口', 1, 44, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmVoucherSQL');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_otherNo', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmotherNo', '填写对方号码', 'Counterpart Number', '填写对方号码', 1, 45, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmotherNo');
+-- 费用审核: its openers' buttons are hidden (Visible=false, nothing shows them); the screen finds a job by its number
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoFinance_AccountAuditing', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmAccountAuditing', '费用审核', 'Note Audit', '費用審核', 1, 46, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmAccountAuditing');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800001', 'R00001', 'Menu_CargoFinance');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800002', 'R00001', 'Menu_CargoFinance_AccountGroupApplyList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800003', 'R00001', 'Menu_CargoFinance_AccountGroupAudit');
@@ -134,6 +137,7 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800043', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800044', 'R00001', 'Menu_CargoFinance_TuoShouTiaoZhangList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800045', 'R00001', 'Menu_CargoFinance_VoucherSQL');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800046', 'R00001', 'Menu_CargoFinance_otherNo');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800047', 'R00001', 'Menu_CargoFinance_AccountAuditing');
 
 -- The code tables the finance screens bind (Helper.BindUCCode) that schema.sql lacks, and the values the code sets.
 CREATE TABLE [AccountGroupStatus] (

@@ -77,8 +77,8 @@ namespace RENRILIA.Tests
 			string session = Logon();
 			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
 			string jobID = (string)NewAirJob(service, session, null, "R012-1").Tables["Job"].Rows[0]["JobID"];
-			// the job number type AE and the JobAirID rule of db/menu_012.sql
-			Assert.StartsWith("AEAB012", jobID);
+			// IsCustomJobNo "0" (db/menu_024.sql), IsPODJobNo not "0": the JobAirID rule of db/menu_012.sql by POD code
+			Assert.StartsWith("AB012", jobID);
 
 			// frmJobAirMng.SetDefaultValue (mode M) reopens the job and its goods
 			JobData reopened = service.GetJobByJobID(jobID, session);
@@ -106,9 +106,9 @@ namespace RENRILIA.Tests
 			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
 			string pin = (string)NewAirJob(service, session, "Pin", "R012L-P").Tables["Job"].Rows[0]["JobID"];
 			string cai = (string)NewAirJob(service, session, "Cai", "R012L-C").Tables["Job"].Rows[0]["JobID"];
-			// with IsCustomJobNo not "0" (no SysParm row), Job.SaveJob numbers LCL jobs by JobNoType + JobAirID too
-			Assert.StartsWith("AEAB012", pin);
-			Assert.StartsWith("AEAB012", cai);
+			// with IsCustomJobNo "0" and IsPODJobNo not "0", Job.SaveJob numbers LCL air jobs by JobAirID too
+			Assert.StartsWith("AB012", pin);
+			Assert.StartsWith("AB012", cai);
 			Assert.NotEqual(pin, cai);
 
 			// frmJobAirExportLCLList.GetCondition: the air LCL jobs, own branch (SecuString of db/menu_012.sql)

@@ -265,6 +265,10 @@ namespace RENRILIA.Cargo.Common.Data {
             dataTable.Columns.Add("JobBLFileID", typeof(string));
             dataTable.Columns.Add("CollectionAddressID", typeof(string));
             dataTable.Columns.Add("InventoryGoodsNO", typeof(string));
+            // the truck file's payables and its parts (024 frmFileTruck)
+            dataTable.Columns.Add("TruckJobID", typeof(string));
+            dataTable.Columns.Add("TruckJobBLNo", typeof(string));
+            dataTable.Columns.Add("TruckStorageClass", typeof(string));
             base.Tables.Add(dataTable);
         }
     }

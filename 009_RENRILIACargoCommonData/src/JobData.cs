@@ -252,6 +252,7 @@ using System.Data;
             dataColumns.Add(JOBID_FIELD, typeof(System.String));
             dataColumns.Add(JOBCATALOGID_FIELD, typeof(System.String));
             dataColumns.Add("AccountBusinessID", typeof(System.String)); // read by 028 frmAccountGroupApplyMng
+            dataColumns.Add("AccountsceneID", typeof(System.String)); // read by 024 frmLuckTaxInvoiceMng
             dataColumns.Add(JOBMODEID_FIELD, typeof(System.String));
             dataColumns.Add(TRANSITTYPEID_FIELD, typeof(System.String));
             dataColumns.Add(TRANSITITEMID_FIELD, typeof(System.String));

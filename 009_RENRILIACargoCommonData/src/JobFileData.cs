@@ -84,6 +84,9 @@ namespace RENRILIA.Cargo.Common.Data{
             dtJobFile.Columns.Add(CREATETIME_FIELD, typeof(DateTime));
             dtJobFile.Columns.Add(JOBFILESTATUSID_FIELD, typeof(System.String));
             dtJobFile.Columns.Add(MEMO_FIELD, typeof(System.String));
+            // the print grants of an approved B/L print request (024 frmJobHBLFileApplyMng)
+            dtJobFile.Columns.Add("OriginalCanPrint", typeof(System.Boolean));
+            dtJobFile.Columns.Add("TelexCanPrint", typeof(System.Boolean));
 
 
             // No key is set, so several rows can share a JobFileID or a JobID.

@@ -57,6 +57,27 @@ namespace RENRILIA.Cargo.Common.Data {
         public const string ISSHUNYI_FIELD = "IsShunYi";
 
         /// <summary>
+        /// The mnemonic, currency and auxiliary-accounting settings of 013 frmKeMuSetMng.
+        /// </summary>
+        public const string ZHUJIMA_FIELD = "ZhuJiMa";
+
+        public const string SETTLEMONEYTYPE_FIELD = "SettleMoneyType";
+
+        public const string SETTLEALONEORALL_FIELD = "SettleAloneOrAll";
+
+        public const string UCECOAGENT_FIELD = "UCECoagent";
+
+        public const string UCEDEM_FIELD = "UCEDem";
+
+        public const string UCEOPERATOR_FIELD = "UCEOperator";
+
+        public const string UCERIJI_FIELD = "UCERiJi";
+
+        public const string UCECUNHUO_FIELD = "UCECunHuo";
+
+        public const string UCEYEWUWANGLAI_FIELD = "UCEYeWuWangLai";
+
+        /// <summary>
         /// Deserialization constructor; the tables come from the stream, so BuildDataTables is not
         /// called.
         /// </summary>
@@ -101,6 +122,15 @@ namespace RENRILIA.Cargo.Common.Data {
             columns.Add(MEMO_FIELD, typeof(string));
             columns.Add(ISJIESUAN_FIELD, typeof(bool));
             columns.Add(ISSHUNYI_FIELD, typeof(bool));
+            columns.Add(ZHUJIMA_FIELD, typeof(string));
+            columns.Add(SETTLEMONEYTYPE_FIELD, typeof(string));
+            columns.Add(SETTLEALONEORALL_FIELD, typeof(string));
+            columns.Add(UCECOAGENT_FIELD, typeof(bool));
+            columns.Add(UCEDEM_FIELD, typeof(bool));
+            columns.Add(UCEOPERATOR_FIELD, typeof(bool));
+            columns.Add(UCERIJI_FIELD, typeof(bool));
+            columns.Add(UCECUNHUO_FIELD, typeof(bool));
+            columns.Add(UCEYEWUWANGLAI_FIELD, typeof(bool));
             this.Tables.Add(table);
         }
     }

@@ -86,6 +86,17 @@ namespace RENRILIA.Cargo.Common.Data {
             tmpDataColumns.Add(TAXINVOICESTATUSID_FIELD, typeof(string));
             tmpDataColumns.Add(MEMO_FIELD, typeof(string));
             tmpDataColumns.Add(TAXINVOICEINFOR_FIELD, typeof(string));
+            // the tax application's rate, limits, business, scene and transport lines (024 frmLuckTaxInvoiceMng)
+            tmpDataColumns.Add("TaxExchangeRateID", typeof(decimal));
+            tmpDataColumns.Add("TaxLimit", typeof(decimal));
+            tmpDataColumns.Add("TaxNoLimit", typeof(decimal));
+            tmpDataColumns.Add("AccountBusinessID", typeof(string));
+            tmpDataColumns.Add("AccountsceneID", typeof(string));
+            tmpDataColumns.Add("PayBussinessNumber", typeof(string));
+            tmpDataColumns.Add("PayBankAccountName", typeof(string));
+            tmpDataColumns.Add("PayBankAccountNumber", typeof(string));
+            tmpDataColumns.Add("PayAddressInfo", typeof(string));
+            tmpDataColumns.Add("TaxShuiLu", typeof(string));
             this.Tables.Add(tmpDataTable);
         }
     }

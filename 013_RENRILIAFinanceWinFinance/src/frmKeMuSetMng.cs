@@ -99,14 +99,14 @@ namespace RENRILIA.Finance.WinFinance {
         private void SetControlsValue() {
             try {
                 DataRow dr = ds.Tables["KeMu"].Rows[0];
-                UTEKEMUDaiMa.Value = GHelper.GetDBString(dr["KeMuDaiMa"]);
-                UTEKeMuMingCheng.Value = GHelper.GetDBString(dr["KeMuMingCheng"]);
-                UCKeMuType.Value = GHelper.GetDBString(dr["KeMuNeiBie"]);
+                UTEKEMUDaiMa.Value = GHelper.GetDBString(dr["KeMuID"]);
+                UTEKeMuMingCheng.Value = GHelper.GetDBString(dr["name"]);
+                UCKeMuType.Value = GHelper.GetDBString(dr["KeMuTypeID"]);
                 UCVJingEFangXiang.Value = GHelper.GetDBString(dr["YuEFangXiang"]);
                 UTEAccessInfo.Value = GHelper.GetDBString(dr["ZhuJiMa"]);
 
                 UOSMoneyType.Value = GHelper.GetDBString(dr["SettleMoneyType"]);
-                UCMoneyType.Value = GHelper.GetDBString(dr["MoneyTypeID"]);
+                UCMoneyType.Value = GHelper.GetDBString(dr["MoneyTypeSettle"]);
                   
                 UOSAloneandAll.Value = GHelper.GetDBString(dr["SettleAloneOrAll"]);
 
@@ -116,13 +116,13 @@ namespace RENRILIA.Finance.WinFinance {
 
                 UCERiJi.Checked = GHelper.GetDBBool(dr["UCERiJi"]);
 
-                UCEJieSuan.Checked = GHelper.GetDBBool(dr["UCEJieSuan"]);
-                UCEXianJing.Checked = GHelper.GetDBBool(dr["UCEXianJing"]);
+                UCEJieSuan.Checked = GHelper.GetDBBool(dr["IsJieSuan"]);
+                UCEXianJing.Checked = GHelper.GetDBBool(dr["IsXianJing"]);
                 UCECunHuo.Checked = GHelper.GetDBBool(dr["UCECunHuo"]);
                 UCEWangLaiYeWu.Checked = GHelper.GetDBBool(dr["UCEYeWuWangLai"]);
-                UCEShuLiang.Checked = GHelper.GetDBBool(dr["UCEShuLiang"]);
-                UTEUnit.Value = GHelper.GetDBString(dr["UnitInfo"]);
-                UCCoagentType.Value = GHelper.GetDBString(dr["CoagentType"]);
+                UCEShuLiang.Checked = GHelper.GetDBBool(dr["NumberSettle"]);
+                UTEUnit.Value = GHelper.GetDBString(dr["JiLiangDanWei"]);
+                UCCoagentType.Value = GHelper.GetDBString(dr["SettleType"]);
             } catch (Exception ex) {
                 WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
                 throw ex;
@@ -133,15 +133,16 @@ namespace RENRILIA.Finance.WinFinance {
             try {
                 DataRow dr = ds.Tables["KeMu"].Rows[0];
 
-                dr["KeMuNeiBie"] = GHelper.GetDBString(UCKeMuType.Value);
+                dr["KeMuTypeID"] = GHelper.GetDBString(UCKeMuType.Value);
                 dr["YuEFangXiang"] = GHelper.GetDBString(UCVJingEFangXiang.Value);
 
-                dr["KeMuDaiMa"] = GHelper.GetDBString(UTEKEMUDaiMa.Value);
-                dr["KeMuMingCheng"] = GHelper.GetDBString(UTEKeMuMingCheng.Value);
+                dr["KeMuID"] = GHelper.GetDBString(UTEKEMUDaiMa.Value);
+                dr["name"] = GHelper.GetDBString(UTEKeMuMingCheng.Value);
+                SetKeMuLevel(dr);
                 dr["ZhuJiMa"] = GHelper.GetDBString(UTEAccessInfo.Value);
 
                 dr["SettleMoneyType"] = GHelper.GetDBString(UOSMoneyType.Value);
-                dr["MoneyTypeID"] = GHelper.GetDBString(UCMoneyType.Value);
+                dr["MoneyTypeSettle"] = GHelper.GetDBString(UCMoneyType.Value);
 
                 dr["SettleAloneOrAll"] = GHelper.GetDBString(UOSAloneandAll.Value);
 
@@ -151,17 +152,36 @@ namespace RENRILIA.Finance.WinFinance {
 
                 dr["UCERiJi"] = GHelper.GetDBBool(UCERiJi.Checked);
 
-                dr["UCEJieSuan"] = GHelper.GetDBBool(UCEJieSuan.Checked);
-                dr["UCEXianJing"] = GHelper.GetDBBool(UCEXianJing.Checked);
+                dr["IsJieSuan"] = GHelper.GetDBBool(UCEJieSuan.Checked);
+                dr["IsXianJing"] = GHelper.GetDBBool(UCEXianJing.Checked);
                 dr["UCECunHuo"] = GHelper.GetDBBool(UCECunHuo.Checked);
                 dr["UCEYeWuWangLai"] = GHelper.GetDBBool(UCEWangLaiYeWu.Checked);
-                dr["UCEShuLiang"] = GHelper.GetDBBool(UCEShuLiang.Checked);
-                dr["UnitInfo"] = GHelper.GetDBString(UTEUnit.Value);
-                dr["CoagentType"] = GHelper.GetDBString(UCCoagentType.Value);
+                dr["NumberSettle"] = GHelper.GetDBBool(UCEShuLiang.Checked);
+                dr["JiLiangDanWei"] = GHelper.GetDBString(UTEUnit.Value);
+                dr["SettleType"] = GHelper.GetDBString(UCCoagentType.Value);
             } catch (Exception ex) {
                 WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
                 throw ex;
             }
+        }
+
+        // The KeMu table keeps a subject's level (KeMuLever; rank = level + 1, as the reports read it) and
+        // its parent's code (parentID); here the code's length gives them (帐套设置 level lengths).
+        private void SetKeMuLevel(DataRow dr) {
+            ZhangBoSetData set = WSLayer.GetZhangBoSetByCondition("Where 1=1");
+            if (set == null || set.Tables.Count == 0 || set.Tables[0].Rows.Count == 0)
+                return;
+            string code = GHelper.GetDBString(UTEKEMUDaiMa.Value);
+            int length = 0, parentLength = 0, level = 0;
+            while (level < 6 && length < code.Length) {
+                parentLength = length;
+                level++;
+                length += GHelper.GetDBInt(set.Tables[0].Rows[0]["KeMuNumber" + level]);
+            }
+            dr["KeMuLever"] = level;
+            dr["rank"] = level + 1;
+            if (parentLength > 0)
+                dr["parentID"] = Convert.ToInt32(code.Substring(0, parentLength));
         }
 
         private static string SqlText(string value) {
@@ -196,7 +216,7 @@ namespace RENRILIA.Finance.WinFinance {
                 if (UTEKEMUDaiMa.Text != "" && UTEKeMuMingCheng.Text != "") {
                     condition = "";
                     condition = string.Format(" WHERE {0}='{1}' OR {2}='{3}'"
-                    , "KeMuDaiMa", SqlText(UTEKEMUDaiMa.Text), "KeMuMingCheng", SqlText(UTEKeMuMingCheng.Text));
+                    , "KeMuID", SqlText(UTEKEMUDaiMa.Text), "name", SqlText(UTEKeMuMingCheng.Text));
                     keMulist = WSLayer.GetKeMuByCondition(condition);
                     if (keMulist != null && keMulist.Tables["KeMu"].Rows.Count > 0) {
                         Helper.MsgInformation("注意！该科目已经存在，请检查是否输入正确！");
@@ -251,9 +271,9 @@ namespace RENRILIA.Finance.WinFinance {
                         //第一级
                         if (keMuLength == keMuNumber1) {
                             if (mode == "N") {
-                                condition = string.Format(" WHERE {0}='{1}'", "KeMuDaiMa", SqlText(UTEKEMUDaiMa.Text));
+                                condition = string.Format(" WHERE {0}='{1}'", "KeMuID", SqlText(UTEKEMUDaiMa.Text));
                             } else if (mode == "M") {
-                                condition = string.Format(" WHERE {0}='{1}' AND {2}<>'{3}'", "KeMuDaiMa", SqlText(UTEKEMUDaiMa.Text),
+                                condition = string.Format(" WHERE {0}='{1}' AND {2}<>'{3}'", "KeMuID", SqlText(UTEKEMUDaiMa.Text),
                                      "KeMuID",id);
                             }
                             KeMuData keMulist = WSLayer.GetKeMuByCondition(condition);
@@ -266,16 +286,16 @@ namespace RENRILIA.Finance.WinFinance {
                         if (keMuLength == keMuNumber1 + keMuNumber2) {
                             string preKeMu = keMuDaiMa.Substring(0, keMuNumber1);
                             if (preKeMu != "") {
-                                condition = string.Format(" WHERE {0} like '{1}%'", "KeMuDaiMa", SqlText(preKeMu));
+                                condition = string.Format(" WHERE {0} like '{1}%'", "KeMuID", SqlText(preKeMu));
                                 KeMuData keMulist = WSLayer.GetKeMuByCondition(condition);
                                 if (keMulist != null && keMulist.Tables["KeMu"].Rows.Count == 0) {
                                     Helper.MsgInformation("注意！该科目代码上级不存在！");
                                     return;
                                 }
                                 if (mode == "N") {
-                                    condition = string.Format(" WHERE {0}='{1}'", "KeMuDaiMa", SqlText(UTEKEMUDaiMa.Text));
+                                    condition = string.Format(" WHERE {0}='{1}'", "KeMuID", SqlText(UTEKEMUDaiMa.Text));
                                 } else if (mode == "M") {
-                                    condition = string.Format(" WHERE {0}='{1}' AND {2}<>'{3}'", "KeMuDaiMa",
+                                    condition = string.Format(" WHERE {0}='{1}' AND {2}<>'{3}'", "KeMuID",
                                          SqlText(UTEKEMUDaiMa.Text), "KeMuID", id);
                                 }
                                 KeMuData keMulist2 = WSLayer.GetKeMuByCondition(condition);
@@ -289,7 +309,7 @@ namespace RENRILIA.Finance.WinFinance {
                         if (keMuLength == keMuNumber1 + keMuNumber2 + keMuNumber3) {
                             string preKeMu = keMuDaiMa.Substring(0, keMuNumber1);
                             if (preKeMu != "") {
-                                condition = string.Format(" WHERE {0} like '{1}%'", "KeMuDaiMa", SqlText(preKeMu));
+                                condition = string.Format(" WHERE {0} like '{1}%'", "KeMuID", SqlText(preKeMu));
                                 KeMuData keMulist = WSLayer.GetKeMuByCondition(condition);
                                 if (keMulist != null && keMulist.Tables["KeMu"].Rows.Count == 0) {
                                     Helper.MsgInformation("注意！该科目代码上级不存在！");
@@ -298,16 +318,16 @@ namespace RENRILIA.Finance.WinFinance {
 
                                 string preKeMu2 = keMuDaiMa.Substring(0, keMuNumber1 + keMuNumber2);
                                 if (preKeMu2 != "") {
-                                    condition = string.Format(" WHERE {0} like '{1}%'", "KeMuDaiMa", SqlText(preKeMu2));
+                                    condition = string.Format(" WHERE {0} like '{1}%'", "KeMuID", SqlText(preKeMu2));
                                     KeMuData keMulist2 = WSLayer.GetKeMuByCondition(condition);
                                     if (keMulist2 != null && keMulist2.Tables["KeMu"].Rows.Count == 0) {
                                         Helper.MsgInformation("注意！该科目代码上级不存在！");
                                         return;
                                     }
                                     if (mode == "N") {
-                                        condition = string.Format(" WHERE {0}='{1}'", "KeMuDaiMa", SqlText(UTEKEMUDaiMa.Text));
+                                        condition = string.Format(" WHERE {0}='{1}'", "KeMuID", SqlText(UTEKEMUDaiMa.Text));
                                     } else if (mode == "M") {
-                                        condition = string.Format(" WHERE {0}='{1}' AND {2}<>'{3}'", "KeMuDaiMa",
+                                        condition = string.Format(" WHERE {0}='{1}' AND {2}<>'{3}'", "KeMuID",
                                              SqlText(UTEKEMUDaiMa.Text), "KeMuID", id);
                                     }
                                     KeMuData keMulist3 = WSLayer.GetKeMuByCondition(condition);
@@ -322,7 +342,7 @@ namespace RENRILIA.Finance.WinFinance {
                         if (keMuLength == keMuNumber1 + keMuNumber2 + keMuNumber3 + keMuNumber4) {
                             string preKeMu = keMuDaiMa.Substring(0, keMuNumber1);
                             if (preKeMu != "") {
-                                condition = string.Format(" WHERE {0} like '{1}%'", "KeMuDaiMa", SqlText(preKeMu));
+                                condition = string.Format(" WHERE {0} like '{1}%'", "KeMuID", SqlText(preKeMu));
                                 KeMuData keMulist = WSLayer.GetKeMuByCondition(condition);
                                 if (keMulist != null && keMulist.Tables["KeMu"].Rows.Count == 0) {
                                     Helper.MsgInformation("注意！该科目代码上级不存在！");
@@ -331,7 +351,7 @@ namespace RENRILIA.Finance.WinFinance {
 
                                 string preKeMu2 = keMuDaiMa.Substring(0, keMuNumber1 + keMuNumber2);
                                 if (preKeMu2 != "") {
-                                    condition = string.Format(" WHERE {0} like '{1}%'", "KeMuDaiMa", SqlText(preKeMu2));
+                                    condition = string.Format(" WHERE {0} like '{1}%'", "KeMuID", SqlText(preKeMu2));
                                     KeMuData keMulist2 = WSLayer.GetKeMuByCondition(condition);
                                     if (keMulist2 != null && keMulist2.Tables["KeMu"].Rows.Count == 0) {
                                         Helper.MsgInformation("注意！该科目代码上级不存在！");
@@ -341,16 +361,16 @@ namespace RENRILIA.Finance.WinFinance {
                                     string preKeMu3 = keMuDaiMa.Substring(0, keMuNumber1 + keMuNumber2
                                         + keMuNumber3);
                                     if (preKeMu3 != "") {
-                                        condition = string.Format(" WHERE {0} like '{1}%'", "KeMuDaiMa", SqlText(preKeMu3));
+                                        condition = string.Format(" WHERE {0} like '{1}%'", "KeMuID", SqlText(preKeMu3));
                                         KeMuData keMulist3 = WSLayer.GetKeMuByCondition(condition);
                                         if (keMulist3 != null && keMulist3.Tables["KeMu"].Rows.Count == 0) {
                                             Helper.MsgInformation("注意！该科目代码上级不存在！");
                                             return;
                                         }
                                         if (mode == "N") {
-                                            condition = string.Format(" WHERE {0}='{1}'", "KeMuDaiMa", SqlText(UTEKEMUDaiMa.Text));
+                                            condition = string.Format(" WHERE {0}='{1}'", "KeMuID", SqlText(UTEKEMUDaiMa.Text));
                                         } else if (mode == "M") {
-                                            condition = string.Format(" WHERE {0}='{1}' AND {2}<>'{3}'", "KeMuDaiMa",
+                                            condition = string.Format(" WHERE {0}='{1}' AND {2}<>'{3}'", "KeMuID",
                                                  SqlText(UTEKEMUDaiMa.Text), "KeMuID", id);
                                         }
                                         KeMuData keMulist4 = WSLayer.GetKeMuByCondition(condition);

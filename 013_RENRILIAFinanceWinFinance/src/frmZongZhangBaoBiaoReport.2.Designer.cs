@@ -2,11 +2,6 @@ namespace RENRILIA.Finance.WinFinance
 {
     partial class frmZongZhangBaoBiaoReport
     {
-        /// <summary>
-        /// 设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Windows 窗体设计器生成的代码
         private void InitializeComponent()
         {

@@ -2,11 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using RENRILIA.Base.Base;
-using RENRILIA.Cargo.Common.Interface;
-using RENRILIA.Cargo.Common.Service;
-using RENRILIA.Finance.Common.Service;
-using RENRILIA.Base.Common.Service;
-using RENRILIA.Cargo.Base.Class;
 
 using Infragistics.Win.UltraWinGrid;
 

@@ -190,7 +190,7 @@ namespace RENRILIA.Cargo.Base
                 }
                 else
                 {
-                    if (BHelper.ExportExcelFileNPOI(templateFilePath, targetFilePath, htExport))
+                    if (BHelper.ExportExcelFileNPOI(templateFilePath, targetFilePath, htExport) && ExportDataCollect(targetFilePath))
                     {
                         UBOpenFile_Click(null, null);
                     }
@@ -203,6 +203,12 @@ namespace RENRILIA.Cargo.Base
         }
 
         #endregion
+
+        /// <summary>The rows a report export adds to the written file (frmExcelExportReportTemplate); none here.</summary>
+        protected virtual bool ExportDataCollect(string targetFilePath)
+        {
+            return true;
+        }
 
         #region 查看模板文件
 

@@ -1329,7 +1329,7 @@ namespace RENRILIA.Base.WinMain
         {
             try
             {
-                if (dbCol == System.DBNull.Value)
+                if (dbCol == null || dbCol == System.DBNull.Value)
                 {
                     return "";
                 }

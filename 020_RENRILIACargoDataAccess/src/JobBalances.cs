@@ -272,6 +272,10 @@ namespace RENRILIA.Cargo.DataAccess
                 Coll[CONTAINERNUMBER_PARM].SourceColumn = "ContainerNumber";
                 Coll[LOCALAMOUNT_PARM].SourceColumn = "LocalAmount";
                 Coll[JOBORDERREFJOBID_PARM].SourceColumn = "JobOrderRefJobID";
+                // the truck file's payables and its parts (024 frmFileTruck)
+                Coll.Add(new SqlParameter("@TruckJobID", SqlDbType.NVarChar, 50)).SourceColumn = "TruckJobID";
+                Coll.Add(new SqlParameter("@TruckJobBLNo", SqlDbType.NVarChar, 50)).SourceColumn = "TruckJobBLNo";
+                Coll.Add(new SqlParameter("@TruckStorageClass", SqlDbType.NVarChar, 50)).SourceColumn = "TruckStorageClass";
 
             }
 
@@ -383,6 +387,10 @@ namespace RENRILIA.Cargo.DataAccess
                 Coll[CONTAINERNUMBER_PARM].SourceColumn = "ContainerNumber";
                 Coll[LOCALAMOUNT_PARM].SourceColumn = "LocalAmount";
                 Coll[JOBORDERREFJOBID_PARM].SourceColumn = "JobOrderRefJobID";
+                // the truck file's payables and its parts (024 frmFileTruck)
+                Coll.Add(new SqlParameter("@TruckJobID", SqlDbType.NVarChar, 50)).SourceColumn = "TruckJobID";
+                Coll.Add(new SqlParameter("@TruckJobBLNo", SqlDbType.NVarChar, 50)).SourceColumn = "TruckJobBLNo";
+                Coll.Add(new SqlParameter("@TruckStorageClass", SqlDbType.NVarChar, 50)).SourceColumn = "TruckStorageClass";
                 
             }
 

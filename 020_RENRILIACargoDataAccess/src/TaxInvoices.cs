@@ -190,10 +190,26 @@ namespace RENRILIA.Cargo.DataAccess
 				spc[TAXINVOICESTATUSID_PARM].SourceColumn = "TaxInvoiceStatusID";
 				spc[MEMO_PARM].SourceColumn = "Memo";
 				spc[TAXINVOICEINFOR_PARM].SourceColumn = "TaxInvoiceInfor";
+				AddApplicationParameters(spc);
 							
 							
 			}
 			return insertCommand;
+		}
+
+		/// <summary>
+		/// The tax application's rate, limits, business, scene and transport lines (024 frmLuckTaxInvoiceMng).
+		/// </summary>
+		private static void AddApplicationParameters(SqlParameterCollection spc)
+		{
+			foreach (string column in new string[] { "TaxExchangeRateID", "TaxLimit", "TaxNoLimit" })
+			{
+				spc.Add(new SqlParameter("@" + column, SqlDbType.Decimal)).SourceColumn = column;
+			}
+			foreach (string column in new string[] { "AccountBusinessID", "AccountsceneID", "PayBussinessNumber", "PayBankAccountName", "PayBankAccountNumber", "PayAddressInfo", "TaxShuiLu" })
+			{
+				spc.Add(new SqlParameter("@" + column, SqlDbType.NVarChar, 128)).SourceColumn = column;
+			}
 		}
 
 		private SqlCommand GetUpdateCommand()
@@ -259,6 +275,7 @@ namespace RENRILIA.Cargo.DataAccess
 				spc[TAXINVOICESTATUSID_PARM].SourceColumn = "TaxInvoiceStatusID";
 				spc[MEMO_PARM].SourceColumn = "Memo";
 				spc[TAXINVOICEINFOR_PARM].SourceColumn = "TaxInvoiceInfor";
+				AddApplicationParameters(spc);
 			}
 			return updateCommand; 
 		}

@@ -106,7 +106,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                frmJobHistoryRailway frmJBL = new frmJobHistoryRailway();
+                frmJobHistory frmJBL = new frmJobHistory();
                 if (DialogResult.OK == frmJBL.ShowDialog(owner))
                 {
                     // The job is copied first, and the flag is set only after that returns, so a

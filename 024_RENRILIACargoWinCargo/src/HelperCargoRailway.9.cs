@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using System.Security.Principal;
-using FTL = RENRILIA.Base.ComLib.FileTransferLayer;
 using Microsoft.Office.Interop.Outlook;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.ComLib;
@@ -266,7 +265,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                frmJobHistoryCaoChao frm = new frmJobHistoryCaoChao();
+                frmJobHistory frm = new frmJobHistory();
                 if (DialogResult.OK == frm.ShowDialog(owner))
                 {
                     // The copy itself runs before the BL flag is set, so IsNewCopyedWithBL only
@@ -295,7 +294,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                frmJobHistoryCaoChaoFee frm = new frmJobHistoryCaoChaoFee();
+                frmFeeHistory frm = new frmFeeHistory();
                 if (DialogResult.OK == frm.ShowDialog(owner))
                 {
                     // This only copies fees, yet the BL checkbox on the dialog still sets

@@ -612,7 +612,8 @@ namespace RENRILIA.Cargo.WinCargo
                 // The job is saved before the confirm dialog opens. The dialog receives this
                 // form's dsBalance and the settle-flag date.
                 UBSave1_Click(sender, e);
-                frmContainerPilesFeeConfirm f = new frmContainerPilesFeeConfirm();
+                // the confirm dialog stands in 003 (RENRILIA.Cargo.ContainerPiles), which references this part
+                dynamic f = Helper.CreateForm("RENRILIA.Cargo.ContainerPiles.dll", "RENRILIA.Cargo.ContainerPiles.frmContainerPilesFeeConfirm");
                 f.jobID = UTEJobID.Text;
                 f.SettleFlagDate = GHelperCargo.GetDBDateTime(UDTESettleFlagDate.Value);
                 f.dsJobBalanceInfo = dsBalance;

@@ -199,7 +199,7 @@ namespace RENRILIA.Cargo.WinCargo
             InitUCTransitMode();
             dsDetailView3 = WCFLayer.GetDataSetBySQLCmd("Select JobBLTypeID,JobBLTypeDefCN from RENRILIACargo..JobBLType where 1='1'");
             InitUCJobBLType();
-            dsDetailView4 = WCFLayer.GetDataSetBySQLCmd("Select JobCastTypeID,JobCastTypDefCN from RENRILIACargo..JobCastType where 1='1'");
+            dsDetailView4 = WCFLayer.GetDataSetBySQLCmd("Select JobCastTypeID,JobCastTypeDefCN AS JobCastTypDefCN from RENRILIACargo..JobCastType where 1='1'");
             InitUCJobCastType();
             dsDetailView5 = WCFLayer.GetDataSetBySQLCmd("Select JobModeID,JobModeDefCN from RENRILIACargo..JobMode where 1='1'");
             InitUCJobMode();
@@ -443,7 +443,7 @@ namespace RENRILIA.Cargo.WinCargo
             BindUCBranchProfit();
             BindUCBranchProfitAccount();
         }
-        private void SetContralValue()
+        internal void SetContralValue()
         {
             // This assumes dsJob holds at least one row. New mode adds that row in
             // SetDefaultValue. In modify mode, an id that matches no job leaves the table empty,

@@ -12,7 +12,6 @@ using RENRILIA.Base.WinMain;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.WinSysMng;
 using RENRILIA.Cargo.Base;
 
 #endregion using
@@ -422,7 +421,7 @@ namespace RENRILIA.Cargo.WinCargo
                             DataSet ds = new CoagentData();
                             DataRow dr = ds.Tables["Coagent"].NewRow();
                             dr["CoagentShort"] = coagentShort;
-                            frmCoagentMng frmC = new frmCoagentMng();
+                            dynamic frmC = Helper.CreateForm("RENRILIA.Cargo.WinSysMng.dll", "RENRILIA.Cargo.WinSysMng.frmCoagentMng");
                             frmC.mode = "NP";
                             frmC.drCoagentP = dr;
                             frmC.coagentTypeP = coagentType;
@@ -512,7 +511,7 @@ namespace RENRILIA.Cargo.WinCargo
                 // stored job.
                 UBSave_Click(sender, e);
 
-                frmTruckJobAccountMng frmF = new frmTruckJobAccountMng();
+                dynamic frmF = Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmTruckJobAccountMng");
                 frmF.mode = "N";
                 frmF.dsTruckJob = dsTruckJob;
                 frmF.dsJobBalanceInfo = dsJobBalanceInfo;
@@ -555,7 +554,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                     DataSet dsI = GetCoagentDataPayerTruck();
 
-                    frmTruckJobAccountMng frmF = new frmTruckJobAccountMng();
+                    dynamic frmF = Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmTruckJobAccountMng");
                     frmF.mode = "M";
                     // The bill form may save only while this form's Save button is enabled.
                     frmF.IsCanSave = UBSave.Enabled;

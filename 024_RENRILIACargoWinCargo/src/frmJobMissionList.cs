@@ -9,8 +9,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.WinStat;
-using RENRILIA.Cargo.WinFinance;
 
 namespace RENRILIA.Cargo.WinCargo
 {
@@ -361,7 +359,8 @@ namespace RENRILIA.Cargo.WinCargo
                             bool audit = Helper.GetDBBool(dr["Audit"]);
                             string fundID=Helper.GetDBString(dr["FundID"]);
 
-                            frmAccountGroupMng frm = new frmAccountGroupMng();
+                            // the form stands in 028, which 024 does not reference
+                            dynamic frm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmAccountGroupMng");
                             frm.id = ApplyID;
                             frm.mode = "M";
                             frm.ShowDialog();
@@ -380,7 +379,7 @@ namespace RENRILIA.Cargo.WinCargo
                         }
                         else if (TransitType == "Air")
                         {
-                            RENRILIA.Cargo.WinCargoAir.frmOrderFormAirMng frm = new RENRILIA.Cargo.WinCargoAir.frmOrderFormAirMng();
+                            RENRILIA.Base.WinMain.frmBaseMng frm = (RENRILIA.Base.WinMain.frmBaseMng)RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargoAir.dll", "RENRILIA.Cargo.WinCargoAir.frmOrderFormAirMng");
                             frm.MdiParent = MdiParent;
                             frm.mode = "M";
                             frm.id = UGList.ActiveRow.Cells["JobID"].Text;
@@ -705,7 +704,8 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 if (UGCreditList.ActiveRow != null)
                 {
-                    RENRILIA.Cargo.WinStat.frmStatAccountOCDetail frmAccountOCDetail = new frmStatAccountOCDetail();
+                    // the form stands in 018, which 024 does not reference
+                    dynamic frmAccountOCDetail = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinStat.dll", "RENRILIA.Cargo.WinStat.frmStatAccountOCDetail");
                     frmAccountOCDetail.whereCondition = "where ( AccountStatusID = 'Normal') ";
                     // The detail form is filtered to Normal accounts of the selected customer; a
                     // null CoagentID cell throws here and is reported.

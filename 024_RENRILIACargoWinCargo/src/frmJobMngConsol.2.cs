@@ -70,7 +70,7 @@ namespace RENRILIA.Cargo.WinCargo
         public string jobNoType = "";
         public string jobConsolNo = "";
         public JobBLFileData dsJobBLFile = null;
-        public JobBLFileData dsJobBLFileBalance = null;
+        public JobBLFileData dsJobBLFileBalance = new JobBLFileData();
         bool IsCreditControl = false;
 
         public bool IsNewCopyedWithBL = false;

@@ -1,7 +1,6 @@
 using RENRILIA.Base.Base;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.ComLib;
-using pe = RENRILIA.Cargo.WinCargo.ComLib.ExceptionProcess;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabs;
 using System.Collections.Generic;

@@ -405,8 +405,8 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                DataRow dr = this.dsJobBalanceInfo.JobBalanceInfo.NewRow();
-                this.dsJobBalanceInfo.JobBalanceInfo.Rows.Add(dr);
+                DataRow dr = this.dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
+                this.dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(dr);
 
                 dr["Amount"] = amount;
                 dr["BalanceDirectionID"] = balanceDirction;
@@ -444,8 +444,8 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                DataRow dr = this.dsJobBalanceInfo.JobBalanceInfo.NewRow();
-                this.dsJobBalanceInfo.JobBalanceInfo.Rows.Add(dr);
+                DataRow dr = this.dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
+                this.dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(dr);
 
                 dr["BalanceDirectionID"] = balanceDirction;
                 dr["BalanceStatusID"] = "Normal";
@@ -489,8 +489,8 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                DataRow dr = this.dsJobBalanceInfo.JobBalanceInfo.NewRow();
-                this.dsJobBalanceInfo.JobBalanceInfo.Rows.Add(dr);
+                DataRow dr = this.dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
+                this.dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(dr);
 
                 dr["BalanceDirectionID"] = balanceDirction;
                 dr["BalanceStatusID"] = "Normal";

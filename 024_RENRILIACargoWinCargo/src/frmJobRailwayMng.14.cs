@@ -165,35 +165,35 @@ namespace RENRILIA.Cargo.WinCargo
                     if (this.mode == "N")
                     {
                         mString = string.Format(@" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}'"
-                                                  , fld.j.ShippingLine
+                                                  , "ShippingLine"
                                                   , EscapeSql(this.UCShippingLine.Text)
-                                                  , fld.j.VesselID
+                                                  , "VesselID"
                                                   , EscapeSql(this.UCVesselName.Value)
-                                                  , fld.j.POL
+                                                  , "POL"
                                                   , EscapeSql(this.UCPOL.Value));
                     }
                     else if (this.mode == "M")
                     {
                         mString = string.Format(@" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}<>'{7}'"
-                                                  , fld.j.ShippingLine
+                                                  , "ShippingLine"
                                                   , EscapeSql(this.UCShippingLine.Text)
-                                                  , fld.j.VesselID
+                                                  , "VesselID"
                                                   , EscapeSql(this.UCVesselName.Value)
-                                                  , fld.j.POL
+                                                  , "POL"
                                                   , EscapeSql(this.UCPOL.Value)
-                                                  , fld.j.JobID
+                                                  , "JobID"
                                                   , EscapeSql(this.id));
                     }
                     JobData dsJob = WSLayer.GetJobByCondition(mString);
                     // Only the first matching row is used, and row order is whatever the query
                     // returns. When nothing matches, the dates the user entered are left
                     // unchanged.
-                    if (dsJob != null && dsJob.Tables[TN.Job].Rows.Count>0)
+                    if (dsJob != null && dsJob.Tables["Job"].Rows.Count>0)
                     {
-                        UDTEETD.Value = GHelper.GetDBDateTime(dsJob.Tables[TN.Job].Rows[0][fld.j.ETD]);
-                        UDTEETA.Value = GHelper.GetDBDateTime(dsJob.Tables[TN.Job].Rows[0][fld.j.ETA]);
-                        UDTECloseDate.Value = GHelper.GetDBDateTime(dsJob.Tables[TN.Job].Rows[0][fld.j.ClosingDate]);
-                        UDTEAMSDate.Value = GHelper.GetDBDateTime(dsJob.Tables[TN.Job].Rows[0][fld.j.AMSDate]);
+                        UDTEETD.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["ETD"]);
+                        UDTEETA.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["ETA"]);
+                        UDTECloseDate.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["ClosingDate"]);
+                        UDTEAMSDate.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["AMSDate"]);
                     }
                 }
             }
@@ -233,32 +233,32 @@ namespace RENRILIA.Cargo.WinCargo
                     if (this.mode == "N")
                     {
                         mString = string.Format(@" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}'"
-                                                  , fld.j.ShippingLine
+                                                  , "ShippingLine"
                                                   , EscapeSql(this.UCShippingLine.Text)
-                                                  , fld.j.VesselID
+                                                  , "VesselID"
                                                   , EscapeSql(this.UCVesselName.Value)
-                                                  , fld.j.POL
+                                                  , "POL"
                                                   , EscapeSql(this.UCPOL.Value));
                     }
                     else if (this.mode == "M")
                     {
                         mString = string.Format(@" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}<>'{7}'"
-                                                  , fld.j.ShippingLine
+                                                  , "ShippingLine"
                                                   , EscapeSql(this.UCShippingLine.Text)
-                                                  , fld.j.VesselID
+                                                  , "VesselID"
                                                   , EscapeSql(this.UCVesselName.Value)
-                                                  , fld.j.POL
+                                                  , "POL"
                                                   , EscapeSql(this.UCPOL.Value)
-                                                  , fld.j.JobID
+                                                  , "JobID"
                                                   , EscapeSql(this.id));
                     }
                     JobData dsJob = WSLayer.GetJobByCondition(mString);
-                    if (dsJob != null && dsJob.Tables[TN.Job].Rows.Count > 0)
+                    if (dsJob != null && dsJob.Tables["Job"].Rows.Count > 0)
                     {
-                        UDTEETD.Value = GHelper.GetDBDateTime(dsJob.Tables[TN.Job].Rows[0][fld.j.ETD]);
-                        UDTEETA.Value = GHelper.GetDBDateTime(dsJob.Tables[TN.Job].Rows[0][fld.j.ETA]);
-                        UDTECloseDate.Value = GHelper.GetDBDateTime(dsJob.Tables[TN.Job].Rows[0][fld.j.ClosingDate]);
-                        UDTEAMSDate.Value = GHelper.GetDBDateTime(dsJob.Tables[TN.Job].Rows[0][fld.j.AMSDate]);
+                        UDTEETD.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["ETD"]);
+                        UDTEETA.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["ETA"]);
+                        UDTECloseDate.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["ClosingDate"]);
+                        UDTEAMSDate.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["AMSDate"]);
                     }
                 }
             }
@@ -283,33 +283,33 @@ namespace RENRILIA.Cargo.WinCargo
                     if (this.mode == "N")
                     {
                         mString = string.Format(@" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}'"
-                                                  , fld.j.ShippingLine
+                                                  , "ShippingLine"
                                                   , EscapeSql(this.UCShippingLine.Text)
-                                                  , fld.j.VesselID
+                                                  , "VesselID"
                                                   , EscapeSql(this.UCVesselName.Value)
-                                                  , fld.j.POL
+                                                  , "POL"
                                                   , EscapeSql(this.UCPOL.Value));
                     }
                     else if (this.mode == "M")
                     {
                         mString = string.Format(@" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}<>'{7}'"
-                                                  , fld.j.ShippingLine
+                                                  , "ShippingLine"
                                                   , EscapeSql(this.UCShippingLine.Text)
-                                                  , fld.j.VesselID
+                                                  , "VesselID"
                                                   , EscapeSql(this.UCVesselName.Value)
-                                                  , fld.j.POL
+                                                  , "POL"
                                                   , EscapeSql(this.UCPOL.Value)
-                                                  , fld.j.JobID
+                                                  , "JobID"
                                                   , EscapeSql(this.id));
                     }
 
                     JobData dsJob = WSLayer.GetJobByCondition(mString);
-                    if (dsJob != null && dsJob.Tables[TN.Job].Rows.Count > 0)
+                    if (dsJob != null && dsJob.Tables["Job"].Rows.Count > 0)
                     {
-                        UDTEETD.Value = GHelper.GetDBDateTime(dsJob.Tables[TN.Job].Rows[0][fld.j.ETD]);
-                        UDTEETA.Value = GHelper.GetDBDateTime(dsJob.Tables[TN.Job].Rows[0][fld.j.ETA]);
-                        UDTECloseDate.Value = GHelper.GetDBDateTime(dsJob.Tables[TN.Job].Rows[0][fld.j.ClosingDate]);
-                        UDTEAMSDate.Value = GHelper.GetDBDateTime(dsJob.Tables[TN.Job].Rows[0][fld.j.AMSDate]);
+                        UDTEETD.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["ETD"]);
+                        UDTEETA.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["ETA"]);
+                        UDTECloseDate.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["ClosingDate"]);
+                        UDTEAMSDate.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["AMSDate"]);
                     }
                 }
             }
@@ -486,7 +486,7 @@ namespace RENRILIA.Cargo.WinCargo
 
             // The export needs exactly one BGBL template type. Zero or several matches stop with a
             // message.
-            DataRow[] tmpDRs = Helper.memoryDB.Tables[TN.TemplateType].Select("TemplateTypeID ='BGBL'");
+            DataRow[] tmpDRs = Helper.memoryDB.Tables["TemplateType"].Select("TemplateTypeID ='BGBL'");
             if (tmpDRs.Length == 1)
             {
                 string spName = GHelper.GetDBString(tmpDRs[0]["OutMethodName"]);
@@ -571,7 +571,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                             // A POD with no matching row in the cached port table leaves the job
                             // number unchanged and shows no message.
-                            DataRow[] dlrs = Helper.memoryDB.Tables[TN.Port].Select("PortID='" + selectValue + "'");
+                            DataRow[] dlrs = Helper.memoryDB.Tables["Port"].Select("PortID='" + selectValue + "'");
                             if (dlrs.Length > 0)
                             {
                                 string tmpPortCode = GHelper.GetDBString(dlrs[0]["PortCode"]);
@@ -580,7 +580,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     // The new number is built from branch, entry date and the port
                                     // code, and it replaces any number already typed.
                                     this.UTEJobID.Text = WSLayer.NewPODJobID(
-                                                                            fld.bs.JobID
+                                                                            "JobID"
                                                                             , GHelper.GetDBString(this.UCBranch.Value)
                                                                             , GHelper.GetDBDateTime(this.UDTEEntryDate.Value)
                                                                             , tmpPortCode

@@ -260,7 +260,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (IsFeeAccountNotice)
                 {
                     // A fee row with no AccountID has not been put on any bill yet.
-                    DataRow[] drs = this.dsJobBalanceInfo.JobBalanceInfo.Select(" AccountID IS NULL");
+                    DataRow[] drs = this.dsJobBalanceInfo.Tables["JobBalanceInfo"].Select(" AccountID IS NULL");
                     if (drs.Length > 0)
                     {
                         if (DialogResult.Yes != Helper.MsgConfirm("有费用未生成帐单，确定要退出吗？"))
@@ -315,7 +315,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 {
                                     // The B/L list is built only when no file number has been
                                     // chosen yet for a JC005 job.
-                                    DataRow[] drs = dsJobBLFile.JobBLFile.Select(string.Format("JobID='{0}'", this.id));
+                                    DataRow[] drs = dsJobBLFile.Tables["JobBLFile"].Select(string.Format("JobID='{0}'", this.id));
                                     if (drs.Length > 0)
                                     {
                                         DataSet BLds = new DataSet();
@@ -512,7 +512,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 // A job that was already Finish before this edit is not checked again. Only the
                 // transition into Finish is limited by the cut-off.
-                if (GHelper.GetDBString(this.dsJob.Job.Rows[0]["JobStatusID", DataRowVersion.Original]) == "Finish")
+                if (GHelper.GetDBString(this.dsJob.Tables["Job"].Rows[0]["JobStatusID", DataRowVersion.Original]) == "Finish")
                 {
                     return true;
                 }
@@ -631,7 +631,7 @@ namespace RENRILIA.Cargo.WinCargo
                         }
                         else
                         {
-                            this.UTEHouseNo.Text = GHelper.GetDBString(this.dsJob.Job.Rows[0]["HouseBLNo"]);
+                            this.UTEHouseNo.Text = GHelper.GetDBString(this.dsJob.Tables["Job"].Rows[0]["HouseBLNo"]);
                         }
                         
                         UOSTransitType_ValueChanged(null, null);
@@ -736,7 +736,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                DataRow jobRow=this.dsJob.Job.Rows[0];                
+                DataRow jobRow=this.dsJob.Tables["Job"].Rows[0];                
                 DateTime settleFlagDate = GHelper.GetDBDateTime(jobRow["SettleFlagDate"]);
 
                 // The flag is only ever set to true here. Moving the date back to its loaded value

@@ -58,9 +58,9 @@ namespace RENRILIA.Cargo.WinCargo
                 string newJobTruckID = f.id;
                 if (DialogResult.OK == f.ShowDialog())
                 {
-                    dsJobGoods = WSLayer.GetJobGoodsByCondition(" WHERE " + JobGoodsInfo.JobID + "='" + UTEJobID.Text.Replace("'", "''") + "'");
+                    dsJobGoods = WSLayer.GetJobGoodsByCondition(" WHERE " + "JobID" + "='" + UTEJobID.Text.Replace("'", "''") + "'");
                     HelperCargoRailway.LoadUGGoods(this);
-                    dsJobTruck = WCFLayer.GetDataSetBySPCondition(" WHERE " + JobTruckInfo.JobID + "='" + UTEJobID.Text.Replace("'", "''") + "'", "RENRILIACargo..GetFJobMngJobTruck");
+                    dsJobTruck = WCFLayer.GetDataSetBySPCondition(" WHERE " + "JobID" + "='" + UTEJobID.Text.Replace("'", "''") + "'", "RENRILIACargo..GetFJobMngJobTruck");
                     dsJobTruck.Tables[0].TableName = "JobTruck";
                     HelperCargoRailway.LoadUGJobTruck(this);
                 }
@@ -80,27 +80,27 @@ namespace RENRILIA.Cargo.WinCargo
                         }
                         //将费用加到结算中
                         DataView dv = new DataView();
-                        dv.Table = dsJobBalanceInfo.Tables[JobBalanceInfo.TableName];
-                        dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", JobBalanceInfo.CoagentID, truckerCoagentID, JobBalanceInfo.BalanceDirectionID, EnumBalanceDirection.Payout, JobBalanceInfo.FeeTypeID, EnumFeeType.FT0006, JobBalanceInfo.BalanceStatusID, EnumBalanceStatus.Normal);
+                        dv.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
+                        dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", "CoagentID", truckerCoagentID, "BalanceDirectionID", "Payout", "FeeTypeID", "FT0006", "BalanceStatusID", "Normal");
 
                         if (dv.Count == 0)
                         {
                             if (DialogResult.Yes == Helper.MsgConfirm("frmJobMng.Msg.AddTruckFeeToBalance"))
                             {
-                                DataRow dr = dsJobBalanceInfo.Tables[JobBalanceInfo.TableName].NewRow();
-                                dr[JobBalanceInfo.FeeTypeID] = EnumFeeType.FT0006;
-                                dr[JobBalanceInfo.Amount] = truckerAmount;
-                                dr[JobBalanceInfo.BalanceDirectionID] = EnumBalanceDirection.Payout;
-                                dr[JobBalanceInfo.BalanceStatusID] = EnumBalanceStatus.Normal;
-                                dr[JobBalanceInfo.CoagentID] = truckerCoagentID;
-                                dr[JobBalanceInfo.CreateID] = Helper.operatorID;
-                                dr[JobBalanceInfo.CreateTime] = Helper.GetSysTime();
-                                dr[JobBalanceInfo.JobID] = UTEJobID.Text;
-                                dr[JobBalanceInfo.MoneyTypeID] = EnumMoneyType.RMB;
-                                dr[JobBalanceInfo.UpdateID] = Helper.operatorID;
-                                dr[JobBalanceInfo.UpdateTime] = Helper.GetSysTime();
+                                DataRow dr = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
+                                dr["FeeTypeID"] = "FT0006";
+                                dr["Amount"] = truckerAmount;
+                                dr["BalanceDirectionID"] = "Payout";
+                                dr["BalanceStatusID"] = "Normal";
+                                dr["CoagentID"] = truckerCoagentID;
+                                dr["CreateID"] = Helper.operatorID;
+                                dr["CreateTime"] = Helper.GetSysTime();
+                                dr["JobID"] = UTEJobID.Text;
+                                dr["MoneyTypeID"] = "RMB";
+                                dr["UpdateID"] = Helper.operatorID;
+                                dr["UpdateTime"] = Helper.GetSysTime();
                                 dr["BranchID"] = Helper.branchID;
-                                dsJobBalanceInfo.Tables[JobBalanceInfo.TableName].Rows.Add(dr);
+                                dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(dr);
                                 HelperCargoRailway.LoadUGFee(this);
                             }
                         }
@@ -129,9 +129,9 @@ namespace RENRILIA.Cargo.WinCargo
                             if (WSLayer.DeleteJobTruck(jobTruckID))
                             {
                                 Helper.MsgInformation("保存成功!");
-                                dsJobGoods = WSLayer.GetJobGoodsByCondition(" WHERE " + JobGoodsInfo.JobID + "='" + UTEJobID.Text.Replace("'", "''") + "'");
+                                dsJobGoods = WSLayer.GetJobGoodsByCondition(" WHERE " + "JobID" + "='" + UTEJobID.Text.Replace("'", "''") + "'");
                                 HelperCargoRailway.LoadUGGoods(this);
-                                dsJobTruck = WCFLayer.GetDataSetBySPCondition(" WHERE " + JobTruckInfo.JobID + "='" + UTEJobID.Text.Replace("'", "''") + "'", "RENRILIACargo..GetFJobMngJobTruck");
+                                dsJobTruck = WCFLayer.GetDataSetBySPCondition(" WHERE " + "JobID" + "='" + UTEJobID.Text.Replace("'", "''") + "'", "RENRILIACargo..GetFJobMngJobTruck");
                                 dsJobTruck.Tables[0].TableName = "JobTruck";
                                 HelperCargoRailway.LoadUGJobTruck(this);
                             }
@@ -145,9 +145,9 @@ namespace RENRILIA.Cargo.WinCargo
                             if (WSLayer.DeleteJobTruck1(isDesipacher))
                             {
                                 Helper.MsgInformation("保存成功!");
-                                dsJobGoods = WSLayer.GetJobGoodsByCondition(" WHERE " + JobGoodsInfo.JobID + "='" + UTEJobID.Text.Replace("'", "''") + "'");
+                                dsJobGoods = WSLayer.GetJobGoodsByCondition(" WHERE " + "JobID" + "='" + UTEJobID.Text.Replace("'", "''") + "'");
                                 HelperCargoRailway.LoadUGGoods(this);
-                                dsJobTruck = WCFLayer.GetDataSetBySPCondition(" WHERE " + JobTruckInfo.JobID + "='" + UTEJobID.Text.Replace("'", "''") + "'", "RENRILIACargo..GetFJobMngJobTruck");
+                                dsJobTruck = WCFLayer.GetDataSetBySPCondition(" WHERE " + "JobID" + "='" + UTEJobID.Text.Replace("'", "''") + "'", "RENRILIACargo..GetFJobMngJobTruck");
                                 dsJobTruck.Tables[0].TableName = "JobTruck";
                                 HelperCargoRailway.LoadUGJobTruck(this);
                             }
@@ -240,27 +240,27 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 //将费用加到结算中
                 DataView dv = new DataView();
-                dv.Table = dsJobBalanceInfo.Tables[JobBalanceInfo.TableName];
-                dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", JobBalanceInfo.CoagentID, UCSelectWarehouse.Value, JobBalanceInfo.BalanceDirectionID, EnumBalanceDirection.Payout, JobBalanceInfo.FeeTypeID, EnumFeeType.M00001, JobBalanceInfo.BalanceStatusID, EnumBalanceStatus.Normal);
+                dv.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
+                dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", "CoagentID", UCSelectWarehouse.Value, "BalanceDirectionID", "Payout", "FeeTypeID", "M00001", "BalanceStatusID", "Normal");
 
                 if (dv.Count == 0)
                 {
                     if (System.Windows.Forms.DialogResult.Yes == Helper.MsgConfirm("要将仓库费用加到结算表吗？"))
                     {
-                        DataRow dr = dsJobBalanceInfo.Tables[JobBalanceInfo.TableName].NewRow();
-                        dr[JobBalanceInfo.FeeTypeID] = EnumFeeType.M00001;
-                        dr[JobBalanceInfo.Amount] = warehouseFeeAmount;
-                        dr[JobBalanceInfo.BalanceDirectionID] = EnumBalanceDirection.Payout;
-                        dr[JobBalanceInfo.BalanceStatusID] = EnumBalanceStatus.Normal;
-                        dr[JobBalanceInfo.CoagentID] = UCSelectWarehouse.Value;
-                        dr[JobBalanceInfo.CreateID] = Helper.operatorID;
-                        dr[JobBalanceInfo.CreateTime] = Helper.GetSysTime();
-                        dr[JobBalanceInfo.JobID] = UTEJobID.Text;
-                        dr[JobBalanceInfo.MoneyTypeID] = EnumMoneyType.RMB;
-                        dr[JobBalanceInfo.UpdateID] = Helper.operatorID;
-                        dr[JobBalanceInfo.UpdateTime] = Helper.GetSysTime();
+                        DataRow dr = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
+                        dr["FeeTypeID"] = "M00001";
+                        dr["Amount"] = warehouseFeeAmount;
+                        dr["BalanceDirectionID"] = "Payout";
+                        dr["BalanceStatusID"] = "Normal";
+                        dr["CoagentID"] = UCSelectWarehouse.Value;
+                        dr["CreateID"] = Helper.operatorID;
+                        dr["CreateTime"] = Helper.GetSysTime();
+                        dr["JobID"] = UTEJobID.Text;
+                        dr["MoneyTypeID"] = "RMB";
+                        dr["UpdateID"] = Helper.operatorID;
+                        dr["UpdateTime"] = Helper.GetSysTime();
                         dr["BranchID"] = Helper.branchID;
-                        dsJobBalanceInfo.Tables[JobBalanceInfo.TableName].Rows.Add(dr);
+                        dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(dr);
                         HelperCargoRailway.LoadUGFee(this);
                     }
                 }
@@ -352,7 +352,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                 frmFileBook frmFB = new frmFileBook();
                 //Shipper
-                DataSet dsbp = WSLayer.GetBranchPropertyByCondition(string.Format("where {0}='{1}' AND {2}='{3}'", BranchProperty.BranchID, Helper.branchID, BranchProperty.PropertyTypeID, EnumBranchPropertyType.PT0001));
+                DataSet dsbp = WSLayer.GetBranchPropertyByCondition(string.Format("where {0}='{1}' AND {2}='{3}'", "BranchID", Helper.branchID, "PropertyTypeID", "PT0001"));
                 if (dsbp.Tables[0].Rows.Count > 0)
                 {
                    string shiper =  dsbp.Tables[0].Rows[0]["PropertyValue"].GetDBString();
@@ -379,9 +379,9 @@ namespace RENRILIA.Cargo.WinCargo
                     DataSet dsCoagent = WSLayer.GetCoagentByCoagentID(coagentID);
                     if (dsCoagent.Tables["Coagent"].Rows.Count == 1)
                     {
-                        frmFB.SO_Consignee = dsCoagent.Tables[0].Rows[0][Coagent.CoagentNameEN].GetDBString() + "\r\n" + dsCoagent.Tables[0].Rows[0][Coagent.CoagentAddressEN].GetDBString() +
-                            "\r\n" + GetCoagentContactTel(id, coagentID, BalanceTarget.JCT002) +
-                            "\r\n" + GetCoagentContactFax(id, coagentID, BalanceTarget.JCT002);
+                        frmFB.SO_Consignee = dsCoagent.Tables[0].Rows[0]["CoagentNameEN"].GetDBString() + "\r\n" + dsCoagent.Tables[0].Rows[0]["CoagentAddressEN"].GetDBString() +
+                            "\r\n" + GetCoagentContactTel(id, coagentID, "JCT002") +
+                            "\r\n" + GetCoagentContactFax(id, coagentID, "JCT002");
                     }
                     else
                     {
@@ -409,7 +409,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (DialogResult.OK == frmFB.ShowDialog(this))
                 {
                     dsFile = WSLayer.GetFileByCondition("" + " WHERE BusinessID='" + UTEJobID.Text.Replace("'", "''") + "'");
-                    UGJobFile.DataSource = dsFile.Tables[FileInfo.TableName].DefaultView;
+                    UGJobFile.DataSource = dsFile.Tables["File"].DefaultView;
                     UGJobFile.DataBind();
                 }
 
@@ -437,7 +437,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (DialogResult.OK == frmFZ.ShowDialog(this))
                 {
                     dsFile = WSLayer.GetFileByCondition("" + " WHERE BusinessID='" + UTEJobID.Text.Replace("'", "''") + "'");
-                    UGJobFile.DataSource = dsFile.Tables[FileInfo.TableName].DefaultView;
+                    UGJobFile.DataSource = dsFile.Tables["File"].DefaultView;
                     UGJobFile.DataBind();
                 }
             }

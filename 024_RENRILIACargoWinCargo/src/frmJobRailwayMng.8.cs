@@ -61,14 +61,14 @@ namespace RENRILIA.Cargo.WinCargo
                             return;
                         }
                         //所选择的文件不是提单
-                        if (UGJobFile.ActiveRow.Cells[dsJobFile.JobFile.FileTypeIDColumn.ColumnName].Value.ToString() != FileTypeID)
+                        if (UGJobFile.ActiveRow.Cells["FileTypeID"].Value.ToString() != FileTypeID)
                         {
                             MessageBox.Show("所选择的文件非House提单，请重新选择提单！");
                             return;
                         }
                         // With several bills, the active grid row decides which one is edited. It
                         // must exist and must have the same FileTypeID, otherwise nothing opens.
-                        FileID = UGJobFile.ActiveRow.Cells[dsFile.File.FileIDColumn.ColumnName].Text;
+                        FileID = UGJobFile.ActiveRow.Cells["FileID"].Text;
                     }
                 }
 
@@ -108,8 +108,8 @@ namespace RENRILIA.Cargo.WinCargo
                     // The agent reference is four lines joined with CRLF: English name, English
                     // address, TEL and FAX. This expects the agent lookup to return at least one
                     // row.
-                    frm.old_AgentReference = GHelper.GetDBString(dsAgent.Tables[0].Rows[0][SDS.Coagent.CoagentNameENColumn.ColumnName])
-                         + "\r\n" + GHelper.GetDBString(dsAgent.Tables[0].Rows[0][SDS.Coagent.CoagentAddressENColumn.ColumnName])
+                    frm.old_AgentReference = GHelper.GetDBString(dsAgent.Tables[0].Rows[0]["CoagentNameEN"])
+                         + "\r\n" + GHelper.GetDBString(dsAgent.Tables[0].Rows[0]["CoagentAddressEN"])
                          + "\r\nTEL:" + HelperCargo.GetCoagentContactTel(id, GHelper.GetDBString(UCSelectAgent.Value), "JCT002")
                          + "\r\nFAX:" + HelperCargo.GetCoagentContactFax(id, GHelper.GetDBString(UCSelectAgent.Value), "JCT002");
                 }
@@ -125,13 +125,13 @@ namespace RENRILIA.Cargo.WinCargo
                 // edited bill takes them only from rows already linked to its FileID.
                 if (OPType == "N")
                 {
-                    frm.old_Pieces = HelperCargo.GetGoodsPieceNullFileIDAir(UGGoods, dsJobGoods.JobGoods.HouseBLFileIDColumn.ColumnName);
-                    frm.old_GrossWeight = HelperCargo.GetGoodsWeightNullFileID(UGGoods, dsJobGoods.JobGoods.HouseBLFileIDColumn.ColumnName);
+                    frm.old_Pieces = HelperCargo.GetGoodsPieceNullFileIDAir(UGGoods, "HouseBLFileID");
+                    frm.old_GrossWeight = HelperCargo.GetGoodsWeightNullFileID(UGGoods, "HouseBLFileID");
                 }
                 else
                 {
-                    frm.old_Pieces = HelperCargo.GetGoodsPieceByFileIDAir(UGGoods, FileID, dsJobGoods.JobGoods.HouseBLFileIDColumn.ColumnName);
-                    frm.old_GrossWeight = HelperCargo.GetGoodsWeightByFileID(UGGoods, FileID, dsJobGoods.JobGoods.HouseBLFileIDColumn.ColumnName);
+                    frm.old_Pieces = HelperCargo.GetGoodsPieceByFileIDAir(UGGoods, FileID, "HouseBLFileID");
+                    frm.old_GrossWeight = HelperCargo.GetGoodsWeightByFileID(UGGoods, FileID, "HouseBLFileID");
                 }
 
 
@@ -199,7 +199,7 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 //刷新jobgoods,里面有提单号
                 dsJobGoods = WSLayer.GetJobGoodsByCondition(string.Format(" WHERE {0}='{1}'",
-                    dsJobGoods.JobGoods.JobIDColumn.ColumnName, UTEJobID.Text.Replace("'", "''")));
+                    "JobID", UTEJobID.Text.Replace("'", "''")));
                 HelperCargoRailway.LoadUGGoods(this);
 
                 frmFilePickBL frm = new frmFilePickBL();
@@ -242,7 +242,7 @@ namespace RENRILIA.Cargo.WinCargo
                 }
             }
             // A carrier or duplicate bill needs at least one goods row.
-            if (dsJobGoods.Tables[dsJobGoods.JobGoods.TableName].Rows.Count == 0)
+            if (dsJobGoods.Tables["JobGoods"].Rows.Count == 0)
             {
                 Helper.MsgInformation("请先录入柜信息！");
                 return;
@@ -266,7 +266,7 @@ namespace RENRILIA.Cargo.WinCargo
                     return;
                 }
             }
-            if (dsJobGoods.Tables[dsJobGoods.JobGoods.TableName].Rows.Count == 0)
+            if (dsJobGoods.Tables["JobGoods"].Rows.Count == 0)
             {
                 Helper.MsgInformation("请先录入柜信息！");
                 return;
@@ -301,9 +301,9 @@ namespace RENRILIA.Cargo.WinCargo
                 // The job is always saved before settlement, so the fee dialog gets current data.
                 UBSave_Click(sender, e);
 
-                DataRow dr = dsJob.Job.Rows[0];
+                DataRow dr = dsJob.Tables["Job"].Rows[0];
                 // Settlement needs a customer on the job.
-                if (dr[dsJob.Job.CustomerIDColumn.ColumnName] == DBNull.Value)
+                if (dr["CustomerID"] == DBNull.Value)
                 {
                     Helper.MsgInformation("该作业还没有选择客户！");
                     return;
@@ -369,7 +369,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                                 {
                                     //只取原始文件名中的文件名部分，不带目录
-                                    string originalName = System.IO.Path.GetFileName(GHelper.GetDBString(ds.Tables[0].Rows[0][SDS.UploadFile.FileOriginalNameColumn.ColumnName]));
+                                    string originalName = System.IO.Path.GetFileName(GHelper.GetDBString(ds.Tables[0].Rows[0]["FileOriginalName"]));
                                     if (originalName != "" && originalName != "." && originalName != "..")
                                     {
                                         tempName = originalName;
@@ -398,9 +398,9 @@ namespace RENRILIA.Cargo.WinCargo
                     //如果没有选船东，就用公司名
                     if (companyOfIssueBL == "") companyOfIssueBL = Helper.companyNameEN;
                     htShippingAdviceParam.Add("<%OperatorName%>", Helper.operatorID);
-                    htShippingAdviceParam.Add("<%OperatorTel%>", Helper.GetDBString(Helper.rowOperator[SDS.Operator.PhoneColumn.ColumnName]));
-                    htShippingAdviceParam.Add("<%OperatorFax%>", Helper.GetDBString(Helper.rowOperator[SDS.Operator.FaxColumn.ColumnName]));
-                    htShippingAdviceParam.Add("<%OperatorEmail%>", Helper.GetDBString(Helper.rowOperator[SDS.Operator.EMailColumn.ColumnName]));
+                    htShippingAdviceParam.Add("<%OperatorTel%>", Helper.GetDBString(Helper.rowOperator["Phone"]));
+                    htShippingAdviceParam.Add("<%OperatorFax%>", Helper.GetDBString(Helper.rowOperator["Fax"]));
+                    htShippingAdviceParam.Add("<%OperatorEmail%>", Helper.GetDBString(Helper.rowOperator["EMail"]));
                     htShippingAdviceParam.Add("<%Date%>", Helper.GetSysTime().ToString("yyyy-MM-dd"));
                     htShippingAdviceParam.Add("<%Shipper%>", Helper.GetDBString(UCSelectShipper.Value) == "" ? "" : BHelper.GetCoagentNameEN(UCSelectShipper.Value.ToString()));
                     htShippingAdviceParam.Add("<%Consignee%>", Helper.GetDBString(UCSelectConsignee.Value) == "" ? "" : BHelper.GetCoagentNameEN(UCSelectConsignee.Value.ToString()));
@@ -437,7 +437,7 @@ namespace RENRILIA.Cargo.WinCargo
                         //柜型/数量
                         foreach (UltraGridRow row in UGGoods.Rows)
                         {
-                            string containerSizeID = row.Cells[dsJobGoods.JobGoods.ContainerSizeIDColumn.ColumnName].Text;
+                            string containerSizeID = row.Cells["ContainerSizeID"].Text;
                             if (!ht.ContainsKey(containerSizeID))
                             {
                                 ht.Add(containerSizeID, 1);
@@ -478,14 +478,14 @@ namespace RENRILIA.Cargo.WinCargo
                     foreach (UltraGridRow row in UGGoods.Rows)
                     {
                         //计算总重量
-                        decGrossWeight += ((row.Cells[dsJobGoods.JobGoods.GrossWeightColumn.ColumnName].Value == DBNull.Value) || (row.Cells[dsJobGoods.JobGoods.GrossWeightColumn.ColumnName].Value == null)) ? 0 : Convert.ToDecimal(row.Cells[dsJobGoods.JobGoods.GrossWeightColumn.ColumnName].Value);
+                        decGrossWeight += ((row.Cells["GrossWeight"].Value == DBNull.Value) || (row.Cells["GrossWeight"].Value == null)) ? 0 : Convert.ToDecimal(row.Cells["GrossWeight"].Value);
                         //计算总体积
-                        decMeasurement += ((row.Cells[dsJobGoods.JobGoods.MeasurementColumn.ColumnName].Value == DBNull.Value) || (row.Cells[dsJobGoods.JobGoods.MeasurementColumn.ColumnName].Value == null)) ? 0 : Convert.ToDecimal(row.Cells[dsJobGoods.JobGoods.MeasurementColumn.ColumnName].Value);
+                        decMeasurement += ((row.Cells["Measurement"].Value == DBNull.Value) || (row.Cells["Measurement"].Value == null)) ? 0 : Convert.ToDecimal(row.Cells["Measurement"].Value);
 
                         //key Package Type
-                        string key = row.Cells[dsJobGoods.JobGoods.PackTypeIDColumn.ColumnName].Text;
+                        string key = row.Cells["PackTypeID"].Text;
                         //value quantity
-                        int value = ((row.Cells[dsJobGoods.JobGoods.PieceColumn.ColumnName].Value == DBNull.Value) || (row.Cells[dsJobGoods.JobGoods.PieceColumn.ColumnName].Value == null)) ? 0 : Convert.ToInt32(row.Cells[dsJobGoods.JobGoods.PieceColumn.ColumnName].Value);
+                        int value = ((row.Cells["Piece"].Value == DBNull.Value) || (row.Cells["Piece"].Value == null)) ? 0 : Convert.ToInt32(row.Cells["Piece"].Value);
                         if (!ht.ContainsKey(key))
                         {
                             ht.Add(key, value);
@@ -522,8 +522,8 @@ namespace RENRILIA.Cargo.WinCargo
                         // The single leading space is added only before the first container. Each
                         // entry is the container number, "/" and the size.
                         if (tempCN == "") tempCN += " ";
-                        string containerSizeID = row.Cells[dsJobGoods.JobGoods.ContainerSizeIDColumn.ColumnName].Text;
-                        string tempCommodityPreGoods = row.Cells[dsJobGoods.JobGoods.ContainerNumberColumn.ColumnName].Text;
+                        string containerSizeID = row.Cells["ContainerSizeID"].Text;
+                        string tempCommodityPreGoods = row.Cells["ContainerNumber"].Text;
                         tempCN += tempCommodityPreGoods;
                         tempCN += "/";
                         tempCN += containerSizeID;

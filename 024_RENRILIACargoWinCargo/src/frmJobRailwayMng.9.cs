@@ -91,7 +91,7 @@ namespace RENRILIA.Cargo.WinCargo
                     items.Add("<%AgentName%>", UCSelectAgent.Text);
                     // The JCT002 contact supplies the greeting name, while the email is sent to
                     // the JCT001 contact below.
-                    items.Add("<%AgentPIC%>", HelperCargo.GetCoagentContactName(branchID, GHelper.GetDBString(UCSelectAgent.Value), "JCT002"));
+                    items.Add("<%AgentPIC%>", HelperCargo.GetCoagentContactName(id, GHelper.GetDBString(UCSelectAgent.Value), "JCT002"));
                     items.Add("<%CompanyNameEN%>", Helper.companyNameEN);
                     companyIssueBL = Helper.companyNameEN;
                     items.Add("<%OperatorName%>", Helper.operatorID);
@@ -236,7 +236,7 @@ namespace RENRILIA.Cargo.WinCargo
                     }
 
                     // The files are downloaded to the Temp folder above and attached from there.
-                    Helper.SendEmail(HelperCargo.GetCoagentContactEmail(branchID, GHelper.GetDBString(UCSelectAgent.Value), "JCT001"),
+                    Helper.SendEmail(HelperCargo.GetCoagentContactEmail(id, GHelper.GetDBString(UCSelectAgent.Value), "JCT001"),
                                "ArrivalNotice", subject, (String[])files.ToArray(typeof(String))
                                );
 

@@ -66,7 +66,7 @@ namespace RENRILIA.Cargo.WinCargo
                 #region 增加应收应付合计
                 // One summary calculator is shared by both grids. It is keyed on MoneyTypeID, so
                 // totals can be grouped per currency rather than added across currencies.
-                CustomSummarySum sumCalc = new CustomSummarySum(CargoBaseData.JobBalanceInfo.Column.MoneyTypeID);
+                CustomSummarySum sumCalc = new CustomSummarySum("MoneyTypeID");
                 foreach (UltraGridBand band in UGFeeIncome.DisplayLayout.Bands)
                 {
                     // Summaries are added only when a band has none yet. Because this method runs
@@ -74,9 +74,9 @@ namespace RENRILIA.Cargo.WinCargo
                     // DisplayFormat set on Summaries[0] belongs to the one summary added here.
                     if (band.Summaries.Count == 0)
                     {
-                        if (band.Columns.Exists(CargoBaseData.JobBalanceInfo.Column.Amount))
+                        if (band.Columns.Exists("Amount"))
                         {
-                            band.Summaries.Add(SummaryType.Custom, sumCalc, band.Columns[CargoBaseData.JobBalanceInfo.Column.Amount], SummaryPosition.UseSummaryPositionColumn, null);
+                            band.Summaries.Add(SummaryType.Custom, sumCalc, band.Columns["Amount"], SummaryPosition.UseSummaryPositionColumn, null);
                             band.Summaries[0].DisplayFormat = "应收合计:{0:N}";
                         }
                     }
@@ -86,9 +86,9 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     if (band.Summaries.Count == 0)
                     {
-                        if (band.Columns.Exists(CargoBaseData.JobBalanceInfo.Column.Amount))
+                        if (band.Columns.Exists("Amount"))
                         {
-                            band.Summaries.Add(SummaryType.Custom, sumCalc, band.Columns[CargoBaseData.JobBalanceInfo.Column.Amount], SummaryPosition.UseSummaryPositionColumn, null);
+                            band.Summaries.Add(SummaryType.Custom, sumCalc, band.Columns["Amount"], SummaryPosition.UseSummaryPositionColumn, null);
                             band.Summaries[0].DisplayFormat = "应付合计:{0:N}";
                         }
                     }
@@ -124,7 +124,7 @@ namespace RENRILIA.Cargo.WinCargo
             // entry.
             foreach (DataRow dr in dsBalance.Tables[0].Rows)
             {
-                string branchID = GHelper.GetDBString(dr[CargoBaseData.JobBalanceInfo.Column.BranchID]);
+                string branchID = GHelper.GetDBString(dr["BranchID"]);
                 if (!branchList.Contains(branchID))
                 {
                     branchList.Add(branchID);
@@ -195,7 +195,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 // For a new job, the job ID is read back from the saved dataset. The save call
                 // passes the dataset by ref, so the ID assigned on save is available here.
-                id = dsJob.Tables[0].Rows[0][CargoData.Job.Column.JobID].ToString();
+                id = dsJob.Tables[0].Rows[0]["JobID"].ToString();
                 UTEJobID.Value = id;
             }
 
@@ -269,30 +269,30 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 object obj_UnitNumber;
                 object obj_UnitPrice;
-                if (e.Cell.Column.Key == CargoBaseData.JobBalanceInfo.Column.UnitNumber)
+                if (e.Cell.Column.Key == "UnitNumber")
                 {
                     // The edited cell is read from Text, not Value, because during CellChange the
                     // new value is not yet committed. Empty text counts as 0, so clearing the cell
                     // sets Amount to 0.
                     obj_UnitNumber = GHelper.GetDBDecimal((object)(e.Cell.Text == "" ? "0" : e.Cell.Text));
-                    obj_UnitPrice = GHelper.GetDBDecimal((object)(e.Cell.Row.Cells[CargoBaseData.JobBalanceInfo.Column.UnitPrice].Value));
+                    obj_UnitPrice = GHelper.GetDBDecimal((object)(e.Cell.Row.Cells["UnitPrice"].Value));
 
                     //计算金额
-                    e.Cell.Row.Cells[CargoBaseData.JobBalanceInfo.Column.Amount].Value = Math.Round(Convert.ToDouble(obj_UnitNumber) * Convert.ToDouble(obj_UnitPrice), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(obj_UnitNumber) * Convert.ToDouble(obj_UnitPrice), 2, MidpointRounding.AwayFromZero);
 
 
 
 
                 }
-                else if (e.Cell.Column.Key == CargoBaseData.JobBalanceInfo.Column.UnitPrice)
+                else if (e.Cell.Column.Key == "UnitPrice")
                 {
 
                     // Here the price is the cell being edited, so the unit count comes from the
                     // committed row value instead.
-                    obj_UnitNumber = GHelper.GetDBDecimal((object)e.Cell.Row.Cells[CargoBaseData.JobBalanceInfo.Column.UnitNumber].Value);
+                    obj_UnitNumber = GHelper.GetDBDecimal((object)e.Cell.Row.Cells["UnitNumber"].Value);
                     obj_UnitPrice = GHelper.GetDBDecimal((object)(e.Cell.Text == "" ? "0" : e.Cell.Text));
                     //计算金额
-                    e.Cell.Row.Cells[CargoBaseData.JobBalanceInfo.Column.Amount].Value = Math.Round(Convert.ToDouble(obj_UnitNumber) * Convert.ToDouble(obj_UnitPrice), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(obj_UnitNumber) * Convert.ToDouble(obj_UnitPrice), 2, MidpointRounding.AwayFromZero);
                 }
             }
             catch (Exception ex)
@@ -313,33 +313,33 @@ namespace RENRILIA.Cargo.WinCargo
             Helper.DoUGLayoutLoad(this.UGFeeIncome);
 
             //新增新列布局
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.FeeTypeID)].ValueList = e.Layout.ValueLists["FeeType"];
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.MoneyTypeID)].ValueList = e.Layout.ValueLists["MoneyType"];
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.ExchangeMoneyTypeID)].ValueList = e.Layout.ValueLists["MoneyType"];
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.CreateID)].ValueList = e.Layout.ValueLists["Operator"];
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.UpdateID)].ValueList = e.Layout.ValueLists["Operator"];
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.BranchID)].ValueList = e.Layout.ValueLists["Branch"];
+            e.Layout.Bands[0].Columns[("FeeTypeID")].ValueList = e.Layout.ValueLists["FeeType"];
+            e.Layout.Bands[0].Columns[("MoneyTypeID")].ValueList = e.Layout.ValueLists["MoneyType"];
+            e.Layout.Bands[0].Columns[("ExchangeMoneyTypeID")].ValueList = e.Layout.ValueLists["MoneyType"];
+            e.Layout.Bands[0].Columns[("CreateID")].ValueList = e.Layout.ValueLists["Operator"];
+            e.Layout.Bands[0].Columns[("UpdateID")].ValueList = e.Layout.ValueLists["Operator"];
+            e.Layout.Bands[0].Columns[("BranchID")].ValueList = e.Layout.ValueLists["Branch"];
 
-            e.Layout.Bands[0].Columns[CargoBaseData.JobBalanceInfo.Column.FeeTypeID].Style = ColumnStyle.DropDownList;
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.MoneyTypeID)].Style = ColumnStyle.DropDownList;
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.ExchangeMoneyTypeID)].Style = ColumnStyle.DropDownList;
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.CoagentID)].Style = ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns["FeeTypeID"].Style = ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns[("MoneyTypeID")].Style = ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns[("ExchangeMoneyTypeID")].Style = ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns[("CoagentID")].Style = ColumnStyle.DropDownList;
 
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.CreateID)].DefaultCellValue = Helper.operatorID;
+            e.Layout.Bands[0].Columns[("CreateID")].DefaultCellValue = Helper.operatorID;
             // The create and update times are taken once, when the layout is built, so new rows
             // get the same time until the layout is set up again.
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.CreateTime)].DefaultCellValue = Helper.GetSysTime();
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.UpdateID)].DefaultCellValue = Helper.operatorID;
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.UpdateTime)].DefaultCellValue = Helper.GetSysTime();
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.MoneyTypeID)].DefaultCellValue = "RMB";
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.BalanceDirectionID)].DefaultCellValue = "Income";
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.IsSettled)].DefaultCellValue = false;
-            e.Layout.Bands[0].Columns[(CargoBaseData.JobBalanceInfo.Column.BranchID)].DefaultCellValue = Helper.branchID;
-            e.Layout.Bands[0].Columns[CargoBaseData.JobBalanceInfo.Column.FeeTypeID].DefaultCellValue = "运费";
-            e.Layout.Bands[0].Columns[CargoBaseData.JobBalanceInfo.Column.FeeTypeID].SortIndicator = SortIndicator.Ascending;
+            e.Layout.Bands[0].Columns[("CreateTime")].DefaultCellValue = Helper.GetSysTime();
+            e.Layout.Bands[0].Columns[("UpdateID")].DefaultCellValue = Helper.operatorID;
+            e.Layout.Bands[0].Columns[("UpdateTime")].DefaultCellValue = Helper.GetSysTime();
+            e.Layout.Bands[0].Columns[("MoneyTypeID")].DefaultCellValue = "RMB";
+            e.Layout.Bands[0].Columns[("BalanceDirectionID")].DefaultCellValue = "Income";
+            e.Layout.Bands[0].Columns[("IsSettled")].DefaultCellValue = false;
+            e.Layout.Bands[0].Columns[("BranchID")].DefaultCellValue = Helper.branchID;
+            e.Layout.Bands[0].Columns["FeeTypeID"].DefaultCellValue = "运费";
+            e.Layout.Bands[0].Columns["FeeTypeID"].SortIndicator = SortIndicator.Ascending;
 
-            e.Layout.Bands[0].Columns[CargoBaseData.JobBalanceInfo.Column.IsJiaSuo].DefaultCellValue = false;
-            e.Layout.Bands[0].Columns[CargoBaseData.JobBalanceInfo.Column.IsXianFu].DefaultCellValue = false;
+            e.Layout.Bands[0].Columns["IsJiaSuo"].DefaultCellValue = false;
+            e.Layout.Bands[0].Columns["IsXianFu"].DefaultCellValue = false;
         }   
         #endregion
 
@@ -352,7 +352,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                if (e.Row.Cells[CargoBaseData.JobBalanceInfo.Column.AccountID].Value != DBNull.Value)
+                if (e.Row.Cells["AccountID"].Value != DBNull.Value)
                 {
                     e.Row.Appearance.BackColor = Color.LemonChiffon;
                 }
@@ -382,8 +382,8 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                e.Cell.Row.Cells[(CargoBaseData.JobBalanceInfo.Column.UpdateID)].Value = Helper.operatorID;
-                e.Cell.Row.Cells[(CargoBaseData.JobBalanceInfo.Column.UpdateTime)].Value = Helper.GetSysTime();
+                e.Cell.Row.Cells[("UpdateID")].Value = Helper.operatorID;
+                e.Cell.Row.Cells[("UpdateTime")].Value = Helper.GetSysTime();
                 UGFeeIncome.UpdateData();
             }
             catch (Exception ex)
@@ -403,9 +403,9 @@ namespace RENRILIA.Cargo.WinCargo
             try
             {
                 if (!isLoading
-                   && GHelper.GetDBString(e.Cell.Row.Cells[CargoBaseData.JobBalanceInfo.Column.AccountID].Value) != ""
-                   && e.Cell.Column.Key != CargoBaseData.JobBalanceInfo.Column.UpdateID
-                   && e.Cell.Column.Key != CargoBaseData.JobBalanceInfo.Column.UpdateTime
+                   && GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value) != ""
+                   && e.Cell.Column.Key != "UpdateID"
+                   && e.Cell.Column.Key != "UpdateTime"
                    )
                 {
                     
@@ -414,8 +414,8 @@ namespace RENRILIA.Cargo.WinCargo
                     // ExchangeMoneyTypeID to change.
                     if (!this.IsFeeDirectModify)
                     {
-                        if (e.Cell.Column.Key != CargoBaseData.JobBalanceInfo.Column.ExchangeRate
-                            && e.Cell.Column.Key != CargoBaseData.JobBalanceInfo.Column.ExchangeMoneyTypeID
+                        if (e.Cell.Column.Key != "ExchangeRate"
+                            && e.Cell.Column.Key != "ExchangeMoneyTypeID"
                             )
                         {
                             Helper.MsgInformation("frmExpManageMng.Msg.FeeCantModify");
@@ -426,7 +426,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         // With direct fee modification, only Amount may change, and only while the
                         // linked account is still open.
-                        if (e.Cell.Column.Key != CargoBaseData.JobBalanceInfo.Column.Amount)
+                        if (e.Cell.Column.Key != "Amount")
                         {
                             Helper.MsgInformation("该费用已生成帐单，不能修改金额以外的其他信息！");
                             isCancel = true;
@@ -436,19 +436,19 @@ namespace RENRILIA.Cargo.WinCargo
                             // The account is fetched from the service on each Amount edit. The
                             // checks run in order (settled, audited, payment applied, tax
                             // invoice), and the first match cancels the edit with its own message.
-                            string accountID = GHelper.GetDBString(e.Cell.Row.Cells[CargoBaseData.JobBalanceInfo.Column.AccountID].Value);
+                            string accountID = GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value);
                             DataSet dsAccount = WSLayer.GetAccountByAccountID(accountID);
-                            if (GHelper.GetDBString(dsAccount.Tables[0].Rows[0][CargoBaseData.Account.Column.AccountStatusID]) == "Settle")
+                            if (GHelper.GetDBString(dsAccount.Tables[0].Rows[0]["AccountStatusID"]) == "Settle")
                             {
                                 Helper.MsgInformation("该费用已核销，不能修改！");
                                 isCancel = true;
                             }
-                            else if (GHelper.GetDBBool(dsAccount.Tables[0].Rows[0][CargoBaseData.Account.Column.IsAuditing]))
+                            else if (GHelper.GetDBBool(dsAccount.Tables[0].Rows[0]["IsAuditing"]))
                             {
                                 Helper.MsgInformation("该费用已审核，不能修改！");
                                 isCancel = true;
                             }
-                            else if (GHelper.GetDBBool(dsAccount.Tables[0].Rows[0][CargoBaseData.Account.Column.IsPayApply]))
+                            else if (GHelper.GetDBBool(dsAccount.Tables[0].Rows[0]["IsPayApply"]))
                             {
                                 Helper.MsgInformation("该费用已提交付款申请，不能修改！");
                                 isCancel = true;
@@ -560,9 +560,9 @@ namespace RENRILIA.Cargo.WinCargo
                 foreach (DataRowView drv in viewTemp)
                 {
                     // A null amount counts as 0.
-                    decimal balanceAmount = (drv[CargoBaseData.JobBalanceInfo.Column.Amount] == DBNull.Value ? 0 : Convert.ToDecimal(drv[CargoBaseData.JobBalanceInfo.Column.Amount]));
-                    string moneyTypeID = GHelper.GetDBString(drv[CargoBaseData.JobBalanceInfo.Column.MoneyTypeID]);
-                    string directionID = GHelper.GetDBString(drv[CargoBaseData.JobBalanceInfo.Column.BalanceDirectionID]);
+                    decimal balanceAmount = (drv["Amount"] == DBNull.Value ? 0 : Convert.ToDecimal(drv["Amount"]));
+                    string moneyTypeID = GHelper.GetDBString(drv["MoneyTypeID"]);
+                    string directionID = GHelper.GetDBString(drv["BalanceDirectionID"]);
                     DateTime dtSettleDate = UDTESettleFlagDate.DateTime;
 
                     decimal exchangeRate = 0;
@@ -728,21 +728,21 @@ namespace RENRILIA.Cargo.WinCargo
                 DataRow drNew = dsBalance.Tables["JobBalanceInfo"].NewRow();
                 dsBalance.Tables["JobBalanceInfo"].Rows.Add(drNew);
 
-                drNew[CargoData.JobBalanceInfo.Column.BalanceDirectionID] = balanceDirction;
-                drNew[CargoData.JobBalanceInfo.Column.BalanceStatusID] = "Normal";
-                drNew[CargoData.JobBalanceInfo.Column.BranchID] = Helper.branchID;
-                drNew[CargoData.JobBalanceInfo.Column.CoagentID] = coagentID;
-                drNew[CargoData.JobBalanceInfo.Column.CreateID] = Helper.operatorID;
-                drNew[CargoData.JobBalanceInfo.Column.CreateTime] = Helper.GetSysTime();
-                drNew[CargoData.JobBalanceInfo.Column.FeeTypeID] = feeTypeID;
-                drNew[CargoData.JobBalanceInfo.Column.JobID] = UTEJobID.Text;
-                drNew[CargoData.JobBalanceInfo.Column.MoneyTypeID] = moneyType;
-                drNew[CargoData.JobBalanceInfo.Column.UpdateID] = Helper.operatorID;
-                drNew[CargoData.JobBalanceInfo.Column.UpdateTime] = Helper.GetSysTime();
-                drNew[CargoData.JobBalanceInfo.Column.UnitNumber] = unitNumber;
-                drNew[CargoData.JobBalanceInfo.Column.UnitPrice] = unitPrice;
-                drNew[CargoData.JobBalanceInfo.Column.Amount] = amount;
-                drNew[CargoData.JobBalanceInfo.Column.Memo] = memo;
+                drNew["BalanceDirectionID"] = balanceDirction;
+                drNew["BalanceStatusID"] = "Normal";
+                drNew["BranchID"] = Helper.branchID;
+                drNew["CoagentID"] = coagentID;
+                drNew["CreateID"] = Helper.operatorID;
+                drNew["CreateTime"] = Helper.GetSysTime();
+                drNew["FeeTypeID"] = feeTypeID;
+                drNew["JobID"] = UTEJobID.Text;
+                drNew["MoneyTypeID"] = moneyType;
+                drNew["UpdateID"] = Helper.operatorID;
+                drNew["UpdateTime"] = Helper.GetSysTime();
+                drNew["UnitNumber"] = unitNumber;
+                drNew["UnitPrice"] = unitPrice;
+                drNew["Amount"] = amount;
+                drNew["Memo"] = memo;
             }
             catch (Exception ex)
             {
@@ -774,7 +774,7 @@ namespace RENRILIA.Cargo.WinCargo
                 //新增时才需要检查
                 if (mode == "N")
                 {
-                    string branchID = GHelper.GetDBString(dr[CargoBaseData.Job.Column.BranchID]);
+                    string branchID = GHelper.GetDBString(dr["BranchID"]);
                     if (branchID == "")
                     {
                         Helper.MsgInformation("分公司信息不能为空！");
@@ -783,7 +783,7 @@ namespace RENRILIA.Cargo.WinCargo
                     }
 
                     #region 检查ChinaAccess不能为空
-                    string chinaAccess = GHelper.GetDBString(dr[CargoBaseData.Job.Column.ChinaAccess]);
+                    string chinaAccess = GHelper.GetDBString(dr["ChinaAccess"]);
                     if (chinaAccess == "")
                     {
                         Helper.MsgInformation("单号不能为空！");
@@ -839,20 +839,20 @@ namespace RENRILIA.Cargo.WinCargo
                 #region 检查应收明细中的单号
                 foreach (UltraGridRow row in UGFeeIncome.Rows)
                 {
-                    if (row.Cells[CargoBaseData.JobBalanceInfo.Column.CoagentID].Value == null || row.Cells[CargoBaseData.JobBalanceInfo.Column.CoagentID].Value == DBNull.Value)
+                    if (row.Cells["CoagentID"].Value == null || row.Cells["CoagentID"].Value == DBNull.Value)
                     {
                         Helper.MsgInformation("应收单位不能为空！");
                         UGFeeIncome.Select();
                         row.Selected = true;
-                        row.Cells[CargoBaseData.JobBalanceInfo.Column.CoagentID].Selected = true;
+                        row.Cells["CoagentID"].Selected = true;
                         return;
                     }
-                    if (row.Cells[CargoBaseData.JobBalanceInfo.Column.Amount].Value == null || row.Cells[CargoBaseData.JobBalanceInfo.Column.Amount].Value == DBNull.Value)
+                    if (row.Cells["Amount"].Value == null || row.Cells["Amount"].Value == DBNull.Value)
                     {
                         Helper.MsgInformation("收款金额不能为空！");
                         UGFeeIncome.Select();
                         row.Selected = true;
-                        row.Cells[CargoBaseData.JobBalanceInfo.Column.Amount].Selected = true;
+                        row.Cells["Amount"].Selected = true;
                         return;
                     }
                     

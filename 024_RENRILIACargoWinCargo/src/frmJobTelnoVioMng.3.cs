@@ -164,7 +164,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     // This reads the first row of the account lookup, so the
                                     // AccountID stored on the fee must still resolve to an
                                     // account.
-                                    if (GHelper.GetDBString(ds.Tables[0].Rows[0]["AccountStatusID"]) == AccountStatus.Settle.ToString())
+                                    if (GHelper.GetDBString(ds.Tables[0].Rows[0]["AccountStatusID"]) == "Settle")
                                     {
                                         Helper.MsgInformation("该费用已核销，不能修改！");
                                         bCancel = true;

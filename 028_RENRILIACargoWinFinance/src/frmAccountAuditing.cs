@@ -8,7 +8,6 @@ using RENRILIA.Base.Base;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 
-using LHHComLib.DB;
 
 
 namespace RENRILIA.Cargo.WinFinance

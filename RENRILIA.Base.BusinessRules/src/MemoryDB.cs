@@ -56,7 +56,9 @@ namespace RENRILIA.Base.BusinessRules
 			// bound by the truck screens (db/menu_021.sql)
 			"ZhengJianType", "TruckContainerGrossWeight", "TruckContainerMeasurement",
 			// bound by the vehicle entry and exit screens (024 BHelper.Vehicle.cs)
-			"VehicleMake", "VehicleBrandModel", "VehicleColor", "VehicleLc", "VehicleStatus" };
+			"VehicleMake", "VehicleBrandModel", "VehicleColor", "VehicleLc", "VehicleStatus",
+			// bound by 024's truck list and truck file (db/menu_024.sql)
+			"TruckStatus", "TruckBool" };
 
 		public DataSet GetMemoryDB()
 		{
@@ -92,6 +94,21 @@ namespace RENRILIA.Base.BusinessRules
 			if (table.Columns.Contains("VeselroVel") && !table.Columns.Contains(name + "DefEN"))
 			{
 				table.Columns["VeselroVel"].ColumnName = name + "DefEN";
+			}
+			// TruckPort keeps its name in PortName (009 TruckPortData): the truck screens bind it as a code list
+			if (name == "TruckPort")
+			{
+				string[] copies = { "ID", "DefCN", "DefEN", "DefBIG" };
+				foreach (string c in copies)
+				{
+					table.Columns.Add(c, typeof(string));
+				}
+				foreach (DataRow row in table.Rows)
+				{
+					row["ID"] = row["TruckPortID"];
+					row["DefCN"] = row["DefEN"] = row["DefBIG"] = row["PortName"];
+				}
+				table.AcceptChanges();
 			}
 			CodeTable.NameEnglishColumn(table, name);
 			if (Array.TrueForAll(codeColumns, c => table.Columns.Contains(name + c)))

@@ -33,9 +33,11 @@ namespace RENRILIA.Cargo.ComLib.UserControls
 			get { return this.ucGrid; }
 		}
 
+		/// <summary>The key of the chosen row; DBNull when none is chosen (the designers set it so
+		/// and the callers read it with Helper.GetDBString, which takes DBNull but not null).</summary>
 		public object Value
 		{
-			get { return this.ucGrid.Value; }
+			get { return this.ucGrid.Value ?? DBNull.Value; }
 			set { this.ucGrid.Value = value; }
 		}
 

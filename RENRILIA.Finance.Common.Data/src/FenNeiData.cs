@@ -18,6 +18,10 @@ namespace RENRILIA.Finance.Common.Data {
         public const string _PingZhengBianHao = "PingZhengBianHao";
         public const string _FenNeiID = "FenNeiID";
         public const string _Memo = "Memo";
+        // the debit, credit and summary columns frmPingZhengMng's entry grid shows and totals
+        public const string _JieFang = "JieFang";
+        public const string _DaiFang = "DaiFang";
+        public const string _ZaiYao = "ZaiYao";
 
         public FenNeiData(SerializationInfo info, StreamingContext context) :
                 base(info, context)
@@ -39,6 +43,9 @@ namespace RENRILIA.Finance.Common.Data {
             columns.Add(_PingZhengBianHao, typeof(string));
             columns.Add(_FenNeiID, typeof(string));
             columns.Add(_Memo, typeof(string));
+            columns.Add(_JieFang, typeof(decimal));
+            columns.Add(_DaiFang, typeof(decimal));
+            columns.Add(_ZaiYao, typeof(string));
             this.Tables.Add(table);
         }
     }

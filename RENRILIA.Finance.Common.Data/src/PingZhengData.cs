@@ -87,7 +87,7 @@ namespace RENRILIA.Finance.Common.Data {
             columns.Add(_FromID, typeof(string));
             columns.Add(_FromTypeID, typeof(string));
             columns.Add(_FuDanJu, typeof(string));
-            columns.Add(_GuoZhangZuangTai, typeof(bool));
+            columns.Add(_GuoZhangZuangTai, typeof(string));
             columns.Add(_GuoZhanger, typeof(string));
             columns.Add(_GuoZhangerDate, typeof(System.DateTime));
             columns.Add(_IsFinance, typeof(bool));

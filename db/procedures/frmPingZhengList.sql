@@ -1,7 +1,9 @@
 -- 凭证列表 (RENRILIAFinance..frmPingZhengList @Condition, 013 frmPingZhengList): the vouchers (alias f) with the maker's
--- and partner's names.
+-- and partner's names, and the columns the list shows under their captions.
 SELECT * FROM (
-	SELECT f.*, f.PingZhengStatusID AS [凭证状态], o.OperatorName AS ZhiDanName, c.CoagentShort
+	SELECT f.*, f.PingZhengStatusID AS [凭证状态], o.OperatorName AS ZhiDanName, c.CoagentShort,
+		f.PingZhengBianHao AS [凭证编号], f.PingZhengZiHao AS [凭证字号], f.KuaiJiQiJian AS [会计期间], f.RiQi AS [日期],
+		f.JieFangHeJi AS [借方合计], f.DaiFangHeJi AS [贷方合计], o.OperatorName AS [制单人], f.Audter AS [审核人], f.GuoZhangZuangTai AS [过帐状态]
 	FROM PingZheng f
 	LEFT JOIN Operator o ON o.OperatorID = f.ZhiDan
 	LEFT JOIN Coagent c ON c.CoagentID = f.CoagentID

@@ -3,7 +3,7 @@
 //   N'...' -> '...'; Db.dbo.T, Db..T, dbo.T -> T; ISNULL( -> IFNULL(; LEFT(/RIGHT( -> tsql_left/right(;
 //   CONVERT(type, x[, style]) -> tsql_convert('type', x[, style]); SELECT TOP n ... -> ... LIMIT n;
 //   + next to a string literal or a text column -> ||; SET NOCOUNT ON and other session options dropped;
-//   a number followed directly by a word (1=1and) gets a space.
+//   a number followed directly by a word (1=1and) gets a space; 1='1' -> 1=1.
 // GETDATE() and LEN() are functions registered on the connection.
 using System;
 using System.Collections.Generic;
@@ -50,6 +50,8 @@ namespace SqlServerStandIn
 					i--;
 				else if (t.Type == T.Sym && t.Text == "+" && (IsText(toks, Prev(toks, i), isTextColumn) || IsText(toks, next, isTextColumn)))
 					t.Text = "||";
+				else if (t.Type == T.Str && NumberCompared(toks, i))
+					t.Text = t.Text.Substring(1, t.Text.Length - 2);
 			}
 			StringBuilder sb = new StringBuilder();
 			for (int k = 0; k < toks.Count; k++)
@@ -117,6 +119,21 @@ namespace SqlServerStandIn
 				}
 			}
 			return toks;
+		}
+
+		// 1='1': T-SQL converts the string to the number it is compared with; SQLite compares a number
+		// and a string literal as unequal, so the string holding a number loses its quotes.
+		private static bool NumberCompared(List<Tok> toks, int i)
+		{
+			string inner = toks[i].Text.Length >= 2 ? toks[i].Text.Substring(1, toks[i].Text.Length - 2) : "";
+			decimal d;
+			if (inner == "" || !decimal.TryParse(inner, NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out d))
+				return false;
+			int op = Prev(toks, i);
+			if (op < 0 || toks[op].Type != T.Sym || toks[op].Text != "=")
+				return false;
+			int other = Prev(toks, op);
+			return other >= 0 && toks[other].Type == T.Num;
 		}
 
 		private static int Next(List<Tok> toks, int i)

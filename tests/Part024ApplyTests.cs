@@ -1,0 +1,182 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Runtime.Serialization;
+using RENRILIA.AppServer;
+using RENRILIA.Base.BusinessRules;
+using RENRILIA.Cargo.Common.Data;
+using RENRILIA.Cargo.ComLib.UserControls;
+using Xunit;
+
+namespace RENRILIA.Tests
+{
+	/// <summary>
+	/// Part 024's applications: the B/L print requests (frmJobHBLFileApplyMng, frmApplyHBLDisable),
+	/// the tax application's bills (frmLuckTaxInvoiceMng) and the payers of the sea job's fee tab,
+	/// as the screens run them against the database stand-in and its procedures.
+	/// </summary>
+	[Collection(DatabaseStandInFixture.Collection)]
+	public class Part024ApplyTests
+	{
+		static string Logon()
+		{
+			string guid;
+			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out guid));
+			return guid;
+		}
+
+		static RENRILIA.Cargo.WebService.Service Cargo(string session)
+		{
+			RENRILIA.Cargo.WebService.Service service = new RENRILIA.Cargo.WebService.Service();
+			service.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session };
+			return service;
+		}
+
+		static DataTable List(string session, string condition, string sp)
+		{
+			RENRILIA.Base.WebService.Service service = new RENRILIA.Base.WebService.Service();
+			service.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session };
+			return service.GetDataSetBySPCondition(condition, sp).Tables[0];
+		}
+
+		/// <summary>frmJobHBLFileApplyMng.UBQuery_Click: the status filter, all times, branches, customers,
+		/// numbers and transports, and the seeded branch condition.</summary>
+		static DataRow[] Requests(string session, string status, string job)
+		{
+			string condition = string.Format("where ({0}) and (1=1) and (1=1) and (1=1) and (1=1) and (1=1) AND (j.BranchID='B1')", status);
+			return List(session, condition, "RENRILIACargo..GetJobHBLFileApplyMng").Select("作业号='" + job + "'");
+		}
+
+		const string Unapproved = "isnull(jh.isAudert,0)<>1 and isnull(jh.Disable,0)<>1";
+		const string ApprovedUnprinted = "isnull(jh.isAudert,0)=1 and isnull(jh.isPrint,0)<>1 and isnull(jh.Disable,0)<>1";
+		const string Rejected = "isnull(jh.Disable,0)=1";
+
+		/// <summary>A sea job with its original B/L and a print request for it.</summary>
+		static string RequestOf(RENRILIA.Cargo.WCFService.Service wcf, RENRILIA.Cargo.WebService.Service cargo, string session, string reference, out string jobFileID)
+		{
+			string job = Part024WinCargoTests.SeaJobWithFee(wcf, session, new DateTime(2026, 5, 6), reference);
+			JobFileData file = new JobFileData();
+			DataRow f = file.Tables[0].NewRow();
+			f["JobID"] = job;
+			f["JobFileTypeID"] = "Original";
+			file.Tables[0].Rows.Add(f);
+			Assert.True(wcf.SaveJobFile(ref file, session));
+			jobFileID = (string)file.Tables[0].Rows[0]["JobFileID"];
+			JobHBLFileApplyData apply = new JobHBLFileApplyData();
+			DataRow a = apply.Tables[0].NewRow();
+			a["JobFileID"] = jobFileID;
+			a["JobID"] = job;
+			a["JobFileTypeID"] = "Original";
+			a["Creator"] = "admin";
+			a["CreateTime"] = new DateTime(2026, 5, 6, 9, 0, 0);
+			apply.Tables[0].Rows.Add(a);
+			Assert.True(cargo.SaveJobHBLFileApply(apply));
+			return job;
+		}
+
+		[Fact]
+		public void HblPrintRequestApprovedFromTheReviewListGrantsThePrintOfItsBL()
+		{
+			string session = Logon();
+			RENRILIA.Cargo.WCFService.Service wcf = new RENRILIA.Cargo.WCFService.Service();
+			RENRILIA.Cargo.WebService.Service cargo = Cargo(session);
+			string jobFileID;
+			string job = RequestOf(wcf, cargo, session, "C024-HBLA", out jobFileID);
+			DataRow listed = Requests(session, Unapproved, job).Single();
+			Assert.Equal("正本提单", listed["申请类型"]);
+
+			// UBExport_Click: the ticked request approved, then its B/L file may be printed
+			DataSet request = cargo.GetJobHBLFileApplyByJobHBLFileApplyID(Convert.ToString(listed["JobHBLFileApplyID"]));
+			request.Tables[0].Rows[0]["isAudert"] = true;
+			request.Tables[0].Rows[0]["Audter"] = "admin";
+			request.Tables[0].Rows[0]["AudterTime"] = DateTime.Now;
+			Assert.True(cargo.SaveJobHBLFileApply(request));
+			JobFileData file = wcf.GetJobFileByJobFileID(jobFileID, session);
+			file.Tables[0].Rows[0]["OriginalCanPrint"] = true;
+			Assert.True(wcf.SaveJobFile(ref file, session));
+
+			Assert.Empty(Requests(session, Unapproved, job));
+			Assert.Equal("系统管理员", Requests(session, ApprovedUnprinted, job).Single()["审核人"]);
+			Assert.True((bool)wcf.GetJobFileByJobFileID(jobFileID, session).Tables[0].Rows[0]["OriginalCanPrint"]);
+		}
+
+		[Fact]
+		public void HblPrintRequestRejectedIsListedAsRejectedAndAnUnapprovedOneIsDeleted()
+		{
+			string session = Logon();
+			RENRILIA.Cargo.WCFService.Service wcf = new RENRILIA.Cargo.WCFService.Service();
+			RENRILIA.Cargo.WebService.Service cargo = Cargo(session);
+			string jobFileID;
+			string job = RequestOf(wcf, cargo, session, "C024-HBLR", out jobFileID);
+			// the grid shows the ID in the "N" format; the reject dialog and the delete cut ".00" off
+			string shown = Convert.ToInt32(Requests(session, Unapproved, job).Single()["JobHBLFileApplyID"]).ToString("N");
+			string id = shown.Substring(0, shown.LastIndexOf(".00"));
+
+			// frmApplyHBLDisable.UBSave_Click
+			DataSet request = cargo.GetJobHBLFileApplyByJobHBLFileApplyID(id);
+			request.Tables[0].Rows[0]["Disable"] = true;
+			Assert.True(cargo.SaveJobHBLFileApply(request));
+			Assert.Single(Requests(session, Rejected, job));
+			Assert.Empty(Requests(session, Unapproved, job));
+
+			// deleteButten_Click: an unapproved request is deleted
+			request = cargo.GetJobHBLFileApplyByJobHBLFileApplyID(id);
+			request.Tables[0].Rows[0].Delete();
+			Assert.True(cargo.SaveJobHBLFileApply(request));
+			Assert.Empty(cargo.GetJobHBLFileApplyByJobHBLFileApplyID(id).Tables[0].Rows);
+		}
+
+		/// <summary>frmLuckTaxInvoiceMng.UBQuery_Click (all times) lists the customer's bills with the columns
+		/// its grid, UGList_AfterCellUpdate and UBSave_Click read.</summary>
+		[Fact]
+		public void TaxApplicationListsTheCustomersBillsWithTheColumnsItsSaveReads()
+		{
+			string session = Logon();
+			DataSet account = new AccountData();
+			DataRow row = account.Tables[0].NewRow();
+			row["AccountID"] = "A024TAXQ";
+			row["JobID"] = "J024TAXQ";
+			row["CoagentID"] = "C024TAXQ";
+			row["BalanceDirectionID"] = "Income";
+			row["AccountMoneyTypeID"] = "RMB";
+			row["AccountAmount"] = 120m;
+			row["InvoiceNo"] = "INV024Q";
+			row["OtherNo"] = "ORD024Q";
+			row["AccountStatusID"] = "Normal";
+			account.Tables[0].Rows.Add(row);
+			Assert.True(Cargo(session).SaveAccountSimple(account));
+
+			DataTable bills = List(session, "WHERE (1=1) AND (1=1) AND (a.CoagentID = 'C024TAXQ') AND (a.AccountID not in (select AccountID from TaxInvoiceAccount))",
+				"RENRILIACargo..GetTaxAccountMng");
+			DataRow bill = bills.Rows.Cast<DataRow>().Single();
+			Assert.Equal("J024TAXQ", bill["作业号"]);
+			Assert.Equal("INV024Q", bill["票据号"]);
+			Assert.Equal("ORD024Q", bill["对方号码"]);
+			Assert.Equal("RMB", bill["MoneyTypeID"]);
+			Assert.Equal("收款", bill["收支"]);
+			Assert.True(bills.Columns.Contains("业务场景"));
+			Assert.Equal(typeof(bool), bills.Columns["Checked"].DataType);
+		}
+
+		/// <summary>The fee tab of a new sea job (frmJobMng, SetUGFeePayer): pickers left empty hold no
+		/// partner; the chosen ones are the payers, each once.</summary>
+		[Fact]
+		public void FeeTabPayersOfANewSeaJobAreItsChosenPartnersOnce()
+		{
+			RENRILIA.Cargo.WinCargo.frmJobMng job = (RENRILIA.Cargo.WinCargo.frmJobMng)FormatterServices.GetUninitializedObject(typeof(RENRILIA.Cargo.WinCargo.frmJobMng));
+			job.UCSelectCustomer = new UCSelect();
+			job.UCSelectShipper = new UCSelect();
+			job.UCSelectConsignee = new UCSelect();
+			job.UCSelectCargo = new UCSelect();
+			job.UCSelectCarrier = new UCSelect();
+			job.UCSelectAgent = new UCSelect();
+			job.UCSelectCustomsBroker = new UCSelect();
+			job.UGDispatch = new Infragistics.Win.UltraWinGrid.UltraGrid();
+			job.UCSelectCustomer.Value = "C024";
+			job.UCSelectCargo.Value = "C024";
+			job.UCSelectCarrier.Value = "CARRIER024";
+
+			Assert.Equal(new object[] { "C024", "CARRIER024" }, RENRILIA.Cargo.WinCargo.HelperCargo.GetCoagentPayers(job).ToArray());
+		}
+	}
+}
