@@ -603,3 +603,17 @@ VALUES ('001', '001', '总帐套', 'GongSiMingCheng', 'RMB', 1, 1, 0, 4, 2, 2, 2
 INSERT INTO [XiTongChanShu] (ChanShuID, ChanShuMingCheng, QuZhi) VALUES ('001', '会计期间开始月份', '1');
 INSERT INTO [XiTongChanShu] (ChanShuID, ChanShuMingCheng, QuZhi) VALUES ('002', '会计期间开始日期', '1');
 INSERT INTO [XiTongChanShu] (ChanShuID, ChanShuMingCheng, QuZhi) VALUES ('003', '当前会计期间', '1');
+
+-- The function subjects 结转损益 (013 frmPingZhengJieZhuanCenterMng) closes the profit-and-loss categories into (KeMuID,
+-- Memo the line's subject name; FuntionName the category its procedure files a line under): the first-level codes of the
+-- standard chart.
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0005', '本年利润', '4103', '本年利润');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0006', '主营业务成本', '6401', '主营业务成本');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0007', '其他业务成本', '6402', '其他业务成本');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0008', '营业税金及附加', '6403', '营业税金及附加');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0009', '营业外支出', '6711', '营业外支出');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0010', '所得税', '6801', '所得税');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0011', '主营业务收入', '6001', '主营业务收入');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0012', '其他业务收入', '6051', '其他业务收入');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0013', '营业外收入', '6301', '营业外收入');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0014', '投资收益', '6111', '投资收益');

@@ -543,3 +543,30 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('SecuString_frmJobMissionList', 'SecuString', 'frmJobMissionList', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'ISNULL(j.BranchID,''^BranchID^'')=''^BranchID^''');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240D006', 'R00001', 'Menu_CargoSea_JobMissionList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240D007', 'R00001', 'SecuString_frmJobMissionList');
+-- B/L and file screens opened bare from the menu (the booking note, the additional B/L information, the air master B/L), and
+-- the special instructions code list that the import unstuffing bond notice (frmFileOtherConsolJob, a dialog that takes its
+-- job from its caller: no menu row) binds (BHelper.BindUCSpecial)
+CREATE TABLE IF NOT EXISTS [SpecialInstructions] (
+	[SpecialInstructionsID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[SpecialInstructionsDefCN] NVARCHAR COLLATE NOCASE,
+	[SpecialInstructionsDefEN] NVARCHAR COLLATE NOCASE,
+	[SpecialInstructionsDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_FileBooking1', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileBooking1', '订舱单', 'Booking Note', '訂艙單', 1, 93, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileBooking1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_FileAddInfo', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileAddInfo', '补料', 'B/L Instructions', '補料', 1, 94, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileAddInfo');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_FileBLDoubleAir', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileBLDoubleAir', 'MB/L(空运)', 'Air MB/L', 'MB/L(空運)', 1, 95, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileBLDoubleAir');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240F001', 'R00001', 'Menu_CargoSea_FileBooking1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240F002', 'R00001', 'Menu_CargoSea_FileAddInfo');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240F003', 'R00001', 'Menu_CargoSea_FileBLDoubleAir');
+-- the internal orders not yet made into jobs (frmJobOrderFormJobList: query, view an order) and the orders it lists: those
+-- sent to the own branch
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('Menu_CargoSea_JobOrderFormJobList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobOrderFormJobList', '作业单列表', 'Orders for Jobs', '作業單列表', 1, 96, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobOrderFormJobList');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobOrderFormJobList', 'SecuString', 'frmJobOrderFormJobList', NULL, 'SecuString', '本公司订单', 'Own Branch', '本公司訂單', 1, 1, 'a.TarageBranchID=''^BranchID^''');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240F005', 'R00001', 'Menu_CargoSea_JobOrderFormJobList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240F006', 'R00001', 'SecuString_frmJobOrderFormJobList');

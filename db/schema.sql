@@ -350,7 +350,8 @@ CREATE TABLE [Apply] (
 	[ShipperInfo] NVARCHAR COLLATE NOCASE,
 	[ConsigneeInfo] NVARCHAR COLLATE NOCASE,
 	[NotifyInfo] NVARCHAR COLLATE NOCASE,
-	[BLNumberInfo] NVARCHAR COLLATE NOCASE
+	[BLNumberInfo] NVARCHAR COLLATE NOCASE,
+	[IsBL] BIT
 );
 
 CREATE TABLE [ApplyBalance] (
@@ -5565,7 +5566,9 @@ CREATE TABLE [JobCastType] (
 	[JobCastTypeDefCN] NVARCHAR COLLATE NOCASE,
 	[JobCastTypeDefEN] NVARCHAR COLLATE NOCASE,
 	[JobCastTypeDefBIG] NVARCHAR COLLATE NOCASE,
-	[Memo] NVARCHAR COLLATE NOCASE
+	[Memo] NVARCHAR COLLATE NOCASE,
+	-- the expense screens (024 frmExpManageList/frmExpManageMng) read the Chinese name under this spelling
+	[JobCastTypDefCN] NVARCHAR GENERATED ALWAYS AS ([JobCastTypeDefCN]) VIRTUAL
 );
 
 CREATE TABLE [JobCatalog] (
@@ -5767,7 +5770,12 @@ CREATE TABLE [JobFile] (
 	[JobFileStatusID] NVARCHAR COLLATE NOCASE,
 	[Memo] NVARCHAR COLLATE NOCASE,
 	[OriginalCanPrint] BIT,
-	[TelexCanPrint] BIT
+	[TelexCanPrint] BIT,
+	[OtherCharges] NVARCHAR COLLATE NOCASE,
+	[TotalPrepaid] NVARCHAR COLLATE NOCASE,
+	[Fuel] NVARCHAR COLLATE NOCASE,
+	[Navcan] NVARCHAR COLLATE NOCASE,
+	[Security] NVARCHAR COLLATE NOCASE
 );
 
 CREATE TABLE [JobFileType] (

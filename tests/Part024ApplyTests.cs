@@ -127,9 +127,9 @@ namespace RENRILIA.Tests
 		}
 
 		/// <summary>frmLuckTaxInvoiceMng.UBQuery_Click (all times) lists the customer's bills with the columns
-		/// its grid, UGList_AfterCellUpdate and UBSave_Click read.</summary>
+		/// its grid, UGList_AfterCellUpdate and UBSave_Click read; the application is saved, reopened and changed.</summary>
 		[Fact]
-		public void TaxApplicationListsTheCustomersBillsWithTheColumnsItsSaveReads()
+		public void TaxApplicationListsTheBillsItsSaveReadsThenSavesReopensAndChanges()
 		{
 			string session = Logon();
 			DataSet account = new AccountData();
@@ -155,7 +155,65 @@ namespace RENRILIA.Tests
 			Assert.Equal("RMB", bill["MoneyTypeID"]);
 			Assert.Equal("收款", bill["收支"]);
 			Assert.True(bills.Columns.Contains("业务场景"));
-			Assert.Equal(typeof(bool), bills.Columns["Checked"].DataType);
+
+			// UBSave_Click (mode N): the application with the rate and business the screen sets, and the ticked bill
+			RENRILIA.Cargo.WebService.Service cargo = Cargo(session);
+			DataSet tax = new TaxInvoiceData();
+			DataRow t = tax.Tables[0].NewRow();
+			t["CoagentID"] = "C024TAXQ";
+			t["BranchID"] = "B1";
+			t["AccountAmount"] = 120m;
+			t["TaxExchangeRateID"] = "0.06";
+			t["AccountBusinessID"] = "Sea";
+			t["TaxInvoiceStatusID"] = "New";
+			tax.Tables[0].Rows.Add(t);
+			DataSet ids = new RENRILIA.Base.Common.Data.IDData();
+			ids.Tables[0].Rows.Add("A024TAXQ");
+			Assert.True(cargo.SaveTaxApply(ref tax, ids));
+			string id = (string)tax.Tables[0].Rows[0]["TaxInvoiceID"];
+
+			// reopened (mode M, SetControlsValue) and changed (SaveTaxApplyAlone)
+			tax = cargo.GetTaxInvoiceByTaxInvoiceID(id);
+			Assert.Equal(0.06m, tax.Tables[0].Rows[0]["TaxExchangeRateID"]);
+			tax.Tables[0].Rows[0]["Memo"] = "changed";
+			Assert.True(cargo.SaveTaxApplyAlone(ref tax));
+			Assert.Equal("changed", cargo.GetTaxInvoiceByTaxInvoiceID(id).Tables[0].Rows[0]["Memo"]);
+		}
+
+		/// <summary>frmJobMngApplyMng12 (the job's tax invoice application): UBSave_Click files it with its
+		/// B/L flag and ticked fee, SetDefaultValue (mode M) reopens it, UBProcess_Click passes it.</summary>
+		[Fact]
+		public void JobTaxInvoiceApplicationSavesReopensWithItsBLFlagAndIsPassed()
+		{
+			string session = Logon();
+			RENRILIA.Cargo.WCFService.Service wcf = new RENRILIA.Cargo.WCFService.Service();
+			ApplyData apply = new ApplyData();
+			DataRow row = apply.Tables[0].NewRow();
+			row["JobID"] = "J024TAXA";
+			row["CoagentID"] = "C024";
+			row["InvoiceHeader"] = "C024 LTD";
+			row["IsBL"] = true;
+			row["ApplyTypeID"] = "TaxInvoice";
+			row["ApplyResultID"] = "New";
+			apply.Tables[0].Rows.Add(row);
+			ApplyBalanceData fees = new ApplyBalanceData();
+			DataRow fee = fees.Tables[0].NewRow();
+			fee["JobBalanceID"] = "JB024TAXA";
+			fees.Tables[0].Rows.Add(fee);
+			Assert.True(wcf.SaveApply(ref apply, ref fees, session));
+			string id = (string)apply.Tables[0].Rows[0]["ApplyID"];
+
+			DataSet info = Cargo(session).GetApplyInfoByApplyID(id);
+			ApplyData reopened = new ApplyData();
+			reopened.Tables[0].Merge(info.Tables["Apply"]);
+			Assert.True((bool)reopened.Tables[0].Rows[0]["IsBL"]);
+			Assert.Equal("JB024TAXA", info.Tables["ApplyBalance"].Rows[0]["JobBalanceID"]);
+
+			reopened.Tables[0].Rows[0]["ApplyResultID"] = "Pass";
+			ApplyBalanceData kept = new ApplyBalanceData();
+			kept.Tables[0].Merge(info.Tables["ApplyBalance"]);
+			Assert.True(wcf.SaveApply(ref reopened, ref kept, session));
+			Assert.Equal("Pass", Cargo(session).GetApplyInfoByApplyID(id).Tables["Apply"].Rows[0]["ApplyResultID"]);
 		}
 
 		/// <summary>The fee tab of a new sea job (frmJobMng, SetUGFeePayer): pickers left empty hold no

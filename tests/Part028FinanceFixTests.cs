@@ -90,5 +90,28 @@ namespace RENRILIA.Tests
 			Assert.Equal("admin", saved.Select("AccountID='A028F11'")[0]["AuditingHandler"]);
 			Assert.Equal(DBNull.Value, saved.Select("AccountID='A028F12'")[0]["IsAuditing"]);
 		}
+		// frmAccountGroupApplyMng 银行信息 / 税票业务类型: the lists are read "where (1='1')and ...", which
+		// SQL Server takes as true; the partner's bank accounts and the business types come back.
+		[Fact]
+		public void StatementListsReadWithTheTrueCondition()
+		{
+			DBSync db = new DBSync();
+			db.ExecSqlCommand("INSERT INTO CoagentBankAccount (CoagentBankAccountID, CoagentID, BankAccountName, BankAccountNo) VALUES ('CBA028F', 'C028K', 'K Co', '6222')");
+			DataTable banks = db.GetDataSetBySQLCmd("Select CoagentBankAccountID,CoagentID,BankAccountName as '物流公司',BankAccountNo as '账号' from RENRILIACargo..CoagentBankAccount where (1='1')and CoagentID='C028K'").Tables[0];
+			Assert.Equal("CBA028F", ((DataRow)Assert.Single(banks.Rows))["CoagentBankAccountID"]);
+			Assert.NotEmpty(db.GetDataSetBySQLCmd("Select AccountBusinessID,AccountBusinessDefCN as '业务类型' from RENRILIACargo..AccountBusiness where (1='1')").Tables[0].Rows);
+		}
+			// frmAccountPayoutMng 申请 then 查询 by 付款时间: the note is marked applied with the pay date
+		// formatted as the client formats a DateTime, and the list's date range finds it.
+		[Fact]
+		public void AppliedNoteIsListedByItsPayDate()
+		{
+			DBSync db = new DBSync();
+			db.ExecSqlCommand("INSERT INTO Account (AccountID, JobID, CoagentID, AccountStatusID, BalanceDirectionID, AccountMoneyTypeID, AccountAmount) VALUES ('A028F21', 'J028F21', 'C028P', 'Normal', 'Payout', 'RMB', 70)");
+			DateTime payDate = new DateTime(2026, 12, 13);
+			db.ExecSqlCommand(string.Format(System.Globalization.CultureInfo.InvariantCulture, "Update RENRILIACargo..Account set IsPayApply=1,PayApplyDesc='{0}',PayDate='{1}',PayApplyResultID='Applying' where AccountID='{2}'", "pay", payDate, "A028F21"));
+			DataTable listed = Query(" WHERE a.AccountID='A028F21' AND a.PayDate BETWEEN '2026-12-13 00:00' AND '2026-12-13 23:59'", "RENRILIACargo..GetFAccountApplyMng");
+			Assert.Single(listed.Rows);
+		}
 	}
 }

@@ -9,6 +9,8 @@ namespace RENRILIA.Base.Base
 	public class frmBaseMng : RENRILIA.Base.WinMain.frmBaseMng { }
 	public class frmBaseList : RENRILIA.Base.WinMain.frmBaseList { }
 	// frmBaseList2 (its own file) is the list window of the newer frame.
+	// frmBaseList3: the order lists' name for the same list window (024 frmJobOrderFormJobList).
+	public class frmBaseList3 : frmBaseList2 { }
 	public class frmBasePrint : RENRILIA.Base.WinMain.frmBasePrint { }
 	public class frmBasePrint2 : RENRILIA.Base.WinMain.frmBasePrint2 { }
 	public class frmBaseStat : RENRILIA.Base.WinMain.frmBaseStat { }

@@ -93,6 +93,8 @@ namespace RENRILIA.Cargo.Common.Data {
             dc_1.Add("ConsigneeInfo", typeof(System.String));
             dc_1.Add("NotifyInfo", typeof(System.String));
             dc_1.Add("BLNumberInfo", typeof(System.String));
+            // the B/L flag of a tax invoice application (024 frmJobMngApplyMng12)
+            dc_1.Add("IsBL", typeof(System.Boolean));
             Tables.Add(dt_1);
                      }
                  

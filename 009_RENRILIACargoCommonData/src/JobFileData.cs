@@ -87,6 +87,12 @@ namespace RENRILIA.Cargo.Common.Data{
             // the print grants of an approved B/L print request (024 frmJobHBLFileApplyMng)
             dtJobFile.Columns.Add("OriginalCanPrint", typeof(System.Boolean));
             dtJobFile.Columns.Add("TelexCanPrint", typeof(System.Boolean));
+            // the charges of an air master B/L (024 frmFileBLDoubleAir)
+            dtJobFile.Columns.Add("OtherCharges", typeof(System.String));
+            dtJobFile.Columns.Add("TotalPrepaid", typeof(System.String));
+            dtJobFile.Columns.Add("Fuel", typeof(System.String));
+            dtJobFile.Columns.Add("Navcan", typeof(System.String));
+            dtJobFile.Columns.Add("Security", typeof(System.String));
 
 
             // No key is set, so several rows can share a JobFileID or a JobID.

@@ -106,7 +106,7 @@ namespace RENRILIA.Cargo.WinCargo
             InitUCTransitMode();
             dsDetailView5 = RENRILIA.Base.Base.WCFLayer.GetDataSetBySQLCmd("Select JobBLTypeID,JobBLTypeDefCN from RENRILIACargo..JobBLType where 1='1'");
             InitUCJobBLType();
-            dsDetailView6 = RENRILIA.Base.Base.WCFLayer.GetDataSetBySQLCmd("Select JobCastTypeID,JobCastTypeDefCN AS JobCastTypDefCN from RENRILIACargo..JobCastType where 1='1'");
+            dsDetailView6 = RENRILIA.Base.Base.WCFLayer.GetDataSetBySQLCmd("Select JobCastTypeID,JobCastTypDefCN from RENRILIACargo..JobCastType where 1='1'");
             InitUCJobCastType();
             dsDetailView7 = RENRILIA.Base.Base.WCFLayer.GetDataSetBySQLCmd("Select JobModeID,JobModeDefCN from RENRILIACargo..JobMode where 1='1'");
             InitUCJobMode();

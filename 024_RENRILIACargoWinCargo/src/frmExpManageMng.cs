@@ -199,7 +199,7 @@ namespace RENRILIA.Cargo.WinCargo
             InitUCTransitMode();
             dsDetailView3 = WCFLayer.GetDataSetBySQLCmd("Select JobBLTypeID,JobBLTypeDefCN from RENRILIACargo..JobBLType where 1='1'");
             InitUCJobBLType();
-            dsDetailView4 = WCFLayer.GetDataSetBySQLCmd("Select JobCastTypeID,JobCastTypeDefCN AS JobCastTypDefCN from RENRILIACargo..JobCastType where 1='1'");
+            dsDetailView4 = WCFLayer.GetDataSetBySQLCmd("Select JobCastTypeID,JobCastTypDefCN from RENRILIACargo..JobCastType where 1='1'");
             InitUCJobCastType();
             dsDetailView5 = WCFLayer.GetDataSetBySQLCmd("Select JobModeID,JobModeDefCN from RENRILIACargo..JobMode where 1='1'");
             InitUCJobMode();

@@ -853,6 +853,11 @@ namespace RENRILIA.Cargo.WinFinance
             this.Controls.Add(this.GBFundInfo);
             this.Controls.Add(this.UTECheckNo);
             this.Controls.Add(this.ultraLabel4);
+            // the form's own save and close buttons (they hide frmBaseMng's), in front of the base's
+            this.Controls.Add(this.UBSave);
+            this.Controls.Add(this.UBClose);
+            this.Controls.SetChildIndex(this.UBSave, 0);
+            this.Controls.SetChildIndex(this.UBClose, 0);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmCaseMngIncomeNM";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -1263,6 +1263,11 @@ namespace RENRILIA.Cargo.WinFinance
             Controls.Add(GBFundInfo);
             Controls.Add(UTECheckNo);
             Controls.Add(ultraLabel4);
+            // the form's own save and close buttons (they hide frmBaseMng's), in front of the base's
+            Controls.Add(UBSave);
+            Controls.Add(UBClose);
+            Controls.SetChildIndex(UBSave, 0);
+            Controls.SetChildIndex(UBClose, 0);
             Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             Name = "frmCaseMngIncomeNMAlter";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -58,7 +58,9 @@ namespace RENRILIA.Base.BusinessRules
 			// bound by the vehicle entry and exit screens (024 BHelper.Vehicle.cs)
 			"VehicleMake", "VehicleBrandModel", "VehicleColor", "VehicleLc", "VehicleStatus",
 			// bound by 024's truck list and truck file (db/menu_024.sql)
-			"TruckStatus", "TruckBool" };
+			"TruckStatus", "TruckBool",
+			// bound by 024's consolidation notice (db/menu_024.sql)
+			"SpecialInstructions" };
 
 		public DataSet GetMemoryDB()
 		{

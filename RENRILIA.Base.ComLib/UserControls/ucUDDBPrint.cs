@@ -107,6 +107,13 @@ namespace RENRILIA.Base.ComLib.UserControls
 		/// <summary>
 		/// Setting the type lists its templates (memoryDB Template) and selects the default one.
 		/// </summary>
+		/// <summary>The border the screens' designers set: FixedSingle draws the button flat with a one-pixel border.</summary>
+		public BorderStyle BorderStyle
+		{
+			get { return FlatStyle == FlatStyle.Flat ? BorderStyle.FixedSingle : BorderStyle.None; }
+			set { FlatStyle = value == BorderStyle.None ? FlatStyle.Standard : FlatStyle.Flat; }
+		}
+
 		public string TemplateType
 		{
 			get { return templateType; }

@@ -1,6 +1,7 @@
 -- 结转损益 (RENRILIAFinance..frmPingZhengJieZhuan @Condition, 013 frmPingZhengJieZhuanCenterMng): the voucher lines in
 -- local currency not yet carried forward (alias a: LoginBranchID, RiQi), each KeMuby* column holding the name of its
--- profit-and-loss category where the line's first-level subject (its first four digits) is that category.
+-- profit-and-loss category where the line's first-level subject (its first four digits) is that category: the
+-- function subject (FuntionKeMu CT0005-CT0014, the subjects the transfer closes into) set on that subject, else its name.
 SELECT * FROM (
 	SELECT l.PingZhengDetailID, l.PingZhengID, l.RiQi, l.LoginBranchID, l.KeMuDaiMa, l.KeMuMingCheng, l.JieFang, l.DaiFang,
 		CASE WHEN t.name = '主营业务收入' THEN t.name END AS KeMubyZYYWSR, CASE WHEN t.name = '其他业务收入' THEN t.name END AS KeMubyQTYWSR,
@@ -11,6 +12,7 @@ SELECT * FROM (
 		CASE WHEN t.name = '所得税' THEN t.name END AS KeMubySDS
 	FROM VPingZhengLine l
 	JOIN PingZhengDetail d ON d.PingZhengDetailID = l.PingZhengDetailID
-	LEFT JOIN KeMu t ON t.KeMuID = substr(l.KeMuDaiMa, 1, 4)
+	LEFT JOIN (SELECT KeMuID, IFNULL((SELECT MIN(f.FuntionName) FROM FuntionKeMu f WHERE f.KeMuID = k.KeMuID AND f.FuntionKeMuID BETWEEN 'CT0005' AND 'CT0014'), k.name) AS name
+		FROM KeMu k) t ON t.KeMuID = substr(l.KeMuDaiMa, 1, 4)
 	WHERE l.MoneyTypeID = 'BenBi' AND IFNULL(d.IsJieZhuan, 0) = 0
 ) a /*@Condition*/

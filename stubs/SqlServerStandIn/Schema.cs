@@ -95,5 +95,11 @@ namespace SqlServerStandIn
 			string type;
 			return columnTypes.TryGetValue(column, out type) && SqlEngine.KindOf(type) == Kind.NVarChar;
 		}
+
+		public bool IsDateColumn(string column)
+		{
+			string type;
+			return columnTypes.TryGetValue(column, out type) && SqlEngine.KindOf(type) == Kind.DateTime;
+		}
 	}
 }

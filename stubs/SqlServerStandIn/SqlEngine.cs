@@ -112,7 +112,7 @@ namespace SqlServerStandIn
 				ExecuteRpc(exec.Groups[1].Value, new List<RpcParam>(), results);
 				return;
 			}
-			string text = TSql.Rewrite(sql, schema.IsTextColumn);
+			string text = TSql.Rewrite(sql, schema.IsTextColumn, schema.IsDateColumn);
 			if (text.Trim().Trim(';').Trim().Length == 0)
 				return;
 			using (SqliteCommand cmd = conn.CreateCommand())

@@ -3,7 +3,7 @@
 //   N'...' -> '...'; Db.dbo.T, Db..T, dbo.T -> T; ISNULL( -> IFNULL(; LEFT(/RIGHT( -> tsql_left/right(;
 //   CONVERT(type, x[, style]) -> tsql_convert('type', x[, style]); SELECT TOP n ... -> ... LIMIT n;
 //   + next to a string literal or a text column -> ||; SET NOCOUNT ON and other session options dropped;
-//   a number followed directly by a word (1=1and) gets a space; 1='1' -> 1=1.
+//   a number followed directly by a word (1=1and) gets a space; 1='1' -> 1=1; a M/d/yyyy string set to a datetime column -> yyyy-MM-dd.
 // GETDATE() and LEN() are functions registered on the connection.
 using System;
 using System.Collections.Generic;
@@ -29,7 +29,7 @@ namespace SqlServerStandIn
 			"QUOTED_IDENTIFIER", "ARITHABORT", "CONCAT_NULL_YIELDS_NULL", "XACT_ABORT", "TEXTSIZE", "LOCK_TIMEOUT",
 			"DATEFORMAT", "DATEFIRST", "LANGUAGE", "IMPLICIT_TRANSACTIONS", "CURSOR_CLOSE_ON_COMMIT", "DEADLOCK_PRIORITY" };
 
-		public static string Rewrite(string sql, Func<string, bool> isTextColumn)
+		public static string Rewrite(string sql, Func<string, bool> isTextColumn, Func<string, bool> isDateColumn = null)
 		{
 			List<Tok> toks = Tokenize(sql);
 			StripPrefixes(toks);
@@ -52,6 +52,8 @@ namespace SqlServerStandIn
 					t.Text = "||";
 				else if (t.Type == T.Str && NumberCompared(toks, i))
 					t.Text = t.Text.Substring(1, t.Text.Length - 2);
+				else if (t.Type == T.Str && isDateColumn != null)
+					DateAssigned(toks, i, isDateColumn);
 			}
 			StringBuilder sb = new StringBuilder();
 			for (int k = 0; k < toks.Count; k++)
@@ -134,6 +136,22 @@ namespace SqlServerStandIn
 				return false;
 			int other = Prev(toks, op);
 			return other >= 0 && toks[other].Type == T.Num;
+		}
+
+		// PayDate='12/13/2026 00:00:00': SQL Server stores a date string given to a datetime column as
+		// a date; the string gets the stand-in's stored date form.
+		private static void DateAssigned(List<Tok> toks, int i, Func<string, bool> isDateColumn)
+		{
+			int op = Prev(toks, i);
+			if (op < 0 || toks[op].Type != T.Sym || toks[op].Text != "=")
+				return;
+			int col = Prev(toks, op);
+			if (col < 0 || !IsName(toks[col]) || !isDateColumn(toks[col].Text.Trim('[', ']', '"')))
+				return;
+			string inner = toks[i].Text.Length >= 2 ? toks[i].Text.Substring(1, toks[i].Text.Length - 2) : "";
+			DateTime d;
+			if (inner.IndexOf('/') > 0 && DateTime.TryParse(inner, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+				toks[i].Text = "'" + d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
 		}
 
 		private static int Next(List<Tok> toks, int i)

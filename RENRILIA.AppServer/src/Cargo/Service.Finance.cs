@@ -235,9 +235,11 @@ namespace RENRILIA.Cargo.WebService
 			try
 			{
 				CheckSession();
-				TaxInvoiceApplyData taxInvoiceApplyDataTyped = Typed<TaxInvoiceApplyData>(taxInvoiceApplyData);
-				bool result = new RENRILIA.Cargo.BusinessRules.TaxInvoiceApply().Update(ref taxInvoiceApplyDataTyped);
-				taxInvoiceApplyData = taxInvoiceApplyDataTyped;
+				// its callers (024 frmLuckTaxInvoiceMng, 028 frmTaxInvoiceAuditMng) save the tax invoice itself
+				TaxInvoiceData taxInvoiceDataTyped = Typed<TaxInvoiceData>(taxInvoiceApplyData);
+				TaxInvoiceJobBalanceData jobBalances = new TaxInvoiceJobBalanceData();
+				bool result = new RENRILIA.Cargo.BusinessFacade.TaxInvoiceSystem().SaveTaxInvoice(ref taxInvoiceDataTyped, ref jobBalances, new RENRILIA.Base.Common.Data.IDData());
+				taxInvoiceApplyData = taxInvoiceDataTyped;
 				return result;
 			}
 			catch (Exception ex)

@@ -102,6 +102,7 @@ namespace Infragistics.Win.UltraWinGrid
 			view.MouseEnter += delegate (object s, EventArgs e) { OnMouseEnter(e); };
 			view.MouseLeave += delegate (object s, EventArgs e) { OnMouseLeave(e); };
 			view.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
+			view.KeyDown += delegate (object s, KeyEventArgs e) { if (!e.Handled && StepValueList(e.KeyData)) e.Handled = true; };
 			view.KeyUp += delegate (object s, KeyEventArgs e) { OnKeyUp(e); };
 			view.KeyPress += delegate (object s, KeyPressEventArgs e) { OnKeyPress(e); };
 		}
@@ -384,6 +385,24 @@ namespace Infragistics.Win.UltraWinGrid
 			if ((keyData & Keys.KeyCode) == Keys.Delete && !view.IsCurrentCellInEditMode && view.AllowUserToDeleteRows && view.SelectedRows.Count > 0)
 			{
 				DeleteSelectedRows(true);
+				return true;
+			}
+			return StepValueList(keyData);
+		}
+
+		/// <summary>Alt+Down / Alt+Up in a value-list cell selects the next / previous item, as the cell's drop-down does by keyboard.</summary>
+		private bool StepValueList(Keys keyData)
+		{
+			if ((keyData == (Keys.Alt | Keys.Down) || keyData == (Keys.Alt | Keys.Up)) && view.CurrentCell != null && ActiveRow != null)
+			{
+				UltraGridColumn col = ColumnOfView(view.CurrentCell.ColumnIndex);
+				Infragistics.Win.ValueList list = col == null ? null : col.ValueList as Infragistics.Win.ValueList;
+				if (list == null || list.ValueListItems.Count == 0 || view.CurrentCell.ReadOnly) return false;
+				if (view.IsCurrentCellInEditMode) view.EndEdit();
+				int idx = -1;
+				list.GetText(ActiveRow.Cells[col].Value, ref idx);
+				idx = keyData == (Keys.Alt | Keys.Down) ? Math.Min(idx + 1, list.ValueListItems.Count - 1) : Math.Max(idx - 1, 0);
+				ActiveRow.Cells[col].Value = list.ValueListItems[idx].DataValue;
 				return true;
 			}
 			return false;
