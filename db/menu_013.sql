@@ -401,8 +401,8 @@ INSERT INTO [PingZhengStatus] (PingZhengStatusID, PingZhengStatusDefCN, PingZhen
 INSERT INTO [PingZhengStatus] (PingZhengStatusID, PingZhengStatusDefCN, PingZhengStatusDefEN, PingZhengStatusDefBIG) VALUES ('已过帐', '已过帐', 'Posted', '已过帐');
 INSERT INTO [SettleType] (SettleTypeID, SettleTypeDefCN, SettleTypeDefEN, SettleTypeDefBIG) VALUES ('无', '无', 'None', '无');
 INSERT INTO [SettleType] (SettleTypeID, SettleTypeDefCN, SettleTypeDefEN, SettleTypeDefBIG) VALUES ('往来单位', '往来单位', 'Partner', '往来单位');
-INSERT INTO [YuEFangXiang] (YuEFangXiangID, YuEFangXiangDefCN, YuEFangXiangDefEN, YuEFangXiangDefBIG) VALUES ('借', '借', 'Debit', '借');
-INSERT INTO [YuEFangXiang] (YuEFangXiangID, YuEFangXiangDefCN, YuEFangXiangDefEN, YuEFangXiangDefBIG) VALUES ('贷', '贷', 'Credit', '贷');
+INSERT INTO [YuEFangXiang] (YuEFangXiangID, YuEFangXiangDefCN, YuEFangXiangDefEN, YuEFangXiangDefBIG) VALUES ('借方', '借', 'Debit', '借');
+INSERT INTO [YuEFangXiang] (YuEFangXiangID, YuEFangXiangDefCN, YuEFangXiangDefEN, YuEFangXiangDefBIG) VALUES ('贷方', '贷', 'Credit', '贷');
 INSERT INTO [KeMuType] (KeMuTypeID, KeMuTypeDefCN, KeMuTypeDefEN, KeMuTypeDefBIG) VALUES ('资产', '资产', 'Assets', '资产');
 INSERT INTO [KeMuType] (KeMuTypeID, KeMuTypeDefCN, KeMuTypeDefEN, KeMuTypeDefBIG) VALUES ('负债', '负债', 'Liabilities', '负债');
 INSERT INTO [KeMuType] (KeMuTypeID, KeMuTypeDefCN, KeMuTypeDefEN, KeMuTypeDefBIG) VALUES ('所有者权益', '所有者权益', 'Equity', '所有者权益');

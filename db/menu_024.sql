@@ -570,3 +570,18 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('SecuString_frmJobOrderFormJobList', 'SecuString', 'frmJobOrderFormJobList', NULL, 'SecuString', '本公司订单', 'Own Branch', '本公司訂單', 1, 1, 'a.TarageBranchID=''^BranchID^''');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240F005', 'R00001', 'Menu_CargoSea_JobOrderFormJobList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240F006', 'R00001', 'SecuString_frmJobOrderFormJobList');
+-- the order types an internal order names (frmJobOrderAlter binds them: Helper.BindUCCode "JobOrderType"), as the order
+-- lists tell them apart
+CREATE TABLE IF NOT EXISTS [JobOrderType] (
+	[JobOrderTypeID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[JobOrderTypeDefCN] NVARCHAR COLLATE NOCASE,
+	[JobOrderTypeDefEN] NVARCHAR COLLATE NOCASE,
+	[JobOrderTypeDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+INSERT OR IGNORE INTO [JobOrderType] (JobOrderTypeID, JobOrderTypeDefCN, JobOrderTypeDefEN, JobOrderTypeDefBIG) VALUES ('海运订单', '海运订单', 'Sea Order', '海運訂單');
+INSERT OR IGNORE INTO [JobOrderType] (JobOrderTypeID, JobOrderTypeDefCN, JobOrderTypeDefEN, JobOrderTypeDefBIG) VALUES ('空运订单', '空运订单', 'Air Order', '空運訂單');
+INSERT OR IGNORE INTO [JobOrderType] (JobOrderTypeID, JobOrderTypeDefCN, JobOrderTypeDefEN, JobOrderTypeDefBIG) VALUES ('报关订单', '报关订单', 'Customs Order', '報關訂單');
+INSERT OR IGNORE INTO [JobOrderType] (JobOrderTypeID, JobOrderTypeDefCN, JobOrderTypeDefEN, JobOrderTypeDefBIG) VALUES ('陆运订单', '陆运订单', 'Truck Order', '陸運訂單');
+INSERT OR IGNORE INTO [JobOrderType] (JobOrderTypeID, JobOrderTypeDefCN, JobOrderTypeDefEN, JobOrderTypeDefBIG) VALUES ('原产地订单', '原产地订单', 'Origin Certificate Order', '原產地訂單');
+INSERT OR IGNORE INTO [JobOrderType] (JobOrderTypeID, JobOrderTypeDefCN, JobOrderTypeDefEN, JobOrderTypeDefBIG) VALUES ('仓库订单', '仓库订单', 'Warehouse Order', '倉庫訂單');

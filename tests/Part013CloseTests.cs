@@ -64,6 +64,17 @@ namespace RENRILIA.Tests
 			Assert.Equal(new[] { "4103", "6051" }, closing.Rows.Cast<DataRow>().Select(r => r["KeMuID"].ToString()));
 		}
 
+		// 账套管理 科目期初 (frmKeMuStartMng 确定, frmZhangBoSetList's totals): a start balance entered under the direction
+		// item 借 is saved with the value the ledger's roll-up and 启用账套 count as a debit (借方), 贷 as a credit.
+		[Fact]
+		public void StartBalanceDirectionsAreTheValuesTheLedgerTotalsRead()
+		{
+			DBSync db = new DBSync();
+			DataTable directions = db.GetDataSetBySPCondition("WHERE 1=1", "RENRILIAFinance..GetYuEFangXiangByCondition").Tables[0];
+			Assert.Equal("借方", directions.Select("YuEFangXiangDefCN='借'")[0]["YuEFangXiangID"]);
+			Assert.Equal("贷方", directions.Select("YuEFangXiangDefCN='贷'")[0]["YuEFangXiangID"]);
+		}
+
 		// frmPingZhengListByAudit 审核 then frmPingZhengListByPass 查询: the audit marks the voucher's lines with the
 		// auditor and the posting list shows that auditor under 审核人.
 		[Fact]

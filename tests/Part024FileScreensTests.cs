@@ -99,6 +99,37 @@ namespace RENRILIA.Tests
 			}
 		}
 
+		/// <summary>frmJobOrderFormJobList.UBSearch_Click with no condition ticked: the orders sent to the own branch
+		/// (its SecuString) not yet made into a job, each with its status (状态) that the confirm checks.</summary>
+		[Fact]
+		public void OrderListForJobsShowsTheOwnBranchOrdersWithTheirStatus()
+		{
+			string session = Logon();
+			RENRILIA.Cargo.WebService.Service cargo = new RENRILIA.Cargo.WebService.Service();
+			cargo.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session };
+			DataSet orders = new JobOrderData();
+			foreach (string memo in new[] { "未处理", "已处理" })
+			{
+				DataRow o = orders.Tables["JobOrder"].NewRow();
+				o["JobOrderTypeID"] = "海运订单";
+				o["SorcueJobID"] = "SRC-" + memo;
+				o["SorcueBranchID"] = "B1";
+				o["TarageBranchID"] = "B1";
+				o["OperateTime"] = new DateTime(2026, 6, 3, 9, 0, 0);
+				o["Memo"] = memo;
+				orders.Tables["JobOrder"].Rows.Add(o);
+			}
+			Assert.True(cargo.SaveJobOrderAll(ref orders));
+
+			RENRILIA.Base.WebService.Service service = new RENRILIA.Base.WebService.Service();
+			service.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session };
+			string condition = " WHERE (1=1) AND (1=1) AND (1=1) AND (1=1) AND (1=1) AND (ISNULL(a.TarageJobID,'')='') AND a.TarageBranchID='B1'";
+			DataTable list = service.GetDataSetBySPCondition(condition, "RENRILIACargo..frmOrderFormJobList").Tables[0];
+			Assert.Equal("未处理", list.Select("SorcueJobID='SRC-未处理'").Single()["状态"]);
+			Assert.Equal("已处理", list.Select("SorcueJobID='SRC-已处理'").Single()["状态"]);
+			Assert.Equal(0, Convert.ToInt32(list.Rows[0]["Checked"]));
+		}
+
 		/// <summary>The special instructions the unstuffing notice binds (BHelper.BindUCSpecial) come in the
 		/// memory DB under the code-list columns its combo names.</summary>
 		[Fact]

@@ -17,7 +17,7 @@ namespace RENRILIA.Base.Base
 		protected UltraGrid UGList;
 		protected UltraGroupBox UGBCondition;
 		protected UltraGroupBox UGBOperation;
-		protected ListBox ULBScheme;
+		protected Infragistics.Win.UltraWinListBar.UltraListBar ULBScheme;
 		protected UltraButton UBSearch;
 		protected UltraButton UBSet;
 		protected UltraButton UBExport;
@@ -43,7 +43,7 @@ namespace RENRILIA.Base.Base
 			this.UGList = new UltraGrid();
 			this.UGBCondition = new UltraGroupBox();
 			this.UGBOperation = new UltraGroupBox();
-			this.ULBScheme = new ListBox();
+			this.ULBScheme = new Infragistics.Win.UltraWinListBar.UltraListBar();
 			this.UBSearch = new UltraButton();
 			this.UBSet = new UltraButton();
 			this.UBExport = new UltraButton();

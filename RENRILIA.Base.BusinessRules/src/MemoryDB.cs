@@ -59,8 +59,8 @@ namespace RENRILIA.Base.BusinessRules
 			"VehicleMake", "VehicleBrandModel", "VehicleColor", "VehicleLc", "VehicleStatus",
 			// bound by 024's truck list and truck file (db/menu_024.sql)
 			"TruckStatus", "TruckBool",
-			// bound by 024's consolidation notice (db/menu_024.sql)
-			"SpecialInstructions" };
+			// bound by 024's consolidation notice and internal order (db/menu_024.sql)
+			"SpecialInstructions", "JobOrderType" };
 
 		public DataSet GetMemoryDB()
 		{

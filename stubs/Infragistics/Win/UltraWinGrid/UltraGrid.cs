@@ -103,6 +103,12 @@ namespace Infragistics.Win.UltraWinGrid
 			view.MouseLeave += delegate (object s, EventArgs e) { OnMouseLeave(e); };
 			view.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
 			view.KeyDown += delegate (object s, KeyEventArgs e) { if (!e.Handled && StepValueList(e.KeyData)) e.Handled = true; };
+			// Mono marks no text cell dirty while it is typed into: CellChange follows each change of the text typed, as in Infragistics
+			view.EditingControlShowing += delegate (object s, DataGridViewEditingControlShowingEventArgs e)
+			{
+				e.Control.TextChanged -= EditingTextChanged;
+				if (e.Control is TextBox) e.Control.TextChanged += EditingTextChanged;
+			};
 			view.KeyUp += delegate (object s, KeyEventArgs e) { OnKeyUp(e); };
 			view.KeyPress += delegate (object s, KeyPressEventArgs e) { OnKeyPress(e); };
 		}
@@ -390,10 +396,18 @@ namespace Infragistics.Win.UltraWinGrid
 			return StepValueList(keyData);
 		}
 
-		/// <summary>Alt+Down / Alt+Up in a value-list cell selects the next / previous item, as the cell's drop-down does by keyboard.</summary>
+		private void EditingTextChanged(object sender, EventArgs e)
+		{
+			DataGridViewCell c = view.CurrentCell;
+			if (c == null || view.EditingControl != sender || !((Control)sender).Focused) return;
+			UltraGridCell cell = CellAt(c.RowIndex, c.ColumnIndex);
+			if (cell != null && CellChange != null) CellChange(this, new CellEventArgs(cell));
+		}
+
+		/// <summary>F4 / Shift+F4 in a value-list cell selects the next / previous item, as the cell's drop-down does by keyboard.</summary>
 		private bool StepValueList(Keys keyData)
 		{
-			if ((keyData == (Keys.Alt | Keys.Down) || keyData == (Keys.Alt | Keys.Up)) && view.CurrentCell != null && ActiveRow != null)
+			if ((keyData == Keys.F4 || keyData == (Keys.Shift | Keys.F4)) && view.CurrentCell != null && ActiveRow != null)
 			{
 				UltraGridColumn col = ColumnOfView(view.CurrentCell.ColumnIndex);
 				Infragistics.Win.ValueList list = col == null ? null : col.ValueList as Infragistics.Win.ValueList;
@@ -401,7 +415,7 @@ namespace Infragistics.Win.UltraWinGrid
 				if (view.IsCurrentCellInEditMode) view.EndEdit();
 				int idx = -1;
 				list.GetText(ActiveRow.Cells[col].Value, ref idx);
-				idx = keyData == (Keys.Alt | Keys.Down) ? Math.Min(idx + 1, list.ValueListItems.Count - 1) : Math.Max(idx - 1, 0);
+				idx = keyData == Keys.F4 ? Math.Min(idx + 1, list.ValueListItems.Count - 1) : Math.Max(idx - 1, 0);
 				ActiveRow.Cells[col].Value = list.ValueListItems[idx].DataValue;
 				return true;
 			}
