@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.ServiceModel;
+using System.Threading;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.SystemFrameworks;
 using RENRILIA.Cargo.Base.WCFService;
@@ -22,6 +23,12 @@ namespace RENRILIA.Cargo.Base
 		{
 			ServiceClient client = new ServiceClient("Binding1_Service");
 			client.Endpoint.Address = new EndpointAddress(ConfigurationManager.AppSettings[C_WCFSERVICEURI_KEY]);
+			// Mono's WCF HTTP channel may begin reading the reply on the calling thread and post its end to
+			// that thread's SynchronizationContext: on the UI thread, which the call blocks, the reply never
+			// completes. The call runs without one; closing or aborting the client puts it back.
+			SynchronizationContext context = SynchronizationContext.Current;
+			SynchronizationContext.SetSynchronizationContext(null);
+			client.InnerChannel.Closed += delegate { if (SynchronizationContext.Current == null) SynchronizationContext.SetSynchronizationContext(context); };
 			return client;
 		}
 

@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using System.Threading;
 using RENRILIA.OA.Base.WCFService;
 using RENRILIA.Base.SystemFrameworks;
 using System.Configuration;
@@ -57,6 +58,11 @@ namespace RENRILIA.OA.Base
             ServiceClient client = new ServiceClient("Binding1_Service");
 
             client.Endpoint.Address = new EndpointAddress(ConfigurationSettings.AppSettings[C_WEBSERVICEURI_KEY]);
+            // Mono's WCF HTTP channel may post the reply's end to the calling thread's SynchronizationContext, which
+            // on the blocked UI thread never runs it: the call runs without one; closing the client puts it back.
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            client.InnerChannel.Closed += delegate { if (SynchronizationContext.Current == null) SynchronizationContext.SetSynchronizationContext(context); };
             return client;
         }
     }
