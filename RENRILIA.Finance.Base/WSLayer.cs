@@ -828,9 +828,10 @@ namespace RENRILIA.Finance.Base
 				DataSet zhangBoChuShiDataWire = zhangBoChuShiData;
 				DataSet xiTongChanShuDataWire = xiTongChanShuData;
 				ret = wSv.SaveZhangBoChuShiInfo(ref zhangBoChuShiDataWire, ref xiTongChanShuDataWire);
-				zhangBoChuShiData = new ZhangBoChuShiData();
+				// The saved rows refill the caller's own DataSets, which the screen's grids are bound to.
+				zhangBoChuShiData.Clear();
 				zhangBoChuShiData.Merge(zhangBoChuShiDataWire);
-				xiTongChanShuData = new XiTongChanShuData();
+				xiTongChanShuData.Clear();
 				xiTongChanShuData.Merge(xiTongChanShuDataWire);
 			}
 			catch (WebException)

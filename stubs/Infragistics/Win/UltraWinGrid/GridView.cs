@@ -47,6 +47,8 @@ namespace Infragistics.Win.UltraWinGrid
 				if (Owner.CancelUntouchedNewRow() && rowIndex > current) rowIndex--;
 			}
 			if (!AllowUserToAddRows || rowIndex != NewRowIndex) return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+			// the currency manager moving onto a row added to its list by code, which the view shows only next, is no move onto the add-row
+			if (cm.Count > rowIndex) return false;
 			if (!base.SetCurrentCellAddressCore(-1, -1, setAnchorCellAddress, validateCurrentCell, throughMouseClick)) return false;
 			System.Data.DataView dv = cm.List as System.Data.DataView;
 			AllowUserToAddRows = false;
