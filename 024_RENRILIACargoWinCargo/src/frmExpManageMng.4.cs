@@ -133,12 +133,12 @@ namespace RENRILIA.Cargo.WinCargo
         #region Copy 操作
         private void UBCopyJob_Click(object sender, EventArgs e)
         {
-            HelperCargo.CopyJobCaoChao(this);
+            HelperCargoRailway.CopyJobCaoChao(this);
         }
 
         private void UBCopyFee_Click(object sender, EventArgs e)
         {
-            HelperCargo.CopyFeeCaoChao(this);
+            HelperCargoRailway.CopyFeeCaoChao(this);
         }
         #endregion 
 

@@ -19,7 +19,7 @@ namespace RENRILIA.Cargo.WinCargo
         /// <summary>
         /// Writes the form fields into the first job row, so dsJob must already hold one row.
         /// </summary>
-        internal void SetDataSetValue()
+        private void SetDataSetValue()
         {
             DataRow row = dsJob.Tables[0].Rows[0];
 

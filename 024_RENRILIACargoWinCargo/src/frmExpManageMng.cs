@@ -443,7 +443,7 @@ namespace RENRILIA.Cargo.WinCargo
             BindUCBranchProfit();
             BindUCBranchProfitAccount();
         }
-        internal void SetContralValue()
+        private void SetContralValue()
         {
             // This assumes dsJob holds at least one row. New mode adds that row in
             // SetDefaultValue. In modify mode, an id that matches no job leaves the table empty,
