@@ -8,14 +8,11 @@ VALUES ('Menu_CargoCoagent_CargoCustomerMng', 'Menu', 'Menu', 'Menu_CargoCoagent
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoCoagent_CargoCustomerQuote', 'Menu', 'Menu', 'Menu_CargoCoagent', 'frmCargoCustomerQuote', '客户报价', 'Customer Quote', '客戶報價', 1, 3, 'RENRILIA.Cargo.WinCargoCoagent.dll', 'RENRILIA.Cargo.WinCargoCoagent.frmCargoCustomerQuote');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoCoagent_CargoCustomerAdvanceSearch', 'Menu', 'Menu', 'Menu_CargoCoagent', 'frmCargoCustomerAdvanceSearch', '客户高级查询', 'Customer Advanced Search', '客戶高級查詢', 1, 4, 'RENRILIA.Cargo.WinCargoCoagent.dll', 'RENRILIA.Cargo.WinCargoCoagent.frmCargoCustomerAdvanceSearch');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoCoagent_CargoCustomsList', 'Menu', 'Menu', 'Menu_CargoCoagent', 'frmCargoCustomsList', '报关单列表', 'Customs List', '報關單列表', 1, 6, 'RENRILIA.Cargo.WinCargoCoagent.dll', 'RENRILIA.Cargo.WinCargoCoagent.frmCargoCustomsList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00500001', 'R00001', 'Menu_CargoCoagent');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00500002', 'R00001', 'Menu_CargoCoagent_AgentJobList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00500003', 'R00001', 'Menu_CargoCoagent_CargoCustomerMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00500004', 'R00001', 'Menu_CargoCoagent_CargoCustomerQuote');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00500005', 'R00001', 'Menu_CargoCoagent_CargoCustomerAdvanceSearch');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00500007', 'R00001', 'Menu_CargoCoagent_CargoCustomsList');
 -- The customs broker's job list (frmCargoCustomsList reads it through GetViewByCondition): the
 -- jobs with their customs columns, and the read flag of the customs screen.

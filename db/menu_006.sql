@@ -1,12 +1,6 @@
--- Part 006 (RENRILIA.Cargo.WinWuLiu): its top-level screen under one menu group and its right, and the
--- logistics code rows (WuLiuPublicData, by Memo) that the logistics screens of 006 and 021 list:
+-- Part 006 (RENRILIA.Cargo.WinWuLiu): no menu row of its own (its logistics job editor opens from 021's 物流派车作业 list),
+-- the logistics code rows (WuLiuPublicData, by Memo) that the logistics screens of 006 and 021 list:
 -- order types, lines, the service types of two lines (zhhk, hkzh) and car types.
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_WuLiu', 'Menu', 'Menu', NULL, 'Menu_WuLiu', '物流', 'Logistics', '物流', 1, 6, NULL, NULL);
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_WuLiu_WuLiuTruckNew', 'Menu', 'Menu', 'Menu_WuLiu', 'frmWuLiuTruckNew', '物流录单类别', 'New Logistics Job', '物流錄單類別', 1, 1, 'RENRILIA.Cargo.WinWuLiu.dll', 'RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckNew');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00600001', 'R00001', 'Menu_WuLiu');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00600002', 'R00001', 'Menu_WuLiu_WuLiuTruckNew');
 INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN, WuLiuPublicDataDefEN, WuLiuPublicDataDefBIG, Memo) VALUES ('CT000688', '散货', 'Bulk', '散貨', 'orderType');
 INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN, WuLiuPublicDataDefEN, WuLiuPublicDataDefBIG, Memo) VALUES ('CT000689', '整柜', 'Container', '整櫃', 'orderType');
 INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN, WuLiuPublicDataDefEN, WuLiuPublicDataDefBIG, Memo) VALUES ('CT000690', '整车', 'Full Truck', '整車', 'orderType');
@@ -16,3 +10,6 @@ INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN
 INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN, WuLiuPublicDataDefEN, WuLiuPublicDataDefBIG, Memo) VALUES ('CT000701', '报关', 'Customs', '報關', 'zhhk');
 INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN, WuLiuPublicDataDefEN, WuLiuPublicDataDefBIG, Memo) VALUES ('CT000702', '清关', 'Clearance', '清關', 'hkzh');
 INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN, WuLiuPublicDataDefEN, WuLiuPublicDataDefBIG, Memo) VALUES ('CT000710', '厢式车', 'Box Truck', '廂式車', 'carType');
+-- The packings of the logistics job's goods grid (frmWuLiuTruckJobMng.InitUGJobGoods lists PackType by Memo='packtype').
+INSERT OR IGNORE INTO [PackType] (PackTypeID, PackTypeDefCN, PackTypeDefEN, PackTypeDefBIG, Memo) VALUES ('CTN', '纸箱', 'Cartons', '紙箱', 'packtype');
+INSERT OR IGNORE INTO [PackType] (PackTypeID, PackTypeDefCN, PackTypeDefEN, PackTypeDefBIG, Memo) VALUES ('PLT', '托盘', 'Pallets', '托盤', 'packtype');

@@ -263,7 +263,8 @@ SELECT a.[AccountID],
 	nb.[SO] AS [PaySettleDays],
 	nb.[SO] AS [PaySettleNoticeDays],
 	j.BranchID AS [JobBranchID],
-	NULL AS [TaxInvoiceInfor]
+	NULL AS [TaxInvoiceInfor],
+	a.[IsSalesCanNotSee]
 FROM [Account] a
 LEFT JOIN [Job] j ON j.JobID = a.JobID
 LEFT JOIN (SELECT AccountID, MIN(FundID) AS FundID, MIN(FundMoneyTypeID) AS FundMoneyTypeID, SUM(FundAmount) AS FundAmount FROM [AccountFund] GROUP BY AccountID) af ON af.AccountID = a.AccountID

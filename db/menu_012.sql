@@ -7,12 +7,6 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('Menu_CargoAir_JobAirExportLCLList', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobAirExportLCLList', '空运拼货列表', 'Air LCL Jobs', '空運拼貨列表', 1, 4, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobAirExportLCLList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoAir_OrderFormAirMng', 'Menu', 'Menu', 'Menu_CargoAir', 'frmOrderFormAirMng', '空运订单', 'Air Order Form', '空運訂單', 1, 5, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmOrderFormAirMng');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoAir_JobHistoryAirConsol', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobHistoryAirConsol', '空运集运历史', 'Air Consolidation History', '空運集運歷史', 1, 6, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobHistoryAirConsol');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoAir_JobSelectLCLJobBall', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobSelectLCLJobBall', '选择拼货分单', 'Select LCL Ball Jobs', '選擇拼貨分單', 1, 7, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobSelectLCLJobBall');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoAir_JobMngExpress', 'Menu', 'Menu', 'Menu_CargoAir', 'frmJobMngExpress', '空运快件作业', 'Air Express Job', '空運快件作業', 1, 8, 'RENRILIA.Cargo.WinCargoAir.dll', 'RENRILIA.Cargo.WinCargoAir.frmJobMngExpress');
 -- The rights the screens check (IsAuthorizedByID) to show their tabs and buttons.
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('MA10NC17', 'Function', 'NoControl', NULL, 'MA10NC17', '空运作业权限MA10NC17', 'Air job right MA10NC17', '空运作业权限MA10NC17', 1, NULL);
@@ -64,9 +58,6 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200001', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200002', 'R00001', 'Menu_CargoAir_JobAirMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200005', 'R00001', 'Menu_CargoAir_JobAirExportLCLList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200006', 'R00001', 'Menu_CargoAir_OrderFormAirMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200007', 'R00001', 'Menu_CargoAir_JobHistoryAirConsol');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200008', 'R00001', 'Menu_CargoAir_JobSelectLCLJobBall');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200009', 'R00001', 'Menu_CargoAir_JobMngExpress');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200010', 'R00001', 'MA10NC17');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200011', 'R00001', 'MA15IC16');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200012', 'R00001', 'MA15IC22');

@@ -443,8 +443,6 @@ VALUES ('Menu_Finance_PingZhengJieZhuanCenterList', 'Menu', 'Menu', 'Menu_Financ
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_Finance_KeMuSetList', 'Menu', 'Menu', 'Menu_Finance', 'frmKeMuSetList', '科目管理', 'Subjects', '科目管理', 1, 11, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmKeMuSetList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_Finance_KeMuNewMng', 'Menu', 'Menu', 'Menu_Finance', 'frmKeMuNewMng', '新增科目', 'New Subject', '新增科目', 1, 12, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmKeMuNewMng');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_Finance_ZhangBoSetList', 'Menu', 'Menu', 'Menu_Finance', 'frmZhangBoSetList', '账套管理', 'Account Books', '账套管理', 1, 13, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmZhangBoSetList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_Finance_ZhangBoStartSetMng', 'Menu', 'Menu', 'Menu_Finance', 'frmZhangBoStartSetMng', '帐套设置', 'Account Book Settings', '帐套设置', 1, 14, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmZhangBoStartSetMng');
@@ -471,8 +469,6 @@ VALUES ('Menu_Finance_PingZhengHuiZongReport', 'Menu', 'Menu', 'Menu_Finance', '
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_Finance_PingZhengShiSuanPingHengReport', 'Menu', 'Menu', 'Menu_Finance', 'frmPingZhengShiSuanPingHengReport', '试算平衡表', 'Trial Balance', '试算平衡表', 1, 25, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmPingZhengShiSuanPingHengReport');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_Finance_TrialTotalBalance', 'Menu', 'Menu', 'Menu_Finance', 'TrialTotalBalance', '试算平衡表(正式使用)', 'Trial Balance (In Use)', '试算平衡表(正式使用)', 1, 26, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.TrialTotalBalance');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_Finance_KeMuYuEReport', 'Menu', 'Menu', 'Menu_Finance', 'frmKeMuYuEReport', '科目余额表', 'Subject Balances', '科目餘額表', 1, 27, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmKeMuYuEReport');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_Finance_ZongZhangBaoBiaoReport', 'Menu', 'Menu', 'Menu_Finance', 'frmZongZhangBaoBiaoReport', '总帐', 'General Ledger Report', '總帳', 1, 28, 'RENRILIA.Finance.WinFinance.dll', 'RENRILIA.Finance.WinFinance.frmZongZhangBaoBiaoReport');
@@ -488,7 +484,6 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300009', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300010', 'R00001', 'Menu_Finance_BussinessPingZhengIncomeAuditList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300011', 'R00001', 'Menu_Finance_PingZhengJieZhuanCenterList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300012', 'R00001', 'Menu_Finance_KeMuSetList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300013', 'R00001', 'Menu_Finance_KeMuNewMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300014', 'R00001', 'Menu_Finance_ZhangBoSetList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300015', 'R00001', 'Menu_Finance_ZhangBoStartSetMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300016', 'R00001', 'Menu_Finance_QiMoGuoZhang');
@@ -502,7 +497,6 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300023', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300024', 'R00001', 'Menu_Finance_ZiChuanFuZaiReportWellaRex');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300025', 'R00001', 'Menu_Finance_PingZhengHuiZongReport');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300026', 'R00001', 'Menu_Finance_PingZhengShiSuanPingHengReport');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300027', 'R00001', 'Menu_Finance_TrialTotalBalance');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300028', 'R00001', 'Menu_Finance_KeMuYuEReport');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300029', 'R00001', 'Menu_Finance_ZongZhangBaoBiaoReport');
 

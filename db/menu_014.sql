@@ -4,14 +4,11 @@ VALUES ('Menu_CargoExpress', 'Menu', 'Menu', NULL, 'Menu_CargoExpress', '快件'
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoExpress_JobExpressLeadIn', 'Menu', 'Menu', 'Menu_CargoExpress', 'frmJobExpressLeadIn', '快件导入', 'Express Lead-in', '快件導入', 1, 1, 'RENRILIA.Cargo.WinCargoExpress.dll', 'RENRILIA.Cargo.WinCargoExpress.frmJobExpressLeadIn');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoExpress_JobExpressGoodsDetail', 'Menu', 'Menu', 'Menu_CargoExpress', 'frmJobExpressGoodsDetail', '快件货物明细', 'Express Goods Detail', '快件貨物明細', 1, 2, 'RENRILIA.Cargo.WinCargoExpress.dll', 'RENRILIA.Cargo.WinCargoExpress.frmJobExpressGoodsDetail');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoExpress_JobExpresMng', 'Menu', 'Menu', 'Menu_CargoExpress', 'frmJobExpresMng', '快递作业', 'Express Job', '快遞作業', 1, 0, 'RENRILIA.Cargo.WinCargoExpress.dll', 'RENRILIA.Cargo.WinCargoExpress.frmJobExpresMng');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoExpress_JobExpresBallMng', 'Menu', 'Menu', 'Menu_CargoExpress', 'frmJobExpresBallMng', '快递打包作业', 'Express Ball Job', '快遞打包作業', 1, 3, 'RENRILIA.Cargo.WinCargoExpress.dll', 'RENRILIA.Cargo.WinCargoExpress.frmJobExpresBallMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01400001', 'R00001', 'Menu_CargoExpress');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01400002', 'R00001', 'Menu_CargoExpress_JobExpressLeadIn');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01400003', 'R00001', 'Menu_CargoExpress_JobExpressGoodsDetail');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01400004', 'R00001', 'Menu_CargoExpress_JobExpresMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01400005', 'R00001', 'Menu_CargoExpress_JobExpresBallMng');
 

@@ -13,8 +13,6 @@ VALUES ('ME0004', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmMainWizard', '管理�
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('ME0005', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmMainWizard', '系统管理员导航', 'Administrator Wizard', '系统管理员导航', 1, 1, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmMainWizard');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSysMng_CoagentNew', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentNew', '新增合作伙伴', 'New Partner', '新增合作伙伴', 1, 2, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentNew');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSysMng_CoagentMerger', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentMerger', '合作伙伴合并', 'Partner Merge', '合作伙伴合并', 1, 4, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentMerger');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSysMng_CoagentAssign', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentAssign', '合作伙伴分配', 'Partner Assign', '合作伙伴分配', 1, 5, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentAssign');
@@ -38,8 +36,6 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('Menu_CargoSysMng_FeeTypeList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmFeeTypeList', '费用类型', 'Fee Types', '费用类型', 1, 14, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmFeeTypeList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSysMng_ExchangeRateList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmExchangeRateList', '汇率', 'Exchange Rates', '汇率', 1, 15, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmExchangeRateList');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSysMng_ExchangeRateImport', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmExchangeRateImport', '汇率导入', 'Exchange Rate Import', '汇率导入', 1, 16, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmExchangeRateImport');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSysMng_ArrivalContactList', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmArrivalContactList', '到港联系人', 'Arrival Contacts', '到港联系人', 1, 17, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmArrivalContactList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
@@ -88,7 +84,6 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500111', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500112', 'R00001', 'ME0003');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500113', 'R00001', 'ME0004');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500114', 'R00001', 'ME0005');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500003', 'R00001', 'Menu_CargoSysMng_CoagentNew');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500005', 'R00001', 'Menu_CargoSysMng_CoagentMerger');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500006', 'R00001', 'Menu_CargoSysMng_CoagentAssign');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500007', 'R00001', 'Menu_CargoSysMng_CoagentAssignMng');
@@ -101,7 +96,6 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500013', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500014', 'R00001', 'Menu_CargoSysMng_BranchBankList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500015', 'R00001', 'Menu_CargoSysMng_FeeTypeList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500016', 'R00001', 'Menu_CargoSysMng_ExchangeRateList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500017', 'R00001', 'Menu_CargoSysMng_ExchangeRateImport');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500018', 'R00001', 'Menu_CargoSysMng_ArrivalContactList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500019', 'R00001', 'Menu_CargoSysMng_ChinaCarrierByJapanCarrierList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500020', 'R00001', 'Menu_CargoSysMng_GoodsNameFenLeiList');
@@ -194,3 +188,20 @@ INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN
 INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN, WuLiuPublicDataDefEN, WuLiuPublicDataDefBIG, Memo) VALUES ('CT000744', '已认证', 'Certified', '已認證', 'coagentstatus');
 INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN, WuLiuPublicDataDefEN, WuLiuPublicDataDefBIG, Memo) VALUES ('CT000746', '已失效', 'Expired', '已失效', 'coagentstatus');
 INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN, WuLiuPublicDataDefEN, WuLiuPublicDataDefBIG, Memo) VALUES ('CT000750', '认证中', 'Certifying', '認證中', 'coagentstatus');
+-- 港口 (Port, 港口列表 frmPortList; no screen of the tree adds one): the ports the POL/POD pickers (BHelper.BindUCPort, PortID/PortName)
+-- and the job numbers by POD (PortCode) read.
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('SHA', 'CN', 'SHANGHAI', 1, '上海', 1, 0, 'CNSHA');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('NGB', 'CN', 'NINGBO', 1, '宁波', 1, 0, 'CNNGB');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('YTN', 'CN', 'SHENZHEN YANTIAN', 1, '深圳盐田', 1, 0, 'CNYTN');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('HKG', 'HK', 'HONG KONG', 1, '香港', 1, 0, 'HKHKG');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('SIN', 'SG', 'SINGAPORE', 1, '新加坡', 1, 0, 'SGSIN');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('PUS', 'KR', 'BUSAN', 1, '釜山', 1, 0, 'KRPUS');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('TYO', 'JP', 'TOKYO', 1, '东京', 1, 0, 'JPTYO');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('RTM', 'NL', 'ROTTERDAM', 1, '鹿特丹', 1, 0, 'NLRTM');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('HAM', 'DE', 'HAMBURG', 1, '汉堡', 1, 0, 'DEHAM');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('LAX', 'US', 'LOS ANGELES', 1, '洛杉矶', 1, 0, 'USLAX');
+-- and a few airports (IsAir=1: the air jobs' airport pickers, HelperCargoLCLPinAir, show only those)
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('PVG', 'CN', 'SHANGHAI PUDONG', 1, '上海浦东', 0, 1, 'CNPVG');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('CAN', 'CN', 'GUANGZHOU BAIYUN', 1, '广州白云', 0, 1, 'CNCAN');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('FRA', 'DE', 'FRANKFURT', 1, '法兰克福', 0, 1, 'DEFRA');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('JFK', 'US', 'NEW YORK JFK', 1, '纽约肯尼迪', 0, 1, 'USJFK');

@@ -16,8 +16,6 @@ VALUES ('Menu_CargoCRM_ESeaBookingList', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmES
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoCRM_SalesMng', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSalesMng', '销售管理', 'Sales', '銷售管理', 1, 7, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSalesMng');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoCRM_SCustomerDesc', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSCustomerDesc', '客户说明', 'Customer Description', '客戶說明', 1, 8, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSCustomerDesc');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoCRM_SContractMng', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSContractMng', '合约管理', 'Sales Contracts', '合約管理', 1, 9, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSContractMng');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoCRM_AskPriceList', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmAskPriceList', '询价管理', 'Asking Prices', '詢價管理', 1, 10, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmAskPriceList');
@@ -32,21 +30,13 @@ VALUES ('Menu_CargoCRM_FreightRateMng', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmFre
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoCRM_SRateNew', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSRateNew', '新增整箱运价', 'New FCL Rate', '新增整箱運價', 1, 15, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSRateNew');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoCRM_SRateMode', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSRateMode', '整箱运价方式', 'FCL Rate Mode', '整箱運價方式', 1, 16, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSRateMode');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoCRM_SRateLCLModify', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmSRateLCLModify', '拼箱运价复核', 'LCL Rate Review', '拼箱運價複核', 1, 17, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmSRateLCLModify');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoCRM_LCLSRateNew', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmLCLSRateNew', '新增拼箱运价', 'New LCL Rate', '新增拼箱運價', 1, 18, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmLCLSRateNew');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoCRM_LCLSRateMode', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmLCLSRateMode', '拼箱运价方式', 'LCL Rate Mode', '拼箱運價方式', 1, 19, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmLCLSRateMode');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoCRM_FeederSRateNew', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmFeederSRateNew', '新增驳船运价', 'New Feeder Rate', '新增駁船運價', 1, 20, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmFeederSRateNew');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoCRM_FeederSRateMode', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmFeederSRateMode', '驳船运价方式', 'Feeder Rate Mode', '駁船運價方式', 1, 21, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmFeederSRateMode');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoCRM_AirSRateNew', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmAirSRateNew', '新增空运运价', 'New Air Rate', '新增空運運價', 1, 23, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmAirSRateNew');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoCRM_AirSRateMode', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmAirSRateMode', '空运运价方式', 'Air Rate Mode', '空運運價方式', 1, 24, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmAirSRateMode');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoCRM_AirFreight', 'Menu', 'Menu', 'Menu_CargoCRM', 'frmAirFreight', '空运运价管理', 'Air Freight Rates', '空運運價管理', 1, 25, 'RENRILIA.Cargo.WinCRM.dll', 'RENRILIA.Cargo.WinCRM.frmAirFreight');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
@@ -73,7 +63,6 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700005', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700006', 'R00001', 'Menu_CargoCRM_EBookingList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700007', 'R00001', 'Menu_CargoCRM_ESeaBookingList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700008', 'R00001', 'Menu_CargoCRM_SalesMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700009', 'R00001', 'Menu_CargoCRM_SCustomerDesc');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700010', 'R00001', 'Menu_CargoCRM_SContractMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700011', 'R00001', 'Menu_CargoCRM_AskPriceList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700012', 'R00001', 'Menu_CargoCRM_SFreightApply');
@@ -81,14 +70,10 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700013', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700014', 'R00001', 'Menu_CargoCRM_QuoteMngList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700015', 'R00001', 'Menu_CargoCRM_FreightRateMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700016', 'R00001', 'Menu_CargoCRM_SRateNew');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700017', 'R00001', 'Menu_CargoCRM_SRateMode');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700018', 'R00001', 'Menu_CargoCRM_SRateLCLModify');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700019', 'R00001', 'Menu_CargoCRM_LCLSRateNew');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700020', 'R00001', 'Menu_CargoCRM_LCLSRateMode');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700021', 'R00001', 'Menu_CargoCRM_FeederSRateNew');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700022', 'R00001', 'Menu_CargoCRM_FeederSRateMode');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700024', 'R00001', 'Menu_CargoCRM_AirSRateNew');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700025', 'R00001', 'Menu_CargoCRM_AirSRateMode');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700026', 'R00001', 'Menu_CargoCRM_AirFreight');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700027', 'R00001', 'Menu_CargoCRM_SDestinationFeeDetailList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700028', 'R00001', 'Menu_CargoCRM_SpecialLine');
@@ -118,8 +103,13 @@ INSERT OR IGNORE INTO [SFreightApplyStatus] (SFreightApplyStatusID, SFreightAppl
 INSERT OR IGNORE INTO [SFreightApplyStatus] (SFreightApplyStatusID, SFreightApplyStatusDefCN, SFreightApplyStatusDefEN, SFreightApplyStatusDefBIG) VALUES ('Finish', '已报价', 'Quoted', '已報價');
 INSERT OR IGNORE INTO [SFreightApplyStatus] (SFreightApplyStatusID, SFreightApplyStatusDefCN, SFreightApplyStatusDefEN, SFreightApplyStatusDefBIG) VALUES ('Disabled', '作废', 'Disabled', '作廢');
 CREATE TABLE IF NOT EXISTS [JobQuoteStatus] ([JobQuoteStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [JobQuoteStatusDefCN] NVARCHAR COLLATE NOCASE, [JobQuoteStatusDefEN] NVARCHAR COLLATE NOCASE, [JobQuoteStatusDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
-INSERT OR IGNORE INTO [JobQuoteStatus] (JobQuoteStatusID, JobQuoteStatusDefCN, JobQuoteStatusDefEN, JobQuoteStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常');
-INSERT OR IGNORE INTO [JobQuoteStatus] (JobQuoteStatusID, JobQuoteStatusDefCN, JobQuoteStatusDefEN, JobQuoteStatusDefBIG) VALUES ('Disabled', '作废', 'Disabled', '作廢');
+-- JobQuoteStatus is the quote type of 报价单列表 > 新增 (frmJobMngExpressCRM): frmQuoteMngNew numbers a quote by these IDs and keeps it in JobQuote.SQuoteStatusID
+INSERT OR IGNORE INTO [JobQuoteStatus] (JobQuoteStatusID, JobQuoteStatusDefCN, JobQuoteStatusDefEN, JobQuoteStatusDefBIG) VALUES ('SQuoteFCL', '整箱报价', 'FCL Quote', '整箱報價');
+INSERT OR IGNORE INTO [JobQuoteStatus] (JobQuoteStatusID, JobQuoteStatusDefCN, JobQuoteStatusDefEN, JobQuoteStatusDefBIG) VALUES ('SQuoteLCL', '拼箱报价', 'LCL Quote', '拼箱報價');
+INSERT OR IGNORE INTO [JobQuoteStatus] (JobQuoteStatusID, JobQuoteStatusDefCN, JobQuoteStatusDefEN, JobQuoteStatusDefBIG) VALUES ('SQuoteFDR', '驳船报价', 'Feeder Quote', '駁船報價');
+INSERT OR IGNORE INTO [JobQuoteStatus] (JobQuoteStatusID, JobQuoteStatusDefCN, JobQuoteStatusDefEN, JobQuoteStatusDefBIG) VALUES ('SQuoteAIR', '空运报价', 'Air Quote', '空運報價');
+INSERT OR IGNORE INTO [JobQuoteStatus] (JobQuoteStatusID, JobQuoteStatusDefCN, JobQuoteStatusDefEN, JobQuoteStatusDefBIG) VALUES ('SQuoteCUS', '报关报价', 'Customs Quote', '報關報價');
+INSERT OR IGNORE INTO [JobQuoteStatus] (JobQuoteStatusID, JobQuoteStatusDefCN, JobQuoteStatusDefEN, JobQuoteStatusDefBIG) VALUES ('SQuoteTCK', '拖车报价', 'Trucking Quote', '拖車報價');
 CREATE TABLE IF NOT EXISTS [SGoodsType] ([SGoodsTypeID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [SGoodsTypeDefCN] NVARCHAR COLLATE NOCASE, [SGoodsTypeDefEN] NVARCHAR COLLATE NOCASE, [SGoodsTypeDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
 INSERT OR IGNORE INTO [SGoodsType] (SGoodsTypeID, SGoodsTypeDefCN, SGoodsTypeDefEN, SGoodsTypeDefBIG) VALUES ('General', '普通货物', 'General Cargo', '普通貨物');
 INSERT OR IGNORE INTO [SGoodsType] (SGoodsTypeID, SGoodsTypeDefCN, SGoodsTypeDefEN, SGoodsTypeDefBIG) VALUES ('Dangerous', '危险品', 'Dangerous Goods', '危險品');

@@ -18,8 +18,6 @@ VALUES ('Menu_Stat_StatAccountOfAgent', 'Menu', 'Menu', 'Menu_Stat', 'frmStatAcc
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_Stat_StatAccountScene', 'Menu', 'Menu', 'Menu_Stat', 'frmStatAccountScene', '业务场景统计报表', 'Business Scene Statistics', '業務場景統計報表', 1, 7, 'RENRILIA.Cargo.WinStat.dll', 'RENRILIA.Cargo.WinStat.frmStatAccountScene');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_Stat_StatAccountOCJobBalanceDetail', 'Menu', 'Menu', 'Menu_Stat', 'frmStatAccountOCJobBalanceDetail', '费用明细', 'Fee Details', '費用明細', 1, 8, 'RENRILIA.Cargo.WinStat.dll', 'RENRILIA.Cargo.WinStat.frmStatAccountOCJobBalanceDetail');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_Stat_StatStateMent', 'Menu', 'Menu', 'Menu_Stat', 'frmStatStateMent', '对帐单', 'Statement', '對帳單', 1, 9, 'RENRILIA.Cargo.WinStat.dll', 'RENRILIA.Cargo.WinStat.frmStatStateMent');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_Stat_StatTelnoVioList', 'Menu', 'Menu', 'Menu_Stat', 'frmStatTelnoVioList', '费用报表', 'Fee Reports', '費用報表', 1, 10, 'RENRILIA.Cargo.WinStat.dll', 'RENRILIA.Cargo.WinStat.frmStatTelnoVioList');
@@ -51,7 +49,6 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01800005', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01800006', 'R00001', 'Menu_Stat_StatAccount');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01800007', 'R00001', 'Menu_Stat_StatAccountOfAgent');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01800008', 'R00001', 'Menu_Stat_StatAccountScene');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01800009', 'R00001', 'Menu_Stat_StatAccountOCJobBalanceDetail');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01800010', 'R00001', 'Menu_Stat_StatStateMent');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01800011', 'R00001', 'Menu_Stat_StatTelnoVioList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01800012', 'R00001', 'Menu_Stat_StatAiXimarketingList');
@@ -161,3 +158,7 @@ INSERT OR IGNORE INTO [JobClassify] (JobClassifyID, JobClassifyDefCN, JobClassif
 
 -- the partner type (A: agent) the agent debt list filters its partner picker by
 ALTER TABLE [Coagent] ADD COLUMN [CoagentTypeID] NVARCHAR COLLATE NOCASE;
+-- the report module MD50 (一键式报表) that the report screens name when they tell the evaluation walkthrough they were
+-- opened (EValModleDesc.ModleID), and that 评估向导's 进入功能 opens by its SecuObjID (WinUI/LocalDB/EVal/EValModle.xml)
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
+VALUES ('MD50', 'Function', 'NoControl', NULL, 'MD50', '一键式报表', 'One-click Reports', '一鍵式報表', 1, NULL, 'RENRILIA.Cargo.WinStat.dll', 'RENRILIA.Cargo.WinStat.frmSimpleReport');

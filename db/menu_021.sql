@@ -5,15 +5,9 @@ VALUES ('Menu_Truck', 'Menu', 'Menu', NULL, 'Menu_Truck', '拖车物流', 'Truck
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_Truck_WuLiuTruckJobList', 'Menu', 'Menu', 'Menu_Truck', 'frmWuLiuTruckJobList', '物流派车作业', 'Logistics Truck Jobs', '物流派車作業', 1, 1, 'RENRILIA.Cargo.WinTruck.dll', 'RENRILIA.Cargo.WinTruck.frmWuLiuTruckJobList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_Truck_TruckJobMngDispatch', 'Menu', 'Menu', 'Menu_Truck', 'frmTruckJobMngDispatch', '派车', 'Truck Dispatch', '派車', 1, 2, 'RENRILIA.Cargo.WinTruck.dll', 'RENRILIA.Cargo.WinTruck.frmTruckJobMngDispatch');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_Truck_WuLiuTruckJobTruckMng', 'Menu', 'Menu', 'Menu_Truck', 'frmWuLiuTruckJobTruckMng', '物流作业车辆', 'Job Truck', '物流作業車輛', 1, 3, 'RENRILIA.Cargo.WinTruck.dll', 'RENRILIA.Cargo.WinTruck.frmWuLiuTruckJobTruckMng');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_Truck_TruckNumberMng', 'Menu', 'Menu', 'Menu_Truck', 'frmTruckNumberMng', '车辆资料', 'Truck Numbers', '車輛資料', 1, 4, 'RENRILIA.Cargo.WinTruck.dll', 'RENRILIA.Cargo.WinTruck.frmTruckNumberMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02100001', 'R00001', 'Menu_Truck');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02100002', 'R00001', 'Menu_Truck_WuLiuTruckJobList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02100003', 'R00001', 'Menu_Truck_TruckJobMngDispatch');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02100004', 'R00001', 'Menu_Truck_WuLiuTruckJobTruckMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02100005', 'R00001', 'Menu_Truck_TruckNumberMng');
 
 -- The access filter (SecuString) of the logistics job list: the operator's branch (the list's alias a).

@@ -12,11 +12,7 @@ CREATE TABLE IF NOT EXISTS [JobListSearchSec] (
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea', 'Menu', 'Menu', NULL, 'Menu_CargoSea', '海运铁路业务', 'Sea and Rail Jobs', '海運鐵路業務', 1, 24, NULL, NULL);
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_AdvanceSearch', 'Menu', 'Menu', 'Menu_CargoSea', 'frmAdvanceSearch', '查询', 'AdvanceSearch', '查询', 1, 1, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmAdvanceSearch');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_ApplyGaiDanList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmApplyGaiDanList', '改单管理', 'ApplyGaiDanList', '改单管理', 1, 2, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmApplyGaiDanList');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_ApplyTaxInvoice', 'Menu', 'Menu', 'Menu_CargoSea', 'frmApplyTaxInvoice', '税票申请', 'ApplyTaxInvoice', '税票申请', 1, 3, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmApplyTaxInvoice');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_BLEDIList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmBLEDIList', 'EDI', 'BLEDIList', 'EDI', 1, 4, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmBLEDIList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
@@ -24,21 +20,11 @@ VALUES ('Menu_CargoSea_BatchCreateAccount', 'Menu', 'Menu', 'Menu_CargoSea', 'fr
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_BatchFinishJob', 'Menu', 'Menu', 'Menu_CargoSea', 'frmBatchFinishJob', '作业批量完成', 'BatchFinishJob', '作业批量完成', 1, 6, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmBatchFinishJob');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_Branch', 'Menu', 'Menu', 'Menu_CargoSea', 'frmBranch', '选择分公司', 'Branch', '选择分公司', 1, 7, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmBranch');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_ChangeRate', 'Menu', 'Menu', 'Menu_CargoSea', 'frmChangeRate', '修改汇率', 'ChangeRate', '修改汇率', 1, 8, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmChangeRate');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_CloneContainer', 'Menu', 'Menu', 'Menu_CargoSea', 'frmCloneContainer', '柜号信息复制', 'CloneContainer', '柜号信息复制', 1, 9, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmCloneContainer');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_CoagentQuery', 'Menu', 'Menu', 'Menu_CargoSea', 'frmCoagentQuery', '单位查询', 'CoagentQuery', '单位查询', 1, 10, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmCoagentQuery');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_CreditApplyList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmCreditApplyList', '超额申请列表', 'CreditApplyList', '超额申请列表', 1, 11, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmCreditApplyList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_DocTrackMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmDocTrackMng', '文件跟踪管理', 'DocTrackMng', '文件跟踪管理', 1, 12, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmDocTrackMng');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_FileBL1', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileBL1', '提单', 'FileBL1', '提单', 1, 13, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileBL1');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_FilePickBL1', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFilePickBL1', '十联单', 'FilePickBL1', '十联单', 1, 16, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFilePickBL1');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_FinishJobs', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFinishJobs', '批量完成作业', 'FinishJobs', '批量完成作业', 1, 18, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFinishJobs');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
@@ -54,25 +40,9 @@ VALUES ('Menu_CargoSea_JobBinDanMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobBi
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_JobCastList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobCastList', '任务列表', 'JobCastList', '任务列表', 1, 24, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobCastList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobEntrySave', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobEntrySave', 'note', 'JobEntrySave', 'note', 1, 25, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobEntrySave');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobMngApplyMng0', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngApplyMng0', '发起申请', 'JobMngApplyMng0', '发起申请', 1, 26, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngApplyMng0');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobMngExpress', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobMngExpress', '进出口选择', 'JobMngExpress', '进出口选择', 1, 28, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobMngExpress');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_JobOrderList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobOrderList', '内部列表', 'JobOrderList', '内部列表', 1, 29, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobOrderList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobPODSelect', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobPODSelect', '作业属性', 'JobPODSelect', '作业属性', 1, 30, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobPODSelect');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_MinGrossProfit', 'Menu', 'Menu', 'Menu_CargoSea', 'frmMinGrossProfit', '设置最低利润', 'MinGrossProfit', '设置最低利润', 1, 31, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmMinGrossProfit');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_OrderBalanceList', 'Menu', 'Menu', 'Menu_CargoSea', 'frmOrderBalanceList', '费用信息', 'OrderBalanceList', '费用信息', 1, 32, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmOrderBalanceList');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_OrderContractSelect', 'Menu', 'Menu', 'Menu_CargoSea', 'frmOrderContractSelect', '项目报价选择', 'OrderContractSelect', '项目报价选择', 1, 33, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmOrderContractSelect');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_PartContainer', 'Menu', 'Menu', 'Menu_CargoSea', 'frmPartContainer', '货物明细管理', 'PartContainer', '货物明细管理', 1, 34, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmPartContainer');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_StatInventoryDetail', 'Menu', 'Menu', 'Menu_CargoSea', 'frmStatInventoryDetail', '查看明细', 'StatInventoryDetail', '查看明细', 1, 35, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmStatInventoryDetail');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSea_UpdateSettleFlagDate', 'Menu', 'Menu', 'Menu_CargoSea', 'frmUpdateSettleFlagDate', '调整核算时间', 'UpdateSettleFlagDate', '调整核算时间', 1, 36, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmUpdateSettleFlagDate');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
@@ -189,20 +159,13 @@ VALUES ('SecuString_frmJobAuditByTruck', 'SecuString', 'frmJobAuditByTruck', NUL
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
 VALUES ('SecuString_frmJobAuditByCustom', 'SecuString', 'frmJobAuditByCustom', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'j.BranchID=''^BranchID^''');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400001', 'R00001', 'Menu_CargoSea');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400002', 'R00001', 'Menu_CargoSea_AdvanceSearch');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400003', 'R00001', 'Menu_CargoSea_ApplyGaiDanList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400004', 'R00001', 'Menu_CargoSea_ApplyTaxInvoice');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400005', 'R00001', 'Menu_CargoSea_BLEDIList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400006', 'R00001', 'Menu_CargoSea_BatchCreateAccount');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400007', 'R00001', 'Menu_CargoSea_BatchFinishJob');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400008', 'R00001', 'Menu_CargoSea_Branch');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400009', 'R00001', 'Menu_CargoSea_ChangeRate');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400010', 'R00001', 'Menu_CargoSea_CloneContainer');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400011', 'R00001', 'Menu_CargoSea_CoagentQuery');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400012', 'R00001', 'Menu_CargoSea_CreditApplyList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400013', 'R00001', 'Menu_CargoSea_DocTrackMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400014', 'R00001', 'Menu_CargoSea_FileBL1');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400017', 'R00001', 'Menu_CargoSea_FilePickBL1');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400019', 'R00001', 'Menu_CargoSea_FinishJobs');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400020', 'R00001', 'Menu_CargoSea_JobAuditByAir');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400021', 'R00001', 'Menu_CargoSea_JobAuditByCustom');
@@ -210,16 +173,8 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400022', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400023', 'R00001', 'Menu_CargoSea_JobAuditByTruck');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400024', 'R00001', 'Menu_CargoSea_JobBinDanMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400025', 'R00001', 'Menu_CargoSea_JobCastList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400026', 'R00001', 'Menu_CargoSea_JobEntrySave');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400027', 'R00001', 'Menu_CargoSea_JobMngApplyMng0');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400029', 'R00001', 'Menu_CargoSea_JobMngExpress');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400030', 'R00001', 'Menu_CargoSea_JobOrderList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400031', 'R00001', 'Menu_CargoSea_JobPODSelect');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400032', 'R00001', 'Menu_CargoSea_MinGrossProfit');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400033', 'R00001', 'Menu_CargoSea_OrderBalanceList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400034', 'R00001', 'Menu_CargoSea_OrderContractSelect');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400035', 'R00001', 'Menu_CargoSea_PartContainer');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400036', 'R00001', 'Menu_CargoSea_StatInventoryDetail');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400037', 'R00001', 'Menu_CargoSea_UpdateSettleFlagDate');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400038', 'R00001', 'Menu_CargoSea_VGMList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400039', 'R00001', 'Menu_CargoSea_WebUserList');
@@ -366,12 +321,6 @@ INSERT OR IGNORE INTO [transport_type] (transportTypeId, transportTypeNameCn, tr
 INSERT OR IGNORE INTO [transport_type] (transportTypeId, transportTypeNameCn, transportTypeNameEn) VALUES ('Railway', '铁路', 'Railway');
 INSERT OR IGNORE INTO [transport_type] (transportTypeId, transportTypeNameCn, transportTypeNameEn) VALUES ('Truck', '陆运', 'Truck');
 -- the bill split and the job vehicle picker, which no other screen of the tree opens (SN 65-)
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobAccountDispartMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobAccountDispartMng', '账单拆分', 'AccountDispart', '賬單拆分', 1, 65, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobAccountDispartMng');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_JobOutWarehouseSelectImportMng', 'Menu', 'Menu', 'Menu_CargoSea', 'frmJobOutWarehouseSelectImportMng', '作业车辆选择', 'JobVehicleSelect', '作業車輛選擇', 1, 66, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmJobOutWarehouseSelectImportMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400110', 'R00001', 'Menu_CargoSea_JobAccountDispartMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400111', 'R00001', 'Menu_CargoSea_JobOutWarehouseSelectImportMng');
 -- the cells frmJobMng's 订舱单导入 reads from the first sheet of a booking workbook (JobInfoExcel, Memo '订舱单')
 INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO01', 'Shipper', '发货人', 'B2', '订舱单');
 INSERT OR IGNORE INTO [JobInfoExcel] (JobInfoExcelID, CustomFileldID, ExcelXYName, ExcelXYLocal, Memo) VALUES ('SO02', 'Consignee', '收货人', 'B3', '订舱单');
@@ -553,15 +502,6 @@ CREATE TABLE IF NOT EXISTS [SpecialInstructions] (
 	[SpecialInstructionsDefBIG] NVARCHAR COLLATE NOCASE,
 	[Memo] NVARCHAR COLLATE NOCASE
 );
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_FileBooking1', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileBooking1', '订舱单', 'Booking Note', '訂艙單', 1, 93, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileBooking1');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_FileAddInfo', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileAddInfo', '补料', 'B/L Instructions', '補料', 1, 94, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileAddInfo');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSea_FileBLDoubleAir', 'Menu', 'Menu', 'Menu_CargoSea', 'frmFileBLDoubleAir', 'MB/L(空运)', 'Air MB/L', 'MB/L(空運)', 1, 95, 'RENRILIA.Cargo.WinCargo.dll', 'RENRILIA.Cargo.WinCargo.frmFileBLDoubleAir');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240F001', 'R00001', 'Menu_CargoSea_FileBooking1');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240F002', 'R00001', 'Menu_CargoSea_FileAddInfo');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240F003', 'R00001', 'Menu_CargoSea_FileBLDoubleAir');
 -- the internal orders not yet made into jobs (frmJobOrderFormJobList: query, view an order) and the orders it lists: those
 -- sent to the own branch
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
@@ -585,3 +525,16 @@ INSERT OR IGNORE INTO [JobOrderType] (JobOrderTypeID, JobOrderTypeDefCN, JobOrde
 INSERT OR IGNORE INTO [JobOrderType] (JobOrderTypeID, JobOrderTypeDefCN, JobOrderTypeDefEN, JobOrderTypeDefBIG) VALUES ('陆运订单', '陆运订单', 'Truck Order', '陸運訂單');
 INSERT OR IGNORE INTO [JobOrderType] (JobOrderTypeID, JobOrderTypeDefCN, JobOrderTypeDefEN, JobOrderTypeDefBIG) VALUES ('原产地订单', '原产地订单', 'Origin Certificate Order', '原產地訂單');
 INSERT OR IGNORE INTO [JobOrderType] (JobOrderTypeID, JobOrderTypeDefCN, JobOrderTypeDefEN, JobOrderTypeDefBIG) VALUES ('仓库订单', '仓库订单', 'Warehouse Order', '倉庫訂單');
+-- the states of a tracked process (操作流程管理 frmTrackLogMng and frmTrackLogDetail bind "TrackLogStatus") and of its log
+-- entries (TrackLogDetailStatus); a new process and a new or uploaded entry start as '正常'
+CREATE TABLE IF NOT EXISTS [TrackLogStatus] (
+	[TrackLogStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[TrackLogStatusDefCN] NVARCHAR COLLATE NOCASE,
+	[TrackLogStatusDefEN] NVARCHAR COLLATE NOCASE,
+	[TrackLogStatusDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+INSERT OR IGNORE INTO [TrackLogStatus] (TrackLogStatusID, TrackLogStatusDefCN, TrackLogStatusDefEN, TrackLogStatusDefBIG) VALUES ('正常', '正常', 'Normal', '正常');
+INSERT OR IGNORE INTO [TrackLogStatus] (TrackLogStatusID, TrackLogStatusDefCN, TrackLogStatusDefEN, TrackLogStatusDefBIG) VALUES ('完成', '完成', 'Finished', '完成');
+INSERT OR IGNORE INTO [TrackLogDetailStatus] (TrackLogDetailStatusID, TrackLogDetailStatusDefCN, TrackLogDetailStatusDefEN, TrackLogDetailStatusDefBIG) VALUES ('正常', '正常', 'Normal', '正常');
+INSERT OR IGNORE INTO [TrackLogDetailStatus] (TrackLogDetailStatusID, TrackLogDetailStatusDefCN, TrackLogDetailStatusDefEN, TrackLogDetailStatusDefBIG) VALUES ('完成', '完成', 'Done', '完成');

@@ -14,8 +14,6 @@ VALUES ('Menu_CargoFinance_AccountMng2', 'Menu', 'Menu', 'Menu_CargoFinance', 'f
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_AccountPayoutMng', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmAccountPayoutMng', '付款申请管理', 'Payment Requests by Note', '付款申请管理', 1, 6, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmAccountPayoutMng');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoFinance_AccountSelect', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmAccountSelect', '选择待处理的帐单', 'Select Notes', '选择待处理的帐单', 1, 7, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmAccountSelect');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_ApplyList', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmApplyList', '应付付款申请管理', 'Payment Applications', '应付付款申请管理', 1, 8, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmApplyList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_ApplyListByWellaRex', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmApplyListByWellaRex', '应付付款申请管理(二)', 'Payment Applications (2)', '应付付款申请管理(二)', 1, 9, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmApplyListByWellaRex');
@@ -25,10 +23,6 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('Menu_CargoFinance_ApplyTuoShouMng', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmApplyTuoShouMng', '托收款申请', 'Collection Applications', '托收款申请', 1, 11, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmApplyTuoShouMng');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_AuditFundMng', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmAuditFundMng', '业务款核销', 'Fund Audit', '业务款核销', 1, 12, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmAuditFundMng');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoFinance_AuditMngAlter', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmAuditMngAlter', '业务款审核查看', 'Fund Audit View', '业务款审核查看', 1, 13, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmAuditMngAlter');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoFinance_BalanceAuditListAlter', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmBalanceAuditListAlter', '收款核销明细管理', 'Receipt Write-off Details', '收款核销明细管理', 1, 14, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmBalanceAuditListAlter');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_BalanceDuiCongList', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmBalanceDuiCongList', '应收应付对冲管理', 'Balance Reconciliation', '应收应付对冲管理', 1, 15, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmBalanceDuiCongList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
@@ -62,21 +56,11 @@ VALUES ('Menu_CargoFinance_ChangeJobBalanceRate', 'Menu', 'Menu', 'Menu_CargoFin
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_CheckTelnoVioList', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmCheckTelnoVioList', '帐单核销管理', 'Bill Write-off', '帐单核销管理', 1, 30, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmCheckTelnoVioList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoFinance_FundMngAdjust', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmFundMngAdjust', '跨币种调整', 'Cross-currency Adjustment', '跨币种调整', 1, 31, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmFundMngAdjust');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoFinance_FundMngMoneyType', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmFundMngMoneyType', '收付币种', 'Fund Currencies', '收付币种', 1, 32, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmFundMngMoneyType');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoFinance_JinDieShouKuanTiJiaoConfirm', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmJinDieShouKuanTiJiaoConfirm', '收款单提交确认', 'Receipt Export Confirmation', '收款单提交确认', 1, 33, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmJinDieShouKuanTiJiaoConfirm');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoFinance_JinDieTiJiaoConfirm', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmJinDieTiJiaoConfirm', '开票提交确认', 'Invoice Export Confirmation', '开票提交确认', 1, 34, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmJinDieTiJiaoConfirm');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_PreFundList', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmPreFundList', '预核销管理', 'Pre-write-off', '预核销管理', 1, 35, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmPreFundList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_QianFeiList', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmQianFeiList', '欠费清单', 'Arrears', '欠费清单', 1, 36, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmQianFeiList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_TaxInvoiceApplyList', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmTaxInvoiceApplyList', '税票申请列表', 'Tax Invoice Requests', '税票申请列表', 1, 37, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmTaxInvoiceApplyList');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoFinance_TaxInvoiceAuditMng', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmTaxInvoiceAuditMng', '税票审核管理', 'Tax Invoice Audit', '税票审核管理', 1, 38, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmTaxInvoiceAuditMng');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_TruckExpFinanceList', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmTruckExpFinanceList', '帐单查询', 'Bill Query', '帐单查询', 1, 40, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmTruckExpFinanceList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
@@ -87,8 +71,6 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('Menu_CargoFinance_TuoShouTiaoZhangList', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmTuoShouTiaoZhangList', '托收款调帐管理', 'Collection Adjustments', '托收款调帐管理', 1, 43, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmTuoShouTiaoZhangList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_VoucherSQL', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmVoucherSQL', '凭证导出接口', 'Voucher Export', '凭证导出接口', 1, 44, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmVoucherSQL');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoFinance_otherNo', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmotherNo', '填写对方号码', 'Counterpart Number', '填写对方号码', 1, 45, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmotherNo');
 -- 费用审核: its openers' buttons are hidden (Visible=false, nothing shows them); the screen finds a job by its number
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoFinance_AccountAuditing', 'Menu', 'Menu', 'Menu_CargoFinance', 'frmAccountAuditing', '费用审核', 'Note Audit', '費用審核', 1, 46, 'RENRILIA.Cargo.WinFinance.dll', 'RENRILIA.Cargo.WinFinance.frmAccountAuditing');
@@ -99,14 +81,11 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800004', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800005', 'R00001', 'Menu_CargoFinance_AccountMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800006', 'R00001', 'Menu_CargoFinance_AccountMng2');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800007', 'R00001', 'Menu_CargoFinance_AccountPayoutMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800008', 'R00001', 'Menu_CargoFinance_AccountSelect');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800009', 'R00001', 'Menu_CargoFinance_ApplyList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800010', 'R00001', 'Menu_CargoFinance_ApplyListByWellaRex');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800011', 'R00001', 'Menu_CargoFinance_ApplyListSign');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800012', 'R00001', 'Menu_CargoFinance_ApplyTuoShouMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800013', 'R00001', 'Menu_CargoFinance_AuditFundMng');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800014', 'R00001', 'Menu_CargoFinance_AuditMngAlter');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800015', 'R00001', 'Menu_CargoFinance_BalanceAuditListAlter');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800016', 'R00001', 'Menu_CargoFinance_BalanceDuiCongList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800017', 'R00001', 'Menu_CargoFinance_BalanceOrderIncomeList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800018', 'R00001', 'Menu_CargoFinance_BalanceOrderPayoutList');
@@ -123,20 +102,14 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800028', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800029', 'R00001', 'Menu_CargoFinance_CasePayout');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800030', 'R00001', 'Menu_CargoFinance_ChangeJobBalanceRate');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800031', 'R00001', 'Menu_CargoFinance_CheckTelnoVioList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800032', 'R00001', 'Menu_CargoFinance_FundMngAdjust');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800033', 'R00001', 'Menu_CargoFinance_FundMngMoneyType');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800034', 'R00001', 'Menu_CargoFinance_JinDieShouKuanTiJiaoConfirm');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800035', 'R00001', 'Menu_CargoFinance_JinDieTiJiaoConfirm');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800036', 'R00001', 'Menu_CargoFinance_PreFundList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800037', 'R00001', 'Menu_CargoFinance_QianFeiList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800038', 'R00001', 'Menu_CargoFinance_TaxInvoiceApplyList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800039', 'R00001', 'Menu_CargoFinance_TaxInvoiceAuditMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800041', 'R00001', 'Menu_CargoFinance_TruckExpFinanceList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800042', 'R00001', 'Menu_CargoFinance_TruckExpManageList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800043', 'R00001', 'Menu_CargoFinance_TruckJobVerificationList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800044', 'R00001', 'Menu_CargoFinance_TuoShouTiaoZhangList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800045', 'R00001', 'Menu_CargoFinance_VoucherSQL');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800046', 'R00001', 'Menu_CargoFinance_otherNo');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800047', 'R00001', 'Menu_CargoFinance_AccountAuditing');
 
 -- The code tables the finance screens bind (Helper.BindUCCode) that schema.sql lacks, and the values the code sets.
@@ -370,3 +343,24 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02800412', 'R000
 INSERT INTO [PayType] (PayTypeID, PayTypeDefCN, PayTypeDefEN, PayTypeDefBIG) VALUES ('Cash', '现金', 'Cash', '現金');
 INSERT INTO [PayType] (PayTypeID, PayTypeDefCN, PayTypeDefEN, PayTypeDefBIG) VALUES ('Transfer', '转帐', 'Transfer', '轉帳');
 INSERT INTO [PayType] (PayTypeID, PayTypeDefCN, PayTypeDefEN, PayTypeDefBIG) VALUES ('Cheque', '支票', 'Cheque', '支票');
+-- The receipt categories (收款类别, IncomeObjectType: '往来款' shows the settlement party) and the fee names each offers
+-- (收付费用名称, CaseFeeType, Memo = its category) of the receipt screens; the ways of receiving of 资金收款登记 (BankCarType,
+-- checked against PayType); the tax invoice types of 帐务管理 > 税票 (TaxType).
+INSERT INTO [IncomeObjectType] (IncomeObjectTypeID, IncomeObjectTypeDefCN, IncomeObjectTypeDefEN, IncomeObjectTypeDefBIG) VALUES ('往来款', '往来款', 'Current Account', '往來款');
+INSERT INTO [IncomeObjectType] (IncomeObjectTypeID, IncomeObjectTypeDefCN, IncomeObjectTypeDefEN, IncomeObjectTypeDefBIG) VALUES ('其他收入', '其他收入', 'Other Income', '其他收入');
+INSERT INTO [CaseFeeType] (CaseFeeTypeID, CaseFeeTypeDefCN, CaseFeeTypeDefEN, CaseFeeTypeDefBIG, Memo) VALUES ('Deposit', '押金', 'Deposit', '押金', '往来款');
+INSERT INTO [CaseFeeType] (CaseFeeTypeID, CaseFeeTypeDefCN, CaseFeeTypeDefEN, CaseFeeTypeDefBIG, Memo) VALUES ('Loan', '借款', 'Loan', '借款', '往来款');
+INSERT INTO [CaseFeeType] (CaseFeeTypeID, CaseFeeTypeDefCN, CaseFeeTypeDefEN, CaseFeeTypeDefBIG, Memo) VALUES ('Interest', '利息收入', 'Interest Income', '利息收入', '其他收入');
+INSERT INTO [CaseFeeType] (CaseFeeTypeID, CaseFeeTypeDefCN, CaseFeeTypeDefEN, CaseFeeTypeDefBIG, Memo) VALUES ('Refund', '退款', 'Refund', '退款', '其他收入');
+-- The payment kinds (付款类型, PayObjectType of the payment requests and payouts: '往来款' shows the settlement party,
+-- '内部转帐' the receiving bank, '公司费用' is posted by its fee names) and the fee names each offers (CaseFeeType, Memo = kind).
+INSERT INTO [PayObjectType] (PayObjectTypeID, PayObjectTypeDefCN, PayObjectTypeDefEN, PayObjectTypeDefBIG) VALUES ('往来款', '往来款', 'Current Account', '往來款');
+INSERT INTO [PayObjectType] (PayObjectTypeID, PayObjectTypeDefCN, PayObjectTypeDefEN, PayObjectTypeDefBIG) VALUES ('内部转帐', '内部转帐', 'Internal Transfer', '內部轉帳');
+INSERT INTO [PayObjectType] (PayObjectTypeID, PayObjectTypeDefCN, PayObjectTypeDefEN, PayObjectTypeDefBIG) VALUES ('公司费用', '公司费用', 'Company Expense', '公司費用');
+INSERT INTO [CaseFeeType] (CaseFeeTypeID, CaseFeeTypeDefCN, CaseFeeTypeDefEN, CaseFeeTypeDefBIG, Memo) VALUES ('Transfer', '内部调拨', 'Internal Transfer', '內部調撥', '内部转帐');
+INSERT INTO [CaseFeeType] (CaseFeeTypeID, CaseFeeTypeDefCN, CaseFeeTypeDefEN, CaseFeeTypeDefBIG, Memo) VALUES ('Office', '办公费', 'Office Expense', '辦公費', '公司费用');
+INSERT INTO [BankCarType] (BankCarTypeID, BankCarTypeDefCN, BankCarTypeDefEN, BankCarTypeDefBIG) VALUES ('Cash', '现金', 'Cash', '現金');
+INSERT INTO [BankCarType] (BankCarTypeID, BankCarTypeDefCN, BankCarTypeDefEN, BankCarTypeDefBIG) VALUES ('Transfer', '转帐', 'Transfer', '轉帳');
+INSERT INTO [BankCarType] (BankCarTypeID, BankCarTypeDefCN, BankCarTypeDefEN, BankCarTypeDefBIG) VALUES ('Cheque', '支票', 'Cheque', '支票');
+INSERT INTO [TaxType] (TaxTypeID, TaxTypeDefCN, TaxTypeDefEN, TaxTypeDefBIG) VALUES ('VAT', '增值税专用发票', 'VAT Special Invoice', '增值稅專用發票');
+INSERT INTO [TaxType] (TaxTypeID, TaxTypeDefCN, TaxTypeDefEN, TaxTypeDefBIG) VALUES ('Normal', '增值税普通发票', 'VAT Ordinary Invoice', '增值稅普通發票');

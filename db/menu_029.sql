@@ -12,8 +12,6 @@ VALUES ('Menu_SpecialTortaRix_QUALAROQuoteXinList', 'Menu', 'Menu', 'Menu_Specia
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_SpecialTortaRix_QUALAROQuoteDiscountList', 'Menu', 'Menu', 'Menu_SpecialTortaRix', 'frmQUALAROQuoteDiscountList', '报价优惠申请', 'Quote Discount Applications', '報價優惠申請', 1, 5, 'RENRILIA.Special.TortaRix.dll', 'RENRILIA.Special.TortaRix.frmQUALAROQuoteDiscountList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_SpecialTortaRix_QUALAROQuoteMngJobCatalog', 'Menu', 'Menu', 'Menu_SpecialTortaRix', 'frmQUALAROQuoteMngJobCatalog', '报价业务类型', 'Quote Job Catalog', '報價業務類型', 1, 6, 'RENRILIA.Special.TortaRix.dll', 'RENRILIA.Special.TortaRix.frmQUALAROQuoteMngJobCatalog');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_SpecialTortaRix_QUALAROFreightList', 'Menu', 'Menu', 'Menu_SpecialTortaRix', 'frmQUALAROFreightList', '海运运价', 'Sea Freight', '海運運價', 1, 7, 'RENRILIA.Special.TortaRix.dll', 'RENRILIA.Special.TortaRix.frmQUALAROFreightList');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_SpecialTortaRix_QUALAROTruckFreightList', 'Menu', 'Menu', 'Menu_SpecialTortaRix', 'frmQUALAROTruckFreightList', '陆运运价', 'Truck Freight', '陸運運價', 1, 8, 'RENRILIA.Special.TortaRix.dll', 'RENRILIA.Special.TortaRix.frmQUALAROTruckFreightList');
@@ -67,7 +65,6 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02900003', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02900004', 'R00001', 'Menu_SpecialTortaRix_QUALAROQuoteAirMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02900005', 'R00001', 'Menu_SpecialTortaRix_QUALAROQuoteXinList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02900006', 'R00001', 'Menu_SpecialTortaRix_QUALAROQuoteDiscountList');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02900007', 'R00001', 'Menu_SpecialTortaRix_QUALAROQuoteMngJobCatalog');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02900008', 'R00001', 'Menu_SpecialTortaRix_QUALAROFreightList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02900009', 'R00001', 'Menu_SpecialTortaRix_QUALAROTruckFreightList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02900010', 'R00001', 'Menu_SpecialTortaRix_QUALAROZaFeiList');

@@ -9492,7 +9492,8 @@ CREATE TABLE [TruckJobGoods] (
 	[Measurement] DECIMAL REAL(18,4),
 	[ChangeGrossWeight] DECIMAL REAL(18,4),
 	[Memo] NVARCHAR COLLATE NOCASE,
-	[ChangeMeasurement] DECIMAL REAL(18,4)
+	[ChangeMeasurement] DECIMAL REAL(18,4),
+	[PackTypeID] NVARCHAR COLLATE NOCASE
 );
 
 CREATE TABLE [TruckJobPartBL] (

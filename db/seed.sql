@@ -18,6 +18,11 @@ INSERT INTO [Role] (RoleID, RoleNameCN, RoleNameEN, RoleNameBIG, RoleDesc) VALUE
 INSERT INTO [OperatorRole] (OperatorRoleID, OperatorID, RoleID) VALUES ('OR00000001', 'admin', 'R00001');
 -- the running number OperatorRoleID continues after the seeded row (Operator.NextOperatorRoleID)
 INSERT INTO [Seq] (ObjectID, ObjectParm1, ObjectParm2, ObjectParm3, CurrentValue) VALUES ('OperatorRoleID', '', '', '', 1);
+-- Its user record (015 frmEmployeeMng, opened by the operator lists through frmOperatorMng): the login in
+-- OrganizationID, the EmployeeID in OperatorID, as frmEmployeeMng saves them; EmployeeID continues after it.
+INSERT INTO [Employee] (EmployeeID, OrganizationID, BranchID, IsOperator, OperatorID, EmployeeName, EmployeeStatusID, IsOP, IsSales)
+VALUES ('000001', 'admin', 'B1', 1, '000001', '系统管理员', 'On', 1, 1);
+INSERT INTO [Seq] (ObjectID, ObjectParm1, ObjectParm2, ObjectParm3, CurrentValue) VALUES ('EmployeeID', '', '', '', 1);
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('Menu_System', 'Menu', 'Menu', NULL, 'Menu_System', '系统管理', 'System', '系統管理', 1, 1);
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD00000001', 'R00001', 'Menu_System');
@@ -52,11 +57,5 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('Menu_CargoBase', 'Menu', 'Menu', NULL, 'Menu_CargoBase', '基础业务', 'Cargo Base', '基礎業務', 1, 16, NULL, NULL);
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoBase_EValWizard', 'Menu', 'Menu', 'Menu_CargoBase', 'frmEValWizard', '评估向导', 'Evaluation Wizard', '評估嚮導', 1, 1, 'RENRILIA.Cargo.Base.dll', 'RENRILIA.Cargo.Base.frmEValWizard');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoBase_Approve', 'Menu', 'Menu', 'Menu_CargoBase', 'frmApprove', '审批', 'Approval', '審批', 1, 2, 'RENRILIA.Cargo.Base.dll', 'RENRILIA.Cargo.Base.frmApprove');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoBase_ExcelImport', 'Menu', 'Menu', 'Menu_CargoBase', 'frmExcelImportTemplate', 'Excel导入', 'Excel Import', 'Excel導入', 1, 3, 'RENRILIA.Cargo.Base.dll', 'RENRILIA.Cargo.WinCRM.frmExcelImportTemplate');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01600001', 'R00001', 'Menu_CargoBase');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01600002', 'R00001', 'Menu_CargoBase_EValWizard');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01600003', 'R00001', 'Menu_CargoBase_Approve');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01600004', 'R00001', 'Menu_CargoBase_ExcelImport');

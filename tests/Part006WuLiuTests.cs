@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Linq;
+using System.Reflection;
 using RENRILIA.AppServer;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Cargo.Common.Data;
@@ -9,8 +11,8 @@ namespace RENRILIA.Tests
 {
 	/// <summary>
 	/// Part 006 (logistics truck jobs): the save the logistics job screen makes (the job with its
-	/// goods, fees and log) and the codes its new-job dialog lists, run as the program runs them (a
-	/// logged-on session, the database stand-in).
+	/// goods, fees and log), its reopening and the volume of its goods grid, run as the program runs
+	/// them (a logged-on session, the database stand-in).
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
 	public class Part006WuLiuTests
@@ -51,6 +53,8 @@ namespace RENRILIA.Tests
 			DataSet goods = new TruckJobGoodsData();
 			DataRow g = goods.Tables[0].NewRow();
 			g["TruckJobID"] = id;
+			g["PackTypeID"] = "CTN";
+			g["Measurement"] = 1.5m;
 			goods.Tables[0].Rows.Add(g);
 			DataSet balance = new JobBalanceInfoData();
 			DataSet log = new JobLogData();
@@ -68,7 +72,34 @@ namespace RENRILIA.Tests
 			Assert.Equal("CT000689", back["orderType"]);
 			Assert.Equal("CT000697", back["lineChioce"]);
 			Assert.Equal("09:30", back["pickupGoodsStartTime"]);
-			Assert.Equal(1, reopened.Tables["TruckJobGoods"].Rows.Count);
+			DataRow goodsBack = reopened.Tables["TruckJobGoods"].Rows.Cast<DataRow>().Single();
+			Assert.Equal("CTN", goodsBack["PackTypeID"]);
+			Assert.Equal(1.5m, Convert.ToDecimal(goodsBack["Measurement"]));
+			// an operator without MA90IC16 reopens the job with the accounts the sales may see (.2.cs)
+			new DBSync().ExecSqlCommand("INSERT INTO Account (AccountID, JobID, IsSalesCanNotSee) VALUES ('A-" + id + "-1', '" + id + "', 1)");
+			new DBSync().ExecSqlCommand("INSERT INTO Account (AccountID, JobID) VALUES ('A-" + id + "-2', '" + id + "')");
+			DataTable accounts = service.GetTruckJobInfoByTruckJobID(id).Tables["VAccount"];
+			Assert.Equal(new[] { "A-" + id + "-2" }, accounts.Select("isnull(IsSalesCanNotSee,false)<>true").Select(a => a["AccountID"].ToString()).ToArray());
+		}
+
+		[Fact]
+		public void GoodsVolumeWithDecimalsGivesTheVolumeWeight()
+		{
+			// frmWuLiuTruckJobMng's goods grid: a volume typed as 1.5 for 2 pieces (UGGoods_CellChange, CalcGoodsNumber)
+			using (RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng form = new RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng())
+			{
+				DataSet goods = new TruckJobGoodsData();
+				DataRow g = goods.Tables[0].NewRow();
+				g["Piece"] = 2;
+				goods.Tables[0].Rows.Add(g);
+				form.UGGoods.DataSource = goods.Tables[0];
+				form.UGGoods.DataBind();
+				Infragistics.Win.UltraWinGrid.UltraGridCell cell = form.UGGoods.Rows[0].Cells["Measurement"];
+				cell.Value = 1.5m;
+				typeof(RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng).GetMethod("UGGoods_CellChange", BindingFlags.Instance | BindingFlags.NonPublic)
+					.Invoke(form, new object[] { form.UGGoods, new Infragistics.Win.UltraWinGrid.CellEventArgs(cell) });
+				Assert.Equal(501m, Convert.ToDecimal(form.UGGoods.Rows[0].Cells["ChangeMeasurement"].Value));
+			}
 		}
 	}
 }

@@ -24,8 +24,9 @@ namespace RENRILIA.Tests
 			return guid;
 		}
 
-		/// <summary>An in order with one goods line, saved as frmInventoryMng.UButtonSave_Click saves it.</summary>
-		internal static string SaveInOrder(RENRILIA.Cargo.WCFService.Service service, string session, string coagentID, string goodsNo, int pieces, decimal weight)
+		/// <summary>An in order with one goods line, or with lines by goods name only (027's frmInventoryInGoodsItem hides
+		/// its goods number editor), saved as frmInventoryMng.UButtonSave_Click saves it.</summary>
+		internal static string SaveInOrder(RENRILIA.Cargo.WCFService.Service service, string session, string coagentID, string goodsNo, int pieces, decimal weight, params (string name, int pieces)[] named)
 		{
 			InventoryMngData mng = new InventoryMngData();
 			DataRow row = mng.Tables[0].NewRow();
@@ -43,16 +44,19 @@ namespace RENRILIA.Tests
 			row["CreateID"] = "admin";
 			mng.Tables[0].Rows.Add(row);
 			InventoryMngDetialData lines = new InventoryMngDetialData();
-			DataRow line = lines.Tables[0].NewRow();
-			line["InventoryGoodsNO"] = goodsNo;
-			line["GoodsDescName"] = "T恤";
-			line["Piece"] = pieces;
-			line["GrossWeight"] = weight;
-			line["Measurement"] = 1.5m;
-			line["Shelflife"] = "箱";
-			line["GoodsStatusID"] = "In02";
-			line["CreateID"] = "admin";
-			lines.Tables[0].Rows.Add(line);
+			foreach ((string name, int piece) in named.Length == 0 ? new[] { ("T恤", pieces) } : named)
+			{
+				DataRow line = lines.Tables[0].NewRow();
+				line["InventoryGoodsNO"] = (object)goodsNo ?? DBNull.Value;
+				line["GoodsDescName"] = name;
+				line["Piece"] = piece;
+				line["GrossWeight"] = weight;
+				line["Measurement"] = 1.5m;
+				line["Shelflife"] = "箱";
+				line["GoodsStatusID"] = "In02";
+				line["CreateID"] = "admin";
+				lines.Tables[0].Rows.Add(line);
+			}
 			JobBalanceInfoData fees = new JobBalanceInfoData();
 			JobLogData log = new JobLogData();
 			Assert.True(service.SaveInventoryMngAll(ref mng, ref lines, ref fees, ref log, session));
@@ -63,9 +67,9 @@ namespace RENRILIA.Tests
 		/// An out order taking pieces of an in order line: frmInventoryOutGoodsItem lists the lines
 		/// still in stock (frmInventoryOutDetailList2) and frmInventoryOutMng saves the picked ones.
 		/// </summary>
-		internal static string SaveOutOrder(RENRILIA.Cargo.WCFService.Service service, string session, string coagentID, string goodsNo, int pieces)
+		internal static string SaveOutOrder(RENRILIA.Cargo.WCFService.Service service, string session, string coagentID, string goodsCondition, int pieces)
 		{
-			DataRow stock = new DBSync().GetDataSetBySPCondition("where (a.InventoryGoodsNO='" + goodsNo + "') and (1=1) and (i.WareHouseNameID='CT000982') and (i.CoagentID='" + coagentID + "')",
+			DataRow stock = new DBSync().GetDataSetBySPCondition("where (" + goodsCondition + ") and (1=1) and (i.WareHouseNameID='CT000982') and (i.CoagentID='" + coagentID + "')",
 				"RENRILIACargo..frmInventoryOutDetailList2").Tables[0].Rows[0];
 			InventoryMngData mng = new InventoryMngData();
 			DataRow row = mng.Tables[0].NewRow();
@@ -83,7 +87,7 @@ namespace RENRILIA.Tests
 			DataRow line = lines.Tables[0].NewRow();
 			line["InventoryMngDetialID"] = stock["InventoryMngDetialID"];
 			line["GoodsDescName"] = stock["InventoryGoodsName"];
-			line["InventoryDirectionID"] = stock["GoodsVolume"];
+			line["InventoryDirectionID"] = stock["Coagent"];
 			line["WarehouseNameID"] = "CT000982";
 			line["Piece"] = pieces;
 			line["GrossWeight"] = Convert.ToDecimal(stock["CanGrossWeight"]) * pieces / Convert.ToDecimal(stock["CanOutPieces"]);
@@ -138,7 +142,7 @@ namespace RENRILIA.Tests
 			SaveInOrder(service, session, "C027B", "G027B", 10, 100m);
 			Assert.Equal(10m, Stock("G027B"));
 
-			string outID = SaveOutOrder(service, session, "C027B", "G027B", 4);
+			string outID = SaveOutOrder(service, session, "C027B", "a.InventoryGoodsNO='G027B'", 4);
 			Assert.StartsWith("OUB1", outID);
 			Assert.Equal(6m, Stock("G027B"));
 			// the picker now offers the 6 pieces left
@@ -150,6 +154,27 @@ namespace RENRILIA.Tests
 				"RENRILIACargo..frmInventoryOutList").Tables[0];
 			Assert.Equal(outID, list.Rows.Cast<DataRow>().Single()["InventoryMngID"]);
 			Assert.Equal(4, Convert.ToInt32(service.GetInventoryByCondition(" WHERE i.InventoryMngID='" + outID + "'", session).Tables[0].Rows[0]["Piece"]));
+		}
+
+		/// <summary>
+		/// An in order of two goods by name and an out order of part of one (frmInventoryOutGoodsItem: 品名 filter,
+		/// its 客人名称 onto the out line): 库存报表 (027 frmKuCun) and 库存 (030 frmKuCun) show each goods with its balance.
+		/// </summary>
+		[Fact]
+		public void StockShowsEachGoodsWithItsBalanceAfterInAndOut()
+		{
+			string session = Logon();
+			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
+			Assert.Equal(1, new DBSync().ExecSqlCommand("INSERT INTO RENRILIACargo..Coagent (CoagentID, CoagentNameCN) VALUES ('C027H', '鞋服客户')"));
+			SaveInOrder(service, session, "C027H", null, 0, 100m, ("Sneakers", 20), ("Jackets", 15));
+			string outID = SaveOutOrder(service, session, "C027H", "GoodsDescName like '%Sneakers%'", 5);
+			Assert.Equal("鞋服客户", service.GetInventoryByCondition(" WHERE i.InventoryMngID='" + outID + "'", session).Tables[0].Rows[0]["InventoryDirectionID"]);
+
+			DataTable report = new DBSync().GetDataSetBySPConditionByStat("where i.CoagentID='C027H' and 1=1 and 1=1 and 1=1 and 1=1 and 1=1 and 1=1 and 1=1",
+				"ivtyo.[Date]<='2026-12-31 23:00' and 1=1", "RENRILIACargo..frmInventoryKucun2").Tables[0];
+			DataTable stock = new DBSync().GetDataSetBySPCondition("where 1=1 and i.CoagentID='C027H' and 1=1 and 1=1 and 1=1", "RENRILIACargo..frmInventoryKucun").Tables[0];
+			foreach (DataTable t in new[] { report, stock })
+				Assert.Equal(new[] { "Jackets 15", "Sneakers 15" }, t.Rows.Cast<DataRow>().Select(r => r["GoodsDescName"] + " " + Convert.ToDecimal(r["库存数量"])).OrderBy(x => x));
 		}
 
 		[Fact]
@@ -240,7 +265,7 @@ namespace RENRILIA.Tests
 			string session = Logon();
 			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
 			SaveInOrder(service, session, "C027G", "G027G", 5, 50m);
-			string outID = SaveOutOrder(service, session, "C027G", "G027G", 5);
+			string outID = SaveOutOrder(service, session, "C027G", "a.InventoryGoodsNO='G027G'", 5);
 			// frmPickInventoryJob.UBQuery_Click offers the out orders not dispatched yet
 			string query = "where 1=1 and i.CoagentID='C027G' and 1=1 and 1=1 and 1=1and 1=1 and isnull(IsDispatch,0)<>1";
 			Assert.Equal(outID, new DBSync().GetDataSetBySPCondition(query, "RENRILIACargo..frmInventoryUnDispatchJob").Tables[0].Rows[0]["InventoryMngID"]);

@@ -50,7 +50,7 @@ namespace RENRILIA.Tests
 			Assert.Equal(6m, CanOut("G030B", "C030B"));
 			Assert.Equal(0m, CanOut("G030B", "C030-OTHER"));
 
-			string outID = Part027Inventory2Tests.SaveOutOrder(service, session, "C030B", "G030B", 6);
+			string outID = Part027Inventory2Tests.SaveOutOrder(service, session, "C030B", "a.InventoryGoodsNO='G030B'", 6);
 			Assert.Equal(0m, CanOut("G030B", "C030B"));
 			DataRow detail = new DBSync().GetDataSetBySPConditionByStat("G030B", "C030B", "RENRILIACargo..frmKuCunMingxi").Tables[0].Select("InventoryMngID='" + outID + "'")[0];
 			Assert.Equal(-6m, Convert.ToDecimal(detail["Piece"]));

@@ -93,7 +93,7 @@ namespace RENRILIA.Cargo.WinWuLiu
                 else if (e.Cell.Column.Key == "Measurement")
                 {
                     obj5 = GHelper.GetDBDecimal(e.Cell.Row.Cells["Piece"].Value);
-                    obj6 = GHelper.GetDBInt(e.Cell.Text == "" ? "0" : e.Cell.Text);
+                    obj6 = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
 
                     e.Cell.Row.Cells["ChangeMeasurement"].Value = System.Math.Round(System.Math.Round(Convert.ToDouble(obj6) * Convert.ToInt32(obj5), 2, MidpointRounding.AwayFromZero) * 167, 2, MidpointRounding.AwayFromZero);
                 }

@@ -65,6 +65,8 @@ namespace RENRILIA.Cargo.WinWuLiu
             BHelper.BindUCContainerSize(UCContainerType);
             BindUCWuLiuPublicData(UCOrderType, "orderType");
             BindUCWuLiuPublicData(UCLineChioce, "lineChoice");
+            // the service types of the line the caller set, so the one chosen in the new-job dialog is kept
+            UCLineChioce_Leave(UCLineChioce, EventArgs.Empty);
             BindUCWuLiuPublicData(UCCarType, "carType");
 
             BHelper.BindUCHelperCode(UCADCustomsNo, "HCT003");

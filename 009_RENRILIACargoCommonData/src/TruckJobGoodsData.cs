@@ -21,6 +21,7 @@ namespace RENRILIA.Cargo.Common.Data {
 		public const string CHANGEGROSSWEIGHT_FIELD = "ChangeGrossWeight";
 		public const string MEMO_FIELD = "Memo";
 		public const string CHANGEMEASUREMENT_FIELD = "ChangeMeasurement";
+		public const string PACKTYPEID_FIELD = "PackTypeID";
 		/// <summary>
 		/// Deserialization path; the table is not rebuilt here.
 		/// </summary>
@@ -49,6 +50,7 @@ namespace RENRILIA.Cargo.Common.Data {
 			coll.Add(CHANGEGROSSWEIGHT_FIELD, typeof(decimal));
 			coll.Add(MEMO_FIELD, typeof(string));
 			coll.Add(CHANGEMEASUREMENT_FIELD, typeof(decimal));
+			coll.Add(PACKTYPEID_FIELD, typeof(string));
 			this.Tables.Add(tbl);
 		}
 	}

@@ -6,7 +6,8 @@ namespace RENRILIA.Cargo.WinSysMng
 {
 	/// <summary>
 	/// 用户管理: the user lists (frmEmployeeList, frmOperatorList) open the user's employee
-	/// screen by the user's OperatorID; in mode "M" the employee of that login is edited.
+	/// screen by the user's OperatorID; in mode "M" the employee of that login is edited
+	/// (frmEmployeeMng keeps the login in Employee.OrganizationID, its EmployeeID in OperatorID).
 	/// </summary>
 	public class frmOperatorMng : frmEmployeeMng
 	{
@@ -14,7 +15,7 @@ namespace RENRILIA.Cargo.WinSysMng
 		{
 			if ("M" == this.mode)
 			{
-				EmployeeData data = WSLayer.GetEmployeeByCondition(string.Format("where OperatorID='{0}'", (this.id ?? "").Replace("'", "''")));
+				EmployeeData data = WSLayer.GetEmployeeByCondition(string.Format("where OrganizationID='{0}'", (this.id ?? "").Replace("'", "''")));
 				if (data != null && data.Tables["Employee"].Rows.Count > 0)
 				{
 					this.id = data.Tables["Employee"].Rows[0]["EmployeeID"].ToString();

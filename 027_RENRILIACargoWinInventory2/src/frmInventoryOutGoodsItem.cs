@@ -1017,7 +1017,7 @@ namespace RENRILIA.Cargo.WinInventory2
                                 drOut["InventoryMngDetialID"] = Helper.GetDBString(dr.Cells["InventoryMngDetialID"].Value);
                                 drOut["GoodsDescName"] = Helper.GetDBString(dr.Cells["InventoryGoodsName"].Value);
                                 drOut["POD"] = Helper.GetDBString(dr.Cells["GoodsExpiredDate"].Value);
-                                drOut["InventoryDirectionID"] = Helper.GetDBString(dr.Cells["GoodsVolume"].Value);
+                                drOut["InventoryDirectionID"] = Helper.GetDBString(dr.Cells["Coagent"].Value);
                                 drOut["PickTypeID"] = Helper.GetDBString(dr.Cells["IMemo"].Value);
                                 drOut["ContainerNumber"] = Helper.GetDBString(dr.Cells["Places"].Value);
                                 drOut["PackTypeID"] = Helper.GetDBString(dr.Cells["PackTypeID"].Value);

@@ -60,7 +60,9 @@ namespace RENRILIA.Base.BusinessRules
 			// bound by 024's truck list and truck file (db/menu_024.sql)
 			"TruckStatus", "TruckBool",
 			// bound by 024's consolidation notice and internal order (db/menu_024.sql)
-			"SpecialInstructions", "JobOrderType" };
+			"SpecialInstructions", "JobOrderType",
+			// bound by 024's track log screens (db/menu_024.sql)
+			"TrackLogStatus" };
 
 		public DataSet GetMemoryDB()
 		{
