@@ -72,6 +72,14 @@ namespace Infragistics.Win.UltraWinGrid
 			return true;
 		}
 
+		/// <summary>Keys typed into a cell being edited go to the grid first (the cell's value list), then to the view.</summary>
+		protected override bool ProcessKeyPreview(ref Message m)
+		{
+			const int WM_KEYDOWN = 0x100, WM_SYSKEYDOWN = 0x104;
+			if ((m.Msg == WM_KEYDOWN || m.Msg == WM_SYSKEYDOWN) && Owner.HandleEditKey((Keys)(int)(long)m.WParam | ModifierKeys)) return true;
+			return base.ProcessKeyPreview(ref m);
+		}
+
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
 			if (Owner.HandleViewKey(keyData)) return true;

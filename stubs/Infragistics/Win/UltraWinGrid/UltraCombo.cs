@@ -11,7 +11,7 @@ namespace Infragistics.Win.UltraWinGrid
 	public class UltraCombo : UltraDropDownBase
 	{
 		private readonly TextBox textBox = new TextBox();
-		private readonly Button dropButton = new Button();
+		private readonly Button dropButton = new DropButton();
 		private ToolStripDropDown popup;
 		private object pendingValue;
 		private bool hasPendingValue;
@@ -38,7 +38,7 @@ namespace Infragistics.Win.UltraWinGrid
 			dropButton.Font = new Font(FontFamily.GenericSansSerif, 6f);
 			dropButton.FlatStyle = FlatStyle.Flat;
 			dropButton.TabStop = false;
-			dropButton.Click += delegate { if (IsDroppedDown) CloseUp(); else DropDown(); };
+			dropButton.Click += delegate { if (!textBox.Focused) textBox.Focus(); if (IsDroppedDown) CloseUp(); else DropDown(); };
 			Controls.Add(textBox);
 			Controls.Add(dropButton);
 			BackColor = SystemColors.Window;
@@ -256,10 +256,15 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			CloseUp();
 			if (row == null) return;
+			ChooseRow(row);
+			textBox.SelectAll();
+		}
+
+		internal override void ChooseRow(UltraGridRow row)
+		{
 			SetSelectedRow(row, true);
 			SetText(DisplayOf(row));
 			CheckValueChanged();
-			textBox.SelectAll();
 		}
 
 		private void TextBox_KeyDown(object sender, KeyEventArgs e)
@@ -269,6 +274,13 @@ namespace Infragistics.Win.UltraWinGrid
 			if ((e.KeyCode == Keys.Down && e.Alt) || e.KeyCode == Keys.F4) { DropDown(); e.Handled = true; }
 			else if (e.KeyCode == Keys.Down && IsDroppedDown) { view.Focus(); e.Handled = true; }
 			else if (e.KeyCode == Keys.Enter) ResolveText();
+		}
+
+		/// <summary>The drop-down button of the combo takes no focus: a click leaves the focus in the text box, so the
+		/// containers around the combo see no Leave (as the Infragistics combo, which has no button control of its own).</summary>
+		private class DropButton : Button
+		{
+			public DropButton() { SetStyle(ControlStyles.Selectable, false); }
 		}
 
 		private void TextBox_Validating(object sender, CancelEventArgs e)

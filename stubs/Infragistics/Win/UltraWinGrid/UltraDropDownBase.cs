@@ -66,6 +66,12 @@ namespace Infragistics.Win.UltraWinGrid
 			if (raise && RowSelected != null) RowSelected(this, new RowSelectedEventArgs(row));
 		}
 
+		/// <summary>Chooses a row of the list as the selected one (a combo also shows its text and raises ValueChanged).</summary>
+		internal virtual void ChooseRow(UltraGridRow row)
+		{
+			SetSelectedRow(row, true);
+		}
+
 		internal string ValueKey { get { return valueMember.Length > 0 ? valueMember : displayMember; } }
 		internal string DisplayKey { get { return displayMember.Length > 0 ? displayMember : valueMember; } }
 

@@ -15,6 +15,7 @@ namespace Infragistics.Win.UltraWinGrid
 		private readonly Selected selected;
 		private UltraGridRow lastActiveRow;
 		private bool deletingBatch;
+		private readonly CellValueListDropDown cellList;
 
 		public event CellEventHandler AfterCellUpdate;
 		public event BeforeCellUpdateEventHandler BeforeCellUpdate;
@@ -45,6 +46,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public UltraGrid()
 		{
 			selected = new Selected(this);
+			cellList = new CellValueListDropDown(this, view);
 			view.Dock = DockStyle.Fill;
 			captionLabel.Dock = DockStyle.Top;
 			captionLabel.Height = 20;
@@ -69,7 +71,7 @@ namespace Infragistics.Win.UltraWinGrid
 			view.CellDoubleClick += View_CellDoubleClick;
 			view.CurrentCellChanged += View_CurrentCellChanged;
 			// the add-row is no data row: a binding that puts the current cell on it selects nothing
-			view.SelectionChanged += delegate { if (AfterSelectChange != null && !(view.CurrentCell != null && view.CurrentCell.RowIndex >= 0 && view.Rows[view.CurrentCell.RowIndex].IsNewRow)) AfterSelectChange(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow))); };
+			view.SelectionChanged += delegate { if (AfterSelectChange != null && !activatingOnBind && !(view.CurrentCell != null && view.CurrentCell.RowIndex >= 0 && view.Rows[view.CurrentCell.RowIndex].IsNewRow)) AfterSelectChange(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow))); };
 			view.UserDeletingRow += View_UserDeletingRow;
 			view.UserDeletedRow += delegate { if (!deletingBatch) return; deletingBatch = false; if (AfterRowsDeleted != null) AfterRowsDeleted(this, EventArgs.Empty); };
 			view.AddRowBegun += delegate
@@ -143,6 +145,32 @@ namespace Infragistics.Win.UltraWinGrid
 			base.OnContextMenuStripChanged(e);
 			view.ContextMenuStrip = ContextMenuStrip;
 		}
+
+		/// <summary>Leaving the grid commits the cell being edited and its row to the data source (the grid's default
+		/// update mode, on row change or lost focus).</summary>
+		protected override void OnLeave(EventArgs e)
+		{
+			UpdateData();
+			base.OnLeave(e);
+		}
+
+		/// <summary>The grid makes the first row of the data it binds the active row (its list's current position); an
+		/// active row is no selection.</summary>
+		internal override void OnAfterBind()
+		{
+			base.OnAfterBind();
+			if (view.CurrentCell != null) return;
+			foreach (UltraGridRow r in Rows)
+			{
+				if (r.Hidden || r.IsFilteredOut) continue;
+				activatingOnBind = true;
+				try { ActiveRow = r; }
+				finally { activatingOnBind = false; }
+				return;
+			}
+		}
+
+		private bool activatingOnBind;
 
 		protected override void OnGotFocus(EventArgs e)
 		{
@@ -386,8 +414,14 @@ namespace Infragistics.Win.UltraWinGrid
 			if (AfterRowInsert != null) AfterRowInsert(this, new RowEventArgs(row));
 		}
 
+		internal override bool HandleEditKey(Keys keyData)
+		{
+			return cellList.HandleKey(keyData);
+		}
+
 		internal override bool HandleViewKey(Keys keyData)
 		{
+			if (cellList.HandleKey(keyData)) return true;
 			if ((keyData & Keys.KeyCode) == Keys.Delete && !view.IsCurrentCellInEditMode && view.AllowUserToDeleteRows && view.SelectedRows.Count > 0)
 			{
 				DeleteSelectedRows(true);
@@ -401,7 +435,10 @@ namespace Infragistics.Win.UltraWinGrid
 			DataGridViewCell c = view.CurrentCell;
 			if (c == null || view.EditingControl != sender || !((Control)sender).Focused) return;
 			UltraGridCell cell = CellAt(c.RowIndex, c.ColumnIndex);
-			if (cell != null && CellChange != null) CellChange(this, new CellEventArgs(cell));
+			if (cell == null || CellChange == null) return;
+			typingCellChange = true;
+			try { CellChange(this, new CellEventArgs(cell)); }
+			finally { typingCellChange = false; }
 		}
 
 		/// <summary>F4 / Shift+F4 in a value-list cell selects the next / previous item, as the cell's drop-down does by keyboard.</summary>

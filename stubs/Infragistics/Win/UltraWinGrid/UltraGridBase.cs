@@ -23,6 +23,7 @@ namespace Infragistics.Win.UltraWinGrid
 		private RowsCollection rows;
 		private int inInitRow;
 		internal bool suppressCellEvents;
+		internal bool typingCellChange;
 
 		public event InitializeLayoutEventHandler InitializeLayout;
 		public event InitializeRowEventHandler InitializeRow;
@@ -34,7 +35,6 @@ namespace Infragistics.Win.UltraWinGrid
 			rows = new RowsCollection(this, null, null);
 			view.CellFormatting += View_CellFormatting;
 			view.DataError += View_DataError;
-			view.CellParsing += View_CellParsing;
 		}
 
 		#region data binding
@@ -311,9 +311,11 @@ namespace Infragistics.Win.UltraWinGrid
 			return -1;
 		}
 
-		/// <summary>Commits the edit in progress to the data source.</summary>
+		/// <summary>Commits the edit in progress to the data source; not the cell being typed into while its CellChange
+		/// runs (a handler that sets another cell of the row from the text typed so far leaves the typing going on).</summary>
 		public void UpdateData()
 		{
+			if (typingCellChange) return;
 			if (view.IsCurrentCellInEditMode) view.EndEdit();
 			// an untouched add-row the current cell stands on is no data row: it is not committed
 			if (view.CurrentRow != null && view.CurrentRow.IsNewRow) return;
@@ -427,19 +429,6 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		/// <summary>Text typed into a value-list column is turned back into the item's data value.</summary>
-		private void View_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
-		{
-			UltraGridColumn col = ColumnOfView(e.ColumnIndex);
-			string text = e.Value as string;
-			if (col == null || col.ValueList == null || text == null) return;
-			int idx = -1;
-			object v = col.ValueList.GetValue(text, ref idx);
-			if (idx < 0) return;
-			e.Value = v;
-			e.ParsingApplied = true;
-		}
-
 		private void View_DataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
 			e.ThrowException = false;
@@ -450,6 +439,12 @@ namespace Infragistics.Win.UltraWinGrid
 				MessageBox.Show(this, msg + (e.Exception != null ? "\r\n" + e.Exception.Message : string.Empty), title);
 				e.Cancel = true;
 			}
+		}
+
+		/// <summary>Keys typed into a cell being edited, before the view handles them; derived controls override.</summary>
+		internal virtual bool HandleEditKey(Keys keyData)
+		{
+			return false;
 		}
 
 		/// <summary>Keys the view does not handle itself; derived controls override.</summary>

@@ -162,7 +162,7 @@ namespace Infragistics.Win.UltraWinGrid
 				vc = new DataGridViewButtonColumn();
 
 			else
-				vc = new DataGridViewTextBoxColumn();
+				vc = new DataGridViewTextBoxColumn { CellTemplate = new GridTextCell() };
 			vc.Name = Key;
 			vc.Tag = this;
 			if (IsBound) vc.DataPropertyName = Key;

@@ -129,6 +129,9 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 			set
 			{
+				// selecting a row of a combo's list chooses it: its value becomes the combo's Value
+				UltraDropDownBase list = grid as UltraDropDownBase;
+				if (list != null && value && ParentRow == null) list.ChooseRow(this);
 				DataGridViewRow vr = ViewRow;
 				if (vr != null) vr.Selected = value;
 			}

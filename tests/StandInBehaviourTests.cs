@@ -1,0 +1,153 @@
+// The grid and combo stand-in behaviours the screens are written for, through the screens' own grids and combos.
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using RENRILIA.Base.WinMain;
+using Xunit;
+
+public class StandInBehaviourTests
+{
+	static object Field(object form, string name)
+	{
+		return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+	}
+
+	static void SetField(object form, string name, object value)
+	{
+		form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
+	}
+
+	static void Call(object form, string name)
+	{
+		form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+	}
+
+	/// <summary>Shows a screen's grid on a form of its own, beside a button the focus can move to.</summary>
+	static Form Host(UltraGrid grid, Button button)
+	{
+		Form host = new Form();
+		grid.Dock = DockStyle.Fill;
+		host.Controls.Add(grid);
+		host.Controls.Add(button);
+		host.Show();
+		Application.DoEvents();
+		return host;
+	}
+
+	static TextBox StartEdit(UltraGrid grid, UltraGridCell cell, string text)
+	{
+		grid.Focus();
+		grid.ActiveCell = cell;
+		grid.PerformAction(UltraGridAction.EnterEditMode);
+		TextBox editor = (TextBox)grid.Controls.OfType<DataGridView>().Single().EditingControl;
+		editor.Text = text;
+		return editor;
+	}
+
+	/// <summary>013 凭证录入 (frmPingZhengMng) SetDefaultValue reads UGFeeIncome.ActiveRow right after LoadUGFee, while loading.</summary>
+	[Fact]
+	public void VoucherListHasAnActiveRowOnceBound()
+	{
+		frmMain.pulseTime = frmMain.pulseLocalTime = DateTime.Now;
+		using (var form = new RENRILIA.Finance.WinFinance.frmPingZhengMng())
+		{
+			var vouchers = new RENRILIA.Finance.Common.Data.PingZhengData();
+			DataRow voucher = vouchers.Tables[0].NewRow();
+			voucher["PingZhengID"] = "PZ1";
+			vouchers.Tables[0].Rows.Add(voucher);
+			SetField(form, "dsPingZheng", vouchers);
+			form.LoadUGFee();
+
+			Assert.Equal("PZ1", ((UltraGrid)Field(form, "UGFeeIncome")).ActiveRow.Cells["PingZhengID"].Value);
+		}
+	}
+
+	/// <summary>013 凭证管理 > 查看 (frmPingZhengInput): a line's summary typed and then 保存凭证 clicked is in the detail set.</summary>
+	[Fact]
+	public void VoucherLineTypedIsCommittedWhenTheGridLosesFocus()
+	{
+		using (var form = new RENRILIA.Finance.WinFinance.frmPingZhengInput())
+		{
+			var lines = (RENRILIA.Finance.Common.Data.PingZhengDetailData)Field(form, "dsPingZhengDetail");
+			DataRow line = lines.Tables[0].NewRow();
+			line["Memo"] = "fee A";
+			lines.Tables[0].Rows.Add(line);
+			lines.AcceptChanges();
+			UltraGrid grid = (UltraGrid)Field(form, "UGFeeIncome1");
+			Button save = new Button();
+			using (Host(grid, save))
+			{
+				form.LoadUGFee1();
+				StartEdit(grid, grid.Rows[0].Cells["Memo"], "fee B");
+				save.Focus();
+				Application.DoEvents();
+
+				Assert.Equal("fee B", lines.Tables[0].GetChanges().Rows[0]["Memo"]);
+			}
+		}
+	}
+
+	/// <summary>010 报关费用配置 (frmCJobFeeConfig): the fee type cell drops its value list down, and the fee type
+	/// chosen is kept as its ID.</summary>
+	[Fact]
+	public void FeeTypeCellListsItsTypesAndKeepsTheID()
+	{
+		DataSet memoryDB = new DataSet();
+		DataTable feeTypes = memoryDB.Tables.Add("CFeeType");
+		feeTypes.Columns.Add("CFeeTypeID");
+		feeTypes.Columns.Add("CFeeTypeDefCN");
+		feeTypes.Columns.Add("IsUsed", typeof(bool));
+		feeTypes.Rows.Add("FT0001", "报关费", true);
+		feeTypes.Rows.Add("FT0002", "报检费", true);
+		DataTable directions = memoryDB.Tables.Add("BalanceDirection");
+		directions.Columns.Add("ID");
+		directions.Columns.Add("DefCN");
+		DataTable coagents = memoryDB.Tables.Add("Coagent");
+		foreach (string c in new[] { "CoagentID", "CoagentShort" }) coagents.Columns.Add(c);
+		foreach (string c in new[] { "IsCustomer", "IsCarrier", "IsBranch", "IsSpecial", "IsOther" }) coagents.Columns.Add(c, typeof(bool));
+		DataSet old = frmMain.memoryDB;
+		frmMain.memoryDB = memoryDB;
+		try
+		{
+			using (var form = new RENRILIA.Customs.WinCustoms.frmCJobFeeConfig())
+			{
+				var config = new RENRILIA.Customs.Common.Data.CJobFeeConfigData();
+				DataRow fee = config.Tables[0].NewRow();
+				fee["CJobFeeConfigID"] = "000001";
+				config.Tables[0].Rows.Add(fee);
+				SetField(form, "dsCJobFeeConfig", config);
+				Call(form, "InitUGFeeConfig");
+				UltraGrid grid = (UltraGrid)Field(form, "UGFeeConfig");
+				using (Host(grid, new Button()))
+				{
+					Call(form, "LoadUGFeeConfig");
+					StartEdit(grid, grid.Rows[0].Cells["CFeeTypeID"], "报检费");
+					ListBox list = grid.Controls.OfType<ListBox>().Single();
+					Assert.True(list.Visible);
+					Assert.Equal(new[] { "报关费", "报检费" }, list.Items.Cast<string>());
+					grid.UpdateData();
+
+					Assert.Equal("FT0002", fee["CFeeTypeID"]);
+				}
+			}
+		}
+		finally { frmMain.memoryDB = old; }
+	}
+
+	/// <summary>024 铁路作业 (frmJobRailwayList) Load selects the first query field by Rows[0].Selected; its query
+	/// reads the field's column from UCNoManner.Value.</summary>
+	[Fact]
+	public void QueryFieldComboSelectedByItsFirstRowGivesTheColumn()
+	{
+		using (var form = new RENRILIA.Cargo.WinCargo.frmJobRailwayList())
+		{
+			form.UCNoManner.Rows[0].Selected = true;
+
+			Assert.Equal("a.JobID", form.UCNoManner.Value);
+			Assert.Equal("作业号", form.UCNoManner.Text);
+		}
+	}
+}
