@@ -13,3 +13,6 @@ INSERT OR IGNORE INTO [WuLiuPublicData] (WuLiuPublicDataID, WuLiuPublicDataDefCN
 -- The packings of the logistics job's goods grid (frmWuLiuTruckJobMng.InitUGJobGoods lists PackType by Memo='packtype').
 INSERT OR IGNORE INTO [PackType] (PackTypeID, PackTypeDefCN, PackTypeDefEN, PackTypeDefBIG, Memo) VALUES ('CTN', '纸箱', 'Cartons', '紙箱', 'packtype');
 INSERT OR IGNORE INTO [PackType] (PackTypeID, PackTypeDefCN, PackTypeDefEN, PackTypeDefBIG, Memo) VALUES ('PLT', '托盘', 'Pallets', '托盤', 'packtype');
+-- The truck fee the logistics job's dispatch adds to its fees (frmWuLiuTruckJobMng: 是否将拖车费加入费用信息, FeeTypeID FT0006);
+-- the fee grids list FeeType.
+INSERT OR IGNORE INTO [FeeType] (FeeTypeID, FeeTypeDefCN, FeeTypeDefEN, FeeTypeDefBIG, Memo) VALUES ('FT0006', '拖车费', 'Trucking Fee', '拖車費', '拖车');

@@ -83,6 +83,50 @@ namespace RENRILIA.Tests
 		}
 
 		[Fact]
+		public void TruckFeeIsNamedAndItsBillShowsUnderTheBillGridsCaptions()
+		{
+			// 派车 新增 adds the truck fee FT0006 (frmWuLiuTruckJobMng.9.cs), which the fee grids name from FeeType
+			Assert.Equal("拖车费", new MemoryDB().GetMemoryDB().Tables["FeeType"].Select("ID='FT0006'").Single()["DefCN"]);
+			RENRILIA.Cargo.WebService.Service service = CargoService();
+			string id = "TB-BILL-006";
+			DataSet job = new TruckJobData();
+			DataRow r = job.Tables["TruckJob"].NewRow();
+			r["TruckJobID"] = id;
+			r["BranchID"] = "B001";
+			job.Tables["TruckJob"].Rows.Add(r);
+			DataSet fees = new JobBalanceInfoData();
+			DataRow fee = fees.Tables["JobBalanceInfo"].NewRow();
+			fee["JobID"] = id;
+			fee["FeeTypeID"] = "FT0006";
+			fee["Amount"] = 800m;
+			fee["BalanceDirectionID"] = "Payout";
+			fee["CoagentID"] = "C0001";
+			fee["BalanceStatusID"] = "Normal";
+			fee["MoneyTypeID"] = "RMB";
+			fee["BranchID"] = "B001";
+			fees.Tables["JobBalanceInfo"].Rows.Add(fee);
+			DataSet goods = new TruckJobGoodsData(), log = new JobLogData(), truckGoods = new TruckGoodsData();
+			Assert.True(service.SaveTruckJobAll2(ref job, ref goods, ref fees, ref log, ref truckGoods));
+			id = (string)job.Tables["TruckJob"].Rows[0]["TruckJobID"];
+			// 生成帐单 (InvoiceNewBatch) bills the fee
+			RENRILIA.Base.Common.Data.IDData ids = new RENRILIA.Base.Common.Data.IDData();
+			DataRow idRow = ids.Tables["ID"].NewRow();
+			idRow["ID"] = service.GetJobBalanceInfoByJobID(id).Tables["JobBalanceInfo"].Rows[0]["JobBalanceID"];
+			ids.Tables["ID"].Rows.Add(idRow);
+			Assert.True(service.AccountBatchNew(ids, false, "admin"));
+
+			// the reopened job's bills in the bill tab, which shows the captions without lower-case letters
+			using (RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng form = new RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng())
+			{
+				form.UGInvoice.DataSource = service.GetTruckJobInfoByTruckJobID(id).Tables["VAccount"];
+				form.UGInvoice.DataBind();
+				Assert.Contains("帐单金额", form.UGInvoice.DisplayLayout.Bands[0].Columns.Cast<Infragistics.Win.UltraWinGrid.UltraGridColumn>().Where(c => !c.Hidden).Select(c => c.Header.Caption));
+				Assert.Equal(800m, Convert.ToDecimal(form.UGInvoice.Rows.Single().Cells["帐单金额"].Value));
+				Assert.Equal("付款", form.UGInvoice.Rows[0].Cells["收支"].Value);
+			}
+		}
+
+		[Fact]
 		public void GoodsVolumeWithDecimalsGivesTheVolumeWeight()
 		{
 			// frmWuLiuTruckJobMng's goods grid: a volume typed as 1.5 for 2 pieces (UGGoods_CellChange, CalcGoodsNumber)

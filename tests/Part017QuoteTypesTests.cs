@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using RENRILIA.AppServer;
 using RENRILIA.Base.BusinessRules;
+using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Common.Data;
 using Xunit;
 
@@ -65,6 +66,29 @@ namespace RENRILIA.Tests
 				Assert.Equal(type, service.GetJobQuoteByJobQuoteID(id).Tables["JobQuote"].Rows[0]["SQuoteStatusID"]);
 			}
 			Assert.NotEqual(ids[0], ids[1]);
+		}
+
+		// frmQuoteMngList 查询 (all filters set, as LoadUGList builds them): the quote comes under captions the base
+		// list shows (no lower-case letter) beside JobQuoteID, which the list sorts and opens the quote by.
+		[Fact]
+		public void QuoteListShowsItsQuotesUnderShownCaptions()
+		{
+			DataSet quote = new JobQuoteData();
+			DataRow r = quote.Tables["JobQuote"].NewRow();
+			r["JobQuoteID"] = "01F017L1";
+			r["JobQuoteTypeID"] = "NoCoagentID";
+			r["CustomerName"] = "临时客户甲";
+			r["POL"] = "SHA";
+			r["POD"] = "RTM";
+			r["SQuoteStatusID"] = "SQuoteFCL";
+			quote.Tables["JobQuote"].Rows.Add(r);
+			Assert.True(new RENRILIA.Cargo.BusinessRules.JobQuote().Update(ref quote));
+
+			DataTable list = new DBSync().GetDataSetBySPCondition(" WHERE (jq.POL='SHA') AND (jq.POD='RTM') AND (jq.JobQuoteID like '%017L1%') AND (jq.CustomerName like '%临时%') AND (jq.SQuoteStatusID='SQuoteFCL') AND (1=1)", "RENRILIACargo..frmJobQuoteMngList").Tables[0];
+			DataRow row = list.Rows.Cast<DataRow>().Single();
+			Assert.Equal("01F017L1", row["JobQuoteID"]);
+			foreach (string shown in new[] { "01F017L1", "整箱报价", "临时客户甲", "SHANGHAI", "ROTTERDAM" })
+				Assert.Contains(list.Columns.Cast<DataColumn>(), c => !GHelper.IsContainLowLetter(c.ColumnName) && row[c].Equals(shown));
 		}
 	}
 }

@@ -161,6 +161,8 @@ namespace RENRILIA.Tests
 			DataRow[] rows = list.Tables[0].Rows.Cast<DataRow>().OrderBy(r => r["TruckJobID"].ToString()).ToArray();
 			Assert.Equal(2, rows.Length);
 			Assert.Equal("作废", rows[0]["订单状态"]);
+			// the job number under the list's caption (frmWuLiuTruckJobList hides captions with lower-case letters)
+			Assert.Equal("TJ-LIST-1", rows[0]["作业号"]);
 			Assert.NotEqual("作废", rows[1]["订单状态"]);
 		}
 	}

@@ -702,6 +702,8 @@ namespace RENRILIA.Cargo.WinSysMng
 		{
 			try
 			{
+				// a list not queried yet has no rows to refresh: its query fills it, the saved partner with it
+				if (dsList == null) { LoadUGList(); return; }
 				//删除原有的行
 				string quotedID = Convert.ToString(id).Replace("'", "''");
 				// Quotes in the id are doubled so it can sit inside the DataTable.Select literal

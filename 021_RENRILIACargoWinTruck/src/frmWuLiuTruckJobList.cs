@@ -400,6 +400,12 @@ namespace RENRILIA.Cargo.WinTruck
 
         #endregion
 
+        protected override void UGList_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
+        {
+            // the list shows its procedure's captions (作业号, 客户, 订单状态, ...) and hides the columns its code reads
+            Helper.InitUGColumnViewMode(this.UGList);
+        }
+
         private void UGList_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
         {            
             try

@@ -1,6 +1,9 @@
 -- 对帐单列表 (RENRILIACargo..frmAccountGroupOrderList @Condition, 028 frmAccountGroupOrderList): the audited account
 -- groups (alias g) with the company, partner (单位名称), fund and sum of their accounts.
-SELECT * FROM (
+-- The group shows under the captions of the account group screen (the list hides captions with lower-case letters).
+SELECT g.AccountGroupID AS [对帐单号], g.*, g.AccountGroupMoneyTypeID AS [币种], g.AccountGroupAmount AS [账单金额],
+	g.CreatorName AS [对帐人], g.CreateDate AS [对帐时间], g.Memo AS [说明]
+FROM (
 	SELECT g.*,
 		(SELECT j.BranchID FROM AccountGroupDetail agd JOIN Account a ON a.AccountID = agd.AccountID JOIN Job j ON j.JobID = a.JobID
 			WHERE agd.AccountGroupID = g.AccountGroupID LIMIT 1) AS BranchID,
