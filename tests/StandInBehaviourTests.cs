@@ -150,4 +150,139 @@ public class StandInBehaviourTests
 			Assert.Equal("作业号", form.UCNoManner.Text);
 		}
 	}
+	static DataSet Ports(string table, string id)
+	{
+		DataSet memoryDB = new DataSet();
+		DataTable ports = memoryDB.Tables.Add(table);
+		ports.Columns.Add(id);
+		ports.Columns.Add("CountryID");
+		ports.Columns.Add("PortName");
+		ports.Rows.Add("P1", "CN", "NINGBO");
+		ports.Rows.Add("P2", "CN", "SHANGHAI");
+		return memoryDB;
+	}
+
+	/// <summary>006 物流派车作业 editor (frmWuLiuTruckJobMng): 起运地 UCPOL, laid out in the designer with partner columns,
+	/// bound to the truck ports by BHelper.BindUCTruckPort drops its list down showing the port names.</summary>
+	[Fact]
+	public void TruckPortListShowsItsPortNames()
+	{
+		DataSet old = frmMain.memoryDB;
+		frmMain.memoryDB = Ports("TruckPort", "TruckPortID");
+		try
+		{
+			using (var form = new RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng())
+			using (Form host = new Form())
+			{
+				UltraCombo pol = form.UCPOL;
+				host.Controls.Add(pol);
+				host.Show();
+				RENRILIA.Cargo.Base.BHelper.BindUCTruckPort(pol);
+				pol.DropDown();
+				Application.DoEvents();
+				DataGridView list = (DataGridView)typeof(UltraGridBase).GetField("view", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pol);
+				DataGridViewColumn name = list.Columns.Cast<DataGridViewColumn>().Single(c => c.Visible);
+
+				Assert.Equal("PortName", name.Name);
+				Assert.True(list.GetColumnDisplayRectangle(name.Index, true).Width > 0);
+				pol.CloseUp();
+			}
+		}
+		finally { frmMain.memoryDB = old; }
+	}
+
+	const int WM_KEYDOWN = 0x100, WM_CHAR = 0x102;
+
+	/// <summary>A key typed into a control: posted into the message loop as the display delivers it (Mono's SendKeys needs
+	/// a window manager's active window).</summary>
+	static void Post(Control control, int msg, int key)
+	{
+		Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+		Type msgType = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+		xplat.GetMethod("PostMessage", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), msgType, typeof(IntPtr), typeof(IntPtr) }, null)
+			.Invoke(null, new object[] { control.Handle, Enum.ToObject(msgType, msg), (IntPtr)key, IntPtr.Zero });
+	}
+
+	/// <summary>029 海运报价 (frmQUALAROQuoteSeaMng): a port picked from 起运港's list with Down and Enter is its value,
+	/// and the keys typed next reach the field the focus moves to.</summary>
+	[Fact]
+	public void PortPickedWithEnterLeavesTheKeysToTheForm()
+	{
+		DataSet old = frmMain.memoryDB;
+		frmMain.memoryDB = Ports("Port", "PortID");
+		try
+		{
+			using (var form = new RENRILIA.Special.TortaRix.frmQUALAROQuoteSeaMng())
+			using (Form host = new Form())
+			{
+				UltraCombo pol = form.UCPOL;
+				TextBox next = new TextBox { Top = 40 };
+				host.Controls.Add(pol);
+				host.Controls.Add(next);
+				RENRILIA.Cargo.Base.BHelper.BindUCPort(pol);
+				object picked = null;
+				int step = 0;
+				Timer steps = new Timer { Interval = 300 };
+				steps.Tick += delegate
+				{
+					if (step == 0) { pol.Focus(); pol.DropDown(); Post(pol, WM_KEYDOWN, (int)Keys.Down); Post(pol, WM_KEYDOWN, (int)Keys.Enter); }
+					else if (step == 1) { picked = pol.Value; next.Focus(); Post(next, WM_CHAR, 'x'); }
+					else if (step == 3) { steps.Stop(); host.Close(); }
+					step++;
+				};
+				host.Shown += delegate { steps.Start(); };
+				host.ShowDialog();
+
+				Assert.Equal("P2", picked);
+				Assert.Equal("x", next.Text);
+			}
+		}
+		finally { frmMain.memoryDB = old; }
+	}
+
+	/// <summary>A window with a group box that checks its fields as the focus leaves it (as 010 报关费用配置 does).</summary>
+	public class GroupWindow : Form
+	{
+		public int Leaves;
+		public readonly TextBox Outside = new TextBox { Top = 100 };
+
+		public GroupWindow()
+		{
+			GroupBox group = new GroupBox();
+			group.Controls.Add(new TextBox { Top = 20 });
+			group.Leave += delegate { Leaves++; };
+			Controls.Add(group);
+			Controls.Add(Outside);
+		}
+	}
+
+	/// <summary>frmMain.OpenModule: a window opened from the menu gets no Leave while it opens (010 报关费用配置 warned
+	/// 请选择分公司！ on opening), and gets it when the focus leaves its group box.</summary>
+	[Fact]
+	public void MenuWindowOpensWithoutLeavingItsFirstGroup()
+	{
+		string oldPath = frmMain.startupPath;
+		frmMain.startupPath = AppDomain.CurrentDomain.BaseDirectory;
+		try
+		{
+			using (frmMain main = new frmMain())
+			{
+				// the frame without its session (Load reads the operator's roles from the server)
+				main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, "frmMain_Load");
+				main.Closing -= (System.ComponentModel.CancelEventHandler)Delegate.CreateDelegate(typeof(System.ComponentModel.CancelEventHandler), main, "frmMain_Closing");
+				main.Show();
+				DataTable menu = new DataTable();
+				menu.Columns.Add("DllName");
+				menu.Columns.Add("ModuleName");
+				main.OpenModule(menu.Rows.Add("RENRILIA.Tests.dll", typeof(GroupWindow).FullName));
+				GroupWindow window = (GroupWindow)main.MdiChildren.Single();
+				Application.DoEvents();
+				Assert.Equal(0, window.Leaves);
+
+				window.Outside.Focus();
+				Assert.Equal(1, window.Leaves);
+			}
+		}
+		finally { frmMain.startupPath = oldPath; }
+	}
 }

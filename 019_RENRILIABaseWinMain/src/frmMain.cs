@@ -278,7 +278,17 @@ namespace RENRILIA.Base.WinMain
 			if (mng != null || frm.MaximizeBox && (frm.FormBorderStyle == FormBorderStyle.Sizable || frm.FormBorderStyle == FormBorderStyle.SizableToolWindow))
 			{
 				frm.MdiParent = this;
+				// Mono activates a new MDI child twice as it shows it, and the second time raises Leave (and Validating)
+				// on the controls the first time focused, which Windows never does: the loaded window takes the focus
+				// only once it is shown (its active control, else its first one)
+				bool enable = false;
+				frm.Load += delegate { enable = frm.Enabled; frm.Enabled = false; };
 				frm.Show();
+				if (enable && !frm.IsDisposed)
+				{
+					frm.Enabled = true;
+					if (frm.ActiveControl == null) frm.SelectNextControl(null, true, true, true, true); else frm.ActiveControl.Focus();
+				}
 			}
 			else
 			{

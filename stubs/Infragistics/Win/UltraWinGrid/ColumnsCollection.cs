@@ -49,7 +49,7 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			UltraGridColumn c = this[key];
 			if (c != null) return c;
-			c = new UltraGridColumn(key, -1);
+			c = new UltraGridColumn(key, -1) { AddedByCode = true };
 			Attach(c);
 			if (band.Grid != null) band.Grid.RebuildViewColumns();
 			return c;
@@ -87,6 +87,13 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			UltraGridColumn c = this[key];
 			if (c != null) Remove(c);
+		}
+
+		/// <summary>Drops the layout's columns that no field of the bound list fills, all but those the code added.</summary>
+		internal void RemoveUnmatched()
+		{
+			columns.RemoveAll(c => !c.IsBound && !c.AddedByCode);
+			for (int i = 0; i < columns.Count; i++) columns[i].Index = i;
 		}
 
 		public void ClearUnbound()

@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 
@@ -333,10 +334,10 @@ namespace Infragistics.Win.UltraWinGrid
 			if (!RaiseBeforeDropDown()) return;
 			if (popup == null)
 			{
-				popup = new ToolStripDropDown { AutoSize = false, Padding = Padding.Empty };
+				popup = new ComboPopup(this) { AutoSize = false, Padding = Padding.Empty };
 				ToolStripControlHost host = new ToolStripControlHost(view) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
 				popup.Items.Add(host);
-				popup.Closed += delegate { base.IsDroppedDown = false; RaiseAfterCloseUp(); };
+				popup.Closed += delegate { base.IsDroppedDown = false; if (keyboardActive != null) keyboardActive.SetValue(popup, false, null); RaiseAfterCloseUp(); };
 			}
 			int w = DropDownWidth > 0 ? DropDownWidth : 0;
 			if (w <= 0)
@@ -363,6 +364,36 @@ namespace Infragistics.Win.UltraWinGrid
 			popup.Show(this, new Point(0, Height));
 			RaiseAfterDropDown();
 		}
+
+		/// <summary>The drop-down of the list: Mono hands it the keys typed while it is down, which work the list.</summary>
+		private class ComboPopup : ToolStripDropDown
+		{
+			private readonly UltraCombo combo;
+			internal ComboPopup(UltraCombo combo) { this.combo = combo; }
+			protected override bool ProcessDialogKey(Keys keyData) { return combo.ListKey(keyData) || base.ProcessDialogKey(keyData); }
+		}
+
+		/// <summary>Up and Down move in the list that is down, Enter picks its current row, Escape closes it.</summary>
+		private bool ListKey(Keys keyData)
+		{
+			int i = view.CurrentRow == null ? -1 : view.CurrentRow.Index;
+			if (keyData == Keys.Enter) { if (i >= 0 && !CheckMode) PickRow(RowAtViewIndex(i)); else CloseUp(); return true; }
+			if (keyData == Keys.Escape) { CloseUp(); return true; }
+			if (keyData != Keys.Down && keyData != Keys.Up) return false;
+			int step = keyData == Keys.Down ? 1 : -1;
+			for (int j = i + step; j >= 0 && j < view.Rows.Count; j += step)
+			{
+				if (!view.Rows[j].Visible) continue;
+				try { view.CurrentCell = FirstVisible(j); } catch (InvalidOperationException) { }
+				break;
+			}
+			return true;
+		}
+
+		/// <summary>Mono hands the keyboard to a drop-down it shows and takes it back only when the user dismisses the
+		/// drop-down (Escape, a click outside it), not when code closes it: after a row is picked the keys typed would go on
+		/// to the closed list. The list hands the keyboard back as it closes.</summary>
+		private static readonly PropertyInfo keyboardActive = typeof(ToolStrip).GetProperty("KeyboardActive", BindingFlags.Instance | BindingFlags.NonPublic);
 
 		private DataGridViewCell FirstVisible(int row)
 		{

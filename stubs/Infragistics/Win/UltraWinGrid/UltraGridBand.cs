@@ -70,6 +70,8 @@ namespace Infragistics.Win.UltraWinGrid
 				DataColumn dc = DataColumnOf(pd);
 				if (dc != null && !c.CaptionSet && dc.Caption != dc.ColumnName) c.Header.Caption = dc.Caption;
 			}
+			// a drop-down list keeps no column of its designer layout that the bound list lacks (Infragistics drops them)
+			if (Grid is UltraDropDownBase) columns.RemoveUnmatched();
 		}
 
 		private DataColumn DataColumnOf(PropertyDescriptor pd)

@@ -54,6 +54,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public Type DataType { get; set; } = typeof(string);
 		internal bool IsBound { get; set; }
 		public bool IsUnbound { get; private set; }
+		internal bool AddedByCode { get; set; }
 		internal bool CaptionSet { get; set; }
 		internal PropertyDescriptor Descriptor { get; set; }
 		internal DataGridViewColumn ViewColumn { get; set; }
