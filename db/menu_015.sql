@@ -15,10 +15,6 @@ VALUES ('ME0005', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmMainWizard', '系统�
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSysMng_CoagentMerger', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentMerger', '合作伙伴合并', 'Partner Merge', '合作伙伴合并', 1, 4, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentMerger');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSysMng_CoagentAssign', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentAssign', '合作伙伴分配', 'Partner Assign', '合作伙伴分配', 1, 5, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentAssign');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
-VALUES ('Menu_CargoSysMng_CoagentAssignMng', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentAssignMng', '合作伙伴分配管理', 'Partner Assignment', '合作伙伴分配管理', 1, 6, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentAssignMng');
-INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSysMng_CoagentInitImport', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentInitImport', '合作伙伴导入', 'Partner Import', '合作伙伴导入', 1, 7, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentInitImport');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
 VALUES ('Menu_CargoSysMng_CoagentUpdateFSID', 'Menu', 'Menu', 'Menu_CargoSysMng', 'frmCoagentUpdateFSID', '合作伙伴财务编号', 'Partner FSID Update', '合作伙伴财务编号', 1, 8, 'RENRILIA.Cargo.WinSysMng.dll', 'RENRILIA.Cargo.WinSysMng.frmCoagentUpdateFSID');
@@ -85,8 +81,6 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500112', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500113', 'R00001', 'ME0004');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500114', 'R00001', 'ME0005');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500005', 'R00001', 'Menu_CargoSysMng_CoagentMerger');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500006', 'R00001', 'Menu_CargoSysMng_CoagentAssign');
-INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500007', 'R00001', 'Menu_CargoSysMng_CoagentAssignMng');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500008', 'R00001', 'Menu_CargoSysMng_CoagentInitImport');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500009', 'R00001', 'Menu_CargoSysMng_CoagentUpdateFSID');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01500010', 'R00001', 'Menu_CargoSysMng_CoagentEntry');
@@ -205,3 +199,10 @@ INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, Por
 INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('CAN', 'CN', 'GUANGZHOU BAIYUN', 1, '广州白云', 0, 1, 'CNCAN');
 INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('FRA', 'DE', 'FRANKFURT', 1, '法兰克福', 0, 1, 'DEFRA');
 INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('JFK', 'US', 'NEW YORK JFK', 1, '纽约肯尼迪', 0, 1, 'USJFK');
+-- Excel模板类型 (ExcelTemplateType, 单证模板 frmFileMng's type list): the types the code looks templates up by
+-- (frmCoagentNew CoagentSingle, frmOrganization Branch, 024's air B/L and 十联单 template pickers MBLAir, BLAir, PickBL).
+INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, ExcelTemplateTypeDefEN, ExcelTemplateTypeDefBIG) VALUES ('CoagentSingle', '合作伙伴', 'Partner', '合作夥伴');
+INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, ExcelTemplateTypeDefEN, ExcelTemplateTypeDefBIG) VALUES ('Branch', '分公司', 'Branch', '分公司');
+INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, ExcelTemplateTypeDefEN, ExcelTemplateTypeDefBIG) VALUES ('MBLAir', '空运主单', 'Air Master B/L', '空運主單');
+INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, ExcelTemplateTypeDefEN, ExcelTemplateTypeDefBIG) VALUES ('BLAir', '空运分单', 'Air House B/L', '空運分單');
+INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, ExcelTemplateTypeDefEN, ExcelTemplateTypeDefBIG) VALUES ('PickBL', '十联单', 'Pick-up B/L', '十聯單');

@@ -6,6 +6,11 @@
 -- The head office branch.
 INSERT INTO [Branch] (BranchID, AccountBranchID, BranchShort, BranchName, BranchNameEN, Memo)
 VALUES ('B1', 'B1', '总部', '总公司', 'Head Office', NULL);
+-- The top organization (机构管理 frmOrganization): the tree's root, level 0 without a superior, named after the
+-- company; its sub-units are added under it (the tree edits and deletes no level-0 node). OrganizationID continues after it.
+INSERT INTO [Organization] (OrganizationID, OrganizationLevel, SuperiorID, IsBranch, OrgNameCN, OrgNameEN)
+VALUES ('000001', 0, NULL, 0, '仁利物流', 'RENRILIA Logistics');
+INSERT INTO [Seq] (ObjectID, ObjectParm1, ObjectParm2, ObjectParm3, CurrentValue) VALUES ('OrganizationID', '', '', '', 1);
 
 -- The operator admin, password admin123: PasswdHash = Base64(SHA1(UTF-8(PasswdSalt + password))),
 -- as Helper.HashString(salt + passwd) makes it.

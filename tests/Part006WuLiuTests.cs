@@ -126,6 +126,51 @@ namespace RENRILIA.Tests
 			}
 		}
 
+		// 跟进 on a job with a fee: SetDefaultValue (mode M) merges the server's fees into the typed set and LoadUGFee binds
+		// them; the fee grids showed the fee table's raw columns (AreaValueID, JobCatalogID, ...) beside their layout's
+		[Fact]
+		public void ReopenedJobsFeeGridsShowOnlyTheirLayoutsColumns()
+		{
+			RENRILIA.Cargo.WebService.Service service = CargoService();
+			DataSet job = new TruckJobData();
+			DataRow r = job.Tables["TruckJob"].NewRow();
+			r["TruckJobID"] = "TB-FEE-006";
+			r["BranchID"] = "B001";
+			job.Tables["TruckJob"].Rows.Add(r);
+			DataSet fees = new JobBalanceInfoData();
+			DataRow fee = fees.Tables[0].NewRow();
+			fee["JobID"] = "TB-FEE-006";
+			fee["FeeTypeID"] = "FT0006";
+			fee["Amount"] = 500m;
+			fee["BalanceDirectionID"] = "Income";
+			fees.Tables[0].Rows.Add(fee);
+			DataSet goods = new TruckJobGoodsData(), log = new JobLogData(), truckGoods = new TruckGoodsData();
+			Assert.True(service.SaveTruckJobAll2(ref job, ref goods, ref fees, ref log, ref truckGoods));
+			string id = (string)job.Tables["TruckJob"].Rows[0]["TruckJobID"];
+
+			DataSet secu = RENRILIA.Base.WinMain.frmMain.secuObjData;
+			RENRILIA.Base.WinMain.frmMain.secuObjData = new RENRILIA.Base.Common.Data.SecuObjData();
+			RENRILIA.Base.WinMain.frmMain.pulseTime = RENRILIA.Base.WinMain.frmMain.pulseLocalTime = DateTime.Now;
+			try
+			{
+				using (RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng form = new RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng())
+				{
+					form.dsJobBalanceInfo = new JobBalanceInfoData();
+					form.dsJobBalanceInfo.Tables[0].Merge(service.GetTruckJobInfoByTruckJobID(id).Tables["JobBalanceInfo"]);
+					form.LoadUGFee();
+					Assert.Equal(500m, Convert.ToDecimal(form.UGFeeIncome.Rows.Single().Cells["Amount"].Value));
+					string[] shown = form.UGFeeIncome.DisplayLayout.Bands[0].Columns.Cast<Infragistics.Win.UltraWinGrid.UltraGridColumn>().Where(c => !c.Hidden).Select(c => c.Header.Caption).ToArray();
+					Assert.Contains("收款金额", shown);
+					Assert.DoesNotContain("AreaValueID", shown);
+					Assert.DoesNotContain("JobCatalogID", shown);
+				}
+			}
+			finally
+			{
+				RENRILIA.Base.WinMain.frmMain.secuObjData = secu;
+			}
+		}
+
 		[Fact]
 		public void GoodsVolumeWithDecimalsGivesTheVolumeWeight()
 		{

@@ -198,6 +198,7 @@ namespace RENRILIA.Cargo.WinWuLiu
                     #endregion
 
                     Helper.MsgInformation("Message.Save.OK");
+                    RaiseDataChanged(strJobID);
 
                     //保存联系人
                     try

@@ -340,6 +340,11 @@ namespace RENRILIA.Cargo.WinWuLiu
                 viewBalancePayout.RowFilter = "BalanceDirectionID='Payout' " + securestr;
                 UGFeePayout.DataSource = viewBalancePayout;
                 UGFeePayout.DataBind();
+                // The grids show the columns their designer layout captions (应收单位, 费用类型, ...); the fee
+                // table's other columns (AreaValueID, JobCatalogID, ...) keep their raw names and stay hidden.
+                foreach (UltraGrid ug in new UltraGrid[] { UGFeeIncome, UGFeePayout })
+                    foreach (UltraGridColumn ugc in ug.DisplayLayout.Bands[0].Columns)
+                        if (RENRILIA.Base.Common.GHelper.IsContainLowLetter(ugc.Header.Caption)) ugc.Hidden = true;
 
                 // One summary calculator, built on the MoneyTypeID column, serves both the income
                 // and payout grids.

@@ -1871,7 +1871,7 @@ namespace RENRILIA.Cargo.WinSysMng
                 dr["ReturnDate"] = RENRILIA.Base.Base.Helper.GetDBDateTime(UDTEReturnDate.Value);
                 dr["UpdaterID"] = this.UCUpdater.Value;
                 dr["UpdateTime"] = RENRILIA.Base.Base.Helper.GetDBDateTime(UDTEUpdateTime.Value);
-                dr["BusiID"] = this.jobID;
+                dr["BusiID"] = this.UTEJobID.Text.Trim();
                 dr["IsWaitPost"] = this.UCEWaitPost.CheckedValue;
 
                 dr["RecvAddress"] = this.UTERecvAddress.Value;

@@ -130,7 +130,7 @@ namespace RENRILIA.Cargo.WinSysMng
             // 
             appearance3.TextHAlignAsString = "Right";
             this.ultraLabel3.Appearance = appearance3;
-            this.ultraLabel3.Location = new System.Drawing.Point(-1, 130);
+            this.ultraLabel3.Location = new System.Drawing.Point(-1, 57);
             this.ultraLabel3.Name = "ultraLabel3";
             this.ultraLabel3.Size = new System.Drawing.Size(68, 25);
             this.ultraLabel3.TabIndex = 5;
@@ -139,7 +139,7 @@ namespace RENRILIA.Cargo.WinSysMng
             // UTEBranchAddressCN
             // 
             this.UTEBranchAddressCN.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-            this.UTEBranchAddressCN.Location = new System.Drawing.Point(73, 127);
+            this.UTEBranchAddressCN.Location = new System.Drawing.Point(73, 54);
             this.UTEBranchAddressCN.Name = "UTEBranchAddressCN";
             this.UTEBranchAddressCN.Size = new System.Drawing.Size(457, 21);
             this.UTEBranchAddressCN.TabIndex = 9;
@@ -148,7 +148,7 @@ namespace RENRILIA.Cargo.WinSysMng
             // 
             appearance4.TextHAlignAsString = "Right";
             this.ultraLabel4.Appearance = appearance4;
-            this.ultraLabel4.Location = new System.Drawing.Point(-1, 159);
+            this.ultraLabel4.Location = new System.Drawing.Point(-1, 86);
             this.ultraLabel4.Name = "ultraLabel4";
             this.ultraLabel4.Size = new System.Drawing.Size(68, 25);
             this.ultraLabel4.TabIndex = 7;
@@ -157,7 +157,7 @@ namespace RENRILIA.Cargo.WinSysMng
             // UTEBranchAddressEN
             // 
             this.UTEBranchAddressEN.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-            this.UTEBranchAddressEN.Location = new System.Drawing.Point(73, 156);
+            this.UTEBranchAddressEN.Location = new System.Drawing.Point(73, 83);
             this.UTEBranchAddressEN.Name = "UTEBranchAddressEN";
             this.UTEBranchAddressEN.Size = new System.Drawing.Size(457, 21);
             this.UTEBranchAddressEN.TabIndex = 10;
@@ -195,7 +195,7 @@ namespace RENRILIA.Cargo.WinSysMng
             // UTEBranchID
             // 
             this.UTEBranchID.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-            this.UTEBranchID.Location = new System.Drawing.Point(73, 93);
+            this.UTEBranchID.Location = new System.Drawing.Point(73, 20);
             this.UTEBranchID.Name = "UTEBranchID";
             this.UTEBranchID.Size = new System.Drawing.Size(83, 21);
             this.UTEBranchID.TabIndex = 7;
@@ -203,7 +203,7 @@ namespace RENRILIA.Cargo.WinSysMng
             // UTEBranchShort
             // 
             this.UTEBranchShort.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-            this.UTEBranchShort.Location = new System.Drawing.Point(216, 93);
+            this.UTEBranchShort.Location = new System.Drawing.Point(216, 20);
             this.UTEBranchShort.Name = "UTEBranchShort";
             this.UTEBranchShort.Size = new System.Drawing.Size(83, 21);
             this.UTEBranchShort.TabIndex = 27;
@@ -212,7 +212,7 @@ namespace RENRILIA.Cargo.WinSysMng
             // 
             appearance33.TextHAlignAsString = "Right";
             this.ultraLabel10.Appearance = appearance33;
-            this.ultraLabel10.Location = new System.Drawing.Point(142, 95);
+            this.ultraLabel10.Location = new System.Drawing.Point(142, 22);
             this.ultraLabel10.Name = "ultraLabel10";
             this.ultraLabel10.Size = new System.Drawing.Size(68, 21);
             this.ultraLabel10.TabIndex = 26;
@@ -222,7 +222,7 @@ namespace RENRILIA.Cargo.WinSysMng
             // 
             appearance34.TextHAlignAsString = "Right";
             this.ultraLabel5.Appearance = appearance34;
-            this.ultraLabel5.Location = new System.Drawing.Point(-1, 95);
+            this.ultraLabel5.Location = new System.Drawing.Point(-1, 22);
             this.ultraLabel5.Name = "ultraLabel5";
             this.ultraLabel5.Size = new System.Drawing.Size(68, 21);
             this.ultraLabel5.TabIndex = 25;
@@ -231,7 +231,7 @@ namespace RENRILIA.Cargo.WinSysMng
             // UTEBranchEmail
             // 
             this.UTEBranchEmail.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-            this.UTEBranchEmail.Location = new System.Drawing.Point(362, 93);
+            this.UTEBranchEmail.Location = new System.Drawing.Point(362, 20);
             this.UTEBranchEmail.Name = "UTEBranchEmail";
             this.UTEBranchEmail.Size = new System.Drawing.Size(168, 21);
             this.UTEBranchEmail.TabIndex = 8;
@@ -240,7 +240,7 @@ namespace RENRILIA.Cargo.WinSysMng
             // 
             appearance35.TextHAlignAsString = "Right";
             this.ultraLabel8.Appearance = appearance35;
-            this.ultraLabel8.Location = new System.Drawing.Point(288, 95);
+            this.ultraLabel8.Location = new System.Drawing.Point(288, 22);
             this.ultraLabel8.Name = "ultraLabel8";
             this.ultraLabel8.Size = new System.Drawing.Size(68, 21);
             this.ultraLabel8.TabIndex = 23;
@@ -320,24 +320,24 @@ namespace RENRILIA.Cargo.WinSysMng
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(230)))), ((int)(((byte)(237)))), ((int)(((byte)(247)))));
             this.ClientSize = new System.Drawing.Size(555, 368);
-            this.Controls.Add(this.UTEBranchID);
+            this.GBBranch.Controls.Add(this.UTEBranchID);
             this.Controls.Add(this.UTEMemo);
-            this.Controls.Add(this.UTEBranchShort);
+            this.GBBranch.Controls.Add(this.UTEBranchShort);
             this.Controls.Add(this.ultraLabel9);
-            this.Controls.Add(this.ultraLabel10);
+            this.GBBranch.Controls.Add(this.ultraLabel10);
             this.Controls.Add(this.UTEFax);
-            this.Controls.Add(this.ultraLabel5);
+            this.GBBranch.Controls.Add(this.ultraLabel5);
             this.Controls.Add(this.GBBranch);
-            this.Controls.Add(this.UTEBranchEmail);
+            this.GBBranch.Controls.Add(this.UTEBranchEmail);
             this.Controls.Add(this.ultraLabel7);
-            this.Controls.Add(this.UTEBranchAddressCN);
-            this.Controls.Add(this.ultraLabel8);
+            this.GBBranch.Controls.Add(this.UTEBranchAddressCN);
+            this.GBBranch.Controls.Add(this.ultraLabel8);
             this.Controls.Add(this.UBClose);
-            this.Controls.Add(this.ultraLabel3);
+            this.GBBranch.Controls.Add(this.ultraLabel3);
             this.Controls.Add(this.UTETel);
-            this.Controls.Add(this.ultraLabel4);
+            this.GBBranch.Controls.Add(this.ultraLabel4);
             this.Controls.Add(this.ultraLabel6);
-            this.Controls.Add(this.UTEBranchAddressEN);
+            this.GBBranch.Controls.Add(this.UTEBranchAddressEN);
             this.Controls.Add(this.UBSave);
             this.Controls.Add(this.UTEOrgNameEN);
             this.Controls.Add(this.ultraLabel2);

@@ -542,11 +542,11 @@ namespace RENRILIA.Cargo.WinCRM
                 string whereClause = string.Empty;
                 string orderByClause = string.Empty;
                 string customerIDCondition = string.Empty;
-                string createDateCondition = string.Empty;
+                string createDateCondition = "1=1";
                 string orderIDCondition = string.Empty;
                 string salesCondition = string.Empty;
-                string statusCondition = string.Empty;
-                string branchCondition = string.Empty;
+                string statusCondition = "1=1";
+                string branchCondition = "1=1";
                 string coagentCondition = string.Empty;
                 string customerCondition = string.Empty;
 
@@ -561,7 +561,7 @@ namespace RENRILIA.Cargo.WinCRM
                 
                 }
                 #endregion
-                whereClause = string.Format(" WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) ",customerCondition, createDateCondition,statusCondition, branchCondition,orderByClause);
+                whereClause = string.Format(" WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) {4}",customerCondition, createDateCondition,statusCondition, branchCondition,orderByClause);
                 dsSFreightApply = WebServicesLayer.GetDataSetBySPCondition(whereClause, "RENRILIACargo..GetFSOrderXunPan");
                 LoadUGSFreightApply();
             }

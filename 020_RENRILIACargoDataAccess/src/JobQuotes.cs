@@ -101,7 +101,7 @@ namespace RENRILIA.Cargo.DataAccess {
                 insertCommand.CommandType=CommandType.StoredProcedure;
                 SqlParameterCollection parameterCollection = insertCommand.Parameters;
                 parameterCollection.Add(new SqlParameter(JOBQUOTEID_PARM, SqlDbType.NVarChar, 20));
-                parameterCollection.Add(new SqlParameter(JOBQUOTETYPEID_PARM, SqlDbType.NVarChar, 10));
+                parameterCollection.Add(new SqlParameter(JOBQUOTETYPEID_PARM, SqlDbType.NVarChar, 20));
                 parameterCollection.Add(new SqlParameter(CUSTOMERID_PARM, SqlDbType.NVarChar, 20));
                 parameterCollection.Add(new SqlParameter(CUSTOMERNAME_PARM, SqlDbType.NVarChar, 256));
                 parameterCollection.Add(new SqlParameter(CUSTOMERPIC_PARM, SqlDbType.NVarChar, 50));
@@ -142,7 +142,7 @@ namespace RENRILIA.Cargo.DataAccess {
                 updateCommand.CommandType=CommandType.StoredProcedure;
                 SqlParameterCollection parameterCollection=updateCommand.Parameters;
                 parameterCollection.Add(new SqlParameter(JOBQUOTEID_PARM, SqlDbType.NVarChar, 20));
-                parameterCollection.Add(new SqlParameter(JOBQUOTETYPEID_PARM, SqlDbType.NVarChar, 10));
+                parameterCollection.Add(new SqlParameter(JOBQUOTETYPEID_PARM, SqlDbType.NVarChar, 20));
                 parameterCollection.Add(new SqlParameter(CUSTOMERID_PARM, SqlDbType.NVarChar, 20));
                 parameterCollection.Add(new SqlParameter(CUSTOMERNAME_PARM, SqlDbType.NVarChar, 256));
                 parameterCollection.Add(new SqlParameter(CUSTOMERPIC_PARM, SqlDbType.NVarChar, 50));

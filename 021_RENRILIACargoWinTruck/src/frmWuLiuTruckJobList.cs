@@ -349,6 +349,8 @@ namespace RENRILIA.Cargo.WinTruck
         {
             try
             {
+                // a job saved from a list not queried yet: the list is queried
+                if (dsList == null) { LoadUGList(); return; }
                 string safeId = (id ?? string.Empty).Replace("'", "''");
                 // Fefresh replaces the one changed job in place rather than reloading the whole
                 // list. The local copy is deleted first, then the current server row is imported.

@@ -228,7 +228,7 @@ namespace RENRILIA.Cargo.WinCargo {
             dstemp.Merge(drs);
             // This check comes after SetDataSetValue, so the header row has already been filled
             // even when the save is refused.
-            if(dstemp.Tables[0].Rows.Count == 0) {
+            if(drs.Length == 0) {
                 Helper.MsgError("必须至少有一项相关作业！");
                 return;
             }

@@ -526,7 +526,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                 //为每个UC设定值
 
-                UTETruckNO.Value = GHelper.GetDBString(drTruckJob["TruckNO"]);
+                UTETruckNO.Value = GHelper.GetDBString(drTruckJob["TruckJobID"]);
               
                 UDTEBillDate.Value = Helper.GetDBDateTime(drTruckJob["BillDate"]);
                
