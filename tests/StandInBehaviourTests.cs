@@ -90,6 +90,44 @@ public class StandInBehaviourTests
 		}
 	}
 
+	/// <summary>006 物流派车作业 (frmWuLiuTruckJobMng): an amount typed into a fee row sums the grid, and the sum's
+	/// handler (GetGrossProfitEx) commits both fee grids while the table is still telling its views of the change.</summary>
+	[Fact]
+	public void FeeAmountTypedIsSummedWhileTheSumsHandlerCommitsTheGrid()
+	{
+		DataSet secu = frmMain.secuObjData;
+		frmMain.secuObjData = new RENRILIA.Base.Common.Data.SecuObjData();
+		frmMain.pulseTime = frmMain.pulseLocalTime = DateTime.Now;
+		try
+		{
+			using (var form = new RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng())
+			{
+				form.dsJobBalanceInfo = new RENRILIA.Cargo.Common.Data.JobBalanceInfoData();
+				DataRow fee = form.dsJobBalanceInfo.Tables[0].NewRow();
+				fee["FeeTypeID"] = "FT0006";
+				fee["Amount"] = 500m;
+				fee["BalanceDirectionID"] = "Income";
+				form.dsJobBalanceInfo.Tables[0].Rows.Add(fee);
+				Button other = new Button();
+				using (Host(form.UGFeeIncome, other))
+				using (Timer closeBoxes = new Timer { Interval = 500, Enabled = true })
+				{
+					// a data error box is counted and closed, so that the test fails instead of waiting on it
+					int boxes = 0;
+					closeBoxes.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { boxes++; box.Close(); } };
+					form.LoadUGFee();
+					StartEdit(form.UGFeeIncome, form.UGFeeIncome.Rows[0].Cells["Amount"], "300");
+					other.Focus();
+					Application.DoEvents();
+
+					Assert.Equal(0, boxes);
+					Assert.Equal(300m, fee["Amount"]);
+				}
+			}
+		}
+		finally { frmMain.secuObjData = secu; }
+	}
+
 	/// <summary>010 报关费用配置 (frmCJobFeeConfig): the fee type cell drops its value list down, and the fee type
 	/// chosen is kept as its ID.</summary>
 	[Fact]

@@ -1159,7 +1159,8 @@ namespace RENRILIA.Cargo.WinCargoAir
         {
             //重新绑定客户
             dsCoagent = WSLayer.GetCoagentByCondition(" WHERE IsCustomer=1 AND CoagentStatusID='Normal' " +
-                "AND CoagentID IN(SELECT CoagentID FROM CoagentSales WHERE SalesID='" + EscapeSql(frmMain.operatorID) + "')");
+                "AND (CoagentID IN(SELECT CoagentID FROM CoagentSales WHERE SalesID='" + EscapeSql(frmMain.operatorID) + "')" +
+                " OR CoagentID IN(SELECT ObjectID FROM ObjectAuth WHERE ObjectTypeID='Coagent' AND ObjectAuthTypeID='Sale' AND AcceptID='" + EscapeSql(frmMain.operatorID) + "'))");
             ComboBoxHz2Py ucCustomer = (ComboBoxHz2Py)UCCustomer.GridUltraCombo;
             ucCustomer.Hz2HeadPyDataBind(dsCoagent.Tables["Coagent"].DefaultView, "CoagentID", "CoagentShort");
             foreach (Infragistics.Win.UltraWinGrid.UltraGridColumn col in ucCustomer.DisplayLayout.Bands[0].Columns)

@@ -234,8 +234,14 @@ namespace Infragistics.Win.UltraWinGrid
 					BeginInvokeIfCreated(delegate { InitializeAllRows(true); layout.ApplyFilters(); });
 					break;
 			}
-			layout.RefreshSummaries();
+			// the sums follow once the table has told all its views of the change (Infragistics sums as it shows them): a
+			// SummaryValueChanged handler that commits or changes the row while the table updates its indexes corrupts them
+			if (summariesPending) return;
+			summariesPending = true;
+			BeginInvokeIfCreated(delegate { summariesPending = false; if (!IsDisposed) layout.RefreshSummaries(); });
 		}
+
+		private bool summariesPending;
 
 		private void BeginInvokeIfCreated(MethodInvoker m)
 		{
