@@ -50,5 +50,21 @@ namespace RENRILIA.Tests
 			Assert.Equal(2, positions.Rows.Count);
 			Assert.NotEqual(positions.Rows[0]["ExcelTemplateConfigID"], positions.Rows[1]["ExcelTemplateConfigID"]);
 		}
+
+		[Fact]
+		public void PasswordTypedTwiceIsTakenBySave()
+		{
+			// 密码设置 (frmSetPasswd), opened by the operator editor (015 frmEmployeeMng) and the customer/web user screens
+			using (RENRILIA.Base.WinSysMng.frmSetPasswd form = new RENRILIA.Base.WinSysMng.frmSetPasswd())
+			{
+				System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+				foreach (string box in new[] { "UTEPasswd", "UTEPasswdAgain" })
+					((System.Windows.Forms.Control)typeof(RENRILIA.Base.WinSysMng.frmSetPasswd).GetField(box, own).GetValue(form)).Text = "pw1234";
+				typeof(RENRILIA.Base.WinSysMng.frmSetPasswd).GetMethod("UBSave_Click", own).Invoke(form, new object[] { null, System.EventArgs.Empty });
+
+				Assert.Equal(System.Windows.Forms.DialogResult.OK, form.DialogResult);
+				Assert.Equal("pw1234", form.passwd);
+			}
+		}
 	}
 }

@@ -128,6 +128,29 @@ public class StandInBehaviourTests
 		finally { frmMain.secuObjData = secu; }
 	}
 
+	/// <summary>028 帐务管理 (frmAccountMng): the bill filter's options, laid out one under another in a narrow set, are
+	/// all shown (the default 未销帐单 is the second).</summary>
+	[Fact]
+	public void NarrowOptionSetShowsEachOptionInItsRow()
+	{
+		using (var form = new RENRILIA.Cargo.WinFinance.frmAccountMng())
+		{
+			Control set = (Control)Field(form, "UOSAccountStatus");
+			Assert.Equal(3, set.Controls.Count);
+			foreach (Control option in set.Controls)
+				Assert.True(option.Left < set.Width && option.Bottom <= set.Height, option.Text + " " + option.Bounds);
+		}
+	}
+
+	/// <summary>028 资金收款登记管理 > 新增 opens the receipt (frmCaseMngIncomeMng), whose designer gives its date
+	/// choices the IDs ID01.. in a column it types int.</summary>
+	[Fact]
+	public void DesignerRowsKeepTheirTextInAColumnTypedInt()
+	{
+		using (var form = new RENRILIA.Cargo.WinFinance.frmCaseMngIncomeMng())
+			Assert.Equal(4, ((Infragistics.Win.UltraWinDataSource.UltraDataSource)Field(form, "UDSDateManner")).Rows.Count);
+	}
+
 	/// <summary>010 报关费用配置 (frmCJobFeeConfig): the fee type cell drops its value list down, and the fee type
 	/// chosen is kept as its ID.</summary>
 	[Fact]

@@ -173,7 +173,7 @@ namespace RENRILIA.Base.WinSysMng
         {
             try
             {
-                if (!RENRILIA.Base.Base.Helper.IsEmpty(UTEPasswd, "请输入密码"))
+                if (RENRILIA.Base.Base.Helper.IsEmpty(UTEPasswd, "请输入密码"))
                 {
                     return;
                 }

@@ -55,12 +55,17 @@ namespace Infragistics.Win.UltraWinEditors
 			SuspendLayout();
 			foreach (RadioButton b in buttons) { Controls.Remove(b); b.Dispose(); }
 			buttons.Clear();
-			int x = 2;
+			int x = 2, y = 2, h = Math.Max(20, Height - 4), rowWidth = 2;
+			foreach (ValueListItem it in items) rowWidth += TextRenderer.MeasureText(it.DisplayText, Font).Width + 26 + ItemSpacingHorizontal;
+			// items that do not fit in one row of a set high enough for more go on in the next rows, as the option set lays them out
+			bool rows = rowWidth > Width + 4 && Height >= 40;
+			if (rows) h = 16;
 			for (int i = 0; i < items.Count; i++)
 			{
 				ValueListItem it = items[i];
 				int w = TextRenderer.MeasureText(it.DisplayText, Font).Width + 22;
-				RadioButton b = new RadioButton { Text = it.DisplayText, AutoSize = false, Location = new Point(x, 2), Size = new Size(w, Math.Max(20, Height - 4)), Tag = i };
+				if (rows && x > 2 && x + w > Width) { x = 2; y += h + ItemSpacingVertical; }
+				RadioButton b = new RadioButton { Text = it.DisplayText, AutoSize = false, Location = new Point(x, y), Size = new Size(w, h), Tag = i };
 				b.Checked = i == checkedIndex;
 				b.CheckedChanged += Button_CheckedChanged;
 				Controls.Add(b);
