@@ -47,6 +47,20 @@ public class StandInBehaviourTests
 		return editor;
 	}
 
+	/// <summary>Counts and closes the boxes a job shows (an error box), so that a test fails instead of waiting on them.</summary>
+	sealed class BoxCloser : IDisposable
+	{
+		readonly Timer timer = new Timer { Interval = 500, Enabled = true };
+		public int Closed;
+
+		public BoxCloser()
+		{
+			timer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { Closed++; box.Close(); } };
+		}
+
+		public void Dispose() { timer.Dispose(); }
+	}
+
 	/// <summary>013 凭证录入 (frmPingZhengMng) SetDefaultValue reads UGFeeIncome.ActiveRow right after LoadUGFee, while loading.</summary>
 	[Fact]
 	public void VoucherListHasAnActiveRowOnceBound()
@@ -110,18 +124,52 @@ public class StandInBehaviourTests
 				form.dsJobBalanceInfo.Tables[0].Rows.Add(fee);
 				Button other = new Button();
 				using (Host(form.UGFeeIncome, other))
-				using (Timer closeBoxes = new Timer { Interval = 500, Enabled = true })
+				using (BoxCloser boxes = new BoxCloser())
 				{
-					// a data error box is counted and closed, so that the test fails instead of waiting on it
-					int boxes = 0;
-					closeBoxes.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { boxes++; box.Close(); } };
 					form.LoadUGFee();
 					StartEdit(form.UGFeeIncome, form.UGFeeIncome.Rows[0].Cells["Amount"], "300");
 					other.Focus();
 					Application.DoEvents();
 
-					Assert.Equal(0, boxes);
+					Assert.Equal(0, boxes.Closed);
 					Assert.Equal(300m, fee["Amount"]);
+				}
+			}
+		}
+		finally { frmMain.secuObjData = secu; }
+	}
+
+	/// <summary>003 进场计划 (frmPlanInJob): each key typed into 单价 recomputes 收款金额 (CellChange), and the sums' handler
+	/// (GetGrossProfitEx) commits the fee grids as the sums follow: the price goes on being typed, and the amount follows.</summary>
+	[Fact]
+	public void PriceTypedOverGoesOnWhileTheSumsHandlerCommitsTheGrid()
+	{
+		DataSet secu = frmMain.secuObjData;
+		frmMain.secuObjData = new RENRILIA.Base.Common.Data.SecuObjData();
+		frmMain.pulseTime = frmMain.pulseLocalTime = DateTime.Now;
+		try
+		{
+			using (var form = new RENRILIA.Cargo.ContainerPiles.frmPlanInJob())
+			{
+				var fees = new RENRILIA.Cargo.Common.Data.JobBalanceInfoData();
+				DataRow fee = fees.Tables[0].NewRow();
+				fee["BalanceDirectionID"] = "Income";
+				fee["UnitPrice"] = 100m;
+				fee["UnitNumber"] = 2m;
+				fee["Amount"] = 200m;
+				fees.Tables[0].Rows.Add(fee);
+				SetField(form, "dsBalance", fees);
+				using (Host(form.UGFeeIncome, new Button()))
+				using (BoxCloser boxes = new BoxCloser())
+				{
+					form.LoadUGFee();
+					TextBox editor = StartEdit(form.UGFeeIncome, form.UGFeeIncome.Rows[0].Cells["UnitPrice"], "1");
+					Application.DoEvents();
+					editor.Text = "15";
+					Application.DoEvents();
+
+					Assert.Equal(0, boxes.Closed);
+					Assert.Equal(30.0, Convert.ToDouble(form.UGFeeIncome.Rows[0].Cells["Amount"].Value));
 				}
 			}
 		}

@@ -236,12 +236,22 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 			// the sums follow once the table has told all its views of the change (Infragistics sums as it shows them): a
 			// SummaryValueChanged handler that commits or changes the row while the table updates its indexes corrupts them
+			// a change a CellChange handler makes from the text typed leaves the typing going on when the sums follow
+			summariesWhileTyping |= typingCellChange;
 			if (summariesPending) return;
 			summariesPending = true;
-			BeginInvokeIfCreated(delegate { summariesPending = false; if (!IsDisposed) layout.RefreshSummaries(); });
+			BeginInvokeIfCreated(delegate
+			{
+				bool typing = summariesWhileTyping && view.IsCurrentCellInEditMode;
+				summariesPending = summariesWhileTyping = false;
+				if (IsDisposed) return;
+				typingCellChange |= typing;
+				try { layout.RefreshSummaries(); }
+				finally { if (typing) typingCellChange = false; }
+			});
 		}
 
-		private bool summariesPending;
+		private bool summariesPending, summariesWhileTyping;
 
 		private void BeginInvokeIfCreated(MethodInvoker m)
 		{
