@@ -118,5 +118,22 @@ namespace RENRILIA.Tests
 			System.Web.Services.Protocols.SoapException e = Assert.Throws<System.Web.Services.Protocols.SoapException>(() => service.GetBusiFileByCondition("WHERE 1=1"));
 			Assert.Equal("Security", e.Actor);
 		}
+
+		[Fact]
+		public void BankAccountListShowsItsColumnsUnderTheirCaptions()
+		{
+			// 基础资料 > 银行账户 (frmBranchBankList): the base list hides every caption with a lower-case letter
+			using (RENRILIA.Cargo.WinSysMng.frmBranchBankList form = new RENRILIA.Cargo.WinSysMng.frmBranchBankList())
+			{
+				Infragistics.Win.UltraWinGrid.UltraGrid grid = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(RENRILIA.Base.WinMain.frmBaseList)
+					.GetField("UGList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+				grid.DataSource = new BranchBankData().Tables["BranchBank"].DefaultView;
+				grid.DataBind();
+				string[] shown = grid.DisplayLayout.Bands[0].Columns.Cast<Infragistics.Win.UltraWinGrid.UltraGridColumn>()
+					.Where(c => !c.Hidden && !RENRILIA.Base.Common.GHelper.IsContainLowLetter(c.Header.Caption)).Select(c => c.Header.Caption).ToArray();
+				Assert.Contains("开户银行", shown);
+				Assert.Contains("银行账号", shown);
+			}
+		}
 	}
 }
