@@ -190,15 +190,6 @@ public class StandInBehaviourTests
 		}
 	}
 
-	/// <summary>028 资金收款登记管理 > 新增 opens the receipt (frmCaseMngIncomeMng), whose designer gives its date
-	/// choices the IDs ID01.. in a column it types int.</summary>
-	[Fact]
-	public void DesignerRowsKeepTheirTextInAColumnTypedInt()
-	{
-		using (var form = new RENRILIA.Cargo.WinFinance.frmCaseMngIncomeMng())
-			Assert.Equal(4, ((Infragistics.Win.UltraWinDataSource.UltraDataSource)Field(form, "UDSDateManner")).Rows.Count);
-	}
-
 	/// <summary>010 报关费用配置 (frmCJobFeeConfig): the fee type cell drops its value list down, and the fee type
 	/// chosen is kept as its ID.</summary>
 	[Fact]

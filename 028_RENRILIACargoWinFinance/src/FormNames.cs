@@ -19,8 +19,9 @@ namespace RENRILIA.Cargo.WinFinance
 	public class frmBalanceOrderPayoutMngAlter : frmApplyMngAlter { }
 	// 对帐单 (opened from its audit list)
 	public class frmAccountGroupMng : frmAccountGroupApplyMng { }
-	// 收款登记 (voucher screen)
-	public class frmCaseMngIncomeMngByPingZheng : frmCaseMngIncomeMng { }
+	// 收款登记 (资金收款登记管理's 新增/修改): frmCaseMngIncomeNM, the receipt screen of the menu, is the full one
+	// (frmCaseMngIncomeMng is of another version: it writes an InvoiceNo that the receipts do not have)
+	public class frmCaseMngIncomeMngByPingZheng : frmCaseMngIncomeNM { }
 	// 托收款调帐 (opened from its list)
 	public class frmTuoShouTiaoZhangMngAlter : frmTuoShouTiaoZhangMng { }
 	// 发票管理

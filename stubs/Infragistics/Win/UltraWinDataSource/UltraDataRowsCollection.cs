@@ -22,17 +22,8 @@ namespace Infragistics.Win.UltraWinDataSource
 
 		public UltraDataRow Add(UltraDataRow row)
 		{
-			bool pairs = row.Initial != null && IsKeyValuePairs(row.Initial);
-			// a designer's text (ID01) in a column it types int is kept as the text, as Infragistics keeps what its rows are given
-			if (pairs && table.Rows.Count == 0)
-				for (int i = 0; i < row.Initial.Length; i += 2)
-				{
-					DataColumn c = table.Columns[(string)row.Initial[i]];
-					int n;
-					if (row.Initial[i + 1] is string && c.DataType == typeof(int) && !int.TryParse((string)row.Initial[i + 1], out n)) c.DataType = typeof(string);
-				}
 			DataRow dr = table.NewRow();
-			if (pairs)
+			if (row.Initial != null && IsKeyValuePairs(row.Initial))
 				// the designers' form: new UltraDataRow(new object[] { "Key", "IsCustomer", "DisplayValue", "客户" })
 				for (int i = 0; i < row.Initial.Length; i += 2) dr[(string)row.Initial[i]] = row.Initial[i + 1] ?? System.DBNull.Value;
 			else if (row.Initial != null)
