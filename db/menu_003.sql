@@ -25,3 +25,6 @@ INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUE
 INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('CPInJobID', 'CPInJobID', 'CI{BranchID}{IDDate:yyMM}{Seq:0000}', '进场号');
 INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('CPOutPlanJobID', 'CPOutPlanJobID', 'COP{BranchID}{IDDate:yyMM}{Seq:0000}', '出场计划号');
 INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('CPOutJobID', 'CPOutJobID', 'CO{BranchID}{IDDate:yyMM}{Seq:0000}', '出场号');
+-- 修箱 (frmRepairJob): ContainerPilesRepairJob.Update numbers a new repair job with RepairJobID; its fees are kept under
+-- that number as their JobID, so it has a prefix of its own.
+INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('RepairJobID', 'RepairJobID', 'CR{BranchID}{IDDate:yyMM}{Seq:0000}', '修箱作业号');

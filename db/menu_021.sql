@@ -25,6 +25,9 @@ INSERT OR IGNORE INTO [JobStatus] (JobStatusID, JobStatusDefCN, JobStatusDefEN, 
 
 -- Job numbering rule (IDConfig) of the truck jobs (WSLayer.NewJobID("TruckJobID", ...)).
 INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('TruckJobID', 'TruckJobID', 'T{BranchID}{IDDate:yyMM}{Seq:0000}', '拖车作业号');
+-- 拼车 (frmPickCarTruckJobMng, WSLayer.NewJobID("PickTruckJobID", ...)): TruckJob.Update numbers a new pick-up job with
+-- PickTruckJobID in the truck jobs' table, so it has a prefix of its own.
+INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('PickTruckJobID', 'PickTruckJobID', 'TP{BranchID}{IDDate:yyMM}{Seq:0000}', '拼车作业号');
 
 -- Code tables the truck screens bind (frmTruckNumberMng: the driver's ID type; frmChooseJob: weight
 -- and volume notes), kept in the memory DB; kept if another part has them.

@@ -365,6 +365,9 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E001', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E002', 'R00001', 'SecuString_frmJobRailwayList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E003', 'R00001', 'UIControl_frmJobRailwayMng_UBSave');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240E004', 'R00001', 'UIControl_frmJobRailwayList_UBNew');
+-- Job numbering rule (IDConfig) of the railway jobs: frmJobRailwayMng shows WSLayer.NewJobID("TrainID", ...) and Job.UpdateRail
+-- numbers a new job of catalog Train with TrainID; without a row it counts bare from 000001 in Job as other kinds do.
+INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('TrainID', 'TrainID', 'R{BranchID}{IDDate:yyMM}{Seq:0000}', '铁路作业号');
 -- truck files (拖车管理, frmTruckJobList opens frmFileTruck; nothing opens the list): its menu row and its query condition
 -- (the truck files of the operator's branch)
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)
@@ -375,6 +378,12 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240C001', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240C002', 'R00001', 'SecuString_frmTruckJobList');
 -- job numbers are assigned without asking for a job type and department (the railway and amended-job lists read it)
 INSERT OR IGNORE INTO [SysParm] (SysParmID, SysParmValue, Memo) VALUES ('IsCustomJobNo', '0', '自定义作业编号');
+-- job numbers by branch and date, not by the destination port (the job screens show the number by this rule; unset, the
+-- save numbered a sea job by the air jobs' port rule)
+INSERT OR IGNORE INTO [SysParm] (SysParmID, SysParmValue, Memo) VALUES ('IsPODJobNo', '0', '按目的港编作业号');
+-- Job numbering rule (IDConfig) of the sea jobs: frmJobMng shows WSLayer.NewJobID("JobID", ...) and Job.Update numbers a
+-- new job that is not air, express, railway or express ball with JobID, in Job as the others.
+INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('JobID', 'JobID', 'S{BranchID}{IDDate:yyMM}{Seq:0000}', '海运作业号');
 -- the code lists the truck list and file bind (Helper.BindUCCode "TruckStatus", "TruckBool": the file's status, and its
 -- delivery / pick-up / receipt yes-no boxes)
 INSERT OR IGNORE INTO [TruckStatus] (TruckStatusID, TruckStatusDefCN, TruckStatusDefEN, TruckStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常');

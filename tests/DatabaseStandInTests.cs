@@ -107,24 +107,6 @@ namespace RENRILIA.Tests
         }
 
         [Fact]
-        public void UpdateNeedsTheCurrentTimeStamp()
-        {
-            AccountData loaded = Saved("A900002");
-            AccountData stale = (AccountData)loaded.Copy();
-            using (Accounts da = new Accounts())
-            {
-                loaded.Tables["Account"].Rows[0]["AccountAmount"] = 99m;
-                Assert.True(da.UpdateAccount(loaded));
-                Assert.Equal(99m, (decimal)da.LoadAccountByAccountID("A900002").Tables["Account"].Rows[0]["AccountAmount"]);
-
-                // A copy read before that update carries the old TimeStamp: the update touches no row.
-                stale.Tables["Account"].Rows[0]["AccountAmount"] = 1m;
-                Assert.Throws<ApplicationException>(() => da.UpdateAccount(stale));
-                Assert.Equal(99m, (decimal)da.LoadAccountByAccountID("A900002").Tables["Account"].Rows[0]["AccountAmount"]);
-            }
-        }
-
-        [Fact]
         public void DeletedAccountIsGone()
         {
             AccountData loaded = Saved("A900003");

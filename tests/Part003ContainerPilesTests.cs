@@ -132,6 +132,27 @@ namespace RENRILIA.Tests
 		}
 
 		[Fact]
+		public void FeeChangedTwiceInTheOpenWindowIsSavedEachTime()
+		{
+			RENRILIA.Cargo.WebService.Service service = CargoService();
+			DataSet job = NewJob("InPlan");
+			DataSet containers = new ContainerPilesInfoData();
+			DataSet balance = new JobBalanceInfoData();
+			AddFee(balance, "Income", 300m);
+			DataSet log = new JobLogData();
+			Assert.True(service.SaveContainerPilesJobInfo(ref job, ref containers, ref balance, ref log));
+			string id = job.Tables[0].Rows[0]["ContainerPilesJobID"].ToString();
+
+			// the window keeps the datasets the save handed back and saves its next edits from them
+			foreach (decimal amount in new[] { 400m, 500m })
+			{
+				balance.Tables["JobBalanceInfo"].Rows[0]["Amount"] = amount;
+				Assert.True(service.SaveContainerPilesJobInfo(ref job, ref containers, ref balance, ref log));
+				Assert.Equal(amount, Convert.ToDecimal(service.GetJobBalanceInfoByCondition("where JobID='" + id + "'").Tables["JobBalanceInfo"].Rows[0]["Amount"]));
+			}
+		}
+
+		[Fact]
 		public void RepairJobIsSavedWithItsImagesAndReopened()
 		{
 			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();

@@ -115,5 +115,20 @@ namespace RENRILIA.Tests
 			Assert.Equal(2, linked.Rows.Count);
 			Assert.All(linked.Rows.Cast<DataRow>(), r => Assert.Equal("ES0005", service.GetJobByJobID((string)r["JobExpressID"], session).Tables["Job"].Rows[0]["ExpressStatusID"]));
 		}
+
+		/// <summary>frmJobAirMng in mode M (reopened, or saved once): CheckPayCondition and, on saving a change,
+		/// CheckPayConditionForIncome read the job's over-limit apply flag JapanAccess (WCFLayer.GetDataSetBySQLCmd);
+		/// a saved job answers it, empty until the credit check sets it.</summary>
+		[Fact]
+		public void SavedAirJobAnswersItsOverLimitApplyFlag()
+		{
+			string session = Logon();
+			string jobID = SaveJob(new RENRILIA.Cargo.WCFService.Service(), session, NewJob("Air", null, "R012J-J"));
+			RENRILIA.Base.WebService.Service baseService = new RENRILIA.Base.WebService.Service();
+			baseService.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session };
+			DataTable flag = baseService.GetDataSetBySQLCmd(string.Format("select JobID,JapanAccess from RENRILIACargo..Job where JobID = '{0}'", jobID)).Tables[0];
+			Assert.Equal(jobID, flag.Rows[0]["JobID"]);
+			Assert.Equal("", RENRILIA.Base.Common.GHelper.GetDBString(flag.Rows[0]["JapanAccess"]));
+		}
 	}
 }

@@ -77,7 +77,7 @@ namespace RENRILIA.Tests
 			string session = Logon();
 			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
 			string jobID = (string)NewAirJob(service, session, null, "R012-1").Tables["Job"].Rows[0]["JobID"];
-			// IsCustomJobNo "0" (db/menu_024.sql), IsPODJobNo not "0": the JobAirID rule of db/menu_012.sql by POD code
+			// IsCustomJobNo and IsPODJobNo "0" (db/menu_024.sql): the JobAirID rule of db/menu_012.sql
 			Assert.StartsWith("AB012", jobID);
 
 			// frmJobAirMng.SetDefaultValue (mode M) reopens the job and its goods
@@ -106,9 +106,9 @@ namespace RENRILIA.Tests
 			RENRILIA.Cargo.WCFService.Service service = new RENRILIA.Cargo.WCFService.Service();
 			string pin = (string)NewAirJob(service, session, "Pin", "R012L-P").Tables["Job"].Rows[0]["JobID"];
 			string cai = (string)NewAirJob(service, session, "Cai", "R012L-C").Tables["Job"].Rows[0]["JobID"];
-			// with IsCustomJobNo "0" and IsPODJobNo not "0", Job.SaveJob numbers LCL air jobs by JobAirID too
-			Assert.StartsWith("AB012", pin);
-			Assert.StartsWith("AB012", cai);
+			// with IsCustomJobNo and IsPODJobNo "0", Job.SaveJob numbers LCL air jobs by JobLCLPID and JobLCLCID
+			Assert.StartsWith("APB012", pin);
+			Assert.StartsWith("ACB012", cai);
 			Assert.NotEqual(pin, cai);
 
 			// frmJobAirExportLCLList.GetCondition: the air LCL jobs, own branch (SecuString of db/menu_012.sql)

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using Infragistics.Win.UltraWinGrid;
 using RENRILIA.AppServer;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Cargo.Common.Data;
@@ -164,6 +166,33 @@ namespace RENRILIA.Tests
 			// the job number under the list's caption (frmWuLiuTruckJobList hides captions with lower-case letters)
 			Assert.Equal("TJ-LIST-1", rows[0]["作业号"]);
 			Assert.NotEqual("作废", rows[1]["订单状态"]);
+		}
+
+		[Fact]
+		public void PickUpChooserShowsEachJobsNumberCustomerAndPlaces()
+		{
+			new DBSync().ExecSqlCommand("INSERT INTO Coagent (CoagentID, CoagentNameCN) VALUES ('C-CHOOSE-1', '拼车客户甲')");
+			new DBSync().ExecSqlCommand("INSERT INTO TruckJob (TruckJobID, CustomerID, POL, POD, orderType, JobStatusID, Pieces) VALUES ('TJ-CHOOSE-1', 'C-CHOOSE-1', 'TP0001', 'TP0002', 'CT000688', 'Receipt', 3)");
+
+			// 拼车's chooser (frmChooseJob) as UBQuery_Click fills it: the jobs to a 目的地 of a 作业类别, in Receipt status
+			DataSet list = BaseService().GetDataSetBySPCondition(" WHERE (a.TruckJobID like '%TJ-CHOOSE%') AND (a.POD='TP0002') AND (a.orderType='CT000688') AND JobStatusID='Receipt' ", "RENRILIACargo..frmWuLiuTruckChooseJobList");
+			using (RENRILIA.Cargo.WinTruck.frmChooseJob form = new RENRILIA.Cargo.WinTruck.frmChooseJob())
+			{
+				BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+				typeof(RENRILIA.Cargo.WinTruck.frmChooseJob).GetField("dsJobHistoryList", own).SetValue(form, list);
+				typeof(RENRILIA.Cargo.WinTruck.frmChooseJob).GetMethod("LoadUGJob", own).Invoke(form, null);
+				UltraGrid grid = (UltraGrid)typeof(RENRILIA.Cargo.WinTruck.frmChooseJob).GetField("UGJobList", own).GetValue(form);
+				string[] shown = grid.DisplayLayout.Bands[0].Columns.Cast<UltraGridColumn>().Where(c => !c.Hidden).Select(c => c.Header.Caption).ToArray();
+				Assert.Contains("作业号", shown);
+				Assert.Contains("客户", shown);
+				UltraGridRow row = grid.Rows.Single();
+				Assert.Equal("TJ-CHOOSE-1", row.Cells["作业号"].Value);
+				Assert.Equal("拼车客户甲", row.Cells["客户"].Value);
+				Assert.Equal("香港", row.Cells["目的地"].Value);
+				// what its code reads back: the job picked and the pieces it adds up
+				Assert.Equal("TJ-CHOOSE-1", row.Cells["TruckJobID"].Value);
+				Assert.Equal(3, Convert.ToInt32(row.Cells["Pieces"].Value));
+			}
 		}
 	}
 }

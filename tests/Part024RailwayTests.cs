@@ -81,6 +81,24 @@ namespace RENRILIA.Tests
 			Assert.Equal("R024T-REF", changed["ReferenceNo"]);
 		}
 
+		/// <summary>A new railway job (HelperCargoRailway.SetDataSetValue: catalog Train) is numbered by its own rule,
+		/// IDConfig TrainID R{BranchID}{IDDate:yyMM}{Seq:0000}, not by a bare counter.</summary>
+		[Fact]
+		public void RailwayJobIsNumberedByItsRule()
+		{
+			JobData job = new JobData();
+			DataRow row = job.Tables["Job"].NewRow();
+			row["JobID"] = "NEW";
+			row["JobCatalogID"] = "Train";
+			row["TransitTypeID"] = "Train";
+			row["BranchID"] = "B1";
+			row["JobStatusID"] = "Normal";
+			row["CreateTime"] = new DateTime(2026, 9, 3);
+			job.Tables["Job"].Rows.Add(row);
+			Assert.True(SaveRail(new RENRILIA.Cargo.WCFService.Service(), Logon(), ref job));
+			Assert.StartsWith("RB12609", (string)job.Tables["Job"].Rows[0]["JobID"]);
+		}
+
 		/// <summary>frmJobRailwayList.GetWhereString: with no filter set the list asks for no rows at all.</summary>
 		[Fact]
 		public void RailwayListWithoutFilterQueriesNothing()

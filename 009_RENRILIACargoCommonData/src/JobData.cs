@@ -221,6 +221,7 @@ using System.Data;
         public const string EXPRESSSTATUSID_FIELD = "ExpressStatusID";
         public const string CAIXIANXIANG_FIELD = "CaiXianXiang";
         public const string CHINAACCESS_FIELD = "ChinaAccess";
+        public const string JAPANACCESS_FIELD = "JapanAccess";
         public const string ZHONGZHUANQUDAOID_FIELD = "ZhongZhuanQuDaoID";
         public const string BUSINESS_FIELD = "Business"; //业务
         // the number of jobs a LCL "cai" job splits into (012 frmJobLCLCaiAirMng)
@@ -403,6 +404,7 @@ using System.Data;
             dataColumns.Add(EXPRESSSTATUSID_FIELD, typeof(System.String));
             dataColumns.Add(CAIXIANXIANG_FIELD, typeof(System.String));
             dataColumns.Add(CHINAACCESS_FIELD, typeof(System.String));
+            dataColumns.Add(JAPANACCESS_FIELD, typeof(System.String));
             dataColumns.Add(ZHONGZHUANQUDAOID_FIELD, typeof(System.String));
             dataColumns.Add(BUSINESS_FIELD, typeof(System.String));
             dataColumns.Add(JOBCOUNT_FIELD, typeof(System.String));

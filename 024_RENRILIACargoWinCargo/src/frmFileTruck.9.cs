@@ -486,7 +486,7 @@ namespace RENRILIA.Cargo.WinCargo
                 // change of the date asks for a new number.
                 if (mode == "N" || mode == "NP")
                 {
-                    UTETruckNO.Value = WSLayer.NewJobID("TruckJobNo", GHelper.GetDBString(this.UCBranch.Value), GHelper.GetDBDateTime(UDTEBillDate.Value));
+                    UTETruckNO.Value = WSLayer.NewJobID("TruckJobID", GHelper.GetDBString(this.UCBranch.Value), GHelper.GetDBDateTime(UDTEBillDate.Value));
                 }
             }
         }

@@ -81,7 +81,7 @@ namespace RENRILIA.Cargo.WinCargo
                                         string PortCode = GHelper.GetDBString(row[0]["PortCode"]);
                                         if (PortCode != "")
                                         { 
-                                            UTEJobID.Text = WSLayer.NewPODJobID("MalayJobID", GHelper.GetDBString(this.UCBranch.Value), GHelper.GetDBDateTime(this.UDTEEntryDate.Value), PortCode);
+                                            UTEJobID.Text = WSLayer.NewPODJobID("JobID", GHelper.GetDBString(this.UCBranch.Value), GHelper.GetDBDateTime(this.UDTEEntryDate.Value), PortCode);
                                         }
                                         else
                                         {
@@ -100,12 +100,12 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                             else
                             {
-                                UTEJobID.Text = WSLayer.NewJobID("MalayJobID", GHelper.GetDBString(this.UCBranch.Value), GHelper.GetDBDateTime(this.UDTEEntryDate.Value));
+                                UTEJobID.Text = WSLayer.NewJobID("JobID", GHelper.GetDBString(this.UCBranch.Value), GHelper.GetDBDateTime(this.UDTEEntryDate.Value));
                             }
                         }
                         else
                         {
-                            UTEJobID.Text = WSLayer.NewJobCustomID(OperatorDemPublicID, jobNoType, "MalayJobID", GHelper.GetDBString(this.UCBranch.Value), GHelper.GetDBDateTime(this.UDTEEntryDate.Value));
+                            UTEJobID.Text = WSLayer.NewJobCustomID(OperatorDemPublicID, jobNoType, "JobID", GHelper.GetDBString(this.UCBranch.Value), GHelper.GetDBDateTime(this.UDTEEntryDate.Value));
                         }
                     }
                 }

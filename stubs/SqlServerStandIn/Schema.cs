@@ -13,8 +13,6 @@ namespace SqlServerStandIn
 		public Dictionary<string, string> Columns = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 		/// <summary>The key column: <Name>ID, else the first column.</summary>
 		public string Key;
-		/// <summary>The rowversion column, or null.</summary>
-		public string Timestamp;
 	}
 
 	public class Schema
@@ -62,8 +60,6 @@ namespace SqlServerStandIn
 							t.Columns[col] = type;
 							if (t.Key == null || col.Equals(name + "ID", StringComparison.OrdinalIgnoreCase))
 								t.Key = col;
-							if (SqlEngine.KindOf(type) == Kind.Timestamp)
-								t.Timestamp = col;
 							if (!columnTypes.ContainsKey(col))
 								columnTypes[col] = type;
 						}

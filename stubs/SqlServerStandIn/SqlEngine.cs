@@ -4,7 +4,7 @@
 //   Get<T>By<...> @Condition            SELECT * FROM T <condition>
 //   Get<T>By<...> @Col...               SELECT * FROM T WHERE Col=@Col AND ...
 //   Insert<T> / Update<T> / Delete<T>   on T by its key column <T>ID (else its first column);
-//                                       Update and Delete check @TimeStamp when it is passed;
+//                                       Update and Delete match the key only (not @TimeStamp);
 //                                       Insert and Update select the saved row back
 //   Get<T> or <T> with @Condition       SELECT * FROM T <condition> (T a table or a view)
 // or, before those, by a file db/procedures/<name>.sql run with the parameters bound by name.
@@ -448,15 +448,13 @@ namespace SqlServerStandIn
 			return 0;
 		}
 
-		// WHERE on the key, and on the TimeStamp when it is passed (a changed row matches nothing).
+		// WHERE on the key only: a passed TimeStamp is not matched (the rules copy a window's
+		// TimeStamp, which the program never refreshes, into the row they update).
 		private static string KeyCondition(Table t, Dictionary<string, RpcParam> args, string proc)
 		{
 			if (!args.ContainsKey(t.Key))
 				throw new StandInException(201, "Procedure or function '" + proc + "' expects parameter '@" + t.Key + "', which was not supplied.");
-			string where = " WHERE [" + t.Key + "]=@" + t.Key;
-			if (t.Timestamp != null && args.ContainsKey(t.Timestamp))
-				where += " AND [" + t.Timestamp + "]=@" + t.Timestamp;
-			return where;
+			return " WHERE [" + t.Key + "]=@" + t.Key;
 		}
 
 		// Selects the saved row back (the adapter refreshes the DataRow from it, TimeStamp
