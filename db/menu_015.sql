@@ -194,11 +194,11 @@ INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, Por
 INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('RTM', 'NL', 'ROTTERDAM', 1, '鹿特丹', 1, 0, 'NLRTM');
 INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('HAM', 'DE', 'HAMBURG', 1, '汉堡', 1, 0, 'DEHAM');
 INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('LAX', 'US', 'LOS ANGELES', 1, '洛杉矶', 1, 0, 'USLAX');
--- and a few airports (IsAir=1: the air jobs' airport pickers, HelperCargoLCLPinAir, show only those)
-INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('PVG', 'CN', 'SHANGHAI PUDONG', 1, '上海浦东', 0, 1, 'CNPVG');
-INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('CAN', 'CN', 'GUANGZHOU BAIYUN', 1, '广州白云', 0, 1, 'CNCAN');
-INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('FRA', 'DE', 'FRANKFURT', 1, '法兰克福', 0, 1, 'DEFRA');
-INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, PortCode) VALUES ('JFK', 'US', 'NEW YORK JFK', 1, '纽约肯尼迪', 0, 1, 'USJFK');
+-- and a few airports (IsAir=1: the air jobs' airport pickers, HelperCargoLCLPinAir, show only those, by their IATA code)
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, IATA, PortCode) VALUES ('PVG', 'CN', 'SHANGHAI PUDONG', 1, '上海浦东', 0, 1, 'PVG', 'CNPVG');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, IATA, PortCode) VALUES ('CAN', 'CN', 'GUANGZHOU BAIYUN', 1, '广州白云', 0, 1, 'CAN', 'CNCAN');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, IATA, PortCode) VALUES ('FRA', 'DE', 'FRANKFURT', 1, '法兰克福', 0, 1, 'FRA', 'DEFRA');
+INSERT INTO [Port] (PortID, CountryID, PortName, IsBase, Memo, IsSea, IsAir, IATA, PortCode) VALUES ('JFK', 'US', 'NEW YORK JFK', 1, '纽约肯尼迪', 0, 1, 'JFK', 'USJFK');
 -- Excel模板类型 (ExcelTemplateType, 单证模板 frmFileMng's type list): the types the code looks templates up by
 -- (frmCoagentNew CoagentSingle, frmOrganization Branch, 024's air B/L and 十联单 template pickers MBLAir, BLAir, PickBL).
 INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, ExcelTemplateTypeDefEN, ExcelTemplateTypeDefBIG) VALUES ('CoagentSingle', '合作伙伴', 'Partner', '合作夥伴');

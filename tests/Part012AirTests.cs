@@ -180,5 +180,26 @@ namespace RENRILIA.Tests
 			Assert.Equal(1, service.GetOrderFormByCondition(" WHERE CustomerID='C012-OF' AND JobCatalogID='Air'", session).Tables["OrderForm"].Rows.Count);
 			Assert.Equal(0, service.GetOrderFormByCondition(" WHERE CustomerID='C012-OF' AND JobCatalogID='General'", session).Tables["OrderForm"].Rows.Count);
 		}
+
+		/// <summary>frmJobAirMng reopened (HelperCargoAir.SetControlsValue): the airport-code picker, bound by
+		/// BindAirPortDisplayCode to the memory DB's airports by IATA, shows the job's POD, so that
+		/// UCPODID_Leave fills 到达地 with the airport's name.</summary>
+		[Fact]
+		public void ReopenedAirJobShowsItsAirportInTheAirportCodePicker()
+		{
+			DataSet old = RENRILIA.Base.WinMain.frmMain.memoryDB;
+			RENRILIA.Base.WinMain.frmMain.memoryDB = new MemoryDB().GetMemoryDB();
+			try
+			{
+				LHHComLib.ComboBoxHz2Py pod = new LHHComLib.ComboBoxHz2Py();
+				RENRILIA.Cargo.WinCargoAir.HelperCargoAir.BindAirPortDisplayCode(pod);
+				pod.Value = "FRA";
+				Assert.Equal("FRA", pod.Text);
+			}
+			finally
+			{
+				RENRILIA.Base.WinMain.frmMain.memoryDB = old;
+			}
+		}
 	}
 }
