@@ -385,4 +385,123 @@ public class StandInBehaviourTests
 		}
 		finally { frmMain.startupPath = oldPath; }
 	}
+
+	static void CodeTable(DataSet db, string name, string id, string text)
+	{
+		DataTable t = db.Tables.Add(name);
+		t.Columns.Add(id);
+		t.Columns.Add(text);
+	}
+
+	/// <summary>014 快递作业 (frmJobExpresMng): a click on the income fee grid's add-row begins a fee row; its default
+	/// direction (Income) brings it into the grid's view, and the screen's InitializeRow gives it the job's ID.</summary>
+	[Fact]
+	public void ExpressFeeRowBegunOnTheAddRowTakesTheJobID()
+	{
+		DataSet memoryDB = new DataSet();
+		CodeTable(memoryDB, "PackType", "ID", "DefCN");
+		CodeTable(memoryDB, "FileType", "ID", "DefCN");
+		CodeTable(memoryDB, "FeeType", "ID", "DefCN");
+		CodeTable(memoryDB, "MoneyType", "MoneyTypeID", "MoneyTypeDefCN");
+		CodeTable(memoryDB, "Operator", "OperatorID", "OperatorName");
+		CodeTable(memoryDB, "Branch", "BranchID", "BranchShort");
+		DataSet old = frmMain.memoryDB, secu = frmMain.secuObjData;
+		frmMain.memoryDB = memoryDB;
+		frmMain.secuObjData = new RENRILIA.Base.Common.Data.SecuObjData();
+		frmMain.pulseTime = frmMain.pulseLocalTime = DateTime.Now;
+		try
+		{
+			using (var form = new RENRILIA.Cargo.WinCargoExpress.frmJobExpresMng())
+			{
+				RENRILIA.Cargo.WinCargoExpress.HelperCargoExpres.InitGrids(form);
+				form.dsJobBalanceInfo = new RENRILIA.Cargo.Common.Data.JobBalanceInfoData();
+				form.UTEJobID.Text = "EB1";
+				using (Host(form.UGFeeIncome, new Button()))
+				{
+					RENRILIA.Cargo.WinCargoExpress.HelperCargoExpres.LoadUGFee(form);
+					DataGridView view = form.UGFeeIncome.Controls.OfType<DataGridView>().Single();
+					form.UGFeeIncome.Focus();
+					view.CurrentCell = view.Rows[view.NewRowIndex].Cells[1];
+					Application.DoEvents();
+
+					DataRow fee = form.dsJobBalanceInfo.Tables[0].Rows.Cast<DataRow>().Single();
+					Assert.Equal("EB1", fee["JobID"]);
+					Assert.Equal("Income", fee["BalanceDirectionID"]);
+				}
+			}
+		}
+		finally { frmMain.memoryDB = old; frmMain.secuObjData = secu; }
+	}
+
+	/// <summary>006 物流派车作业 (frmWuLiuTruckJobMng): a price typed over a locked fee is refused by the screen's
+	/// BeforeCellUpdate (该费用已锁住) as the grid is left: the fee keeps its price and stays unchanged.</summary>
+	[Fact]
+	public void PriceTypedOverALockedFeeIsRefusedAndTheFeeKeepsIt()
+	{
+		DataSet secu = frmMain.secuObjData;
+		frmMain.secuObjData = new RENRILIA.Base.Common.Data.SecuObjData();
+		frmMain.pulseTime = frmMain.pulseLocalTime = DateTime.Now;
+		try
+		{
+			using (var form = new RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng())
+			{
+				form.dsJobBalanceInfo = new RENRILIA.Cargo.Common.Data.JobBalanceInfoData();
+				DataRow fee = form.dsJobBalanceInfo.Tables[0].NewRow();
+				fee["FeeTypeID"] = "FT0006";
+				fee["UnitPrice"] = 20m;
+				fee["UnitNumber"] = 3m;
+				fee["Amount"] = 60m;
+				fee["IsJiaSuo"] = true;
+				fee["BalanceDirectionID"] = "Income";
+				form.dsJobBalanceInfo.Tables[0].Rows.Add(fee);
+				form.dsJobBalanceInfo.AcceptChanges();
+				Button other = new Button();
+				using (Host(form.UGFeeIncome, other))
+				using (BoxCloser boxes = new BoxCloser())
+				{
+					form.LoadUGFee();
+					StartEdit(form.UGFeeIncome, form.UGFeeIncome.Rows[0].Cells["UnitPrice"], "3");
+					Application.DoEvents();
+					other.Focus();
+					Application.DoEvents();
+
+					Assert.Equal(20m, fee["UnitPrice"]);
+					Assert.Equal(DataRowState.Unchanged, fee.RowState);
+				}
+			}
+		}
+		finally { frmMain.secuObjData = secu; }
+	}
+
+	/// <summary>003 修箱 (frmRepairJob): Delete on a fee row selected by its row selector deletes it through the grid, so
+	/// that the screen's BeforeRowsDeleted refuses a billed fee (该费用已生成帐单) and the fee stays.</summary>
+	[Fact]
+	public void DeleteKeyOnABilledFeeIsRefusedByTheScreen()
+	{
+		frmMain.pulseTime = frmMain.pulseLocalTime = DateTime.Now;
+		using (var form = new RENRILIA.Cargo.ContainerPiles.frmRepairJob())
+		{
+			var fees = new RENRILIA.Cargo.Common.Data.JobBalanceInfoData();
+			DataRow fee = fees.Tables[0].NewRow();
+			fee["BalanceDirectionID"] = "Income";
+			fee["Amount"] = 200m;
+			fee["AccountID"] = "AC1";
+			fees.Tables[0].Rows.Add(fee);
+			fees.AcceptChanges();
+			SetField(form, "dsBalance", fees);
+			using (Host(form.UGFeeIncome, new Button()))
+			using (BoxCloser boxes = new BoxCloser())
+			{
+				form.LoadUGFee();
+				DataGridView view = form.UGFeeIncome.Controls.OfType<DataGridView>().Single();
+				view.Focus();
+				form.UGFeeIncome.Rows[0].Selected = true;
+				Post(view, WM_KEYDOWN, (int)Keys.Delete);
+				for (DateTime end = DateTime.Now.AddSeconds(2); DateTime.Now < end && boxes.Closed == 0; ) Application.DoEvents();
+
+				Assert.Equal(1, boxes.Closed);
+				Assert.Equal(DataRowState.Unchanged, fee.RowState);
+			}
+		}
+	}
 }

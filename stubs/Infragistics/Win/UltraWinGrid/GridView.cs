@@ -80,6 +80,14 @@ namespace Infragistics.Win.UltraWinGrid
 			return base.ProcessKeyPreview(ref m);
 		}
 
+		/// <summary>Delete on selected rows deletes them through the grid (BeforeRowsDeleted, its prompt): Mono's DataGridView takes the
+		/// key as its own, not as a dialog key, and removes the rows itself without UserDeletingRow.</summary>
+		protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Delete && Owner.HandleViewKey(e.KeyData)) return true;
+			return base.ProcessDataGridViewKey(e);
+		}
+
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
 			if (Owner.HandleViewKey(keyData)) return true;

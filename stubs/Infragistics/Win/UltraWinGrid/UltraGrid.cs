@@ -79,10 +79,19 @@ namespace Infragistics.Win.UltraWinGrid
 				UltraGridRow r = view.PendingRow ?? ActiveRow;
 				// a row given its defaults before it showed is not given them again once it is current
 				if (view.PendingRow != null && view.CurrentCell != null) { view.PendingRow = null; return; }
-				// a row added through the add-row gets its columns' DefaultCellValue, as through Band.AddNew
+				// a row added through the add-row gets its columns' DefaultCellValue, as through Band.AddNew, and is initialized
+				// once it has them: an InitializeRow handler that changes the row while the table tells its views of a default breaks them
 				if (r != null && r.Band != null)
-					foreach (UltraGridColumn c in r.Band.Columns)
-						if (c.DefaultCellValue != null && c.IsBound && (r.Cells[c].Value == null || r.Cells[c].Value == DBNull.Value)) r.Cells[c].SetValueQuiet(c.DefaultCellValue);
+				{
+					inInitRow++;
+					try
+					{
+						foreach (UltraGridColumn c in r.Band.Columns)
+							if (c.DefaultCellValue != null && c.IsBound && (r.Cells[c].Value == null || r.Cells[c].Value == DBNull.Value)) r.Cells[c].SetValueQuiet(c.DefaultCellValue);
+					}
+					finally { inInitRow--; }
+					if (r.Index >= 0) FireInitializeRow(r, false);
+				}
 				if (r != null && AfterRowInsert != null) AfterRowInsert(this, new RowEventArgs(r));
 			};
 			view.RowValidating += View_RowValidating;
@@ -322,17 +331,15 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void View_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
 		{
-			if (!view.IsCurrentCellDirty || BeforeCellUpdate == null) return;
+			// Mono marks no text cell dirty as it is typed into: the edit is an update when the value typed differs from the cell's
+			if (!view.IsCurrentCellInEditMode || BeforeCellUpdate == null) return;
 			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
 			if (cell == null) return;
 			object newValue = e.FormattedValue;
-			Type t = cell.Column.DataType;
-			if (newValue is string && t != null && t != typeof(string))
-			{
-				string s = (string)newValue;
-				try { newValue = s.Length == 0 ? (object)DBNull.Value : Convert.ChangeType(s, Nullable.GetUnderlyingType(t) ?? t); }
-				catch (Exception) { }
-			}
+			DataGridViewCell vc = view.Rows[e.RowIndex].Cells[e.ColumnIndex];
+			try { newValue = vc.ParseFormattedValue(newValue, vc.InheritedStyle, null, null); }
+			catch (Exception) { }
+			if (Equals(newValue, cell.Value)) return;
 			if (!RaiseBeforeCellUpdate(cell, newValue))
 			{
 				e.Cancel = true;

@@ -21,7 +21,7 @@ namespace Infragistics.Win.UltraWinGrid
 		private IBindingList hookedList;
 		private readonly Dictionary<object, UltraGridRow> rowCache = new Dictionary<object, UltraGridRow>();
 		private RowsCollection rows;
-		private int inInitRow;
+		internal int inInitRow;
 		internal bool suppressCellEvents;
 		internal bool typingCellChange;
 
