@@ -501,6 +501,18 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('SecuString_frmJobMissionList', 'SecuString', 'frmJobMissionList', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'ISNULL(j.BranchID,''^BranchID^'')=''^BranchID^''');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240D006', 'R00001', 'Menu_CargoSea_JobMissionList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0240D007', 'R00001', 'SecuString_frmJobMissionList');
+-- the notice types (JobNoticeType: the 操作提醒 tabs of the job screens bind it from the memory DB, 任务提醒列表 filters by it),
+-- as frmJobMissionList's and frmJobMissionMng's type lists name them; 任务提醒列表 opens a notice's record by its type
+INSERT OR IGNORE INTO [JobNoticeType] (JobNoticeTypeID, JobNoticeTypeDefCN, JobNoticeTypeDefEN, JobNoticeTypeDefBIG) VALUES ('Supplement', '补料', 'Supplement', '補料');
+INSERT OR IGNORE INTO [JobNoticeType] (JobNoticeTypeID, JobNoticeTypeDefCN, JobNoticeTypeDefEN, JobNoticeTypeDefBIG) VALUES ('Truck', '拖车', 'Trucking', '拖車');
+INSERT OR IGNORE INTO [JobNoticeType] (JobNoticeTypeID, JobNoticeTypeDefCN, JobNoticeTypeDefEN, JobNoticeTypeDefBIG) VALUES ('Declare', '报关', 'Customs Declaration', '報關');
+INSERT OR IGNORE INTO [JobNoticeType] (JobNoticeTypeID, JobNoticeTypeDefCN, JobNoticeTypeDefEN, JobNoticeTypeDefBIG) VALUES ('ST', 'ST', 'ST', 'ST');
+INSERT OR IGNORE INTO [JobNoticeType] (JobNoticeTypeID, JobNoticeTypeDefCN, JobNoticeTypeDefEN, JobNoticeTypeDefBIG) VALUES ('DN', 'DN', 'DN', 'DN');
+INSERT OR IGNORE INTO [JobNoticeType] (JobNoticeTypeID, JobNoticeTypeDefCN, JobNoticeTypeDefEN, JobNoticeTypeDefBIG) VALUES ('Consol', '改单', 'Amendment', '改單');
+INSERT OR IGNORE INTO [JobNoticeType] (JobNoticeTypeID, JobNoticeTypeDefCN, JobNoticeTypeDefEN, JobNoticeTypeDefBIG) VALUES ('Release', '放货', 'Cargo Release', '放貨');
+INSERT OR IGNORE INTO [JobNoticeType] (JobNoticeTypeID, JobNoticeTypeDefCN, JobNoticeTypeDefEN, JobNoticeTypeDefBIG) VALUES ('Apply', '费用申请', 'Expense Application', '費用申請');
+INSERT OR IGNORE INTO [JobNoticeType] (JobNoticeTypeID, JobNoticeTypeDefCN, JobNoticeTypeDefEN, JobNoticeTypeDefBIG) VALUES ('Charge', '收款申请', 'Receipt Application', '收款申請');
+INSERT OR IGNORE INTO [JobNoticeType] (JobNoticeTypeID, JobNoticeTypeDefCN, JobNoticeTypeDefEN, JobNoticeTypeDefBIG) VALUES ('OverSeaFollow', '海外跟进', 'Overseas Follow-up', '海外跟進');
 -- B/L and file screens opened bare from the menu (the booking note, the additional B/L information, the air master B/L), and
 -- the special instructions code list that the import unstuffing bond notice (frmFileOtherConsolJob, a dialog that takes its
 -- job from its caller: no menu row) binds (BHelper.BindUCSpecial)

@@ -181,6 +181,34 @@ namespace RENRILIA.Tests
 			Assert.Equal("J024SRC", listed["SourceJobID"]);
 		}
 
+		/// <summary>The job screens' 操作提醒 tab (HelperCargo.InitUGJobNotice) offers the notice types of the memory DB the
+		/// client loads at logon, under the IDs by which 任务提醒列表 (frmJobMissionList) filters and opens a notice.</summary>
+		[Fact]
+		public void JobNoticeTabOffersTheNoticeTypes()
+		{
+			ServiceWse service = new ServiceWse();
+			service.Url = fixture.BaseUrl;
+			service.CredentialSoapHeaderValue = new CredentialSoapHeader();
+			service.CredentialSoapHeaderValue.Guid = Logon();
+			DataSet old = RENRILIA.Base.WinMain.frmMain.memoryDB;
+			RENRILIA.Base.WinMain.frmMain.memoryDB = service.GetMemoryDB();
+			try
+			{
+				using (RENRILIA.Cargo.WinCargo.frmJobMng frm = new RENRILIA.Cargo.WinCargo.frmJobMng())
+				{
+					RENRILIA.Cargo.WinCargo.HelperCargo.InitUGJobNotice(frm);
+					Infragistics.Win.ValueList types = frm.UGJobNotice.DisplayLayout.ValueLists["JobNoticeType"];
+					int index = -1;
+					Assert.Equal("报关", types.GetText("Declare", ref index));
+					Assert.Equal("补料", types.GetText("Supplement", ref index));
+				}
+			}
+			finally
+			{
+				RENRILIA.Base.WinMain.frmMain.memoryDB = old;
+			}
+		}
+
 		[Fact]
 		public void VehicleIsCheckedInThenLeavesOnAnExitOrder()
 		{
