@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using RENRILIA.AppServer;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Cargo.Common.Data;
@@ -222,6 +224,43 @@ namespace RENRILIA.Tests
 			Assert.True(new RENRILIA.Cargo.WCFService.Service().SaveJob(ref job, ref goods, ref fileItems, ref containers, ref fees, ref log, ref coPrincipals, ref notices, session));
 			Assert.StartsWith("EBB014", (string)job.Tables["Job"].Rows[0]["JobID"]);
 			Assert.Equal("BALL014", job.Tables["Job"].Rows[0]["ReferenceNo"]);
+		}
+
+		/// <summary>frmJobExpresMng 费用信息: a unit price typed on a fee of 3 units gives the fee its amount (the fee grid's
+		/// CellChange, as on the air job screen).</summary>
+		[Fact]
+		public void ExpressFeePriceTypedGivesItsAmount()
+		{
+			DataSet memoryDB = new DataSet(), old = RENRILIA.Base.WinMain.frmMain.memoryDB, secu = RENRILIA.Base.WinMain.frmMain.secuObjData;
+			foreach (string[] t in new[] { new[] { "PackType", "ID", "DefCN" }, new[] { "FileType", "ID", "DefCN" }, new[] { "FeeType", "ID", "DefCN" }, new[] { "MoneyType", "MoneyTypeID", "MoneyTypeDefCN" }, new[] { "Operator", "OperatorID", "OperatorName" }, new[] { "Branch", "BranchID", "BranchShort" } })
+				memoryDB.Tables.Add(t[0]).Columns.AddRange(new[] { new DataColumn(t[1]), new DataColumn(t[2]) });
+			RENRILIA.Base.WinMain.frmMain.memoryDB = memoryDB;
+			RENRILIA.Base.WinMain.frmMain.secuObjData = new RENRILIA.Base.Common.Data.SecuObjData();
+			RENRILIA.Base.WinMain.frmMain.pulseTime = RENRILIA.Base.WinMain.frmMain.pulseLocalTime = DateTime.Now;
+			try
+			{
+				using (var form = new RENRILIA.Cargo.WinCargoExpress.frmJobExpresMng())
+				using (Form host = new Form())
+				{
+					RENRILIA.Cargo.WinCargoExpress.HelperCargoExpres.InitGrids(form);
+					form.dsJobBalanceInfo = new JobBalanceInfoData();
+					DataRow fee = form.dsJobBalanceInfo.Tables[0].NewRow();
+					fee["BalanceDirectionID"] = "Income";
+					fee["UnitNumber"] = 3m;
+					form.dsJobBalanceInfo.Tables[0].Rows.Add(fee);
+					host.Controls.Add(form.UGFeeIncome);
+					host.Show();
+					RENRILIA.Cargo.WinCargoExpress.HelperCargoExpres.LoadUGFee(form);
+					form.UGFeeIncome.Focus();
+					form.UGFeeIncome.ActiveCell = form.UGFeeIncome.Rows[0].Cells["UnitPrice"];
+					form.UGFeeIncome.PerformAction(UltraGridAction.EnterEditMode);
+					form.UGFeeIncome.Controls.OfType<DataGridView>().Single().EditingControl.Text = "10";
+					Application.DoEvents();
+
+					Assert.Equal(30m, fee["Amount"]);
+				}
+			}
+			finally { RENRILIA.Base.WinMain.frmMain.memoryDB = old; RENRILIA.Base.WinMain.frmMain.secuObjData = secu; }
 		}
 	}
 }

@@ -73,6 +73,63 @@ namespace RENRILIA.Cargo.WinCargoExpress
 			band.Columns["BranchID"].DefaultCellValue = Helper.branchID;
 		}
 
+		/// <summary>
+		/// The fee grids' payer drop-down, as HelperCargoAir.SetUGFeePayer (012) fills it: the partners not disabled, by
+		/// short name; unless 列出所有单位 is ticked only the job's (the given partners and the dispatch's truckers, all when
+		/// there are none). It serves the payer and third-party columns of both fee grids.
+		/// </summary>
+		public static void SetUGFeePayer(UltraDropDown udd, bool all, UltraGrid income, UltraGrid payout, UltraGrid dispatch, params object[] partners)
+		{
+			DataView view = Helper.memoryDB.Tables["Coagent"].DefaultView;
+			view.Sort = "CoagentShort";
+			view.RowFilter = "CoagentStatusID<>'Disabled'";
+			udd.DataSource = view;
+			udd.DisplayMember = "CoagentShort";
+			udd.ValueMember = "CoagentID";
+			udd.DataBind();
+			ColumnFilter filter = udd.DisplayLayout.Bands[0].ColumnFilters["CoagentID"];
+			filter.FilterConditions.Clear();
+			if (!all)
+			{
+				ArrayList ls = new ArrayList(partners);
+				foreach (UltraGridRow ur in dispatch.Rows) ls.Add(ur.Cells["TruckerID"].Value);
+				filter.LogicalOperator = FilterLogicalOperator.Or;
+				foreach (object cID in ls)
+				{
+					if (cID != null && cID != DBNull.Value) filter.FilterConditions.Add(FilterComparisionOperator.Equals, cID);
+				}
+			}
+			udd.DisplayLayout.Bands[0].Columns["CoagentShort"].SortIndicator = SortIndicator.Ascending;
+			foreach (UltraGrid ug in new UltraGrid[] { income, payout })
+			{
+				ug.DisplayLayout.Bands[0].Columns["CoagentID"].ValueList = udd;
+				ug.DisplayLayout.Bands[0].Columns["ThirdCoagentID"].ValueList = udd;
+			}
+			foreach (UltraGridColumn col in udd.DisplayLayout.Bands[0].Columns)
+			{
+				col.Hidden = col.Key != "CoagentShort" && col.Key != "CoagentNameCN";
+			}
+		}
+
+		/// <summary>A fee's unit price or number as typed (an empty box counts as 0) gives its amount, rounded to 2 places.</summary>
+		public static void CalcAmount(CellEventArgs e)
+		{
+			if (e.Cell.Column.Key == "UnitNumber" || e.Cell.Column.Key == "UnitPrice")
+			{
+				string other = e.Cell.Column.Key == "UnitNumber" ? "UnitPrice" : "UnitNumber";
+				decimal typed = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
+				e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(typed) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Row.Cells[other].Value)), 2, MidpointRounding.AwayFromZero);
+			}
+		}
+
+		/// <summary>An edited fee takes the operator and time of the change and goes to the data at once (totals, profit).</summary>
+		public static void FeeCellUpdated(UltraGrid ug, CellEventArgs e)
+		{
+			e.Cell.Row.Cells["UpdateID"].Value = Helper.operatorID;
+			e.Cell.Row.Cells["UpdateTime"].Value = Helper.GetSysTime();
+			ug.UpdateData();
+		}
+
 		/// <summary>Partner pickers of the job: the normal partners of each role.</summary>
 		public static void InitUCCoagent(frmJobExpresMng owner)
 		{

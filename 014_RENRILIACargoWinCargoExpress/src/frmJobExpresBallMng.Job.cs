@@ -411,6 +411,33 @@ namespace RENRILIA.Cargo.WinCargoExpress
 			}
 		}
 
+		/// <summary>The fee tab binds the payer drop-down and takes the customer (income) and the cargo (payout) as the new fees' payer, as the air job screen does.</summary>
+		private void ultraTabControl1_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e)
+		{
+			if (e.Tab.Key == "Balance")
+			{
+				SetUGFeePayer();
+				if (UCCustomer.Value != null) UGFeeIncome.DisplayLayout.Bands[0].Columns["CoagentID"].DefaultCellValue = UCCustomer.Value;
+				if (UCCargo.Value != null) UGFeePayout.DisplayLayout.Bands[0].Columns["CoagentID"].DefaultCellValue = UCCargo.Value;
+			}
+		}
+
+		/// <summary>列出所有单位: the payer drop-down lists all partners, or again the job's.</summary>
+		private void UCEIsCoagentSpecial_CheckedChanged(object sender, EventArgs e)
+		{
+			if (!isLoading) SetUGFeePayer();
+		}
+
+		private void SetUGFeePayer()
+		{
+			HelperCargoExpres.SetUGFeePayer(UDDPayer, UCEIsCoagentAll.Checked, UGFeeIncome, UGFeePayout, UGDispatch, UCCustomer.Value, UCShipper.Value, UCConsignee.Value, UCCargo.Value, UCCarrier.Value, UCAgent.Value, UCCustomsBroker.Value);
+		}
+
+		private void UGFeeIncome_CellChange(object sender, CellEventArgs e) { HelperCargoExpres.CalcAmount(e); }
+		private void UGFeePayout_CellChange(object sender, CellEventArgs e) { HelperCargoExpres.CalcAmount(e); }
+		private void UGFeeIncome_AfterCellUpdate(object sender, CellEventArgs e) { HelperCargoExpres.FeeCellUpdated(UGFeeIncome, e); }
+		private void UGFeePayout_AfterCellUpdate(object sender, CellEventArgs e) { HelperCargoExpres.FeeCellUpdated(UGFeePayout, e); }
+
 		private void UCPOL_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e) { UCPOLID.Value = null; }
 		private void UCPOD_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e) { UCPODID.Value = null; }
 		private void UCBranch_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e) { UCBranch.Value = null; }
@@ -512,7 +539,6 @@ namespace RENRILIA.Cargo.WinCargoExpress
 		private void UCCustomer_ValueChanged(object sender, EventArgs e) { }
 		private void UCDDCustomsFee_Leave(object sender, EventArgs e) { }
 		private void UCDDWarehouseFee_Leave(object sender, EventArgs e) { }
-		private void UCEIsCoagentSpecial_CheckedChanged(object sender, EventArgs e) { }
 		private void UCEIsDisplayPrice_CheckedChanged(object sender, EventArgs e) { }
 		private void UCJobClassify_ValueChanged(object sender, EventArgs e) { }
 		private void UCPOD_Leave(object sender, EventArgs e) { }
@@ -532,10 +558,6 @@ namespace RENRILIA.Cargo.WinCargoExpress
 		private void UOSJobMode_ValueChanged(object sender, EventArgs e) { }
 		private void UOSJobSource_ValueChanged(object sender, EventArgs e) { }
 		private void ultraNumericEditor1_Click(object sender, EventArgs e) { }
-		private void UGFeeIncome_AfterCellUpdate(object sender, CellEventArgs e) { }
-		private void UGFeeIncome_CellChange(object sender, CellEventArgs e) { }
-		private void UGFeePayout_AfterCellUpdate(object sender, CellEventArgs e) { }
-		private void UGFeePayout_CellChange(object sender, CellEventArgs e) { }
 		private void UGGoods_AfterCellUpdate(object sender, CellEventArgs e) { }
 		private void UGGoods_CellChange(object sender, CellEventArgs e) { }
 		private void UGFeeIncome_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e) { }
@@ -545,7 +567,6 @@ namespace RENRILIA.Cargo.WinCargoExpress
 		private void UGDispatch_InitializeLayout(object sender, InitializeLayoutEventArgs e) { }
 		private void UGInvoice_InitializeLayout(object sender, InitializeLayoutEventArgs e) { }
 		private void UGInvoice_InitializeRow(object sender, InitializeRowEventArgs e) { }
-		private void ultraTabControl1_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e) { }
 
 		// Handlers the designer wires whose bodies are nowhere in the tree: on this screen they do nothing.
 		private void UGFeeIncome_ClickCellButton(object sender, CellEventArgs e) { }
