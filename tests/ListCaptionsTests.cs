@@ -17,13 +17,13 @@ namespace RENRILIA.Tests
 		public void ListProceduresGiveTheirDisplayColumnsUnderShownCaptions()
 		{
 			string[] lists = {
-				"GetBusiFileTrackMng", "GetChargeList", "GetFJobDocTrackMng", "GetFSFreightApply", "GetFSOrderXunPan", "frmAirFreight",
+				"GetBusiFileTrackMng", "GetChargeList", "GetFCoagentList", "GetFJobDocTrackMng", "GetFSFreightApply", "GetFSOrderXunPan", "frmAirFreight",
 				"frmAccountGroupApplyList", "frmAccountGroupAuditList", "frmAccountGroupOrderList", "frmApplyList", "frmApplyListSign",
 				"frmBLApplyList", "frmCreditApplyList", "frmJobMngApplyList", "frmBalanceDuiCongList", "frmBalanceDuiCongBalanceList",
 				"frmBalanceOrderIncomeList", "frmBalanceOrderPayoutList", "frmChangeRate", "frmCoagentKOfferList", "frmCoagentSOfferList",
 				"frmCoagentTOfferList", "frmCoagentZOfferList", "frmExcelTemplateList", "frmJobAuditByCustom", "frmOrderContractList",
 				"frmOrderFormList", "frmOrganizationList", "frmTaxInvoiceApplyList", "frmTruckerNumberList", "frmTuoShouTiaoZhangList",
-				"frmTuoShouTiaoZhangBalanceList", "frmCaseIncomeMng", "RENRILIAFinance..frmPingZhengJieZhuanCenterList" };
+				"frmTuoShouTiaoZhangBalanceList", "frmCaseIncomeMng", "frmWuLiuTruckUnTruckJobList", "RENRILIAFinance..frmPingZhengJieZhuanCenterList" };
 			string[] fewShown = lists.Where(sp => new DBSync().GetDataSetBySPCondition(" WHERE 1=2", sp.Contains("..") ? sp : "RENRILIACargo.." + sp)
 				.Tables[0].Columns.Cast<DataColumn>().Count(c => !GHelper.IsContainLowLetter(c.ColumnName) && c.ColumnName.Any(ch => ch >= '\u4e00')) < 4).ToArray();
 			Assert.Empty(fewShown);
