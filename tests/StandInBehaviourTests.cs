@@ -433,6 +433,40 @@ public class StandInBehaviourTests
 		finally { frmMain.memoryDB = old; frmMain.secuObjData = secu; }
 	}
 
+	/// <summary>014 快递作业 (frmJobExpresMng) 费用信息: the designer sets the tab control's Font before its Size; shown, the
+	/// payout fee grid lies inside its tab page below the income fee grid.</summary>
+	[Fact]
+	public void ExpressPayoutFeeGridShowsBelowTheIncomeGrid()
+	{
+		DataSet memoryDB = new DataSet();
+		CodeTable(memoryDB, "PackType", "ID", "DefCN");
+		CodeTable(memoryDB, "FileType", "ID", "DefCN");
+		CodeTable(memoryDB, "FeeType", "ID", "DefCN");
+		CodeTable(memoryDB, "MoneyType", "MoneyTypeID", "MoneyTypeDefCN");
+		CodeTable(memoryDB, "Operator", "OperatorID", "OperatorName");
+		CodeTable(memoryDB, "Branch", "BranchID", "BranchShort");
+		DataSet old = frmMain.memoryDB, secu = frmMain.secuObjData;
+		frmMain.memoryDB = memoryDB;
+		frmMain.secuObjData = new RENRILIA.Base.Common.Data.SecuObjData();
+		frmMain.pulseTime = frmMain.pulseLocalTime = DateTime.Now;
+		try
+		{
+			using (var form = new RENRILIA.Cargo.WinCargoExpress.frmJobExpresMng())
+			using (Form host = new Form())
+			{
+				Control page = form.UGFeePayout.Parent, tabs = page.Parent;
+				host.ClientSize = new System.Drawing.Size(tabs.Right, tabs.Bottom);
+				host.Controls.Add(tabs);
+				host.Show();
+				Application.DoEvents();
+
+				Assert.True(form.UGFeePayout.Top >= form.UGFeeIncome.Bottom, "payout grid at " + form.UGFeePayout.Bounds + ", income grid at " + form.UGFeeIncome.Bounds);
+				Assert.True(form.UGFeePayout.Bottom <= page.ClientSize.Height, "payout grid at " + form.UGFeePayout.Bounds + " on a page of " + page.ClientSize);
+			}
+		}
+		finally { frmMain.memoryDB = old; frmMain.secuObjData = secu; }
+	}
+
 	/// <summary>006 物流派车作业 (frmWuLiuTruckJobMng): a price typed over a locked fee is refused by the screen's
 	/// BeforeCellUpdate (该费用已锁住) as the grid is left: the fee keeps its price and stays unchanged.</summary>
 	[Fact]

@@ -115,6 +115,16 @@ namespace Infragistics.Win.UltraWinTabControl
 				HiddenPages();
 		}
 
+		// Mono's TabControl sizes its pages to its display area on a font change even before it has a handle; the designer
+		// sets Font before Size, so the pages would take the default size's area and their anchored controls keep distances to it.
+		protected override void OnFontChanged(EventArgs e)
+		{
+			Rectangle[] kept = new Rectangle[Controls.Count];
+			for (int i = 0; i < kept.Length; i++) kept[i] = Controls[i].Bounds;
+			base.OnFontChanged(e);
+			if (!IsHandleCreated) for (int i = 0; i < kept.Length; i++) Controls[i].Bounds = kept[i];
+		}
+
 		private static IEnumerable<TabPage> ListOf(TabPageCollection c)
 		{
 			foreach (TabPage p in c) yield return p;
