@@ -262,5 +262,57 @@ namespace RENRILIA.Tests
 			}
 			finally { RENRILIA.Base.WinMain.frmMain.memoryDB = old; RENRILIA.Base.WinMain.frmMain.secuObjData = secu; }
 		}
+
+		/// <summary>frmJobExpresMng 费用信息: a price typed over a billed fee (AccountID set) is refused by the fee grid's
+		/// BeforeCellUpdate (frmJobMng.Msg.FeeCantModify, as on the air job screen) as the grid is left: the fee keeps its price.</summary>
+		[Fact]
+		public void ExpressBilledFeePriceTypedIsRefused()
+		{
+			DataSet memoryDB = new DataSet(), old = RENRILIA.Base.WinMain.frmMain.memoryDB, secu = RENRILIA.Base.WinMain.frmMain.secuObjData;
+			foreach (string[] t in new[] { new[] { "PackType", "ID", "DefCN" }, new[] { "FileType", "ID", "DefCN" }, new[] { "FeeType", "ID", "DefCN" }, new[] { "MoneyType", "MoneyTypeID", "MoneyTypeDefCN" }, new[] { "Operator", "OperatorID", "OperatorName" }, new[] { "Branch", "BranchID", "BranchShort" } })
+				memoryDB.Tables.Add(t[0]).Columns.AddRange(new[] { new DataColumn(t[1]), new DataColumn(t[2]) });
+			RENRILIA.Base.WinMain.frmMain.memoryDB = memoryDB;
+			RENRILIA.Base.WinMain.frmMain.secuObjData = new RENRILIA.Base.Common.Data.SecuObjData();
+			RENRILIA.Base.WinMain.frmMain.pulseTime = RENRILIA.Base.WinMain.frmMain.pulseLocalTime = DateTime.Now;
+			int boxes = 0;
+			using (Timer closer = new Timer { Interval = 500, Enabled = true })
+			try
+			{
+				closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { boxes++; box.Close(); } };
+				using (var form = new RENRILIA.Cargo.WinCargoExpress.frmJobExpresMng())
+				using (Form host = new Form())
+				{
+					RENRILIA.Cargo.WinCargoExpress.HelperCargoExpres.InitGrids(form);
+					form.dsJobBalanceInfo = new JobBalanceInfoData();
+					DataRow fee = form.dsJobBalanceInfo.Tables[0].NewRow();
+					fee["BalanceDirectionID"] = "Income";
+					fee["UnitPrice"] = 10m;
+					fee["UnitNumber"] = 3m;
+					fee["Amount"] = 30m;
+					fee["JobID"] = "EB014";
+					fee["AccountID"] = "AC014";
+					form.dsJobBalanceInfo.Tables[0].Rows.Add(fee);
+					form.dsJobBalanceInfo.AcceptChanges();
+					Button other = new Button();
+					host.Controls.Add(form.UGFeeIncome);
+					host.Controls.Add(other);
+					host.Show();
+					RENRILIA.Cargo.WinCargoExpress.HelperCargoExpres.LoadUGFee(form);
+					form.UGFeeIncome.Focus();
+					form.UGFeeIncome.ActiveCell = form.UGFeeIncome.Rows[0].Cells["UnitPrice"];
+					form.UGFeeIncome.PerformAction(UltraGridAction.EnterEditMode);
+					form.UGFeeIncome.Controls.OfType<DataGridView>().Single().EditingControl.Text = "12";
+					Application.DoEvents();
+					other.Focus();
+					for (DateTime end = DateTime.Now.AddSeconds(2); DateTime.Now < end && boxes == 0; ) Application.DoEvents();
+
+					Assert.True(boxes > 0);
+					Assert.Equal(10m, fee["UnitPrice"]);
+					Assert.Equal(30m, fee["Amount"]);
+					Assert.Equal(DataRowState.Unchanged, fee.RowState);
+				}
+			}
+			finally { RENRILIA.Base.WinMain.frmMain.memoryDB = old; RENRILIA.Base.WinMain.frmMain.secuObjData = secu; }
+		}
 	}
 }

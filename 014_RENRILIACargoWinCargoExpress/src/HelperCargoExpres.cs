@@ -130,6 +130,51 @@ namespace RENRILIA.Cargo.WinCargoExpress
 			ug.UpdateData();
 		}
 
+		/// <summary>
+		/// A billed fee (AccountID set) refuses a change, as the air job's fee grids (012): only its exchange rate and
+		/// currency may change, or with 直接修改费用 only its amount, while the bill is not settled, audited, in a payment
+		/// request or on a tax invoice. The change stamp and values set while loading pass.
+		/// </summary>
+		public static void FeeBeforeCellUpdate(BeforeCellUpdateEventArgs e, bool isLoading, bool isFeeDirectModify)
+		{
+			string key = e.Cell.Column.Key;
+			string accountID = GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value);
+			if (isLoading || accountID == "" || key == "UpdateID" || key == "UpdateTime") return;
+			string msg = null;
+			if (!isFeeDirectModify)
+			{
+				if (key != "ExchangeRate" && key != "ExchangeMoneyTypeID") msg = "frmJobMng.Msg.FeeCantModify";
+			}
+			else if (key != "Amount") msg = "该费用已生成帐单，不能修改金额以外的其他信息！";
+			else
+			{
+				DataRow account = WSLayer.GetAccountByAccountID(accountID).Tables[0].Rows[0];
+				if (GHelper.GetDBString(account["AccountStatusID"]) == "Settle") msg = "该费用已核销，不能修改！";
+				else if (GHelper.GetDBBool(account["IsAuditing"])) msg = "该费用已审核，不能修改！";
+				else if (GHelper.GetDBBool(account["IsPayApply"])) msg = "该费用已提交付款申请，不能修改！";
+				else if (WSLayer.GetTaxInvoiceAccountByCondition(string.Format(" where AccountID='{0}'", accountID.Replace("'", "''"))).Tables[0].Rows.Count > 0) msg = "该费用已开税票，不能修改！";
+			}
+			if (msg != null)
+			{
+				Helper.MsgInformation(msg);
+				e.Cancel = true;
+			}
+		}
+
+		/// <summary>A billed fee among the rows to delete keeps them all, as on the air job's fee grids.</summary>
+		public static void FeeBeforeRowsDeleted(BeforeRowsDeletedEventArgs e)
+		{
+			foreach (UltraGridRow ur in e.Rows)
+			{
+				if (ur.Cells["AccountID"].Value != null && ur.Cells["AccountID"].Value != DBNull.Value)
+				{
+					Helper.MsgInformation("frmJobMng.Msg.FeeCantDisabled");
+					e.Cancel = true;
+					break;
+				}
+			}
+		}
+
 		/// <summary>Partner pickers of the job: the normal partners of each role.</summary>
 		public static void InitUCCoagent(frmJobExpresMng owner)
 		{

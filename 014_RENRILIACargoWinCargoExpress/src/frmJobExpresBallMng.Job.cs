@@ -437,6 +437,10 @@ namespace RENRILIA.Cargo.WinCargoExpress
 		private void UGFeePayout_CellChange(object sender, CellEventArgs e) { HelperCargoExpres.CalcAmount(e); }
 		private void UGFeeIncome_AfterCellUpdate(object sender, CellEventArgs e) { HelperCargoExpres.FeeCellUpdated(UGFeeIncome, e); }
 		private void UGFeePayout_AfterCellUpdate(object sender, CellEventArgs e) { HelperCargoExpres.FeeCellUpdated(UGFeePayout, e); }
+		private void UGFeeIncome_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e) { HelperCargoExpres.FeeBeforeCellUpdate(e, isLoading, IsFeeDirectModify); }
+		private void UGFeePayout_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e) { HelperCargoExpres.FeeBeforeCellUpdate(e, isLoading, IsFeeDirectModify); }
+		private void UGFeeIncome_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e) { HelperCargoExpres.FeeBeforeRowsDeleted(e); }
+		private void UGFeePayout_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e) { HelperCargoExpres.FeeBeforeRowsDeleted(e); }
 
 		private void UCPOL_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e) { UCPOLID.Value = null; }
 		private void UCPOD_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e) { UCPODID.Value = null; }
@@ -560,10 +564,6 @@ namespace RENRILIA.Cargo.WinCargoExpress
 		private void ultraNumericEditor1_Click(object sender, EventArgs e) { }
 		private void UGGoods_AfterCellUpdate(object sender, CellEventArgs e) { }
 		private void UGGoods_CellChange(object sender, CellEventArgs e) { }
-		private void UGFeeIncome_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e) { }
-		private void UGFeePayout_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e) { }
-		private void UGFeeIncome_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e) { }
-		private void UGFeePayout_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e) { }
 		private void UGDispatch_InitializeLayout(object sender, InitializeLayoutEventArgs e) { }
 		private void UGInvoice_InitializeLayout(object sender, InitializeLayoutEventArgs e) { }
 		private void UGInvoice_InitializeRow(object sender, InitializeRowEventArgs e) { }

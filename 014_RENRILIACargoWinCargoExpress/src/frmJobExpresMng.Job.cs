@@ -24,6 +24,7 @@ namespace RENRILIA.Cargo.WinCargoExpress
 		public bool IsJobSOEachContainer = false;
 		private bool IsCanFinishJob = false;
 		private bool IsCreditControl = false;
+		private bool IsFeeDirectModify = false;
 
 		public frmJobExpresMng()
 		{
@@ -46,6 +47,7 @@ namespace RENRILIA.Cargo.WinCargoExpress
 				IsCanFinishJob = Helper.IsAuthorized("CanSaveFinishJob", "NoControl", Name);
 				IsCreditControl = Helper.GetSysParmValue("IsCreditControl") == "1";
 				IsJobSOEachContainer = Helper.GetSysParmValue("IsJobSOEachContainer") == "1";
+				IsFeeDirectModify = Helper.GetSysParmValue("IsFeeDirectModify") == "1";
 
 				HelperCargoExpres.InitGrids(this);
 				HelperCargoExpres.InitUCCoagent(this);
@@ -438,6 +440,10 @@ namespace RENRILIA.Cargo.WinCargoExpress
 		private void UGFeePayout_CellChange(object sender, CellEventArgs e) { HelperCargoExpres.CalcAmount(e); }
 		private void UGFeeIncome_AfterCellUpdate(object sender, CellEventArgs e) { HelperCargoExpres.FeeCellUpdated(UGFeeIncome, e); }
 		private void UGFeePayout_AfterCellUpdate(object sender, CellEventArgs e) { HelperCargoExpres.FeeCellUpdated(UGFeePayout, e); }
+		private void UGFeeIncome_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e) { HelperCargoExpres.FeeBeforeCellUpdate(e, isLoading, IsFeeDirectModify); }
+		private void UGFeePayout_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e) { HelperCargoExpres.FeeBeforeCellUpdate(e, isLoading, IsFeeDirectModify); }
+		private void UGFeeIncome_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e) { HelperCargoExpres.FeeBeforeRowsDeleted(e); }
+		private void UGFeePayout_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e) { HelperCargoExpres.FeeBeforeRowsDeleted(e); }
 
 		private void UCPOL_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e) { UCPOLID.Value = null; }
 		private void UCPOD_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e) { UCPODID.Value = null; }
@@ -578,10 +584,6 @@ namespace RENRILIA.Cargo.WinCargoExpress
 		private void ultraNumericEditor1_Click(object sender, EventArgs e) { }
 		private void UGGoods_AfterCellUpdate(object sender, CellEventArgs e) { }
 		private void UGGoods_CellChange(object sender, CellEventArgs e) { }
-		private void UGFeeIncome_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e) { }
-		private void UGFeePayout_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e) { }
-		private void UGFeeIncome_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e) { }
-		private void UGFeePayout_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e) { }
 		private void UGDispatch_InitializeLayout(object sender, InitializeLayoutEventArgs e) { }
 		private void UGInvoice_InitializeLayout(object sender, InitializeLayoutEventArgs e) { }
 		private void UGInvoice_InitializeRow(object sender, InitializeRowEventArgs e) { }
