@@ -314,5 +314,58 @@ namespace RENRILIA.Tests
 			}
 			finally { RENRILIA.Base.WinMain.frmMain.memoryDB = old; RENRILIA.Base.WinMain.frmMain.secuObjData = secu; }
 		}
+
+		/// <summary>frmJobExpresMng 费用信息 生成帐单 (as the air job's): confirmed in 批量生成账单, a job whose only fee is
+		/// billed already has nothing to bill, which the screen says; the job is not saved again.</summary>
+		[Fact]
+		public void ExpressInvoiceNewBatchOfBilledFeesHasNothingToBill()
+		{
+			DataSet memoryDB = new DataSet(), old = RENRILIA.Base.WinMain.frmMain.memoryDB, secu = RENRILIA.Base.WinMain.frmMain.secuObjData;
+			foreach (string[] t in new[] { new[] { "PackType", "ID", "DefCN" }, new[] { "FileType", "ID", "DefCN" }, new[] { "FeeType", "ID", "DefCN" }, new[] { "MoneyType", "MoneyTypeID", "MoneyTypeDefCN" }, new[] { "Operator", "OperatorID", "OperatorName" }, new[] { "Branch", "BranchID", "BranchShort" } })
+				memoryDB.Tables.Add(t[0]).Columns.AddRange(new[] { new DataColumn(t[1]), new DataColumn(t[2]) });
+			RENRILIA.Base.WinMain.frmMain.memoryDB = memoryDB;
+			RENRILIA.Base.WinMain.frmMain.secuObjData = new RENRILIA.Base.Common.Data.SecuObjData();
+			RENRILIA.Base.WinMain.frmMain.pulseTime = RENRILIA.Base.WinMain.frmMain.pulseLocalTime = DateTime.Now;
+			var shown = new System.Collections.Generic.List<string>();
+			using (Timer closer = new Timer { Interval = 300, Enabled = true })
+			try
+			{
+				closer.Tick += delegate
+				{
+					foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+					{
+						shown.Add(box.GetType().Name);
+						if (box is RENRILIA.Cargo.WinCargo.frmJobAccountBatchNew) box.DialogResult = DialogResult.OK; else box.Close();
+					}
+				};
+				using (var form = new RENRILIA.Cargo.WinCargoExpress.frmJobExpresMng())
+				using (Form host = new Form())
+				{
+					RENRILIA.Cargo.WinCargoExpress.HelperCargoExpres.InitGrids(form);
+					form.dsJob = new JobData();
+					form.dsJobGoods = new JobGoodsData();
+					form.dsJobLog = new JobLogData();
+					form.dsJobNotice = new JobNoticeData();
+					form.dsJobBalanceInfo = new JobBalanceInfoData();
+					DataRow fee = form.dsJobBalanceInfo.Tables[0].NewRow();
+					fee["BalanceDirectionID"] = "Income";
+					fee["UnitPrice"] = 10m;
+					fee["UnitNumber"] = 3m;
+					fee["Amount"] = 30m;
+					fee["JobID"] = "EB014";
+					fee["JobBalanceID"] = "JB014";
+					fee["AccountID"] = "AC014";
+					form.dsJobBalanceInfo.Tables[0].Rows.Add(fee);
+					form.dsJobBalanceInfo.AcceptChanges();
+					host.Controls.Add(form.UGFeeIncome);
+					host.Show();
+					RENRILIA.Cargo.WinCargoExpress.HelperCargoExpres.LoadUGFee(form);
+					typeof(RENRILIA.Cargo.WinCargoExpress.frmJobExpresMng).GetMethod("UBInvoiceNewBatch1_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+
+					Assert.Equal(new[] { "frmJobAccountBatchNew", "MessageBoxForm" }, shown);
+				}
+			}
+			finally { RENRILIA.Base.WinMain.frmMain.memoryDB = old; RENRILIA.Base.WinMain.frmMain.secuObjData = secu; }
+		}
 	}
 }

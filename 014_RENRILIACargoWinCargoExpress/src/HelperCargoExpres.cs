@@ -423,6 +423,40 @@ namespace RENRILIA.Cargo.WinCargoExpress
 			owner.UGFeePayout.DataBind();
 		}
 
+		/// <summary>
+		/// 生成帐单 of both express screens, as the air job's (frmJobAirMng.InvoiceNewBatchalone): the fees of each grid
+		/// with no bill yet (of the operator's branch unless MA10NC12 is held) go to AccountBatchNew, income then payout,
+		/// and the bill operators (MB10NC01) get a notice. True when bills were made.
+		/// </summary>
+		public static bool InvoiceNewBatch(UltraGrid income, UltraGrid payout, bool isCommisionAlone, string jobID)
+		{
+			bool made = false;
+			foreach (UltraGrid ug in new UltraGrid[] { income, payout })
+			{
+				RENRILIA.Base.Common.Data.IDData ids = new RENRILIA.Base.Common.Data.IDData();
+				foreach (UltraGridRow ugr in ug.Rows)
+				{
+					if (GHelper.GetDBString(ugr.Cells["AccountID"].Value) != "" || (!Helper.IsAuthorizedByID("MA10NC12") && GHelper.GetDBString(ugr.Cells["BranchID"].Value) != Helper.branchID)) continue;
+					ids.Tables["ID"].Rows.Add(GHelper.GetDBString(ugr.Cells["JobBalanceID"].Value));
+				}
+				if (ids.Tables["ID"].Rows.Count > 0 && !(made = WSLayer.AccountBatchNew(ids, isCommisionAlone, Helper.operatorID))) return false;
+			}
+			if (!made)
+			{
+				Helper.MsgInformation("没有费用需要生成帐单！");
+				return false;
+			}
+			ArrayList al = new ArrayList();
+			foreach (DataRow dr in RENRILIA.Base.Base.WCFLayer.GetOperatorRoleByCondition(" WHERE (RoleID IN (SELECT RoleID FROM RoleDef WHERE SecuObjID = 'MB10NC01'))").Tables[0].Rows)
+			{
+				string operatorid = GHelper.GetDBString(dr["OperatorID"]);
+				if (al.Contains(operatorid)) continue;
+				al.Add(operatorid);
+				RENRILIA.Base.Base.WCFLayer.NewNotice(operatorid, "Normal", "新帐单通知", string.Format("有新的帐单提交，作业号为：{0}", jobID), "", "", "", "", Helper.operatorID);
+			}
+			return true;
+		}
+
 		public static void LoadUGJobTruck(frmJobExpresMng owner)
 		{
 			if (owner.dsJobTruck.Tables.Count > 0)

@@ -510,8 +510,6 @@ namespace RENRILIA.Cargo.WinCargoExpress
 		private void UBFeeConfirm_Click(object sender, EventArgs e) { }
 		private void UBFeeInput_Click(object sender, EventArgs e) { }
 		private void UBInvoiceModify_Click(object sender, EventArgs e) { }
-		private void UBInvoiceNewBatch1_Click(object sender, EventArgs e) { }
-		private void UBInvoiceNewBatch_Click(object sender, EventArgs e) { }
 		private void UBInvoiceNew_Click(object sender, EventArgs e) { }
 		private void UBJobAgentAccount_Click(object sender, EventArgs e) { }
 		private void UBJobBalanceScheme_Click(object sender, EventArgs e) { }
@@ -565,8 +563,38 @@ namespace RENRILIA.Cargo.WinCargoExpress
 		private void UGGoods_AfterCellUpdate(object sender, CellEventArgs e) { }
 		private void UGGoods_CellChange(object sender, CellEventArgs e) { }
 		private void UGDispatch_InitializeLayout(object sender, InitializeLayoutEventArgs e) { }
-		private void UGInvoice_InitializeLayout(object sender, InitializeLayoutEventArgs e) { }
+		private void UGInvoice_InitializeLayout(object sender, InitializeLayoutEventArgs e) { Helper.InitUGColumnViewMode(UGInvoice); }
 		private void UGInvoice_InitializeRow(object sender, InitializeRowEventArgs e) { }
+
+		private void UBInvoiceNewBatch1_Click(object sender, EventArgs e)
+		{
+			UBInvoiceNewBatch_Click(null, null);
+		}
+
+		/// <summary>
+		/// 批量新增 (帐单信息) and 生成帐单 (费用信息), as the air job's: refused when a payout goes to a branch company;
+		/// unsaved changes are saved, then on the confirmation the unbilled fees become bills and the fees and the
+		/// job's bills are read again.
+		/// </summary>
+		private void UBInvoiceNewBatch_Click(object sender, EventArgs e)
+		{
+			if (!BHelper.CheckBalancePayout(UGFeePayout))
+			{
+				Helper.MsgError("应付费用中存在分公司的应付单位，无法生成账单");
+				return;
+			}
+			if (IsJobModify())
+			{
+				UBSave_Click(null, null);
+			}
+			RENRILIA.Cargo.WinCargo.frmJobAccountBatchNew frm = new RENRILIA.Cargo.WinCargo.frmJobAccountBatchNew();
+			if (DialogResult.OK != frm.ShowDialog() || !HelperCargoExpres.InvoiceNewBatch(UGFeeIncome, UGFeePayout, GHelper.GetDBBool(frm.UCEIsCommisionAlone.Checked), UTEJobID.Text)) return;
+			dsVAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "JobID", UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+			dsVAccount.Tables[0].TableName = "VAccount";
+			dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByJobID(UTEJobID.Text);
+			HelperCargoExpresBall.LoadUGGrids(this);
+			Helper.MsgInformation("保存成功!");
+		}
 
 		// Handlers the designer wires whose bodies are nowhere in the tree: on this screen they do nothing.
 		private void UGFeeIncome_ClickCellButton(object sender, CellEventArgs e) { }

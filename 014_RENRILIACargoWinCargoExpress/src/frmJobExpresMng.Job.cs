@@ -510,6 +510,37 @@ namespace RENRILIA.Cargo.WinCargoExpress
 		private void UTEVolume_KeyDown(object sender, KeyEventArgs e) { CopyFieldKey(e, "Job_CustomVolume"); }
 		private void ultraNumericEditor1_KeyDown(object sender, KeyEventArgs e) { CopyFieldKey(e, "Job_PaoGrossWeight"); }
 
+		private void UBInvoiceNewBatch1_Click(object sender, EventArgs e)
+		{
+			UBInvoiceNewBatch_Click(null, null);
+		}
+
+		/// <summary>
+		/// 批量新增 (帐单信息) and 生成帐单 (费用信息), as the air job's: refused when a payout goes to a branch company;
+		/// unsaved changes are saved, then on the confirmation the unbilled fees become bills and the fees and the
+		/// job's bills are read again.
+		/// </summary>
+		private void UBInvoiceNewBatch_Click(object sender, EventArgs e)
+		{
+			if (!BHelper.CheckBalancePayout(UGFeePayout))
+			{
+				Helper.MsgError("应付费用中存在分公司的应付单位，无法生成账单");
+				return;
+			}
+			if (IsJobModify())
+			{
+				UBSave_Click(null, null);
+			}
+			RENRILIA.Cargo.WinCargo.frmJobAccountBatchNew frm = new RENRILIA.Cargo.WinCargo.frmJobAccountBatchNew();
+			if (DialogResult.OK != frm.ShowDialog() || !HelperCargoExpres.InvoiceNewBatch(UGFeeIncome, UGFeePayout, GHelper.GetDBBool(frm.UCEIsCommisionAlone.Checked), UTEJobID.Text)) return;
+			dsVAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "JobID", UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+			dsVAccount.Tables[0].TableName = "VAccount";
+			dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByJobID(UTEJobID.Text);
+			HelperCargoExpres.LoadUGFee(this);
+			HelperCargoExpres.LoadUGInvoice(this);
+			Helper.MsgInformation("保存成功!");
+		}
+
 		// Handlers the designer wires whose bodies are nowhere in the tree (dispatch, bills, bill-of-lading
 		// applications, official files, fee tools, e-mail, copy, export, dialogs behind the labels):
 		// on this screen they do nothing.
@@ -528,8 +559,6 @@ namespace RENRILIA.Cargo.WinCargoExpress
 		private void UBFeeConfirm_Click(object sender, EventArgs e) { }
 		private void UBFeeInput_Click(object sender, EventArgs e) { }
 		private void UBInvoiceModify_Click(object sender, EventArgs e) { }
-		private void UBInvoiceNewBatch1_Click(object sender, EventArgs e) { }
-		private void UBInvoiceNewBatch_Click(object sender, EventArgs e) { }
 		private void UBInvoiceNew_Click(object sender, EventArgs e) { }
 		private void UBJobAgentAccount_Click(object sender, EventArgs e) { }
 		private void UBJobBalanceScheme_Click(object sender, EventArgs e) { }
@@ -585,7 +614,7 @@ namespace RENRILIA.Cargo.WinCargoExpress
 		private void UGGoods_AfterCellUpdate(object sender, CellEventArgs e) { }
 		private void UGGoods_CellChange(object sender, CellEventArgs e) { }
 		private void UGDispatch_InitializeLayout(object sender, InitializeLayoutEventArgs e) { }
-		private void UGInvoice_InitializeLayout(object sender, InitializeLayoutEventArgs e) { }
+		private void UGInvoice_InitializeLayout(object sender, InitializeLayoutEventArgs e) { Helper.InitUGColumnViewMode(UGInvoice); }
 		private void UGInvoice_InitializeRow(object sender, InitializeRowEventArgs e) { }
 		private void ultraTabPageControl1_Paint(object sender, PaintEventArgs e) { }
 	}
