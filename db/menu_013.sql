@@ -528,6 +528,8 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300303', 'R000
 -- The voucher lines as the books' reports read them (alias a in their conditions): each line once in
 -- local currency (MoneyTypeID 'BenBi', JieFang/DaiFang) and once in its own currency (SourceAmount; the local
 -- amounts in JieFangLocal/DaiFangLocal), as posting writes KeMuYuHe; with the voucher's date, period and partner and the subject's direction.
+-- The lines 凭证录入 (013 frmPingZhengMng) keeps in FenNei (BianHao the voucher's ID, ZaiYao the summary; local currency,
+-- booked to the voucher's company) count in local currency where the voucher has no PingZhengDetail lines.
 CREATE VIEW [VPingZhengLine] AS
 	SELECT d.PingZhengDetailID, d.PingZhengID, p.PingZhengZiHao, p.PingZhengBianHao AS PingZhengHao, IFNULL(d.RiQi, p.RiQi) AS RiQi,
 		CAST(p.KuaiJiQiJian AS INTEGER) AS KuaiJiQiJian, IFNULL(d.LoginBranchID, p.LoginBranchID) AS LoginBranchID, IFNULL(d.CoagentID, p.CoagentID) AS CoagentID,
@@ -541,7 +543,14 @@ CREATE VIEW [VPingZhengLine] AS
 		CASE WHEN IFNULL(d.JieFang, 0) > 0 THEN IFNULL(d.SourceAmount, 0) ELSE 0 END,
 		CASE WHEN IFNULL(d.JieFang, 0) > 0 THEN 0 ELSE IFNULL(d.SourceAmount, 0) END, IFNULL(d.JieFang, 0), IFNULL(d.DaiFang, 0), p.PingZhengStatusID
 	FROM PingZhengDetail d JOIN PingZheng p ON p.PingZhengID = d.PingZhengID LEFT JOIN KeMu k ON k.KeMuID = d.KeMuDaiMa
-	WHERE IFNULL(d.MoneyTypeID, 'BenBi') <> 'BenBi';
+	WHERE IFNULL(d.MoneyTypeID, 'BenBi') <> 'BenBi'
+	UNION ALL
+	SELECT f.FenNeiID, f.BianHao, p.PingZhengZiHao, p.PingZhengBianHao, p.RiQi,
+		CAST(p.KuaiJiQiJian AS INTEGER), IFNULL(p.LoginBranchID, p.ZhiDanBranchID), p.CoagentID,
+		'BenBi', IFNULL(f.ZaiYao, ''), f.KeMuDaiMa, IFNULL(k.name, f.KeMuMingCheng), k.YuEFangXiang,
+		IFNULL(f.JieFang, 0), IFNULL(f.DaiFang, 0), IFNULL(f.JieFang, 0), IFNULL(f.DaiFang, 0), p.PingZhengStatusID
+	FROM FenNei f JOIN PingZheng p ON p.PingZhengID = f.BianHao LEFT JOIN KeMu k ON k.KeMuID = f.KeMuDaiMa
+	WHERE NOT EXISTS (SELECT 1 FROM PingZhengDetail d WHERE d.PingZhengID = f.BianHao);
 
 -- The accounting periods of the seeded years (ID = year + period): DefEN the period's date range, DefBIG its first
 -- moment and Memo its last, as the books' reports put them after a.RiQi.

@@ -99,6 +99,41 @@ namespace RENRILIA.Tests
 			Assert.Equal("现金收入", reopened.Rows[0]["ZaiYao"]);
 		}
 
+		// A voucher saved as frmPingZhengMng saves it (凭证录入: header, then its FenNei lines) is booked:
+		// 试算平衡表 (frmPingZhengShiSuanPingHengReport 查询 for its period, local currency) sums its lines.
+		[Fact]
+		public void EnteredVoucherLinesReachTheTrialBalance()
+		{
+			RENRILIA.Finance.WebService.Service service = Finance();
+			DataSet voucher = new PingZhengData();
+			DataRow row = voucher.Tables[0].NewRow();
+			voucher.Tables[0].Rows.Add(row);
+			row["PingZhengID"] = "PZ013E2";
+			row["PingZhengBianHao"] = "013E2";
+			row["PingZhengZiHao"] = "收";
+			row["RiQi"] = new DateTime(2026, 11, 9, 10, 30, 0);
+			row["GuoZhangZuangTai"] = "未过账";
+			row["KuaiJiQiJian"] = 1;
+			row["ZhiDanBranchID"] = "B1";
+			Assert.True(service.SavePingZheng(voucher));
+			DataSet lines = new FenNeiData();
+			foreach (object[] line in new[] { new object[] { "1001", 1000m, 0m }, new object[] { "6001", 0m, 1000m } })
+			{
+				DataRow l = lines.Tables[0].NewRow();
+				lines.Tables[0].Rows.Add(l);
+				l["BianHao"] = "PZ013E2";
+				l["PingZhengBianHao"] = "013E2";
+				l["KeMuDaiMa"] = line[0];
+				l["JieFang"] = line[1];
+				l["DaiFang"] = line[2];
+			}
+			Assert.True(service.SaveFenNei(lines));
+
+			DataTable sums = new DBSync().GetDataSetBySPCondition("WHERE (a.RiQi BETWEEN '2026-11-01 00:00:00.000' AND '2026-11-30 23:59:59.999') AND (a.MoneyTypeID='BenBi') AND (a.PingZhengID='PZ013E2') AND (a.Memo<>'期初初始')", "RENRILIAFinance..frmPingZhengShiSuanPingHengReport").Tables[0];
+			Assert.Equal(1000m, Convert.ToDecimal(sums.Select("科目代码='1001'").Single()["本期发生借方"]));
+			Assert.Equal(1000m, Convert.ToDecimal(sums.Select("科目代码='6001'").Single()["本期发生贷方"]));
+		}
+
 		// frmPingZhengListByPass 查询 (凭证过帐管理): an audited voucher is listed under the captions the
 		// list shows (the columns named in letters stay hidden), with its totals.
 		[Fact]
