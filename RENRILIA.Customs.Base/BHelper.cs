@@ -56,8 +56,22 @@ namespace RENRILIA.Customs.Base
 			return GetGrossProfit(dsJobBalanceInfo, true);
 		}
 
-		// 箱量信息，如 "2X20尺 1X40尺高柜 "
+		// 柜信息：各柜的柜号/尺寸，如 "TGHU1234567/20' MSKU7654328/40HQ "
 		public static string GetCJobGoodsContainerInfo(DataSet dsJobGoods)
+		{
+			StringBuilder info = new StringBuilder();
+			foreach (DataRow dr in dsJobGoods.Tables[0].Rows)
+			{
+				if (dr.RowState == DataRowState.Deleted) continue;
+				string number = GHelper.GetDBString(dr["ContainerNum"]);
+				if (number == "") continue;
+				info.Append(number + "/" + GetContainerSizeDefCN(GHelper.GetDBString(dr["ContainerSizeID"])) + " ");
+			}
+			return info.ToString();
+		}
+
+		// 柜量：每行一柜，按尺寸计数，如 "2X20' 1X40HQ "
+		public static string GetJobGoodsVolume(DataSet dsJobGoods)
 		{
 			Hashtable counts = new Hashtable();
 			ArrayList sizes = new ArrayList();
@@ -71,7 +85,7 @@ namespace RENRILIA.Customs.Base
 					counts[size] = 0;
 					sizes.Add(size);
 				}
-				counts[size] = (int)counts[size] + GHelper.GetDBInt(dr["ContainerNumber"]);
+				counts[size] = (int)counts[size] + 1;
 			}
 			StringBuilder info = new StringBuilder();
 			foreach (string size in sizes)
@@ -79,18 +93,6 @@ namespace RENRILIA.Customs.Base
 				info.Append(counts[size] + "X" + GetContainerSizeDefCN(size) + " ");
 			}
 			return info.ToString();
-		}
-
-		// 总体积
-		public static string GetJobGoodsVolume(DataSet dsJobGoods)
-		{
-			decimal volume = 0;
-			foreach (DataRow dr in dsJobGoods.Tables[0].Rows)
-			{
-				if (dr.RowState == DataRowState.Deleted) continue;
-				volume += GHelper.GetDBDecimal(dr["Measurement"]);
-			}
-			return volume.ToString();
 		}
 
 		// 报关费用类型下拉框（启用的）

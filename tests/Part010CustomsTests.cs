@@ -85,6 +85,47 @@ namespace RENRILIA.Tests
 			Assert.NotEqual(id, SaveNewJob(service, "CUS01", 0m, 0m));
 		}
 
+		// frmCJobMng (修改): of a job's two containers the last is deleted in the 柜列表 (Delete, 是); 柜量 follows, and
+		// 保存 (the grid's UpdateData, SaveCJob) keeps the one left.
+		[Fact]
+		public void DeletedContainerLeavesTheJobAndItsContainerVolume()
+		{
+			RENRILIA.Cargo.WebService.Service service = CargoService();
+			string id = SaveNewJob(service, "CUS08", 0m, 0m);
+			DataSet job = new DataSet(), goods = new CJobGoodsData(), balance = new CJobBalanceInfoData(), log = new CJobLogData(), joinPage = new CJobJoinPageData();
+			job.Tables.Add(service.GetCJobByJobID(id).Tables["CJob"].Copy());
+			goods.Tables["CJobGoods"].Rows.Add(null, id, "40HQ", "MSKU7654328", null);
+			Assert.True(service.SaveCJob(ref job, ref goods, ref balance, ref log, ref joinPage));
+			goods = new DataSet();
+			goods.Tables.Add(service.GetCJobInfoByCJobID(id).Tables["CJobGoods"].Copy());
+
+			Type screen = typeof(RENRILIA.Customs.WinCustoms.frmCJobMng);
+			System.Reflection.BindingFlags own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+			DataSet old = RENRILIA.Base.WinMain.frmMain.memoryDB;
+			RENRILIA.Base.WinMain.frmMain.memoryDB = new MemoryDB().GetMemoryDB();
+			try
+			{
+				using (RENRILIA.Customs.WinCustoms.frmCJobMng frm = new RENRILIA.Customs.WinCustoms.frmCJobMng())
+				{
+					screen.GetField("dsCJobGoods", own).SetValue(frm, goods);
+					screen.GetMethod("InitUGJobGoods", own).Invoke(frm, null);
+					screen.GetMethod("LoadUGJobGoods", own).Invoke(frm, null);
+					var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.GetField("UGJobGoods", own).GetValue(frm);
+					grid.ActiveRow = grid.Rows[1];
+					Assert.Equal("MSKU7654328", grid.Rows[1].Cells["ContainerNum"].Value);
+					grid.Rows[1].Delete(false);
+					grid.UpdateData();
+					Assert.Equal("1X20' ", ((System.Windows.Forms.Control)screen.GetField("UTEContainerVolume", own).GetValue(frm)).Text);
+				}
+			}
+			finally
+			{
+				RENRILIA.Base.WinMain.frmMain.memoryDB = old;
+			}
+			Assert.True(service.SaveCJob(ref job, ref goods, ref balance, ref log, ref joinPage));
+			Assert.Equal("TGHU1234567", service.GetCJobInfoByCJobID(id).Tables["CJobGoods"].Rows.Cast<DataRow>().Single()["ContainerNum"]);
+		}
+
 		// frmCJobList: the list (procedure frmCJobList) by the advanced search's condition, which
 		// names the job with the alias j, and by free text (QueryCJob) within the access filter.
 		[Fact]

@@ -31,11 +31,23 @@ namespace Infragistics.Win.UltraWinGrid
 		/// <summary>A row the add-row added that its data view filters out, while AddRowBegun gives it its defaults.</summary>
 		internal UltraGridRow PendingRow;
 
+		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+		{
+			CurrencyManager cm = Owner.Currency;
+			int current = CurrentCellAddress.Y;
+			// a move onto another row commits the row left (the grid's row update events; Mono raises no RowValidating), once the
+			// cell being edited has ended; not a move of the currency manager onto a row added to its list, which the view shows only next
+			if (cm == null || current < 0 || rowIndex < 0 || rowIndex == current || (AllowUserToAddRows && rowIndex == NewRowIndex && cm.Count > rowIndex))
+				return MoveCurrentCell(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+			if (IsCurrentCellInEditMode && !EndEdit()) return false;
+			return Owner.CommitRow(Owner.RowAtViewIndex(current), () => MoveCurrentCell(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick));
+		}
+
 		/// <summary>Mono begins a pending new row only once the current cell stands on the add-row, removes the add-row from under
 		/// it, and shows the row twice once it is committed (its data view announces the row again), beginning yet another
 		/// row: here a move onto the add-row adds a row to the bound table in its place, the add-row below it, and a move off
 		/// a row so added with nothing typed into it drops that row.</summary>
-		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+		private bool MoveCurrentCell(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
 		{
 			CurrencyManager cm = Owner.Currency;
 			int current = CurrentCellAddress.Y;
@@ -49,6 +61,8 @@ namespace Infragistics.Win.UltraWinGrid
 			if (!AllowUserToAddRows || rowIndex != NewRowIndex) return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
 			// the currency manager moving onto a row added to its list by code, which the view shows only next, is no move onto the add-row
 			if (cm.Count > rowIndex) return false;
+			// nor is the view leaving its last row, removed from the list, which it removes only next: the row above takes the current cell
+			if (cm.Count < rowIndex) return base.SetCurrentCellAddressCore(cm.Count > 0 ? columnIndex : -1, cm.Count - 1, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
 			if (!base.SetCurrentCellAddressCore(-1, -1, setAnchorCellAddress, validateCurrentCell, throughMouseClick)) return false;
 			System.Data.DataView dv = cm.List as System.Data.DataView;
 			AllowUserToAddRows = false;
