@@ -291,10 +291,10 @@ INSERT OR IGNORE INTO [VehicleLc] (VehicleLcID, VehicleLcDefCN, VehicleLcDefEN, 
 -- the payment terms a bill is split by (frmJobAccountDispartMng: Memo is the term's share of the bill)
 INSERT OR IGNORE INTO [Payment] (PaymentID, PaymentDefCN, PaymentDefEN, PaymentDefBIG, Memo) VALUES ('P30', '预付30%', 'Advance 30%', '預付30%', '0.3');
 INSERT OR IGNORE INTO [Payment] (PaymentID, PaymentDefCN, PaymentDefEN, PaymentDefBIG, Memo) VALUES ('P70', '尾款70%', 'Balance 70%', '尾款70%', '0.7');
--- 024 list screens' query conditions (Helper.GetSecuString, RD024002xx): the credit and B/L applications and the
+-- 024 list screens' query conditions (Helper.GetSecuString, RD024002xx): the credit applications (by their job's branch), the B/L applications and the
 -- settle-date list of the operator's branch, the work messages the operator sent or received.
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
-VALUES ('SecuString_frmCreditApplyList', 'SecuString', 'frmCreditApplyList', NULL, 'SecuString', '本公司申请', 'Own Branch', '本公司申請', 1, 1, 'a.BranchID=''^BranchID^''');
+VALUES ('SecuString_frmCreditApplyList', 'SecuString', 'frmCreditApplyList', NULL, 'SecuString', '本公司申请', 'Own Branch', '本公司申請', 1, 1, 'j.BranchID=''^BranchID^''');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
 VALUES ('SecuString_frmBLApplyList', 'SecuString', 'frmBLApplyList', NULL, 'SecuString', '本公司申请', 'Own Branch', '本公司申請', 1, 1, 'ba.BranchID=''^BranchID^''');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)

@@ -216,6 +216,35 @@ namespace RENRILIA.Tests
 			Assert.Equal("Pass", Cargo(session).GetApplyInfoByApplyID(id).Tables["Apply"].Rows[0]["ApplyResultID"]);
 		}
 
+		/// <summary>frmCreditApplyMng (超额申请): 发送 with the remark left empty asks for it; with a remark typed the
+		/// Apply row it sends is the job's Credit application, its amount (the hidden box, never set) 0.</summary>
+		[Fact]
+		public void CreditApplyAsksForAnEmptyRemarkAndSendsATypedOne()
+		{
+			RENRILIA.Base.WinMain.frmMain.pulseTime = RENRILIA.Base.WinMain.frmMain.pulseLocalTime = DateTime.Now;
+			var shown = new System.Collections.Generic.List<string>();
+			System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+			Type t = typeof(RENRILIA.Cargo.WinCargo.frmCreditApplyMng);
+			using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 300, Enabled = true })
+			using (var form = new RENRILIA.Cargo.WinCargo.frmCreditApplyMng { jobID = "J024CREDIT", coagentID = "C024" })
+			{
+				closer.Tick += delegate
+				{
+					foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToArray())
+					{ shown.Add(box.GetType().Name); box.Close(); }
+				};
+				t.GetMethod("frmCreditApplyMng_Load", own).Invoke(form, new object[] { null, EventArgs.Empty });
+				t.GetMethod("UBSave_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+				Assert.Equal(new[] { "MessageBoxForm" }, shown);
+
+				((System.Windows.Forms.Control)t.GetField("UTEApplyDesc", own).GetValue(form)).Text = "OVER LIMIT";
+				t.GetMethod("SetDataSetValue", own).Invoke(form, null);
+				DataRow row = ((DataSet)t.GetField("dsApply", own).GetValue(form)).Tables["Apply"].Rows[0];
+				Assert.Equal(new object[] { "J024CREDIT", "Credit", "New", 0m, "OVER LIMIT" },
+					new[] { row["JobID"], row["ApplyTypeID"], row["ApplyResultID"], row["ApplyAmount"], row["ApplyDesc"] });
+			}
+		}
+
 		/// <summary>The fee tab of a new sea job (frmJobMng, SetUGFeePayer): pickers left empty hold no
 		/// partner; the chosen ones are the payers, each once.</summary>
 		[Fact]

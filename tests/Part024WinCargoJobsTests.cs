@@ -134,8 +134,8 @@ namespace RENRILIA.Tests
 			DataSet wire = apply;
 			Assert.True(service.SaveApplyone(ref wire));
 
-			// UBQuery_Click: new credit applications
-			string condition = "where (a.ApplyTypeID='Credit') AND (a.ApplyResultID='New') AND (1=1) AND (1=1)";
+			// UBQuery_Click: new credit applications, the branch's own (SecuString; the application holds no branch)
+			string condition = "where (a.ApplyTypeID='Credit') AND (a.ApplyResultID='New') AND (1=1) AND (1=1) AND (j.BranchID='B1')";
 			DataTable list = BaseService(session).GetDataSetBySPCondition(condition, "RENRILIACargo..frmCreditApplyList").Tables[0];
 			DataRow listed = list.Rows.Cast<DataRow>().Single(r => (string)r["JobID"] == job);
 

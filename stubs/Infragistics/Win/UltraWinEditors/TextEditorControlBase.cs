@@ -1,5 +1,5 @@
-// Stand-in for the Infragistics (NetAdvantage) Infragistics.Win.UltraWinEditors.TextEditorControlBase: a TextBox with a Value,
-// an Appearance and editor buttons left and right.
+// Stand-in for the Infragistics (NetAdvantage) Infragistics.Win.UltraWinEditors.TextEditorControlBase: a TextBox with a Value
+// (null until something is typed or set), an Appearance and editor buttons left and right.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -45,16 +45,20 @@ namespace Infragistics.Win.UltraWinEditors
 			set { appearance = value; if (value != null) { value.ApplyTo(this); value.Changed += delegate { value.ApplyTo(this); }; } }
 		}
 
-		/// <summary>The text as the value (the text box holds strings).</summary>
+		private bool hasValue;
+
+		/// <summary>The text as the value (the text box holds strings); null while the box is empty and nothing was
+		/// typed or set into it since it was made or set to null/DBNull.</summary>
 		[Bindable(true)]
 		public object Value
 		{
-			get { return Text; }
-			set { Text = value == null || value is DBNull ? string.Empty : value.ToString(); }
+			get { return Text.Length == 0 && !hasValue ? null : Text; }
+			set { hasValue = value != null && !(value is DBNull); Text = hasValue ? value.ToString() : string.Empty; }
 		}
 
 		protected override void OnTextChanged(EventArgs e)
 		{
+			if (TextLength > 0) hasValue = true;
 			base.OnTextChanged(e);
 			if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
 		}
