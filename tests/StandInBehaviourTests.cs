@@ -507,6 +507,45 @@ public class StandInBehaviourTests
 		finally { frmMain.secuObjData = secu; }
 	}
 
+	/// <summary>010 报关作业 > 新增 (frmCJobMng) 柜列表: a container's size typed on the add-row, the next container begun
+	/// below it and its size typed, then 保存's UpdateData: each row committed updates 柜量 (AfterRowUpdate).</summary>
+	[Fact]
+	public void ContainersTypedIntoTheJobCountInItsContainerVolume()
+	{
+		DataSet memoryDB = new DataSet();
+		CodeTable(memoryDB, "ContainerSize", "ContainerSizeID", "ContainerSizeDefCN");
+		memoryDB.Tables[0].Rows.Add("20'", "20'");
+		memoryDB.Tables[0].Rows.Add("40HQ", "40HQ");
+		DataSet old = frmMain.memoryDB;
+		frmMain.memoryDB = memoryDB;
+		try
+		{
+			using (var form = new RENRILIA.Customs.WinCustoms.frmCJobMng())
+			{
+				SetField(form, "dsCJobGoods", new RENRILIA.Customs.Common.Data.CJobGoodsData());
+				Call(form, "InitUGJobGoods");
+				UltraGrid grid = (UltraGrid)Field(form, "UGJobGoods");
+				using (Host(grid, new Button()))
+				using (BoxCloser boxes = new BoxCloser())
+				{
+					Call(form, "LoadUGJobGoods");
+					DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+					int size = view.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "ContainerSizeID").Index;
+					foreach (string typed in new[] { "20'", "40HQ" })
+					{
+						view.CurrentCell = view.Rows[view.NewRowIndex].Cells[size];
+						StartEdit(grid, grid.ActiveRow.Cells["ContainerSizeID"], typed);
+					}
+					grid.UpdateData();
+
+					Assert.Equal(0, boxes.Closed);
+					Assert.Equal("1X20' 1X40HQ ", ((Control)Field(form, "UTEContainerVolume")).Text);
+				}
+			}
+		}
+		finally { frmMain.memoryDB = old; }
+	}
+
 	/// <summary>003 修箱 (frmRepairJob): Delete on a fee row selected by its row selector deletes it through the grid, so
 	/// that the screen's BeforeRowsDeleted refuses a billed fee (该费用已生成帐单) and the fee stays.</summary>
 	[Fact]

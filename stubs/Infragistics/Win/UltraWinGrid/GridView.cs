@@ -35,12 +35,15 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			CurrencyManager cm = Owner.Currency;
 			int current = CurrentCellAddress.Y;
-			// a move onto another row commits the row left (the grid's row update events; Mono raises no RowValidating), once the
-			// cell being edited has ended; not a move of the currency manager onto a row added to its list, which the view shows only next
-			if (cm == null || current < 0 || rowIndex < 0 || rowIndex == current || (AllowUserToAddRows && rowIndex == NewRowIndex && cm.Count > rowIndex))
-				return MoveCurrentCell(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
-			if (IsCurrentCellInEditMode && !EndEdit()) return false;
-			return Owner.CommitRow(Owner.RowAtViewIndex(current), () => MoveCurrentCell(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick));
+			// a move onto another row first updates the row left, once the cell being edited has ended (the grid's row update events;
+			// Mono raises no RowValidating); not a move of the currency manager onto a row added to its list, which the view shows only next
+			if (cm != null && current >= 0 && rowIndex >= 0 && rowIndex != current && !(AllowUserToAddRows && rowIndex == NewRowIndex && cm.Count > rowIndex))
+			{
+				if (IsCurrentCellInEditMode && !EndEdit()) return false;
+				UltraGridRow left = Owner.RowAtViewIndex(current);
+				if (left != null && left.DataChanged && !Owner.CommitRow(left)) return false;
+			}
+			return MoveCurrentCell(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
 		}
 
 		/// <summary>Mono begins a pending new row only once the current cell stands on the add-row, removes the add-row from under

@@ -93,8 +93,9 @@ namespace Infragistics.Win.UltraWinGrid
 					if (r.Index >= 0) FireInitializeRow(r, false);
 				}
 				if (r != null && AfterRowInsert != null) AfterRowInsert(this, new RowEventArgs(r));
+				// the defaults and what AfterRowInsert gives the row are no change of it: an untouched row is dropped, not updated
+				if (r != null) r.DataChanged = false;
 			};
-			view.RowValidating += View_RowValidating;
 			view.CellBeginEdit += delegate (object s, DataGridViewCellCancelEventArgs e)
 			{
 				if (BeforeEnterEditMode != null) { CancelEventArgs c = new CancelEventArgs(); BeforeEnterEditMode(this, c); e.Cancel = c.Cancel; }
@@ -331,8 +332,9 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void View_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
 		{
-			// Mono marks no text cell dirty as it is typed into: the edit is an update when the value typed differs from the cell's
-			if (!view.IsCurrentCellInEditMode || BeforeCellUpdate == null) return;
+			// Mono marks no text cell dirty as it is typed into: the edit is an update (of the cell and its row) when the value
+			// typed differs from the cell's
+			if (!view.IsCurrentCellInEditMode) return;
 			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
 			if (cell == null) return;
 			object newValue = e.FormattedValue;
@@ -345,6 +347,7 @@ namespace Infragistics.Win.UltraWinGrid
 				e.Cancel = true;
 				view.CancelEdit();
 			}
+			else cell.Row.DataChanged = true;
 		}
 
 		private void View_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -353,6 +356,7 @@ namespace Infragistics.Win.UltraWinGrid
 			DataGridViewCell c = view.CurrentCell;
 			if (c is DataGridViewCheckBoxCell || c is DataGridViewComboBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
 			UltraGridCell cell = c == null ? null : CellAt(c.RowIndex, c.ColumnIndex);
+			if (cell != null) cell.Row.DataChanged = true;
 			if (cell != null && CellChange != null) CellChange(this, new CellEventArgs(cell));
 		}
 
@@ -394,19 +398,31 @@ namespace Infragistics.Win.UltraWinGrid
 			if (row != null && AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
 		}
 
-		private void View_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+		/// <summary>Updates a row changed through the grid as it is committed (the active row left, UpdateData; Mono's DataGridView
+		/// raises no RowValidating): BeforeRowUpdate may cancel the commit, AfterRowUpdate follows it.</summary>
+		internal override bool CommitRow(UltraGridRow row)
 		{
-			if (e.RowIndex < 0 || e.RowIndex >= view.Rows.Count || view.Rows[e.RowIndex].IsNewRow) return;
-			UltraGridRow row = RowAtViewIndex(e.RowIndex);
-			if (row == null || !row.DataChanged) return;
-			if (BeforeRowUpdate != null)
+			if (row == null || !row.DataChanged) return base.CommitRow(row);
+			// a row update handler's message box takes the focus from the grid: that is no second update of the row
+			if (row == updatingRow) return false;
+			updatingRow = row;
+			try
 			{
-				CancelableRowEventArgs c = new CancelableRowEventArgs(row);
-				BeforeRowUpdate(this, c);
-				if (c.Cancel) { e.Cancel = true; return; }
+				if (BeforeRowUpdate != null)
+				{
+					CancelableRowEventArgs c = new CancelableRowEventArgs(row);
+					BeforeRowUpdate(this, c);
+					if (c.Cancel) return false;
+				}
+				base.CommitRow(row);
 			}
-			if (AfterRowUpdate != null) BeginInvoke((MethodInvoker)delegate { AfterRowUpdate(this, new RowEventArgs(row)); });
+			finally { updatingRow = null; }
+			row.DataChanged = false;
+			if (AfterRowUpdate != null) AfterRowUpdate(this, new RowEventArgs(row));
+			return true;
 		}
+
+		private UltraGridRow updatingRow;
 
 		internal bool RaiseBeforeRowInsert(UltraGridBand band)
 		{

@@ -336,8 +336,15 @@ namespace Infragistics.Win.UltraWinGrid
 			// an untouched add-row the current cell stands on is no data row: it is not committed
 			if (view.CurrentRow != null && view.CurrentRow.IsNewRow) return;
 			if (CancelUntouchedNewRow()) return;
+			CommitRow(view.CurrentCell == null ? null : RowAtViewIndex(view.CurrentCell.RowIndex));
+		}
+
+		/// <summary>Commits the active row to the data source; the grid raises its row update events around the commit.</summary>
+		internal virtual bool CommitRow(UltraGridRow row)
+		{
 			CurrencyManager cm = Currency;
 			if (cm != null) { try { cm.EndCurrentEdit(); } catch (Exception) { } }
+			return true;
 		}
 
 		/// <summary>Drops the row the add-row began (a pending DataView.AddNew or a row it added) while no value was typed into it.</summary>

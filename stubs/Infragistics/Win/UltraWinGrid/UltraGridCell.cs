@@ -98,6 +98,8 @@ namespace Infragistics.Win.UltraWinGrid
 				UltraGrid g = row.Grid as UltraGrid;
 				if (g != null && !g.RaiseBeforeCellUpdate(this, value)) return;
 				SetValueQuiet(value);
+				// a value set on the active row (not while rows are initialized) is part of the row's pending update
+				if (row.IsActiveRow && row.Grid.inInitRow == 0) row.DataChanged = true;
 				if (g != null)
 				{
 					updating = true;

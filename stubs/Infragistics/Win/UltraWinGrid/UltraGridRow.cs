@@ -147,15 +147,9 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		public bool DataChanged
-		{
-			get
-			{
-				DataRowView drv = ListObject as DataRowView;
-				if (drv == null) return false;
-				return drv.IsEdit || drv.IsNew || drv.Row.RowState == DataRowState.Added || drv.Row.RowState == DataRowState.Modified;
-			}
-		}
+		/// <summary>True while the row holds changes made through the grid (typed, or set on its cells while it is the active
+		/// row) that no update of the row (leaving it, UpdateData) has committed yet.</summary>
+		public bool DataChanged { get; internal set; }
 
 		public void Activate()
 		{
@@ -194,6 +188,7 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			DataRowView drv = ListObject as DataRowView;
 			if (drv != null) drv.CancelEdit();
+			DataChanged = false;
 		}
 
 		public void Refresh()
