@@ -23,7 +23,10 @@ namespace RENRILIA.Tests
 				"frmBalanceOrderIncomeList", "frmBalanceOrderPayoutList", "frmChangeRate", "frmCoagentKOfferList", "frmCoagentSOfferList",
 				"frmCoagentTOfferList", "frmCoagentZOfferList", "frmExcelTemplateList", "frmJobAuditByCustom", "frmOrderContractList",
 				"frmOrderFormList", "frmOrganizationList", "frmTaxInvoiceApplyList", "frmTruckerNumberList", "frmTuoShouTiaoZhangList",
-				"frmTuoShouTiaoZhangBalanceList", "frmCaseIncomeMng", "frmWuLiuTruckUnTruckJobList", "RENRILIAFinance..frmPingZhengJieZhuanCenterList" };
+				"frmTuoShouTiaoZhangBalanceList", "frmCaseIncomeMng", "frmWuLiuTruckUnTruckJobList", "frmDEIList", "frmJobBinDanMng",
+				"frmCasePayoutAuditMngByPingZheng", "frmCasePayoutAuditMngByPingZhengList", "frmCaseIncomeAuditMngByPingZhengList",
+				"frmBussinessIncomeAuditMngByPingZhengList", "frmCasePayoutAuditMngDetailByPingZheng", "frmBussinessAuditMngDetailByPingZheng",
+				"RENRILIAFinance..frmPingZhengJieZhuanCenterList" };
 			string[] fewShown = lists.Where(sp => new DBSync().GetDataSetBySPCondition(" WHERE 1=2", sp.Contains("..") ? sp : "RENRILIACargo.." + sp)
 				.Tables[0].Columns.Cast<DataColumn>().Count(c => !GHelper.IsContainLowLetter(c.ColumnName) && c.ColumnName.Any(ch => ch >= '\u4e00')) < 4).ToArray();
 			Assert.Empty(fewShown);
