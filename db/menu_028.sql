@@ -364,3 +364,5 @@ INSERT INTO [BankCarType] (BankCarTypeID, BankCarTypeDefCN, BankCarTypeDefEN, Ba
 INSERT INTO [BankCarType] (BankCarTypeID, BankCarTypeDefCN, BankCarTypeDefEN, BankCarTypeDefBIG) VALUES ('Cheque', '支票', 'Cheque', '支票');
 INSERT INTO [TaxType] (TaxTypeID, TaxTypeDefCN, TaxTypeDefEN, TaxTypeDefBIG) VALUES ('VAT', '增值税专用发票', 'VAT Special Invoice', '增值稅專用發票');
 INSERT INTO [TaxType] (TaxTypeID, TaxTypeDefCN, TaxTypeDefEN, TaxTypeDefBIG) VALUES ('Normal', '增值税普通发票', 'VAT Ordinary Invoice', '增值稅普通發票');
+-- 拖车费用核销管理 (frmTruckJobVerificationList): ISFund marks a truck fee written off (核销) or not.
+ALTER TABLE [TruckJobBalance] ADD COLUMN [ISFund] BIT;

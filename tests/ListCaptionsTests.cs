@@ -26,6 +26,7 @@ namespace RENRILIA.Tests
 				"frmTuoShouTiaoZhangBalanceList", "frmCaseIncomeMng", "frmWuLiuTruckUnTruckJobList", "frmDEIList", "frmJobBinDanMng",
 				"frmCasePayoutAuditMngByPingZheng", "frmCasePayoutAuditMngByPingZhengList", "frmCaseIncomeAuditMngByPingZhengList",
 				"frmBussinessIncomeAuditMngByPingZhengList", "frmCasePayoutAuditMngDetailByPingZheng", "frmBussinessAuditMngDetailByPingZheng",
+				"frmTruckJobBalanceList", "frmBalancePrePayoutAuditMng", "frmBalanceLoginListByPingZheng",
 				"RENRILIAFinance..frmPingZhengJieZhuanCenterList" };
 			string[] fewShown = lists.Where(sp => new DBSync().GetDataSetBySPCondition(" WHERE 1=2", sp.Contains("..") ? sp : "RENRILIACargo.." + sp)
 				.Tables[0].Columns.Cast<DataColumn>().Count(c => !GHelper.IsContainLowLetter(c.ColumnName) && c.ColumnName.Any(ch => ch >= '\u4e00')) < 4).ToArray();
