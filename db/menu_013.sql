@@ -524,6 +524,10 @@ VALUES ('MC85NC01', 'Function', 'NoControl', NULL, 'MC85NC01', '财务权限MC85
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300301', 'R00001', 'MC83NC01');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300302', 'R00001', 'MC84NC01');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01300303', 'R00001', 'MC85NC01');
+-- the button frmPingZhengJieZhuanCenterList's designer leaves off until the role grants it (frmBase.SetUIControlSecu): 导出
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmPingZhengJieZhuanCenterList_UBExport', 'UIControl', 'frmPingZhengJieZhuanCenterList', NULL, 'UBExport', '导出', 'UBExport', '導出', 1, 1, '1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0133501', 'R00001', 'UIControl_frmPingZhengJieZhuanCenterList_UBExport');
 
 -- The voucher lines as the books' reports read them (alias a in their conditions): each line once in
 -- local currency (MoneyTypeID 'BenBi', JieFang/DaiFang) and once in its own currency (SourceAmount; the local

@@ -163,6 +163,8 @@ VALUES ('SecuString_frmSalesMng_Resource', 'SecuString', 'frmSalesMng', NULL, 'R
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
 VALUES ('SecuString_frmSalesMng_ResourceMng', 'SecuString', 'frmSalesMng', NULL, 'ResourceMng', '全部资源管理', 'All Resource Management', '全部资源管理', 1, 1, '1=1');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmSalesMng_RoutingOrder', 'SecuString', 'frmSalesMng', NULL, 'RoutingOrder', '全部RoutingOrder', 'All Routing Orders', '全部RoutingOrder', 1, 1, '1=1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
 VALUES ('SecuString_frmMarketingMng_Quote', 'SecuString', 'frmMarketingMng', NULL, 'Quote', '全部报价', 'All Quotes', '全部报价', 1, 1, '1=1');
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
 VALUES ('SecuString_frmMarketingMng_RateSea', 'SecuString', 'frmMarketingMng', NULL, 'RateSea', '全部海运运价', 'All Sea Rates', '全部海运运价', 1, 1, '1=1');
@@ -173,6 +175,7 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700204', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700205', 'R00001', 'SecuString_frmSalesMng_Clue');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700206', 'R00001', 'SecuString_frmSalesMng_Resource');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700207', 'R00001', 'SecuString_frmSalesMng_ResourceMng');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173501', 'R00001', 'SecuString_frmSalesMng_RoutingOrder');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700208', 'R00001', 'SecuString_frmMarketingMng_Quote');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700209', 'R00001', 'SecuString_frmMarketingMng_RateSea');
 -- The same for the screens that read one filter by form name (Helper.GetSecuString(this.Name)) and the inquiry
@@ -209,6 +212,9 @@ INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, Cont
 INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('45''', '45''', '45''', '45''', 2);
 INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('20''RF', '20''RF', '20''RF', '20''RF', 1);
 INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('40''RH', '40''RH', '40''RH', '40''RH', 2);
+-- Kinds of the uploaded files (frmFileImport's 文件类型): 运价文件管理 lists OFT001, 公司资料管理 OFT002.
+INSERT OR IGNORE INTO [OfficialFileType] (OfficialFileTypeID, OfficialFileTypeDefCN, OfficialFileTypeDefEN, OfficialFileTypeDefBIG) VALUES ('OFT001', '运价文件', 'Rate File', '運價文件');
+INSERT OR IGNORE INTO [OfficialFileType] (OfficialFileTypeID, OfficialFileTypeDefCN, OfficialFileTypeDefEN, OfficialFileTypeDefBIG) VALUES ('OFT002', '公司资料', 'Branch File', '公司資料');
 -- States of the e-bookings and sea e-bookings (the status combos and lists bind EBookingStatus).
 INSERT OR IGNORE INTO [EBookingStatus] (EBookingStatusID, EBookingStatusDefCN, EBookingStatusDefEN, EBookingStatusDefBIG) VALUES ('Normal', '未处理', 'New', '未處理');
 INSERT OR IGNORE INTO [EBookingStatus] (EBookingStatusID, EBookingStatusDefCN, EBookingStatusDefEN, EBookingStatusDefBIG) VALUES ('Processed', '已处理', 'Processed', '已處理');
@@ -219,3 +225,58 @@ INSERT OR IGNORE INTO [RemindItemType] (RemindItemTypeID, RemindItemTypeDefCN, R
 INSERT OR IGNORE INTO [RemindItemTypeValue] (RemindItemTypeValueID, RemindItemTypeID, RemindItemValue, IsDefault) VALUES ('RIV001', 'Booking', '邮件', 1);
 INSERT OR IGNORE INTO [RemindItemTypeValue] (RemindItemTypeValueID, RemindItemTypeID, RemindItemValue, IsDefault) VALUES ('RIV002', 'Booking', '短信', 0);
 INSERT OR IGNORE INTO [RemindItemTypeValue] (RemindItemTypeValueID, RemindItemTypeID, RemindItemValue, IsDefault) VALUES ('RIV003', 'Customs', '邮件', 1);
+-- the buttons the order and sales screens' designers leave off until the role grants them (frmBase.SetUIControlSecu):
+-- 订单管理's 转作业, 销售管理's 商机库 and 客户库 导出
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmOrderFormMng_UBToJob', 'UIControl', 'frmOrderFormMng', NULL, 'UBToJob', '转作业', 'UBToJob', '轉作業', 1, 1, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmSalesMng_UBExport4', 'UIControl', 'frmSalesMng', NULL, 'UBExport4', '导出', 'UBExport4', '導出', 1, 2, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmSalesMng_UBExportSCustomer', 'UIControl', 'frmSalesMng', NULL, 'UBExportSCustomer', '导出', 'UBExportSCustomer', '導出', 1, 3, '1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173502', 'R00001', 'UIControl_frmOrderFormMng_UBToJob');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173503', 'R00001', 'UIControl_frmSalesMng_UBExport4');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173504', 'R00001', 'UIControl_frmSalesMng_UBExportSCustomer');
+-- the function rights the CRM screens ask for by key (Helper.IsAuthorized: 线索's 业务员, saving an audited order form) and by ID
+-- (Helper.IsAuthorizedByID: 询盘, 订单 fees, 运价文件 / 公司资料 buttons, 项目报价 fees and saving)
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanModifyClueSale', 'Function', 'NoControl', NULL, 'CanModifyClueSale', '修改线索业务员', 'Modify clue salesperson', '修改線索業務員', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanSaveAuditedOF', 'Function', 'NoControl', NULL, 'CanSaveAuditedOF', '保存已审核订单', 'Save audited order form', '保存已審核訂單', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC12NC01', 'Function', 'NoControl', NULL, 'MC12NC01', '客户关系权限MC12NC01', 'CRM right MC12NC01', '客戶關係權限MC12NC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC15NC02', 'Function', 'NoControl', NULL, 'MC15NC02', '客户关系权限MC15NC02', 'CRM right MC15NC02', '客戶關係權限MC15NC02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC15NC03', 'Function', 'NoControl', NULL, 'MC15NC03', '客户关系权限MC15NC03', 'CRM right MC15NC03', '客戶關係權限MC15NC03', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC17C14', 'Function', 'NoControl', NULL, 'MC17C14', '客户关系权限MC17C14', 'CRM right MC17C14', '客戶關係權限MC17C14', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC17C15', 'Function', 'NoControl', NULL, 'MC17C15', '客户关系权限MC17C15', 'CRM right MC17C15', '客戶關係權限MC17C15', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC17C16', 'Function', 'NoControl', NULL, 'MC17C16', '客户关系权限MC17C16', 'CRM right MC17C16', '客戶關係權限MC17C16', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC18C14', 'Function', 'NoControl', NULL, 'MC18C14', '客户关系权限MC18C14', 'CRM right MC18C14', '客戶關係權限MC18C14', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC18C15', 'Function', 'NoControl', NULL, 'MC18C15', '客户关系权限MC18C15', 'CRM right MC18C15', '客戶關係權限MC18C15', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC18C16', 'Function', 'NoControl', NULL, 'MC18C16', '客户关系权限MC18C16', 'CRM right MC18C16', '客戶關係權限MC18C16', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC18C17', 'Function', 'NoControl', NULL, 'MC18C17', '客户关系权限MC18C17', 'CRM right MC18C17', '客戶關係權限MC18C17', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC25NC03', 'Function', 'NoControl', NULL, 'MC25NC03', '客户关系权限MC25NC03', 'CRM right MC25NC03', '客戶關係權限MC25NC03', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MC25NC06', 'Function', 'NoControl', NULL, 'MC25NC06', '客户关系权限MC25NC06', 'CRM right MC25NC06', '客戶關係權限MC25NC06', 1, NULL);
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173505', 'R00001', 'CanModifyClueSale');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173506', 'R00001', 'CanSaveAuditedOF');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173507', 'R00001', 'MC12NC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173508', 'R00001', 'MC15NC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173509', 'R00001', 'MC15NC03');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173510', 'R00001', 'MC17C14');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173511', 'R00001', 'MC17C15');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173512', 'R00001', 'MC17C16');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173513', 'R00001', 'MC18C14');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173514', 'R00001', 'MC18C15');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173515', 'R00001', 'MC18C16');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173516', 'R00001', 'MC18C17');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173517', 'R00001', 'MC25NC03');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173518', 'R00001', 'MC25NC06');

@@ -559,3 +559,72 @@ INSERT OR IGNORE INTO [TrackLogStatus] (TrackLogStatusID, TrackLogStatusDefCN, T
 INSERT OR IGNORE INTO [TrackLogStatus] (TrackLogStatusID, TrackLogStatusDefCN, TrackLogStatusDefEN, TrackLogStatusDefBIG) VALUES ('完成', '完成', 'Finished', '完成');
 INSERT OR IGNORE INTO [TrackLogDetailStatus] (TrackLogDetailStatusID, TrackLogDetailStatusDefCN, TrackLogDetailStatusDefEN, TrackLogDetailStatusDefBIG) VALUES ('正常', '正常', 'Normal', '正常');
 INSERT OR IGNORE INTO [TrackLogDetailStatus] (TrackLogDetailStatusID, TrackLogDetailStatusDefCN, TrackLogDetailStatusDefEN, TrackLogDetailStatusDefBIG) VALUES ('完成', '完成', 'Done', '完成');
+-- issue 35 (RD02435xx): the query rights of 改单管理 (frmApplyGaiDanList, conditions on alias v) and of 费用方案
+-- (frmJobBalanceSchemeSelect, JobBalanceScheme without alias; a scheme's branch may be left empty)
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmApplyGaiDanList', 'SecuString', 'frmApplyGaiDanList', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'v.BranchID=''^BranchID^''');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('SecuString_frmJobBalanceSchemeSelect', 'SecuString', 'frmJobBalanceSchemeSelect', NULL, 'SecuString', '本公司方案', 'Own Branch', '本公司方案', 1, 1, 'ISNULL(BranchID,''^BranchID^'')=''^BranchID^''');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243501', 'R00001', 'SecuString_frmApplyGaiDanList');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243502', 'R00001', 'SecuString_frmJobBalanceSchemeSelect');
+-- issue 35: the 024 buttons and check boxes the designer leaves off until the role grants them (frmBase.SetUIControlSecu:
+-- SecuObjType = the form's Name, SecuObjKey = the control's Name, Attribute1 1 = enabled)
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmCreditApplyList_UBPass', 'UIControl', 'frmCreditApplyList', NULL, 'UBPass', '同意', 'UBPass', '同意', 1, 1, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmCreditApplyList_UBRefuse', 'UIControl', 'frmCreditApplyList', NULL, 'UBRefuse', '驳回', 'UBRefuse', '駁回', 1, 2, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobListConsol_UBExport', 'UIControl', 'frmJobListConsol', NULL, 'UBExport', '导出', 'UBExport', '導出', 1, 3, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobMng_UCEIsCoagentAll', 'UIControl', 'frmJobMng', NULL, 'UCEIsCoagentAll', '列出所有单位', 'UCEIsCoagentAll', '列出所有單位', 1, 4, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobMng_UDDBBalance', 'UIControl', 'frmJobMng', NULL, 'UDDBBalance', '打印结算表', 'UDDBBalance', '打印結算表', 1, 5, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobMngConsol_UCEIsCoagentAll', 'UIControl', 'frmJobMngConsol', NULL, 'UCEIsCoagentAll', '列出所有单位', 'UCEIsCoagentAll', '列出所有單位', 1, 6, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobOrderList_UBExport', 'UIControl', 'frmJobOrderList', NULL, 'UBExport', '导出', 'UBExport', '導出', 1, 7, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobRailwayList_UBExport', 'UIControl', 'frmJobRailwayList', NULL, 'UBExport', '导出', 'UBExport', '導出', 1, 8, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobRailwayMng_UCEIsCoagentAll', 'UIControl', 'frmJobRailwayMng', NULL, 'UCEIsCoagentAll', '列出所有单位', 'UCEIsCoagentAll', '列出所有單位', 1, 9, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmJobRailwayMng_UDDBBalance', 'UIControl', 'frmJobRailwayMng', NULL, 'UDDBBalance', '打印结算表', 'UDDBBalance', '打印結算表', 1, 10, '1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243503', 'R00001', 'UIControl_frmCreditApplyList_UBPass');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243504', 'R00001', 'UIControl_frmCreditApplyList_UBRefuse');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243505', 'R00001', 'UIControl_frmJobListConsol_UBExport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243506', 'R00001', 'UIControl_frmJobMng_UCEIsCoagentAll');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243507', 'R00001', 'UIControl_frmJobMng_UDDBBalance');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243508', 'R00001', 'UIControl_frmJobMngConsol_UCEIsCoagentAll');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243509', 'R00001', 'UIControl_frmJobOrderList_UBExport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243510', 'R00001', 'UIControl_frmJobRailwayList_UBExport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243511', 'R00001', 'UIControl_frmJobRailwayMng_UCEIsCoagentAll');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243512', 'R00001', 'UIControl_frmJobRailwayMng_UDDBBalance');
+-- issue 35: the rights 024's screens check by ID (Helper.IsAuthorizedByID) and the key CanForceCloseJob (Helper.IsAuthorized,
+-- 012 and 024's consol job screens: close a job after the month's cut-off day; one row, as IsAuthorized needs exactly one)
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA10IC07', 'Function', 'NoControl', NULL, 'MA10IC07', '作业列表显示毛利MA10IC07', 'Job lists show profit MA10IC07', '作業列表顯示毛利MA10IC07', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA16IC04', 'Function', 'NoControl', NULL, 'MA16IC04', '拖车作业结算日期MA16IC04', 'Truck job settle date MA16IC04', '拖車作業結算日期MA16IC04', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA19NC01', 'Function', 'NoControl', NULL, 'MA19NC01', '打印进仓单MA19NC01', 'Print entry note MA19NC01', '打印進倉單MA19NC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA19NC02', 'Function', 'NoControl', NULL, 'MA19NC02', '作废进仓单MA19NC02', 'Void entry note MA19NC02', '作廢進倉單MA19NC02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA71NC14', 'Function', 'NoControl', NULL, 'MA71NC14', '查看全局费用MA71NC14', 'View global balance MA71NC14', '查看全局費用MA71NC14', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MAA7IC01', 'Function', 'NoControl', NULL, 'MAA7IC01', '修改出仓/作废的进仓车辆MAA7IC01', 'Edit left/void entries MAA7IC01', '修改出倉/作廢的進倉車輛MAA7IC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MAA7IC02', 'Function', 'NoControl', NULL, 'MAA7IC02', '取消配对MAA7IC02', 'Cancel pair MAA7IC02', '取消配對MAA7IC02', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MB60IC01', 'Function', 'NoControl', NULL, 'MB60IC01', '处理文件申请MB60IC01', 'Process file applications MB60IC01', '處理文件申請MB60IC01', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanForceCloseJob', 'Function', 'NoControl', NULL, 'CanForceCloseJob', '过结单日强制结单', 'Force close a job past the cut-off', '過結單日強制結單', 1, NULL);
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243513', 'R00001', 'MA10IC07');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243514', 'R00001', 'MA16IC04');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243515', 'R00001', 'MA19NC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243516', 'R00001', 'MA19NC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243517', 'R00001', 'MA71NC14');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243518', 'R00001', 'MAA7IC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243519', 'R00001', 'MAA7IC02');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243520', 'R00001', 'MB60IC01');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243521', 'R00001', 'CanForceCloseJob');

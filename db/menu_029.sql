@@ -86,6 +86,10 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02900025', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02900026', 'R00001', 'SecuString_frmQUALAROQuoteList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02900027', 'R00001', 'SecuString_frmQUALAROTruckFreightList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02900028', 'R00001', 'SecuString_frmQUALAROZaFeiList');
+-- the button frmQUALAROFreightList's designer leaves off until the role grants it (frmBase.SetUIControlSecu): 导出
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmQUALAROFreightList_UBExport', 'UIControl', 'frmQUALAROFreightList', NULL, 'UBExport', '导出', 'UBExport', '導出', 1, 1, '1');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0293501', 'R00001', 'UIControl_frmQUALAROFreightList_UBExport');
 
 -- Code tables the quote discount screens read by SQL (RENRILIASpecial..TruckBillStatus: frmQUALAROQuoteXinList's
 -- status filter; RENRILIASpecial..QUALAROInAndOut: the income/payout list of frmQUALAROQuoteXinMng's fee grid, whose

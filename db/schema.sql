@@ -394,6 +394,14 @@ CREATE TABLE [ApplyFund] (
 	[BranchID] NVARCHAR COLLATE NOCASE
 );
 
+-- 改单申请 (028 frmApplyGaiDanList lists them by their job and 处理 sets ISHandle; JobType 'Job' or 'TruckJob')
+CREATE TABLE [ApplyGaidan] (
+	[ApplyGaidanID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[JobID] NVARCHAR COLLATE NOCASE,
+	[JobType] NVARCHAR COLLATE NOCASE,
+	[ISHandle] BIT
+);
+
 CREATE TABLE [ApplyGoods] (
 	[ApplyGoodsID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
 	[ApplyID] NVARCHAR COLLATE NOCASE,
@@ -5259,7 +5267,12 @@ CREATE TABLE [JobBalance] (
 	[InventoryGoodsNO] NVARCHAR COLLATE NOCASE,
 	[TruckJobID] NVARCHAR COLLATE NOCASE,
 	[TruckJobBLNo] NVARCHAR COLLATE NOCASE,
-	[TruckStorageClass] NVARCHAR COLLATE NOCASE
+	[TruckStorageClass] NVARCHAR COLLATE NOCASE,
+	[ReceiveAmount] DECIMAL REAL(18,4),
+	[ReceiveCompany] NVARCHAR COLLATE NOCASE,
+	[ReceiveRate] DECIMAL REAL(18,6),
+	[TransportMethod] NVARCHAR COLLATE NOCASE,
+	[PcsAmount] DECIMAL REAL(18,4)
 );
 CREATE TRIGGER [JobBalance_TimeStamp_insert] AFTER INSERT ON [JobBalance] BEGIN UPDATE [StandInDBTS] SET DBTS = DBTS + 1; UPDATE [JobBalance] SET [TimeStamp] = (SELECT DBTS FROM [StandInDBTS]) WHERE rowid = NEW.rowid; END;
 CREATE TRIGGER [JobBalance_TimeStamp_update] AFTER UPDATE ON [JobBalance] BEGIN UPDATE [StandInDBTS] SET DBTS = DBTS + 1; UPDATE [JobBalance] SET [TimeStamp] = (SELECT DBTS FROM [StandInDBTS]) WHERE rowid = NEW.rowid; END;

@@ -269,6 +269,12 @@ namespace RENRILIA.Cargo.Common.Data {
             dataTable.Columns.Add("TruckJobID", typeof(string));
             dataTable.Columns.Add("TruckJobBLNo", typeof(string));
             dataTable.Columns.Add("TruckStorageClass", typeof(string));
+            // the order form's fee lines (024 frmJobTelnoVioMngAci): 付款金额, 付款对象, 付款汇率, 运输方式, PCS
+            dataTable.Columns.Add("ReceiveAmount", typeof(decimal));
+            dataTable.Columns.Add("ReceiveCompany", typeof(string));
+            dataTable.Columns.Add("ReceiveRate", typeof(decimal));
+            dataTable.Columns.Add("TransportMethod", typeof(string));
+            dataTable.Columns.Add("PcsAmount", typeof(decimal));
             base.Tables.Add(dataTable);
         }
     }

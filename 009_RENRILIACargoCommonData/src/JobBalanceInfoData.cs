@@ -189,6 +189,12 @@ public class JobBalanceInfoData : DataSet
         // columns the inventory screens read and write
         dt.Columns.Add("CollectionAddressID", typeof(string));
         dt.Columns.Add("InventoryGoodsNO", typeof(string));
+        // the order form's fee lines (024 frmJobTelnoVioMngAci): 付款金额, 付款对象, 付款汇率, 运输方式, PCS
+        dt.Columns.Add("ReceiveAmount", typeof(decimal));
+        dt.Columns.Add("ReceiveCompany", typeof(string));
+        dt.Columns.Add("ReceiveRate", typeof(decimal));
+        dt.Columns.Add("TransportMethod", typeof(string));
+        dt.Columns.Add("PcsAmount", typeof(decimal));
         // Adds the finished table to the set.
         Tables.Add(dt);
     }

@@ -408,6 +408,12 @@ using System.Data;
             dataColumns.Add(ZHONGZHUANQUDAOID_FIELD, typeof(System.String));
             dataColumns.Add(BUSINESS_FIELD, typeof(System.String));
             dataColumns.Add(JOBCOUNT_FIELD, typeof(System.String));
+            // the order forms' copies of their fee line (024 frmJobTelnoVioMngAci/Quick); 020 Jobs' save sends none of them
+            dataColumns.Add("PrePayAmount", typeof(System.String));
+            dataColumns.Add("ColPayAmount", typeof(System.String));
+            dataColumns.Add("PayAmount", typeof(System.Decimal));
+            dataColumns.Add("JopanCustomsBrokerID", typeof(System.String));
+            dataColumns.Add("ColPayAmountUpper", typeof(System.Decimal));
             
             // The table joins the set only after all columns exist, so callers never see a partial
             // schema.

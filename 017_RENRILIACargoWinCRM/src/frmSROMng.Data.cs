@@ -44,6 +44,8 @@ namespace RENRILIA.Cargo.WinCRM
 				Helper.BindUCOperator(UCCreator);
 				Helper.BindUCCode(UCROStatus, "SROStatus");
 				Helper.BindUCCode(UCTransitMode, "TransitMode");
+				// the follow-up log takes new lines typed into its add row
+				Helper.InitUltraGridWithEdit(UGLog, "跟踪联系历史");
 			}
 			catch (Exception ex)
 			{
@@ -221,6 +223,16 @@ namespace RENRILIA.Cargo.WinCRM
 					tblRO.Rows.Add(tblRO.NewRow());
 				}
 				SetDataSetValue(tblRO.Rows[0]);
+				// a new log line is stamped with its operator and time (操作, 操作时间: the grid does not edit them)
+				UGLog.UpdateData();
+				foreach (DataRow drLog in dsROLog.Tables["SROLog"].Rows)
+				{
+					if (drLog.RowState == DataRowState.Added)
+					{
+						drLog["OperatorID"] = frmMain.operatorID;
+						drLog["OperateTime"] = Helper.GetSysTime();
+					}
+				}
 				if (WSLayer.SaveSRO1(ref dsRO, ref dsROLog))
 				{
 					id = GHelper.GetDBString(dsRO.Tables["SRO"].Rows[0]["SROID"]);

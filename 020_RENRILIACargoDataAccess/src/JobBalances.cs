@@ -276,6 +276,13 @@ namespace RENRILIA.Cargo.DataAccess
                 Coll.Add(new SqlParameter("@TruckJobID", SqlDbType.NVarChar, 50)).SourceColumn = "TruckJobID";
                 Coll.Add(new SqlParameter("@TruckJobBLNo", SqlDbType.NVarChar, 50)).SourceColumn = "TruckJobBLNo";
                 Coll.Add(new SqlParameter("@TruckStorageClass", SqlDbType.NVarChar, 50)).SourceColumn = "TruckStorageClass";
+                // the order form's fee lines (024 frmJobTelnoVioMngAci; its 修改 finds the line's style by ExchangeMoneyTypeID)
+                Coll.Add(new SqlParameter("@ExchangeMoneyTypeID", SqlDbType.NVarChar, 50)).SourceColumn = "ExchangeMoneyTypeID";
+                Coll.Add(new SqlParameter("@ReceiveAmount", SqlDbType.Decimal)).SourceColumn = "ReceiveAmount";
+                Coll.Add(new SqlParameter("@ReceiveCompany", SqlDbType.NVarChar, 50)).SourceColumn = "ReceiveCompany";
+                Coll.Add(new SqlParameter("@ReceiveRate", SqlDbType.Decimal)).SourceColumn = "ReceiveRate";
+                Coll.Add(new SqlParameter("@TransportMethod", SqlDbType.NVarChar, 50)).SourceColumn = "TransportMethod";
+                Coll.Add(new SqlParameter("@PcsAmount", SqlDbType.Decimal)).SourceColumn = "PcsAmount";
 
             }
 
@@ -391,6 +398,13 @@ namespace RENRILIA.Cargo.DataAccess
                 Coll.Add(new SqlParameter("@TruckJobID", SqlDbType.NVarChar, 50)).SourceColumn = "TruckJobID";
                 Coll.Add(new SqlParameter("@TruckJobBLNo", SqlDbType.NVarChar, 50)).SourceColumn = "TruckJobBLNo";
                 Coll.Add(new SqlParameter("@TruckStorageClass", SqlDbType.NVarChar, 50)).SourceColumn = "TruckStorageClass";
+                // the order form's fee lines (024 frmJobTelnoVioMngAci; its 修改 finds the line's style by ExchangeMoneyTypeID)
+                Coll.Add(new SqlParameter("@ExchangeMoneyTypeID", SqlDbType.NVarChar, 50)).SourceColumn = "ExchangeMoneyTypeID";
+                Coll.Add(new SqlParameter("@ReceiveAmount", SqlDbType.Decimal)).SourceColumn = "ReceiveAmount";
+                Coll.Add(new SqlParameter("@ReceiveCompany", SqlDbType.NVarChar, 50)).SourceColumn = "ReceiveCompany";
+                Coll.Add(new SqlParameter("@ReceiveRate", SqlDbType.Decimal)).SourceColumn = "ReceiveRate";
+                Coll.Add(new SqlParameter("@TransportMethod", SqlDbType.NVarChar, 50)).SourceColumn = "TransportMethod";
+                Coll.Add(new SqlParameter("@PcsAmount", SqlDbType.Decimal)).SourceColumn = "PcsAmount";
                 
             }
 

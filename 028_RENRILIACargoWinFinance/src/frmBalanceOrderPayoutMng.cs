@@ -1247,6 +1247,8 @@ namespace RENRILIA.Cargo.WinFinance
                         dsInfo.Tables[0].ImportRow(dr);
                     }
                     frm.dsApplyBalanceInfoMemg = dsInfo;
+                    // The dialog lists picked opening balances too; none are picked here.
+                    frm.dsApplyBalanceStartInfoMemg = WCFLayer.GetDataSetBySPCondition(" Where 1=2", "RENRILIACargo..frmApplyBalanceStartList");
                     frm.mode = "N";
                     frm.ShowDialog();
                     // The list is queried again after the dialog closes, whatever its result, so
