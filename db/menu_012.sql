@@ -153,3 +153,11 @@ CREATE TABLE IF NOT EXISTS [ZhongZhuanQuDao] (
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
 VALUES ('UIControl_frmJobAirExportLCLList_UBNew', 'UIControl', 'frmJobAirExportLCLList', NULL, 'UBNew', '拼板', 'UBNew', '拼板', 1, 4, '1');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200204', 'R00001', 'UIControl_frmJobAirExportLCLList_UBNew');
+-- issue 35 (RD01235xx): saving an audited air order (frmOrderFormAirMng, key CanSaveAuditedOFAir) and the head-office batch
+-- bill right MA15NC12 (012's air jobs, 006's and 021's truck jobs: 总部批量生成帐单, fees of other branches too)
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanSaveAuditedOFAir', 'Function', 'NoControl', NULL, 'CanSaveAuditedOFAir', '保存已审核空运订单', 'Save audited air order form', '保存已審核空運訂單', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MA15NC12', 'Function', 'NoControl', NULL, 'MA15NC12', '总部批量生成帐单', 'Head office batch bills', '總部批量生成帳單', 1, NULL);
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0123501', 'R00001', 'CanSaveAuditedOFAir');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0123502', 'R00001', 'MA15NC12');

@@ -206,3 +206,59 @@ INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, Ex
 INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, ExcelTemplateTypeDefEN, ExcelTemplateTypeDefBIG) VALUES ('MBLAir', '空运主单', 'Air Master B/L', '空運主單');
 INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, ExcelTemplateTypeDefEN, ExcelTemplateTypeDefBIG) VALUES ('BLAir', '空运分单', 'Air House B/L', '空運分單');
 INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, ExcelTemplateTypeDefEN, ExcelTemplateTypeDefBIG) VALUES ('PickBL', '十联单', 'Pick-up B/L', '十聯單');
+-- issue 35 (RD01535xx): the partner editor's rights (frmCustomerMng.SetSecuProperty): the partner kinds a user may tick
+-- (CanNewCoagent*; catalog NoControl, as the job screens' partner quick-create reads them, e.g. 012 HelperCargoAir.DoCoagentNotExist),
+-- editing the names of a saved partner (CanModifyCoagentName), the credit (MH10NC12) and bank account (MH10NC14) tabs
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanModifyCoagentName', 'Function', 'NoControl', NULL, 'CanModifyCoagentName', '修改合作单位简称', 'Modify partner names', '修改合作單位簡稱', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanNewCoagentCustomer', 'NoControl', 'NoControl', NULL, 'CanNewCoagentCustomer', '建立客户信息', 'New customer', '建立客戶信息', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanNewCoagentShipper', 'NoControl', 'NoControl', NULL, 'CanNewCoagentShipper', '建立发货人信息', 'New shipper', '建立發貨人信息', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanNewCoagentConsignee', 'NoControl', 'NoControl', NULL, 'CanNewCoagentConsignee', '建立收货人信息', 'New consignee', '建立收貨人信息', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanNewCoagentCargo', 'NoControl', 'NoControl', NULL, 'CanNewCoagentCargo', '建立货代信息', 'New forwarder', '建立貨代信息', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanNewCoagentCarrier', 'NoControl', 'NoControl', NULL, 'CanNewCoagentCarrier', '建立船公司信息', 'New carrier', '建立船公司信息', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanNewCoagentCustomsBroker', 'NoControl', 'NoControl', NULL, 'CanNewCoagentCustomsBroker', '建立报关行信息', 'New customs broker', '建立報關行信息', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanNewCoagentExpress', 'NoControl', 'NoControl', NULL, 'CanNewCoagentExpress', '建立快递公司信息', 'New express company', '建立快遞公司信息', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanNewCoagentTrucker', 'NoControl', 'NoControl', NULL, 'CanNewCoagentTrucker', '建立车队信息', 'New trucker', '建立車隊信息', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanNewCoagentAgent', 'NoControl', 'NoControl', NULL, 'CanNewCoagentAgent', '建立代理信息', 'New agent', '建立代理信息', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanNewCoagentSpecial', 'NoControl', 'NoControl', NULL, 'CanNewCoagentSpecial', '建立特殊单位信息', 'New special partner', '建立特殊單位信息', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanNewCoagentWarehouse', 'NoControl', 'NoControl', NULL, 'CanNewCoagentWarehouse', '建立仓库单位信息', 'New warehouse', '建立倉庫單位信息', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MH10NC12', 'Function', 'NoControl', NULL, 'MH10NC12', '合作单位信用信息', 'Partner credit info', '合作單位信用信息', 1, NULL);
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('MH10NC14', 'Function', 'NoControl', NULL, 'MH10NC14', '合作单位银行帐户', 'Partner bank accounts', '合作單位銀行帳戶', 1, NULL);
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153501', 'R00001', 'CanModifyCoagentName');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153502', 'R00001', 'CanNewCoagentCustomer');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153503', 'R00001', 'CanNewCoagentShipper');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153504', 'R00001', 'CanNewCoagentConsignee');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153505', 'R00001', 'CanNewCoagentCargo');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153506', 'R00001', 'CanNewCoagentCarrier');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153507', 'R00001', 'CanNewCoagentCustomsBroker');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153508', 'R00001', 'CanNewCoagentExpress');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153509', 'R00001', 'CanNewCoagentTrucker');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153510', 'R00001', 'CanNewCoagentAgent');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153511', 'R00001', 'CanNewCoagentSpecial');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153512', 'R00001', 'CanNewCoagentWarehouse');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153513', 'R00001', 'MH10NC12');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0153514', 'R00001', 'MH10NC14');
+-- 用户状态 (AdminUserStatus): the code table the web admin user editor binds (frmWebAdminUserRegister,
+-- Helper.BindUCCode(UCUserStatus, "AdminUserStatus")) for AdminUser.UserLock; a new user starts at 1.
+CREATE TABLE [AdminUserStatus] (
+	[AdminUserStatusID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[AdminUserStatusDefCN] NVARCHAR COLLATE NOCASE,
+	[AdminUserStatusDefEN] NVARCHAR COLLATE NOCASE,
+	[AdminUserStatusDefBIG] NVARCHAR COLLATE NOCASE,
+	[Memo] NVARCHAR COLLATE NOCASE
+);
+INSERT INTO [AdminUserStatus] (AdminUserStatusID, AdminUserStatusDefCN, AdminUserStatusDefEN, AdminUserStatusDefBIG) VALUES ('1', '正常', 'Normal', '正常');
+INSERT INTO [AdminUserStatus] (AdminUserStatusID, AdminUserStatusDefCN, AdminUserStatusDefEN, AdminUserStatusDefBIG) VALUES ('0', '锁定', 'Locked', '鎖定');

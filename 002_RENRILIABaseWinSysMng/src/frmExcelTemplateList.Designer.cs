@@ -404,7 +404,8 @@ namespace RENRILIA.Base.WinSysMng
         {
             try
             {
-                if (this.UCQueryScheme.Value == null || this.UCQueryScheme.Value.ToString()=="")
+                // a chosen scheme reruns its query; typed text is searched (as the other lists do)
+                if (this.UCQueryScheme.Value != null && this.UCQueryScheme.Value.ToString()!="")
                 {
                     LoadUGList(currentQueryString);
                 }

@@ -95,7 +95,7 @@ namespace RENRILIA.Base.WinSysMng
                 {
                     // The scan reads the named sheet, so the sheet name has to be entered before a
                     // file is picked.
-                    if (!Helper.IsEmpty(UTESheetName, "请先输入工作表名！"))
+                    if (Helper.IsEmpty(UTESheetName, "请先输入工作表名！"))
                         return;
                     OFDBrowse.Filter = "文档类型(*.xls;*.xlsx;*.xlt)|*.xls;*.xlsx;*.xlt";
                     if (DialogResult.OK == this.OFDBrowse.ShowDialog(this)) 
@@ -280,19 +280,19 @@ namespace RENRILIA.Base.WinSysMng
         private void UBSave_Click(object sender, EventArgs e)
         {
           
-            if (!Helper.IsEmpty(this.UCExcelTemplateTypeID, "请选择模板类型！"))
+            if (Helper.IsEmpty(this.UCExcelTemplateTypeID, "请选择模板类型！"))
             {
                 this.UCExcelTemplateTypeID.Focus();
  
                 return;
             }
-            if (!Helper.IsEmpty(this.UTEDesc, "请输入模板描述！"))
+            if (Helper.IsEmpty(this.UTEDesc, "请输入模板描述！"))
             {
                 this.UTEDesc.Focus();
 
                 return;
             }
-            if (!Helper.IsEmpty(this.UTESheetName, "请输入excel模板文件中对应的工作表名(sheet)！"))
+            if (Helper.IsEmpty(this.UTESheetName, "请输入excel模板文件中对应的工作表名(sheet)！"))
             {
                 this.UTESheetName.Focus();
 

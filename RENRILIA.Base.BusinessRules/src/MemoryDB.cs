@@ -43,8 +43,8 @@ namespace RENRILIA.Base.BusinessRules
 			// bound by the job finance screens (db/menu_028.sql)
 			"AccountGroupStatus", "BalanceDuiCongType", "BankCarType", "FaxInvoiceStatus", "PayObjectType", "PrePayoutStatus",
 			"TaxInvoiceStatus", "TaxType",
-			// bound by the partner editors (db/menu_015.sql)
-			"PayCondition",
+			// bound by the partner editors and the web admin user editor (db/menu_015.sql)
+			"PayCondition", "AdminUserStatus",
 			// bound by the file tracking screen (db/menu_015.sql)
 			"BusiFileType",
 			// bound by the express and air ball job screens (db/menu_014.sql)

@@ -585,7 +585,8 @@ namespace RENRILIA.Base.WebService
 		[SoapHeader("CredentialSoapHeaderValue")]
 		public DataSet QueryTemplate(string queryFactor, string secuString)
 		{
-			return Invoke(() => new Template().QueryTemplate(queryFactor, secuString));
+			// its one caller is the Excel template list (002 frmExcelTemplateList.QueryByCondition), which reads ExcelTemplate
+			return Invoke<DataSet>(() => new RENRILIA.Cargo.BusinessFacade.ExcelTemplateSystem().QueryExcelTemplate(queryFactor, secuString));
 		}
 
 		[WebMethod]
