@@ -366,3 +366,51 @@ INSERT INTO [TaxType] (TaxTypeID, TaxTypeDefCN, TaxTypeDefEN, TaxTypeDefBIG) VAL
 INSERT INTO [TaxType] (TaxTypeID, TaxTypeDefCN, TaxTypeDefEN, TaxTypeDefBIG) VALUES ('Normal', '增值税普通发票', 'VAT Ordinary Invoice', '增值稅普通發票');
 -- 拖车费用核销管理 (frmTruckJobVerificationList): ISFund marks a truck fee written off (核销) or not.
 ALTER TABLE [TruckJobBalance] ADD COLUMN [ISFund] BIT;
+-- The controls the finance screens' designers leave off and nothing enables (frmBase.SetUIControlSecu turns them on),
+-- and the key 收付管理 (frmFundMng2) asks to change a confirmed payment, given to the seeded role.
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmAccountGroupApplyMng_UBCheckWithInputFile', 'UIControl', 'frmAccountGroupApplyMng', NULL, 'UBCheckWithInputFile', '导入对帐', 'UBCheckWithInputFile', '導入對帳', 1, 1, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmAccountGroupApplyMng_UBDownloadCheckFileFormat', 'UIControl', 'frmAccountGroupApplyMng', NULL, 'UBDownloadCheckFileFormat', '下载对帐格式', 'UBDownloadCheckFileFormat', '下載對帳格式', 1, 2, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmApplyList_ultraButton3', 'UIControl', 'frmApplyList', NULL, 'ultraButton3', '补充银行', 'ultraButton3', '補充銀行', 1, 1, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmCaseMngIncome_UBFund', 'UIControl', 'frmCaseMngIncome', NULL, 'UBFund', '收款单', 'UBFund', '收款單', 1, 1, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmPreFundMng_UBExport', 'UIControl', 'frmPreFundMng', NULL, 'UBExport', '导出', 'UBExport', '導出', 1, 1, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmPreFundMng_UBExport5', 'UIControl', 'frmPreFundMng', NULL, 'UBExport5', '查看文件', 'UBExport5', '查看文件', 1, 2, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmPreFundMng_UBImport5', 'UIControl', 'frmPreFundMng', NULL, 'UBImport5', '上传文件', 'UBImport5', '上傳文件', 1, 3, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmPreFundMng_UBSendNotice', 'UIControl', 'frmPreFundMng', NULL, 'UBSendNotice', '发送到款通知', 'UBSendNotice', '發送到款通知', 1, 4, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmPreFundMng_UCEIsConfirmed', 'UIControl', 'frmPreFundMng', NULL, 'UCEIsConfirmed', '确认收付', 'UCEIsConfirmed', '確認收付', 1, 5, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmPreFundMng_UNEPrePayAmount', 'UIControl', 'frmPreFundMng', NULL, 'UNEPrePayAmount', '预收金额', 'UNEPrePayAmount', '預收金額', 1, 6, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmPreFundMng_UTBDeleted5', 'UIControl', 'frmPreFundMng', NULL, 'UTBDeleted5', '删除', 'UTBDeleted5', '刪除', 1, 7, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
+VALUES ('UIControl_frmVolTaxInvoiceMng_UBDisable', 'UIControl', 'frmVolTaxInvoiceMng', NULL, 'UBDisable', '作废', 'UBDisable', '作廢', 1, 1, '1');
+INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
+VALUES ('CanConfirmFund', 'Function', 'NoControl', NULL, 'CanConfirmFund', '修改已确认收付', 'Modify confirmed fund', '修改已確認收付', 1, NULL);
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0283501', 'R00001', 'UIControl_frmAccountGroupApplyMng_UBCheckWithInputFile');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0283502', 'R00001', 'UIControl_frmAccountGroupApplyMng_UBDownloadCheckFileFormat');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0283503', 'R00001', 'UIControl_frmApplyList_ultraButton3');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0283504', 'R00001', 'UIControl_frmCaseMngIncome_UBFund');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0283505', 'R00001', 'UIControl_frmPreFundMng_UBExport');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0283506', 'R00001', 'UIControl_frmPreFundMng_UBExport5');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0283507', 'R00001', 'UIControl_frmPreFundMng_UBImport5');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0283508', 'R00001', 'UIControl_frmPreFundMng_UBSendNotice');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0283509', 'R00001', 'UIControl_frmPreFundMng_UCEIsConfirmed');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0283510', 'R00001', 'UIControl_frmPreFundMng_UNEPrePayAmount');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0283511', 'R00001', 'UIControl_frmPreFundMng_UTBDeleted5');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0283512', 'R00001', 'UIControl_frmVolTaxInvoiceMng_UBDisable');
+INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0283513', 'R00001', 'CanConfirmFund');
+-- The quotations a prepayment (预收款, frmCaseIncome 关联报价) is linked to, written and read by frmCaseIncome and
+-- frmOrderContractSelectForCaseIncome (CaseIncomeDetailID CID + number).
+CREATE TABLE [CaseIncomeDetail] (
+	[CaseIncomeDetailID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[CaseIncomeID] NVARCHAR COLLATE NOCASE,
+	[OrderFormID] NVARCHAR COLLATE NOCASE
+);

@@ -1104,8 +1104,12 @@ CREATE TABLE [CaseIncome] (
 	[LocalAmount] DECIMAL REAL(18,4),
 	[ExchangeRate] DECIMAL REAL(18,6),
 	[ShunYiAmount] DECIMAL REAL(18,4),
-	-- 028 frmCaseIncomeList confirms an income (未确认 -> 已确认) by SQL; the typed CaseIncomeData has no such column
-	[CaseStatusID] NVARCHAR COLLATE NOCASE DEFAULT '未确认'
+	-- 028 frmCaseIncomeList confirms an income (未确认 -> 已确认) by SQL, 028 frmCaseIncome by its 审核
+	[CaseStatusID] NVARCHAR COLLATE NOCASE DEFAULT '未确认',
+	-- 028 frmCaseIncome (预收款): the 业务场景 picked (Accountscene), and who audited it when
+	[AccountsceneID] NVARCHAR COLLATE NOCASE,
+	[Audit] NVARCHAR COLLATE NOCASE,
+	[AuditTime] DATETIME
 );
 
 CREATE TABLE [CasePayout] (

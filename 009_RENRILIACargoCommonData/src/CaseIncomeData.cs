@@ -52,6 +52,10 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string LOCALAMOUNT_FIELD = "LocalAmount";
 		public const string EXCHANGERATE_FIELD = "ExchangeRate";
 		public const string SHUNYIAMOUNT_FIELD = "ShunYiAmount";
+		public const string CASESTATUSID_FIELD = "CaseStatusID";
+		public const string ACCOUNTSCENEID_FIELD = "AccountsceneID";
+		public const string AUDIT_FIELD = "Audit";
+		public const string AUDITTIME_FIELD = "AuditTime";
 		#endregion
 	
 		/// <summary>
@@ -94,6 +98,11 @@ namespace RENRILIA.Cargo.Common.Data
 			colums.Add(LOCALAMOUNT_FIELD, typeof(decimal));
 			colums.Add(EXCHANGERATE_FIELD, typeof(decimal));
 			colums.Add(SHUNYIAMOUNT_FIELD, typeof(decimal));
+			// 预收款 (028 frmCaseIncome): its status, 业务场景 and audit; a new receipt is 未确认, as the table's default
+			colums.Add(CASESTATUSID_FIELD, typeof(string)).DefaultValue = "未确认";
+			colums.Add(ACCOUNTSCENEID_FIELD, typeof(string));
+			colums.Add(AUDIT_FIELD, typeof(string));
+			colums.Add(AUDITTIME_FIELD, typeof(DateTime));
     
 			// The table name comes from CASEINCOME_TABLE and acts as the lookup key for callers.
 			this.Tables.Add(caseincomeTable);

@@ -1089,7 +1089,7 @@ namespace RENRILIA.Cargo.WinFinance
         #region	//UBNew_Click:	新建费用清单
         private void UBNew_Click(object sender, System.EventArgs e)
         {
-            dynamic frmtxmm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmTruckExpManageMng");
+            dynamic frmtxmm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmExpManageMng");
             frmtxmm.DataChanged += new frmBaseMng.DataChangedEventHandler(Refresh);
             frmtxmm.mode = "N";
             frmtxmm.ShowDialog();
@@ -1104,7 +1104,7 @@ namespace RENRILIA.Cargo.WinFinance
                 //提示用户选中一行
                 if ((UGList.ActiveRow != null) && (!(UGList.ActiveRow is UltraGridGroupByRow)))
                 {
-                    dynamic frmtxmm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmTruckExpManageMng");
+                    dynamic frmtxmm = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmExpManageMng");
                     frmtxmm.mode = "M";
                     frmtxmm.DataChanged += new frmBaseMng.DataChangedEventHandler(Refresh);
                     frmtxmm.id = UGList.ActiveRow.Cells["JobID"].Value.ToString();
