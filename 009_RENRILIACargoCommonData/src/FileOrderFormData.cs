@@ -108,6 +108,8 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string OPERATOREMAIL_FIELD = "OperatorEmail";
 		public const string OPERATORMSN_FIELD = "OperatorMsn";
 		public const string PRINTDATE_FIELD = "PrintDate";
+		// the project quote's print (017 frmOrderContractMng.AddFileRow)
+		public const string REFERENCENO_FIELD = "ReferenceNo";
 
 		/// <summary>
 		/// Deserialization constructor. The base DataSet restores the tables from the serialized
@@ -231,6 +233,7 @@ namespace RENRILIA.Cargo.Common.Data
 			// PrintDate is text, unlike the other dates, so no date validation is done when it is
 			// assigned.
 			columns.Add(PRINTDATE_FIELD, typeof(string));
+			columns.Add(REFERENCENO_FIELD, typeof(string));
 
             // The table is added to the set only after all its columns are defined. The table name
             // must stay unique within this DataSet.

@@ -19,6 +19,9 @@ namespace RENRILIA.Cargo.Common.Data {
 		public const string CREATOR_FIELD = "Creator";
 		public const string CREATETIME_FIELD = "CreateTime";
 		public const string MEMO_FIELD = "Memo";
+		// the upload dialog (017 frmFileImport): the carrier and the date the file takes effect
+		public const string CARRIERID_FIELD = "CarrierID";
+		public const string EFFDATE_FIELD = "EffDate";
 		/// <summary>
 		/// Deserialization path; the schema and any file bytes come from the stream.
 		/// </summary>
@@ -43,6 +46,8 @@ namespace RENRILIA.Cargo.Common.Data {
 			coll.Add(CREATOR_FIELD, typeof(string));
 			coll.Add(CREATETIME_FIELD, typeof(DateTime));
 			coll.Add(MEMO_FIELD, typeof(string));
+			coll.Add(CARRIERID_FIELD, typeof(string));
+			coll.Add(EFFDATE_FIELD, typeof(DateTime));
 			this.Tables.Add(tbl);
 		}
 	}

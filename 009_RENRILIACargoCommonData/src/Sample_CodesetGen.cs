@@ -234,6 +234,19 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string UNEAMOUNT_FIELD = "UNEAmount";
 		public const string COST_FIELD = "Cost";
 		public const string BUSINESS_FIELD = "Business";
+		// the project quote (017 frmOrderContractMng): business type and scene, contract number, the inquiry's terms
+		public const string ACCOUNTBUSINESSID_FIELD = "AccountBusinessID";
+		public const string ACCOUNTSCENEID_FIELD = "AccountsceneID";
+		public const string CUSTOMEROTHER_FIELD = "CustomerOther";
+		public const string XUNPANTRANSFER_FIELD = "XunPanTransfer";
+		public const string XUNPANCHUCUN_FIELD = "XunPanChuCun";
+		public const string XUNPANTRADE_FIELD = "XunPantrade";
+		public const string XUNPANTRANSFERPORT_FIELD = "XunPanTransferPort";
+		public const string XUNPANFINALDESTINATION_FIELD = "XunPanFinalDestination";
+		public const string XUNPANTRANSFERCOMPANY_FIELD = "XunPanTransferCompany";
+		public const string XUNPANBAOJIADATE_FIELD = "XunPanBaoJiaDate";
+		public const string XUNPANDATEPERIOD_FIELD = "XunPanDatePeriod";
+		public const string NEWREFERENCE_FIELD = "NewReference";
 
 		/// <summary>
 		/// Deserialization constructor. The base DataSet restores the OrderForm table and its rows,
@@ -345,6 +358,18 @@ namespace RENRILIA.Cargo.Common.Data
 			columns.Add(UNEAMOUNT_FIELD, typeof(decimal));
 			columns.Add(COST_FIELD, typeof(decimal));
 			columns.Add(BUSINESS_FIELD, typeof(string));
+			columns.Add(ACCOUNTBUSINESSID_FIELD, typeof(string));
+			columns.Add(ACCOUNTSCENEID_FIELD, typeof(string));
+			columns.Add(CUSTOMEROTHER_FIELD, typeof(string));
+			columns.Add(XUNPANTRANSFER_FIELD, typeof(string));
+			columns.Add(XUNPANCHUCUN_FIELD, typeof(string));
+			columns.Add(XUNPANTRADE_FIELD, typeof(string));
+			columns.Add(XUNPANTRANSFERPORT_FIELD, typeof(string));
+			columns.Add(XUNPANFINALDESTINATION_FIELD, typeof(string));
+			columns.Add(XUNPANTRANSFERCOMPANY_FIELD, typeof(string));
+			columns.Add(XUNPANBAOJIADATE_FIELD, typeof(DateTime));
+			columns.Add(XUNPANDATEPERIOD_FIELD, typeof(DateTime));
+			columns.Add(NEWREFERENCE_FIELD, typeof(string));
 			Tables.Add(table);
 		}
 	}

@@ -1179,6 +1179,11 @@ namespace RENRILIA.Cargo.WinSysMng
                     // Copy detaches the table from dsLatest, since a DataTable can belong to only
                     // one DataSet at a time.
                     DataTable dt = dsLatest.Tables["FeeType"].Copy();
+                    // the screens read the cached fee types by the code columns logon gives them (ID, DefCN, DefEN, DefBIG)
+                    foreach (string c in new string[] { "ID", "DefCN", "DefEN", "DefBIG" })
+                    {
+                        dt.Columns.Add(c, dt.Columns["FeeType" + c].DataType, "[FeeType" + c + "]");
+                    }
                     RENRILIA.Base.WinMain.frmMain.memoryDB.Tables.Add(dt);
                 }
 

@@ -214,11 +214,14 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                this.dsJobAcct = (JobAgentAcctData)WSLayer.GetJobAgentAcctByCondition(" WHERE JobID='" + EscapeSql(this.jobID) + "'");
+                // the service gives plain DataSets: their rows go into the typed sets
+                this.dsJobAcct = new JobAgentAcctData();
+                this.dsJobAcct.Merge(WSLayer.GetJobAgentAcctByCondition(" WHERE JobID='" + EscapeSql(this.jobID) + "'"));
                 if(this.dsJobAcct != null && this.dsJobAcct.Tables.Count > 0 && this.dsJobAcct.Tables[0].Rows.Count>0)
                 {
                     base.id = GHelper.GetDBString((object)this.dsJobAcct.Tables[0].Rows[0]["JobAgentAcctID"]);
-                    this.dsJobAcctBalance = (JobAgentAcctBalanceData)WSLayer.GetJobAgentAcctBalanceByCondition(" WHERE JobAgentAcctID='" + EscapeSql(base.id) + "'");
+                    this.dsJobAcctBalance = new JobAgentAcctBalanceData();
+                    this.dsJobAcctBalance.Merge(WSLayer.GetJobAgentAcctBalanceByCondition(" WHERE JobAgentAcctID='" + EscapeSql(base.id) + "'"));
                     this.SetControlsValue();
                 }
                 else
