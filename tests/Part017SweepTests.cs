@@ -59,13 +59,30 @@ namespace RENRILIA.Tests
 			row["FileContent"] = new byte[] { 1, 2, 3 };
 			row["Creator"] = "admin";
 			row["CreateTime"] = DateTime.Now;
-			row["CarrierID"] = DBNull.Value;
+			row["CarrierID"] = "C017";
 			row["EffDate"] = new DateTime(2026, 12, 14);
 			Assert.True(new RENRILIA.Cargo.WCFService.Service().SaveOfficialFile(file, guid));
 			RENRILIA.Base.WebService.Service list = new RENRILIA.Base.WebService.Service();
 			list.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = guid };
 			Assert.Contains(list.GetDataSetBySPCondition("where (FileDesc like '%017 sweep%') and (OfficialFileTypeID='OFT001')",
-				"RENRILIACargo..GetOfficialFileByCondition1").Tables[0].Rows.Cast<DataRow>(), r => (string)r["FileName"] == "rates.txt");
+				"RENRILIACargo..GetOfficialFileByCondition1").Tables[0].Rows.Cast<DataRow>(), r => (string)r["FileName"] == "rates.txt" && (string)r["CarrierID"] == "C017");
+		}
+
+		/// <summary>预核销管理 > 上传文件 (028 frmPreFundMng hands frmFileImport its fundID): the uploaded file carries the
+		/// prepayment in Memo, by which that screen lists its attachments.</summary>
+		[Fact]
+		public void FileUploadedForAPrepaymentCarriesItsFund()
+		{
+			System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+			using (var form = new RENRILIA.Cargo.WinCRM.frmFileImport { fundID = "YF017" })
+			{
+				OfficialFileData file = new OfficialFileData();
+				DataRow row = file.Tables["OfficialFile"].NewRow();
+				file.Tables["OfficialFile"].Rows.Add(row);
+				typeof(RENRILIA.Cargo.WinCRM.frmFileImport).GetField("drofficialfile", own).SetValue(form, row);
+				typeof(RENRILIA.Cargo.WinCRM.frmFileImport).GetMethod("SetDataSetValue", own).Invoke(form, null);
+				Assert.Equal("YF017", row["Memo"]);
+			}
 		}
 	}
 }

@@ -36,6 +36,8 @@ namespace RENRILIA.Cargo.WinCRM
 		private System.Data.DataSet dsofficialfile;
 		private System.Data.DataRow drofficialfile;
 		public string mode;
+		// the prepayment (028 frmPreFundMng) the file is attached to: the file carries it in Memo, by which that screen lists its files
+		public string fundID;
 		private string filename;
 		private System.ComponentModel.Container components = null;
 		string FileType="OFT001";
@@ -452,6 +454,10 @@ namespace RENRILIA.Cargo.WinCRM
 				drofficialfile["OfficialFileTypeID"]=Helper.GetControlValue(this.UCFileType);
 				drofficialfile["CarrierID"]=Helper.GetControlValue(this.UCCarrier);
 				drofficialfile["EffDate"]=Helper.GetControlValue(this.UDTEEffDate);
+				if(fundID!=null)
+				{
+					drofficialfile["Memo"]=fundID;
+				}
 
 
 			}
@@ -500,7 +506,11 @@ namespace RENRILIA.Cargo.WinCRM
 							InitControl();
 						}
 						else
+						{
+							// the prepayment reloads its attachments when the dialog answers OK
+							this.DialogResult = System.Windows.Forms.DialogResult.OK;
 							this.Close();
+						}
 
 					}
 				}

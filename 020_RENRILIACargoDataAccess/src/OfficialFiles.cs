@@ -141,6 +141,9 @@ namespace RENRILIA.Cargo.DataAccess
 					spc[CREATOR_PARM].SourceColumn="Creator";
 					spc[CREATETIME_PARM].SourceColumn="CreateTime";
 					spc[MEMO_PARM].SourceColumn="Memo";
+					// the upload dialog's carrier and effective date (017 frmFileImport)
+					spc.Add(new SqlParameter("@CarrierID", SqlDbType.NVarChar, 20)).SourceColumn = "CarrierID";
+					spc.Add(new SqlParameter("@EffDate", SqlDbType.DateTime)).SourceColumn = "EffDate";
 
 
 			}
@@ -179,6 +182,9 @@ namespace RENRILIA.Cargo.DataAccess
 				spc[CREATOR_PARM].SourceColumn="Creator";
 				spc[CREATETIME_PARM].SourceColumn="CreateTime";
 				spc[MEMO_PARM].SourceColumn="Memo";
+				// the upload dialog's carrier and effective date (017 frmFileImport)
+				spc.Add(new SqlParameter("@CarrierID", SqlDbType.NVarChar, 20)).SourceColumn = "CarrierID";
+				spc.Add(new SqlParameter("@EffDate", SqlDbType.DateTime)).SourceColumn = "EffDate";
 				
 			}
 			return updateCommand;
