@@ -25,17 +25,6 @@ namespace RENRILIA.Base.BusinessRules
 			}
 		}
 
-		public DataSet QueryTemplate(string queryFactor, string secuString)
-		{
-			string queryString = " LIKE '%" + (queryFactor ?? "").Replace("'", "''") + "%'";
-			string whereString = " WHERE (TemplateID" + queryString + " OR TemplateTypeID" + queryString + " OR TemplateDesc" + queryString + ")";
-			if (secuString == null || secuString == "")
-			{
-				secuString = "1=1";
-			}
-			return GetTemplateByCondition(whereString + " AND " + secuString);
-		}
-
 		/// <summary>
 		/// New templates get their IDs here; they go back to the caller.
 		/// </summary>
