@@ -155,6 +155,12 @@ CREATE VIEW [JobTelnoVioCoagentShort] AS SELECT CoagentID, CoagentShort, Coagent
 CREATE VIEW [JobTelnoVioJobClassify] AS SELECT * FROM [JobClassify];
 INSERT OR IGNORE INTO [JobClassify] (JobClassifyID, JobClassifyDefCN, JobClassifyDefEN, JobClassifyDefBIG) VALUES ('JC001', '海运', 'Sea', '海運');
 INSERT OR IGNORE INTO [JobClassify] (JobClassifyID, JobClassifyDefCN, JobClassifyDefEN, JobClassifyDefBIG) VALUES ('JC002', '空运', 'Air', '空運');
+-- JC005: the 合集业务 the sea, consol and rail jobs split into 分委托 (Part tab, balance by file; no duplicate-booking check);
+-- JC006-JC008: the 拖车作业类别 the truck screens offer (024 frmJobCatalogSelect, frmFileTruck, frmFileTruckRalvarioMng); JC006 公路运输
+INSERT OR IGNORE INTO [JobClassify] (JobClassifyID, JobClassifyDefCN, JobClassifyDefEN, JobClassifyDefBIG) VALUES ('JC005', '合集业务', 'Combined Job', '合集業務');
+INSERT OR IGNORE INTO [JobClassify] (JobClassifyID, JobClassifyDefCN, JobClassifyDefEN, JobClassifyDefBIG) VALUES ('JC006', '公路运输', 'Road', '公路運輸');
+INSERT OR IGNORE INTO [JobClassify] (JobClassifyID, JobClassifyDefCN, JobClassifyDefEN, JobClassifyDefBIG) VALUES ('JC007', '拖车作业类别二', 'Truck Category 2', '拖車作業類別二');
+INSERT OR IGNORE INTO [JobClassify] (JobClassifyID, JobClassifyDefCN, JobClassifyDefEN, JobClassifyDefBIG) VALUES ('JC008', '拖车作业类别三', 'Truck Category 3', '拖車作業類別三');
 
 -- the partner type (A: agent) the agent debt list filters its partner picker by
 ALTER TABLE [Coagent] ADD COLUMN [CoagentTypeID] NVARCHAR COLLATE NOCASE;

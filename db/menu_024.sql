@@ -264,6 +264,7 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400103', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400104', 'R00001', 'SecuString_frmLuckTaxInvoiceList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400105', 'R00001', 'SecuString_frmJobOrderList');
 INSERT OR IGNORE INTO [ApplyResult] (ApplyResultID, ApplyResultDefCN, ApplyResultDefEN, ApplyResultDefBIG) VALUES ('Pass', '审核通过', 'Passed', '審核通過');
+INSERT OR IGNORE INTO [ApplyResult] (ApplyResultID, ApplyResultDefCN, ApplyResultDefEN, ApplyResultDefBIG) VALUES ('Refuse', '已驳回', 'Refused', '已駁回');
 INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('JobOrderID', 'JobOrderID', 'JO{BranchID}{IDDate:yyMM}{Seq:0000}', '内部订单号');
 -- 024 vehicle entry and exit (SN 63-): the two lists and the numbering rules of their saves.
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)

@@ -67,7 +67,8 @@ namespace RENRILIA.Tests
 				row["BalanceDirectionID"] = "Income";
 				row["BranchID"] = (object)branch ?? DBNull.Value;
 				scheme.Tables[0].Rows.Add(row);
-				Assert.True(wcf.SaveJobBalanceScheme(scheme, new SchemeCoPrincipalData(), session));
+				SchemeCoPrincipalData users = new SchemeCoPrincipalData();
+				Assert.True(wcf.SaveJobBalanceScheme(ref scheme, ref users, session));
 			}
 			DataSet old = RENRILIA.Base.WinMain.frmMain.secuObjData;
 			string oldBranch = RENRILIA.Base.WinMain.frmMain.branchID;

@@ -1049,6 +1049,7 @@ namespace RENRILIA.Finance.WinFinance
         {
             DataRow dr = this.dsPingZhengJieZhuan.Tables[0].Rows[0];
 
+            dr["PingZhengJieZhuanID"] = Helper.GetControlValue(this.UTEFundID);
             dr["JieZhuanBeginDate"] = Helper.GetControlValue(UDTEDateMannerValueBegin);
             dr["JieZhuanEndDate"] = Helper.GetControlValue(UDTEDateMannerValueEnd);
             dr["LoginBranchID"] = Helper.GetControlValue(this.UCLoginBranch);
@@ -1233,6 +1234,7 @@ namespace RENRILIA.Finance.WinFinance
                                     DataRow drPingZheng = this.dsPingZhengJieZhuanPingZheng.Tables["PingZhengJieZhuanPingZheng"].NewRow();
                                     this.dsPingZhengJieZhuanPingZheng.Tables["PingZhengJieZhuanPingZheng"].Rows.Add(drPingZheng);
                                     drPingZheng["PingZhengID"] = strPingZhengDetailID;
+                                    drPingZheng["BalanceJieZhuanID"] = GHelper.GetDBString(this.UTEFundID.Text);
                                     drPingZheng["KuaiJiQiJian"] = GHelper.GetDBInt(this.UNEQiJian.Value);
                                     drPingZheng["Creater"] = Helper.operatorID;
                                     drPingZheng["CreateTime"] = Helper.GetSysTime();

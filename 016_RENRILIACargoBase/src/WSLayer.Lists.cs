@@ -111,8 +111,12 @@ namespace RENRILIA.Cargo.Base
 			ServiceClient service = GetWCFServiceReference();
 			try
 			{
-				ret = service.SaveInvoentTaxInvoice(invoenttaxinvoiceData, Helper.sessionID);
+				InvoentTaxInvoiceData invoenttaxinvoiceDataWire = invoenttaxinvoiceData;
+				ret = service.SaveInvoentTaxInvoice(ref invoenttaxinvoiceDataWire, Helper.sessionID);
 				service.Close();
+				// The saved row, with the server's new ID, refills the caller's own DataSet.
+				invoenttaxinvoiceData.Clear();
+				invoenttaxinvoiceData.Merge(invoenttaxinvoiceDataWire);
 			}
 			catch (FaultException fex)
 			{

@@ -4677,8 +4677,15 @@ namespace RENRILIA.Cargo.Base
 			ServiceClient service = GetWCFServiceReference();
 			try
 			{
-				ret = service.SaveJobBalanceScheme(jobbalanceschemeData, schemeCoPrincipalData, Helper.sessionID);
+				RENRILIA.Cargo.Common.Data.JobBalanceSchemeData jobbalanceschemeDataWire = jobbalanceschemeData;
+				RENRILIA.Cargo.Common.Data.SchemeCoPrincipalData schemeCoPrincipalDataWire = schemeCoPrincipalData;
+				ret = service.SaveJobBalanceScheme(ref jobbalanceschemeDataWire, ref schemeCoPrincipalDataWire, Helper.sessionID);
 				service.Close();
+				// The saved rows, with the server's new IDs, refill the caller's own DataSets, which its grid is bound to.
+				jobbalanceschemeData.Clear();
+				jobbalanceschemeData.Merge(jobbalanceschemeDataWire);
+				schemeCoPrincipalData.Clear();
+				schemeCoPrincipalData.Merge(schemeCoPrincipalDataWire);
 			}
 			catch (FaultException fex)
 			{

@@ -21,6 +21,7 @@ namespace RENRILIA.Finance.Common.Data {
         public const string _LoginBranchID = "LoginBranchID";
         public const string _PingZhengID = "PingZhengID";
         public const string _Vorcher = "Vorcher";
+        public const string _PingZhengJieZhuanID = "PingZhengJieZhuanID";
 
         public PingZhengJieZhuanDetailData(SerializationInfo info, StreamingContext context) :
                 base(info, context)
@@ -45,6 +46,7 @@ namespace RENRILIA.Finance.Common.Data {
             columns.Add(_LoginBranchID, typeof(string));
             columns.Add(_PingZhengID, typeof(string));
             columns.Add(_Vorcher, typeof(string));
+            columns.Add(_PingZhengJieZhuanID, typeof(string));
             this.Tables.Add(table);
         }
     }

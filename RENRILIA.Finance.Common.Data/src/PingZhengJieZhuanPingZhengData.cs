@@ -24,6 +24,7 @@ namespace RENRILIA.Finance.Common.Data {
         public const string _OperatorID = "OperatorID";
         public const string _PingZhengID = "PingZhengID";
         public const string _PingZhengJieZhuanID = "PingZhengJieZhuanID";
+        public const string _BalanceJieZhuanID = "BalanceJieZhuanID";
 
         public PingZhengJieZhuanPingZhengData(SerializationInfo info, StreamingContext context) :
                 base(info, context)
@@ -51,6 +52,7 @@ namespace RENRILIA.Finance.Common.Data {
             columns.Add(_OperatorID, typeof(string));
             columns.Add(_PingZhengID, typeof(string));
             columns.Add(_PingZhengJieZhuanID, typeof(string));
+            columns.Add(_BalanceJieZhuanID, typeof(string));
             this.Tables.Add(table);
         }
     }

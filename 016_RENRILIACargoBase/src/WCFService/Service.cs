@@ -652,7 +652,7 @@ namespace RENRILIA.Cargo.Base.WCFService {
         RENRILIA.Cargo.Common.Data.JobBalanceSchemeData GetJobBalanceSchemeByCondition(string condition, string sessionID);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/Service/SaveJobBalanceScheme", ReplyAction="http://tempuri.org/Service/SaveJobBalanceSchemeResponse")]
-        bool SaveJobBalanceScheme(RENRILIA.Cargo.Common.Data.JobBalanceSchemeData jobbalanceschemeData, RENRILIA.Cargo.Common.Data.SchemeCoPrincipalData schemeCoPrincipalData, string sessionID);
+        bool SaveJobBalanceScheme(ref RENRILIA.Cargo.Common.Data.JobBalanceSchemeData jobbalanceschemeData, ref RENRILIA.Cargo.Common.Data.SchemeCoPrincipalData schemeCoPrincipalData, string sessionID);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/Service/GetJobBalanceSchemeDefByJobBalanceSchemeDefID", ReplyAction="http://tempuri.org/Service/GetJobBalanceSchemeDefByJobBalanceSchemeDefIDResponse")]
         RENRILIA.Cargo.Common.Data.JobBalanceSchemeDefData GetJobBalanceSchemeDefByJobBalanceSchemeDefID(string id, string sessionID);
@@ -1162,7 +1162,7 @@ namespace RENRILIA.Cargo.Base.WCFService {
         RENRILIA.Cargo.Common.Data.InvoentTaxInvoiceData GetInvoentTaxInvoiceByCondition(string condition, string sessionID);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/Service/SaveInvoentTaxInvoice", ReplyAction="http://tempuri.org/Service/SaveInvoentTaxInvoiceResponse")]
-        bool SaveInvoentTaxInvoice(RENRILIA.Cargo.Common.Data.InvoentTaxInvoiceData invoenttaxinvoiceData, string sessionID);
+        bool SaveInvoentTaxInvoice(ref RENRILIA.Cargo.Common.Data.InvoentTaxInvoiceData invoenttaxinvoiceData, string sessionID);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/Service/GetJobAgentAcctByJobAgentAcctID", ReplyAction="http://tempuri.org/Service/GetJobAgentAcctByJobAgentAcctIDResponse")]
         RENRILIA.Cargo.Common.Data.JobAgentAcctData GetJobAgentAcctByJobAgentAcctID(string id, string sessionID);

@@ -986,10 +986,10 @@ namespace RENRILIA.Cargo.Base.WCFService
             return base.Channel.GetJobBalanceSchemeByCondition(condition, sessionID);
         }
         
-        public bool SaveJobBalanceScheme(RENRILIA.Cargo.Common.Data.JobBalanceSchemeData jobbalanceschemeData, 
-                        RENRILIA.Cargo.Common.Data.SchemeCoPrincipalData schemeCoPrincipalData, 
+        public bool SaveJobBalanceScheme(ref RENRILIA.Cargo.Common.Data.JobBalanceSchemeData jobbalanceschemeData, 
+                        ref RENRILIA.Cargo.Common.Data.SchemeCoPrincipalData schemeCoPrincipalData, 
                         string sessionID) {
-            return base.Channel.SaveJobBalanceScheme(jobbalanceschemeData, schemeCoPrincipalData, sessionID);
+            return base.Channel.SaveJobBalanceScheme(ref jobbalanceschemeData, ref schemeCoPrincipalData, sessionID);
         }
         
         public RENRILIA.Cargo.Common.Data.JobBalanceSchemeDefData GetJobBalanceSchemeDefByJobBalanceSchemeDefID(string id, string sessionID) {
@@ -1729,8 +1729,8 @@ namespace RENRILIA.Cargo.Base.WCFService
             return base.Channel.GetInvoentTaxInvoiceByCondition(condition, sessionID);
         }
         
-        public bool SaveInvoentTaxInvoice(RENRILIA.Cargo.Common.Data.InvoentTaxInvoiceData invoenttaxinvoiceData, string sessionID) {
-            return base.Channel.SaveInvoentTaxInvoice(invoenttaxinvoiceData, sessionID);
+        public bool SaveInvoentTaxInvoice(ref RENRILIA.Cargo.Common.Data.InvoentTaxInvoiceData invoenttaxinvoiceData, string sessionID) {
+            return base.Channel.SaveInvoentTaxInvoice(ref invoenttaxinvoiceData, sessionID);
         }
         
         public RENRILIA.Cargo.Common.Data.JobAgentAcctData GetJobAgentAcctByJobAgentAcctID(string id, string sessionID) {

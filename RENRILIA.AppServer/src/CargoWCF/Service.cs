@@ -1516,7 +1516,7 @@ namespace RENRILIA.Cargo.WCFService
 		}
 
 		[OperationContract]
-		public bool SaveJobBalanceScheme(JobBalanceSchemeData jobbalanceschemeData, SchemeCoPrincipalData schemeCoPrincipalData, string sessionID)
+		public bool SaveJobBalanceScheme(ref JobBalanceSchemeData jobbalanceschemeData, ref SchemeCoPrincipalData schemeCoPrincipalData, string sessionID)
 		{
 			CheckSession(sessionID);
 			return new JobBalanceSchemeSystem().SaveJobBalanceScheme(jobbalanceschemeData, schemeCoPrincipalData);
@@ -2706,7 +2706,7 @@ namespace RENRILIA.Cargo.WCFService
 		}
 
 		[OperationContract]
-		public bool SaveInvoentTaxInvoice(InvoentTaxInvoiceData invoenttaxinvoiceData, string sessionID)
+		public bool SaveInvoentTaxInvoice(ref InvoentTaxInvoiceData invoenttaxinvoiceData, string sessionID)
 		{
 			CheckSession(sessionID);
 			return new InvoentTaxInvoiceSystem().SaveInvoentTaxInvoice(invoenttaxinvoiceData);
