@@ -1253,6 +1253,35 @@ namespace RENRILIA.Cargo.Base
 			return ret;
 		}
 
+		public static bool SaveBranchPayoutAll(ref BranchPayoutData branchPayoutData, ref BranchPayoutBalanceData branchPayoutBalanceData)
+		{
+			bool ret = false;
+			ServiceWse wSv = GetWebServiceReference();
+			try
+			{
+				DataSet branchPayoutDataWire = branchPayoutData;
+				DataSet branchPayoutBalanceDataWire = branchPayoutBalanceData;
+				ret = wSv.SaveBranchPayoutAll(ref branchPayoutDataWire, ref branchPayoutBalanceDataWire);
+				branchPayoutData = new BranchPayoutData();
+				branchPayoutData.Merge(branchPayoutDataWire);
+				branchPayoutBalanceData = new BranchPayoutBalanceData();
+				branchPayoutBalanceData.Merge(branchPayoutBalanceDataWire);
+			}
+			catch (WebException)
+			{
+				HandleWebServicesException(WebServicesExceptionType.WebException);
+			}
+			catch (SoapException soapEx)
+			{
+				HandleSoapException(soapEx);
+			}
+			catch (Exception)
+			{
+				HandleWebServicesException(WebServicesExceptionType.Exception);
+			}
+			return ret;
+		}
+
 		public static bool SaveCasePayoutAudit(IDData idData, string casePayoutStatusID, string operatorID, DateTime auditDate, string memo, string branchID)
 		{
 			bool ret = false;

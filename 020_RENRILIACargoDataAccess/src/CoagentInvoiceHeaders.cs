@@ -20,6 +20,13 @@ namespace RENRILIA.Cargo.DataAccess
 		private const	string			COAGENTID_PARM	= "@CoagentID";
 		private const	string			INVOICEHEADER_PARM	= "@InvoiceHeader";
 		private const	string			MEMO_PARM	= "@Memo";
+		private const	string			WEBCOMPANY_PARM	= "@WebCompany";
+		private const	string			WEBCREDITCODE_PARM	= "@WebCreditCode";
+		private const	string			WEBADDRESS_PARM	= "@WebAddress";
+		private const	string			WEBBANK_PARM	= "@WebBank";
+		private const	string			WEBACCOUNTNUMBER_PARM	= "@WebAccountNumber";
+		private const	string			WEBPHONE_PARM	= "@WebPhone";
+		private const	string			SOURCE_PARM	= "@Source";
 		private const string CONDITION_PARM    = "@Condition";
 		private SqlDataAdapter			dsCommand;
 		private SqlCommand				loadCommand;
@@ -91,10 +98,24 @@ namespace RENRILIA.Cargo.DataAccess
 				pc.Add(new SqlParameter(COAGENTID_PARM, SqlDbType.NVarChar, 10));
 				pc.Add(new SqlParameter(INVOICEHEADER_PARM, SqlDbType.NVarChar, 30));
 				pc.Add(new SqlParameter(MEMO_PARM, SqlDbType.NVarChar, 60));
+				pc.Add(new SqlParameter(WEBCOMPANY_PARM, SqlDbType.NVarChar, 128));
+				pc.Add(new SqlParameter(WEBCREDITCODE_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBADDRESS_PARM, SqlDbType.NVarChar, 256));
+				pc.Add(new SqlParameter(WEBBANK_PARM, SqlDbType.NVarChar, 128));
+				pc.Add(new SqlParameter(WEBACCOUNTNUMBER_PARM, SqlDbType.NVarChar, 128));
+				pc.Add(new SqlParameter(WEBPHONE_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(SOURCE_PARM, SqlDbType.NVarChar, 50));
 				pc[COAGENTINVOICEHEADERID_PARM].SourceColumn	= "CoagentInvoiceHeaderID";
 				pc[COAGENTID_PARM].SourceColumn	= "CoagentID";
 				pc[INVOICEHEADER_PARM].SourceColumn	= "InvoiceHeader";
 				pc[MEMO_PARM].SourceColumn	= "Memo";
+				pc[WEBCOMPANY_PARM].SourceColumn	= "WebCompany";
+				pc[WEBCREDITCODE_PARM].SourceColumn	= "WebCreditCode";
+				pc[WEBADDRESS_PARM].SourceColumn	= "WebAddress";
+				pc[WEBBANK_PARM].SourceColumn	= "WebBank";
+				pc[WEBACCOUNTNUMBER_PARM].SourceColumn	= "WebAccountNumber";
+				pc[WEBPHONE_PARM].SourceColumn	= "WebPhone";
+				pc[SOURCE_PARM].SourceColumn	= "Source";
 			}
 			return insertCommand;
 		}
@@ -110,10 +131,24 @@ namespace RENRILIA.Cargo.DataAccess
 				pc.Add(new SqlParameter(COAGENTID_PARM, SqlDbType.NVarChar, 10));
 				pc.Add(new SqlParameter(INVOICEHEADER_PARM, SqlDbType.NVarChar, 30));
 				pc.Add(new SqlParameter(MEMO_PARM, SqlDbType.NVarChar, 60));
+				pc.Add(new SqlParameter(WEBCOMPANY_PARM, SqlDbType.NVarChar, 128));
+				pc.Add(new SqlParameter(WEBCREDITCODE_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(WEBADDRESS_PARM, SqlDbType.NVarChar, 256));
+				pc.Add(new SqlParameter(WEBBANK_PARM, SqlDbType.NVarChar, 128));
+				pc.Add(new SqlParameter(WEBACCOUNTNUMBER_PARM, SqlDbType.NVarChar, 128));
+				pc.Add(new SqlParameter(WEBPHONE_PARM, SqlDbType.NVarChar, 50));
+				pc.Add(new SqlParameter(SOURCE_PARM, SqlDbType.NVarChar, 50));
 				pc[COAGENTINVOICEHEADERID_PARM].SourceColumn	= "CoagentInvoiceHeaderID";
 				pc[COAGENTID_PARM].SourceColumn	= "CoagentID";
 				pc[INVOICEHEADER_PARM].SourceColumn	= "InvoiceHeader";
 				pc[MEMO_PARM].SourceColumn	= "Memo";
+				pc[WEBCOMPANY_PARM].SourceColumn	= "WebCompany";
+				pc[WEBCREDITCODE_PARM].SourceColumn	= "WebCreditCode";
+				pc[WEBADDRESS_PARM].SourceColumn	= "WebAddress";
+				pc[WEBBANK_PARM].SourceColumn	= "WebBank";
+				pc[WEBACCOUNTNUMBER_PARM].SourceColumn	= "WebAccountNumber";
+				pc[WEBPHONE_PARM].SourceColumn	= "WebPhone";
+				pc[SOURCE_PARM].SourceColumn	= "Source";
 			}
 			return updateCommand;
 		}

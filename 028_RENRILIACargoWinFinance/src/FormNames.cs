@@ -15,8 +15,6 @@ namespace RENRILIA.Cargo.WinFinance
 	public class frmApplyMngAlter : frmApplyMngAlterByWellaRex { }
 	// 付款申请 (new): the supplier's fees are picked first (as frmApplyListByWellaRex opens frmApplyMngByWellaRex)
 	public class frmApplyMng : frmApplyMngByWellaRex { }
-	// 订单付款申请
-	public class frmBalanceOrderPayoutMngAlter : frmApplyMngAlter { }
 	// 对帐单 (opened from its audit list)
 	public class frmAccountGroupMng : frmAccountGroupApplyMng { }
 	// 收款登记 (资金收款登记管理's 新增/修改): frmCaseMngIncomeNM, the receipt screen of the menu, is the full one

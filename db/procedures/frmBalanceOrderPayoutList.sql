@@ -3,7 +3,7 @@
 -- the captions of the application screens (the list hides captions with lower-case letters) beside their own columns.
 SELECT * FROM (
 	SELECT a.BranchPayoutID AS [申请号], c.CoagentShort AS [付款对象], a.ApplyAmount AS [申请金额], a.ApplyMoneyTypeID AS [币种],
-		a.ApplyDesc AS [申请说明], r.ApplyResultDefCN AS [处理结果], o.OperatorName AS [申请人], a.CreateTime AS [申请时间], a.*, a.BranchPayoutID AS ApplyID, a.ApplyObjectID AS CoagentID, 0 AS Checked, a.Voucher AS [凭证号],
+		a.ApplyDesc AS [申请说明], COALESCE(r.ApplyResultDefCN, a.ApplyResultID) AS [处理结果], o.OperatorName AS [申请人], a.CreateTime AS [申请时间], a.*, a.BranchPayoutID AS ApplyID, a.ApplyObjectID AS CoagentID, 0 AS Checked, a.Voucher AS [凭证号],
 		c.CoagentShort, o.OperatorName AS CreatorName, r.ApplyResultDefCN
 	FROM BranchPayout a
 	LEFT JOIN Coagent c ON c.CoagentID = a.ApplyObjectID

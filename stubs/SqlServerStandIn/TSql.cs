@@ -3,7 +3,7 @@
 //   N'...' -> '...'; Db.dbo.T, Db..T, dbo.T -> T; ISNULL( -> IFNULL(; LEFT(/RIGHT( -> tsql_left/right(;
 //   CONVERT(type, x[, style]) -> tsql_convert('type', x[, style]); SELECT TOP n ... -> ... LIMIT n;
 //   + next to a string literal or a text column -> ||; SET NOCOUNT ON and other session options dropped;
-//   a number followed directly by a word (1=1and) gets a space; 1='1' -> 1=1; a M/d/yyyy string set to a datetime column -> yyyy-MM-dd.
+//   a number followed directly by a word (1=1and) gets a space; 1='1' -> 1=1; a M/d/yyyy string set to or compared with a datetime column -> yyyy-MM-dd.
 // GETDATE() and LEN() are functions registered on the connection.
 using System;
 using System.Collections.Generic;
@@ -138,14 +138,16 @@ namespace SqlServerStandIn
 			return other >= 0 && toks[other].Type == T.Num;
 		}
 
-		// PayDate='12/13/2026 00:00:00': SQL Server stores a date string given to a datetime column as
-		// a date; the string gets the stand-in's stored date form.
+		// PayDate='12/13/2026 00:00:00', EffDate<='12/13/2026 00:00:00': SQL Server stores a date string given
+		// to a datetime column as a date and compares it with one as a date; the string gets the stand-in's stored date form.
 		private static void DateAssigned(List<Tok> toks, int i, Func<string, bool> isDateColumn)
 		{
 			int op = Prev(toks, i);
-			if (op < 0 || toks[op].Type != T.Sym || toks[op].Text != "=")
+			if (op < 0 || toks[op].Type != T.Sym || "=<>".IndexOf(toks[op].Text) < 0)
 				return;
 			int col = Prev(toks, op);
+			if (col >= 0 && toks[col].Type == T.Sym && "<>".IndexOf(toks[col].Text) >= 0)
+				col = Prev(toks, col);
 			if (col < 0 || !IsName(toks[col]) || !isDateColumn(toks[col].Text.Trim('[', ']', '"')))
 				return;
 			string inner = toks[i].Text.Length >= 2 ? toks[i].Text.Substring(1, toks[i].Text.Length - 2) : "";

@@ -484,6 +484,18 @@ namespace RENRILIA.Cargo.Base.WebService {
 
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveBranchPayoutAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool SaveBranchPayoutAll(ref System.Data.DataSet branchPayoutData, ref System.Data.DataSet branchPayoutBalanceData) {
+            object[] results = this.Invoke("SaveBranchPayoutAll", new object[] {
+                        branchPayoutData,
+                        branchPayoutBalanceData});
+            branchPayoutData = ((System.Data.DataSet)(results[1]));
+            branchPayoutBalanceData = ((System.Data.DataSet)(results[2]));
+            return ((bool)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveCasePayoutAudit", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool SaveCasePayoutAudit(System.Data.DataSet idData, string casePayoutStatusID, string operatorID, System.DateTime auditDate, string memo, string branchID) {
             object[] results = this.Invoke("SaveCasePayoutAudit", new object[] {

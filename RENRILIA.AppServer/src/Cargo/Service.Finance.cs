@@ -223,6 +223,26 @@ namespace RENRILIA.Cargo.WebService
 
 		[WebMethod]
 		[SoapHeader("CredentialSoapHeaderValue")]
+		public bool SaveBranchPayoutAll(ref DataSet branchPayoutData, ref DataSet branchPayoutBalanceData)
+		{
+			try
+			{
+				CheckSession();
+				BranchPayoutData branchPayoutDataTyped = Typed<BranchPayoutData>(branchPayoutData);
+				BranchPayoutBalanceData branchPayoutBalanceDataTyped = Typed<BranchPayoutBalanceData>(branchPayoutBalanceData);
+				bool result = new RENRILIA.Cargo.BusinessRules.BranchPayout().Update(ref branchPayoutDataTyped, ref branchPayoutBalanceDataTyped);
+				branchPayoutData = branchPayoutDataTyped;
+				branchPayoutBalanceData = branchPayoutBalanceDataTyped;
+				return result;
+			}
+			catch (Exception ex)
+			{
+				throw ToFault(ex);
+			}
+		}
+
+		[WebMethod]
+		[SoapHeader("CredentialSoapHeaderValue")]
 		public bool SaveJobBalanceDataSetAlone(DataSet jobBalanceData)
 		{
 			return Invoke<bool>(() => new RENRILIA.Cargo.BusinessRules.JobBalance().Update(Typed<JobBalanceData>(jobBalanceData)));
