@@ -102,6 +102,8 @@ namespace RENRILIA.Base.Base
 			{
 				Helper.InitUltraGrid(UGList, this.Text, Helper.GetResString("UGGROUPBYPROMPT"));
 				InitUGList();
+				// the list (empty until 查询) is there from opening: the screens refresh a saved row in it
+				this.dsList = WCFLayer.GetDataSetBySPCondition(" WHERE 1=2", this.sp);
 				Helper.DoUGLayoutLoad(UGList);
 				// a list that starts new jobs (spNewString "Yes") has its new button on
 				if (spNewString == "Yes") UBNew.Enabled = true;

@@ -14,6 +14,11 @@ namespace RENRILIA.Cargo.WinCargo
 {
     public partial class frmJobMngFeeInput : frmBaseMng
     {
+        public frmJobMngFeeInput()
+        {
+            InitializeComponent();
+        }
+
         #region event
         private void frmJobMngFeeInput_Load(object sender, System.EventArgs e)
         {
