@@ -161,7 +161,13 @@ namespace Infragistics.Win.UltraWinGrid
 		protected override void OnLeave(EventArgs e)
 		{
 			UpdateData();
+			Form form = FindForm();
+			Control next = form == null ? null : form.ActiveControl;
 			base.OnLeave(e);
+			// a Leave handler that shows its message and puts the user back on the grid keeps the grid: Mono leaves the mouse
+			// captured by the control whose click left the grid (the box took the button's release), which took every later click
+			if (next != null && next != this && !Contains(next) && (form.ActiveControl == this || Contains(form.ActiveControl)))
+				BeginInvoke((MethodInvoker)delegate { next.Capture = false; });
 		}
 
 		/// <summary>The grid makes the first row of the data it binds the active row (its list's current position); an
