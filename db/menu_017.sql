@@ -280,3 +280,11 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173515', 'R0000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173516', 'R00001', 'MC18C17');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173517', 'R00001', 'MC25NC03');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173518', 'R00001', 'MC25NC06');
+-- Lists the 专线 cost screens (frmCoagentZCostAndOffer, frmModifyZCostAndOffer) pick from. CoagentJiaDianTax holds the
+-- 开票加点 options (Memo 'jiadian') and the 加点税率 options (Memo 'tax'); no screen fills it, so it holds the two
+-- defaults the code names (JiaDian CT000698 "不加", JiaDianTax CT003470, whose name the code does not give).
+-- CoagentSubline holds the 主线路 (a 专线 cost's Subline); no screen fills it and the code names none, so it is empty.
+CREATE TABLE IF NOT EXISTS [CoagentJiaDianTax] ([CoagentJiaDianTaxID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [CoagentJiaDianTaxDefCN] NVARCHAR COLLATE NOCASE, [CoagentJiaDianTaxDefEN] NVARCHAR COLLATE NOCASE, [CoagentJiaDianTaxBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
+INSERT OR IGNORE INTO [CoagentJiaDianTax] (CoagentJiaDianTaxID, CoagentJiaDianTaxDefCN, Memo) VALUES ('CT000698', '不加', 'jiadian');
+INSERT OR IGNORE INTO [CoagentJiaDianTax] (CoagentJiaDianTaxID, Memo) VALUES ('CT003470', 'tax');
+CREATE TABLE IF NOT EXISTS [CoagentSubline] ([CoagentSublineID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [CoagentSublineDefCN] NVARCHAR COLLATE NOCASE);

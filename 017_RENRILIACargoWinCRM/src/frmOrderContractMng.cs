@@ -237,8 +237,8 @@ namespace RENRILIA.Cargo.WinCRM
                 // The template type "OrderForm" is set before any list is bound, and the print
                 // template control gets the same value at the end of setup.
                 TemplateType = "OrderForm";
-                //客户
-                BHelper.BindUCCoagent(UCCustomer, "IsCustomer");
+                //客户 (through dsCoagent, which FixUCCustomer adds to, as the twin frmOrderFormMng does)
+                BindUCCustomer();
                 
                 //订单业务类型
                 InitUCAccountBusiness(null);

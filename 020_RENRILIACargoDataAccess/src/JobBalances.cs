@@ -283,6 +283,7 @@ namespace RENRILIA.Cargo.DataAccess
                 Coll.Add(new SqlParameter("@ReceiveRate", SqlDbType.Decimal)).SourceColumn = "ReceiveRate";
                 Coll.Add(new SqlParameter("@TransportMethod", SqlDbType.NVarChar, 50)).SourceColumn = "TransportMethod";
                 Coll.Add(new SqlParameter("@PcsAmount", SqlDbType.Decimal)).SourceColumn = "PcsAmount";
+                AddFeeColumns(Coll);
 
             }
 
@@ -405,6 +406,7 @@ namespace RENRILIA.Cargo.DataAccess
                 Coll.Add(new SqlParameter("@ReceiveRate", SqlDbType.Decimal)).SourceColumn = "ReceiveRate";
                 Coll.Add(new SqlParameter("@TransportMethod", SqlDbType.NVarChar, 50)).SourceColumn = "TransportMethod";
                 Coll.Add(new SqlParameter("@PcsAmount", SqlDbType.Decimal)).SourceColumn = "PcsAmount";
+                AddFeeColumns(Coll);
                 
             }
 
@@ -413,6 +415,19 @@ namespace RENRILIA.Cargo.DataAccess
 
 
 
+
+        // the fee lines' columns the job and fee screens set (024 frmJobTelnoVioMngAci: 实重 TaxAmount, 发货地 ThirdCoagentID;
+        // the jobs' fee rows, 022 Job: BalanceStatusID, PreORColTypeID, JobBLFileID, SalesCanNotSee, ...)
+        private static void AddFeeColumns(SqlParameterCollection Coll)
+        {
+            foreach (string c in new[] { "BalanceStatusID", "AreaValueID", "ConsolBalanceID", "DianduNum", "PackageNum", "PorterName", "PreORColTypeID",
+                "ThirdCoagentID", "TicketNum", "JobBLFileID", "CollectionAddressID", "InventoryGoodsNO" })
+                Coll.Add(new SqlParameter("@" + c, SqlDbType.NVarChar, 50)).SourceColumn = c;
+            foreach (string c in new[] { "IsJiaSuo", "IsXianFu", "SalesCanNotSee" })
+                Coll.Add(new SqlParameter("@" + c, SqlDbType.Bit)).SourceColumn = c;
+            foreach (string c in new[] { "PleaseFee", "TaxAmount", "TaxExchangeRate", "TaxSumAmount", "TollFee" })
+                Coll.Add(new SqlParameter("@" + c, SqlDbType.Decimal)).SourceColumn = c;
+        }
 
         /// <summary>
         /// Get Delete Command

@@ -26,8 +26,6 @@ namespace RENRILIA.Cargo.WinFinance
 	public class frmTaxInvoiceMng : frmVolTaxInvoiceMng { }
 	// 凭证
 	public class frmVoucher : frmVoucher3 { }
-	// 对冲 (new)
-	public class frmBalanceDuiCongMng : frmBalanceDuiCongMngAlter { }
 	// 付款申请 with its voucher (opened from a voucher)
 	public class frmCaseMngApplyNMByPingZheng : frmCaseMngApplyNM { }
 }

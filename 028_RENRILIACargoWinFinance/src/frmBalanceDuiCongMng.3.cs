@@ -6,9 +6,6 @@ using LHHComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.Entity;
-using RENRILIA.Cargo.Entity;
-using GD = RENRILIA.Finance.Base.GlobalData;
 namespace RENRILIA.Cargo.WinFinance
 {
     public partial class frmBalanceDuiCongMng : RENRILIA.Base.Base.frmBaseMng

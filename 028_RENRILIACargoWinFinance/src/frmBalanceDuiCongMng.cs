@@ -7,17 +7,12 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using RENRILIA.Base.Common.Controls;
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Finance.Common;
-using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinCargo.AutoScreen;
-using RENRILIA.Finance.WinFinance.AutoScreen;
 using RENRILIA.Finance.Base;
-using RENRILIA.Base.Common.ImbaFactory;
 namespace RENRILIA.Cargo.WinFinance
 {
     public partial class frmBalanceDuiCongMng : RENRILIA.Base.Base.frmBaseMng
