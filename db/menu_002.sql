@@ -31,3 +31,9 @@ INSERT INTO [CodeTableMng] (CodeTableMngID, DisplayName, GroupName, DBTableName,
 INSERT INTO [CodeTableMng] (CodeTableMngID, DisplayName, GroupName, DBTableName, IsSTDCodeTable, WhereString, SN) VALUES ('CTM006', '流程状态', '业务代码', 'RENRILIACargo.dbo.TrackLogStatus', 1, '', 6);
 INSERT INTO [CodeTableMng] (CodeTableMngID, DisplayName, GroupName, DBTableName, IsSTDCodeTable, WhereString, SN) VALUES ('CTM007', '流程日志状态', '业务代码', 'RENRILIACargo.dbo.TrackLogDetailStatus', 1, '', 7);
 INSERT INTO [CodeTableMng] (CodeTableMngID, DisplayName, GroupName, DBTableName, IsSTDCodeTable, WhereString, SN) VALUES ('CTM008', '付款类型', '财务代码', 'RENRILIACargo.dbo.PayObjectType', 1, '', 8);
+-- the 专线 cost lists (017 frmCoagentZCostAndOffer, db/menu_017.sql): 主线路, and the RalvarioPublic lists each by its Memo
+-- (a new row keeps its list's Memo in 备注).
+INSERT INTO [CodeTableMng] (CodeTableMngID, DisplayName, GroupName, DBTableName, IsSTDCodeTable, WhereString, SN) VALUES ('CTM009', '主线路', '业务代码', 'RENRILIACargo.dbo.CoagentSubline', 1, '', 9);
+INSERT INTO [CodeTableMng] (CodeTableMngID, DisplayName, GroupName, DBTableName, IsSTDCodeTable, WhereString, SN) VALUES ('CTM010', '中转等级', '业务代码', 'RENRILIACargo.dbo.RalvarioPublic', 1, 'where Memo=''Grade''', 10);
+INSERT INTO [CodeTableMng] (CodeTableMngID, DisplayName, GroupName, DBTableName, IsSTDCodeTable, WhereString, SN) VALUES ('CTM011', '货物类型', '业务代码', 'RENRILIACargo.dbo.RalvarioPublic', 1, 'where Memo=''GoodsStyle''', 11);
+INSERT INTO [CodeTableMng] (CodeTableMngID, DisplayName, GroupName, DBTableName, IsSTDCodeTable, WhereString, SN) VALUES ('CTM012', '是否含税', '业务代码', 'RENRILIACargo.dbo.RalvarioPublic', 1, 'where Memo=''TaxOrNot''', 12);

@@ -283,8 +283,12 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173518', 'R0000
 -- Lists the 专线 cost screens (frmCoagentZCostAndOffer, frmModifyZCostAndOffer) pick from. CoagentJiaDianTax holds the
 -- 开票加点 options (Memo 'jiadian') and the 加点税率 options (Memo 'tax'); no screen fills it, so it holds the two
 -- defaults the code names (JiaDian CT000698 "不加", JiaDianTax CT003470, whose name the code does not give).
--- CoagentSubline holds the 主线路 (a 专线 cost's Subline); no screen fills it and the code names none, so it is empty.
+-- CoagentSubline holds the 主线路 (a 专线 cost's Subline); the code names none, so it is empty: the lines are entered in
+-- 编码表维护 (db/menu_002.sql, a standard code table: ID, DefCN, DefEN, DefBIG, Memo).
 CREATE TABLE IF NOT EXISTS [CoagentJiaDianTax] ([CoagentJiaDianTaxID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [CoagentJiaDianTaxDefCN] NVARCHAR COLLATE NOCASE, [CoagentJiaDianTaxDefEN] NVARCHAR COLLATE NOCASE, [CoagentJiaDianTaxBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
 INSERT OR IGNORE INTO [CoagentJiaDianTax] (CoagentJiaDianTaxID, CoagentJiaDianTaxDefCN, Memo) VALUES ('CT000698', '不加', 'jiadian');
 INSERT OR IGNORE INTO [CoagentJiaDianTax] (CoagentJiaDianTaxID, Memo) VALUES ('CT003470', 'tax');
-CREATE TABLE IF NOT EXISTS [CoagentSubline] ([CoagentSublineID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [CoagentSublineDefCN] NVARCHAR COLLATE NOCASE);
+CREATE TABLE IF NOT EXISTS [CoagentSubline] ([CoagentSublineID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [CoagentSublineDefCN] NVARCHAR COLLATE NOCASE, [CoagentSublineDefEN] NVARCHAR COLLATE NOCASE, [CoagentSublineDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
+-- RalvarioPublic: the 中转等级, 货物类型 and 是否含税 lists, told apart by Memo (Grade, GoodsStyle, TaxOrNot); the code names only
+-- the 是否含税 default CT000677 不含. The rest are entered in 编码表维护 (each list by its Memo, kept as the row's 备注).
+INSERT OR IGNORE INTO [RalvarioPublic] (RalvarioPublicID, RalvarioPublicDefCN, Memo) VALUES ('CT000677', '不含', 'TaxOrNot');
