@@ -626,3 +626,15 @@ INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) V
 INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0012', '其他业务收入', '6051', '其他业务收入');
 INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0013', '营业外收入', '6301', '营业外收入');
 INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0014', '投资收益', '6111', '投资收益');
+-- The function subjects 028's and 013's vouchers book to (no screen edits them; the subjects themselves are entered in
+-- 科目管理), the first-level codes of the standard chart: CT0001 应付账款, debited with the partner by payments, offsets
+-- (对冲) and payable adjustments; CT0002 财务费用, the cost a payment application incurs; CT0003 应收账款, credited with the
+-- partner by receipts, offsets and receivable adjustments; CT0004 其他应付款, the collections (托收款) held for a partner;
+-- CT0016 财务费用, a same-currency fund payment's bank charge; CT0017 财务费用, the exchange gain or loss (损益) of offsets,
+-- settlements, collections and fund payments.
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0001', '应付账款', '2202', '应付账款');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0002', '发生费用', '6603', '财务费用');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0003', '应收账款', '1122', '应收账款');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0004', '托收款', '2241', '其他应付款');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0016', '手续费', '6603', '财务费用');
+INSERT OR IGNORE INTO [FuntionKeMu] (FuntionKeMuID, FuntionName, KeMuID, Memo) VALUES ('CT0017', '汇兑损益', '6603', '财务费用');

@@ -129,4 +129,54 @@ namespace RENRILIA.Tests
 			}
 		}
 	}
+
+	/// <summary>
+	/// Part 028 对冲 over the wire (the client's WSE proxies): a fee offset twice is listed once by 查询 with what the
+	/// offsets took, and ticked by 查看 with its line's amount; 驳回 (DisableBalanceDuiCong) removes an offset.
+	/// </summary>
+	public class Part028DuiCongWireTests : IClassFixture<AppServerFixture>
+	{
+		private readonly AppServerFixture fixture;
+
+		public Part028DuiCongWireTests(AppServerFixture fixture)
+		{
+			this.fixture = fixture;
+		}
+
+		[Fact]
+		public void OffsetsAreListedOnceViewedTickedAndRefused()
+		{
+			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = new RENRILIA.Base.WinMain.WebService.ServiceWse { Url = fixture.BaseUrl };
+			baseService.CredentialSoapHeaderValue = new RENRILIA.Base.WinMain.WebService.CredentialSoapHeader { Username = "admin", Password = "admin123" };
+			baseService.CredentialSoapHeaderValue = new RENRILIA.Base.WinMain.WebService.CredentialSoapHeader { Guid = baseService.LoginEx2("host", "1.0", "M028W") };
+			RENRILIA.Cargo.Base.WebService.ServiceWse cargo = new RENRILIA.Cargo.Base.WebService.ServiceWse { Url = fixture.CargoUrl };
+			cargo.CredentialSoapHeaderValue = new RENRILIA.Cargo.Base.WebService.CredentialSoapHeader { Guid = baseService.CredentialSoapHeaderValue.Guid };
+			baseService.ExecSqlCommand("INSERT INTO JobBalance (JobBalanceID, JobID, BalanceDirectionID, CoagentID, MoneyTypeID, Amount) VALUES ('JB028W', 'J028W', 'Income', 'C028W', 'RMB', 100)");
+			string[] ids = new string[2];
+			foreach (int i in new[] { 0, 1 })
+			{
+				DataSet head = new BalanceDuiCongData(), lines = new BalanceDuiCongDetailData();
+				DataRow row = head.Tables[0].NewRow();
+				row["CoagentID"] = "C028W";
+				head.Tables[0].Rows.Add(row);
+				DataRow line = lines.Tables[0].NewRow();
+				line["JobBalanceID"] = "JB028W";
+				line["BalanceDirectionID"] = "Income";
+				line["DuiCongMoneyTypeID"] = "RMB";
+				line["DuiCongAmount"] = 30m + i * 10m;
+				lines.Tables[0].Rows.Add(line);
+				Assert.True(cargo.SaveBalanceDuiCongAll(ref head, ref lines));
+				ids[i] = (string)head.Tables[0].Rows[0]["BalanceDuiCongID"];
+			}
+			string sp = "RENRILIACargo..frmBalanceDuiCongJobBalanceListAlter";
+			DataRow queried = Assert.Single(baseService.GetDataSetBySPCondition(" WHERE (1=1) AND (jb.BalanceDirectionID='Income') AND (jb.CoagentID='C028W') AND (jb.MoneyTypeID='RMB')", sp).Tables[0].Rows.Cast<DataRow>());
+			Assert.Equal("False 100 70 ", string.Format("{0} {1:0} {2:0} {3}", Convert.ToBoolean(queried["Checked"]), queried["金额"], queried["已冲金额"], queried["对冲金额"]));
+			DataRow viewed = Assert.Single(baseService.GetDataSetBySPCondition(string.Format(" Where dbdd.BalanceDuiCongID='{0}' AND dbdd.BalanceDirectionID='Income'", ids[1]), sp).Tables[0].Rows.Cast<DataRow>());
+			Assert.Equal("True 40", string.Format("{0} {1:0}", Convert.ToBoolean(viewed["Checked"]), viewed["对冲金额"]));
+
+			// 驳回 of the first offset
+			Assert.True(cargo.DisableBalanceDuiCong(ids[0]));
+			Assert.Empty(cargo.GetBalanceDuiCongByBalanceDuiCongID(ids[0]).Tables[0].Rows);
+		}
+	}
 }

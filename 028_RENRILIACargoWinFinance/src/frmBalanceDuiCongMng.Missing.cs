@@ -96,7 +96,6 @@ namespace RENRILIA.Cargo.WinFinance
         private DataSet dsIncome = new DataSet();
         private DataSet dsPayout = new DataSet();
         private decimal allpayoutduicongAmount;
-        private bool isreturnWarring = false;
         private RENRILIA.Finance.Common.Data.PingZhengData dsDetailByPingZheng = new RENRILIA.Finance.Common.Data.PingZhengData();
         private RENRILIA.Finance.Common.Data.PingZhengDetailData dsDetailByPingZhengDetail = new RENRILIA.Finance.Common.Data.PingZhengDetailData();
 
@@ -395,7 +394,7 @@ namespace RENRILIA.Cargo.WinFinance
         }
 
         /// <summary>
-        /// Only the tick (and, on the payable side, the amount offset) can be edited.
+        /// Only the tick and the amount offset can be edited.
         /// </summary>
         private void InitializeLayout(UltraGrid ug, InitializeLayoutEventArgs e)
         {
@@ -404,7 +403,7 @@ namespace RENRILIA.Cargo.WinFinance
             e.Layout.Bands[0].Columns["对冲币种"].ValueList = e.Layout.ValueLists["MoneyType"];
             foreach (UltraGridColumn col in e.Layout.Bands[0].Columns)
             {
-                if (col.Key != "Checked" && !(ug == UGList2 && col.Key == "对冲金额"))
+                if (col.Key != "Checked" && col.Key != "对冲金额")
                 {
                     col.CellActivation = Activation.ActivateOnly;
                 }
@@ -432,8 +431,9 @@ namespace RENRILIA.Cargo.WinFinance
         }
 
         /// <summary>
-        /// A ticked receivable is offset in full and adds to 应收对冲 (UNEAmount); one of another
-        /// currency than the offset's is unticked again.
+        /// A ticked receivable is offset in full (one of another currency than the offset's is
+        /// unticked again); its amount offset can be lowered, not raised past the fee's own amount.
+        /// 应收对冲 (UNEAmount) is the sum offset on the ticked receivables.
         /// </summary>
         private void UGList_AfterCellUpdate_1(object sender, CellEventArgs e)
         {
@@ -450,12 +450,10 @@ namespace RENRILIA.Cargo.WinFinance
                     {
                         e.Cell.Row.Cells["对冲币种"].Value = strMonMoneyType;
                         e.Cell.Row.Cells["对冲金额"].Value = e.Cell.Row.Cells["金额"].Value;
-                        UNEAmount.Value = GHelper.GetDBDecimal(UNEAmount.Value) + GHelper.GetDBDecimal(e.Cell.Row.Cells["金额"].Value);
                     }
                     else
                     {
                         Helper.MsgInformation("当前选择的币种与对冲币种不统一，请重新选择！");
-                        isreturnWarring = true;
                         e.Cell.Value = false;
                     }
                 }
@@ -463,30 +461,35 @@ namespace RENRILIA.Cargo.WinFinance
                 {
                     e.Cell.Row.Cells["对冲币种"].Value = DBNull.Value;
                     e.Cell.Row.Cells["对冲金额"].Value = DBNull.Value;
-                    if (!isreturnWarring)
-                    {
-                        UNEAmount.Value = GHelper.GetDBDecimal(UNEAmount.Value) - GHelper.GetDBDecimal(e.Cell.Row.Cells["金额"].Value);
-                    }
-                    isreturnWarring = false;
                 }
+            }
+            if (e.Cell.Column.Key == "对冲金额" && GHelper.GetDBDecimal(e.Cell.Value) > GHelper.GetDBDecimal(e.Cell.Row.Cells["金额"].Value))
+            {
+                Helper.MsgInformation("当前修改的对冲金额不能大于原金额，请重新输入！");
+                e.Cell.Value = e.Cell.Row.Cells["金额"].Value;
+                return;
+            }
+            if (e.Cell.Column.Key == "Checked" || e.Cell.Column.Key == "对冲金额")
+            {
+                UNEAmount.Value = SumDuiCong(UGList);
                 SetShuiYi();
             }
         }
 
         /// <summary>
-        /// 应付对冲 (UNEFinshAmount): the sum offset on the ticked payables.
+        /// The sum offset on the ticked fees of one side (应收对冲 or 应付对冲).
         /// </summary>
-        private void SumFinshAmount()
+        private decimal SumDuiCong(UltraGrid ug)
         {
             decimal sum = 0;
-            foreach (UltraGridRow ugr in UGList2.Rows)
+            foreach (UltraGridRow ugr in ug.Rows)
             {
                 if (!ugr.IsGroupByRow && GHelper.GetDBBool(ugr.Cells["Checked"].Value))
                 {
                     sum += GHelper.GetDBDecimal(ugr.Cells["对冲金额"].Value);
                 }
             }
-            UNEFinshAmount.Value = sum;
+            return sum;
         }
 
         /// <summary>
@@ -526,7 +529,7 @@ namespace RENRILIA.Cargo.WinFinance
                     e.Cell.Row.Cells["对冲币种"].Value = DBNull.Value;
                     e.Cell.Row.Cells["对冲金额"].Value = DBNull.Value;
                 }
-                SumFinshAmount();
+                UNEFinshAmount.Value = SumDuiCong(UGList2);
                 SetShuiYi();
             }
             if (e.Cell.Column.Key == "对冲金额")
@@ -537,7 +540,7 @@ namespace RENRILIA.Cargo.WinFinance
                     e.Cell.Value = allpayoutduicongAmount;
                     return;
                 }
-                SumFinshAmount();
+                UNEFinshAmount.Value = SumDuiCong(UGList2);
                 if (GHelper.GetDBDecimal(UNEFinshAmount.Value) > GHelper.GetDBDecimal(UNEAmount.Value))
                 {
                     Helper.MsgInformation("当前修改的对冲金额大于预对冲金额，请重新输入！");

@@ -3696,9 +3696,9 @@ namespace RENRILIA.Cargo.WebService
 
 		[WebMethod]
 		[SoapHeader("CredentialSoapHeaderValue")]
-		public bool DisableBalanceDuiCong(string balanceduicongID)
+		public bool DisableBalanceDuiCong(string balanceDuiCongID)
 		{
-			return Invoke<bool>(() => new RENRILIA.Cargo.BusinessRules.BalanceDuiCong().DisableBalanceDuiCong(balanceduicongID));
+			return Invoke<bool>(() => new RENRILIA.Cargo.BusinessRules.BalanceDuiCong().DisableBalanceDuiCong(balanceDuiCongID));
 		}
 
 		[WebMethod]
@@ -3752,9 +3752,9 @@ namespace RENRILIA.Cargo.WebService
 
 		[WebMethod]
 		[SoapHeader("CredentialSoapHeaderValue")]
-		public bool DisableTuoShouTiaoZhang(string tuoshoutiaozhangID)
+		public bool DisableTuoShouTiaoZhang(string tuoShouTiaoZhangID)
 		{
-			return Invoke<bool>(() => new RENRILIA.Cargo.BusinessRules.TuoShouTiaoZhang().DisableTuoShouTiaoZhang(tuoshoutiaozhangID));
+			return Invoke<bool>(() => new RENRILIA.Cargo.BusinessRules.TuoShouTiaoZhang().DisableTuoShouTiaoZhang(tuoShouTiaoZhangID));
 		}
 
 		[WebMethod]
@@ -5147,9 +5147,9 @@ namespace RENRILIA.Cargo.WebService
 
 		[WebMethod]
 		[SoapHeader("CredentialSoapHeaderValue")]
-		public bool SaveCasePayoutAudit(DataSet dsID, string satusID, string opID, DateTime sysTime, string isBrnach, string branchID)
+		public bool SaveCasePayoutAudit(DataSet idData, string casePayoutStatusID, string operatorID, DateTime auditDate, string memo, string branchID)
 		{
-			return Invoke<bool>(() => new CasePayoutSystem().SaveCasePayoutAudit(Typed<RENRILIA.Base.Common.Data.IDData>(dsID), satusID, opID, sysTime, isBrnach, branchID));
+			return Invoke<bool>(() => new CasePayoutSystem().SaveCasePayoutAudit(Typed<RENRILIA.Base.Common.Data.IDData>(idData), casePayoutStatusID, operatorID, auditDate, memo, branchID));
 		}
 
 		[WebMethod]
