@@ -128,6 +128,31 @@ namespace RENRILIA.Tests
 				RENRILIA.Base.WinMain.frmMain.memoryDB = old;
 			}
 		}
+
+		// 对冲 moves what it offsets on the fee from ApplyAmount to ApplyFundAmount, and 驳回 moves it back
+		[Fact]
+		public void OffsetMovesTheFeeAndRefusalMovesItBack()
+		{
+			new DBSync().ExecSqlCommand("INSERT INTO JobBalance (JobBalanceID, JobID, BalanceDirectionID, CoagentID, MoneyTypeID, Amount, ApplyAmount) VALUES ('JB028M', 'J028M', 'Income', 'C028M', 'RMB', 50, 50)");
+			BalanceDuiCongData head = new BalanceDuiCongData();
+			BalanceDuiCongDetailData lines = new BalanceDuiCongDetailData();
+			head.Tables[0].Rows.Add(head.Tables[0].NewRow());
+			DataRow line = lines.Tables[0].NewRow();
+			line["JobBalanceID"] = "JB028M";
+			line["DuiCongMoneyTypeID"] = "RMB";
+			line["DuiCongAmount"] = 30m;
+			lines.Tables[0].Rows.Add(line);
+			Func<string> fee = () =>
+			{
+				DataRow f = new RENRILIA.Cargo.BusinessRules.JobBalance().GetJobBalanceByJobBalanceID("JB028M").Tables[0].Rows[0];
+				return string.Format("{0:0} {1:0}", f["ApplyAmount"], f["ApplyFundAmount"]);
+			};
+			RENRILIA.Cargo.BusinessRules.BalanceDuiCong rules = new RENRILIA.Cargo.BusinessRules.BalanceDuiCong();
+			Assert.True(rules.UpdateAll(ref head, ref lines));
+			Assert.Equal("20 30", fee());
+			Assert.True(rules.DisableBalanceDuiCong((string)head.Tables[0].Rows[0]["BalanceDuiCongID"]));
+			Assert.Equal("50 ", fee());
+		}
 	}
 
 	/// <summary>

@@ -262,18 +262,30 @@ namespace RENRILIA.Cargo.BusinessRules
 				}
 			}
 			
+			JobBalanceData jobBalanceData = new JobBalanceData();
 			foreach (DataRow dataRow in balanceDuiCongDetailData.Tables[0].Rows)
 			{
 				if (DataRowState.Added == dataRow.RowState)
 				{
 					dataRow["BalanceDuiCongDetailID"] = new BalanceDuiCongDetail().NextBalanceDuiCongDetailID();
                     dataRow["BalanceDuiCongID"] = balanceDuiCongID;
+					JobBalanceData tempJobBalanceDataData = new JobBalance().GetJobBalanceByJobBalanceID(GHelper.GetDBString(dataRow["JobBalanceID"]));
+					if (tempJobBalanceDataData != null && tempJobBalanceDataData.Tables.Count > 0 && tempJobBalanceDataData.Tables[0].Rows.Count > 0)
+					{
+						DataRow jobBalanceRow = tempJobBalanceDataData.Tables[0].Rows[0];
+						jobBalanceRow["ApplyAmount"] = GHelper.GetDBDecimal(jobBalanceRow["ApplyAmount"]) - GHelper.GetDBDecimal(dataRow["DuiCongAmount"]);
+						jobBalanceRow["ApplyFundAmount"] = GHelper.GetDBDecimal(jobBalanceRow["ApplyFundAmount"]) + GHelper.GetDBDecimal(dataRow["DuiCongAmount"]);
+						jobBalanceRow["ApplyFundMoneyTypeID"] = dataRow["DuiCongMoneyTypeID"];
+						jobBalanceRow["ApplyFundDate"] = dataRow["DuiCongDate"];
+						jobBalanceData.Tables[0].ImportRow(jobBalanceRow);
+					}
 				}
 			}
 
             using (BalanceDuiCongs balanceDuiCongDA = new BalanceDuiCongs())
             {
                 using (BalanceDuiCongDetails balanceDuiCongDetailDA = new BalanceDuiCongDetails())
+                using (JobBalances jobBalanceDA = new JobBalances())
                 {
 				
 					bool ret = false;
@@ -284,6 +296,7 @@ namespace RENRILIA.Cargo.BusinessRules
 						
 						ret = balanceDuiCongDA.UpdateBalanceDuiCong(balanceDuiCongData,tmpSqlTransaction, tmpSqlConnection);
 						ret &= balanceDuiCongDetailDA.UpdateBalanceDuiCongDetail(balanceDuiCongDetailData,tmpSqlTransaction, tmpSqlConnection);
+						ret &= jobBalanceDA.UpdateJobBalance(jobBalanceData, tmpSqlTransaction, tmpSqlConnection);
 						if (ret)
 						{
 							tmpSqlTransaction.Commit();
