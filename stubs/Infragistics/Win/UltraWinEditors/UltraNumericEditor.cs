@@ -1,5 +1,6 @@
 // Stand-in for the Infragistics (NetAdvantage) Infragistics.Win.UltraWinEditors.UltraNumericEditor: a text box that holds a number
-// (Value is null when empty) and raises ValueChanged.
+// (when empty, Value is null if Nullable is set, else 0 in its NumericType, as the real control whose Nullable defaults to
+// false) and raises ValueChanged.
 using System;
 using System.ComponentModel;
 using System.Globalization;
@@ -43,16 +44,16 @@ namespace Infragistics.Win.UltraWinEditors
 			}
 		}
 
-		/// <summary>The number typed, in the editor's numeric type; null when the box is empty.</summary>
+		/// <summary>The number typed, in the editor's numeric type; when the box is empty, null if Nullable, else 0.</summary>
 		[Bindable(true)]
 		public new object Value
 		{
 			get
 			{
 				string t = Text.Replace(",", string.Empty).Trim();
-				if (t.Length == 0 || t == "-") return null;
-				decimal d;
-				if (!decimal.TryParse(t, NumberStyles.Any, CultureInfo.InvariantCulture, out d)) return null;
+				decimal d = 0;
+				if (t.Length == 0 || t == "-") { if (Nullable) return null; }
+				else if (!decimal.TryParse(t, NumberStyles.Any, CultureInfo.InvariantCulture, out d)) return null;
 				switch (numericType)
 				{
 					case NumericType.Integer: return (int)Math.Round(d);
