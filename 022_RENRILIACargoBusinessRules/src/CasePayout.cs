@@ -182,6 +182,11 @@ namespace RENRILIA.Cargo.BusinessRules
             SqlTransaction aTransaction = null;
 
             string memoID = Base.Common.GHelper.GetDBString(casePayoutData.Tables[0].Rows[0]["CasePayoutID"]);
+            if (memoID == "")
+            {
+                memoID = NextCasePayoutID();
+                casePayoutData.Tables[0].Rows[0]["CasePayoutID"] = memoID;
+            }
 
             foreach (DataRow row in casePayoutDetailData.Tables[0].Rows)
             {
