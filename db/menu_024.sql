@@ -265,6 +265,8 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400104', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD02400105', 'R00001', 'SecuString_frmJobOrderList');
 INSERT OR IGNORE INTO [ApplyResult] (ApplyResultID, ApplyResultDefCN, ApplyResultDefEN, ApplyResultDefBIG) VALUES ('Pass', '审核通过', 'Passed', '審核通過');
 INSERT OR IGNORE INTO [ApplyResult] (ApplyResultID, ApplyResultDefCN, ApplyResultDefEN, ApplyResultDefBIG) VALUES ('Refuse', '已驳回', 'Refused', '已駁回');
+-- the fee the order lines (订单管理列表's dialogs) and the truck screens book by default, 运费 as 022 Job names it
+INSERT OR IGNORE INTO [FeeType] (FeeTypeID, FeeTypeDefCN, FeeTypeDefEN, FeeTypeDefBIG) VALUES ('CT000156', '运费', 'Freight', '運費');
 INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('JobOrderID', 'JobOrderID', 'JO{BranchID}{IDDate:yyMM}{Seq:0000}', '内部订单号');
 -- 024 vehicle entry and exit (SN 63-): the two lists and the numbering rules of their saves.
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, DllName, ModuleName)

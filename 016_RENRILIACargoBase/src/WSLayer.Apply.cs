@@ -79,7 +79,7 @@ namespace RENRILIA.Cargo.Base
 				typed.Merge(jobfileData);
 			}
 			bool ret = SaveJobFile(ref typed);
-			jobfileData = typed;
+			RefillSaved(jobfileData, typed);
 			return ret;
 		}
 	}

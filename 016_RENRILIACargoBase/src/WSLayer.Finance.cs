@@ -1464,8 +1464,17 @@ namespace RENRILIA.Cargo.Base
 			CaseIncomeData typed = new CaseIncomeData();
 			typed.Merge(caseIncomeData);
 			bool ret = SaveCaseIncome(ref typed);
-			caseIncomeData = typed;
+			RefillSaved(caseIncomeData, typed);
 			return ret;
+		}
+
+		// The saved rows, with the server's new IDs, refill the caller's own DataSet, which its grid stays bound to.
+		internal static void RefillSaved(DataSet callerData, DataSet savedData)
+		{
+			if (callerData == savedData)
+				return;
+			callerData.Clear();
+			callerData.Merge(savedData);
 		}
 
 		// 保存资金付款 for callers that hold the data in DataSet variables
@@ -1476,8 +1485,8 @@ namespace RENRILIA.Cargo.Base
 			CasePayoutDetailData typedDetail = new CasePayoutDetailData();
 			typedDetail.Merge(casePayoutDetailData);
 			bool ret = SaveCasePayoutAll(ref typed, ref typedDetail);
-			casePayoutData = typed;
-			casePayoutDetailData = typedDetail;
+			RefillSaved(casePayoutData, typed);
+			RefillSaved(casePayoutDetailData, typedDetail);
 			return ret;
 		}
 
@@ -1491,8 +1500,8 @@ namespace RENRILIA.Cargo.Base
 			IDData typedID = new IDData();
 			typedID.Merge(idData);
 			bool ret = SaveTaxInvoice(ref typed, ref typedJobBalance, typedID);
-			taxInvoiceData = typed;
-			taxInvoiceJobBalanceData = typedJobBalance;
+			RefillSaved(taxInvoiceData, typed);
+			RefillSaved(taxInvoiceJobBalanceData, typedJobBalance);
 			return ret;
 		}
 	}

@@ -470,8 +470,8 @@ namespace RENRILIA.Cargo.WinFinance
 			{
 				SetDataSetValue();
 				UGList.UpdateData();
-				// Both data sets are passed by ref because the service may return new instances,
-				// such as the generated CasePayoutID read on the next lines.
+				// The layer refills both data sets (the grid stays bound to the detail set) with the
+				// saved rows, such as the generated CasePayoutID read on the next lines.
 				WSLayer.SaveCasePayoutAll(ref dsCasePayoutData,ref dsCasePayoutDetailData);
 				dsCasePayoutData.AcceptChanges();
 				dsCasePayoutDetailData.AcceptChanges();
