@@ -250,7 +250,7 @@ namespace RENRILIA.Cargo.WinCargo
                 f.Dispose();
 
                 string jobid = UTETruckNO.Text;
-                dsJobFile = RENRILIA.Cargo.Base.WSLayer.GetJobFileByCondition("WHERE TruckJobID='" + jobid.Replace("'", "''") + "'");
+                dsJobFile = RENRILIA.Cargo.Base.WSLayer.GetJobFileByCondition("WHERE JobID='" + jobid.Replace("'", "''") + "'");
                 LoadUGJobFile();
             }
             catch (Exception ex)
