@@ -264,7 +264,12 @@ SELECT a.[AccountID],
 	nb.[SO] AS [PaySettleNoticeDays],
 	j.BranchID AS [JobBranchID],
 	NULL AS [TaxInvoiceInfor],
-	a.[IsSalesCanNotSee]
+	a.[IsSalesCanNotSee],
+	a.[TaxApplyBussinessNO],
+	a.[TaxApplyBankName],
+	a.[TaxApplyBankNo],
+	a.[TaxApplyCompanyAddress],
+	a.[TaxApplyTel]
 FROM [Account] a
 LEFT JOIN [Job] j ON j.JobID = a.JobID
 LEFT JOIN (SELECT AccountID, MIN(FundID) AS FundID, MIN(FundMoneyTypeID) AS FundMoneyTypeID, SUM(FundAmount) AS FundAmount FROM [AccountFund] GROUP BY AccountID) af ON af.AccountID = a.AccountID

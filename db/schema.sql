@@ -36,6 +36,10 @@ CREATE TABLE [Account] (
 	[IsDispart] BIT,
 	[TaxApplyMemo] NVARCHAR COLLATE NOCASE,
 	[TaxApplyTel] BIT,
+	[TaxApplyBussinessNO] NVARCHAR COLLATE NOCASE,
+	[TaxApplyBankName] NVARCHAR COLLATE NOCASE,
+	[TaxApplyBankNo] NVARCHAR COLLATE NOCASE,
+	[TaxApplyCompanyAddress] NVARCHAR COLLATE NOCASE,
 	[IsNotForSettle] BIT,
 	[IsPayApply] BIT,
 	[PayApplyDesc] NVARCHAR COLLATE NOCASE,
@@ -8792,7 +8796,8 @@ CREATE TABLE [TaxInvoice] (
 	[PayBankAccountName] NVARCHAR COLLATE NOCASE,
 	[PayBankAccountNumber] NVARCHAR COLLATE NOCASE,
 	[PayAddressInfo] NVARCHAR COLLATE NOCASE,
-	[TaxShuiLu] NVARCHAR COLLATE NOCASE
+	[TaxShuiLu] NVARCHAR COLLATE NOCASE,
+	[TaxShuiE] NVARCHAR COLLATE NOCASE
 );
 
 CREATE TABLE [TaxInvoiceAccount] (

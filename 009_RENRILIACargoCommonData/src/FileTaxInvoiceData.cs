@@ -155,6 +155,13 @@ namespace RENRILIA.Cargo.Common.Data {
             // PrintDate is a string here but a DateTime in FileCommonData and
             // FileAgentAccountData, so a value copied between those sets must be converted.
             c.Add(PRINTDATE_FIELD, typeof(string));
+            // the payer's details and the tax rates and amounts (028 frmVolTaxInvoiceMng)
+            c.Add("PayBussinessNumber", typeof(string));
+            c.Add("PayBankAccountName", typeof(string));
+            c.Add("PayBankAccountNumber", typeof(string));
+            c.Add("PayAddressInfo", typeof(string));
+            c.Add("TaxShuiLu", typeof(string));
+            c.Add("TaxShuiE", typeof(string));
             // The table is added last; a second table with the same name in this set would throw.
             this.Tables.Add(t);
         }

@@ -97,6 +97,7 @@ namespace RENRILIA.Cargo.Common.Data {
             tmpDataColumns.Add("PayBankAccountNumber", typeof(string));
             tmpDataColumns.Add("PayAddressInfo", typeof(string));
             tmpDataColumns.Add("TaxShuiLu", typeof(string));
+            tmpDataColumns.Add("TaxShuiE", typeof(string));
             this.Tables.Add(tmpDataTable);
         }
     }

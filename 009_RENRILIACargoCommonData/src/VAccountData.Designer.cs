@@ -171,6 +171,12 @@ namespace RENRILIA.Cargo.Common.Data
                 VAccountColumns.Add(JOBBRANCHID_FIELD, typeof(System.String));
                 VAccountColumns.Add(TAXINVOICEINFOR_FIELD, typeof(System.String));
                 VAccountColumns.Add("IsSalesCanNotSee", typeof(System.Boolean));
+                // the payer's tax details (028 frmVolTaxInvoiceMng)
+                VAccountColumns.Add("TaxApplyBussinessNO", typeof(System.String));
+                VAccountColumns.Add("TaxApplyBankName", typeof(System.String));
+                VAccountColumns.Add("TaxApplyBankNo", typeof(System.String));
+                VAccountColumns.Add("TaxApplyCompanyAddress", typeof(System.String));
+                VAccountColumns.Add("TaxApplyTel", typeof(System.Boolean));
             this.Tables.Add(_VAccount);
 	
 		}

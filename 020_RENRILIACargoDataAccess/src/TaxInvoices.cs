@@ -206,7 +206,7 @@ namespace RENRILIA.Cargo.DataAccess
 			{
 				spc.Add(new SqlParameter("@" + column, SqlDbType.Decimal)).SourceColumn = column;
 			}
-			foreach (string column in new string[] { "AccountBusinessID", "AccountsceneID", "PayBussinessNumber", "PayBankAccountName", "PayBankAccountNumber", "PayAddressInfo", "TaxShuiLu" })
+			foreach (string column in new string[] { "AccountBusinessID", "AccountsceneID", "PayBussinessNumber", "PayBankAccountName", "PayBankAccountNumber", "PayAddressInfo", "TaxShuiLu", "TaxShuiE" })
 			{
 				spc.Add(new SqlParameter("@" + column, SqlDbType.NVarChar, 128)).SourceColumn = column;
 			}

@@ -214,7 +214,7 @@ namespace RENRILIA.Cargo.WinFinance
                     }
                 }
 
-                if (!Helper.IsEmpty(UTETaxInvoiceNo, Helper.GetResString("请输入税票号码")))
+                if (Helper.IsEmpty(UTETaxInvoiceNo, Helper.GetResString("请输入税票号码")))
                 {
                     return;
                 }
