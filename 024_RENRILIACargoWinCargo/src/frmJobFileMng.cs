@@ -326,8 +326,8 @@ namespace RENRILIA.Cargo.WinCargo
                     // Adds the blank row that the controls edit. UBSave_Click assumes it is
                     // Rows[0].
                     this.cm.AddNew();
-                    // Written through the bound control, so the value only reaches the row at
-                    // EndCurrentEdit.
+                    // Written through the bound control, so the value only reaches the row when
+                    // UBSave_Click writes the bindings.
                     this.UTEJobID.Text = this.jobID;
                 }
                 if ("M" == base.mode)
@@ -358,7 +358,9 @@ namespace RENRILIA.Cargo.WinCargo
             try
             {
                 // Pushes pending control text into the row. Without it the last edited field would
-                // be missing from the checks and the save.
+                // be missing from the checks and the save. Mono's EndCurrentEdit only commits the row
+                // (and then shows the row's values again), so each binding writes its control first.
+                foreach (Binding binding in this.cm.Bindings) binding.WriteValue();
                 this.cm.EndCurrentEdit();
                 // IsEmpty returns true on a blank field and shows the message given, so the save
                 // stops with nothing written.
