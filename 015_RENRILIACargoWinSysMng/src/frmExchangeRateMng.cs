@@ -168,6 +168,9 @@ namespace RENRILIA.Cargo.WinSysMng
 		{
 			try
 			{
+				// Mono's EndCurrentEdit only commits the row (and then shows the row's values again),
+				// so each binding writes its control first.
+				foreach (Binding binding in this.cm.Bindings) binding.WriteValue();
 				this.cm.EndCurrentEdit();
 				if (Helper.IsEmpty(this.UCMoneyType, "请选择币种！") || Helper.IsEmpty(this.UNEExchangeRate, "请输入汇率！"))
 				{

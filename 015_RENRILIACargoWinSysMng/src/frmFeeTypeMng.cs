@@ -1107,6 +1107,9 @@ namespace RENRILIA.Cargo.WinSysMng
             {
                 // Pushes the value still being typed in the focused control into the bound row;
                 // without it the last edit would be missing from both the checks and the save.
+                // Mono's EndCurrentEdit only commits the row (and then shows the row's values
+                // again), so each binding writes its control first.
+                foreach (Binding binding in cm.Bindings) binding.WriteValue();
                 cm.EndCurrentEdit();
 
                 // Both names are required; IsEmpty returns true when the check fails, ending the

@@ -463,7 +463,9 @@ namespace RENRILIA.Cargo.WinCRM
 			try
 			{
 				// Without this, text typed into the last focused control may not yet be written to
-				// the bound row before it is read or saved.
+				// the bound row before it is read or saved. Mono's EndCurrentEdit only commits the row
+				// (and then shows the row's values again), so each binding writes its control first.
+				foreach (Binding binding in this.cm.Bindings) binding.WriteValue();
 				this.cm.EndCurrentEdit();
 				
 				if(Helper.IsEmpty(this.UTEJobID, Helper.GetResString("frmCRMMng.UTECRMName.Empty"))
