@@ -14,6 +14,9 @@ namespace Infragistics.Win.UltraWinEditors
 		private readonly List<RadioButton> buttons = new List<RadioButton>();
 		private int checkedIndex = -1;
 		private bool building;
+		// the designer sets CheckedIndex before it adds the items; the index waits for EndInit, as the control's initialization does
+		private bool initializing;
+		private int initialIndex = -1;
 		private Appearance appearance;
 		private Appearance itemAppearance;
 
@@ -97,7 +100,7 @@ namespace Infragistics.Win.UltraWinEditors
 		public int CheckedIndex
 		{
 			get { return checkedIndex; }
-			set { SetChecked(value < 0 || value >= items.Count ? -1 : value); }
+			set { if (initializing && value >= items.Count) initialIndex = value; else SetChecked(value < 0 || value >= items.Count ? -1 : value); }
 		}
 
 		public ValueListItem CheckedItem
@@ -129,8 +132,14 @@ namespace Infragistics.Win.UltraWinEditors
 			}
 		}
 
-		public void BeginInit() { }
-		public void EndInit() { BuildButtons(); }
+		public void BeginInit() { initializing = true; }
+		public void EndInit()
+		{
+			initializing = false;
+			if (initialIndex >= 0 && initialIndex < items.Count && checkedIndex < 0) checkedIndex = initialIndex;
+			initialIndex = -1;
+			BuildButtons();
+		}
 
 		public System.Drawing.Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
 	}
