@@ -220,6 +220,7 @@ namespace RENRILIA.Cargo.WinCargo
                     HelperCargoConsol.LoadUGJobNotice(this);
                     HelperCargoConsol.LoadContainerInfo(this);
 
+                    RaiseDataChanged(id);
                     Helper.MsgInformation("Message.Save.OK");
                 }
             }

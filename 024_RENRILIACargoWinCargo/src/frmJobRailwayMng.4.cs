@@ -217,6 +217,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                     }
 
+                    RaiseDataChanged(id);
                     Helper.MsgInformation("Message.Save.OK");
                 }
             }

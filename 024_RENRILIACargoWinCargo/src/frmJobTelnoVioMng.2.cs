@@ -207,6 +207,7 @@ namespace RENRILIA.Cargo.WinCargo
 
             // Reload rebinds the grids to the accepted data and refreshes the totals.
             LoadUGFee();
+            RaiseDataChanged(id);
             Helper.MsgInformation("保存成功！");
         }
         #endregion

@@ -810,6 +810,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 }
                             }
                         }
+                        else RaiseDataChanged(GHelperCargo.GetDBString(dsJobBalance.Tables[0].Rows[0]["JobID"]));
 
                         try
                         {
@@ -833,6 +834,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     dsBalanceInfo = WSLayer.GetJobBalanceInfoByConditionAci(string.Format("where JobID='{0}'", EscapeSql(jobID)));
                     this.LoadUGFee();
+                    RaiseDataChanged(jobID);
                 }
                 Helper.MsgInformation("保存成功！");
             }

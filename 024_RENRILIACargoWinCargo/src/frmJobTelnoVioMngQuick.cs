@@ -1421,6 +1421,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 }
                             }
                         }
+                        else RaiseDataChanged(RENRILIA.Cargo.Common.GHelperCargo.GetDBString(tmpDS2.Tables[0].Rows[0]["JobID"]));
                     }
                     // Both tables are cleared after each row, so the next call sends only that
                     // row's pair.
@@ -1434,6 +1435,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     dsBalanceInfo = RENRILIA.Cargo.Base.WSLayer.GetJobBalanceInfoByConditionAci(string.Format("where JobID='{0}'", SqlQuote(jobid)));
                     this.LoadUGFee();
+                    RaiseDataChanged(jobid);
                 }
                 RENRILIA.Base.Base.Helper.MsgInformation("保存成功！");
             }
