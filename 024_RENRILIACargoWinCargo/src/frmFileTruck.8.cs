@@ -274,6 +274,7 @@ namespace RENRILIA.Cargo.WinCargo
                     LoadUGPart(ds);
 
                     Helper.MsgInformation("保存成功！");
+                    RaiseDataChanged(id);
                 }
                 // Balance info is reloaded even when the save did not succeed.
                 string ssss = this.UTETruckNO.Text.ToString();
