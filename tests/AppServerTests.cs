@@ -1,11 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Configuration;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
+using System.ServiceModel.Configuration;
 using System.Web.Services.Protocols;
 using RENRILIA.Base.WinMain.WebService;
 using RENRILIA.Cargo.Base.WCFService;
@@ -18,9 +22,7 @@ namespace RENRILIA.Tests
 	/// The application server (RENRILIA.AppServer) on free ports in front of a database stand-in of
 	/// its own; started once for the test class, as its own process by the README's command (hosted in
 	/// the test process, Mono's ASP.NET host would take over the configuration the other tests set). The tests call it through the client's own
-	/// proxies with their address set: under the test host the client's service layers cannot be
-	/// pointed at a free port (their appSettings are unreadable in a secondary application domain
-	/// once the proxy's Settings have loaded, a Mono quirk the real WinUI.exe does not meet).
+	/// proxies with their address set, or point the client's service layers at it (UseClientLayers) to run a screen's own code.
 	/// </summary>
 	public class AppServerFixture : IDisposable
 	{
@@ -97,6 +99,27 @@ namespace RENRILIA.Tests
 			WcfOAUrl = "http://127.0.0.1:" + wcfPort + "/RENRILIAOA/Service";
 			FinanceUrl = "http://127.0.0.1:" + port + "/RENRILIAFinance_WebService/Service.asmx";
 			SpecialUrl = "http://127.0.0.1:" + port + "/RENRILIASpecial_WebService/Service.asmx";
+		}
+
+		/// <summary>
+		/// Points the client's layers (WebServicesLayer, WSLayer's web service and its WCF endpoint Binding1_Service) at this
+		/// server and logs admin on from the machine given, as frmLogon does (frmMain.guid); the base service answered holds the session.
+		/// </summary>
+		public RENRILIA.Base.WinMain.WebService.ServiceWse UseClientLayers(string machine)
+		{
+			NameValueCollection settings = ConfigurationManager.AppSettings;
+			typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(settings, false);
+			settings[RENRILIA.Base.WinMain.WebServicesLayer.IG_WEBSERVICEURI_KEY] = BaseUrl;
+			settings[RENRILIA.Cargo.Base.WSLayer.IG_WEBSERVICEURI_KEY] = CargoUrl;
+			settings[RENRILIA.Cargo.Base.WSLayer.C_WCFSERVICEURI_KEY] = WcfCargoUrl;
+			ClientSection clients = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
+			if (!clients.Endpoints.Cast<ChannelEndpointElement>().Any(e => e.Name == "Binding1_Service"))
+				clients.Endpoints.Add(new ChannelEndpointElement { Name = "Binding1_Service", Binding = "basicHttpBinding", Contract = "WCFService.Service", Address = new Uri(WcfCargoUrl) });
+			ServiceWse baseService = new ServiceWse { Url = BaseUrl };
+			baseService.CredentialSoapHeaderValue = new CredentialSoapHeader { Username = "admin", Password = "admin123" };
+			RENRILIA.Base.WinMain.frmMain.guid = baseService.LoginEx2("host", "1.0", machine);
+			baseService.CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = RENRILIA.Base.WinMain.frmMain.guid };
+			return baseService;
 		}
 
 		public void Dispose()

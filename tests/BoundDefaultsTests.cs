@@ -1,10 +1,7 @@
 using System;
-using System.Collections.Specialized;
-using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
-using System.ServiceModel.Configuration;
 using System.Windows.Forms;
 using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.WinCRM;
@@ -31,20 +28,9 @@ namespace RENRILIA.Tests
 		[Fact]
 		public void QuoteFileSavesUnderTheQuoteNumberWithTheBrowsedName()
 		{
-			NameValueCollection settings = ConfigurationManager.AppSettings;
-			typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", Own).SetValue(settings, false);
-			string oldBase = settings[WebServicesLayer.IG_WEBSERVICEURI_KEY], oldCargo = settings[RENRILIA.Cargo.Base.WSLayer.IG_WEBSERVICEURI_KEY];
-			settings[WebServicesLayer.IG_WEBSERVICEURI_KEY] = fixture.BaseUrl;
-			settings[RENRILIA.Cargo.Base.WSLayer.IG_WEBSERVICEURI_KEY] = fixture.CargoUrl;
-			settings[RENRILIA.Cargo.Base.WSLayer.C_WCFSERVICEURI_KEY] = fixture.WcfCargoUrl;
-			ClientSection clients = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
-			if (!clients.Endpoints.Cast<ChannelEndpointElement>().Any(e => e.Name == "Binding1_Service"))
-				clients.Endpoints.Add(new ChannelEndpointElement { Name = "Binding1_Service", Binding = "basicHttpBinding", Contract = "WCFService.Service", Address = new Uri(fixture.WcfCargoUrl) });
-			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = new RENRILIA.Base.WinMain.WebService.ServiceWse { Url = fixture.BaseUrl };
-			baseService.CredentialSoapHeaderValue = new RENRILIA.Base.WinMain.WebService.CredentialSoapHeader { Username = "admin", Password = "admin123" };
 			string oldGuid = frmMain.guid, oldOperatorID = frmMain.operatorID;
 			DataSet old = frmMain.memoryDB;
-			frmMain.guid = baseService.LoginEx2("host", "1.0", "M017BND");
+			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers("M017BND");
 			frmMain.operatorID = "admin";
 			frmMain.memoryDB = new RENRILIA.Base.BusinessRules.MemoryDB().GetMemoryDB();
 			string jobQuoteID = "TQ017B" + DateTime.Now.Ticks % 100000;
@@ -66,8 +52,6 @@ namespace RENRILIA.Tests
 			}
 			finally
 			{
-				settings[WebServicesLayer.IG_WEBSERVICEURI_KEY] = oldBase;
-				settings[RENRILIA.Cargo.Base.WSLayer.IG_WEBSERVICEURI_KEY] = oldCargo;
 				frmMain.guid = oldGuid;
 				frmMain.operatorID = oldOperatorID;
 				frmMain.memoryDB = old;

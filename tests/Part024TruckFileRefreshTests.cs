@@ -1,10 +1,7 @@
 using System;
-using System.Collections.Specialized;
-using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
-using System.ServiceModel.Configuration;
 using System.Windows.Forms;
 using RENRILIA.AppServer;
 using RENRILIA.Base.BusinessRules;
@@ -33,23 +30,10 @@ namespace RENRILIA.Tests
 		[Fact]
 		public void SavingTheTruckFileShowsItInTheList()
 		{
-			NameValueCollection settings = ConfigurationManager.AppSettings;
-			typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", Own).SetValue(settings, false);
-			string oldBase = settings[WebServicesLayer.IG_WEBSERVICEURI_KEY];
-			settings[WebServicesLayer.IG_WEBSERVICEURI_KEY] = fixture.BaseUrl;
-			string oldCargo = settings[RENRILIA.Cargo.Base.WSLayer.IG_WEBSERVICEURI_KEY];
-			settings[RENRILIA.Cargo.Base.WSLayer.IG_WEBSERVICEURI_KEY] = fixture.CargoUrl;
-			settings[RENRILIA.Cargo.Base.WSLayer.C_WCFSERVICEURI_KEY] = fixture.WcfCargoUrl;
-			ClientSection clients = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
-			if (!clients.Endpoints.Cast<ChannelEndpointElement>().Any(e => e.Name == "Binding1_Service"))
-				clients.Endpoints.Add(new ChannelEndpointElement { Name = "Binding1_Service", Binding = "basicHttpBinding", Contract = "WCFService.Service", Address = new Uri(fixture.WcfCargoUrl) });
-			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = new RENRILIA.Base.WinMain.WebService.ServiceWse { Url = fixture.BaseUrl };
-			baseService.CredentialSoapHeaderValue = new RENRILIA.Base.WinMain.WebService.CredentialSoapHeader { Username = "admin", Password = "admin123" };
 			string oldGuid = frmMain.guid, oldBranch = frmMain.branchID;
 			DataSet oldSecu = frmMain.secuObjData, oldMemory = frmMain.memoryDB;
 			DataRow oldOperator = frmMain.rowOperator;
-			frmMain.guid = baseService.LoginEx2("host", "1.0", "M024TFR");
-			baseService.CredentialSoapHeaderValue = new RENRILIA.Base.WinMain.WebService.CredentialSoapHeader { Guid = frmMain.guid };
+			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers("M024TFR");
 			string session;
 			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out session));
 			RENRILIA.Base.WebService.Service rights = new RENRILIA.Base.WebService.Service { CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session } };
@@ -80,8 +64,6 @@ namespace RENRILIA.Tests
 			}
 			finally
 			{
-				settings[WebServicesLayer.IG_WEBSERVICEURI_KEY] = oldBase;
-				settings[RENRILIA.Cargo.Base.WSLayer.IG_WEBSERVICEURI_KEY] = oldCargo;
 				frmMain.guid = oldGuid;
 				frmMain.branchID = oldBranch;
 				frmMain.secuObjData = oldSecu;

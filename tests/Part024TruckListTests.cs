@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Specialized;
-using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -31,16 +29,9 @@ namespace RENRILIA.Tests
 		[Fact]
 		public void AdvancedSearchWithTheListsDefaultsListsTheTruckFile()
 		{
-			NameValueCollection settings = ConfigurationManager.AppSettings;
-			typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", Own).SetValue(settings, false);
-			string oldBase = settings[WebServicesLayer.IG_WEBSERVICEURI_KEY];
-			settings[WebServicesLayer.IG_WEBSERVICEURI_KEY] = fixture.BaseUrl;
-			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = new RENRILIA.Base.WinMain.WebService.ServiceWse { Url = fixture.BaseUrl };
-			baseService.CredentialSoapHeaderValue = new RENRILIA.Base.WinMain.WebService.CredentialSoapHeader { Username = "admin", Password = "admin123" };
 			string oldGuid = frmMain.guid, oldBranch = frmMain.branchID;
 			DataSet oldSecu = frmMain.secuObjData, oldMemory = frmMain.memoryDB;
-			frmMain.guid = baseService.LoginEx2("host", "1.0", "M024TJL");
-			baseService.CredentialSoapHeaderValue = new RENRILIA.Base.WinMain.WebService.CredentialSoapHeader { Guid = frmMain.guid };
+			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers("M024TJL");
 			string session;
 			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out session));
 			RENRILIA.Base.WebService.Service rights = new RENRILIA.Base.WebService.Service { CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session } };
@@ -63,7 +54,6 @@ namespace RENRILIA.Tests
 			}
 			finally
 			{
-				settings[WebServicesLayer.IG_WEBSERVICEURI_KEY] = oldBase;
 				frmMain.guid = oldGuid;
 				frmMain.branchID = oldBranch;
 				frmMain.secuObjData = oldSecu;

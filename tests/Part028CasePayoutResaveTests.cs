@@ -1,10 +1,7 @@
 using System;
-using System.Collections.Specialized;
-using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
-using System.ServiceModel.Configuration;
 using System.Windows.Forms;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Base.WinMain;
@@ -32,19 +29,9 @@ namespace RENRILIA.Tests
 		[Fact]
 		public void ChangedAndAddedLinesAreSavedAgainToThePayment()
 		{
-			// WSLayer's WCF client (appSetting WCFServiceCargo, endpoint Binding1_Service) on the fixture's server
-			NameValueCollection settings = ConfigurationManager.AppSettings;
-			typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", Own).SetValue(settings, false);
-			settings[RENRILIA.Cargo.Base.WSLayer.C_WCFSERVICEURI_KEY] = fixture.WcfCargoUrl;
-			ClientSection clients = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
-			if (!clients.Endpoints.Cast<ChannelEndpointElement>().Any(e => e.Name == "Binding1_Service"))
-				clients.Endpoints.Add(new ChannelEndpointElement { Name = "Binding1_Service", Binding = "basicHttpBinding", Contract = "WCFService.Service", Address = new Uri(fixture.WcfCargoUrl) });
-			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = new RENRILIA.Base.WinMain.WebService.ServiceWse { Url = fixture.BaseUrl };
-			baseService.CredentialSoapHeaderValue = new RENRILIA.Base.WinMain.WebService.CredentialSoapHeader { Username = "admin", Password = "admin123" };
 			string oldGuid = frmMain.guid;
 			DataSet old = frmMain.memoryDB, secu = frmMain.secuObjData;
-			frmMain.guid = baseService.LoginEx2("host", "1.0", "M028CPR");
-			baseService.CredentialSoapHeaderValue = new RENRILIA.Base.WinMain.WebService.CredentialSoapHeader { Guid = frmMain.guid };
+			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers("M028CPR");
 			frmMain.memoryDB = new MemoryDB().GetMemoryDB();
 			frmMain.secuObjData = new RENRILIA.Base.Common.Data.SecuObjData();
 			DataRow bank = frmMain.memoryDB.Tables["BranchBank"].NewRow();
