@@ -183,6 +183,7 @@ namespace RENRILIA.Cargo.WinCargo
                     }
                     catch (Exception err)
                     { }
+                    RaiseDataChanged(id);
                     Helper.MsgInformation("Message.Save.OK");
                 }
             }
