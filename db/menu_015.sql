@@ -262,3 +262,10 @@ CREATE TABLE [AdminUserStatus] (
 );
 INSERT INTO [AdminUserStatus] (AdminUserStatusID, AdminUserStatusDefCN, AdminUserStatusDefEN, AdminUserStatusDefBIG) VALUES ('1', '正常', 'Normal', '正常');
 INSERT INTO [AdminUserStatus] (AdminUserStatusID, AdminUserStatusDefCN, AdminUserStatusDefEN, AdminUserStatusDefBIG) VALUES ('0', '锁定', 'Locked', '鎖定');
+-- 汇率 (frmExchangeRateList, maintained with 维护 there): one current rate to RMB for each foreign currency in
+-- MoneyType, which GHelperCargo.GetExchangeRateToRMB matches (MoneyTypeID, TargetMoneyTypeID 'RMB', EffTime..ExpTime,
+-- direction ED0001 兑人民币); a rate added later takes its ID after them (022 ExchangeRate.NextExchangeRateID).
+INSERT INTO [ExchangeRate] (ExchangeRateID, ExchangeDirectionID, MoneyTypeID, TargetMoneyTypeID, ExchangeRate, EffTime, ExpTime, UpdateID, UpdateTime) VALUES ('ER00001', 'ED0001', 'Dollar', 'RMB', 7.20, '2020-01-01 00:00:00.000', '2099-12-31 23:59:59.000', 'admin', '2020-01-01 00:00:00.000');
+INSERT INTO [ExchangeRate] (ExchangeRateID, ExchangeDirectionID, MoneyTypeID, TargetMoneyTypeID, ExchangeRate, EffTime, ExpTime, UpdateID, UpdateTime) VALUES ('ER00002', 'ED0001', 'HKDollar', 'RMB', 0.92, '2020-01-01 00:00:00.000', '2099-12-31 23:59:59.000', 'admin', '2020-01-01 00:00:00.000');
+INSERT INTO [ExchangeRate] (ExchangeRateID, ExchangeDirectionID, MoneyTypeID, TargetMoneyTypeID, ExchangeRate, EffTime, ExpTime, UpdateID, UpdateTime) VALUES ('ER00003', 'ED0001', 'EUR', 'RMB', 7.80, '2020-01-01 00:00:00.000', '2099-12-31 23:59:59.000', 'admin', '2020-01-01 00:00:00.000');
+INSERT INTO [Seq] (ObjectID, ObjectParm1, ObjectParm2, ObjectParm3, CurrentValue) VALUES ('ExchangeRateID', '', '', '', 3);
