@@ -31,6 +31,8 @@ namespace RENRILIA.Cargo.WinCargo
         {
             BHelper.BindUCCoagentYouXiao(UCTruck, "IsTruck", "CoagentStatusID");
             BHelper.BindUCCoagentYouXiao(UCPartCustomerID, "IsCustomer", "CoagentStatusID");
+            BHelper.BindUCCoagent(this.UCShipper, "IsShipper");
+            BHelper.BindUCCoagent(this.UCConsignee, "IsConsignee");
             UDTEPartArrivalofGoodsDate.Value = null;
             UDTEPartPickupGoodsDate.Value = null;
             //权限控制
