@@ -33,7 +33,7 @@ namespace RENRILIA.Cargo.WinCRM
         /// </summary>
         private void InitControl()
         {
-            RENRILIA.Cargo.Base.BHelper.BindUCCoagent(UCCarrier, "IsTruck");
+            RENRILIA.Cargo.Base.BHelper.BindUCCoagent(UCCarrier, "IsTrucker");
         }
 
         /// <summary>

@@ -1467,8 +1467,8 @@ namespace RENRILIA.Cargo.WinCRM
 
 			RENRILIA.Cargo.Base.BHelper.BindUCPort(this.UCPOL);
 			RENRILIA.Cargo.Base.BHelper.BindUCPort(this.UCPOD);
-			// Only partners marked IsTruck are offered as carriers.
-			RENRILIA.Cargo.Base.BHelper.BindUCCoagent(this.UCCarrier,"IsTruck");
+			// Only partners marked IsTrucker (拖车行) are offered as carriers.
+			RENRILIA.Cargo.Base.BHelper.BindUCCoagent(this.UCCarrier,"IsTrucker");
 			RENRILIA.Base.WinMain.Helper.BindUCOperator(this.UCUpdateID);
 			RENRILIA.Base.WinMain.Helper.BindUCCode(UCSRateLevel,"SRateLevel");
 			RENRILIA.Base.WinMain.Helper.BindUCOperator(UCAudit);

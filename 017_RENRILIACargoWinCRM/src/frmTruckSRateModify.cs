@@ -1485,7 +1485,7 @@ namespace RENRILIA.Cargo.WinCRM
 			BHelper.BindUCPort(UCPOL);		
 			Helper.BindUCCode(UCSRateLevel2,"SRateLevel");
 			Helper.BindUCCode(UCRegion,"Region");
-			BHelper.BindUCCoagent(UCCarrier,"IsTruck");
+			BHelper.BindUCCoagent(UCCarrier,"IsTrucker");
 			Helper.BindUCOperator(UCUpdateID);
 		}
 

@@ -1409,7 +1409,7 @@ namespace RENRILIA.Cargo.WinCRM
 			Helper.BindUCCode(UCRegionPOL, "Region");
 			BHelper.BindUCPort(UCPOL);
 			BHelper.BindUCPort(UCPOD);
-			BHelper.BindUCCoagent(UCCarrier, "IsTruck");
+			BHelper.BindUCCoagent(UCCarrier, "IsTrucker");
 			Helper.BindUCOperator(UCCreater);
 
 			Helper.BindUCCode(UCSRateLevel,"SRateLevel");

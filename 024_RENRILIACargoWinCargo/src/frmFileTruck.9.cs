@@ -430,7 +430,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 //新增客户成功
                                 BHelper.BindUCCoagent(this.UCShipper, "IsShipper");
                                 BHelper.BindUCCoagent(this.UCConsignee, "IsConsignee");
-                                BHelper.BindUCCoagent(this.UCTruck, "IsTruck");
+                                BHelper.BindUCCoagent(this.UCTruck, "IsTrucker");
 
                                 string newvalue = frmC.id;
                                 switch (coagentType)

@@ -29,7 +29,7 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void InitControl()
         {
-            BHelper.BindUCCoagentYouXiao(UCTruck, "IsTruck", "CoagentStatusID");
+            BHelper.BindUCCoagentYouXiao(UCTruck, "IsTrucker", "CoagentStatusID");
             BHelper.BindUCCoagentYouXiao(UCPartCustomerID, "IsCustomer", "CoagentStatusID");
             BHelper.BindUCCoagent(this.UCShipper, "IsShipper");
             BHelper.BindUCCoagent(this.UCConsignee, "IsConsignee");

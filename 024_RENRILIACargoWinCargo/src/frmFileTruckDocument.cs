@@ -844,7 +844,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
 
                 this.InitSetUCContainerSizeInfo();
-                RENRILIA.Cargo.Base.BHelper.BindUCCoagentYouXiao(this.UCTruck, "IsTruck", "CoagentStatusID");
+                RENRILIA.Cargo.Base.BHelper.BindUCCoagentYouXiao(this.UCTruck, "IsTrucker", "CoagentStatusID");
 
                 DataView dvTruckerNumber = new DataView();
                 dvTruckerNumber.Table = frmMain.memoryDB.Tables["TruckerNumber"];

@@ -1420,7 +1420,7 @@ namespace RENRILIA.Cargo.WinCargo
 
             BHelper.BindUCCoagent(UCShipper, "IsShipper");
             BHelper.BindUCCoagent(UCConsignee, "IsConsignee");
-            BHelper.BindUCCoagent(UCTruck, "IsTruck");
+            BHelper.BindUCCoagent(UCTruck, "IsTrucker");
             Helper.BindUCCode(UCPOL, "TruckPort"); Helper.BindUCCode(UCPOD, "TruckPort");
 
             this.UOSGoodsPayMode.Value = "All";//付费方式，默认为全部。

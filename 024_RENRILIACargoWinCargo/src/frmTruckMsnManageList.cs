@@ -63,7 +63,7 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void InitControl()
         {
-            RENRILIA.Cargo.Base.BHelper.BindUCCoagent(UCTruck, "IsTruck");
+            RENRILIA.Cargo.Base.BHelper.BindUCCoagent(UCTruck, "IsTrucker");
         }
 
 		private void SetDefaultValue()

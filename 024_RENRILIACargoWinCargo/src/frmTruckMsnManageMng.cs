@@ -837,7 +837,7 @@ namespace RENRILIA.Cargo.WinCargo
 			{
 				#region 初始化combox控件
 				this.InitSetUCContainerSizeInfo();
-				BHelper.BindUCCoagentYouXiao(this.UCTruck, "IsTruck", "CoagentStatusID");
+				BHelper.BindUCCoagentYouXiao(this.UCTruck, "IsTrucker", "CoagentStatusID");
 				
 				DataView cs = new DataView();
 				cs.Table = frmMain.memoryDB.Tables["TruckerNumber"];
