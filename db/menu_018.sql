@@ -135,9 +135,9 @@ CREATE TABLE [ReportTemplate] (
 CREATE VIEW [ReportTemplateControl] AS SELECT * FROM [ReportTemplate];
 INSERT INTO [ReportParent] (ReportParentID, ReportParentDefCN, ReportParentDefEN, Memo) VALUES ('Rp0001', '应收报表', 'Receivables', '1');
 INSERT INTO [ReportParent] (ReportParentID, ReportParentDefCN, ReportParentDefEN, Memo) VALUES ('Rp0002', '应付报表', 'Payables', '2');
-INSERT INTO [ReportParent] (ReportParentID, ReportParentDefCN, ReportParentDefEN, Memo) VALUES ('Rp0003', '利润报表', 'Profit', '3');
+INSERT INTO [ReportParent] (ReportParentID, ReportParentDefCN, ReportParentDefEN, Memo) VALUES ('Rp0003', 'Ocean', 'Profit', '3');
 INSERT INTO [ReportParent] (ReportParentID, ReportParentDefCN, ReportParentDefEN, Memo) VALUES ('Rp0004', '销售报表', 'Sales', '4');
-INSERT INTO [ReportParent] (ReportParentID, ReportParentDefCN, ReportParentDefEN, Memo) VALUES ('Rp0005', '对帐报表', 'Statements', '5');
+INSERT INTO [ReportParent] (ReportParentID, ReportParentDefCN, ReportParentDefEN, Memo) VALUES ('Rp0005', 'QUICK', 'Statements', '5');
 INSERT INTO [ReportParent] (ReportParentID, ReportParentDefCN, ReportParentDefEN, Memo) VALUES ('Rp0008', '应付明细', 'Payable Details', '8');
 INSERT INTO [ReportTemplate] (ReportTemplateID, ReportTemplateDefCN, ReportTemplateDefEN, ReportParentID) VALUES ('Rt0001', '应收明细', 'RENRILIACargo..GetRPTJobFeeList', 'Rp0001');
 INSERT INTO [ReportTemplate] (ReportTemplateID, ReportTemplateDefCN, ReportTemplateDefEN, ReportParentID) VALUES ('Rt0002', '应收汇总', 'RENRILIACargo..GetRPTJobFeeList', 'Rp0001');
