@@ -795,7 +795,7 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
-                    sTemp_5 = String.Format("a.{0}='{1}'", "IncomeObjectID", UCCoagent.Value.ToString().Replace("'", "''"));
+                    sTemp_5 = String.Format("ISNULL(a.{0}, a.SettleCoagentID)='{1}'", "IncomeObjectID", UCCoagent.Value.ToString().Replace("'", "''"));
                   
                 }
                 // Each filter is wrapped in brackets and an unused filter becomes 1=1. This keeps
