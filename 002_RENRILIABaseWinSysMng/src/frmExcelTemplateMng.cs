@@ -228,6 +228,8 @@ namespace RENRILIA.Base.WinSysMng
                 ArrayList fieldKeyListNeedDelete = new ArrayList();
                 foreach (DataRow fieldKeydr in dsExceTemplateConfig.Tables["ExcelTemplateConfig"].Rows)
                 {
+                    if (fieldKeydr.RowState == DataRowState.Deleted)
+                        continue;
                     if (!fieldKeyList.Contains(Helper.GetDBString(fieldKeydr["FieldKey"])))
                     {
                         fieldKeyListNeedDelete.Add(Helper.GetDBString(fieldKeydr["FieldKey"]));
@@ -327,6 +329,8 @@ namespace RENRILIA.Base.WinSysMng
             // template type. The first failure stops the save before anything is sent.
             foreach (DataRow drExcelTemplateConfig in this.dsExceTemplateConfig.Tables["ExcelTemplateConfig"].Rows)
             {
+                if (drExcelTemplateConfig.RowState == DataRowState.Deleted)
+                    continue;
 
                 if (Helper.GetDBString(drExcelTemplateConfig["FieldKey"]) == "")
                 {
