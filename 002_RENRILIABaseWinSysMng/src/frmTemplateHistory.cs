@@ -226,7 +226,7 @@ namespace RENRILIA.Base.WinSysMng
 		{
 			try
 			{
-				if (this.UGList.ActiveRow!=null)
+				if (this.UGList.ActiveRow!=null && !this.UGList.ActiveRow.IsGroupByRow)
 				{
 					// TemplateID is hidden in the grid but still bound, so its cell can be read.
 					// Setting DialogResult closes the modal dialog.
@@ -235,7 +235,7 @@ namespace RENRILIA.Base.WinSysMng
 				}
 				else
 				{
-					// With no active row, the dialog stays open and templateID keeps its previous
+					// With no active data row, the dialog stays open and templateID keeps its previous
 					// value.
 					WinMain.Helper.MsgInformation("请选择要复制的模版");
 				}
