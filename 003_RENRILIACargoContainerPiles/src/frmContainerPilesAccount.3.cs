@@ -132,14 +132,17 @@ namespace RENRILIA.Cargo.ContainerPiles
 
                 //如果编号已经保存帐单信息
                 AccountData tmpymrAccountData = new AccountData();
-                // A voided bill that already holds this invoice number is deleted before saving,
+                // Another voided bill that already holds this invoice number is deleted before saving,
                 // so the number can be used again. The value is escaped because it goes into a
                 // quoted SQL condition.
                 tmpymrAccountData = WSLayer.GetAccountByCondition(string.Format("Where InvoiceNo='{0}' and AccountStatusID='Disabled'", EscapeSqlValue(GHelper.GetDBString(UTEInvoiceNo.Text))));
                 if (tmpymrAccountData != null && tmpymrAccountData.Tables.Count > 0 && tmpymrAccountData.Tables[0].Rows.Count > 0)
                 {
                     string accountID = GHelper.GetDBString(tmpymrAccountData.Tables["Account"].Rows[0]["AccountID"]);
-                    WSLayer.DeleteAccount(accountID);
+                    if (accountID != GHelper.GetDBString(dsAccount.Tables["Account"].Rows[0]["AccountID"]))
+                    {
+                        WSLayer.DeleteAccount(accountID);
+                    }
                 }
 
 
