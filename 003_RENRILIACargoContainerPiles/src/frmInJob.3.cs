@@ -353,16 +353,21 @@ namespace RENRILIA.Cargo.ContainerPiles
             #endregion
             this.SetDataSetValue();
 
+            ArrayList arrSourceID = new ArrayList();
             foreach (DataRow dr in dsContainerInfo.Tables[0].Rows)
             {
                 if (dr.RowState == DataRowState.Added)
                 {
-                    WCFLayer.ExecSqlCommand("update RENRILIACargo..ContainerPilesInfo set isIN=1 where ContainerPilesInfoID='" + SqlEscape(Helper.GetDBString(dr["SourceContainerPilesInfoID"])) + "'");
+                    arrSourceID.Add(Helper.GetDBString(dr["SourceContainerPilesInfoID"]));
                 }
             }
 
             if (WSLayer.SaveContainerPilesJobInfo(ref this.dsJob, ref this.dsContainerInfo, ref this.dsBalance, ref this.dsJobLog))
             {
+                foreach (string strSourceID in arrSourceID)
+                {
+                    WCFLayer.ExecSqlCommand("update RENRILIACargo..ContainerPilesInfo set isIN=1 where ContainerPilesInfoID='" + SqlEscape(strSourceID) + "'");
+                }
                 if (this.mode == "N")
                 { this.id = this.dsJob.Tables[0].Rows[0]["ContainerPilesJobID"].ToString(); this.UTEJobID.Value = this.id; this.Text = "进场(" + this.id + ")"; }
                 this.dsJob.AcceptChanges();
@@ -500,9 +505,15 @@ namespace RENRILIA.Cargo.ContainerPiles
             {
                 string strContainerID = Helper.GetDBString(row.Cells["SourceContainerPilesInfoID"].Value);
 
-                WCFLayer.ExecSqlCommand("update RENRILIACargo..ContainerPilesInfo set isIN=0 where ContainerPilesInfoID='" + SqlEscape(strContainerID) + "'");
-
-                row.Delete();
+                if (row.Delete())
+                {
+                    UBSave_Click(null, null);
+                    if (!this.dsContainerInfo.HasChanges(DataRowState.Deleted))
+                    {
+                        WCFLayer.ExecSqlCommand("update RENRILIACargo..ContainerPilesInfo set isIN=0 where ContainerPilesInfoID='" + SqlEscape(strContainerID) + "'");
+                    }
+                    return;
+                }
             }
 
             UBSave_Click(null, null);
