@@ -428,17 +428,22 @@ namespace RENRILIA.Cargo.ContainerPiles
 
             // This must run before the AcceptChanges calls below, which reset every row to
             // Unchanged. Only rows added since the last save mark their source out-plan record
-            // with isIN=1. That flag is sent before the job itself is saved.
+            // with isIN=1. That flag is sent once the job itself is saved.
+            ArrayList arrSourceID = new ArrayList();
             foreach (DataRow dr in dsContainerInfo.Tables[0].Rows)
             {
                 if (dr.RowState == DataRowState.Added)
                 {
-                    WCFLayer.ExecSqlCommand("update RENRILIACargo..ContainerPilesInfo set isIN=1 where ContainerPilesInfoID='" + SqlEscape(Helper.GetDBString(dr["SourceContainerPilesInfoID"])) + "'");
+                    arrSourceID.Add(Helper.GetDBString(dr["SourceContainerPilesInfoID"]));
                 }
             }
 
             if (WSLayer.SaveContainerPilesJobInfo(ref dsJob, ref dsContainerInfo, ref dsBalance, ref dsJobLog))
             {
+                foreach (string strSourceID in arrSourceID)
+                {
+                    WCFLayer.ExecSqlCommand("update RENRILIACargo..ContainerPilesInfo set isIN=1 where ContainerPilesInfoID='" + SqlEscape(strSourceID) + "'");
+                }
                 // A new job gets its ID from the save, so it is read back from the first job row
                 // and shown in the ID box and title.
                 if (mode == "N")
@@ -612,11 +617,17 @@ namespace RENRILIA.Cargo.ContainerPiles
             if (ugr != null)
             {
                 string ContainerPilesInfoID = Helper.GetDBString(ugr.Cells["SourceContainerPilesInfoID"].Value);
-                // The source out-plan record is released (isIN=0) straight away, before the save
-                // below, so it can be linked again. The save runs even when no row is active.
-                WCFLayer.ExecSqlCommand("update RENRILIACargo..ContainerPilesInfo set isIN=0 where ContainerPilesInfoID='" + SqlEscape(ContainerPilesInfoID) + "'");
-
-                ugr.Delete();
+                // The source out-plan record is released (isIN=0) once the delete is confirmed and
+                // saved, so it can be linked again. The save runs even when no row is active.
+                if (ugr.Delete())
+                {
+                    UBSave_Click(null, null);
+                    if (!dsContainerInfo.HasChanges(DataRowState.Deleted))
+                    {
+                        WCFLayer.ExecSqlCommand("update RENRILIACargo..ContainerPilesInfo set isIN=0 where ContainerPilesInfoID='" + SqlEscape(ContainerPilesInfoID) + "'");
+                    }
+                    return;
+                }
             }
             UBSave_Click(null, null);
         }
