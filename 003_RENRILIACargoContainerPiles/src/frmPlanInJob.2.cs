@@ -195,7 +195,7 @@ namespace RENRILIA.Cargo.ContainerPiles
         /// <summary>
         /// Receivable and payable fees are billed in two separate AccountBatchNew calls. When both
         /// lists have rows, the payable batch is sent only if the receivable batch returns true.
-        /// Otherwise nothing reloads, no one is notified, and no message is shown.
+        /// If the receivable batch fails, nothing reloads, no one is notified, and no message is shown.
         /// </summary>
         private void InvoiceNewBatchalone(bool isCommisionAlone, bool isSilenceMode)
         {
@@ -237,9 +237,10 @@ namespace RENRILIA.Cargo.ContainerPiles
                 if (ids.Tables["ID"].Rows.Count > 0 && idpays.Tables["ID"].Rows.Count > 0)
                 {
 
-                    if (WSLayer.AccountBatchNew(ids, isCommisionAlone, Helper.operatorID))
+                    bool incomeBilled = WSLayer.AccountBatchNew(ids, isCommisionAlone, Helper.operatorID);
+                    bool payoutBilled = incomeBilled && WSLayer.AccountBatchNew(idpays, isCommisionAlone, Helper.operatorID);
+                    if (incomeBilled)
                     {
-                        if (WSLayer.AccountBatchNew(idpays, isCommisionAlone, Helper.operatorID))
                         {
 
                             // Single quotes in the job ID are doubled so the value stays inside
@@ -273,7 +274,7 @@ namespace RENRILIA.Cargo.ContainerPiles
                             // notices still happen. Every caller shown passes false.
                             if (!isSilenceMode)
                             {
-                                Helper.MsgInformation("保存成功!");
+                                Helper.MsgInformation(payoutBilled ? "保存成功!" : "应付费用生成帐单失败！");
                             }
                         }
                     }
