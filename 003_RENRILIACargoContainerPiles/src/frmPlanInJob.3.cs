@@ -356,7 +356,7 @@ namespace RENRILIA.Cargo.ContainerPiles
         {
             // The count is taken from the bound table, so it follows both grid inserts and
             // deletes.
-            int conNumber = dsContainerInfo.Tables[0].Rows.Count;
+            int conNumber = dsContainerInfo.Tables[0].Select("", "", DataViewRowState.CurrentRows).Length;
             UNEContainerNumber.Value = conNumber;
             UNEUnReturnNumber.Value = conNumber - Helper.GetDBInt(UNEReturnedNumber.Value);
         }
