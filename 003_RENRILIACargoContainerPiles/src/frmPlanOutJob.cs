@@ -240,11 +240,11 @@ namespace RENRILIA.Cargo.ContainerPiles
             UTEContainerPilesName.Value = row["ContainerPilesName"];
             UTEOutNo.Value = row["OutNo"];
             UCContainerType.Value = row["ContainerType"];
-            // The count shown is the number of container rows loaded, not the stored
-            // ContainerNumber. SetDataSetValue then writes this control's value back into
-            // ContainerNumber, so saving a job replaces the stored figure with whatever the editor
-            // holds.
-            UNEContainerNumber.Value = dsContainerInfo.Tables[0].Rows.Count;
+            // The count shown is the stored ContainerNumber, or the number of container rows
+            // loaded when none is stored. SetDataSetValue then writes this control's value back
+            // into ContainerNumber, so saving a job replaces the stored figure with whatever the
+            // editor holds.
+            UNEContainerNumber.Value = row["ContainerNumber"] == DBNull.Value ? (object)dsContainerInfo.Tables[0].Rows.Count : row["ContainerNumber"];
             UTERequirements.Value = row["Requirements"];
             UTEMemo.Value = row["Memo"];
             UCCreator.Value = row["Creator"];
