@@ -563,7 +563,7 @@ namespace RENRILIA.Cargo.WinCargoCoagent
             {
                 string selectSql8 = string.Empty;
                 string selectSql9 = string.Empty;
-                string selectSql10 = "1=1";
+                string selectSql10 = string.Empty;
                 string selectSql3 = string.Empty;
                 string selectSql4 = string.Empty;
                 string selectSql7 = string.Empty;
@@ -585,6 +585,14 @@ namespace RENRILIA.Cargo.WinCargoCoagent
                 else
                 {
                     selectSql9 = string.Format("{0}='{1}'", "TransitTypeID", transitType);
+                }
+
+                string jobStatus = Convert.ToString(UOSJobStatus.Value);
+                if (jobStatus == "All")
+                    selectSql10 = "1=1";
+                else
+                {
+                    selectSql10 = string.Format("{0}='{1}'", "JobStatusID", jobStatus);
                 }
 
                 string createTime = Convert.ToString(UOSTimeManner.Value);
