@@ -378,7 +378,7 @@ namespace RENRILIA.Cargo.WinCargoCoagent
 
                 queryFactor += " AND " + secuStr;
                 System.Data.DataSet ds = RENRILIA.Base.WinMain.WebServicesLayer.GetViewByCondition(queryFactor, this.viewName);
-                if (ds.Tables[0].Rows.Count > 0)
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     this.jobData = ds;
                     UGList.DataSource = this.jobData.Tables[0].DefaultView;
@@ -520,7 +520,7 @@ namespace RENRILIA.Cargo.WinCargoCoagent
                 secuStr += " AND JobCatalogID='General'";
                 queryFactor = queryFactor + " AND (" + secuStr + ")";
                 System.Data.DataSet ds = RENRILIA.Base.WinMain.WebServicesLayer.GetViewByCondition(queryFactor, this.viewName);
-                if (ds.Tables[0].Rows.Count > 0)
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     this.jobData = ds;
                     UGList.DataSource = this.jobData.Tables[0].DefaultView;
