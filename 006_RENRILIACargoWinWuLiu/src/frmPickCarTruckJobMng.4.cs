@@ -279,6 +279,11 @@ namespace RENRILIA.Cargo.WinWuLiu
         {
             try
             {
+                if (UGCustom.ActiveRow == null || UGCustom.ActiveRow is Infragistics.Win.UltraWinGrid.UltraGridGroupByRow)
+                {
+                    Helper.MsgInformation("请选择要修改的报关记录！");
+                    return;
+                }
                 {
                     frmFileCustomMng frm = new frmFileCustomMng();
                     frm.mode = "M";
