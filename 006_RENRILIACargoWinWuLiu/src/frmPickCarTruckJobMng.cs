@@ -24,6 +24,8 @@ namespace RENRILIA.Cargo.WinWuLiu
 {
     public partial class frmPickCarTruckJobMng : RENRILIA.Base.Base.frmBaseMng
     {
+        private bool savePartForNewJob;
+
         private void ProcessUltraGridRow(UltraGridRow ugr)
         {
             try
@@ -45,9 +47,13 @@ namespace RENRILIA.Cargo.WinWuLiu
                     if (chk)
                     {
                         // The pick row links the ticked job to this job through TruckUnPickID.
-                        DataRow dr = dsTruckPick.Tables["TruckPick"].NewRow();
-                        dr["TruckUnPickID"] = ugr.Cells["TruckJobID"].Value;
-                        dsTruckPick.Tables["TruckPick"].Rows.Add(dr);
+                        string pickJobID = Convert.ToString(ugr.Cells["TruckJobID"].Value);
+                        if (dsTruckPick.Tables["TruckPick"].Select("TruckUnPickID='" + pickJobID.Replace("'", "''") + "'").Length == 0)
+                        {
+                            DataRow dr = dsTruckPick.Tables["TruckPick"].NewRow();
+                            dr["TruckUnPickID"] = ugr.Cells["TruckJobID"].Value;
+                            dsTruckPick.Tables["TruckPick"].Rows.Add(dr);
+                        }
 
                     }
                 }
@@ -178,7 +184,7 @@ namespace RENRILIA.Cargo.WinWuLiu
                             dsTruckJobPart.Tables["TruckJob"].Rows[0]["JobCheckList"] = strlist + GetJobCheckLists();
                             WSLayer.SaveTruckJob(dsTruckJobPart);
 
-                            if (mode == "N")
+                            if (savePartForNewJob)
                             {
                                 TruckJobTruckData dsTruckJobTruck = new TruckJobTruckData();
                                 DataRow drNew = dsTruckJobTruck.Tables["TruckJobTruck"].NewRow();
@@ -396,6 +402,7 @@ namespace RENRILIA.Cargo.WinWuLiu
                     dsJobLog.AcceptChanges();
                     dsTruckPick.AcceptChanges();
                     dsJobGoods.AcceptChanges();
+                    savePartForNewJob = mode == "N";
                     if (mode == "N")
                     {
                         mode = "M";
