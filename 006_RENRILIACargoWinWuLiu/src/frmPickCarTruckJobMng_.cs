@@ -239,7 +239,12 @@ namespace RENRILIA.Cargo.WinWuLiu
                         // shown.
                         if (dsUploadFile != null && dsUploadFile.Tables.Count > 0 && dsUploadFile.Tables[0].Rows.Count > 0)
                         {
-                            trueFileName = GHelper.GetDBString(dsUploadFile.Tables[0].Rows[0]["FileOriginalName"]);
+                            trueFileName = Path.GetFileName(GHelper.GetDBString(dsUploadFile.Tables[0].Rows[0]["FileOriginalName"]));
+                            if (IsBlockedOpenExtension(trueFileName))
+                            {
+                                Helper.MsgInformation("该类型的文件不能直接打开，请下载后查看！");
+                                return;
+                            }
                             // The file is saved to the temp folder under its original name so the
                             // associated program recognises its type. Process.Start then opens it
                             // with that program.
@@ -263,6 +268,13 @@ namespace RENRILIA.Cargo.WinWuLiu
                 WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
                 throw ex;
             }
+        }
+
+        private static bool IsBlockedOpenExtension(string fileName)
+        {
+            string ext = Path.GetExtension(fileName.TrimEnd('.', ' ')).ToLowerInvariant();
+            string[] blocked = { ".exe", ".com", ".bat", ".cmd", ".scr", ".pif", ".msi", ".msp", ".vbs", ".vbe", ".js", ".jse", ".wsf", ".wsh", ".hta", ".lnk", ".ps1", ".cpl", ".reg", ".jar", ".url", ".application", ".appref-ms" };
+            return Array.IndexOf(blocked, ext) >= 0;
         }
 
         //下载正本文件
