@@ -52,9 +52,8 @@ namespace RENRILIA.Cargo.WinWuLiu
                 UTEPickAddressOne.Text = GHelper.GetDBString(e.Row.Cells["PickAddress"].Value);
                 UTEPickAddressNameOne.Text = GHelper.GetDBString(e.Row.Cells["PickAddressName"].Value);
                 UTEPickAddressTelOne.Text = GHelper.GetDBString(e.Row.Cells["PickAddressTel"].Value);
-                // The pick date is filled only when the row has a pick time. A row with a date but
-                // an empty time shows an empty date.
-                if ((null ==e.Row.Cells["PickTime"].Value) || (GHelper.GetDBString(e.Row.Cells["PickTime"].Value)==""))
+                // The pick date is left empty only when the row has no pick date.
+                if ((null ==e.Row.Cells["PickDate"].Value) || (GHelper.GetDBString(e.Row.Cells["PickDate"].Value)==""))
                 {
                     UDTEPickDateOne.Value = null;
                 }
