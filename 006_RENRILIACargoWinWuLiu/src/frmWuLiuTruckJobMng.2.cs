@@ -507,13 +507,12 @@ namespace RENRILIA.Cargo.WinWuLiu
 
 
         /// <summary>
-        /// This reads UGTruck.ActiveRow, so a truck row must be active when the print button is
-        /// clicked, or the call throws a NullReferenceException.
+        /// This reads UGTruck.ActiveRow; when no truck row is active, an empty truck ID is used.
         /// </summary>
         private void InitUDDBTruck3()
         {
             //含参数值
-            this.ucUDDBPrint3.SPWhereString = "WHERE tjt.TruckJobTruckID='" + GHelper.GetDBString(UGTruck.ActiveRow.Cells["TruckJobTruckID"].Text).Replace("'", "''") + "'";
+            this.ucUDDBPrint3.SPWhereString = "WHERE tjt.TruckJobTruckID='" + GHelper.GetDBString(UGTruck.ActiveRow == null ? "" : UGTruck.ActiveRow.Cells["TruckJobTruckID"].Text).Replace("'", "''") + "'";
             //具体设置可以另外
             this.ucUDDBPrint3.Text = "打印";
         }
