@@ -212,7 +212,7 @@ namespace RENRILIA.Cargo.WinWuLiu
                 UTEdeliverGoodsAddress.Value = Helper.GetDBString(r["deliverGoodsAddress"]);
                 UDTEdeliverGoodsDate.Value = Helper.GetDBDateTime(r["deliverGoodsDate"]);
                 UDTEdeliverGoodsSonghuoStartTime.Text = Helper.GetDBString(r["deliverGoodsSonghuoStartTime"]);
-                UDTEdeliverGoodsSonghuoEndTime.Text = Helper.GetDBString(r["deliverGoodsTihuoEndTime"]);
+                UDTEdeliverGoodsSonghuoEndTime.Text = Helper.GetDBString(r["deliverGoodsSonghuoEndTime"]);
                 UTEdeliverGoodsName1.Text = Helper.GetDBString(r["deliverGoodsName1"]);
                 UTEdeliverGoodsTel1.Text = Helper.GetDBString(r["deliverGoodsTel1"]);
                 UTEdeliverGoodsEmail1.Text = Helper.GetDBString(r["deliverGoodsEmail1"]);
