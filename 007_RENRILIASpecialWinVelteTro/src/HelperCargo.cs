@@ -348,7 +348,7 @@ namespace RENRILIA.Special.WinVelteTro
                         // ID, so the restored partner shows even when the old filter would hide
                         // it. The filter text is joined onto the old one without brackets, so the
                         // OR binds by the usual AND/OR precedence of DataView expressions.
-                        dv.RowFilter = rowFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
+                        dv.RowFilter = string.IsNullOrEmpty(rowFilter) ? "" : rowFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
                         uc.DataSource = dv;
                         uc.ValueMember = "CoagentID";
                         uc.DisplayMember = "CoagentShort";
@@ -405,7 +405,7 @@ namespace RENRILIA.Special.WinVelteTro
                         dv.Table = dt;
                         // The old filter is kept and the current ID is added with OR, so the
                         // imported row passes the view.
-                        dv.RowFilter = rowFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
+                        dv.RowFilter = string.IsNullOrEmpty(rowFilter) ? "" : rowFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
                         uc.Hz2HeadPyDataBind(dv, "CoagentID", "CoagentShort");
                     }
                     // Disabled partners are hidden again once the list has been rebound.
