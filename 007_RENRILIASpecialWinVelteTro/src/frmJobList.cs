@@ -417,12 +417,12 @@ namespace RENRILIA.Special.WinVelteTro
 				queryString+="JobCatalogID='General'"; //一般出口业务
  
 				DataSet ds=WebServicesLayer.GetDataSetBySPCondition(queryString,sp);
-				jobData=ds;
-				if (jobData==null || jobData.Tables.Count==0)
+				if (ds==null || ds.Tables.Count==0)
 				{
 					Helper.MsgInformation("没找到符合条件的作业！");
 					return ;
 				}
+				jobData=ds;
 
 				DataView dv=new DataView();
 				dv.Table=jobData.Tables[0];
@@ -547,6 +547,10 @@ namespace RENRILIA.Special.WinVelteTro
 		{
 			try
 			{
+				if (e.Row is UltraGridGroupByRow)
+				{
+					return;
+				}
 				//作废的作业
 				string strJobStatus=Helper.GetDBString(e.Row.Cells["JobStatusID"].Value); 
 				if (strJobStatus=="Disabled")
@@ -707,7 +711,13 @@ namespace RENRILIA.Special.WinVelteTro
 				}
 				myCondition+="JobCatalogID='General'"; //一般出口业务
 				myfilter+=" AND ("+myCondition+")";
-				this.jobData=WebServicesLayer.GetDataSetBySPCondition(myfilter,sp);
+				DataSet ds=WebServicesLayer.GetDataSetBySPCondition(myfilter,sp);
+				if (ds==null || ds.Tables.Count==0)
+				{
+					Helper.MsgInformation("没找到符合条件的作业！");
+					return ;
+				}
+				this.jobData=ds;
 				
 				DataView dv=new DataView();
 				dv.Table=jobData.Tables[0];
