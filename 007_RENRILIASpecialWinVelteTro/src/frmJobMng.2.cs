@@ -555,6 +555,8 @@ namespace RENRILIA.Special.WinVelteTro
                             {
                                 foreach (DataRow dr in dsOrderFeeInfo.Tables["OrderFormBalance"].Rows)
                                 {
+                                    if (dr.RowState == DataRowState.Deleted)
+                                        continue;
                                     DataRow drNew = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
                                     dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(drNew);
 
