@@ -108,10 +108,10 @@ namespace RENRILIA.Special.WinVelteTro
                     ht.Add("<%HousePayMode%>", GHelper.GetDBString(this.UOSHousePayMode.Value) == "Prepay" ? "FREIGHT PREPAID" : "FREIGHT COLLECT");
                     string commodity = "";
                     Hashtable htPack = new Hashtable();
-                    // Value.ToString() throws if no transit mode or type is selected, unlike the
-                    // GetDBString calls above.
-                    string transitMode = this.UOSTransitMode.Value.ToString();
-                    string transitType = this.UOSTransitType.Value.ToString();
+                    // GetDBString yields an empty string if no transit mode or type is selected,
+                    // like the calls above.
+                    string transitMode = GHelper.GetDBString(this.UOSTransitMode.Value);
+                    string transitType = GHelper.GetDBString(this.UOSTransitType.Value);
 
                     if (transitType == "Sea" && transitMode == "FCL")
                     {
