@@ -58,7 +58,7 @@ namespace RENRILIA.Cargo.Common.Data{
             dtCRMJobTruckPickInfo.Columns.Add(PICKUPDATE_FIELD, typeof(DateTime));
             dtCRMJobTruckPickInfo.Columns.Add(PICKUPTIME_FIELD, typeof(System.String));
             dtCRMJobTruckPickInfo.Columns.Add(FACTORYCONTACT_FIELD, typeof(System.String));
-            dtCRMJobTruckPickInfo.Columns.Add(FACTORYTEL_FIELD, typeof(decimal));
+            dtCRMJobTruckPickInfo.Columns.Add(FACTORYTEL_FIELD, typeof(System.String));
             dtCRMJobTruckPickInfo.Columns.Add(FACTORYFAX_FIELD, typeof(System.String));
             dtCRMJobTruckPickInfo.Columns.Add(FACTORYMOBILE_FIELD, typeof(System.String));
             dtCRMJobTruckPickInfo.Columns.Add(MEMO_FIELD, typeof(System.String));
