@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Runtime.Serialization;
 
 namespace RENRILIA.Cargo.Common.Data
 {
@@ -228,6 +229,13 @@ namespace RENRILIA.Cargo.Common.Data
 			// *_FIELD constants; a column name not added here fails at lookup rather than being
 			// created on the fly.
 			BuildDataTables();
+		}
+
+		/// <summary>
+		/// Initiates a new instance of FileOrderDispatchData class from serialized data.
+		///</summary>
+		protected FileOrderDispatchData(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
 		}
 
 		/// <summary> 
