@@ -106,9 +106,9 @@ public class JobDocTrackInfoData : global::System.Data.DataSet {
         cols.Add(PICKUPDATE_FIELD, typeof(System.DateTime));
         cols.Add(PICKUPTIME_FIELD, typeof(System.String));
         cols.Add(FACTORYCONTACT_FIELD, typeof(System.String));
-        // FactoryTel is declared Decimal here, so assigning text that does not parse as a number
-        // throws. The matching pick-info schema stores the same field as a string.
-        cols.Add(FACTORYTEL_FIELD, typeof(System.Decimal));
+        // FactoryTel is declared String here, so any phone text can be assigned.
+        // The matching pick-info schema stores the same field as a string.
+        cols.Add(FACTORYTEL_FIELD, typeof(System.String));
         cols.Add(FACTORYFAX_FIELD, typeof(System.String));
         cols.Add(FACTORYMOBILE_FIELD, typeof(System.String));
         cols.Add(MEMO_FIELD, typeof(System.String));
