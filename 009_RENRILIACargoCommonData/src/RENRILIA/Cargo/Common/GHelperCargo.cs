@@ -898,10 +898,9 @@ namespace RENRILIA.Cargo.Common
         /// <returns>返回新双精度数</returns>
         public static double Round(double d, int digits)
         {
-            // Math.Round without a MidpointRounding argument rounds half to even. For example 2.5
-            // with 0 digits gives 2, not 3 as the summary suggests. Values near x.5 may also be
-            // affected by binary double representation.
-            return Math.Round(d, digits);
+            // A midpoint is taken away from zero. For example 2.5 with 0 digits gives 3. Values
+            // near x.5 may still be affected by binary double representation.
+            return Math.Round(d, digits, MidpointRounding.AwayFromZero);
         }
 
         /// <summary>
@@ -912,9 +911,9 @@ namespace RENRILIA.Cargo.Common
         /// <returns>返回新数</returns>
         public static decimal Round(decimal d, int digits)
         {
-            // Decimal Math.Round also rounds half to even. For example 1.125 with 2 digits gives
-            // 1.12.
-            return Math.Round(d, digits);
+            // Decimal rounding here takes a midpoint away from zero. For example 1.125 with 2
+            // digits gives 1.13.
+            return Math.Round(d, digits, MidpointRounding.AwayFromZero);
         }
         /// <summary>
         /// 确定参数字符串中是否含有小写字母
