@@ -106,6 +106,7 @@ namespace RENRILIA.Cargo.Common.Data
                 VAccountColumns.Add(CONSOLID_FIELD, typeof(System.String));
                 VAccountColumns.Add(BUSITYPEID_FIELD, typeof(System.String));
                 VAccountColumns.Add(ACCOUNTDESC_FIELD, typeof(System.String));
+                VAccountColumns.Add(REFERENCENO_FIELD, typeof(System.String));
                 VAccountColumns.Add(SO_FIELD, typeof(System.String));
                 VAccountColumns.Add(ETD_FIELD, typeof(System.DateTime));
                 VAccountColumns.Add(ETA_FIELD, typeof(System.DateTime));
