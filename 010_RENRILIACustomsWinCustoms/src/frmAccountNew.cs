@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using RENRILIA.Base.WinMain;
@@ -63,6 +64,7 @@ namespace RENRILIA.Customs.WinCustoms
         private Infragistics.Win.Misc.UltraLabel ultraLabel24;
         public LHHComLib.ComboBoxHz2Py UCCoagent;
         private DataSet dsFileAccount;
+        private object queriedMoneyTypeID;
 
         public frmAccountNew()
         {
@@ -1181,13 +1183,13 @@ namespace RENRILIA.Customs.WinCustoms
         /// </summary>
         private void CalcSum()
         {
-            UCAccountMoneyType.Value = UCMoneyType.Value;
+            UCAccountMoneyType.Value = queriedMoneyTypeID;
             decimal Sum = 0;
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in UGVJobBalance.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in GetDataRows(UGVJobBalance.Rows))
             {
-                bool IsCheck = Convert.ToBoolean(ugr.Cells["Checked"].Value);
+                bool IsCheck = !(ugr.Cells["Checked"].Value is DBNull) && Convert.ToBoolean(ugr.Cells["Checked"].Value);
                 string BalanceDirectionID = Convert.ToString(ugr.Cells["BalanceDirectionID"].Value);
-                decimal Amount = Convert.ToDecimal(ugr.Cells["Amount"].Value);
+                decimal Amount = ugr.Cells["Amount"].Value is DBNull ? 0 : Convert.ToDecimal(ugr.Cells["Amount"].Value);
                 if (IsCheck)
                 {
                     if (BalanceDirectionID == "Income") { Sum += Amount; }
@@ -1204,6 +1206,25 @@ namespace RENRILIA.Customs.WinCustoms
                 UCBalanceDirection.Value = "Payout";
                 UNEAccountAmount.Value = Math.Abs(Sum);
             }
+        }
+        /// <summary>
+        /// 取得所有数据行（展开分组行）。
+        /// </summary>
+        private List<Infragistics.Win.UltraWinGrid.UltraGridRow> GetDataRows(Infragistics.Win.UltraWinGrid.RowsCollection rows)
+        {
+            List<Infragistics.Win.UltraWinGrid.UltraGridRow> list = new List<Infragistics.Win.UltraWinGrid.UltraGridRow>();
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in rows)
+            {
+                if (ugr.IsGroupByRow)
+                {
+                    list.AddRange(GetDataRows(((Infragistics.Win.UltraWinGrid.UltraGridGroupByRow)ugr).Rows));
+                }
+                else
+                {
+                    list.Add(ugr);
+                }
+            }
+            return list;
         }
         #endregion
         #region Query
@@ -1249,7 +1270,7 @@ namespace RENRILIA.Customs.WinCustoms
                 DateTime dtBegin = Convert.ToDateTime(UDTEBeginDate.Value);
                 DateTime dtEnd = Convert.ToDateTime(UDTEEndDate.Value);
 
-                strD = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SettleFlagDate", dtBegin, dtEnd);
+                strD = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "SettleFlagDate", dtBegin, dtEnd.Date.AddDays(1));
             }
 
             if (UCBranch.SelectedRow == null)
@@ -1262,6 +1283,7 @@ namespace RENRILIA.Customs.WinCustoms
             }
             strFilter = string.Format("WHERE ({0}) AND ({1}) AND {2} AND {3} AND AccountID IS NULL", strC, strM, strD, strB);
             dsVJobBalance = WSLayer.GetVJobBalanceByCondition(strFilter);
+            queriedMoneyTypeID = UCMoneyType.Value;
             LoadUGVBalance();
         }
         #endregion
@@ -1323,7 +1345,7 @@ namespace RENRILIA.Customs.WinCustoms
             }
             else
             {
-                bool bCheck = Convert.ToBoolean(ugr.Cells["Checked"].Value);
+                bool bCheck = !(ugr.Cells["Checked"].Value is DBNull) && Convert.ToBoolean(ugr.Cells["Checked"].Value);
                 if (bCheck)
                 {
                     DataRow dr = dsID.Tables["ID"].NewRow();
@@ -1355,7 +1377,7 @@ namespace RENRILIA.Customs.WinCustoms
         {
             if (UCESelectAll.Checked == true)
             {
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in UGVJobBalance.Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in GetDataRows(UGVJobBalance.Rows))
                 {
                     ugr.Cells["Checked"].Value = true;
                 }
@@ -1363,7 +1385,7 @@ namespace RENRILIA.Customs.WinCustoms
             }
             else
             {
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in UGVJobBalance.Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in GetDataRows(UGVJobBalance.Rows))
                 {
                     ugr.Cells["Checked"].Value = false;
                 }
