@@ -1708,7 +1708,7 @@ namespace RENRILIA.Customs.WinCustoms
                 DateTime dtTimeStart = Convert.ToDateTime(this.UDTEBeginDate.Value);
                 DateTime dtTimeEnd = Convert.ToDateTime(this.UDTEEndDate.Value);
 
-                filterByTime = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "CreateTime", dtTimeStart, dtTimeEnd);
+                filterByTime = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "CreateTime", dtTimeStart, dtTimeEnd.Date.AddDays(1));
             }
 
             //单位
