@@ -593,7 +593,7 @@ namespace RENRILIA.Customs.WinCustoms
         {
             try
             {
-                if (this.UGJobList.ActiveRow != null)
+                if (this.UGJobList.ActiveRow != null && !this.UGJobList.ActiveRow.IsGroupByRow)
                 {
                     this.cJobID = this.UGJobList.ActiveRow.Cells["CJobID"].Value.ToString();
                     this.DialogResult = DialogResult.OK;
