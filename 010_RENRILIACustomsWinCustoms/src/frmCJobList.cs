@@ -323,7 +323,7 @@ namespace RENRILIA.Customs.WinCustoms
 		protected override void LoadUGList(string queryString)
 		{
 			DataSet dsResult = WebServicesLayer.GetDataSetBySPCondition(queryString,sp);
-			if(dsResult != null && dsResult.Tables.Count > 0 && dsResult.Tables[0].Rows.Count > 0)
+			if(dsResult != null && dsResult.Tables.Count > 0)
 			{
 				dsCJobData = dsResult ;
 				DataView dvResultToGrid = new DataView();
@@ -530,7 +530,12 @@ namespace RENRILIA.Customs.WinCustoms
 			{
 				string queryString = GHelper.GetDBString(frm.parm1);
 				queryString = queryString + " AND (" + secuString + ")";
-				dsCJobData = WebServicesLayer.GetDataSetBySPCondition(queryString,sp);
+				DataSet dsResult = WebServicesLayer.GetDataSetBySPCondition(queryString,sp);
+				if(dsResult == null || dsResult.Tables.Count == 0)
+				{
+					return;
+				}
+				dsCJobData = dsResult;
 				DataView dvResultToGrid = new DataView();
 				dvResultToGrid.Table = dsCJobData.Tables[0];
 				dvResultToGrid.Sort = "CJobID" ;
