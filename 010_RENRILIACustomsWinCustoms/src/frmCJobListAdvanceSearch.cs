@@ -666,12 +666,12 @@ namespace RENRILIA.Customs.WinCustoms
                         return "";
                     }
                     DateTime dFrom = Convert.ToDateTime(UDTEBeginDate.Value);
-                    DateTime dTo = Convert.ToDateTime(UDTEEndDate.Value);
-                    // Both bounds are formatted as whole days, so BETWEEN covers the start date
-                    // through midnight at the start of the end date. Any time part the editors
+                    DateTime dTo = Convert.ToDateTime(UDTEEndDate.Value).Date.AddDays(1);
+                    // Both bounds are formatted as whole days, so the range covers the start date
+                    // through the whole of the end date. Any time part the editors
                     // hold is dropped. A begin date later than the end date is passed through
                     // unchanged.
-                    parmTime = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SettleFlagDate", dFrom, dTo);
+                    parmTime = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "SettleFlagDate", dFrom, dTo);
                 }
 
                 //报关类型
