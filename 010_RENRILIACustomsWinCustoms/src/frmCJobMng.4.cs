@@ -24,6 +24,10 @@ namespace RENRILIA.Customs.WinCustoms
             isLoading = true;
             InitControl();
             SetDefaultValue();
+            if (GHelper.GetDBString(UCJobStatus.Value) == "Finish")
+            {
+                UCJobStatus.Enabled = Helper.IsAuthorized("CanAlterFinishJob", "NoControl", this.Name);
+            }
             isLoading = false;
         }
 
