@@ -401,9 +401,13 @@ namespace RENRILIA.Customs.WinCustoms
                 {
                     if (DialogResult.Yes == Helper.MsgConfirm("Message.IsSave"))
                     {
-                        // The save may stop at CheckInput or fail, yet the form still closes
-                        // below.
+                        // If the save stops at CheckInput or fails, the changes remain and the
+                        // form stays open.
                         this.UBSave_Click(sender, e);
+                        if (IsJobModify())
+                        {
+                            return;
+                        }
                     }
                 }
             }
