@@ -401,9 +401,8 @@ namespace RENRILIA.Customs.WinCustoms
                 myDataRow["CJobID"] = id;
                 myDataRow["CJobLogTypeID"] = "JLT008";
 
-                // The wording of the entry depends on the state of UCEIsReturnCustomer, not on
-                // this handler's own checkbox.
-                if (UCEIsReturnCustomer.Checked)
+                // The wording of the entry depends on the state of this handler's own checkbox.
+                if (UCEIsAuditing.Checked)
                     myDataRow["OperateContent"] = "送货";
                 else
                     myDataRow["OperateContent"] = "取消送货";
