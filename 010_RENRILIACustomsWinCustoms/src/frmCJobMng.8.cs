@@ -265,9 +265,9 @@ namespace RENRILIA.Customs.WinCustoms
             System.Data.DataTable CJobFeeConfig = dsCJobFeeConfig.Tables["CJobFeeConfig"];
             // The exact match on branch, customer, site and type takes priority. The customer-less
             // rule for the same branch, site and type is used only when no customer-specific rule
-            // exists. The rules fetched with a null BranchID are never chosen by either filter,
-            // because both require BranchID to equal the selected branch. The values are placed in
-            // the filter unescaped, so a quote inside any of them breaks the expression.
+            // exists. The rules fetched with a null BranchID apply to all branches and are tried,
+            // in the same order, only when the selected branch has no matching rule. The values are
+            // placed in the filter unescaped, so a quote inside any of them breaks the expression.
             System.Data.DataRow[] drs = CJobFeeConfig.Select("BranchID='" + GHelper.GetDBString(UCBranch.Value)
                                                                 + "' AND CustomerID='" + GHelper.GetDBString(UCCustomer.Value)
                                                                 + "' AND CJobSiteID='" + GHelper.GetDBString(UCJobSite.Value)
@@ -277,6 +277,20 @@ namespace RENRILIA.Customs.WinCustoms
             {
                 drs = CJobFeeConfig.Select("BranchID='" + GHelper.GetDBString(UCBranch.Value)
                                                     + "' AND CustomerID IS NULL "
+                                                    + "  AND CJobSiteID='" + GHelper.GetDBString(UCJobSite.Value)
+                                                    + "' AND CJobTypeID='" + GHelper.GetDBString(UCJobType.Value)
+                                                    + "'");
+            }
+            if (drs.Length == 0)
+            {
+                drs = CJobFeeConfig.Select("BranchID IS NULL AND CustomerID='" + GHelper.GetDBString(UCCustomer.Value)
+                                                    + "' AND CJobSiteID='" + GHelper.GetDBString(UCJobSite.Value)
+                                                    + "' AND CJobTypeID='" + GHelper.GetDBString(UCJobType.Value)
+                                                    + "'");
+            }
+            if (drs.Length == 0)
+            {
+                drs = CJobFeeConfig.Select("BranchID IS NULL AND CustomerID IS NULL "
                                                     + "  AND CJobSiteID='" + GHelper.GetDBString(UCJobSite.Value)
                                                     + "' AND CJobTypeID='" + GHelper.GetDBString(UCJobType.Value)
                                                     + "'");
