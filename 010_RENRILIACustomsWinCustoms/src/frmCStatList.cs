@@ -1096,14 +1096,28 @@ namespace RENRILIA.Customs.WinCustoms
 
         private void UCESelectAll_CheckedChanged(object sender, System.EventArgs e)
         {
-            // Only iterates top-level rows; when the grid is grouped these are group-by rows,
-            // which have no Checked cell.
+            // Walks into group-by rows so data rows are reached even when the grid is grouped.
             foreach (UltraGridRow dr in this.UGVAccount.Rows)
             {
-                dr.Cells["Checked"].Value = this.UCESelectAll.Checked;
+                SetRowChecked(dr, this.UCESelectAll.Checked);
             }
             // Pushes the new values to the bound table so an immediate export sees them.
             this.UGVAccount.UpdateData();
+        }
+
+        private void SetRowChecked(UltraGridRow ugr, bool value)
+        {
+            if (ugr.IsGroupByRow)
+            {
+                foreach (UltraGridRow _ugr in ((UltraGridGroupByRow)ugr).Rows)
+                {
+                    SetRowChecked(_ugr, value);
+                }
+            }
+            else
+            {
+                ugr.Cells["Checked"].Value = value;
+            }
         }
 
         private void UGVAccount_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
