@@ -52,6 +52,7 @@ namespace RENRILIA.Customs.WinCustoms
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 		private System.Data.DataSet dsVJobBalance;
+		private object queriedMoneyTypeID;
 		private System.Data.DataSet dsAccount;
 		private System.Data.DataSet dsFund;
         public  LHHComLib.ComboBoxHz2Py UCCoagent;
@@ -1196,6 +1197,7 @@ namespace RENRILIA.Customs.WinCustoms
 			filter = string.Format("WHERE ({0}) AND ({1}) AND AccountID IS NULL",filter1,filter2);
 		
 			dsVJobBalance =  RENRILIA.Customs.Base.WSLayer.GetVJobBalanceByCondition(filter);
+			queriedMoneyTypeID = UCMoneyType.Value;
 			LoadUGVBalance();
 
 		}							
@@ -1216,21 +1218,21 @@ namespace RENRILIA.Customs.WinCustoms
 		/// </summary>
 		private void CalcSum()
 		{
-			UCAccountMoneyType.Value = UCMoneyType.Value;
 			// The fund currency follows the query currency only while the user has not picked one,
 			// so a manual choice survives later recalculations.
-			if(UCFundMoneyType.SelectedRow == null)
+			if(UCFundMoneyType.SelectedRow == null || System.Convert.ToString(UCFundMoneyType.Value) == System.Convert.ToString(UCAccountMoneyType.Value))
 			{
-				UCFundMoneyType.Value = UCMoneyType.Value;
+				UCFundMoneyType.Value = queriedMoneyTypeID;
 			}
+			UCAccountMoneyType.Value = queriedMoneyTypeID;
 			decimal amount = 0;
-			foreach(Infragistics.Win.UltraWinGrid.UltraGridRow ugr in UGVJobBalance.Rows)
+			foreach(Infragistics.Win.UltraWinGrid.UltraGridRow ugr in UGVJobBalance.Rows.GetAllNonGroupByRows())
 			{
-				// Convert.ToBoolean turns a DBNull cell into false, so rows never ticked count as
+				// A DBNull cell is taken as false, so rows never ticked count as
 				// unselected.
-				bool Checked = System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
+				bool Checked = !(ugr.Cells["Checked"].Value is System.DBNull) && System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
 				string BalanceDirectionID = System.Convert.ToString(ugr.Cells["BalanceDirectionID"].Value);
-				decimal Amount = System.Convert.ToDecimal(ugr.Cells["Amount"].Value);
+				decimal Amount = ugr.Cells["Amount"].Value is System.DBNull ? 0 : System.Convert.ToDecimal(ugr.Cells["Amount"].Value);
 				if(Checked)
 				{
 					if(BalanceDirectionID == "Income")
@@ -1395,7 +1397,7 @@ namespace RENRILIA.Customs.WinCustoms
 				}
 				else
 				{
-					bool Checked = System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
+					bool Checked = !(ugr.Cells["Checked"].Value is System.DBNull) && System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
 	
 					if(Checked)
 					{
