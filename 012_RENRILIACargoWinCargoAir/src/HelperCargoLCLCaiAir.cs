@@ -1802,9 +1802,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                             view.Table = dt;
                             // The old filter is kept, and OR-ing the ID lets this one row through
                             // even when the old filter would hide it. Example: a filter "A"
-                            // becomes "A OR CoagentID='X'". If the old filter was empty, the
-                            // result starts with " OR", which the filter parser will reject.
-                            view.RowFilter = strFileter + " OR CoagentID='" + uc.Value.ToString() + "'";
+                            // becomes "A OR CoagentID='X'". If the old filter was empty, every
+                            // row already shows and the filter stays empty.
+                            if (strFileter != "") view.RowFilter = strFileter + " OR CoagentID='" + uc.Value.ToString() + "'";
                             uc.DataSource = view;
                             uc.ValueMember = "CoagentID";
                             uc.DisplayMember = "CoagentShort";//设置跟行项目中显示的一致
@@ -1859,7 +1859,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                                 dt.ImportRow(rows[0]);
                             }
                             view.Table = dt;
-                            view.RowFilter = strFileter + " OR CoagentID='" + uc.Value.ToString() + "'";
+                            if (strFileter != "") view.RowFilter = strFileter + " OR CoagentID='" + uc.Value.ToString() + "'";
                             uc.Hz2HeadPyDataBind(view, "CoagentID", "CoagentShort");
                         }
                         uc.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Clear();
