@@ -133,8 +133,8 @@ namespace RENRILIA.Cargo.WinCargo
 				bool bBegin = false;
        
 				System.Collections.ArrayList arrNum = new ArrayList();
-				// A digit run is recorded only when a non-digit character follows it, so iBegin
-				// and iEnd always bound one whole run.
+				// A digit run is recorded when a non-digit character follows it or the text
+				// ends, so each recorded run is one whole run.
 				for(int i=0;i<pieces.Length;i++)
 				{				   
 					if(Char.IsDigit(pieces, i))  
@@ -152,8 +152,11 @@ namespace RENRILIA.Cargo.WinCargo
 						bBegin = false;
 					}
 				}
+				if(bBegin) arrNum.Add(pieces.Substring(iBegin));
 
-				foreach(string num in arrNum)
+				string[] nums = (string[])arrNum.ToArray(typeof(string));
+				Array.Sort(nums, delegate(string a, string b){ return b.Length.CompareTo(a.Length); });
+				foreach(string num in nums)
 				{
 					// String.Replace changes every occurrence of num in the text, not only the
 					// position where it was found.
@@ -414,9 +417,10 @@ namespace RENRILIA.Cargo.WinCargo
 				System.Collections.Hashtable htContainerSize = new Hashtable();
 
 				// This overload reads the first table of the set, not "JobGoods" by name, and it
-				// does not skip Deleted rows.
+				// skips Deleted rows.
 				foreach(DataRow dr in dsJobGoods.Tables[0].Rows)
 				{	
+					if(dr.RowState == DataRowState.Deleted) continue;
 					string sContainerSize = GHelper.GetDBString(dr["ContainerSizeID"]);	
 
 					if(!htContainerSize.ContainsKey(sContainerSize))
