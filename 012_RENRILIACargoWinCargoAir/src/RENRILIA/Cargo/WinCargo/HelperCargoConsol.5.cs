@@ -287,9 +287,9 @@ namespace RENRILIA.Cargo.WinCargo
                 // built from the latest goods rows.
                 owner.UGGoods.UpdateData();
                 dr["ContainerInfo"] = JobGoodsToContainerInfo(owner.dsJobGoods);
-                // The volume summary depends on the transit mode; if no mode is chosen, Value is
-                // null and ToString throws.
-                dr["ContainerVolume"] = JobGoodsToVolume(owner.dsJobGoods, owner.UOSTransitMode.Value.ToString());
+                // The volume summary depends on the transit mode; if no mode is chosen, an empty
+                // string is passed.
+                dr["ContainerVolume"] = JobGoodsToVolume(owner.dsJobGoods, Convert.ToString(owner.UOSTransitMode.Value));
                 // Print values are filled last, after all job columns, so they can use the values
                 // written above.
                 SetDataSetPrintValue(owner);
@@ -369,9 +369,8 @@ namespace RENRILIA.Cargo.WinCargo
                     dv.Table = dt2;
                     // The stored partner is OR-ed into the current filter so it shows even when
                     // the filter would hide it; every other row is still filtered as before. With
-                    // an empty filter the result starts with " OR " and the filter expression will
-                    // not parse, so this branch expects a filter to be set already.
-                    dv.RowFilter = dt + " OR CoagentID='" + uc.Value.ToString() + "'";
+                    // an empty filter every row already shows and the filter stays empty.
+                    if (!string.IsNullOrEmpty(dt)) dv.RowFilter = dt + " OR CoagentID='" + uc.Value.ToString() + "'";
 
                     uc.DataSource = dv;
                     uc.ValueMember = "CoagentID";
