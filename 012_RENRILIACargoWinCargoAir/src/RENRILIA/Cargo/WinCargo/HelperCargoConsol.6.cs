@@ -53,7 +53,7 @@ namespace RENRILIA.Cargo.WinCargo
                         // The view's existing filter is kept and widened with an OR, so the
                         // imported row shows while the other rows stay limited as before.
                         dv.Table = dt;
-                        dv.RowFilter = cf + " OR CoagentID='" + uc.Value.ToString() + "'";
+                        if (!string.IsNullOrEmpty(cf)) dv.RowFilter = cf + " OR CoagentID='" + uc.Value.ToString() + "'";
                         uc.Hz2HeadPyDataBind(dv, "CoagentID", "CoagentShort");
                     }
                     // The grid filter is rebuilt after binding to hide disabled partners in the
