@@ -106,8 +106,11 @@ namespace RENRILIA.Cargo.WinCargo
                     targetRow["AheadTransport"] = sourceRow["AheadTransport"];
                     targetRow["PlaceOfReceive"] = sourceRow["PlaceOfReceive"];
                     targetRow["SO"] = sourceRow["SO"];
-                    targetRow["HouseBLNo"] = sourceRow["HouseBLNo"];
-                    targetRow["MasterBLNo"] = sourceRow["MasterBLNo"];
+                    if (isCopyBL)
+                    {
+                        targetRow["HouseBLNo"] = sourceRow["HouseBLNo"];
+                        targetRow["MasterBLNo"] = sourceRow["MasterBLNo"];
+                    }
                     targetRow["VesselID"] = sourceRow["VesselID"];
                     targetRow["ShippingLine"] = sourceRow["ShippingLine"];
                     targetRow["ETD"] = sourceRow["ETD"];
