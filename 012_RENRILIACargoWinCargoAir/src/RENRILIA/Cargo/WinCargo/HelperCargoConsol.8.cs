@@ -1088,8 +1088,8 @@ namespace RENRILIA.Cargo.WinCargo
 
 
                 // This field differs from the others. The existence check comes first and the
-                // agent check second, and both branches need a selected agent. With no agent
-                // selected, no row is created, and an existing row keeps its previous text.
+                // agent check second, and only a selected agent fills the text. With no agent
+                // selected, no row is created, and an existing row is cleared.
                 drs = owner.dsFileItem.Tables[0].Select("FileItemName='" + "GAgentReference" + "'");
                 if (drs.Length == 0)
                 {
@@ -1134,6 +1134,10 @@ namespace RENRILIA.Cargo.WinCargo
                             + "\r\nTEL:" + GHelper.GetDBString(dsCoagent.Tables[0].Rows[0]["CoagentTel"])
                             + "    FAX:" + GHelper.GetDBString(dsCoagent.Tables[0].Rows[0]["CoagentFax"]);
                         drs[0]["FileItemValue"] = strTemp;
+                    }
+                    else
+                    {
+                        drs[0]["FileItemValue"] = "";
                     }
                     
                 }
