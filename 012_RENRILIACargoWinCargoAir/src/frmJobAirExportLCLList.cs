@@ -1415,6 +1415,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             this.UCCoagentManner.DisplayMember = "DisplayText";
             this.UCCoagentManner.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
             this.UCCoagentManner.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCCoagentManner.LimitToList = true;
             this.UCCoagentManner.Location = new System.Drawing.Point(7, 52);
             this.UCCoagentManner.Name = "UCCoagentManner";
             this.UCCoagentManner.ReadOnly = true;
@@ -1538,6 +1539,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             this.UCDateManner.DisplayMember = "DisplayText";
             this.UCDateManner.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
             this.UCDateManner.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCDateManner.LimitToList = true;
             this.UCDateManner.Location = new System.Drawing.Point(7, 83);
             this.UCDateManner.Name = "UCDateManner";
             this.UCDateManner.ReadOnly = true;
