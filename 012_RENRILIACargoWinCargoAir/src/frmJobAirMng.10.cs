@@ -180,12 +180,14 @@ namespace RENRILIA.Cargo.WinCargoAir
             UGGoods.UpdateData();
             if (dsJobGoods != null && dsJobGoods.Tables.Count > 0 && dsJobGoods.Tables[0].Rows.Count > 0)
             {
+                decimal totalVolumeWeight = 0;
                 foreach (DataRow row in dsJobGoods.Tables[0].Rows)
                 {
                     // Volume weight is length × width × height × pieces / 6000, with sizes in
                     // centimetres. For example, 100 × 50 × 40 × 2 / 6000 = 66.67.
-                    ultraNumericEditor1.Value = GHelper.GetDBDecimal(row[BaseData.JobGoodsAirLength]) * GHelper.GetDBDecimal(row[BaseData.JobGoodsAirWidth]) * GHelper.GetDBDecimal(row[BaseData.JobGoodsAirHieght]) * GHelper.GetDBInt(row[BaseData.JobGoodsPiece]) / 6000;
+                    totalVolumeWeight += GHelper.GetDBDecimal(row[BaseData.JobGoodsAirLength]) * GHelper.GetDBDecimal(row[BaseData.JobGoodsAirWidth]) * GHelper.GetDBDecimal(row[BaseData.JobGoodsAirHieght]) * GHelper.GetDBInt(row[BaseData.JobGoodsPiece]) / 6000;
                 }
+                ultraNumericEditor1.Value = totalVolumeWeight;
             }
         }
 
@@ -292,7 +294,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables[BaseData.PortTableName].Copy();
                 DataView dv = dt.DefaultView;
-                dv.RowFilter = BaseData.PortPortName + "='" + UCPOL.Value + "'";
+                dv.RowFilter = BaseData.PortPortName + "='" + UCPOL.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     UCPOLID.Value = dv[0].Row[BaseData.PortPortID].ToString();
@@ -323,7 +325,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables[BaseData.PortTableName].Copy();
                 DataView dv = dt.DefaultView;
-                dv.RowFilter = BaseData.PortPortName + "='" + UCPOD.Value + "'";
+                dv.RowFilter = BaseData.PortPortName + "='" + UCPOD.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     UCPODID.Value = dv[0].Row[BaseData.PortPortID].ToString();
@@ -350,7 +352,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables[BaseData.PortTableName].Copy();
                 DataView dv = dt.DefaultView;
-                dv.RowFilter = BaseData.PortPortName + "='" + UCTransferPort.Value + "'";
+                dv.RowFilter = BaseData.PortPortName + "='" + UCTransferPort.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     UCTransferPortID.Value = dv[0].Row[BaseData.PortPortID].ToString();
@@ -373,7 +375,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables[BaseData.PortTableName].Copy();
                 DataView dv = dt.DefaultView;
-                dv.RowFilter = BaseData.PortPortName + "='" + UCFinalDestination.Value + "'";
+                dv.RowFilter = BaseData.PortPortName + "='" + UCFinalDestination.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     UCFinalDestinationID.Value = dv[0].Row[BaseData.PortPortID].ToString();
@@ -665,8 +667,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                     if (IsExchange == "1")
                     {
                         string PortID = GHelper.GetDBString(UCPOD.Value);
-                        // The destination value is used here as a port ID to find the port row.
-                        DataRow[] drs = Helper.memoryDB.Tables[BaseData.PortTableName].Select(BaseData.PortPortID + "='" + PortID + "'");
+                        // The destination value is the port name and is used here to find the port row.
+                        DataRow[] drs = Helper.memoryDB.Tables[BaseData.PortTableName].Select(BaseData.PortPortName + "='" + PortID.Replace("'", "''") + "'");
                         if (drs.Length > 0)
                         {
                             string PortCode = GHelper.GetDBString(drs[0][BaseData.PortPortCode]);
