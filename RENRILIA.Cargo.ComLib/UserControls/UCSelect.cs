@@ -41,6 +41,13 @@ namespace RENRILIA.Cargo.ComLib.UserControls
 			set { this.ucGrid.Value = value; }
 		}
 
+		/// <summary>Raised when the chosen row's key changes.</summary>
+		public event EventHandler ValueChanged
+		{
+			add { this.ucGrid.ValueChanged += value; }
+			remove { this.ucGrid.ValueChanged -= value; }
+		}
+
 		public override string Text
 		{
 			get { return this.ucGrid.Text; }
