@@ -83,9 +83,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                     }
                     else
                     {
-                        // IndexOf must return a position greater than zero, so a type name that
-                        // begins with the import marker is still treated as Export.
-                        if (jobNoTypeEI.IndexOf("进口") > 0)
+                        // A type name containing the import marker anywhere, including at the
+                        // start, is treated as Import.
+                        if (jobNoTypeEI.IndexOf("进口") >= 0)
                         {
                             UOSJobMode.Value = "Import";
                         }
