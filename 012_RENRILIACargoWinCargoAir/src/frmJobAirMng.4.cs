@@ -494,6 +494,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     dsJobBalanceInfo.AcceptChanges();
                     dsJobLog.AcceptChanges();
                     dsJobNotice.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
 
                     // Co-handlers are notified unless the setting is exactly "0", so a missing or
                     // empty setting still sends notices.
@@ -505,8 +506,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                                 strCoPrincipalID
                                 , "Normal"
                                 , "新作业协助"
-                                , string.Format("有新的作业请您协助，作业号为：{0}" , UTEJobID.Value)
-                                , UTEJobID.Text
+                                , string.Format("有新的作业请您协助，作业号为：{0}" , Helper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"]))
+                                , Helper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"])
                                 , "",""
                                 , ""
                                 , Helper.operatorID); 
@@ -661,6 +662,10 @@ namespace RENRILIA.Cargo.WinCargoAir
                     if (DialogResult.Yes == Helper.MsgConfirm("Message.IsSave"))
                     {
                         UBSave_Click(sender, e);
+                        if (IsJobModify())
+                        {
+                            return;
+                        }
                     }
                 }
 
