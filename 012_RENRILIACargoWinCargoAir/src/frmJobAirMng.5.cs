@@ -350,13 +350,6 @@ namespace RENRILIA.Cargo.WinCargoAir
                 IsUDTELeaving = true;
                 if (UDTE.Value != null)
                 {
-                    // A date before the current system time never moves the settlement date. For
-                    // example, an ETD of yesterday leaves UDTESettleFlagDate unchanged.
-                    if (Helper.GetSysTime().CompareTo(UDTE.DateTime) > 0)
-                    {
-                        IsUDTELeaving = false;
-                        return;
-                    }
                     // Finished jobs and jobs whose settlement date was already changed by hand
                     // (IsSettleModified) keep their settlement date. Both checks read the first
                     // row of the job table, so dsJob must hold a loaded job before this runs.
