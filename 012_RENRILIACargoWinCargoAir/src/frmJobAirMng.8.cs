@@ -66,8 +66,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                 }
                 // Both sides have fees. The payout batch is sent only after the income batch
                 // returns true. If the income call returns false, nothing else happens. If income
-                // succeeds and payout returns false, the income bills stay created, but the grids
-                // are not reloaded and no notice is sent.
+                // succeeds and payout returns false, the income bills stay created and the grids
+                // are reloaded, but no notice is sent.
                 if (dsBalanceID.Tables["ID"].Rows.Count > 0 && dsBalanceID1.Tables["ID"].Rows.Count > 0)
                 {
                     if(RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(dsBalanceID, isCommisionAlone, RENRILIA.Base.Base.Helper.operatorID))
@@ -107,6 +107,14 @@ namespace RENRILIA.Cargo.WinCargoAir
                             {
                                 RENRILIA.Base.Base.Helper.MsgInformation("保存成功!");
                             }
+                        }
+                        else
+                        {
+                            dsVAccount = RENRILIA.Base.Base.WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "JobID", QuoteSqlLiteral(UTEJobID.Text)), "RENRILIACargo..GetFJobMngAccount");
+                            dsVAccount.Tables[0].TableName = "VAccount";
+                            dsJobBalanceInfo = RENRILIA.Cargo.Base.WSLayer.GetJobBalanceInfoByJobID(UTEJobID.Text);
+                            HelperCargoAir.LoadUGFee(this);
+                            HelperCargoAir.LoadUGInvoice(this);
                         }
                     }
                 }
