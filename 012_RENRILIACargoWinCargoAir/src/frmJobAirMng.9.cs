@@ -123,11 +123,11 @@ namespace RENRILIA.Cargo.WinCargoAir {
             if (fee > 0) {
                 DataView dv = new DataView();
                 dv.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
-                // The duplicate check filters on FeeTypeID 'M00001', but the row added below uses
-                // 'FT0003', so the two codes differ; an existing payout row with 'FT0003' does not
-                // stop a second one being offered. UCCustomsBroker.Value is formatted straight
+                // The duplicate check filters on FeeTypeID 'FT0003', the same code as the row
+                // added below, so an existing payout row stops a second one being offered.
+                // UCCustomsBroker.Value is formatted straight
                 // into the filter text, so a quote in the value breaks the expression.
-                dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", "CoagentID", UCCustomsBroker.Value, "BalanceDirectionID", "Payout", "FeeTypeID", "M00001", "BalanceStatusID", "Normal");
+                dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", "CoagentID", UCCustomsBroker.Value, "BalanceDirectionID", "Payout", "FeeTypeID", "FT0003", "BalanceStatusID", "Normal");
                 if (dv.Count == 0) {
                     // Nothing is added unless the user confirms, and the fee is recorded in RMB
                     // regardless of other currencies on the job.
