@@ -410,10 +410,11 @@ namespace RENRILIA.Cargo.WinCargoAir {
                 }
 
                 if (GHelper.GetDBString(UCJobStatus.Value) == "Disabled") {
-                    // This only shows a warning and does not undo the status. Because dsVAccount
-                    // is the job's bill list, any row in it sets off the warning.
-                    if (dsVAccount != null && dsVAccount.Tables.Count>0 && dsVAccount.Tables[0].Rows.Count>0) {
+                    // Any bill in dsVAccount that is not voided sets off the warning, and the
+                    // status is put back to Normal.
+                    if (dsVAccount != null && dsVAccount.Tables.Count>0 && dsVAccount.Tables[0].Select("ISNULL(AccountStatusID,'')<>'Disabled'").Length>0) {
                         Helper.MsgConfirm("该作业有非作废帐单,不能作废!");
+                        UCJobStatus.Value = "Normal";
                     }
                 }
             }
