@@ -81,7 +81,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", 
                     "CoagentID", this.UCCustomsBroker.Value,
                     "BalanceDirectionID", "Payout",
-                    "FeeTypeID", "M00001",
+                    "FeeTypeID", "FT0003",
                     "BalanceStatusID", "Normal");
                 // The user is asked only when that lookup finds no rows. Otherwise leaving the
                 // field does nothing.
