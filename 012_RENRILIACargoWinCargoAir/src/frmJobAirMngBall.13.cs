@@ -208,11 +208,13 @@ namespace RENRILIA.Cargo.WinCargoAir
             // the row values are current.
             if (dsJobGoods != null && dsJobGoods.Tables.Count > 0 && dsJobGoods.Tables[0].Rows.Count > 0)
             {
+                decimal totalPaoWeight = 0;
                 foreach (DataRow dr in dsJobGoods.Tables[0].Rows)
                 {
                     //泡货重量计算
-                    this.ultraNumericEditor1.Value = (GHelper.GetDBDecimal(dr["AirLength"]) * GHelper.GetDBDecimal(dr["AirWidth"]) * GHelper.GetDBDecimal(dr["AirHieght"]) * GHelper.GetDBInt(dr["Piece"])) / 6000;
+                    totalPaoWeight += (GHelper.GetDBDecimal(dr["AirLength"]) * GHelper.GetDBDecimal(dr["AirWidth"]) * GHelper.GetDBDecimal(dr["AirHieght"]) * GHelper.GetDBInt(dr["Piece"])) / 6000;
                 }
+                this.ultraNumericEditor1.Value = totalPaoWeight;
             }
         }
 
@@ -323,9 +325,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                     string IATACode = GHelper.GetDBString(dscoa.Tables["Coagent"].Rows[0]["IATACode"]);
                     // Only the first three characters are replaced, so an existing number keeps
                     // its serial part. For example, "999-12345675" with carrier code "160" becomes
-                    // "160-12345675". String.Replace swaps every occurrence of those three
-                    // characters, not just the leading one.
-                    UTEMasterNo.Text = f1No.Replace(f1No.Substring(0, 3), IATACode);
+                    // "160-12345675".
+                    UTEMasterNo.Text = IATACode + f1No.Substring(3);
                 }
             }
         }
@@ -339,7 +340,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 // memoryDB default view would also filter every other control bound to that view.
                 DataTable dt = Helper.memoryDB.Tables["Port"].Copy();
                 DataView dvPort = dt.DefaultView;
-                dvPort.RowFilter = "PortName='" + this.UCPOL.Value + "'";
+                dvPort.RowFilter = "PortName='" + this.UCPOL.Value.ToString().Replace("'", "''") + "'";
 
                 // A name that matches several ports clears the code, the same as an unknown name,
                 // because a unique code cannot be picked.
@@ -367,7 +368,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables["Port"].Copy();
                 DataView dvPort = dt.DefaultView;
-                dvPort.RowFilter = "PortName='" + this.UCPOD.Value + "'";
+                dvPort.RowFilter = "PortName='" + this.UCPOD.Value.ToString().Replace("'", "''") + "'";
 
                 if (dvPort.Count == 1)
                 {
@@ -391,7 +392,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables["Port"].Copy();
                 DataView dvAirPort = dt.DefaultView;
-                dvAirPort.RowFilter = "PortName='" + this.UCTransferPort.Value + "'";
+                dvAirPort.RowFilter = "PortName='" + this.UCTransferPort.Value.ToString().Replace("'", "''") + "'";
 
                 if (dvAirPort.Count == 1)
                 {
@@ -415,7 +416,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables["Port"].Copy();
                 DataView dvPort = dt.DefaultView;
-                dvPort.RowFilter = "PortName='" + this.UCFinalDestination.Value + "'";
+                dvPort.RowFilter = "PortName='" + this.UCFinalDestination.Value.ToString().Replace("'", "''") + "'";
 
                 if (dvPort.Count == 1)
                 {
@@ -692,9 +693,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                         {
                             string POD = GHelper.GetDBString(this.UCPOD.Value);
                             DataRow[] foundRows; //datatable.select按条件查询
-                            // The POD value is looked up as a PortID. When there are several
+                            // The POD value is looked up as a PortName. When there are several
                             // matches, the first row's PortCode is used.
-                            foundRows = Helper.memoryDB.Tables["Port"].Select("PortID='" + POD + "'");
+                            foundRows = Helper.memoryDB.Tables["Port"].Select("PortName='" + POD.Replace("'", "''") + "'");
                             if (foundRows.Length > 0)
                             {
                                 string PortCode = GHelper.GetDBString(foundRows[0]["PortCode"]);
