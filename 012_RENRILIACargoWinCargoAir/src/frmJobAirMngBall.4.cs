@@ -81,9 +81,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                     }
                     else
                     {
-                        // A customised number type picks Import only when the marker text is found
-                        // at an index above zero. Otherwise the default stays Export.
-                        if (jobNoTypeEI.IndexOf("进口") > 0)
+                        // A customised number type picks Import when the marker text is found
+                        // anywhere in it. Otherwise the default stays Export.
+                        if (jobNoTypeEI.IndexOf("进口") >= 0)
                         {
                             UOSJobMode.Value = "Import";
                         }
@@ -476,12 +476,13 @@ namespace RENRILIA.Cargo.WinCargoAir
                             DataSet dsOFBalance = (DataSet)parm3;
                             UTESourceID.Value = GHelper.GetDBString(dsOF.Tables["OrderForm"].Rows[0]["OrderFormID"]);
                             // Order form fees are appended only when parm1 is true and a fee set
-                            // was passed. Unlike the new-job path, deleted rows are not filtered
-                            // and IsSettled is forced to false.
+                            // was passed. As in the new-job path, deleted rows are skipped, and
+                            // IsSettled is forced to false.
                             if (GHelper.GetDBBool(parm1) && dsOFBalance != null)
                             {
                                 foreach (DataRow drOFBalance in dsOFBalance.Tables["OrderFormBalance"].Rows)
                                 {
+                                    if (drOFBalance.RowState == DataRowState.Deleted) continue;
                                     DataRow drBI = dsJobBalanceInfo.Tables[JobBalanceInfoData.JOBBALANCEINFO_TABLE].NewRow();
                                     dsJobBalanceInfo.Tables[JobBalanceInfoData.JOBBALANCEINFO_TABLE].Rows.Add(drBI);
 
