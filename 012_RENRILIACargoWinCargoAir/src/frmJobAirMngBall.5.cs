@@ -392,13 +392,14 @@ namespace RENRILIA.Cargo.WinCargoAir
                     this.dsJobBalanceInfo.AcceptChanges();
                     this.dsJobLog.AcceptChanges();
                     this.dsJobNotice.AcceptChanges();
+                    this.dsJobCoPrincipal.AcceptChanges();
 
                     //协助人---对有新增的协助人员进行邮件通知
                     if (Helper.GetSysParmValue("IsNoticeCoOP") != "0")
                     {
                         foreach (string coprincipalID in coprincipalIDs)
                         {
-                            WCFLayer.NewNotice(coprincipalID, "Normal", "新作业协助", string.Format("有新的作业请您协助，作业号为：{0}", this.UTEJobID.Value), this.UTEJobID.Text, "", "", "", Helper.operatorID);
+                            WCFLayer.NewNotice(coprincipalID, "Normal", "新作业协助", string.Format("有新的作业请您协助，作业号为：{0}", Helper.GetDBString(this.dsJob.Tables["Job"].Rows[0]["JobID"])), Helper.GetDBString(this.dsJob.Tables["Job"].Rows[0]["JobID"]), "", "", "", Helper.operatorID);
                         }
                     }
 
@@ -524,6 +525,10 @@ namespace RENRILIA.Cargo.WinCargoAir
                     if (DialogResult.Yes == Helper.MsgConfirm("Message.IsSave"))
                     {
                         UBSave_Click(sender, e);
+                        if (this.IsJobModify())
+                        {
+                            return;
+                        }
                     }
                 }
                 //判断费用是否都生成帐单号
