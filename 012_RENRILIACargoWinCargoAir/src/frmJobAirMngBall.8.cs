@@ -204,7 +204,11 @@ namespace RENRILIA.Cargo.WinCargoAir
             try
             {
                 // This assumes ActiveRow is the row that was double-clicked. A group-by row has no
-                // such cells and would throw here.
+                // such cells, so the click is ignored.
+                if (UGJobFile.ActiveRow == null || UGJobFile.ActiveRow is UltraGridGroupByRow)
+                {
+                    return;
+                }
                 string FileTypeID = RENRILIA.Base.Common.GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileTypeID"].Value);
                 string FileCatalogID = RENRILIA.Base.Common.GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileCatalogID"].Value);
                 if (FileCatalogID == "Official")
@@ -568,15 +572,14 @@ namespace RENRILIA.Cargo.WinCargoAir
                     Object UnitPrice = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
                     // Amount is UnitNumber × UnitPrice rounded to 2 places with midpoint away from
                     // zero. For example, 3 × 1.675 gives 5.025, which becomes 5.03. The product is
-                    // taken in double, so a binary representation error can land just below a
-                    // midpoint and round down instead.
-                    e.Cell.Row.Cells["Amount"].Value = System.Math.Round(Convert.ToDouble(UnitNumber) * Convert.ToDouble(UnitPrice), 2, MidpointRounding.AwayFromZero);
+                    // taken in decimal, so a midpoint case keeps its exact value.
+                    e.Cell.Row.Cells["Amount"].Value = System.Math.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
                     Object UnitNumber = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitNumber"].Value);
                     Object UnitPrice = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
-                    e.Cell.Row.Cells["Amount"].Value = System.Math.Round(Convert.ToDouble(UnitNumber) * Convert.ToDouble(UnitPrice), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = System.Math.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2, MidpointRounding.AwayFromZero);
                 }
             }
             catch (Exception ex)
