@@ -978,9 +978,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                 //船公司
                 drs = owner.dsFileItem.Tables[0].Select("FileItemName='GAgentReference'");
                 // The agent contact block is the only field built from a lookup and not from a
-                // control. It is written only when the agent combo's Value is non-empty. With no
-                // agent chosen, no row is added if the field is missing, and an existing row keeps
-                // whatever it held before. So the printed block can belong to an earlier agent.
+                // control. It is looked up only when the agent combo's Value is non-empty. With no
+                // agent chosen, no row is added if the field is missing, and an existing row is
+                // cleared.
                 if (drs.Length == 0)
                 {
                     // This tests the combo's Value, which is passed to the lookup as the coagent
@@ -1027,6 +1027,10 @@ namespace RENRILIA.Cargo.WinCargoAir
                         // Only the value changes here. The existing row keeps the BusinessID and
                         // Memo it already had.
                         drs[0]["FileItemValue"] = sValue;
+                    }
+                    else
+                    {
+                        drs[0]["FileItemValue"] = "";
                     }
                 }
             }
