@@ -75,17 +75,17 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataView dv = new DataView();
                 dv.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
-                // Only a normal payout row for the current customs broker with fee type M00001
+                // Only a normal payout row for the current customs broker with fee type FT0003
                 // suppresses the prompt. With no such row, leaving the field asks again each time.
-                dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", "CoagentID", UCCustomsBroker.Value, "BalanceDirectionID", "Payout", "FeeTypeID", "M00001", "BalanceStatusID", "Normal");
+                dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", "CoagentID", UCCustomsBroker.Value, "BalanceDirectionID", "Payout", "FeeTypeID", "FT0003", "BalanceStatusID", "Normal");
                 if (dv.Count == 0)
                 {
 
                     if (DialogResult.Yes == Helper.MsgConfirm("要将报关费用加到结算表吗？"))
                     {
                         DataRow dr = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
-                        // The added row uses fee type FT0003, which differs from the type the
-                        // filter above looks for.
+                        // The added row uses fee type FT0003, the same type the filter above
+                        // looks for.
                         dr["FeeTypeID"] = "FT0003";
                         dr["Amount"] = Amount;
                         dr["BalanceDirectionID"] = "Payout";
@@ -319,6 +319,8 @@ namespace RENRILIA.Cargo.WinCargoAir
             foreach (DataRow dr in dsJobGoods.Tables[0].Rows)
             {
                 // Gross weights are summed, e.g. 120.5 and 80 display as "200.5KGS".
+                if (dr.RowState == DataRowState.Deleted)
+                    continue;
                 TotalVolume += GHelper.GetDBDecimal(dr["GrossWeight"]);
 
             }
