@@ -191,14 +191,15 @@ namespace RENRILIA.Cargo.WinCargoAir
                 {
                     if (dsJobGoods.Tables[0].Rows.Count > 0)
                     {
+                        decimal totalVolume = 0;
                         foreach (DataRow dr in dsJobGoods.Tables[0].Rows)
                         {
                             // Volume is length × width × height × pieces divided by 6000, so 100 ×
-                            // 50 × 40 cm with 2 pieces gives 400000 / 6000 ≈ 66.67. The editor is
-                            // assigned inside the loop, so each row replaces the value set by the
-                            // row before it.
-                            ultraNumericEditor1.Value = GHelper.GetDBDecimal(dr["AirLength"]) * GHelper.GetDBDecimal(dr["AirWidth"]) * GHelper.GetDBDecimal(dr["AirHieght"]) * GHelper.GetDBInt(dr["Piece"]) / 6000;
+                            // 50 × 40 cm with 2 pieces gives 400000 / 6000 ≈ 66.67. Each row's
+                            // volume is added to the total shown in the editor.
+                            totalVolume += GHelper.GetDBDecimal(dr["AirLength"]) * GHelper.GetDBDecimal(dr["AirWidth"]) * GHelper.GetDBDecimal(dr["AirHieght"]) * GHelper.GetDBInt(dr["Piece"]) / 6000;
                         }
+                        ultraNumericEditor1.Value = totalVolume;
                     }
                 }
             }
