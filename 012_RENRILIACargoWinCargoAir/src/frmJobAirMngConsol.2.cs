@@ -233,10 +233,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                 // the test itself reads jobNoTypeEI.
                 if (jobNoType != "")
                 {
-                    // IndexOf returns 0 when the text starts with the word, and "> 0" treats that
-                    // as not found, so the job mode stays editable unless the word appears after
-                    // the first character.
-                    if (jobNoTypeEI.IndexOf("进口") > 0 || jobNoTypeEI.IndexOf("出口") > 0)
+                    // IndexOf returns 0 when the text starts with the word, and ">= 0" counts that
+                    // as found, so the job mode is locked wherever the word appears.
+                    if (jobNoTypeEI.IndexOf("进口") >= 0 || jobNoTypeEI.IndexOf("出口") >= 0)
                     {
                         UOSJobMode.Enabled = false;
                     }
