@@ -53,9 +53,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                         UOSJobMode.Value = "Export";
                     else
                     {
-                        // IndexOf(...) > 0 counts a match only when the import marker does not
-                        // start the string. A marker at position 0 leaves the job as Export.
-                        if (jobNoTypeEI.IndexOf("进口") > 0)
+                        // IndexOf(...) >= 0 counts a match wherever the import marker stands.
+                        if (jobNoTypeEI.IndexOf("进口") >= 0)
                             UOSJobMode.Value = "Import";
                         else
                             UOSJobMode.Value = "Export";
@@ -369,6 +368,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                             {
                                 foreach (DataRow rowBalance in dsTemp.Tables["OrderFormBalance"].Rows)
                                 {
+                                    if (rowBalance.RowState == DataRowState.Deleted)
+                                        continue;
                                     DataRow rowJobBalanceInfo = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
                                     dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(rowJobBalanceInfo);
                                     rowJobBalanceInfo["Amount"] = rowBalance["Amount"];
