@@ -349,6 +349,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     dsJobBalanceInfo.AcceptChanges();
                     dsJobLog.AcceptChanges();
                     dsJobNotice.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
 
                     //发送消息
                     if (Helper.GetSysParmValue("IsNoticeCoOP") != "0")  //是否启用协作通知
@@ -356,8 +357,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                         foreach (string receiverID in newOperator)
                         {
                             WCFLayer.NewNotice(receiverID, "Normal", "新作业协助",
-                               string.Format("有新的作业请您协助，作业号为：{0}", UTEJobID.Value),
-                               UTEJobID.Text, "", "", "", Helper.operatorID);
+                               string.Format("有新的作业请您协助，作业号为：{0}", Helper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"])),
+                               Helper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"]), "", "", "", Helper.operatorID);
                         }
                     }
 
@@ -463,6 +464,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                     if (DialogResult.Yes == Helper.MsgConfirm("Message.IsSave"))
                     {
                         UBSave_Click(sender, e);
+                        if (IsJobModify())
+                            return;
                     }
                 }
 
