@@ -67,12 +67,12 @@ namespace RENRILIA.Cargo.WinCargoAir
                             // In mode 1, TaxSumAmount holds the pre-tax amount, quantity × unit
                             // price. It is not the tax-inclusive total.
                             e.Cell.Row.Cells["TaxSumAmount"].Value = GHelper.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2);
-                            e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
                             // In tax mode 1 the pre-tax amount and the tax are each rounded to 2
                             // places, added, and only then converted at the rate and rounded
                             // again. For example, 3 × 12.50 = 37.50 plus 37.50 × 0.06 = 2.25 gives
                             // 39.75, and at a rate of 7.1234 that makes 283.16.
-                            e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDouble(rate), 2);
+                            e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDecimal(rate), 2);
                         }
                     }
                 }
@@ -96,11 +96,11 @@ namespace RENRILIA.Cargo.WinCargoAir
                         {
                             object TaxAmount = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxSumAmount"].Value);//金额
                             e.Cell.Row.Cells["TaxSumAmount"].Value = GHelper.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2);
-                            e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
                             // This uses the same formula as the TaxExchangeRate branch: the
                             // rounded pre-tax amount plus the rounded tax, times the rate, rounded
                             // to 2 places.
-                            e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDouble(rate), 2);
+                            e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDecimal(rate), 2);
                         }
                     }
                 }
@@ -121,10 +121,10 @@ namespace RENRILIA.Cargo.WinCargoAir
                         object UnitPrice = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
                         object TaxExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRate"].Value);
                         e.Cell.Row.Cells["TaxSumAmount"].Value = GHelper.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2);
-                        e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
                         // Changing the currency recalculates all three amounts in mode 1 without
                         // the nonzero guard used for the tax cells.
-                        e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDouble(rate), 2);
+                        e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDecimal(rate), 2);
                     }
                     else
                     {
@@ -149,8 +149,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                         object UnitPrice = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
                         object TaxExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRate"].Value);
                         e.Cell.Row.Cells["TaxSumAmount"].Value = GHelper.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2);
-                        e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
-                        e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDouble(rate), 2);
+                        e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDecimal(rate), 2);
                     }
                     else
                     {
@@ -255,7 +255,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 s = s * 10;
             }
-            double t = System.Math.Round(v * s + 0.5, 0);
+            double t = System.Math.Floor(v * s + 0.5);
             v = t / s;
             if (zFlag)
             {
@@ -284,8 +284,8 @@ namespace RENRILIA.Cargo.WinCargoAir
 						object UnitPrice = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
 						object TaxExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRate"].Value);
 					    e.Cell.Row.Cells["TaxSumAmount"].Value = GHelper.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2);
-					    e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
-					    e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDouble(rate), 2);
+					    e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
+					    e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDecimal(rate), 2);
                     }else
                      {
                         object UnitNumber = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
@@ -306,8 +306,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                         object UnitPrice = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                         object TaxExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRate"].Value);
                         e.Cell.Row.Cells["TaxSumAmount"].Value = GHelper.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2);
-                        e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
-                        e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDouble(rate), 2);
+                        e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDecimal(rate), 2);
                     }
                     else
                      {
@@ -328,8 +328,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                         object UnitPrice = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
                         object TaxExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRate"].Value);
                         e.Cell.Row.Cells["TaxSumAmount"].Value = GHelper.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2);
-                        e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
-                        e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDouble(UnitNumber) *Convert.ToDouble(UnitPrice) *Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDouble(rate), 2);
+                        e.Cell.Row.Cells["TaxAmount"].Value =Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice), 2, MidpointRounding.AwayFromZero) +Math.Round(Convert.ToDecimal(UnitNumber) *Convert.ToDecimal(UnitPrice) *Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero)) *Convert.ToDecimal(rate), 2);
                     }
                     else
                      {
@@ -380,9 +380,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                     // The chargeable weight is pieces × length × width × height / 6000. For
                     // example, 2 pieces of 100 × 50 × 40 give 400000 / 6000 = 66.67.
                     e.Cell.Row.Cells["PaoGrossWeight"].Value = GHelper.Round(Convert.ToDecimal(Piece)  * Convert.ToDecimal(piecelength) * Convert.ToDecimal(piecewidth) * Convert.ToDecimal(pieceheight)/6000, 2);
-                    // Measurement uses one piece's dimensions only, with no piece count. For
-                    // example, 100 × 50 × 40 / 1000000 gives 0.2.
-                    e.Cell.Row.Cells["Measurement"].Value = GHelper.Round(Convert.ToDecimal(piecelength) * Convert.ToDecimal(piecewidth) * Convert.ToDecimal(pieceheight)/1000000, 2);
+                    // Measurement is pieces × length × width × height / 1000000. For
+                    // example, 2 pieces of 100 × 50 × 40 give 0.4.
+                    e.Cell.Row.Cells["Measurement"].Value = GHelper.Round(Convert.ToDecimal(Piece) * Convert.ToDecimal(piecelength) * Convert.ToDecimal(piecewidth) * Convert.ToDecimal(pieceheight)/1000000, 2);
 				}
 			}
 			catch(Exception ex)
