@@ -399,15 +399,15 @@ namespace RENRILIA.Cargo.WinCargoAir
                     return;
                 }
                 // When both sets are non-empty, the payable batch runs only after the income batch
-                // succeeds. The grids are refreshed and staff notified only when both calls
-                // succeed.
+                // succeeds. The grids are refreshed and staff notified once the income call
+                // succeeds, whatever the payable call returns.
                 if (data1.Tables["ID"].Rows.Count > 0 && data2.Tables["ID"].Rows.Count > 0)
                 {
                     
                     if (RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(data1, isCommisionAlone, RENRILIA.Base.Base.Helper.operatorID))
                     {
               
-                        if (RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(data2, isCommisionAlone, RENRILIA.Base.Base.Helper.operatorID))
+                        bool isPayoutSaved = RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(data2, isCommisionAlone, RENRILIA.Base.Base.Helper.operatorID);
                         {
                             
                           
@@ -430,7 +430,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                                         RENRILIA.Base.Base.WCFLayer.NewNotice(OperatorIDt, "Normal", "新帐单通知", string.Format("有新的帐单提交，作业号为：{0}", UTEJobID.Value), "", "", "", "", RENRILIA.Base.Base.Helper.operatorID);
                                     }
                                 }
-                                if (!isSilenceMode)
+                                if (!isPayoutSaved)
+                                    RENRILIA.Base.Base.Helper.MsgError("应付费用生成帐单失败！");
+                                else if (!isSilenceMode)
                                     RENRILIA.Base.Base.Helper.MsgInformation("保存成功!");
                             
                         }
