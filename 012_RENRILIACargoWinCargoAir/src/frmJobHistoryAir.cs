@@ -107,9 +107,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                     if (UCPort.SelectedRow != null)
                     {
                         if (jobModeID == "Export")
-                            jobData = RENRILIA.Cargo.Base.WSLayer.GetJobByCondition(" WHERE CustomerID='" + EscapeSql(customerID) + "' AND " + GHelper.GetDBString(parm1) + "='" + EscapeSql(UCPort.Value) + "' AND JobModeID='" + jobModeID + "'");
+                            dsJobHistoryList = jobData = RENRILIA.Cargo.Base.WSLayer.GetJobByCondition(" WHERE CustomerID='" + EscapeSql(customerID) + "' AND " + GHelper.GetDBString(parm1) + "='" + EscapeSql(UCPort.Value) + "' AND JobModeID='" + jobModeID + "'");
                         else if (jobModeID == "Import")
-                            jobData = RENRILIA.Cargo.Base.WSLayer.GetJobByCondition(" WHERE CustomerID='" + EscapeSql(customerID) + "' AND " + GHelper.GetDBString(parm1) + "='" + EscapeSql(UCPort.Value) + "' AND JobModeID='" + jobModeID + "'");
+                            dsJobHistoryList = jobData = RENRILIA.Cargo.Base.WSLayer.GetJobByCondition(" WHERE CustomerID='" + EscapeSql(customerID) + "' AND " + GHelper.GetDBString(parm1) + "='" + EscapeSql(UCPort.Value) + "' AND JobModeID='" + jobModeID + "'");
 
                         LoadUGJob();
                     }
