@@ -62,10 +62,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                 foreach (DataRow dr in dsJobLog.Tables["JobLog"].Rows)
                 {
 
-                    // The loop stops at the first deleted row, so public entries after a deleted
-                    // one are left out of the email; reading a deleted row's fields would throw.
+                    // Deleted rows are skipped; reading a deleted row's fields would throw.
                     if (dr.RowState == DataRowState.Deleted)
-                        break;
+                        continue;
                     // Only entries marked public go into the email; each is "yyyy-MM-dd  content",
                     // one per line with CRLF between.
                     if (GHelper.GetDBBool(dr["IsPublic"]))
@@ -188,11 +187,12 @@ namespace RENRILIA.Cargo.WinCargoAir
                 //如果被置为作废
                 if (GHelper.GetDBString(UCJobStatus.Value) == "Disabled")
                 {
-                    // This only shows a message; the status stays Disabled and the confirm result
-                    // is not used.
-                    if (dsVAccount != null && dsVAccount.Tables.Count > 0 && dsVAccount.Tables[0].Rows.Count > 0)
+                    // Any bill that is not voided sets off the message, and the status is put
+                    // back to Normal; the confirm result is not used.
+                    if (dsVAccount != null && dsVAccount.Tables.Count > 0 && dsVAccount.Tables[0].Select("ISNULL(AccountStatusID,'')<>'Disabled'").Length > 0)
                     {
                         Helper.MsgConfirm("该作业有非作废帐单,不能作废!");
+                        UCJobStatus.Value = "Normal";
                     }
                 }
             }
@@ -379,12 +379,11 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataView dv = new DataView();
                 dv.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
-                // The filter looks for fee type M00001, but the new row uses FT0003, so a row
-                // added here does not match a later check and the prompt can come again.
+                // The filter looks for fee type FT0003, the same type the new row uses.
                 dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'",
                     "CoagentID", this.UCCustomsBroker.Value,
                     "BalanceDirectionID", "Payout",
-                    "FeeTypeID", "M00001",
+                    "FeeTypeID", "FT0003",
                     "BalanceStatusID", "Normal");
                 // A row is offered only when the customs broker has no normal payout line of that
                 // type yet.
@@ -600,8 +599,9 @@ namespace RENRILIA.Cargo.WinCargoAir
             decimal volume = 0;
             foreach (DataRow row in dsJobGoods.Tables[0].Rows)
             {
-                // Deleted goods rows would throw on read here; the total is gross weight in KGS,
-                // not volume.
+                // Deleted goods rows are skipped; the total is gross weight in KGS, not volume.
+                if (row.RowState == DataRowState.Deleted)
+                    continue;
                 volume += GHelper.GetDBDecimal(row["GrossWeight"]);
             }
             UTEVolume.Text = GHelper.GetDBString(volume) + "KGS";
