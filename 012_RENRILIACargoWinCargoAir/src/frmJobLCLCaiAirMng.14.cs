@@ -193,19 +193,21 @@ namespace RENRILIA.Cargo.WinCargoAir
                 if (dsJobGoods.Tables.Count > 0 && dsJobGoods.Tables[0].Rows.Count > 0)
                 {
                     
+                        decimal total = 0;
                         foreach (DataRow dr in dsJobGoods.Tables[0].Rows)
                         {
                             decimal p1 = GHelper.GetDBDecimal(dr["AirLength"]);
                             decimal p2 = GHelper.GetDBDecimal(dr["AirWidth"]);
                             decimal p3 = GHelper.GetDBDecimal(dr["AirHieght"]);
                             decimal p4=GHelper.GetDBInt(dr["Piece"]);
-                            // Only the last goods row survives: each pass overwrites the editor,
-                            // so with rows of 100, 50, 40 cm x 2 pieces then 60, 60, 60 cm x 1
-                            // piece the result is 216000 / 6000 = 36, not 66.7 + 36. Dimensions
+                            // Every goods row is added to the total, so with rows of 100, 50,
+                            // 40 cm x 2 pieces then 60, 60, 60 cm x 1 piece the result is
+                            // 66.7 + 36. Dimensions
                             // divided by 6000 give volumetric weight, e.g. 120 x 80 x 100 cm x 3
                             // pieces = 2880000 / 6000 = 480.
-                            ultraNumericEditor1.Value = p1 * p2 * p3 * p4 / 6000;
+                            total += p1 * p2 * p3 * p4 / 6000;
                         }
+                        ultraNumericEditor1.Value = total;
                     
                 }
               
@@ -310,9 +312,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                 // DefaultView of the shared memoryDB table that other controls read.
                 DataTable dt = Helper.memoryDB.Tables["Port"].Copy();
                 DataView dv = dt.DefaultView;
-                // The name is placed inside quotes as it stands, so a port name holding an
-                // apostrophe breaks the filter expression.
-                dv.RowFilter = "PortName='" + this.UCPOL.Value + "'";
+                // The name is placed inside quotes with any apostrophe doubled, so the filter
+                // expression stays valid.
+                dv.RowFilter = "PortName='" + this.UCPOL.Value.ToString().Replace("'", "''") + "'";
                 // The name must match exactly one Port row; a name shared by several ports, or an
                 // unknown name, clears the code rather than picking one of them.
                 if (dv.Count == 1)
@@ -339,7 +341,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables["Port"].Copy();
                 DataView dv = dt.DefaultView;
-                dv.RowFilter = "PortName='" + this.UCPOD.Value + "'";
+                dv.RowFilter = "PortName='" + this.UCPOD.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     this.UCPODID.Value = dv[0].Row["PortID"].ToString();
@@ -362,7 +364,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables["Port"].Copy();
                 DataView dv = dt.DefaultView;
-                dv.RowFilter = "PortName='" + this.UCTransferPort.Value + "'";
+                dv.RowFilter = "PortName='" + this.UCTransferPort.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     this.UCTransferPortID.Value = dv[0].Row["PortID"].ToString();
@@ -385,7 +387,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables["Port"].Copy();
                 DataView dv = dt.DefaultView;
-                dv.RowFilter = "PortName='" + this.UCFinalDestination.Value + "'";
+                dv.RowFilter = "PortName='" + this.UCFinalDestination.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     this.UCFinalDestinationID.Value = dv[0].Row["PortID"].ToString();
@@ -680,7 +682,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                                 //如果参数设置为1，采用目的港的三字英文标志的第一个字母替换公司+年份+月份+-+流水号
                                 //根据POD取Port表中的PortCode,如果PortCode没有，就不采用这个方式了
                                 string PortIDStr = GHelper.GetDBString(this.UCPOD.Value);
-                                DataRow[] drs = Helper.memoryDB.Tables["Port"].Select("PortID='"+PortIDStr+"'");
+                                DataRow[] drs = Helper.memoryDB.Tables["Port"].Select("PortName='"+PortIDStr.Replace("'", "''")+"'");
                                 // When no Port row matches, the job number is left unchanged and
                                 // nothing is shown; a matching row with an empty PortCode shows a
                                 // message instead.
