@@ -49,7 +49,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     }
                     else
                     {
-                        if (jobNoTypeEI.IndexOf("进口") > 0)
+                        if (jobNoTypeEI.IndexOf("进口") >= 0)
                         {
                             UOSJobMode.Value = "Import";
                         }
@@ -380,6 +380,11 @@ namespace RENRILIA.Cargo.WinCargoAir
                             {
                                 foreach (DataRow row in dsOrderFormBalance.Tables["OrderFormBalance"].Rows)//add fee
                                 {
+                                    if (row.RowState == DataRowState.Deleted)
+                                    {
+                                        continue;
+                                    }
+
                                     DataRow tmprow = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
                                     dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(tmprow);
 
