@@ -322,6 +322,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     dsJobBalanceInfo.AcceptChanges();
                     dsJobLog.AcceptChanges();
                     dsJobNotice.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
                     // Notices go out unless the system parameter is exactly "0". An empty or
                     // missing value still sends them.
                     if (Helper.GetSysParmValue("IsNoticeCoOP") != "0")
@@ -329,7 +330,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                         foreach (string coPrincipalID in arrCoPrincipalID)
                         {
                             WCFLayer.NewNotice(coPrincipalID, "Normal", "新作业协助",
-                                string.Format("有新的作业请您协助，作业号为：{0}", UTEJobID.Value), UTEJobID.Text, "", "", "", Helper.operatorID);
+                                string.Format("有新的作业请您协助，作业号为：{0}", Helper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"])), Helper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"]), "", "", "", Helper.operatorID);
                         }
                     }
                     //判断是否新建
@@ -454,13 +455,15 @@ namespace RENRILIA.Cargo.WinCargoAir
         {
             try
             {
-                // The save prompt appears only when saving is allowed. If the user declines, or
-                // the save fails validation, the form still goes on to close.
+                // The save prompt appears only when saving is allowed. If the user declines the
+                // form closes; if the save fails, it stays open.
                 if (UBSave.Enabled && IsJobModify())
                 {
                     if (DialogResult.Yes == Helper.MsgConfirm("Message.IsSave"))
                     {
                         UBSave_Click(sender, e);
+                        if (IsJobModify())
+                            return;
                     }
                 }
                 // When the notice option is on, fee rows that have no bill yet need a second
