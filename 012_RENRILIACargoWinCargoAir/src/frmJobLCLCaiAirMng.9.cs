@@ -191,6 +191,15 @@ namespace RENRILIA.Cargo.WinCargoAir
                             if (!isSilenceMode)
                                 Helper.MsgInformation("保存成功!");
                         }
+                        else
+                        {
+                            dsVAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "JobID", UTEJobID.Text.Replace("'", "''")),
+                            "RENRILIACargo..GetFJobMngAccount");
+                            dsVAccount.Tables[0].TableName = "VAccount";
+                            dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByJobID(UTEJobID.Text);
+                            HelperCargoLCLCaiAir.LoadUGFee(this);
+                            HelperCargoLCLCaiAir.LoadUGInvoice(this);
+                        }
                     }
                 }
                 else if (dsID.Tables["ID"].Rows.Count > 0)
