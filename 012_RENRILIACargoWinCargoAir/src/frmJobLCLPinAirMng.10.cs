@@ -384,8 +384,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     if (RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(ds, isCommisionAlone, Helper.operatorID))
                     {
                         // A false result here leaves the receivable bills already created on the
-                        // server while the grids still show the old data, because the reload below
-                        // is skipped.
+                        // server, so the bill view, fee lines and both grids are still reloaded.
                         if (RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(ds1, isCommisionAlone, Helper.operatorID))
                         {
                             // After a batch, the bill view, fee lines and both grids are reloaded
@@ -423,6 +422,15 @@ namespace RENRILIA.Cargo.WinCargoAir
                             }
                             //保存成功   
                             if (!isSilenceMode) Helper.MsgInformation("保存成功!");
+                        }
+                        else
+                        {
+                            this.dsVAccount = RENRILIA.Base.Base.WCFLayer.GetDataSetBySPCondition(
+                            string.Format("WHERE {0}='{1}'", "JobID", this.UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+                            this.dsVAccount.Tables[0].TableName = "VAccount";
+                            this.dsJobBalanceInfo = RENRILIA.Cargo.Base.WSLayer.GetJobBalanceInfoByJobID(this.UTEJobID.Text);
+                            HelperCargoLCLPinAir.LoadUGFee(this);
+                            HelperCargoLCLPinAir.LoadUGInvoice(this);
                         }
 
                     }
