@@ -453,11 +453,12 @@ namespace RENRILIA.Cargo.WinCargoAir
                             }
                             if (GHelper.GetDBString(this.UCJobStatus.Value) == "Disabled")
                             {
-                                // Any row in the loaded account set blocks cancelling the job. The
-                                // status value itself is not reset here.
-                                if (this.dsVAccount != null && this.dsVAccount.Tables.Count > 0 && this.dsVAccount.Tables[0].Rows.Count > 0)
+                                // Any bill in the loaded account set that is not voided blocks
+                                // cancelling the job, and the status is put back to Normal.
+                                if (this.dsVAccount != null && this.dsVAccount.Tables.Count > 0 && this.dsVAccount.Tables[0].Select("ISNULL(AccountStatusID,'')<>'Disabled'").Length > 0)
                                 {
                                     Helper.MsgConfirm("该作业有非作废帐单,不能作废!");
+                                    this.UCJobStatus.Value = "Normal";
                                     return;
                                 }
                             }
