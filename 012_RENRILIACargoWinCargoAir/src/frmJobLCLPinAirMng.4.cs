@@ -50,14 +50,13 @@ namespace RENRILIA.Cargo.WinCargoAir
                     UCPrincipal.Value = Helper.operatorID;
                     UOSJobSource.Value = "JS002";
                     // An empty jobNoType defaults to export. Otherwise the mode follows whether
-                    // jobNoTypeEI contains the import marker, which counts only when it appears
-                    // after the first character.
+                    // jobNoTypeEI contains the import marker.
                     if(jobNoType=="")
                     {
                         UOSJobMode.Value = "Export";
                     }
                     else
-                    {   if(jobNoTypeEI.IndexOf("进口")>0)
+                    {   if(jobNoTypeEI.IndexOf("进口")>=0)
                         {
                             UOSJobMode.Value= "Import";
                         }
@@ -439,12 +438,13 @@ namespace RENRILIA.Cargo.WinCargoAir
                             DataSet dsofb = (DataSet)parm3;
                             UTESourceID.Value = GHelper.GetDBString(dsof.Tables["OrderForm"].Rows[0]["OrderFormID"]);
                             // Order fees are added only when parm1 is true and a balance set was
-                            // passed. Unlike the new-job copy, deleted rows are not skipped here,
+                            // passed. As in the new-job copy, deleted rows are skipped here,
                             // and every row starts as not settled.
                             if (GHelper.GetDBBool(parm1) && dsofb != null)
                             {
                                 foreach (DataRow ofbr in dsofb.Tables["OrderFormBalance"].Rows)
                                 {
+                                    if (ofbr.RowState == DataRowState.Deleted) continue;
                                     DataRow cur = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
                                     dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(cur);
                                     cur["Amount"] = ofbr["Amount"];
