@@ -372,13 +372,14 @@ namespace RENRILIA.Cargo.WinCargoAir
                     dsJobBalanceInfo.AcceptChanges();
                     dsJobLog.AcceptChanges();
                     dsJobNotice.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
 
                     //处理协助人
                     if (RENRILIA.Base.Base.Helper.GetSysParmValue("IsNoticeCoOP") != "0")
                     {
                         foreach (string assistantID in listAssistants)
                         {
-                            RENRILIA.Base.Base.WCFLayer.NewNotice(assistantID, "Normal", "新作业协助", string.Format("有新的作业请您协助，作业号为：{0}", UTEJobID.Value), UTEJobID.Text, "", "", "", RENRILIA.Base.Base.Helper.operatorID);
+                            RENRILIA.Base.Base.WCFLayer.NewNotice(assistantID, "Normal", "新作业协助", string.Format("有新的作业请您协助，作业号为：{0}", RENRILIA.Base.Base.Helper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"])), RENRILIA.Base.Base.Helper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"]), "", "", "", RENRILIA.Base.Base.Helper.operatorID);
                         }
                     }
                     // On first save, each listed job is linked to this one in JobByExpress and
@@ -391,7 +392,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                             string pinjiaID = GHelper.GetDBString(rowJobList["JobID"]);
                             DataRow newRowByExpress = dsJobByExpress.Tables["JobByExpress"].NewRow();
                             dsJobByExpress.Tables["JobByExpress"].Rows.Add(newRowByExpress);
-                            newRowByExpress["JobID"] = GHelper.GetDBString(this.UTEJobID.Text);
+                            newRowByExpress["JobID"] = RENRILIA.Base.Base.Helper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"]);
                             newRowByExpress["JobExpressID"] = pinjiaID;
 
                             RENRILIA.Cargo.Common.Data.JobData dsJob2 = RENRILIA.Cargo.Base.WSLayer.GetJobByJobID(pinjiaID);
@@ -516,6 +517,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                     if (Helper.MsgConfirm("Message.IsSave") == DialogResult.Yes)
                     {
                         UBSave_Click(sender, e);
+                        if (IsJobModify())
+                            return;
                     }
                 }
                 //查找是否有费用未生成帐单
