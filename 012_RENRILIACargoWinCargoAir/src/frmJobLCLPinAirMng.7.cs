@@ -38,7 +38,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                         string strCloseJobLimitDay = WCFLayer.GetSysParmValueBySysParmID("CloseJobLimitDay");
                         //计算该作业结单日期
                         DateTime dtLimit = UDTESettleFlagDate.DateTime.AddMonths(1);
-                        DateTime dtCloseLimit = new DateTime(dtLimit.Year, dtLimit.Month, Convert.ToInt32(strCloseJobLimitDay), 23, 59, 59);
+                        DateTime dtCloseLimit = new DateTime(dtLimit.Year, dtLimit.Month, Math.Min(Convert.ToInt32(strCloseJobLimitDay), DateTime.DaysInMonth(dtLimit.Year, dtLimit.Month)), 23, 59, 59);
 
                         DateTime dtNow = Helper.GetSysTime();
                         if (dtCloseLimit.CompareTo(dtNow) < 0)
@@ -415,7 +415,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                             string strPODID = GHelper.GetDBString(this.UCPOD.Value);
                             if (strPODID != "")
                             {
-                                DataRow[] drsPOD = Helper.memoryDB.Tables["Port"].Select("PortID='" + strPODID + "'");
+                                DataRow[] drsPOD = Helper.memoryDB.Tables["Port"].Select("PortName='" + strPODID.Replace("'", "''") + "'");
                                 if (drsPOD.Length > 0)
                                 {
                                     string strPODCode = GHelper.GetDBString(drsPOD[0]["PortCode"]);
