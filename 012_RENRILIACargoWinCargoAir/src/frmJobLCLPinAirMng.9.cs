@@ -232,7 +232,8 @@ namespace RENRILIA.Cargo.WinCargoAir
         {
             try
             {
-                // ActiveRow is assumed to be the double-clicked row and to be set.
+                // ActiveRow is assumed to be the double-clicked row. Group-by rows and no row are ignored.
+                if (UGJobFile.ActiveRow == null || UGJobFile.ActiveRow is UltraGridGroupByRow) return;
                 string fileTypeID = GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileTypeID"].Value);
                 string fileCatalogID = GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileCatalogID"].Value);
                 // Official files open as documents. Other catalogs open the editor that matches
@@ -663,7 +664,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     // zero. The edited cell's Text is read instead of its Value because CellChange
                     // fires before the grid commits the value. An empty box counts as 0. Example:
                     // 3 × 12.345 = 37.035, stored as 37.04.
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(s1) * Convert.ToDouble(s2), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(s1) * Convert.ToDecimal(s2), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
@@ -671,7 +672,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     // The same applies when the price is being edited: its Text is the pending
                     // input and UnitNumber is already committed.
                     object s2 = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(s1) * Convert.ToDouble(s2), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(s1) * Convert.ToDecimal(s2), 2, MidpointRounding.AwayFromZero);
                 }
             }
             catch (Exception err)
