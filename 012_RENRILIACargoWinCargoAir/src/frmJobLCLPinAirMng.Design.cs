@@ -220,17 +220,18 @@ namespace RENRILIA.Cargo.WinCargoAir
                 {
                     if (dsJobGoods.Tables[0].Rows.Count > 0)
                     {
+                        decimal decTotal = 0;
                         foreach (DataRow rTmp in dsJobGoods.Tables[0].Rows)
                         {
-                            // The value is overwritten on each pass, so only the last goods row
-                            // sets the result; earlier rows do not add to it. Divisor 6000 takes
+                            // Each goods row adds to the total. Divisor 6000 takes
                             // dimensions as centimetres: 100 x 50 x 40 x 3 pieces / 6000 = 100.
-                            ultraNumericEditor1.Value = GHelper.GetDBDecimal(rTmp["AirLength"])
+                            decTotal += GHelper.GetDBDecimal(rTmp["AirLength"])
                                 * GHelper.GetDBDecimal(rTmp["AirWidth"])
                                 * GHelper.GetDBDecimal(rTmp["AirHieght"])
                                 * GHelper.GetDBInt(rTmp["Piece"])
                                 / 6000;
                         }
+                        ultraNumericEditor1.Value = decTotal;
                     }
                 }
             }
@@ -371,7 +372,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 // is not changed for other users of it.
                 DataTable tbPort = Helper.memoryDB.Tables["Port"].Copy();
                 DataView dv = tbPort.DefaultView;
-                dv.RowFilter = "PortName" + "='" + UCPOL.Value + "'";
+                dv.RowFilter = "PortName" + "='" + UCPOL.Value.ToString().Replace("'", "''") + "'";
                 // A name must map to exactly one port. A duplicate or unknown name clears the code
                 // instead of choosing one.
                 if (dv.Count == 1)
@@ -397,7 +398,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable tbPort = Helper.memoryDB.Tables["Port"].Copy();
                 DataView dv = tbPort.DefaultView;
-                dv.RowFilter = "PortName" + "='" + UCPOD.Value + "'";
+                dv.RowFilter = "PortName" + "='" + UCPOD.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     UCPODID.Value = dv[0].Row["PortID"].ToString();
@@ -421,7 +422,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable tbPort = Helper.memoryDB.Tables["Port"].Copy();
                 DataView dv = tbPort.DefaultView;
-                dv.RowFilter = "PortName" + "='" + UCTransferPort.Value + "'";
+                dv.RowFilter = "PortName" + "='" + UCTransferPort.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     UCTransferPortID.Value = dv[0].Row["PortID"].ToString();
@@ -445,7 +446,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable tbPort = Helper.memoryDB.Tables["Port"].Copy();
                 DataView dv = tbPort.DefaultView;
-                dv.RowFilter = "PortName" + "='" + UCFinalDestination.Value + "'";
+                dv.RowFilter = "PortName" + "='" + UCFinalDestination.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     UCFinalDestinationID.Value = dv[0].Row["PortID"].ToString();
@@ -734,12 +735,12 @@ namespace RENRILIA.Cargo.WinCargoAir
                     string strGen = Helper.GetSysParmValue("IsPODJobNo");
                     if (strGen == "1")
                     {
-                        // The value read here is the POD name control, but it is matched against
-                        // PortID. A job number is generated only when that match finds a row with
+                        // The value read here is the POD name control, and it is matched against
+                        // PortName. A job number is generated only when that match finds a row with
                         // a non-empty PortCode.
                         string UCPODIDTmp = GHelper.GetDBString(UCPOD.Value);
                         DataRow[] rows =
-                        Helper.memoryDB.Tables["Port"].Select("PortID" + "='" + UCPODIDTmp + "'");
+                        Helper.memoryDB.Tables["Port"].Select("PortName" + "='" + UCPODIDTmp.Replace("'", "''") + "'");
                         if (rows.Length > 0)
                         {
                             string strPortCode = GHelper.GetDBString(rows[0]["PortCode"]);
