@@ -198,6 +198,8 @@ namespace RENRILIA.Cargo.WinCargoAir
             decimal totalweight = 0;
             foreach (System.Data.DataRow dr in dsJobGoods.Tables[0].Rows)
             {
+                if (dr.RowState == DataRowState.Deleted)
+                    continue;
                 totalweight += GHelper.GetDBDecimal(dr["GrossWeight"]);
             }
             // The sum of the gross weights is written to the volume box with a KGS suffix.
@@ -308,9 +310,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                 dv.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
 
                 // The confirmation is offered only when there is no Normal payout of fee type
-                // M00001 to the currently selected customs broker.
+                // FT0003 to the currently selected customs broker.
                 dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'",
-                    "CoagentID", UCCustomsBroker.Value, "BalanceDirectionID", "Payout", "FeeTypeID", "M00001", "BalanceStatusID", "Normal");
+                    "CoagentID", UCCustomsBroker.Value, "BalanceDirectionID", "Payout", "FeeTypeID", "FT0003", "BalanceStatusID", "Normal");
 
                 if (dv.Count == 0)
                 {
