@@ -116,7 +116,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                             {
                                 jobData = WSLayer.GetJobByCondition(" WHERE CustomerID='" + SqlText(customerID) + "' AND " + GHelper.GetDBString(parm1) + "='" + SqlText(UCPort.Value.ToString()) + "' AND JobModeID='" + jobModeID + "'");
                             }
-                        LoadUGJob();
+                        UGJobList.DataSource = jobData;
+                        UGJobList.DataBind();
                     }
                 }
             }
