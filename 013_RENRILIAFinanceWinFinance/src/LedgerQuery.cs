@@ -263,6 +263,9 @@ namespace RENRILIA.Finance.WinFinance
 				// Clearing first keeps rows from the previous search from remaining alongside the
 				// new ones.
 				this.dataSet11.Clear();this.sqlDataAdapter1.Fill(this.dataSet11);
+				dataView1=this.dataSet11.本期汇总账簿.DefaultView;
+				dataView1.RowFilter=this.checkBox1.Checked?"余额<>0":"";
+				dataGrid1.DataSource=dataView1;
 			}
 		}
 
