@@ -44,7 +44,7 @@ namespace RENRILIA.Finance.WinFinance
                 // For the old account table, QiChuYuE and QuE are split into the debit or credit
                 // column by QuEFangXiang. The other side is always 0. Accounts with no amount and
                 // no movement are dropped.
-                sqlStr = @"select a.KeMuDaiMa as 科目代码, b.KeMuDaiMa as 科目名称,(case when a.QuEFangXiang='借方' then QiChuYuE else 0 end ) as 期初借方,(case when a.QuEFangXiang='贷方' then QiChuYuE else 0 end) as 期初贷方, " +
+                sqlStr = @"select a.KeMuDaiMa as 科目代码, b.KeMuMingCheng as 科目名称,(case when a.QuEFangXiang='借方' then QiChuYuE else 0 end ) as 期初借方,(case when a.QuEFangXiang='贷方' then QiChuYuE else 0 end) as 期初贷方, " +
                     "BeiQiJieFangHeJi as 本期发生借方, BeiQiDaiFangHeJi as 本期发生贷方,case when a.QuEFangXiang='借方' then QuE else 0 end as 期末借方,case when a.QuEFangXiang='贷方' then QuE else 0 end as 期末贷方 " +
                     "from RENRILIAFinance..BeiQiHuiZhongZhangBo as a,RENRILIAFinance..KeMu as b where a.KeMuDaiMa = b.KeMuDaiMa and (BeiQiJieFangHeJi<> 0 or BeiQiDaiFangHeJi<>0 or QiChuYuE<>0 or QuE<>0)";
             }
