@@ -1506,6 +1506,11 @@ namespace RENRILIA.Finance.WinFinance
 						//查找对应的科目
                         string strPayFormName = GHelper.GetDBString(dsBalanceLoginData.Tables[0].Rows[0]["BranchBankID"]);
 						KeMuData dsKeMuData = RENRILIA.Finance.Base.WSLayer.GetKeMuByCondition(string.Format(" Where BranchBankName='{0}'",SqlEscape(strPayFormName)));
+						if (dsKeMuData == null || dsKeMuData.Tables.Count == 0 || dsKeMuData.Tables[0].Rows.Count == 0)
+						{
+							Helper.MsgInformation("未找到收款银行对应的会计科目,请检查！");
+							return;
+						}
 						
 						dsDetailByPingZhengDetail = new PingZhengDetailData();
 						BalanceLoginDetailData dsBalanceLoginDetailData = RENRILIA.Cargo.Base.WSLayer.GetBalanceLoginDetailByCondition(string.Format(" Where BalanceLoginID='{0}'",SqlEscape(strBalanceLoginID)));
@@ -1654,7 +1659,7 @@ namespace RENRILIA.Finance.WinFinance
 
 		private void UCESelectAll_CheckedChanged(object sender, System.EventArgs e)
 		{
-			foreach (UltraGridRow ugr in UGVAccount.Rows)
+			foreach (UltraGridRow ugr in UGVAccount.Rows.GetAllNonGroupByRows())
 			{
 				ugr.Cells["Checked"].Value = UCESelectAll.Checked;
 			}
