@@ -1335,7 +1335,7 @@ namespace RENRILIA.Finance.WinFinance
         if ((UGVAccount.ActiveRow != null) && !(UGVAccount.ActiveRow is UltraGridGroupByRow))
         {
           dsID = new IDData();
-          foreach (UltraGridRow urow in UGVAccount.Rows)
+          foreach (UltraGridRow urow in UGVAccount.Rows.GetAllNonGroupByRows())
           {
             if ((!urow.IsGroupByRow) && (RENRILIA.Base.Common.GHelper.GetDBBool(urow.Cells["Checked"].Value)))
             {
@@ -1488,7 +1488,7 @@ namespace RENRILIA.Finance.WinFinance
         if ((UGVAccount.ActiveRow != null) && !(UGVAccount.ActiveRow is UltraGridGroupByRow))
         {
           dsID = new IDData();
-          foreach (UltraGridRow urow in UGVAccount.Rows)
+          foreach (UltraGridRow urow in UGVAccount.Rows.GetAllNonGroupByRows())
           {
             if ((!urow.IsGroupByRow) && (RENRILIA.Base.Common.GHelper.GetDBBool(urow.Cells["Checked"].Value)))
             {
@@ -1574,7 +1574,7 @@ namespace RENRILIA.Finance.WinFinance
 
     private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
     {
-      foreach (UltraGridRow r in this.UGVAccount.Rows)
+      foreach (UltraGridRow r in this.UGVAccount.Rows.GetAllNonGroupByRows())
       {
         r.Cells["Checked"].Value = UCESelectAll.Checked;
       }
