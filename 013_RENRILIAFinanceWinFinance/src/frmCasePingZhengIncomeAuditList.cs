@@ -1390,7 +1390,7 @@ namespace RENRILIA.Finance.WinFinance
 
                     // The ID set starts empty on each click, so only the rows ticked now are sent.
                     this.dsID = new RENRILIA.Base.Common.Data.IDData();
-                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow m_row in this.UGVAccount.Rows)
+                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow m_row in this.UGVAccount.Rows.GetAllNonGroupByRows())
                     {
                         // Group-by rows have no voucher cells and are skipped. Only rows whose
                         // Checked cell reads true are collected.
@@ -1558,7 +1558,7 @@ namespace RENRILIA.Finance.WinFinance
                     // A new ID set is built on each click, so IDs from an earlier batch are never
                     // sent again.
                     this.dsID = new RENRILIA.Base.Common.Data.IDData();
-                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow m_row in this.UGVAccount.Rows)
+                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow m_row in this.UGVAccount.Rows.GetAllNonGroupByRows())
                     {
                         if (!m_row.IsGroupByRow && GHelper.GetDBBool(m_row.Cells["Checked"].Value))
                         {
@@ -1645,9 +1645,9 @@ namespace RENRILIA.Finance.WinFinance
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            // Sets Checked on every row in the top-level Rows collection to match the select-all
+            // Sets Checked on every data row, including rows inside groups, to match the select-all
             // box.
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow m_row in this.UGVAccount.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow m_row in this.UGVAccount.Rows.GetAllNonGroupByRows())
             {
                 m_row.Cells["Checked"].Value = this.UCESelectAll.Checked;
             }
