@@ -326,11 +326,9 @@ namespace RENRILIA.Finance.WinFinance {
                     }
                 }
 
-                // The voucher becomes audited-not-posted only when saved audited lines plus the
-                // lines ticked in the grid equal the detail row count. A line both saved as
-                // audited and still ticked is counted twice, so the sum can exceed the count and
-                // the status then stays unaudited.
-                if (dsPingZhengDetail.Tables[0].Rows.Count == rows.Length + intTemp) {
+                // The voucher becomes audited-not-posted only when the lines ticked in the grid
+                // equal the detail row count; lines saved as audited are already ticked there.
+                if (dsPingZhengDetail.Tables[0].Rows.Count == intTemp) {
                     dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"] = "已审核未过帐";
 
                 }
@@ -342,7 +340,7 @@ namespace RENRILIA.Finance.WinFinance {
                 if (WSLayer.SavePingZheng(dsPingZheng)) {
                     if (WSLayer.SavePingZhengDetail(dsPingZhengDetail)) {
                         //审核后，需要更改来源单据的状态
-                        string strFromTypeID = GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["FromTypeID"]);
+                        string strFromTypeID = GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"]) == "已审核未过帐" ? GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["FromTypeID"]) : "";
                         string strFromID = GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["FromID"]);
 
                         if (strFromTypeID == "预付款") {
@@ -404,10 +402,12 @@ namespace RENRILIA.Finance.WinFinance {
 
                         // Shows the current operator as auditor; the header row itself is not
                         // given this value here.
-                        UCOperatorSH.Value = RENRILIA.Base.Base.Helper.operatorID;
+                        if (GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"]) == "已审核未过帐") {
+                            UCOperatorSH.Value = RENRILIA.Base.Base.Helper.operatorID;
 
-                        UBAudtiPingZheng.Enabled = false;
-                        UBUnAudtiPingZheng.Enabled = true;
+                            UBAudtiPingZheng.Enabled = false;
+                            UBUnAudtiPingZheng.Enabled = true;
+                        }
                         
                     }
                 }
