@@ -309,8 +309,8 @@ namespace RENRILIA.Finance.WinFinance
                     dynamic frmInput2 = RENRILIA.Base.WinMain.Helper.CreateForm("RENRILIA.Cargo.WinFinance.dll", "RENRILIA.Cargo.WinFinance.frmBalanceDuiCongMngAlter");
                     frmInput2.mode = "M";
                     frmInput2.id = GHelper.GetDBString(this.dsPingZheng.Tables[0].Rows[0]["FromID"]);
-                    // This dialog is the only one given this form's MDI parent.
-                    frmInput2.MdiParent = this.MdiParent;
+                    // This dialog is the only one owned by this form's MDI parent.
+                    frmInput2.Owner = this.MdiParent;
                     frmInput2.UBCheckNo.Visible = false;
                     frmInput2.UBSave.Visible = false;
                     frmInput2.ShowDialog();
