@@ -242,7 +242,10 @@ namespace RENRILIA.Finance.WinFinance
                     this.UBUnPassPingZheng.Enabled = false;
                 }
 
-                UCOperatorSH.Value = GHelper.GetDBString(dsPingZhengDetail.Tables[0].Rows[0]["Audter"]);
+                if (dsPingZhengDetail.Tables[0].Rows.Count > 0)
+                {
+                    UCOperatorSH.Value = GHelper.GetDBString(dsPingZhengDetail.Tables[0].Rows[0]["Audter"]);
+                }
 
 
                 this.UBCancel.Enabled = false;
