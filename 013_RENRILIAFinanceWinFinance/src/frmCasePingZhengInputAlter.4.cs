@@ -341,11 +341,11 @@ namespace RENRILIA.Finance.WinFinance
                     i++;
                 }
             }
-            // The header moves to 已审核未过帐 only when stored audited entries plus ticked grid rows
-            // cover every detail row. For example, with 5 detail rows, 2 already stored as audited
-            // and 3 ticked now, 2 + 3 = 5, so the status changes. Otherwise only the entry ticks
-            // are saved.
-            if (this.dsPingZhengDetail.Tables[0].Rows.Count == changeps.Length + i)
+            // The header moves to 已审核未过帐 only when the ticked grid rows cover every detail
+            // row. Grid ticks already include entries stored as audited. For example, with 5
+            // detail rows, 2 already stored as audited and 3 ticked now, all 5 show ticked, so the
+            // status changes. Otherwise only the entry ticks are saved.
+            if (this.dsPingZhengDetail.Tables[0].Rows.Count == i)
             {
                 dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"] = "已审核未过帐";
             }
@@ -358,6 +358,8 @@ namespace RENRILIA.Finance.WinFinance
             {
                 if (WSLayer.SavePingZhengDetail(dsPingZhengDetail))
                 {
+                    if (GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"]) == "已审核未过帐")
+                    {
                     // FromTypeID picks which source document gets its status set to 已审核. FromID is
                     // its key.
                     string FromTypeID = GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["FromTypeID"]);
@@ -433,6 +435,8 @@ namespace RENRILIA.Finance.WinFinance
                         }
                     }
 
+                    }
+
                     // Marks the saved rows unchanged, so a later save does not send them again.
                     dsPingZheng.AcceptChanges();
                     dsPingZhengDetail.AcceptChanges();
@@ -440,9 +444,12 @@ namespace RENRILIA.Finance.WinFinance
                     Helper.MsgInformation("审核成功！");
                     // Shows the current operator as auditor and swaps the buttons, so only
                     // un-auditing is offered next.
-                    UCOperatorSH.Value = Helper.operatorID;
-                    this.UBAudtiPingZheng.Enabled = false;
-                    this.UBUnAudtiPingZheng.Enabled = true;
+                    if (GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"]) == "已审核未过帐")
+                    {
+                        UCOperatorSH.Value = Helper.operatorID;
+                        this.UBAudtiPingZheng.Enabled = false;
+                        this.UBUnAudtiPingZheng.Enabled = true;
+                    }
 
                 }
             }
