@@ -1734,6 +1734,11 @@ namespace RENRILIA.Finance.WinFinance
 
                             RENRILIA.Finance.Common.Data.KeMuData dsKeMu = RENRILIA.Finance.Base.WSLayer.GetKeMuByCondition(string.Format(" Where BranchBankName='{0}'", EscapeSqlLiteral(JinZhangBankID)));
                             RENRILIA.Finance.Common.Data.KeMuData dsKeMu2 = RENRILIA.Finance.Base.WSLayer.GetKeMuByCondition(string.Format(" Where BranchBankName='{0}'", EscapeSqlLiteral(ChuZhangBankID)));
+                            if (dsKeMu.Tables[0].Rows.Count == 0 || dsKeMu2.Tables[0].Rows.Count == 0)
+                            {
+                                RENRILIA.Base.Base.Helper.MsgInformation("未找到银行对应的会计科目,请检查！");
+                                return;
+                            }
 
                             dsDetailByPingZhengDetail = new RENRILIA.Finance.Common.Data.PingZhengDetailData();
                             System.Data.DataRow dataDetailRow = dsDetailByPingZhengDetail.Tables["PingZhengDetail"].NewRow();
@@ -1843,6 +1848,11 @@ namespace RENRILIA.Finance.WinFinance
                             }
 
                             RENRILIA.Finance.Common.Data.KeMuData dsKeMu = RENRILIA.Finance.Base.WSLayer.GetKeMuByCondition(string.Format(" Where BranchBankName='{0}'", EscapeSqlLiteral(Bank)));
+                            if (dsKeMu.Tables[0].Rows.Count == 0)
+                            {
+                                RENRILIA.Base.Base.Helper.MsgInformation("未找到银行对应的会计科目,请检查！");
+                                return;
+                            }
 
                             string caseFeeType = "";
                             string Coagent = "";
@@ -2010,6 +2020,11 @@ namespace RENRILIA.Finance.WinFinance
                                         }
 
                                         RENRILIA.Finance.Common.Data.KeMuData dsKeMu = RENRILIA.Finance.Base.WSLayer.GetKeMuByCondition(string.Format(" Where BranchBankName='{0}'", EscapeSqlLiteral(Bank)));
+                                        if (dsKeMu.Tables[0].Rows.Count == 0)
+                                        {
+                                            RENRILIA.Base.Base.Helper.MsgInformation("未找到银行对应的会计科目,请检查！");
+                                            return;
+                                        }
 
 
                                         foreach (System.Data.DataRow dataShengChengDetailRow in dsTuDanDetail.Tables[0].Rows)
@@ -2092,8 +2107,8 @@ namespace RENRILIA.Finance.WinFinance
                                         #region  生成正常费用的凭证
                                         // Cross-month case, first voucher: debit the expense
                                         // account and credit the cross-month account, dated by the
-                                        // request's CreateTime. Its save result is ignored, so the
-                                        // second voucher is still built if this save fails.
+                                        // request's CreateTime. If this save fails, the second
+                                        // voucher is not built.
                                         string pingZhengNO = RENRILIA.Finance.Base.WSLayer.NewPingZhengNO(RENRILIA.Base.Base.Helper.branchID, RENRILIA.Base.Base.Helper.GetSysTime());
                                         dsDetailByPingZheng = new RENRILIA.Finance.Common.Data.PingZhengData();
                                         dsDetailByPingZhengDetail = new RENRILIA.Finance.Common.Data.PingZhengDetailData();
@@ -2169,10 +2184,9 @@ namespace RENRILIA.Finance.WinFinance
 
                                         #region 保存凭证
 
-                                        if (RENRILIA.Finance.Base.WSLayer.SavePingZhengAll(ref dsDetailByPingZheng, ref dsDetailByPingZhengDetail))
+                                        if (!RENRILIA.Finance.Base.WSLayer.SavePingZhengAll(ref dsDetailByPingZheng, ref dsDetailByPingZhengDetail))
                                         {
-
-
+                                            return;
                                         }
                                         #endregion
 
@@ -2242,6 +2256,11 @@ namespace RENRILIA.Finance.WinFinance
                                         }
 
                                         RENRILIA.Finance.Common.Data.KeMuData dsKeMu = RENRILIA.Finance.Base.WSLayer.GetKeMuByCondition(string.Format(" Where BranchBankName='{0}'", EscapeSqlLiteral(Bank)));
+                                        if (dsKeMu.Tables[0].Rows.Count == 0)
+                                        {
+                                            RENRILIA.Base.Base.Helper.MsgInformation("未找到银行对应的会计科目,请检查！");
+                                            return;
+                                        }
 
 
                                         // 跨月费用的贷方
@@ -2366,7 +2385,7 @@ namespace RENRILIA.Finance.WinFinance
 
         private void UCESelectAll_CheckedChanged(object sender, System.EventArgs e)
         {
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in UGDetail.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in UGDetail.Rows.GetAllNonGroupByRows())
             {
                 // UpdateData commits the changed cells to the bound DataView; without it, the last
                 // edit stays pending in the grid.
