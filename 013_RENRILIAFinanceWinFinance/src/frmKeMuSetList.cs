@@ -661,37 +661,37 @@ namespace RENRILIA.Finance.WinFinance
             frmKeMuSetMng frm = new frmKeMuSetMng();
             frm.mode = "M";
             string tabkey = GHelper.GetDBString(USelectTotal.SelectedTab.Key);
-            if (tabkey == "ZC")
+            if (tabkey == "ZC" && UGList.ActiveRow != null)
             {
                 frm.id = UGList.ActiveRow.Cells["KeMuID"].Value.ToString();
                 frm.ShowDialog();
                 UBQuery_Click(null, null);
             }
-            if (tabkey == "FZ")
+            if (tabkey == "FZ" && UGList2.ActiveRow != null)
             {
                 frm.id = UGList2.ActiveRow.Cells["KeMuID"].Value.ToString();
                 frm.ShowDialog();
                 UBQuery_Click(null, null);
             }
-            if (tabkey == "QY")
+            if (tabkey == "QY" && UGList3.ActiveRow != null)
             {
                 frm.id = UGList3.ActiveRow.Cells["KeMuID"].Value.ToString();
                 frm.ShowDialog();
                 UBQuery_Click(null, null);
             }
-            if (tabkey == "CB")
+            if (tabkey == "CB" && UGList4.ActiveRow != null)
             {
                 frm.id = UGList4.ActiveRow.Cells["KeMuID"].Value.ToString();
                 frm.ShowDialog();
                 UBQuery_Click(null, null);
             }
-            if (tabkey == "SY")
+            if (tabkey == "SY" && UGList5.ActiveRow != null)
             {
                 frm.id = UGList5.ActiveRow.Cells["KeMuID"].Value.ToString();
                 frm.ShowDialog();
                 UBQuery_Click(null, null);
             }
-            if (tabkey == "BW")
+            if (tabkey == "BW" && UGList6.ActiveRow != null)
             {
                 frm.id = UGList6.ActiveRow.Cells["KeMuID"].Value.ToString();
                 frm.ShowDialog();
