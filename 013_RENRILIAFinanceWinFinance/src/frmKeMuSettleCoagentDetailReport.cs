@@ -157,10 +157,10 @@ namespace RENRILIA.Finance.WinFinance
                     //查询期初数据
                     object[] obj = { UCBranch.SelectedValue != null ? UCBranch.SelectedValue.ToString() : "%", DTBeginDate, DTEndDate, UCMoneyType.Value, UCEIsWeiGuoZhang.Checked };
                     dsListQiChu = Public.RemoteFunctionList("RemoteObjForFinance", "GetDataByCondition", spQiChu, obj, null, null);
-                    // This range runs from the begin date to the last day of the begin date's
-                    // year, at midnight. For example, a begin date of 5 March gives an end of 31
-                    // December 00:00:00 of that year.
-                    object[] objago = { UCBranch.SelectedValue != null ? UCBranch.SelectedValue.ToString() : "%", hqDTBeginDate, hqditYearLastTime.ToString(), UCMoneyType.Value, UCEIsWeiGuoZhang.Checked };
+                    // This range runs from the begin date to the chosen end date, at 23:59:59.
+                    // For example, a begin date of 5 March and an end date of 31 December give an
+                    // end of 31 December 23:59:59 of that year.
+                    object[] objago = { UCBranch.SelectedValue != null ? UCBranch.SelectedValue.ToString() : "%", hqDTBeginDate, DTEndDate, UCMoneyType.Value, UCEIsWeiGuoZhang.Checked };
                     dsListShow = Public.RemoteFunctionList("RemoteObjForFinance", "GetDataByCondition", sp, objago, null, null);//数查询日期范围的数据
                     //根据年份开始和结束时间查询北年账数据
                     object[] objBeiNian = { hqdtSYeayBeginDate, DTEndDate, UCMoneyType.Value, UCEIsWeiGuoZhang.Checked };
