@@ -347,7 +347,7 @@ namespace RENRILIA.Finance.WinFinance
                             {
                                 decimal MoJieFang = GHelper.GetDBDecimal(dr["期末余额借方"]);
                                 decimal MoDaiFang = GHelper.GetDBDecimal(dr["期末余额贷方"]);
-                                if ((MoJieFang - MoJieFang != 0) || (MoDaiFang - MoDaiFang != 0))
+                                if ((MoJieFang != 0) || (MoDaiFang != 0))
                                 {
                                     ds.Tables[0].ImportRow(dr);
                                 }
@@ -643,7 +643,7 @@ namespace RENRILIA.Finance.WinFinance
                             {
                                 decimal MoJieFang = GHelper.GetDBDecimal(dr["期末余额借方"]);
                                 decimal MoDaiFang = GHelper.GetDBDecimal(dr["期末余额贷方"]);
-                                if ((MoJieFang - MoJieFang != 0) || (MoDaiFang - MoDaiFang != 0))
+                                if ((MoJieFang != 0) || (MoDaiFang != 0))
                                 {
                                     ds.Tables[0].ImportRow(dr);
                                 }
@@ -801,7 +801,7 @@ namespace RENRILIA.Finance.WinFinance
                             {
                                 decimal MoJieFang = GHelper.GetDBDecimal(dr["期末余额借方"]);
                                 decimal MoDaiFang = GHelper.GetDBDecimal(dr["期末余额贷方"]);
-                                if ((MoJieFang - MoJieFang != 0) || (MoDaiFang - MoDaiFang != 0))
+                                if ((MoJieFang != 0) || (MoDaiFang != 0))
                                 {
                                     ds.Tables[0].ImportRow(dr);
                                 }
