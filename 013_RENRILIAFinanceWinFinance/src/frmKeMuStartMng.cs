@@ -279,13 +279,13 @@ namespace RENRILIA.Finance.WinFinance
 					// stored as 843.31.
 					object dBDecimal = GHelper.GetDBDecimal((e.Cell.Text == "" ? "0" : e.Cell.Text));
 					object dBDecimal2 = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangRate"].Value);
-					e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(dBDecimal) * Convert.ToDouble(dBDecimal2), 2, MidpointRounding.AwayFromZero);
+					e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(dBDecimal) * Convert.ToDecimal(dBDecimal2), 2, MidpointRounding.AwayFromZero);
 				}
 				if (e.Cell.Column.Key == "ExchangRate")
 				{
 					object dBDecimal3 = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
 					object dBDecimal4 = GHelper.GetDBDecimal((e.Cell.Text == "" ? "0" : e.Cell.Text));
-					e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(dBDecimal3) * Convert.ToDouble(dBDecimal4), 2, MidpointRounding.AwayFromZero);
+					e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(dBDecimal3) * Convert.ToDecimal(dBDecimal4), 2, MidpointRounding.AwayFromZero);
 				}
 			}
 			catch (Exception ex)
@@ -329,6 +329,7 @@ namespace RENRILIA.Finance.WinFinance
 					// Changing the currency reloads its rate to RMB at the current system time,
 					// rounded to 4 places.
 					e.Cell.Row.Cells["ExchangRate"].Value = Math.Round(BHelper.GetExchangeRate(GHelper.GetDBString(e.Cell.Value), "RMB", Helper.GetSysTime()), 4, MidpointRounding.AwayFromZero);
+					e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value)) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangRate"].Value)), 2, MidpointRounding.AwayFromZero);
 				}
 			}
 			catch (Exception ex)
