@@ -357,9 +357,10 @@ namespace RENRILIA.Finance.WinFinance
 
         private void UNEQiJianEnd_Leave(object sender, EventArgs e)
         {
-            // Only the period numbers are compared, not the years chosen in UCKuaiJiQiJianYear and
-            // UCKuaiJiQiJianYear1. Blank values count as 0 through GetDBInt.
-            if (Helper.GetDBInt(UNEQiJianEnd.Value) < Helper.GetDBInt(UNEQiJian.Value))
+            // The period numbers are compared only when UCKuaiJiQiJianYear and
+            // UCKuaiJiQiJianYear1 hold the same year. Blank values count as 0 through GetDBInt.
+            if (Helper.GetDBString(UCKuaiJiQiJianYear.Value) == Helper.GetDBString(UCKuaiJiQiJianYear1.Value)
+                && Helper.GetDBInt(UNEQiJianEnd.Value) < Helper.GetDBInt(UNEQiJian.Value))
             {
                 Helper.MsgInformation("会计期间，末期间值不能小于始期间值，请重新选择！");
                 // An end period earlier than the start is reset to the start period, giving a
