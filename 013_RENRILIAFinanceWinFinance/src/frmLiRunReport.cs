@@ -108,7 +108,7 @@ namespace RENRILIA.Finance.WinFinance
             if (UCEBenNian.Checked == true)
             {
                 DateTime nian = DateTime.Parse(UCKuaiJiQiJianYear.Text + "-1-1");
-                whereBeiNian += string.Format(" and (a.riqi>='{0:yyyy-MM-dd 00:00:00}' and a.riqi<'{1:yyyy-MM-dd 23:00:00}')", DateTime.Parse(nian.ToString("yyyy-01-01")).ToShortDateString(), DateTime.Parse(nian.ToString("yyyy-01-01")).AddYears(1).AddDays(-1).ToShortDateString());
+                whereBeiNian += string.Format(System.Globalization.CultureInfo.InvariantCulture, " and (a.riqi>='{0:yyyy-MM-dd}' and a.riqi<'{1:yyyy-MM-dd}')", nian, nian.AddYears(1));
             }
 
             dsListBeiNian = WCFLayer.GetDataSetBySPCondition(whereBeiNian, spBeiNian);
