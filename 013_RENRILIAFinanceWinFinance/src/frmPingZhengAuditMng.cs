@@ -1321,8 +1321,9 @@ namespace RENRILIA.Finance.WinFinance
             }
             else
             {
-                if (!Helper.IsEmpty(UDTEBeginDate, "请选择开始时间") && !Helper.IsEmpty(UDTEEndDate, "请选择结束时间"))
+                if (Helper.IsEmpty(UDTEBeginDate, "请选择开始时间") || Helper.IsEmpty(UDTEEndDate, "请选择结束时间"))
                 {
+                    return "where 1=2";
                 }
                 DateTime dtStartTime = Convert.ToDateTime(this.UDTEBeginDate.Value);
                 DateTime dtEndTime = Convert.ToDateTime(this.UDTEEndDate.Value);
@@ -1678,6 +1679,7 @@ namespace RENRILIA.Finance.WinFinance
             {
                 if (WSLayer.SavePingZhengDetail(dsPingZhengDetail))
                 {
+                    bool sourceSaved = true;
                     if (GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"]) == "已审核未过帐")
                     {
                         string strType = GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["FromTypeID"]);
@@ -1689,8 +1691,9 @@ namespace RENRILIA.Finance.WinFinance
                             {
                                 dsPrePayoutData.Tables[0].Rows[0]["PrePayoutStatusID"] = "已审核";
                             }
-                            if (RENRILIA.Cargo.Base.WSLayer.SaveBalancePrePayout(dsPrePayoutData))
+                            if (!RENRILIA.Cargo.Base.WSLayer.SaveBalancePrePayout(dsPrePayoutData))
                             {
+                                sourceSaved = false;
                             }
                         }
                         if (strType == "托收款付款")
@@ -1701,8 +1704,9 @@ namespace RENRILIA.Finance.WinFinance
                                 dsApply.Tables[0].Rows[0]["ApplyResultID"] = "已审核";
                             }
                             RENRILIA.Cargo.Common.Data.ApplyBalanceData dsChare = new RENRILIA.Cargo.Common.Data.ApplyBalanceData();
-                            if (RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dsApply, ref dsChare))
+                            if (!RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dsApply, ref dsChare))
                             {
+                                sourceSaved = false;
                             }
                         }
                         if (strType == "内部付款")
@@ -1712,8 +1716,9 @@ namespace RENRILIA.Finance.WinFinance
                             {
                                 dsApply.Tables[0].Rows[0]["ApplyResultID"] = "已审核";
                             }
-                            if (RENRILIA.Cargo.Base.WSLayer.SaveBranchPayout(dsApply))
+                            if (!RENRILIA.Cargo.Base.WSLayer.SaveBranchPayout(dsApply))
                             {
+                                sourceSaved = false;
                             }
                         }
                         if (strType == "业务付款")
@@ -1724,8 +1729,9 @@ namespace RENRILIA.Finance.WinFinance
                                 dsApply.Tables[0].Rows[0]["ApplyResultID"] = "已审核";
                             }
                             RENRILIA.Cargo.Common.Data.ApplyBalanceData dsChare = new RENRILIA.Cargo.Common.Data.ApplyBalanceData();
-                            if (RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dsApply, ref dsChare))
+                            if (!RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dsApply, ref dsChare))
                             {
+                                sourceSaved = false;
                             }
                         }
                         if (strType == "资金付款")
@@ -1735,8 +1741,9 @@ namespace RENRILIA.Finance.WinFinance
                             {
                                 dsApply.Tables[0].Rows[0]["CasePayoutStatusID"] = "已审核";
                             }
-                            if (RENRILIA.Cargo.Base.WSLayer.SaveCasePayout(dsApply))
+                            if (!RENRILIA.Cargo.Base.WSLayer.SaveCasePayout(dsApply))
                             {
+                                sourceSaved = false;
                             }
                         }
 
@@ -1746,7 +1753,10 @@ namespace RENRILIA.Finance.WinFinance
                     dsPingZheng.AcceptChanges();
                     dsPingZhengDetail.AcceptChanges();
 
-                    Helper.MsgInformation("审核成功！");
+                    if (sourceSaved)
+                        Helper.MsgInformation("审核成功！");
+                    else
+                        Helper.MsgInformation("凭证审核成功，但来源单据状态未能更新！");
                     if (GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"]) == "已审核未过帐")
                     {
                         this.UGList.ActiveRow.Cells["PingZhengStatusID"].Value = "已审核未过帐";
