@@ -266,6 +266,7 @@ namespace RENRILIA.Finance.WinFinance
             {
                 if (Helper.IsEmpty(UDTEBeginDate, "请选择开始时间") || Helper.IsEmpty(UDTEEndDate, "请选择结束时间"))
                 {
+                    return "where 1=2";
                 }
                
                 DateTime dtFirst = Convert.ToDateTime(UDTEBeginDate.Value);
@@ -550,6 +551,11 @@ namespace RENRILIA.Finance.WinFinance
                 return;
             }
 
+            if (dsPingZheng.Tables[0].Rows.Count != 1 || GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["PingZhengID"]) != GHelper.GetDBString(id))
+            {
+                Helper.MsgInformation("请先选择凭证");
+                return;
+            }
             dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"] = "未审核";
 
             UGListDetail.UpdateData();
@@ -558,6 +564,7 @@ namespace RENRILIA.Finance.WinFinance
             {
                 if (WSLayer.SavePingZhengDetail(dsPingZhengDetail))
                 {
+                    bool sourceSaved = true;
                     if (GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"]) == "未审核")
                     {
                         string frompingzhengtype = GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["FromTypeID"]);
@@ -571,8 +578,10 @@ namespace RENRILIA.Finance.WinFinance
                             {
                                 dsBalancePrePayout.Tables[0].Rows[0]["PrePayoutStatusID"] = "未审核";
                             }
-                            if (RENRILIA.Cargo.Base.WSLayer.SaveBalancePrePayout(dsBalancePrePayout))
-                            { }
+                            else
+                                sourceSaved = false;
+                            if (!RENRILIA.Cargo.Base.WSLayer.SaveBalancePrePayout(dsBalancePrePayout))
+                                sourceSaved = false;
                         }
                         else if (frompingzhengtype == "托收款付款")
                         {
@@ -583,9 +592,11 @@ namespace RENRILIA.Finance.WinFinance
                             {
                                 dsApply.Tables[0].Rows[0]["ApplyResultID"] = "未审核";
                             }
+                            else
+                                sourceSaved = false;
                             ApplyBalanceData dsapplybalance = new ApplyBalanceData();
-                            if (RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dsApply,ref dsapplybalance))
-                            { }
+                            if (!RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dsApply,ref dsapplybalance))
+                                sourceSaved = false;
                         }
                         else if (frompingzhengtype == "内部付款")
                         {
@@ -596,8 +607,10 @@ namespace RENRILIA.Finance.WinFinance
                             {
                                 dsBranchPayout.Tables[0].Rows[0]["ApplyResultID"] = "未审核";
                             }
-                            if (RENRILIA.Cargo.Base.WSLayer.SaveBranchPayout(dsBranchPayout))
-                            { }
+                            else
+                                sourceSaved = false;
+                            if (!RENRILIA.Cargo.Base.WSLayer.SaveBranchPayout(dsBranchPayout))
+                                sourceSaved = false;
                         }
                         else if (frompingzhengtype == "业务付款")
                         {
@@ -608,9 +621,11 @@ namespace RENRILIA.Finance.WinFinance
                             {
                                 dsApply.Tables[0].Rows[0]["ApplyResultID"] = "未审核";
                             }
+                            else
+                                sourceSaved = false;
                             ApplyBalanceData dsapplybalance = new ApplyBalanceData();
-                            if (RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dsApply,ref dsapplybalance))
-                            { }
+                            if (!RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dsApply,ref dsapplybalance))
+                                sourceSaved = false;
                         }
                         else if (frompingzhengtype == "资金付款")
                         {
@@ -621,13 +636,18 @@ namespace RENRILIA.Finance.WinFinance
                             {
                                 dsCasePayout.Tables[0].Rows[0]["CasePayoutStatusID"] = "未审核";
                             }
-                            if (RENRILIA.Cargo.Base.WSLayer.SaveCasePayout(dsCasePayout))
-                            { }
+                            else
+                                sourceSaved = false;
+                            if (!RENRILIA.Cargo.Base.WSLayer.SaveCasePayout(dsCasePayout))
+                                sourceSaved = false;
                         }
                     }
                     dsPingZheng.AcceptChanges();
                     dsPingZhengDetail.AcceptChanges();
-                    Helper.MsgInformation("反审核成功！");
+                    if (sourceSaved)
+                        Helper.MsgInformation("反审核成功！");
+                    else
+                        Helper.MsgInformation("凭证反审核成功，但来源单据状态未能更新！");
                     if (GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"]) == "未审核")
                     {
                         UGList.ActiveRow.Cells["PingZhengStatusID"].Value = "未审核";
