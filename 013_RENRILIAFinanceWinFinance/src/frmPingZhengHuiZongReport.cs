@@ -77,10 +77,9 @@ namespace RENRILIA.Finance.WinFinance
                             }                           
                         }
                         #region 汇总结果放在结果表里
-                        // Accounts whose debit and credit both total zero get no row. With
-                        // negative amounts only, jiefang and daifang stay at or below zero, so the
-                        // account is dropped as well.
-                        if (jiefang > 0 || daifang > 0)
+                        // Accounts whose debit and credit both total zero get no row. Negative
+                        // totals still get a row.
+                        if (jiefang != 0 || daifang != 0)
                         {
                             DataRow newRow = dsListShow.Tables[0].NewRow();
                             // The row is added before its fields are set. Every column the
