@@ -215,7 +215,7 @@ namespace RENRILIA.Finance.WinFinance
             // The audit button is only ever enabled here, never disabled, so it relies on its
             // designer default being off.
             if (GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"]) ==  "未审核"
-                && GHelper.GetDBString(dsPingZheng.Tables[0].Rows[0]["ZhiDan"]) != Helper.operatorID)//制单人不能审核自己制作的凭证
+                && GHelper.GetDBString(UCOperatorZD.Value) != Helper.operatorID)//制单人不能审核自己制作的凭证
             {
                 if (Helper.IsAuthorizedByID("MC84NC01"))//记帐凭证：审核
                 {
@@ -563,6 +563,8 @@ namespace RENRILIA.Finance.WinFinance
                         if (WSLayer.DeletePingZhengDetail(UGFeeIncome1.ActiveRow.Cells["PingZhengDetailID"].Text))
                         {
                             RENRILIA.Base.Base.Helper.MsgInformation("删除成功！");
+                            DataRow drDel = ((DataRowView)UGFeeIncome1.ActiveRow.ListObject).Row;
+                            drDel.Table.Rows.Remove(drDel);
                             LoadUGFee1();
                             IsCalcAmount();
                         }
