@@ -170,7 +170,7 @@ namespace RENRILIA.Finance.WinFinance
         private void UBSelectKeMu_Click(object sender, EventArgs e)
         {
             SelectSubject sub = new SelectSubject();
-            if (sub.ShowDialog() == DialogResult.OK)
+            if (sub.ShowDialog() == DialogResult.OK && UGFeeIncome1.ActiveRow != null)
             {
                 // Writes the chosen account into the grid's current row.
                 UGFeeIncome1.ActiveRow.Cells["KeMuDaiMa"].Value = sub.mID;
@@ -445,8 +445,8 @@ namespace RENRILIA.Finance.WinFinance
             {
                 //判断当前所有分录资料是否都为已审核状态，必须全部分录都审核完成以后，才能变成已审核未过账状态
                 PingZhengDetailData batchdataset = WSLayer.GetPingZhengDetailByCondition(string.Format("Where PingZhengID='{0}'", GHelper.GetDBString(this.id).Replace("'", "''")));
-                // Lines already checked on the server are counted here, and the lines checked in
-                // the grid are counted separately below.
+                // Lines already checked on the server are read here. The grid also holds those
+                // lines, so only the lines checked in the grid are counted below.
                 DataRow[] preceddrs = batchdataset.Tables[0].Select("ISNULL(IsAudter, 0) = 1");
                 int jloutaudtirecord = 0;
                 foreach (UltraGridRow ur in UGFeeIncome1.Rows)
@@ -456,29 +456,43 @@ namespace RENRILIA.Finance.WinFinance
                         jloutaudtirecord += 1;
                     }
                 }
-                // The voucher moves to 已审核未过帐 only when these counts cover every detail row.
+                // The voucher moves to 已审核未过帐 only when this count covers every detail row.
                 // Otherwise the line checks are saved and the status stays 未审核.
-                if (this.dsPingZhengDetail.Tables[0].Rows.Count == preceddrs.Length + jloutaudtirecord)
+                if (this.dsPingZhengDetail.Tables[0].Rows.Count == jloutaudtirecord)
                 {
                     this.dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"] = "已审核未过帐";
                 }
                 // Commits the cell still being edited into dsPingZhengDetail so that its value is
                 // included in the save.
                 UGFeeIncome1.UpdateData();
-                // The header is saved before the details. Changes are accepted only when both
-                // saves succeed, so after a failure the pending changes remain and the save can be
-                // retried.
+                // The header is saved before the details. If either save fails, the status is set
+                // back to 未审核 (and the stored header saved again) and the pending detail changes
+                // remain, so the audit can be retried.
                 if (WSLayer.SavePingZheng(this.dsPingZheng) == true)
                 {
+                    this.dsPingZheng.AcceptChanges();
                     if (WSLayer.SavePingZhengDetail(dsPingZhengDetail) == true)
                     {
-                        this.dsPingZheng.AcceptChanges();
                         this.dsPingZhengDetail.AcceptChanges();
                         Helper.MsgInformation("审核成功！");
                         UCOperatorSH.Value = Helper.operatorID;
                         UBAudtiPingZheng.Enabled = false;
                         UBUnAudtiPingZheng.Enabled = true;
                     }
+                    else
+                    {
+                        this.dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"] = "未审核";
+                        if (WSLayer.SavePingZheng(this.dsPingZheng) == true)
+                        {
+                            this.dsPingZheng.AcceptChanges();
+                        }
+                        Helper.MsgInformation("审核失败，请重试！");
+                    }
+                }
+                else
+                {
+                    this.dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"] = "未审核";
+                    Helper.MsgInformation("审核失败，请重试！");
                 }
             }
             else
@@ -497,15 +511,29 @@ namespace RENRILIA.Finance.WinFinance
                 UGFeeIncome1.UpdateData();
                 if (WSLayer.SavePingZheng(this.dsPingZheng) == true)
                 {
+                    this.dsPingZheng.AcceptChanges();
                     if (WSLayer.SavePingZhengDetail(dsPingZhengDetail) == true)
                     {
-                        this.dsPingZheng.AcceptChanges();
                         this.dsPingZhengDetail.AcceptChanges();
                         Helper.MsgInformation("反审核成功！");
                         UCOperatorSH.Value = Helper.operatorID;
                         UBUnAudtiPingZheng.Enabled = false;
                         UBAudtiPingZheng.Enabled = true;
                     }
+                    else
+                    {
+                        this.dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"] = "已审核未过帐";
+                        if (WSLayer.SavePingZheng(this.dsPingZheng) == true)
+                        {
+                            this.dsPingZheng.AcceptChanges();
+                        }
+                        Helper.MsgInformation("反审核失败，请重试！");
+                    }
+                }
+                else
+                {
+                    this.dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"] = "已审核未过帐";
+                    Helper.MsgInformation("反审核失败，请重试！");
                 }
             }
             else
