@@ -388,8 +388,18 @@ namespace RENRILIA.Finance.WinFinance
                         string PingZhengJieZhuanID = UGList.ActiveRow.Cells["PingZhengJieZhuanID"].Value.ToString();
                         // Vouchers produced by the carry-forward point back to it through FromID.
                         PingZhengData sourceData = WSLayer.GetPingZhengByCondition(string.Format(" Where FromID='{0}'", PingZhengJieZhuanID.Replace("'", "''")));
-                        string PingZhengStatusName = RENRILIA.Base.Common.GHelper.GetDBString(sourceData.Tables[0].Rows[0]["PingZhengStatusID"]);
-                        // Only the first voucher's status decides whether the reversal goes ahead.
+                        string PingZhengStatusName = "未审核";
+                        if (sourceData != null && sourceData.Tables.Count > 0)
+                        {
+                            foreach (DataRow drStatus in sourceData.Tables[0].Rows)
+                            {
+                                if (RENRILIA.Base.Common.GHelper.GetDBString(drStatus["PingZhengStatusID"]) != "未审核")
+                                {
+                                    PingZhengStatusName = RENRILIA.Base.Common.GHelper.GetDBString(drStatus["PingZhengStatusID"]);
+                                }
+                            }
+                        }
+                        // The reversal goes ahead only when every voucher is unaudited.
                         if (PingZhengStatusName == "未审核")
                         {
                             PingZhengDetailData newPingZhengDetailData = new PingZhengDetailData();
@@ -469,26 +479,17 @@ namespace RENRILIA.Finance.WinFinance
 
                             // The carry-forward record goes first, then vouchers, details,
                             // balances and ledger rows. Each save runs only when the previous one
-                            // returned true. The failure message below belongs only to this first
-                            // step.
-                            if (WSLayer.DetelePingZhengJieZhuan(PingZhengJieZhuanID))
+                            // returned true. The failure message below covers every step.
+                            if (WSLayer.DetelePingZhengJieZhuan(PingZhengJieZhuanID)
+                                && WSLayer.SavePingZheng(sourceData)
+                                && WSLayer.SavePingZhengDetail(newPingZhengDetailData)
+                                && WSLayer.SaveKeMuYuHe(newKeMuYuHeData)
+                                && WSLayer.SaveKeMuZhangBiao(newKeMuZhangBiaoData))
                             {
-                                if (WSLayer.SavePingZheng(sourceData))
-                                {
-                                    if (WSLayer.SavePingZhengDetail(newPingZhengDetailData))
-                                    {
-                                        if (WSLayer.SaveKeMuYuHe(newKeMuYuHeData))
-                                        {
-                                            if (WSLayer.SaveKeMuZhangBiao(newKeMuZhangBiaoData))
-                                            {
-                                                Helper.MsgInformation("反结转成功！");
-                                                // Requeries so the reversed carry-forward leaves the
-                                                // list.
-                                                UBQuery_Click(null, null);
-                                            }
-                                        }
-                                    }
-                                }
+                                Helper.MsgInformation("反结转成功！");
+                                // Requeries so the reversed carry-forward leaves the
+                                // list.
+                                UBQuery_Click(null, null);
                             }
                             else
                             {
