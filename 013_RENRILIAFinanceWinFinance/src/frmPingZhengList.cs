@@ -1339,6 +1339,7 @@ namespace RENRILIA.Finance.WinFinance
             {
                 if (Helper.IsEmpty(UDTEBeginDate, "请选择开始时间") || Helper.IsEmpty(UDTEEndDate, "请选择结束时间"))
                 {
+                    return null;
                 }
                 
                 DateTime beginTime = System.Convert.ToDateTime(UDTEBeginDate.Value);
@@ -1470,6 +1471,10 @@ namespace RENRILIA.Finance.WinFinance
         private void UBQuery_Click(object sender, System.EventArgs e)
         {
             string where = GetWhereString();
+            if (where == null)
+            {
+                return;
+            }
             dsList = WCFLayer.GetDataSetBySPCondition(where, sp);
             LoadUGList();
         }
@@ -1773,6 +1778,7 @@ namespace RENRILIA.Finance.WinFinance
                 string strFromTypeID = dr["Value"].ToString();
                 string strPingZhengID = dr["ID"].ToString();
                 string strFromID = dr["Attribute1"].ToString();
+                bool saved = true;
 
                 RENRILIA.Finance.Common.Data.PingZhengData pingZhengData = WSLayer.GetPingZhengByPingZhengID(strPingZhengID);
                 RENRILIA.Finance.Common.Data.PingZhengDetailData pingZhengDetailData = WSLayer.GetPingZhengDetailByCondition(string.Format(" Where PingZhengID='{0}'", strPingZhengID));
@@ -1819,6 +1825,8 @@ namespace RENRILIA.Finance.WinFinance
                     }
                 }
 
+                if (GHelper.GetDBString(pingZhengData.Tables[0].Rows[0]["PingZhengStatusID"]) == "已审核未过帐")
+                {
                 #region 如果是预付款凭证
                 if (strFromTypeID == "预付款")
                 {
@@ -1829,7 +1837,7 @@ namespace RENRILIA.Finance.WinFinance
                         bppoData.Tables[0].Rows[0]["PrePayoutStatusID"] = "已审核";
                     }
 
-                    RENRILIA.Cargo.Base.WSLayer.SaveBalancePrePayout(bppoData);
+                    saved &= RENRILIA.Cargo.Base.WSLayer.SaveBalancePrePayout(bppoData);
                 }
                 #endregion
 
@@ -1844,7 +1852,7 @@ namespace RENRILIA.Finance.WinFinance
                     }
                     ApplyBalanceData applyBalanceData = new ApplyBalanceData();
 
-                    RENRILIA.Cargo.Base.WSLayer.SaveApply(ref applyData, ref applyBalanceData);
+                    saved &= RENRILIA.Cargo.Base.WSLayer.SaveApply(ref applyData, ref applyBalanceData);
                 }
                 #endregion
 
@@ -1858,7 +1866,7 @@ namespace RENRILIA.Finance.WinFinance
                         branchPayoutData.Tables[0].Rows[0]["ApplyResultID"] = "已审核";
                     }
 
-                    RENRILIA.Cargo.Base.WSLayer.SaveBranchPayout(branchPayoutData);
+                    saved &= RENRILIA.Cargo.Base.WSLayer.SaveBranchPayout(branchPayoutData);
                 }
                 #endregion
 
@@ -1873,7 +1881,7 @@ namespace RENRILIA.Finance.WinFinance
                     }
                     ApplyBalanceData applyBalanceData = new ApplyBalanceData();
 
-                    RENRILIA.Cargo.Base.WSLayer.SaveApply(ref applyData, ref applyBalanceData);
+                    saved &= RENRILIA.Cargo.Base.WSLayer.SaveApply(ref applyData, ref applyBalanceData);
                 }
                 #endregion
 
@@ -1887,13 +1895,16 @@ namespace RENRILIA.Finance.WinFinance
                         casePayoutData.Tables[0].Rows[0]["CasePayoutStatusID"] = "已审核";
                     }
 
-                    RENRILIA.Cargo.Base.WSLayer.SaveCasePayout(casePayoutData);
+                    saved &= RENRILIA.Cargo.Base.WSLayer.SaveCasePayout(casePayoutData);
                 }
                 #endregion
+                }
 
-                if (WSLayer.SavePingZheng(pingZhengData))
+                if (!saved || !WSLayer.SavePingZheng(pingZhengData) || !WSLayer.SavePingZhengDetail(pingZhengDetailData))
                 {
-                    WSLayer.SavePingZhengDetail(pingZhengDetailData);
+                    Helper.MsgError("审核保存失败，请检查后重试！");
+                    UBQuery_Click(null, null);
+                    return;
                 }
             }
 
@@ -1992,6 +2003,7 @@ namespace RENRILIA.Finance.WinFinance
                 string strFromTypeID = dr["Value"].ToString();
                 string strPingZhengID = dr["ID"].ToString();
                 string strFromID = dr["Attribute1"].ToString();
+                bool saved = true;
 
                 RENRILIA.Finance.Common.Data.PingZhengData pingZhengData = WSLayer.GetPingZhengByPingZhengID(strPingZhengID);
                 RENRILIA.Finance.Common.Data.PingZhengDetailData pingZhengDetailData = WSLayer.GetPingZhengDetailByCondition(string.Format(" Where PingZhengID='{0}'", strPingZhengID));
@@ -2027,7 +2039,7 @@ namespace RENRILIA.Finance.WinFinance
                         }
                     }
 
-                    if (strChuNa == "")
+                    if (strChuNa == "" && drsZhiBranchs.Length > 0)
                     {
                         pingZhengData.Tables[0].Rows[0]["PingZhengStatusID"] = "未审核";
                     }
@@ -2045,7 +2057,7 @@ namespace RENRILIA.Finance.WinFinance
                             bppoData.Tables[0].Rows[0]["PrePayoutStatusID"] = "未审核";
                         }
 
-                        RENRILIA.Cargo.Base.WSLayer.SaveBalancePrePayout(bppoData);
+                        saved &= RENRILIA.Cargo.Base.WSLayer.SaveBalancePrePayout(bppoData);
                     }
                     #endregion
 
@@ -2060,7 +2072,7 @@ namespace RENRILIA.Finance.WinFinance
                         }
                         ApplyBalanceData applyBalanceData = new ApplyBalanceData();
 
-                        RENRILIA.Cargo.Base.WSLayer.SaveApply(ref applyData, ref applyBalanceData);
+                        saved &= RENRILIA.Cargo.Base.WSLayer.SaveApply(ref applyData, ref applyBalanceData);
                     }
                     #endregion
 
@@ -2074,7 +2086,7 @@ namespace RENRILIA.Finance.WinFinance
                             branchPayoutData.Tables[0].Rows[0]["ApplyResultID"] = "未审核";
                         }
 
-                        RENRILIA.Cargo.Base.WSLayer.SaveBranchPayout(branchPayoutData);
+                        saved &= RENRILIA.Cargo.Base.WSLayer.SaveBranchPayout(branchPayoutData);
                     }
                     #endregion
 
@@ -2089,7 +2101,7 @@ namespace RENRILIA.Finance.WinFinance
                         }
                         ApplyBalanceData applyBalanceData = new ApplyBalanceData();
 
-                        RENRILIA.Cargo.Base.WSLayer.SaveApply(ref applyData, ref applyBalanceData);
+                        saved &= RENRILIA.Cargo.Base.WSLayer.SaveApply(ref applyData, ref applyBalanceData);
                     }
                     #endregion
 
@@ -2103,14 +2115,16 @@ namespace RENRILIA.Finance.WinFinance
                             casePayoutData.Tables[0].Rows[0]["CasePayoutStatusID"] = "未审核";
                         }
 
-                        RENRILIA.Cargo.Base.WSLayer.SaveCasePayout(casePayoutData);
+                        saved &= RENRILIA.Cargo.Base.WSLayer.SaveCasePayout(casePayoutData);
                     }
                     #endregion
                 }
 
-                if (WSLayer.SavePingZheng(pingZhengData))
+                if (!saved || !WSLayer.SavePingZheng(pingZhengData) || !WSLayer.SavePingZhengDetail(pingZhengDetailData))
                 {
-                    WSLayer.SavePingZhengDetail(pingZhengDetailData);
+                    Helper.MsgError("反审核保存失败，请检查后重试！");
+                    UBQuery_Click(null, null);
+                    return;
                 }
             }
 
