@@ -573,6 +573,7 @@ namespace RENRILIA.Finance.WinFinance
                 }
 
                 int ifSelectOtherBranchPingZheng = 0;
+                bool saveFailed = false;
                 foreach (DataRow dr in dsID.Tables[0].Rows)
                 {
                     string strFromTypeID = dr["Value"].ToString();
@@ -623,6 +624,8 @@ namespace RENRILIA.Finance.WinFinance
                         }
                     }
 
+                    if (GHelper.GetDBString(dataPingZheng.Tables[0].Rows[0][PingZhengData._PingZhengStatusID]) == "已审核未过帐")
+                    {
                     if (strFromTypeID == "预付款")
                     {
                         RENRILIA.Cargo.Common.Data.BalancePrePayoutData dataBalancePrePayout = RENRILIA.Cargo.Base.WSLayer.GetBalancePrePayoutByBalancePrePayoutID(strFromDaiMa);
@@ -631,8 +634,9 @@ namespace RENRILIA.Finance.WinFinance
                         {
                             dataBalancePrePayout.Tables[0].Rows[0][RENRILIA.Cargo.Common.Data.BalancePrePayoutData._PrePayoutStatusID] = "已审核";
                         }
-                        if (RENRILIA.Cargo.Base.WSLayer.SaveBalancePrePayout(dataBalancePrePayout))
+                        if (!RENRILIA.Cargo.Base.WSLayer.SaveBalancePrePayout(dataBalancePrePayout))
                         {
+                            saveFailed = true;
                         }
                     }
 
@@ -647,8 +651,9 @@ namespace RENRILIA.Finance.WinFinance
 
                         RENRILIA.Cargo.Common.Data.ApplyBalanceData dataApplyBalance = new RENRILIA.Cargo.Common.Data.ApplyBalanceData();
 
-                        if (RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dataApply, ref dataApplyBalance))
+                        if (!RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dataApply, ref dataApplyBalance))
                         {
+                            saveFailed = true;
                         }
                     }
                     else if (strFromTypeID == "内部付款")
@@ -659,8 +664,9 @@ namespace RENRILIA.Finance.WinFinance
                         {
                             dataBranchPayout.Tables[0].Rows[0][RENRILIA.Cargo.Common.Data.BranchPayoutData._ApplyResultID] = "已审核";
                         }
-                        if (RENRILIA.Cargo.Base.WSLayer.SaveBranchPayout(dataBranchPayout))
+                        if (!RENRILIA.Cargo.Base.WSLayer.SaveBranchPayout(dataBranchPayout))
                         {
+                            saveFailed = true;
                         }
                     }
                     else if (strFromTypeID == "业务付款")
@@ -674,8 +680,9 @@ namespace RENRILIA.Finance.WinFinance
 
                         RENRILIA.Cargo.Common.Data.ApplyBalanceData dataApplyBalance = new RENRILIA.Cargo.Common.Data.ApplyBalanceData();
 
-                        if (RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dataApply, ref dataApplyBalance))
+                        if (!RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dataApply, ref dataApplyBalance))
                         {
+                            saveFailed = true;
                         }
                     }
                     else if (strFromTypeID == "资金付款")
@@ -686,20 +693,37 @@ namespace RENRILIA.Finance.WinFinance
                         {
                             dataCasePayout.Tables[0].Rows[0][RENRILIA.Cargo.Common.Data.CasePayoutData._CasePayoutStatusID] = "已审核";
                         }
-                        if (RENRILIA.Cargo.Base.WSLayer.SaveCasePayout(dataCasePayout))
+                        if (!RENRILIA.Cargo.Base.WSLayer.SaveCasePayout(dataCasePayout))
                         {
+                            saveFailed = true;
                         }
                     }
+                    }
 
-                    if (RENRILIA.Finance.Base.WSLayer.SavePingZheng(dataPingZheng))
+                    if (!saveFailed && RENRILIA.Finance.Base.WSLayer.SavePingZheng(dataPingZheng))
                     {
-                        if (RENRILIA.Finance.Base.WSLayer.SavePingZhengDetail(dataPingZhengDetail))
+                        if (!RENRILIA.Finance.Base.WSLayer.SavePingZhengDetail(dataPingZhengDetail))
                         {
+                            saveFailed = true;
                         }
+                    }
+                    else
+                    {
+                        saveFailed = true;
+                    }
+
+                    if (saveFailed)
+                    {
+                        break;
                     }
                 }
 
-                if (ifSelectOtherBranchPingZheng > 0)
+                if (saveFailed)
+                {
+                    Helper.MsgError("审核保存失败，请检查后重试！");
+                    UBQuery_Click(null, null);
+                }
+                else if (ifSelectOtherBranchPingZheng > 0)
                 {
                     Helper.MsgInformation(string.Format("审核成功！包含其它分公司的凭证未进行审核处理！"));
                     UBQuery_Click(null, null);
@@ -795,6 +819,7 @@ namespace RENRILIA.Finance.WinFinance
                       BranchIDList = string.Format("'{0}'", Helper.branchID);
                   }
 
+                  bool saveFailed = false;
                   foreach (DataRow dr in dsID.Tables[0].Rows)
                   {
                       string strFromTypeID = dr["Value"].ToString();
@@ -835,7 +860,7 @@ namespace RENRILIA.Finance.WinFinance
                               }
                           }
 
-                          if (tempbool == "")
+                          if (tempbool == "" && drCurrent.Length > 0)
                           {
                               dataPingZheng.Tables[0].Rows[0][PingZhengData._PingZhengStatusID] = "未审核";
                           }                      
@@ -852,8 +877,9 @@ namespace RENRILIA.Finance.WinFinance
                               {
                                   dataBalancePrePayout.Tables[0].Rows[0][RENRILIA.Cargo.Common.Data.BalancePrePayoutData._PrePayoutStatusID] = "未审核";
                               }
-                              if (RENRILIA.Cargo.Base.WSLayer.SaveBalancePrePayout(dataBalancePrePayout))
+                              if (!RENRILIA.Cargo.Base.WSLayer.SaveBalancePrePayout(dataBalancePrePayout))
                               {
+                                  saveFailed = true;
                               }
                           }
 
@@ -868,8 +894,9 @@ namespace RENRILIA.Finance.WinFinance
 
                               RENRILIA.Cargo.Common.Data.ApplyBalanceData dataApplyBalance = new RENRILIA.Cargo.Common.Data.ApplyBalanceData();
 
-                              if (RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dataApply, ref dataApplyBalance))
+                              if (!RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dataApply, ref dataApplyBalance))
                               {
+                                  saveFailed = true;
                               }
                           }
                           else if (strFromTypeID == "内部付款")
@@ -880,8 +907,9 @@ namespace RENRILIA.Finance.WinFinance
                               {
                                   dataBranchPayout.Tables[0].Rows[0][RENRILIA.Cargo.Common.Data.BranchPayoutData._ApplyResultID] = "未审核";
                               }
-                              if (RENRILIA.Cargo.Base.WSLayer.SaveBranchPayout(dataBranchPayout))
+                              if (!RENRILIA.Cargo.Base.WSLayer.SaveBranchPayout(dataBranchPayout))
                               {
+                                  saveFailed = true;
                               }
                           }
                           else if (strFromTypeID == "业务付款")
@@ -895,8 +923,9 @@ namespace RENRILIA.Finance.WinFinance
 
                               RENRILIA.Cargo.Common.Data.ApplyBalanceData dataApplyBalance = new RENRILIA.Cargo.Common.Data.ApplyBalanceData();
 
-                              if (RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dataApply, ref dataApplyBalance))
+                              if (!RENRILIA.Cargo.Base.WSLayer.SaveApply(ref dataApply, ref dataApplyBalance))
                               {
+                                  saveFailed = true;
                               }
                           }
                           else if (strFromTypeID == "资金付款")
@@ -907,21 +936,28 @@ namespace RENRILIA.Finance.WinFinance
                               {
                                   dataCasePayout.Tables[0].Rows[0][RENRILIA.Cargo.Common.Data.CasePayoutData._CasePayoutStatusID] = "未审核";
                               }
-                              if (RENRILIA.Cargo.Base.WSLayer.SaveCasePayout(dataCasePayout))
+                              if (!RENRILIA.Cargo.Base.WSLayer.SaveCasePayout(dataCasePayout))
                               {
+                                  saveFailed = true;
                               }
                           }
                       }
 
-                      if (RENRILIA.Finance.Base.WSLayer.SavePingZheng(dataPingZheng))
+                      if (saveFailed || !RENRILIA.Finance.Base.WSLayer.SavePingZheng(dataPingZheng) || !RENRILIA.Finance.Base.WSLayer.SavePingZhengDetail(dataPingZhengDetail))
                       {
-                          if (RENRILIA.Finance.Base.WSLayer.SavePingZhengDetail(dataPingZhengDetail))
-                          {
-                          }
+                          saveFailed = true;
+                          break;
                       }
                   }
 
-                  Helper.MsgInformation("反审核成功！");
+                  if (saveFailed)
+                  {
+                      Helper.MsgError("反审核保存失败，请检查后重试！");
+                  }
+                  else
+                  {
+                      Helper.MsgInformation("反审核成功！");
+                  }
                   UBQuery_Click(null, null);
             }
             else
@@ -933,7 +969,7 @@ namespace RENRILIA.Finance.WinFinance
 
         private void UCESelectAll_CheckedValueChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow dr in UGList.Rows)
+            foreach (UltraGridRow dr in UGList.Rows.GetAllNonGroupByRows())
             {
                 dr.Cells["Checked"].Value = UCESelectAll.Checked;
             }
