@@ -207,6 +207,7 @@ namespace RENRILIA.Finance.WinFinance
             {
                 if (Helper.IsEmpty(UDTEBeginDate, "请选择开始时间") || Helper.IsEmpty(UDTEEndDate, "请选择结束时间"))
                 {
+                    return "where 1=2";
                 }
                 DateTime beginDateTime = System.Convert.ToDateTime(UDTEBeginDate.Value);
                 DateTime endDateTime = System.Convert.ToDateTime(UDTEEndDate.Value);
@@ -567,6 +568,7 @@ namespace RENRILIA.Finance.WinFinance
                     Helper.MsgInformation("请选择要过帐的凭证！");
                     return;
                 }
+                bool allSaved = true;
                 foreach (DataRow dr in dsID.Tables[0].Rows)
                 {
                     string strFromTypeID = dr["Value"].ToString();
@@ -796,9 +798,24 @@ namespace RENRILIA.Finance.WinFinance
                         {
                             WSLayer.SaveKeMuZhangBiao(dsZhangBiao);
                         }
+                        else
+                        {
+                            allSaved = false;
+                        }
+                    }
+                    else
+                    {
+                        allSaved = false;
                     }
                 }
-                Helper.MsgInformation("过帐成功！");
+                if (allSaved)
+                {
+                    Helper.MsgInformation("过帐成功！");
+                }
+                else
+                {
+                    Helper.MsgError("过帐失败！");
+                }
                 UBQuery_Click(null, null);
             }
             else
@@ -851,6 +868,7 @@ namespace RENRILIA.Finance.WinFinance
                     Helper.MsgInformation("请选择要反过帐的凭证！");
                     return;
                 }
+                bool allSaved = true;
                 foreach (DataRow dr in dsID.Tables[0].Rows)
                 {
                     string strFromTypeID = dr["Value"].ToString();
@@ -887,9 +905,24 @@ namespace RENRILIA.Finance.WinFinance
                         {
                             WSLayer.SaveKeMuZhangBiao(tmpKeMuZhangBiaoDataSet);
                         }
+                        else
+                        {
+                            allSaved = false;
+                        }
+                    }
+                    else
+                    {
+                        allSaved = false;
                     }
                 }
-                Helper.MsgInformation("反过帐成功！");
+                if (allSaved)
+                {
+                    Helper.MsgInformation("反过帐成功！");
+                }
+                else
+                {
+                    Helper.MsgError("反过帐失败！");
+                }
                 UBQuery_Click(null, null);
             }
             else
@@ -899,12 +932,12 @@ namespace RENRILIA.Finance.WinFinance
         }
 
         /// <summary>
-        /// Sets Checked on every top-level row. UpdateData commits the edits to the bound view, so
+        /// Sets Checked on every data row, grouped or not. UpdateData commits the edits to the bound view, so
         /// a posting run right after reads the new values.
         /// </summary>
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow dr in UGList.Rows)
+            foreach (UltraGridRow dr in UGList.Rows.GetAllNonGroupByRows())
             {
                 dr.Cells["Checked"].Value = UCESelectAll.Checked;
             }
@@ -928,8 +961,16 @@ namespace RENRILIA.Finance.WinFinance
                     Data.PingZhengData tmpPDataSet = WSLayer.GetPingZhengByPingZhengID(strPingZhengID);
                     Data.PingZhengDetailData tmpPDetailDataset = WSLayer.GetPingZhengDetailByCondition(string.Format(" Where PingZhengID='{0}'", EscapeSql(strPingZhengID)));
 
-                    Data.KeMuZhangBiaoData dsZhangBiao = new Data.KeMuZhangBiaoData();
-                    Data.KeMuYuHeData kemuYuHedataset = new Data.KeMuYuHeData();
+                    Data.KeMuZhangBiaoData dsZhangBiao = WSLayer.GetKeMuZhangBiaoByCondition(string.Format(" Where PingZhengID='{0}'", EscapeSql(strPingZhengID)));
+                    Data.KeMuYuHeData kemuYuHedataset = WSLayer.GetKeMuYuHeByCondition(string.Format(" Where PingZhengID='{0}'", EscapeSql(strPingZhengID)));
+                    foreach (DataRow delData in kemuYuHedataset.Tables[0].Rows)
+                    {
+                        delData.Delete();
+                    }
+                    foreach (DataRow delData in dsZhangBiao.Tables[0].Rows)
+                    {
+                        delData.Delete();
+                    }
                     foreach (DataRow drPingZhengDetail in tmpPDetailDataset.Tables[0].Rows)
                     {
                         string strTmpPingZhengID = GHelper.GetDBString(drPingZhengDetail["PingZhengID"]);
@@ -962,6 +1003,7 @@ namespace RENRILIA.Finance.WinFinance
                             dr2["BeiNianDaiFangNeiJiFaShengELocal"] = drPingZhengDetail["DaiFang"];
                         }
                         dr2["LoginBranchID"] = drPingZhengDetail["LoginBranchID"];
+                        dr2["RiQi"] = GHelper.GetDBDateTime(tmpPDataSet.Tables[0].Rows[0]["RiQi"]);
 
                         if (strPingZhengFromTypeID == "结转损益")
                         {
@@ -1000,6 +1042,7 @@ namespace RENRILIA.Finance.WinFinance
                             dr10["BeiNianDaiFangNeiJiFaShengELocal"] = drPingZhengDetail["DaiFang"];
                         }
                         dr10["LoginBranchID"] = drPingZhengDetail["LoginBranchID"];
+                        dr10["RiQi"] = GHelper.GetDBDateTime(tmpPDataSet.Tables[0].Rows[0]["RiQi"]);
 
                         if (strPingZhengFromTypeID == "结转损益")
                         {
@@ -1039,6 +1082,7 @@ namespace RENRILIA.Finance.WinFinance
                             dr11["BeiNianDaiFangNeiJiFaShengELocal"] = drPingZhengDetail["DaiFang"];
                         }
                         dr11["LoginBranchID"] = drPingZhengDetail["LoginBranchID"];
+                        dr11["RiQi"] = GHelper.GetDBDateTime(tmpPDataSet.Tables[0].Rows[0]["RiQi"]);
                         if (strPingZhengFromTypeID == "结转损益")
                         {
                             dr11["Memo"] = "结转损益";
@@ -1077,6 +1121,7 @@ namespace RENRILIA.Finance.WinFinance
                             dr13["BeiNianDaiFangNeiJiFaShengELocal"] = drPingZhengDetail["DaiFang"];
                         }
                         dr13["LoginBranchID"] = drPingZhengDetail["LoginBranchID"];
+                        dr13["RiQi"] = GHelper.GetDBDateTime(tmpPDataSet.Tables[0].Rows[0]["RiQi"]);
                         if (strPingZhengFromTypeID == "结转损益")
                         {
                             dr13["Memo"] = "结转损益";
