@@ -534,11 +534,13 @@ namespace RENRILIA.Finance.WinFinance
             // The voucher is saved before its entries.
             if (Base.WSLayer.SavePingZheng(dsPingZheng))
             {
+                // The stored voucher is accepted at once, so a later Save does not send it again.
+                dsPingZheng.AcceptChanges();
 
                 if (Base.WSLayer.SaveFenNei(dsPingZhengDetail))
                 {
-                    // Changes are accepted only after both saves succeed. After a failure the
-                    // pending changes stay in the datasets, so Save can be pressed again.
+                    // Entry changes are accepted only after both saves succeed. After a failure the
+                    // pending entry changes stay in the dataset, so Save can be pressed again.
                     dsPingZheng.AcceptChanges();
                     dsPingZhengDetail.AcceptChanges();
                     LoadUGFee();
