@@ -314,6 +314,8 @@ namespace RENRILIA.Finance.WinFinance
                                         dr66["期末余额贷方"] = (mySum66QCDF + mySum66BQDF - (mySum66QCJF + mySum66BQJF));
                                     }
                                 }
+                                dr66["期末余额借方"] = System.DBNull.Value;
+                                dr66["期末余额贷方"] = System.DBNull.Value;
                                 // Zero amounts are stored as DBNull so the cell shows blank.
                                 // GetDBDecimal reads those cells back as 0 in the closing-balance
                                 // step.
