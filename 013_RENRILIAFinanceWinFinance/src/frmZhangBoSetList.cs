@@ -692,6 +692,14 @@ namespace RENRILIA.Finance.WinFinance
                                         // instance.
                                         UBAlterInfo.Enabled = false;
                                     }
+                                    else
+                                    {
+                                        Helper.MsgInformation("启用帐套,出现错误,请通知系统管理员！");
+                                    }
+                                }
+                                else
+                                {
+                                    Helper.MsgInformation("启用帐套,出现错误,请通知系统管理员！");
                                 }
                             }
                         }//end if (result == DialogResult.OK)
