@@ -732,12 +732,12 @@ namespace RENRILIA.Finance.WinFinance
                 this.UCENumber4.Checked = RENRILIA.Base.Common.GHelper.GetDBBool(row["IsBaseMoneyType"]);
                 this.UOSShengChengPingZheng.Value = RENRILIA.Base.Common.GHelper.GetDBString(row["UosShengChengPingZheng"]);
                 this.UOSJieZhuanSuiYi.Value = RENRILIA.Base.Common.GHelper.GetDBString(row["UosJieZhuanShunYi"]);
-                this.KeMuNumber1.Value = RENRILIA.Base.Common.GHelper.GetDBInt(row["KeMuNumber1"]);
-                this.KeMuNumber2.Value = RENRILIA.Base.Common.GHelper.GetDBInt(row["KeMuNumber2"]);
-                this.KeMuNumber3.Value = RENRILIA.Base.Common.GHelper.GetDBInt(row["KeMuNumber3"]);
-                this.KeMuNumber4.Value = RENRILIA.Base.Common.GHelper.GetDBInt(row["KeMuNumber4"]);
-                this.KeMuNumber5.Value = RENRILIA.Base.Common.GHelper.GetDBInt(row["KeMuNumber5"]);
-                this.KeMuNumber6.Value = RENRILIA.Base.Common.GHelper.GetDBInt(row["KeMuNumber6"]);
+                this.KeMuNumber1.Value = Math.Max(this.KeMuNumber1.Minimum, RENRILIA.Base.Common.GHelper.GetDBInt(row["KeMuNumber1"]));
+                this.KeMuNumber2.Value = Math.Max(this.KeMuNumber2.Minimum, RENRILIA.Base.Common.GHelper.GetDBInt(row["KeMuNumber2"]));
+                this.KeMuNumber3.Value = Math.Max(this.KeMuNumber3.Minimum, RENRILIA.Base.Common.GHelper.GetDBInt(row["KeMuNumber3"]));
+                this.KeMuNumber4.Value = Math.Max(this.KeMuNumber4.Minimum, RENRILIA.Base.Common.GHelper.GetDBInt(row["KeMuNumber4"]));
+                this.KeMuNumber5.Value = Math.Max(this.KeMuNumber5.Minimum, RENRILIA.Base.Common.GHelper.GetDBInt(row["KeMuNumber5"]));
+                this.KeMuNumber6.Value = Math.Max(this.KeMuNumber6.Minimum, RENRILIA.Base.Common.GHelper.GetDBInt(row["KeMuNumber6"]));
             }
             catch (System.Exception err)
             {
