@@ -11,11 +11,11 @@ using Infragistics.Win;
 namespace RENRILIA.Finance.WinFinance {
 	public partial class frmZongZhangBaoBiaoReport : RENRILIA.Base.Base.frmBase {
         /// <summary>
-        /// Exports whatever UGList currently holds, so with all currencies selected (when
-        /// UGListMore is the visible grid) the hidden single-currency grid is what gets exported.
+        /// Exports the grid the user currently sees: UGListMore when all currencies are selected,
+        /// otherwise UGList.
         /// </summary>
         private void UBSet_Click(object sender, System.EventArgs e) {
-			Helper.DoUGExport(UGList);
+			Helper.DoUGExport(UGListMore.Visible ? UGListMore : UGList);
 		}
 		
 		private void UGList_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e) {
@@ -385,11 +385,11 @@ namespace RENRILIA.Finance.WinFinance {
       
 
 		/// <summary>
-		/// Keeps the end period at or above the start period. A lower end value is reset to equal
-		/// the start value.
+		/// Unless the end year is later than the start year, keeps the end period at or above the
+		/// start period. A lower end value is then reset to equal the start value.
 		/// </summary>
 		private void UNEQiJianEnd_Leave(object sender, System.EventArgs e) {
-			if(GHelper.GetDBInt(UNEQiJianEnd.Value) < GHelper.GetDBInt(UNEQiJian.Value)) {
+			if(GHelper.GetDBInt(UCKuaiJiQiJianYear1.Value) <= GHelper.GetDBInt(UCKuaiJiQiJianYear.Value) && GHelper.GetDBInt(UNEQiJianEnd.Value) < GHelper.GetDBInt(UNEQiJian.Value)) {
 				Helper.MsgInformation("会计期间，末期间值不能小于始期间值，请重新选择！");
 				UNEQiJianEnd.Value= GHelper.GetDBInt(UNEQiJian.Value);
 			}
