@@ -252,9 +252,9 @@ namespace RENRILIA.Cargo.WinCargoExpress
                 if (this.jobNoType != "")
                 {
                     // IndexOf returns 0 when the text starts at the first character, so a
-                    // jobNoTypeEI that begins with "进口" or "出口" does not pass this test. Only a
-                    // later match, or no match at all for -1, decides it.
-                    if (jobNoTypeEI.IndexOf("进口") > 0 || jobNoTypeEI.IndexOf("出口") > 0)
+                    // jobNoTypeEI that begins with "进口" or "出口" also passes this test. Only
+                    // no match at all, for -1, fails it.
+                    if (jobNoTypeEI.IndexOf("进口") >= 0 || jobNoTypeEI.IndexOf("出口") >= 0)
                     {
                         this.UOSJobMode.Enabled = false;
                     }
