@@ -66,7 +66,7 @@ namespace RENRILIA.Cargo.WinCargoExpress
                     }
                     else
                     {
-                        if (jobNoTypeEI.IndexOf("进口") > 0)
+                        if (jobNoTypeEI.IndexOf("进口") >= 0)
                             this.UOSJobMode.Value = BaseData.JobModeID.IMPORT;
                         else
                             this.UOSJobMode.Value = BaseData.JobModeID.EXPORT;
