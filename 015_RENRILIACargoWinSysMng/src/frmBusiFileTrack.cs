@@ -953,7 +953,7 @@ namespace RENRILIA.Cargo.WinSysMng
 
         private void UCEAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow ur in UGList.Rows)
+            foreach (UltraGridRow ur in UGList.Rows.GetAllNonGroupByRows())
             {
                 ur.Cells["Checked"].Value = UCEAll.Checked;
             }
