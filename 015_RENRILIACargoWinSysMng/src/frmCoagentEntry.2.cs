@@ -578,7 +578,7 @@ namespace RENRILIA.Cargo.WinSysMng
                 // toggles only enable or disable the combo and reuse the bound list.
                 if (UCCustomer.DataSource == null)
                 {
-                    string strCondition = "WHERE SCustomerStatusID='" + "Normal" + "' " + "AND CoagentID = '" + "" + "' OR CoagentID IS NULL";
+                    string strCondition = "WHERE SCustomerStatusID='" + "Normal" + "' " + "AND (CoagentID = '" + "" + "' OR CoagentID IS NULL)";
                     System.Data.DataSet scustomerData = WSLayer.GetSCustomerByCondition(strCondition);
                     System.Data.DataView dataView = new System.Data.DataView();
                     dataView.Table = scustomerData.Tables[0];
