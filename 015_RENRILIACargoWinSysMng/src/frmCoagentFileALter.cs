@@ -330,10 +330,16 @@ namespace RENRILIA.Cargo.WinSysMng
 				// Keeps only the part after the last backslash, so "C:\docs\a.pdf" gives "a.pdf".
 				// With no backslash, LastIndexOf returns -1 and the +1 keeps the whole string.
 				string fileName=fullFileName.Substring(fullFileName.LastIndexOf("\\")+1);
+				if(mode=="M")
+				{
+					DataRow editRow=dsCoagentFile.Tables[0].Rows[0];
+					editRow["CoagentFileTypeID"]=Helper.GetDBString(this.UCFileType.Value);
+					editRow["Memo"]=Helper.GetDBString(this.UTEFilleDesc.Text);
+				}
 				if(mode=="N")
 				{
-					// Only mode "N" adds a row. In any other mode the loaded dataset is passed to
-					// the save call as it stands.
+					// Only mode "N" adds a row. Mode "M" copies the type and memo into the loaded
+					// row before the save call.
 					DataRow row=dsCoagentFile.Tables["CoagentFile"].NewRow();
 
 					dsCoagentFile.Tables[0].Rows.Add(row);
@@ -390,6 +396,8 @@ namespace RENRILIA.Cargo.WinSysMng
                         catch (Exception exp)
                         {
                             string Info = "frmContractFileMng.UTEFileName_EditorButtonClick:fullFileName=" + fullFileName;
+                            this.fullFileName = string.Empty;
+                            this.byteFile = null;
                             this.UTEFileName.Text = string.Empty;
                             MessageBox.Show(this, "选择文件发生错误！可能原因：\n(1).文件已经被其他程序打开 \n (2).文件不存在" + exp.ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
