@@ -807,7 +807,9 @@ namespace RENRILIA.Cargo.WinSysMng
 			else
 			{
 				if(Helper.IsEmpty(UDTEBeginDate,"请选择开始时间") || Helper.IsEmpty(UDTEEndDate,"请选择结束时间"))
-				{}
+				{
+					return "WHERE 1=2";
+				}
 				DateTime BeginTime = Convert.ToDateTime(UDTEBeginDate.Value);
 				DateTime EndTime = Convert.ToDateTime(UDTEEndDate.Value);
 
