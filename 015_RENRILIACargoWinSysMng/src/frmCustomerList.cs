@@ -367,6 +367,8 @@ namespace RENRILIA.Cargo.WinSysMng
 		{
 			try
 			{
+				// Group-by rows have no data cells, so only real data rows are coloured.
+				if(e.Row is Infragistics.Win.UltraWinGrid.UltraGridGroupByRow) return;
 				if(GHelper.GetDBString(e.Row.Cells["CoagentStatusID"].Value) == "Disabled")	e.Row.Appearance.BackColor = Color.LightGray;
 				else
 				{			
