@@ -317,7 +317,7 @@ namespace RENRILIA.Cargo.WinSysMng
             ValueList vlist = valueLists.Add("Operator");
             DataView dv = new DataView();
             dv.Table = frmMain.memoryDB.Tables["Operator"];
-            dv.RowFilter = "IsSales=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToShortDateString() + "#)";
+            dv.RowFilter = "IsSales=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             dv.Sort = "OperatorName";
             foreach (DataRowView drv in dv)
             {
@@ -488,7 +488,10 @@ namespace RENRILIA.Cargo.WinSysMng
                         }
 
                     }
-                    this.dsCoagentContact = new CoagentContactData();
+                    if (!("NP" == this.mode && drCoagentContactP != null))
+                    {
+                        this.dsCoagentContact = new CoagentContactData();
+                    }
                     this.dsCoagentFactory = new CoagentFactoryData();
                     this.dsCoagentPort = new CoagentPortData();
                     this.dsCoagentInterface = new CoagentInterfaceData();
