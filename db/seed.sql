@@ -24,9 +24,9 @@ INSERT INTO [OperatorRole] (OperatorRoleID, OperatorID, RoleID) VALUES ('OR00000
 -- the running number OperatorRoleID continues after the seeded row (Operator.NextOperatorRoleID)
 INSERT INTO [Seq] (ObjectID, ObjectParm1, ObjectParm2, ObjectParm3, CurrentValue) VALUES ('OperatorRoleID', '', '', '', 1);
 -- Its user record (015 frmEmployeeMng, opened by the operator lists through frmOperatorMng): the login in
--- OrganizationID, the EmployeeID in OperatorID, as frmEmployeeMng saves them; EmployeeID continues after it.
+-- OrganizationID and in OperatorID, as frmEmployeeMng saves them; EmployeeID continues after it.
 INSERT INTO [Employee] (EmployeeID, OrganizationID, BranchID, IsOperator, OperatorID, EmployeeName, EmployeeStatusID, IsOP, IsSales)
-VALUES ('000001', 'admin', 'B1', 1, '000001', '系统管理员', 'On', 1, 1);
+VALUES ('000001', 'admin', 'B1', 1, 'admin', '系统管理员', 'On', 1, 1);
 INSERT INTO [Seq] (ObjectID, ObjectParm1, ObjectParm2, ObjectParm3, CurrentValue) VALUES ('EmployeeID', '', '', '', 1);
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('Menu_System', 'Menu', 'Menu', NULL, 'Menu_System', '系统管理', 'System', '系統管理', 1, 1);

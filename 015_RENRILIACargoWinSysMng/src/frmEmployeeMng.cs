@@ -349,7 +349,7 @@ namespace RENRILIA.Cargo.WinSysMng
                     {
                         DataRow dr = dsOperatorDefaultWindow.Tables[0].NewRow();
                         dsOperatorDefaultWindow.Tables[0].Rows.Add(dr);
-                        dr["OperatorID"] = id;
+                        dr["OperatorID"] = Helper.GetDBString(UTEOperatorEmail.Text);
                         dr["SecuObjID"] = securityObj;
                     }
                 }
@@ -389,8 +389,8 @@ namespace RENRILIA.Cargo.WinSysMng
             UTEOfficeNo.Value = Helper.GetDBString(dr["OfficeNo"]);
             UDTEBirthday.Value = Helper.GetDBDateTime(dr["Birthday"]);
             UDTEHireTime.Value = Helper.GetDBDateTime(dr["HireTime"]);
-            UDTELeaveTime.Value = Helper.GetDBDateTime(dr["LeaveTime"]);
             UOSEmployeeStatusID.Value = Helper.GetDBString(dr["EmployeeStatusID"]);
+            UDTELeaveTime.Value = Helper.GetDBDateTime(dr["LeaveTime"]);
             UOSIsSex.Value = Helper.GetDBBool(dr["IsSex"]);
             UTEFSID.Value = Helper.GetDBString(dr["FSID"]);
             UCEIsOP.Checked = Helper.GetDBBool(dr["IsOP"]);
@@ -437,6 +437,7 @@ namespace RENRILIA.Cargo.WinSysMng
             dr["OfficeNo"] = Helper.GetControlValue(UTEOfficeNo);
             dr["Birthday"] = Helper.GetControlValue(UDTEBirthday);
             dr["HireTime"] = Helper.GetControlValue(UDTEHireTime);
+            dr["LeaveTime"] = Helper.GetControlValue(UDTELeaveTime);
             dr["EmployeeStatusID"] = Helper.GetControlValue(UOSEmployeeStatusID);
             dr["IsSex"] = Helper.GetControlValue(UOSIsSex);
             dr["IsSales"] = Helper.GetControlValue(UCEIsSales);
@@ -601,8 +602,8 @@ namespace RENRILIA.Cargo.WinSysMng
                     //新增Email登录
                     NewOperatorData();
                 }
-                // The employee's OperatorID is set to its EmployeeID value.
-                dsEmployee.Tables["Employee"].Rows[0]["OperatorID"] = dsEmployee.Tables["Employee"].Rows[0]["EmployeeID"];
+                // The employee's OperatorID is set to the login name.
+                dsEmployee.Tables["Employee"].Rows[0]["OperatorID"] = Helper.GetControlValue(UTEOperatorEmail);
             }
             // Every save makes a new salt. In "N" mode the hash is always set, from the password
             // chosen in the dialog or else from the text shown in ULDefaultPasswd. In "M" mode it
@@ -730,7 +731,7 @@ namespace RENRILIA.Cargo.WinSysMng
                     {
                         DataRow dr = dsOperatorDefaultWindow.Tables[0].NewRow();
                         dsOperatorDefaultWindow.Tables[0].Rows.Add(dr);
-                        dr["OperatorID"] = id;
+                        dr["OperatorID"] = Helper.GetDBString(UTEOperatorEmail.Text);
                         dr["SecuObjID"] = securityObj;
                     }
                 }

@@ -7,7 +7,7 @@ namespace RENRILIA.Cargo.WinSysMng
 	/// <summary>
 	/// 用户管理: the user lists (frmEmployeeList, frmOperatorList) open the user's employee
 	/// screen by the user's OperatorID; in mode "M" the employee of that login is edited
-	/// (frmEmployeeMng keeps the login in Employee.OrganizationID, its EmployeeID in OperatorID).
+	/// (frmEmployeeMng keeps the login in Employee.OrganizationID and OperatorID).
 	/// </summary>
 	public class frmOperatorMng : frmEmployeeMng
 	{
