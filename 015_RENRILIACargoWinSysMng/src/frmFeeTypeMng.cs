@@ -60,6 +60,7 @@ namespace RENRILIA.Cargo.WinSysMng
         private LHHComLib.ComboBoxHz2Py UCContainerSize;
         private UltraLabel ultraLabel14;
         private System.Windows.Forms.CurrencyManager cm;
+        private bool bSavedNew = false;
 
         /// <summary>
 		/// Required designer variable.
@@ -72,6 +73,16 @@ namespace RENRILIA.Cargo.WinSysMng
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			this.FormClosing += new FormClosingEventHandler(this.frmFeeTypeMng_FormClosing);
+		}
+
+		private void frmFeeTypeMng_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			// A fee saved while continuing to add still counts as a successful edit for the caller.
+			if (bSavedNew && !e.Cancel)
+			{
+				this.DialogResult = DialogResult.OK;
+			}
 		}
 
 		/// <summary>
@@ -1156,9 +1167,15 @@ namespace RENRILIA.Cargo.WinSysMng
                     {
                         if (DialogResult.Yes == RENRILIA.Base.WinMain.Helper.MsgConfirm("Message.Save.Query"))
                         {
-                            // Answering yes rebuilds a fresh empty record on the same form and
-                            // skips the close and cache refresh, so those run only when the user
-                            // stops adding.
+                            // Answering yes refreshes the cache, then rebuilds a fresh empty
+                            // record on the same form and skips the close; the form reports OK
+                            // when it is closed later.
+                            DataSet dsAdded = RENRILIA.Cargo.Base.WSLayer.GetFeeTypeByCondition("WHERE 1=1");
+                            RENRILIA.Base.WinMain.frmMain.memoryDB.Tables.Remove("FeeType");
+                            DataTable dtAdded = dsAdded.Tables["FeeType"].Copy();
+                            foreach (string c in new string[] { "ID", "DefCN", "DefEN", "DefBIG" }) dtAdded.Columns.Add(c, dtAdded.Columns["FeeType" + c].DataType, "[FeeType" + c + "]");
+                            RENRILIA.Base.WinMain.frmMain.memoryDB.Tables.Add(dtAdded);
+                            bSavedNew = true;
                             SetDefaultValue();
                             UCFeeTypeCode.Focus();
                             return;
