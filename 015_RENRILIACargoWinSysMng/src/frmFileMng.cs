@@ -194,6 +194,7 @@ namespace RENRILIA.Cargo.WinSysMng
             // UploadFileID and the chosen template type; the sheet name passed here is the type's
             // display text, the same value stored in ExcelSheetName.
             DataTable dt = BHelper.ReaderDataTableFromExcelTemplate(dsExcelTemplate, Helper.GetDBString(UCFileType.Text), 0);
+            dsExcelTemplateConfigData.Tables["ExcelTemplateConfig"].Clear();
 
             if (dt.Rows.Count > 0)
             {
