@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Base;
@@ -59,9 +60,9 @@ namespace RENRILIA.Cargo.WinSysMng
             DataView dv = new DataView();
             dv.Table = Helper.memoryDB.Tables["Operator"];
             // Lists only operator rows with IsOP=1 and type Employee whose ExpTime is empty or not
-            // before today; the date goes into the filter between # signs as a short date in the
-            // current culture.
-            dv.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#"+Helper.GetSysTime().ToShortDateString()+"#)";
+            // before today; the date goes into the filter between # signs as an invariant
+            // month-first date.
+            dv.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#"+Helper.GetSysTime().ToString("MM/dd/yyyy", CultureInfo.InvariantCulture)+"#)";
             dv.Sort = "OperatorName";
             foreach (DataRowView dr in dv)
             {
