@@ -380,6 +380,10 @@ namespace RENRILIA.Cargo.WinSysMng
                             }
                         }
                     }
+                    if (strStationStart.Equals(""))
+                    {
+                        return;
+                    }
                     sbSql = string.Format(" Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" + strStationStart + ")");
                     DataSet dataSetTmpArrive=WebServicesLayer.GetDataSetBySQLCmd(sbSql);
                     UCTDistrict.DataSource = dataSetTmpArrive;
