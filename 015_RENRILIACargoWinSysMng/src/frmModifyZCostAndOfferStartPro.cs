@@ -178,8 +178,8 @@ namespace RENRILIA.Cargo.WinSysMng
                             }
                         }
                     }
-                    // If the Id matches no row, He stays empty and this query fails the same way
-                    // as in InitSetUCCity.
+                    // If the Id matches no row, He stays empty and the current city list is left in place.
+                    if (He.Equals("")) return;
                     string sqlPort = string.Format(" Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" + He + ")");
                     DataSet ds = WebServicesLayer.GetDataSetBySQLCmd(sqlPort);
 
@@ -225,6 +225,7 @@ namespace RENRILIA.Cargo.WinSysMng
                             }
                         }
                     }
+                    if (He.Equals("")) return;
                     string sqlPort = string.Format(" Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" + He + ")");
                     DataSet ds = WebServicesLayer.GetDataSetBySQLCmd(sqlPort);
 
