@@ -166,8 +166,8 @@ namespace RENRILIA.Cargo.WinSysMng
                 DateTime dateBegin = Convert.ToDateTime(UDTEBeginDate.Value);
                 DateTime dateEnd = Convert.ToDateTime(UDTEEndDate.Value);
                 // The dates are formatted without a time part, so any time chosen in the editors
-                // is dropped. The end bound is the bare end day.
-                strSendTime = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SendTime", dateBegin, dateEnd);
+                // is dropped. The end bound is the start of the day after the end day, so the whole end day is included.
+                strSendTime = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "SendTime", dateBegin, dateEnd.AddDays(1));
             }
             else
             {
@@ -176,7 +176,7 @@ namespace RENRILIA.Cargo.WinSysMng
                 { return; }
                 DateTime dateBegin = Convert.ToDateTime(UDTEBeginDate.Value);
                 DateTime dateEnd = Convert.ToDateTime(UDTEEndDate.Value);
-                strSendTime = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "CaseTime", dateBegin, dateEnd);
+                strSendTime = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "CaseTime", dateBegin, dateEnd.AddDays(1));
             }
 
             // When the box is unchecked, only tasks whose status ID is 'Normal' are listed.
@@ -350,7 +350,7 @@ namespace RENRILIA.Cargo.WinSysMng
         {
             // Colouring is skipped while isLoading is set. Rows initialised during that time keep
             // the default background.
-            if (!isLoading)
+            if (!isLoading && !(e.Row is Infragistics.Win.UltraWinGrid.UltraGridGroupByRow))
             {
                 // The raw status ID is compared here, not the translated value-list text shown in
                 // the cell.
