@@ -503,7 +503,7 @@ namespace RENRILIA.Cargo.WinSysMng
 			// Staff whose ExpTime is empty, or not earlier than today's system date, are listed.
 			// The date goes in as a short-date literal between # marks, so the filter follows the
 			// current culture's date format.
-			oDv.RowFilter="ExpTime IS NULL OR ExpTime>=#"+Helper.GetSysTime().ToShortDateString()+"#";
+			oDv.RowFilter="ExpTime IS NULL OR ExpTime>=#"+Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture)+"#";
 			oDv.Sort="OperatorName";
 			this.UGOperator.DataSource=oDv;   
 			this.UGOperator.DataBind();
@@ -546,6 +546,7 @@ namespace RENRILIA.Cargo.WinSysMng
                 return;
 
 			DataRow newRow;
+			dsNoticeCase.Tables["NoticeCase"].Rows.Clear();
 			// One NoticeCase row per chosen person, all sharing the same title, content, status,
 			// due time and send time, saved in a single call below.
 			foreach (string oStr in alOperatorSelected)
