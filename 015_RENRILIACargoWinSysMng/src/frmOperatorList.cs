@@ -427,6 +427,8 @@ namespace RENRILIA.Cargo.WinSysMng
 		{
 			try
 			{
+				if(e.Row is UltraGridGroupByRow)
+					return;
 				// 根据有效期和失效日期判断是否可用，以不同颜色显示
 				System.DateTime effTime=System.Convert.ToDateTime(e.Row.Cells["EffTime"].Value);
 				System.DateTime expTime=RENRILIA.Base.Base.Helper.GetSysTime();
