@@ -361,6 +361,11 @@ namespace RENRILIA.Cargo.WinSysMng
             }
             else
             {
+                if (this.mode == "N")//新增
+                {
+                    this.dsBranch.Tables["Branch"].Rows.Clear();
+                    this.dsCoagent.Tables["Coagent"].Rows.Clear();
+                }
                 RENRILIA.Base.Base.Helper.MsgInformation("保存失败！");
             }
         }
