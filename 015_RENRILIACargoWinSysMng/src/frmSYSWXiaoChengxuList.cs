@@ -69,7 +69,7 @@ namespace RENRILIA.Cargo.WinSysMng
             }
             else
             {
-                conditionBetween = UOSNumberManner.Text + " like '%" + UTENumber.Text.Replace("'", "''") + "%'";
+                conditionBetween = Helper.GetDBString(UOSNumberManner.Value) + " like '%" + UTENumber.Text.Replace("'", "''") + "%'";
             }
 
             DataSet ds = WebServicesLayer.GetDataSetBySPCondition("where " + conditionIsBind + " and " + conditionBetween, "RENRILIACargo..frmSYSWXiaoChengxuList");
