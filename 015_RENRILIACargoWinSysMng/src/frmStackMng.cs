@@ -573,10 +573,13 @@ namespace RENRILIA.Cargo.WinSysMng
                 {
                     if("N" == this.mode)
                     {
-                        // Answering Yes starts a fresh blank yard and keeps the form open; this
-                        // path returns before the cache is refreshed.
+                        // Answering Yes reloads the shared cache, starts a fresh blank yard and
+                        // keeps the form open.
                         if(System.Windows.Forms.DialogResult.Yes == Helper.MsgConfirm("Message.Save.Query"))
                         {
+                            System.Data.DataTable newStack = WSLayer.GetStackByCondition("WHERE 1=1").Tables["Stack"].Copy();
+                            Helper.memoryDB.Tables.Remove("Stack");
+                            Helper.memoryDB.Tables.Add(newStack);
                             this.SetDefaultValue();
                             this.UTEStackName.Focus();
                             return;
