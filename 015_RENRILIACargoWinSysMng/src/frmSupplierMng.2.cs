@@ -435,8 +435,12 @@ namespace RENRILIA.Cargo.WinSysMng
                     {
                         foreach (DataRow scDR in scDS.Tables[0].Rows)
                         {
-                            // Contacts are appended on every leave with a selected customer, so
-                            // leaving again adds the same contacts again.
+                            // Contacts are appended on every leave with a selected customer, but
+                            // a contact whose ID is already in the table is skipped.
+                            if (dsCoagentContact.Tables["CoagentContact"].Select("CoagentContactID='" + QuoteSqlValue(RENRILIA.Base.Common.GHelper.GetDBString(scDR["SCustomerContactID"])) + "'").Length > 0)
+                            {
+                                continue;
+                            }
                             DataRow dr = dsCoagentContact.Tables["CoagentContact"].NewRow();
                             // Contact IDs and CoagentID are taken from the customer's own IDs, not
                             // from NextCoagentContactID.
