@@ -408,11 +408,11 @@ namespace RENRILIA.Cargo.WinSysMng
 
 					System.Data.DataSet dsGotten = RENRILIA.Cargo.Base.WSLayer.GetCoagentByCondition(strWhere);
 
-					// In "M" mode the query already excludes the current record, so only a count
-					// above 1 triggers the warning. "NP" builds a query here but never triggers
+					// In "M" mode the query already excludes the current record, so any match
+					// triggers the warning. "NP" builds a query here but never triggers
 					// the warning.
 					if((mode=="N"&&dsGotten.Tables["Coagent"].Rows.Count>0) 
-                       || (mode=="M"&&dsGotten.Tables["Coagent"].Rows.Count>1))
+                       || (mode=="M"&&dsGotten.Tables["Coagent"].Rows.Count>0))
 					{
 						RENRILIA.Base.WinMain.Helper.MsgInformation("该简称的合作伙伴已经存在！");
 						UTECoagentShort.Select();
@@ -475,9 +475,8 @@ namespace RENRILIA.Cargo.WinSysMng
 				// customers not yet linked to a partner, sorted by name.
 				if(UCCustomer.DataSource==null)
 				{
-                        // AND binds tighter than OR, so rows with a NULL CoagentID match whatever
-                        // their status is.
-                        string s = "WHERE SCustomerStatusID='Normal' AND CoagentID = '' OR CoagentID IS NULL";
+                        // The CoagentID tests are grouped so the status filter applies to both.
+                        string s = "WHERE SCustomerStatusID='Normal' AND (CoagentID = '' OR CoagentID IS NULL)";
     					System.Data.DataSet ds = RENRILIA.Cargo.Base.WSLayer.GetSCustomerByCondition(s);
                         System.Data.DataView dv=new System.Data.DataView();
                         dv.Table=ds.Tables[0];
