@@ -701,7 +701,7 @@ namespace RENRILIA.Cargo.WinSysMng
                         }
 
                         //当某一个字段在该次导入的记录在出现两次是也不保存
-                        string sRepeatWhere = string.Format("{0}='{1}' OR {2}='{3}'", "CoagentCheck", sCoagentCheck, "CoagentShort", sCoagentShort);
+                        string sRepeatWhere = string.Format("{0}='{1}' OR {2}='{3}'", "CoagentCheck", sCoagentCheck.Replace("'", "''"), "CoagentShort", sCoagentShort.Replace("'", "''"));
                         System.Data.DataRow[] drsRepeatWhere = dsCoagent.Tables["Coagent"].Select(sRepeatWhere);
                         if (drsRepeatWhere.Length > 0)
                         {
