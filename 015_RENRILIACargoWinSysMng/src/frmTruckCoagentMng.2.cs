@@ -512,7 +512,11 @@ namespace RENRILIA.Cargo.WinSysMng
                     if (WSLayer.SaveCoagentFile(dsCoagentFile))
                     {
                         Helper.MsgInformation("删除成功！");
-                        this.dsCoagentFile = WSLayer.GetCoagentFileByCondition(string.Format("Where CoagentID='{0}'", id));
+                        DataRow[] localRows = this.dsCoagentFile.Tables["CoagentFile"].Select(string.Format("CoagentFileID='{0}'", coagentFileID));
+                        foreach (DataRow localRow in localRows)
+                        {
+                            this.dsCoagentFile.Tables["CoagentFile"].Rows.Remove(localRow);
+                        }
                         LoadUGCoagentFile();
                     }
                 }
