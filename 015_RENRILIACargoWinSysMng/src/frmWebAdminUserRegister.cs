@@ -639,7 +639,7 @@ namespace RENRILIA.Cargo.WinSysMng
                 this.UCUserStatus.Select();
                 return;
             }
-            if (mode == "N")
+            if (mode == "N" || mode == "M")
             {
                 if (Helper.IsEmpty(this.UTEnickname,"请输入用户名"))
                 {
@@ -648,9 +648,12 @@ namespace RENRILIA.Cargo.WinSysMng
                 string username = this.UTEnickname.Text.ToString();
                 string strSQL = string.Empty;
                 // Single quotes are doubled so a name containing an apostrophe stays inside the
-                // SQL string literal; the check only runs for new users, since edits never change
-                // the lookup key.
+                // SQL string literal; when editing, the account being edited is excluded.
                 strSQL = "WHERE username = '" + username.Replace("'", "''") + "'";
+                if (mode == "M")
+                {
+                    strSQL += " AND AdminUserID <> '" + (this.adminUserID ?? "").Replace("'", "''") + "'";
+                }
                 DataSet ds = RENRILIA.Cargo.Base.WSLayer.GetAdminUserByCondition(strSQL);
                 if (ds.Tables["AdminUser"].Rows.Count > 0)
                 {
@@ -659,14 +662,14 @@ namespace RENRILIA.Cargo.WinSysMng
                     return;
                 }
             }
-                        // Runs only after the client and status checks pass, and in new mode only
-                        // after the user name is confirmed non-empty and unused.
+                        // Runs only after the client and status checks pass, and only after the
+                        // user name is confirmed non-empty and unused.
                         SetDataSetValue();
                         if (RENRILIA.Cargo.Base.WSLayer.SaveAdminUser(this.dsAdminUser) == true)
                         {
                             // After a successful save the form switches to edit mode, so a second
-                            // click takes the edit path: no duplicate-name check runs, and without
-                            // a password set no new salt is written.
+                            // click takes the edit path: without a password set no new salt is
+                            // written.
                             mode = "M";
                             Helper.MsgInformation("Message.Save.OK");
                             this.DialogResult = DialogResult.OK;
