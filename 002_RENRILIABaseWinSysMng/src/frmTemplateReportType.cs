@@ -291,7 +291,7 @@ namespace RENRILIA.Base.WinSysMng
         {
             try
             {
-                if (UGList.ActiveRow != null)
+                if (UGList.ActiveRow != null && !UGList.ActiveRow.IsGroupByRow)
                 {
                     //控件
                     secuObjID = RENRILIA.Base.Common.GHelper.GetDBString(UGList.ActiveRow.Cells["SecuObjID"].Value); //在SecuObj表中的信息ID
