@@ -415,9 +415,10 @@ namespace RENRILIA.Cargo.ContainerPiles
                 //生成账单
                 if (payDataAudited.Tables["ID"].Rows.Count > 0 && payDataNoAudit.Tables["ID"].Rows.Count > 0)
                 {
-                    if (RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(payDataAudited, isCommisionAlone, Helper.operatorID))
+                    bool incomeBilled = RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(payDataAudited, isCommisionAlone, Helper.operatorID);
+                    bool payoutBilled = incomeBilled && RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(payDataNoAudit, isCommisionAlone, Helper.operatorID);
+                    if (incomeBilled)
                     {
-                        if (RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(payDataNoAudit, isCommisionAlone, Helper.operatorID))
                         {
                             //重新加载数据
                             dsAccount = RENRILIA.Base.Base.WCFLayer.GetDataSetBySPCondition("WHERE " + "JobID" + "='" + this.UTEJobID.Text.Replace("'", "''") + "'", "RENRILIACargo..GetFJobMngAccount");
@@ -459,7 +460,7 @@ namespace RENRILIA.Cargo.ContainerPiles
                             // and notices still happen.
                             if (!isSilenceMode)
                             {
-                                Helper.MsgInformation("保存成功!");
+                                Helper.MsgInformation(payoutBilled ? "保存成功!" : "应付费用生成帐单失败！");
                             }
                         }
                     }

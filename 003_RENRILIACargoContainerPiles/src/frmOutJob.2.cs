@@ -315,7 +315,7 @@ namespace RENRILIA.Cargo.ContainerPiles
         /// <summary>
         /// Sends unbilled income fees and unbilled cost fees to AccountBatchNew in two separate
         /// calls. When both sides have fees, the cost call is made only if the income call returned
-        /// true. The reload and notices follow only when every call made returned true.
+        /// true. The reload and notices follow once the first call made returned true.
         /// </summary>
         private void InvoiceNewBatchalone(bool isCommisionAlone, bool isSilenceMode)
         {
@@ -359,9 +359,10 @@ namespace RENRILIA.Cargo.ContainerPiles
 
                 if (idstrIncome.Tables["ID"].Rows.Count > 0 && idstrPayout.Tables["ID"].Rows.Count > 0)
                 {
-                     if (WSLayer.AccountBatchNew(idstrIncome, isCommisionAlone, Helper.operatorID))
+                     bool incomeBilled = WSLayer.AccountBatchNew(idstrIncome, isCommisionAlone, Helper.operatorID);
+                     bool payoutBilled = incomeBilled && WSLayer.AccountBatchNew(idstrPayout, isCommisionAlone, Helper.operatorID);
+                     if (incomeBilled)
                      {
-                         if (WSLayer.AccountBatchNew(idstrPayout, isCommisionAlone, Helper.operatorID))
                          {
                              // Single quotes are doubled so the job number stays inside the SQL
                              // literal, e.g. O'B becomes O''B.
@@ -392,7 +393,7 @@ namespace RENRILIA.Cargo.ContainerPiles
                              // made the same way.
                              if (!isSilenceMode)
                              {
-                                 Helper.MsgInformation("保存成功!");
+                                 Helper.MsgInformation(payoutBilled ? "保存成功!" : "应付费用生成帐单失败！");
                             }
                          }
                      }

@@ -234,7 +234,7 @@ namespace RENRILIA.Cargo.ContainerPiles
             r["ContainerType"] = UCContainerType.Value;
             // The container count is taken from the rows in the container list, not from the
             // numeric editor, so the saved total always matches the list.
-            r["ContainerNumber"] = dsContainerInfo.Tables[0].Rows.Count;
+            r["ContainerNumber"] = dsContainerInfo.Tables[0].Select("", "", DataViewRowState.CurrentRows).Length;
             // The returned and unreturned counts are saved from the editors that SetContralValue
             // filled.
             r["ReturnedNumber"] = UNEReturnedNumber.Value;

@@ -330,8 +330,8 @@ namespace RENRILIA.Cargo.ContainerPiles
         /// <summary>
         /// Sends receivable (UGFeeIncome) and payable (UGFeePayout) fees as two separate
         /// AccountBatchNew calls. When both have fees, payable is sent only after receivable
-        /// returns true. If receivable succeeds and payable fails, the receivable bills stay and no
-        /// reload or notice follows.
+        /// returns true. If receivable succeeds and payable fails, the receivable bills stay, the
+        /// grids reload and the failure is shown.
         /// </summary>
         private void InvoiceNewBatchalone(bool isCommisionAlone, bool isSilenceMode)
         {
@@ -382,9 +382,10 @@ namespace RENRILIA.Cargo.ContainerPiles
                 // Both lists have fees.
                 if (dataReceive.Tables["ID"].Rows.Count > 0 && dataPay.Tables["ID"].Rows.Count > 0)
                 {
-                    if (WSLayer.AccountBatchNew(dataReceive, isCommisionAlone, Helper.operatorID))
+                    bool incomeBilled = WSLayer.AccountBatchNew(dataReceive, isCommisionAlone, Helper.operatorID);
+                    bool payoutBilled = incomeBilled && WSLayer.AccountBatchNew(dataPay, isCommisionAlone, Helper.operatorID);
+                    if (incomeBilled)
                     {
-                        if (WSLayer.AccountBatchNew(dataPay, isCommisionAlone, Helper.operatorID))
                         {
                             // Refreshes the job after billing. Single quotes in the job number are
                             // doubled for the SQL literal, so O'X becomes WHERE JobID='O''X'.
@@ -410,7 +411,7 @@ namespace RENRILIA.Cargo.ContainerPiles
 
                             if (!isSilenceMode)
                             {
-                                Helper.MsgInformation("保存成功!");
+                                Helper.MsgInformation(payoutBilled ? "保存成功!" : "应付费用生成帐单失败！");
                             }
                         }
                     }

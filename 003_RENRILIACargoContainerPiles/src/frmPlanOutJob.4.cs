@@ -389,7 +389,7 @@ namespace RENRILIA.Cargo.ContainerPiles
 
         private void SetContainerNumberValue()
         {
-            int containerNumber = dsContainerInfo.Tables[0].Rows.Count;
+            int containerNumber = dsContainerInfo.Tables[0].Select("", "", DataViewRowState.CurrentRows).Length;
             this.UNEContainerNumber.Value = containerNumber;
         }
 

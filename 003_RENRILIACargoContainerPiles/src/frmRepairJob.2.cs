@@ -329,12 +329,13 @@ namespace RENRILIA.Cargo.ContainerPiles
 				}
 
 				// Both sets go to AccountBatchNew separately. The payout call is made only if the
-				// income call returns true, and the reload, notices and message run only when both
-				// return true.
+				// income call returns true, and the reload, notices and message run once the income
+				// call returns true.
 				if (dsFeeIncome.Tables["ID"].Rows.Count > 0 && dsFeePayout.Tables["ID"].Rows.Count > 0)
 				{
-					if (RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(dsFeeIncome, isCommisionAlone, Helper.operatorID))
-						if (RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(dsFeePayout, isCommisionAlone, Helper.operatorID))
+					bool incomeBilled = RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(dsFeeIncome, isCommisionAlone, Helper.operatorID);
+					bool payoutBilled = incomeBilled && RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(dsFeePayout, isCommisionAlone, Helper.operatorID);
+					if (incomeBilled)
 						{
 							// Apostrophes in the job ID are doubled inside the quoted literal, so
 							// A'1 becomes A''1.
@@ -362,7 +363,7 @@ namespace RENRILIA.Cargo.ContainerPiles
 							{
 								// Silent mode suppresses both the empty-fee message and the
 								// success message. The notices are still sent.
-								Helper.MsgInformation("保存成功!");
+								Helper.MsgInformation(payoutBilled ? "保存成功!" : "应付费用生成帐单失败！");
 							}
 						}
 				}

@@ -216,16 +216,16 @@ namespace RENRILIA.Cargo.ContainerPiles
                     unitNumber = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                     unitPrice = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
 
-                    // The product is taken in double, so very large or very precise inputs can
-                    // lose exactness before rounding.
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(unitNumber) * Convert.ToDouble(unitPrice),2,MidpointRounding.AwayFromZero);
+                    // The product is taken in decimal, so the inputs keep their exact value
+                    // before rounding.
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(unitNumber) * Convert.ToDecimal(unitPrice),2,MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
                     unitNumber = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitNumber"].Value);
                     unitPrice = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
 
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(unitNumber) * Convert.ToDouble(unitPrice),2,MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(unitNumber) * Convert.ToDecimal(unitPrice),2,MidpointRounding.AwayFromZero);
                 }
             }
             catch (Exception ex)
