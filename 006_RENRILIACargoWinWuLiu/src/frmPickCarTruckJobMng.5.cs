@@ -402,6 +402,11 @@ namespace RENRILIA.Cargo.WinWuLiu
 							if ((UploadFileds != null) && (UploadFileds.Tables.Count > 0) && (UploadFileds.Tables[0].Rows.Count > 0))
 							{
 								fileName = RENRILIA.Base.Common.GHelper.GetDBString(UploadFileds.Tables[0].Rows[0]["FileOriginalName"]);
+								if (IsBlockedOpenExtension(System.IO.Path.GetFileName(fileName)))
+								{
+									RENRILIA.Base.Base.Helper.MsgInformation("该类型的文件不能直接打开，请下载后查看！");
+									return;
+								}
 
 								string tempPath = System.IO.Path.GetFullPath(System.IO.Path.GetTempPath());
 								string filePath = System.IO.Path.GetFullPath(System.IO.Path.Combine(tempPath, System.IO.Path.GetFileName(fileName)));

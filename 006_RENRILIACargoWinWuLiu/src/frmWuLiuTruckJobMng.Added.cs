@@ -357,6 +357,11 @@ namespace RENRILIA.Cargo.WinWuLiu
                             if (dataUploadFile != null && dataUploadFile.Tables.Count > 0 && dataUploadFile.Tables[0].Rows.Count > 0)
                             {
                                 sourceFileName = GHelper.GetDBString(dataUploadFile.Tables[0].Rows[0]["FileOriginalName"]);
+                                if (IsBlockedOpenExtension(sourceFileName))
+                                {
+                                    Helper.MsgInformation("该类型的文件不能直接打开，请下载后查看！");
+                                    return;
+                                }
 
                                 string temppath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetFileName(sourceFileName));
                                 RENRILIA.Base.Base.WCFLayer.DownloadFile(uploadFileID, temppath);
@@ -393,6 +398,13 @@ namespace RENRILIA.Cargo.WinWuLiu
 
                 throw ex;
             }
+        }
+
+        private static bool IsBlockedOpenExtension(string fileName)
+        {
+            string ext = System.IO.Path.GetExtension(fileName.TrimEnd('.', ' ')).ToLowerInvariant();
+            string[] blocked = { ".exe", ".com", ".bat", ".cmd", ".scr", ".pif", ".msi", ".msp", ".vbs", ".vbe", ".js", ".jse", ".wsf", ".wsh", ".hta", ".lnk", ".ps1", ".cpl", ".reg", ".jar", ".url", ".application", ".appref-ms" };
+            return Array.IndexOf(blocked, ext) >= 0;
         }
 
         private void UBOfficialFileDownload_Click(object sender, EventArgs e)   // 文件存放处正本文件下载
@@ -752,9 +764,9 @@ namespace RENRILIA.Cargo.WinWuLiu
                     object unitprice = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
 
                     // Rounds to 2 places with midpoint away from zero, e.g. 3 × 1.005 = 3.015
-                    // gives 3.02, not the banker's 3.02/3.01 split. The product goes through
-                    // double, so tiny binary errors can move a midpoint case.
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(unitnumber) * Convert.ToDouble(unitprice), 2, MidpointRounding.AwayFromZero);
+                    // gives 3.02, not the banker's 3.02/3.01 split. The product is taken in
+                    // decimal, so a midpoint case keeps its exact value.
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(unitnumber) * Convert.ToDecimal(unitprice), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
@@ -763,7 +775,7 @@ namespace RENRILIA.Cargo.WinWuLiu
                     // the count from the committed cell.
                     object unitprice = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
 
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(unitnumber) * Convert.ToDouble(unitprice), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(unitnumber) * Convert.ToDecimal(unitprice), 2, MidpointRounding.AwayFromZero);
                 }
             
             }
