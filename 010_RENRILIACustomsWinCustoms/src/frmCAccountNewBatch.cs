@@ -854,7 +854,7 @@ namespace RENRILIA.Customs.WinCustoms
             DateTime beginDate = Convert.ToDateTime(UDTEBeginDate.Value);
             DateTime endDate = Convert.ToDateTime(UDTEEndDate.Value);
 
-            dateWhere = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SettleFlagDate", beginDate, endDate);
+            dateWhere = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "SettleFlagDate", beginDate, endDate.Date.AddDays(1));
 
             whereString = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5})",statusWhere, jobTypeWhere, jobSiteWhere, branchWhere, customerWhere, dateWhere);
 

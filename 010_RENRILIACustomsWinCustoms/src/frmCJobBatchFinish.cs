@@ -1420,7 +1420,7 @@ namespace RENRILIA.Customs.WinCustoms
                     }
                     System.DateTime dtBegin = System.Convert.ToDateTime(UDTEBeginDate.Value);
                     System.DateTime dtEnd = System.Convert.ToDateTime(UDTEEndDate.Value);
-                    conTime = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SettleFlagDate", dtBegin, dtEnd);
+                    conTime = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "SettleFlagDate", dtBegin, dtEnd.Date.AddDays(1));
                 }
 
                 string strNumMan = RENRILIA.Base.Common.GHelper.GetDBString(UOSNumberManner.Value);

@@ -789,7 +789,7 @@ namespace RENRILIA.Customs.WinCustoms
                     {
                         DateTime time = Convert.ToDateTime(this.UDTEBeginDate.Value);
                         DateTime time2 = Convert.ToDateTime(this.UDTEEndDate.Value);
-                        text = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", new object[] { "SettleFlagDate", time, time2 });
+                        text = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", new object[] { "SettleFlagDate", time, time2.Date.AddDays(1) });
                     }
                     else
                     {
