@@ -1449,7 +1449,7 @@ namespace RENRILIA.Cargo.WinCargoAir {
                             // The existing filter is widened with OR on this one ID, so the
                             // current value displays without opening the list to other
                             // filtered-out partners.
-                            viewT.RowFilter = s + " OR CoagentID='" + uc.Value.ToString() + "'";
+                            if (s != "") viewT.RowFilter = s + " OR CoagentID='" + uc.Value.ToString() + "'";
                             uc.DataSource = viewT;
                             uc.ValueMember = "CoagentID";
                             uc.DisplayMember = "CoagentShort";
@@ -1503,7 +1503,7 @@ namespace RENRILIA.Cargo.WinCargoAir {
                             viewT.Table = tableT;
                             // Keeps the original filter and adds only the current ID, the same as
                             // in the UltraCombo overload.
-                            viewT.RowFilter = s + " OR CoagentID='" + uc.Value.ToString() + "'";
+                            if (s != "") viewT.RowFilter = s + " OR CoagentID='" + uc.Value.ToString() + "'";
                             uc.Hz2HeadPyDataBind(viewT, "CoagentID", "CoagentShort");
                         }
                         uc.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Clear();

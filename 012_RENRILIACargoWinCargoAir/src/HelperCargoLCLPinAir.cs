@@ -1701,7 +1701,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                         // The OR clause is appended to the existing filter without parentheses, so
                         // AND and OR precedence apply. For example, "A AND B OR CoagentID='X'"
                         // keeps X whatever A and B are. Each call adds one more OR clause.
-                        view.RowFilter = RowFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
+                        if (RowFilter != "") view.RowFilter = RowFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
                         uc.DataSource = view;
                         uc.ValueMember = "CoagentID";
                         uc.DisplayMember = "CoagentShort";
@@ -1755,7 +1755,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                             dt.ImportRow(rows[0]);
                         }
                         view.Table = dt;
-                        view.RowFilter = RowFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
+                        if (RowFilter != "") view.RowFilter = RowFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
 
                         uc.Hz2HeadPyDataBind(view, "CoagentID", "CoagentShort");        
                     }

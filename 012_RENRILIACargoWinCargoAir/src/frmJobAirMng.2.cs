@@ -375,10 +375,10 @@ namespace RENRILIA.Cargo.WinCargoAir
 
                 if (jobNoType != "")
                 {
-                    // IndexOf returns 0 when the text sits at the very start of jobNoTypeEI, so ">
-                    // 0" only matches text found after the first character. The job mode selector
-                    // is locked only when jobNoType is non-empty and this check passes.
-                    if (jobNoTypeEI.IndexOf("进口") > 0 || jobNoTypeEI.IndexOf("出口") > 0)
+                    // The marker counts wherever it sits in jobNoTypeEI, including at the very
+                    // start. The job mode selector is locked only when jobNoType is non-empty and
+                    // this check passes.
+                    if (jobNoTypeEI.IndexOf("进口") >= 0 || jobNoTypeEI.IndexOf("出口") >= 0)
                     {
                         UOSJobMode.Enabled = false;
                     }

@@ -314,8 +314,12 @@ namespace RENRILIA.Cargo.WinCargoAir
         {
             try
             {
-                // ActiveRow is read without a null check. The event fires on a row, which is then
-                // the active row.
+                // The event fires on a row, which is then the active row. A group-by row has no
+                // such cells, so the click is ignored.
+                if (UGJobFile.ActiveRow == null || UGJobFile.ActiveRow is UltraGridGroupByRow)
+                {
+                    return;
+                }
                 string fileTypeID = RENRILIA.Base.Common.GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileTypeID"].Value);
                 string fileCatalogID = RENRILIA.Base.Common.GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileCatalogID"].Value);
                 // Official files are opened directly. Other files open the editor for their type,

@@ -153,10 +153,11 @@ namespace RENRILIA.Cargo.WinCargoAir
                 }
 
                 if (GHelper.GetDBString(UCJobStatus.Value) == "Disabled") {
-                    // This only shows a warning and does not undo the status. Because dsVAccount
-                    // is the job's bill list, any row in it sets off the warning.
-                    if (dsVAccount != null && dsVAccount.Tables.Count>0 && dsVAccount.Tables[0].Rows.Count>0) {
+                    // Any bill in dsVAccount that is not voided sets off the warning, and the
+                    // status is put back to Normal.
+                    if (dsVAccount != null && dsVAccount.Tables.Count>0 && dsVAccount.Tables[0].Select("ISNULL(AccountStatusID,'')<>'Disabled'").Length>0) {
                         Helper.MsgConfirm("该作业有非作废帐单,不能作废!");
+                        UCJobStatus.Value = "Normal";
                     }
                 }
             }
@@ -2389,15 +2390,14 @@ namespace RENRILIA.Cargo.WinCargoAir
                     Object UnitPrice = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
                     // Amount is UnitNumber × UnitPrice rounded to 2 places with midpoint away from
                     // zero. For example, 3 × 1.675 gives 5.025, which becomes 5.03. The product is
-                    // taken in double, so a binary representation error can land just below a
-                    // midpoint and round down instead.
-                    e.Cell.Row.Cells["Amount"].Value = System.Math.Round(Convert.ToDouble(UnitNumber) * Convert.ToDouble(UnitPrice), 2, MidpointRounding.AwayFromZero);
+                    // taken in decimal, so a midpoint case keeps its exact value.
+                    e.Cell.Row.Cells["Amount"].Value = System.Math.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
                     Object UnitNumber = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitNumber"].Value);
                     Object UnitPrice = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
-                    e.Cell.Row.Cells["Amount"].Value = System.Math.Round(Convert.ToDouble(UnitNumber) * Convert.ToDouble(UnitPrice), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = System.Math.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2, MidpointRounding.AwayFromZero);
                 }
             }
             catch (Exception ex)

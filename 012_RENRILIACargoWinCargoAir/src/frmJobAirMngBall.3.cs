@@ -377,10 +377,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                 // jobNoTypeEI names the direction; an empty jobNoType skips the check entirely.
                 if (jobNoType != "")
                 {
-                    // IndexOf must be greater than zero, so the marker text counts only when
-                    // something comes before it; a value that starts with the marker, or lacks it,
-                    // leaves the job mode selector enabled.
-                    if (jobNoTypeEI.IndexOf("进口")>0 || jobNoTypeEI.IndexOf("出口")>0)
+                    // The marker text counts wherever it sits, including at the start; a value
+                    // that lacks it leaves the job mode selector enabled.
+                    if (jobNoTypeEI.IndexOf("进口")>=0 || jobNoTypeEI.IndexOf("出口")>=0)
                     {
                         UOSJobMode.Enabled = false;
                     }

@@ -440,8 +440,8 @@ namespace RENRILIA.Cargo.WinCargoAir
 				if(dsInvoiceIncome.Tables["ID"].Rows.Count>0 && dsInvoicePayout.Tables["ID"].Rows.Count>0)
 				{
 					// The payout call runs only if the income call returned true. If the income
-					// call succeeds and the payout call fails, income bills exist but the screen
-					// is not reloaded, no notice is sent and no message is shown.
+					// call succeeds and the payout call fails, income bills exist and the screen
+					// is reloaded, but no notice is sent and no message is shown.
 					if(WSLayer.AccountBatchNew(dsInvoiceIncome, isCommisionAlone,Helper.operatorID)) 
 						{
 						if(WSLayer.AccountBatchNew(dsInvoicePayout, isCommisionAlone,Helper.operatorID))
@@ -470,6 +470,14 @@ namespace RENRILIA.Cargo.WinCargoAir
                                 }
 								//保存成功
 								if (!isSilenceMode) Helper.MsgInformation("保存成功!");
+							}
+						else
+							{
+                                dsVAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "JobID", this.UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+                                dsVAccount.Tables[0].TableName = "VAccount";
+                                dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByJobID(this.UTEJobID.Text);
+                                HelperCargoAirBall.LoadUGFee(this);
+                                HelperCargoAirBall.LoadUGInvoice(this);
 							}
 						}
 				}

@@ -557,11 +557,12 @@ namespace RENRILIA.Cargo.WinCargoAir
                 }
                 if (RENRILIA.Base.Common.GHelper.GetDBString(UCJobStatus.Value) == "Disabled")
                 {
-                    // Cancelling is refused when any bill or any entered fee exists; the message
-                    // is shown, but the status value itself is not changed back here.
-                    if (dsVAccount != null && dsVAccount.Tables.Count > 0 && dsVAccount.Tables[0].Rows.Count > 0)
+                    // Cancelling is refused when any bill that is not voided or any entered fee
+                    // exists; the message is shown and the status is put back to Normal.
+                    if (dsVAccount != null && dsVAccount.Tables.Count > 0 && dsVAccount.Tables[0].Select("ISNULL(AccountStatusID,'')<>'Disabled'").Length > 0)
                     {
                         RENRILIA.Base.Base.Helper.MsgConfirm("该作业有非作废帐单,不能作废!");
+                        UCJobStatus.Value = "Normal";
                         return;
                     }
                 }
@@ -570,6 +571,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     if (dsJobBalanceInfo != null && dsJobBalanceInfo.Tables.Count > 0 && dsJobBalanceInfo.Tables[0].Rows.Count > 0)
                     {
                         RENRILIA.Base.Base.Helper.MsgConfirm("该作业有录入的费用,不能作废!");
+                        UCJobStatus.Value = "Normal";
                         return;
                     }
                 }

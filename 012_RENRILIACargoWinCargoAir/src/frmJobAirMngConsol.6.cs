@@ -185,10 +185,10 @@ namespace RENRILIA.Cargo.WinCargoAir
 						// month.
 						DateTime NextMonthSettleFlagDate = SettleFlagDate.AddMonths(1);
 						// Worked example: a settle date in month M with LimitDay 5 gives day 5 of
-						// month M+1 at 23:59:59. A non-numeric LimitDay, or a day beyond that
-						// month's length, throws here.
+						// month M+1 at 23:59:59. A non-numeric LimitDay throws here; a day beyond
+						// that month's length falls on its last day.
 						DateTime LimitDate
-							 = new DateTime(NextMonthSettleFlagDate.Year, NextMonthSettleFlagDate.Month, Convert.ToInt32(LimitDay), 23, 59, 59);
+							 = new DateTime(NextMonthSettleFlagDate.Year, NextMonthSettleFlagDate.Month, Math.Min(Convert.ToInt32(LimitDay), DateTime.DaysInMonth(NextMonthSettleFlagDate.Year, NextMonthSettleFlagDate.Month)), 23, 59, 59);
 						DateTime sysDate = Helper.GetSysTime();
 						if (LimitDate.CompareTo(sysDate) < 0)
 						{

@@ -199,6 +199,7 @@ namespace RENRILIA.Cargo.WinCargoAir
         {
             try
             {
+                if (UGJobFile.ActiveRow == null || UGJobFile.ActiveRow is UltraGridGroupByRow) return;
                 string fileType = GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileTypeID"].Value);
                 string fileCatalogType = GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileCatalogID"].Value);
                 // Official files always open the stored document rather than the editor for their
@@ -490,14 +491,14 @@ namespace RENRILIA.Cargo.WinCargoAir
                                   // TaxExchangeRate acts as the tax rate here. The tax is
                                   // UnitNumber × UnitPrice × TaxExchangeRate, rounded to 2 places
                                   // with halves away from zero.
-                                  e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDouble(numbers) * Convert.ToDouble(price) * Convert.ToDouble(Textrate), 2, MidpointRounding.AwayFromZero);
+                                  e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price) * Convert.ToDecimal(Textrate), 2, MidpointRounding.AwayFromZero);
                                   // Amount is computed as ((base rounded away from zero) plus (tax
                                   // rounded away from zero)) times the exchange rate. The outer
                                   // Math.Round has no MidpointRounding argument, so it rounds
                                   // halves to even. Example: UnitNumber 2, UnitPrice 12.50,
                                   // TaxExchangeRate 0.06 and rate 7 give base 25.00, tax 1.50 and
                                   // Amount (25.00 + 1.50) × 7 = 185.50.
-                                  e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDouble(numbers) * Convert.ToDouble(price), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDouble(numbers) * Convert.ToDouble(price) * Convert.ToDouble(Textrate), 2, MidpointRounding.AwayFromZero)) * Convert.ToDouble(ExchengeRate), 2);
+                                  e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price) * Convert.ToDecimal(Textrate), 2, MidpointRounding.AwayFromZero)) * Convert.ToDecimal(ExchengeRate), 2);
                                }
                                
                           }
@@ -528,8 +529,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                                   // UnitPrice, so the typed value is not kept.
                                   e.Cell.Row.Cells["TaxSumAmount"].Value = (GHelper.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price), 2));
 
-                                  e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDouble(numbers) * Convert.ToDouble(price) * Convert.ToDouble(Textrate), 2, MidpointRounding.AwayFromZero);
-                                  e.Cell.Row.Cells["Amount"].Value = Math.Round((Math.Round(Convert.ToDouble(numbers) * Convert.ToDouble(price), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDouble(numbers) * Convert.ToDouble(price) * Convert.ToDouble(Textrate), 2, MidpointRounding.AwayFromZero)) * Convert.ToDouble(ExchengeRate), 2);
+                                  e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price) * Convert.ToDecimal(Textrate), 2, MidpointRounding.AwayFromZero);
+                                  e.Cell.Row.Cells["Amount"].Value = Math.Round((Math.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price) * Convert.ToDecimal(Textrate), 2, MidpointRounding.AwayFromZero)) * Convert.ToDecimal(ExchengeRate), 2);
                               }
 
                           }
@@ -557,8 +558,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                               object Textrate = (object)GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRate"].Value);
                               e.Cell.Row.Cells["TaxSumAmount"].Value = (GHelper.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price), 2));
 
-                              e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDouble(numbers) * Convert.ToDouble(price) * Convert.ToDouble(Textrate), 2, MidpointRounding.AwayFromZero);
-                              e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDouble(numbers) * Convert.ToDouble(price), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDouble(numbers) * Convert.ToDouble(price) * Convert.ToDouble(Textrate), 2, MidpointRounding.AwayFromZero)) * Convert.ToDouble(ExchengeRate), 2);
+                              e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price) * Convert.ToDecimal(Textrate), 2, MidpointRounding.AwayFromZero);
+                              e.Cell.Row.Cells["Amount"].Value =Math.Round((Math.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price) * Convert.ToDecimal(Textrate), 2, MidpointRounding.AwayFromZero)) * Convert.ToDecimal(ExchengeRate), 2);
                          }
                           else
                           {
@@ -588,8 +589,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                               object Textrate = (object)GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRate"].Value);
                               e.Cell.Row.Cells["TaxSumAmount"].Value = (GHelper.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price), 2));
 
-                              e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDouble(numbers) * Convert.ToDouble(price) * Convert.ToDouble(Textrate), 2, MidpointRounding.AwayFromZero);
-                              e.Cell.Row.Cells["Amount"].Value = Math.Round((Math.Round(Convert.ToDouble(numbers) * Convert.ToDouble(price), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDouble(numbers) * Convert.ToDouble(price) * Convert.ToDouble(Textrate), 2, MidpointRounding.AwayFromZero)) * Convert.ToDouble(ExchengeRate), 2);
+                              e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price) * Convert.ToDecimal(Textrate), 2, MidpointRounding.AwayFromZero);
+                              e.Cell.Row.Cells["Amount"].Value = Math.Round((Math.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDecimal(numbers) * Convert.ToDecimal(price) * Convert.ToDecimal(Textrate), 2, MidpointRounding.AwayFromZero)) * Convert.ToDecimal(ExchengeRate), 2);
                           }
                           else
                           {

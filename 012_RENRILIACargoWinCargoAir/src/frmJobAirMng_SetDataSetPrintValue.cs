@@ -939,6 +939,10 @@ namespace RENRILIA.Cargo.WinCargoAir
                             + "    " + "FAX:" + RENRILIA.Base.Common.GHelper.GetDBString(ds.Tables[0].Rows[0]["CoagentFax"]);
                         rowGBranches[0]["FileItemValue"] = strText;
                     }
+                    else
+                    {
+                        rowGBranches[0]["FileItemValue"] = "";
+                    }
                 }
             }
             catch (System.Exception ex)

@@ -238,10 +238,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                 // jobNoTypeEI is never looked at.
                 if (this.jobNoType != "")
                 {
-                    // IndexOf must be greater than zero, so the mode option set is locked only
-                    // when the import or export text appears after the first character; a string
-                    // that starts with it leaves the option set enabled.
-                    if ((this.jobNoTypeEI.IndexOf("进口") > 0) || (this.jobNoTypeEI.IndexOf("出口") > 0))
+                    // The mode option set is locked wherever the import or export text appears.
+                    if ((this.jobNoTypeEI.IndexOf("进口") >= 0) || (this.jobNoTypeEI.IndexOf("出口") >= 0))
                     {
                         this.UOSJobMode.Enabled = false;
                     }

@@ -369,7 +369,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                                 // generated and the job ID keeps its previous value.
                                 if (strCountryID != "")
                                 {
-                                    DataRow[] drs = Helper.memoryDB.Tables["Port"].Select("PortID='" + strCountryID + "'");
+                                    DataRow[] drs = Helper.memoryDB.Tables["Port"].Select("PortName='" + strCountryID.Replace("'", "''") + "'");
                                     if (drs.Length > 0)
                                     {
                                         string countryCode = GHelper.GetDBString(drs[0]["PortCode"]);
@@ -723,12 +723,12 @@ namespace RENRILIA.Cargo.WinCargoAir
                     // The deadline is day CloseJobLimitDay of the month after the settlement date,
                     // at 23:59:59. For example, a settlement date in March with a limit day of 5
                     // gives a deadline of 5 April 23:59:59. Convert.ToInt32 throws on a
-                    // non-numeric parameter, and the DateTime constructor throws if that day does
-                    // not exist in the following month.
+                    // non-numeric parameter; a day that does not exist in the following month
+                    // falls on its last day.
                     string strDay = WCFLayer.GetSysParmValueBySysParmID("CloseJobLimitDay");
                     DateTime dtFlag = this.UDTESettleFlagDate.DateTime;
                     DateTime nextM = dtFlag.AddMonths(1);
-                    DateTime dtClose = new DateTime(nextM.Year, nextM.Month, Convert.ToInt32(strDay), 23, 59, 59);
+                    DateTime dtClose = new DateTime(nextM.Year, nextM.Month, Math.Min(Convert.ToInt32(strDay), DateTime.DaysInMonth(nextM.Year, nextM.Month)), 23, 59, 59);
                     DateTime dtNow = Helper.GetSysTime();
                     if (dtClose.CompareTo(dtNow) < 0)
                     {

@@ -745,7 +745,8 @@ namespace RENRILIA.Cargo.WinCargoAir
 			try
 			{
 				// ActiveRow is read directly, so this relies on the double-clicked row having
-				// become active.
+				// become active. Group-by rows and no row are ignored.
+				if (this.UGJobFile.ActiveRow == null || this.UGJobFile.ActiveRow is UltraGridGroupByRow) return;
 				string FileTypeID = GHelper.GetDBString(this.UGJobFile.ActiveRow.Cells["FileTypeID"].Value);
                 string fileCatalogID = GHelper.GetDBString(this.UGJobFile.ActiveRow.Cells["FileCatalogID"].Value);
                 if (fileCatalogID == "Official")

@@ -343,14 +343,14 @@ namespace RENRILIA.Cargo.WinCargoAir
                     // halves away from zero. For example, 3 × 1.235 = 3.705 becomes 3.71. The
                     // edited cell's Text is used rather than its Value because Value is not yet
                     // committed during CellChange.
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(p) * Convert.ToDouble(q), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(p) * Convert.ToDecimal(q), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
                     object p = e.Cell.Row.Cells["UnitNumber"].Value.GetDBDecimal();
                     // The same rule applies to the price: an empty cell counts as zero.
                     object q = (e.Cell.Text == "" ? "0" : e.Cell.Text).GetDBDecimal();
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(p) * Convert.ToDouble(q), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(p) * Convert.ToDecimal(q), 2, MidpointRounding.AwayFromZero);
                 }
             }
             catch (Exception ex)

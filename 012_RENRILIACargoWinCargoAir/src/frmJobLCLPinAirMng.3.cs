@@ -251,10 +251,8 @@ namespace RENRILIA.Cargo.WinCargoAir
 				// The job-mode check only runs when a job number type has been set.
 				if (jobNoType != "")
 				{
-					// IndexOf only returns a value greater than zero when the word appears after
-					// the first character, so a value that starts with 进口 or 出口 leaves the
-					// job-mode selector enabled.
-					if(jobNoTypeEI.IndexOf("进口")>0 || jobNoTypeEI.IndexOf("出口")>0)
+					// The job-mode selector is locked wherever 进口 or 出口 appears in the value.
+					if(jobNoTypeEI.IndexOf("进口")>=0 || jobNoTypeEI.IndexOf("出口")>=0)
 					{   
 						this.UOSJobMode.Enabled=false;
 					}

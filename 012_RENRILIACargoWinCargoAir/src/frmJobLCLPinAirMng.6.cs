@@ -419,7 +419,7 @@ namespace RENRILIA.Cargo.WinCargoAir
 								string _strPOD = GHelper.GetDBString(UCPOD.Value);
 								if( _strPOD != "" )
 								{
-									DataRow[] drpod = Helper.memoryDB.Tables["Port"].Select("PortID='"+_strPOD+"'");
+									DataRow[] drpod = Helper.memoryDB.Tables["Port"].Select("PortName='"+_strPOD.Replace("'", "''")+"'");
 									if(drpod.Length>0)
 									{
 										string _strPortCode = GHelper.GetDBString(drpod[0]["PortCode"]);

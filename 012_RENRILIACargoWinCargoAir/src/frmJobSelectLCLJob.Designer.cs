@@ -413,6 +413,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             this.UCCoagentManner.DisplayMember = "DisplayText";
             this.UCCoagentManner.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
             this.UCCoagentManner.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCCoagentManner.LimitToList = true;
             this.UCCoagentManner.Location = new System.Drawing.Point(6, 36);
             this.UCCoagentManner.Name = "UCCoagentManner";
             this.UCCoagentManner.ReadOnly = true;
@@ -478,6 +479,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             this.UCDateManner.DisplayMember = "DisplayText";
             this.UCDateManner.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
             this.UCDateManner.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCDateManner.LimitToList = true;
             this.UCDateManner.Location = new System.Drawing.Point(6, 59);
             this.UCDateManner.Name = "UCDateManner";
             this.UCDateManner.ReadOnly = true;

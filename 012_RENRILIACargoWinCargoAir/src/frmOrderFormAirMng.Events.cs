@@ -1358,7 +1358,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables[BaseData.PortTableName].Copy();
                 DataView dv = dt.DefaultView;
-                dv.RowFilter = BaseData.PortPortName + "='" + UCPOL.Value + "'";
+                dv.RowFilter = BaseData.PortPortName + "='" + UCPOL.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     UCPOLID.Value = dv[0].Row[BaseData.PortPortID].ToString();
@@ -1389,7 +1389,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables[BaseData.PortTableName].Copy();
                 DataView dv = dt.DefaultView;
-                dv.RowFilter = BaseData.PortPortName + "='" + UCPOD.Value + "'";
+                dv.RowFilter = BaseData.PortPortName + "='" + UCPOD.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     UCPODID.Value = dv[0].Row[BaseData.PortPortID].ToString();
@@ -1416,7 +1416,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables[BaseData.PortTableName].Copy();
                 DataView dv = dt.DefaultView;
-                dv.RowFilter = BaseData.PortPortName + "='" + UCTransferPort.Value + "'";
+                dv.RowFilter = BaseData.PortPortName + "='" + UCTransferPort.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     UCTransferPortID.Value = dv[0].Row[BaseData.PortPortID].ToString();
@@ -1439,7 +1439,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 DataTable dt = Helper.memoryDB.Tables[BaseData.PortTableName].Copy();
                 DataView dv = dt.DefaultView;
-                dv.RowFilter = BaseData.PortPortName + "='" + UCFinalDestination.Value + "'";
+                dv.RowFilter = BaseData.PortPortName + "='" + UCFinalDestination.Value.ToString().Replace("'", "''") + "'";
                 if (dv.Count == 1)
                 {
                     UCFinalDestinationID.Value = dv[0].Row[BaseData.PortPortID].ToString();
