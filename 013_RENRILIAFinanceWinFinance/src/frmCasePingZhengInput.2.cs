@@ -260,7 +260,10 @@ namespace RENRILIA.Finance.WinFinance
                 {
                     UBUnPassPingZheng.Enabled = false;
                 }
-                UCOperatorSH.Value = GHelper.GetDBString(dsPingZhengDetail.Tables[0].Rows[0]["Audter"]);
+                if (dsPingZhengDetail.Tables[0].Rows.Count > 0)
+                {
+                    UCOperatorSH.Value = GHelper.GetDBString(dsPingZhengDetail.Tables[0].Rows[0]["Audter"]);
+                }
                 UBCancel.Enabled = false;
                 UBOK.Enabled = false;
                 UBAudtiPingZheng.Enabled = false;

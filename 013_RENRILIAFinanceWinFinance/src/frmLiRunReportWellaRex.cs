@@ -644,7 +644,7 @@ namespace RENRILIA.Finance.WinFinance
             if (UCEBenNian.Checked)
             {
                 DateTime datetime = DateTime.Parse(UCKuaiJiQiJianYear.Text + "-1-1");
-                strwherebeinian += string.Format(" and (a.riqi>='{0:yyyy-MM-dd 00:00:00}' and a.riqi<'{1:yyyy-MM-dd 23:00:00}')", DateTime.Parse(datetime.ToString("yyyy-01-01")), DateTime.Parse(datetime.ToString("yyyy-01-01")).AddYears(1).AddDays(-1));
+                strwherebeinian += string.Format(" and (a.riqi>='{0:yyyy-MM-dd 00:00:00}' and a.riqi<'{1:yyyy-MM-dd 00:00:00}')", DateTime.Parse(datetime.ToString("yyyy-01-01")), DateTime.Parse(datetime.ToString("yyyy-01-01")).AddYears(1));
             }
             dsListBeiNian = RENRILIA.Base.Base.WCFLayer.GetDataSetBySPCondition(strwherebeinian, spBeiNian);
             foreach (System.Data.DataRow dr in dsList.Tables[0].Rows)

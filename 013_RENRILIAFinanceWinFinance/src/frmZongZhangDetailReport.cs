@@ -982,7 +982,7 @@ namespace RENRILIA.Finance.WinFinance
 
         private void UNEQiJianEnd_Leave(object sender, EventArgs e)
         {
-            if (RENRILIA.Base.Common.GHelper.GetDBInt(UNEQiJianEnd.Value) < RENRILIA.Base.Common.GHelper.GetDBInt(UNEQiJian.Value))
+            if (RENRILIA.Base.Common.GHelper.GetDBInt(UCKuaiJiQiJianYear1.Value) <= RENRILIA.Base.Common.GHelper.GetDBInt(UCKuaiJiQiJianYear.Value) && RENRILIA.Base.Common.GHelper.GetDBInt(UNEQiJianEnd.Value) < RENRILIA.Base.Common.GHelper.GetDBInt(UNEQiJian.Value))
             {
                 RENRILIA.Base.Base.Helper.MsgInformation("会计期间，末期间值不能小于始期间值，请重新选择！");
                 UNEQiJianEnd.Value =RENRILIA.Base.Common.GHelper.GetDBInt(UNEQiJian.Value);
