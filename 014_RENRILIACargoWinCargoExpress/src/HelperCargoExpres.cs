@@ -118,7 +118,7 @@ namespace RENRILIA.Cargo.WinCargoExpress
 			{
 				string other = e.Cell.Column.Key == "UnitNumber" ? "UnitPrice" : "UnitNumber";
 				decimal typed = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
-				e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(typed) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Row.Cells[other].Value)), 2, MidpointRounding.AwayFromZero);
+				e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(typed) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Row.Cells[other].Value)), 2, MidpointRounding.AwayFromZero);
 			}
 		}
 

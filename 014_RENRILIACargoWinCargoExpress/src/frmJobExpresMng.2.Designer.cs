@@ -305,7 +305,7 @@ namespace RENRILIA.Cargo.WinCargoExpress
             this.UCCustomer.Size = new System.Drawing.Size(259, 21);
             this.UCCustomer.TabIndex = 0;
             this.UCCustomer.Value = ((object)(resources.GetObject("UCCustomer.Value")));
-            this.UCCustomer.VisibleChanged += new System.EventHandler(this.UCCustomer_ValueChanged);
+            this.UCCustomer.ValueChanged += new System.EventHandler(this.UCCustomer_ValueChanged);
             this.UCCustomer.KeyDown += new System.Windows.Forms.KeyEventHandler(this.UCSelectCustomer_KeyDown);
             this.UCCustomer.Leave += new System.EventHandler(this.UCSelectCustomer_Leave);
             // 
