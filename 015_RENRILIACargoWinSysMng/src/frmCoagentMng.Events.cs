@@ -512,7 +512,11 @@ namespace RENRILIA.Cargo.WinSysMng
                     if (WSLayer.SaveCoagentFile(dsCoagentFile))
                     {
                         Helper.MsgInformation("删除成功！");
-                        this.dsCoagentFile = WSLayer.GetCoagentFileByCondition(string.Format("Where CoagentID='{0}'", id));
+                        DataRow[] localRows = this.dsCoagentFile.Tables["CoagentFile"].Select(string.Format("CoagentFileID='{0}'", coagentFileID));
+                        foreach (DataRow localRow in localRows)
+                        {
+                            this.dsCoagentFile.Tables["CoagentFile"].Rows.Remove(localRow);
+                        }
                         LoadUGCoagentFile();
                     }
                 }
@@ -609,7 +613,7 @@ namespace RENRILIA.Cargo.WinSysMng
             ValueList vlist = valueLists.Add("Operator");
             DataView dv = new DataView();
             dv.Table = Helper.memoryDB.Tables["Operator"];
-            dv.RowFilter = "IsSales=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToShortDateString() + "#)";
+            dv.RowFilter = "IsSales=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             dv.Sort = "OperatorName";
             foreach (DataRowView drv in dv)
             {
@@ -1093,11 +1097,11 @@ namespace RENRILIA.Cargo.WinSysMng
 
                     System.Data.DataSet dsGotten = WSLayer.GetCoagentByCondition(strWhere);
 
-                    // In "M" mode the query already excludes the current record, so only a count
-                    // above 1 triggers the warning. "NP" builds a query here but never triggers
+                    // In "M" mode the query already excludes the current record, so any match
+                    // triggers the warning. "NP" builds a query here but never triggers
                     // the warning.
                     if((mode=="N"&&dsGotten.Tables["Coagent"].Rows.Count>0) 
-                       || (mode=="M"&&dsGotten.Tables["Coagent"].Rows.Count>1))
+                       || (mode=="M"&&dsGotten.Tables["Coagent"].Rows.Count>0))
                     {
                         Helper.MsgInformation("该简称的合作伙伴已经存在！");
                         UTECoagentShort.Select();

@@ -250,7 +250,7 @@ namespace RENRILIA.Cargo.WinSysMng
 				string strWhere = " WHERE CoagentShort='" + UTECoagentShort.Text.Replace("'", "''") + "'";
 				if (this.mode == "M") strWhere += " AND CoagentID<>'" + id + "'";
 				DataSet dsGotten = WSLayer.GetCoagentByCondition(strWhere);
-				if ((mode == "N" && dsGotten.Tables["Coagent"].Rows.Count > 0) || (mode == "M" && dsGotten.Tables["Coagent"].Rows.Count > 1))
+				if ((mode == "N" && dsGotten.Tables["Coagent"].Rows.Count > 0) || (mode == "M" && dsGotten.Tables["Coagent"].Rows.Count > 0))
 				{
 					Helper.MsgInformation("该简称的合作伙伴已经存在！");
 					UTECoagentShort.Select();
@@ -295,7 +295,7 @@ namespace RENRILIA.Cargo.WinSysMng
 			this.UCCustomer.Enabled = this.UCEIsFromCustomer.Checked;
 			if (this.UCEIsFromCustomer.Checked && UCCustomer.DataSource == null)
 			{
-				DataSet ds = WSLayer.GetSCustomerByCondition("WHERE SCustomerStatusID='Normal' AND CoagentID = '' OR CoagentID IS NULL");
+				DataSet ds = WSLayer.GetSCustomerByCondition("WHERE SCustomerStatusID='Normal' AND (CoagentID = '' OR CoagentID IS NULL)");
 				DataView dv = new DataView(ds.Tables[0]);
 				dv.Sort = "SCustomerName";
 				UCCustomer.DataSource = dv;
@@ -305,6 +305,7 @@ namespace RENRILIA.Cargo.WinSysMng
 			}
 		}
 
+		private string sContactCustomerID;
 		/// <summary>
 		/// 离开系统客户，自动填充名称、地址和联系人
 		/// </summary>
@@ -319,6 +320,8 @@ namespace RENRILIA.Cargo.WinSysMng
 			UTECoagentNameEN.Text = GHelper.GetDBString(drcustomer["SCustomerNameEN"]);
 			UTEAddressCN.Text = GHelper.GetDBString(drcustomer["SCustomerAddress"]);
 			DataSet scDS = WSLayer.GetSCustomerContactByCondition(string.Format("where SCustomerID='{0}'", sCustomerID.Replace("'", "''")));
+			// A customer's contacts are added once, so leaving the combo again adds no copies.
+			if (sCustomerID != sContactCustomerID)
 			foreach (DataRow scDR in scDS.Tables[0].Rows)
 			{
 				DataRow dr = dsCoagentContact.Tables["CoagentContact"].NewRow();
@@ -327,6 +330,7 @@ namespace RENRILIA.Cargo.WinSysMng
 					dr[c] = GHelper.GetDBString(scDR[c]);
 				dsCoagentContact.Tables["CoagentContact"].Rows.Add(dr);
 			}
+			sContactCustomerID = sCustomerID;
 			LoadUGContact();
 		}
 

@@ -312,7 +312,7 @@ namespace RENRILIA.Cargo.WinSysMng
 			}
 			else
 			{
-                sCondition2 = UOSNumberManner.Text + " like '%" + this.UTENumber.Text.Replace("'", "''") + "%'";
+                sCondition2 = Helper.GetDBString(UOSNumberManner.Value) + " like '%" + this.UTENumber.Text.Replace("'", "''") + "%'";
 			}		
             DataSet ds = WebServicesLayer.GetDataSetBySPCondition("where " + sCondition1 + " and " + sCondition2,"RENRILIACargo..frmSYSWXList");
             this.UGWX.DataSource=ds.Tables[0].DefaultView;

@@ -394,6 +394,7 @@ namespace RENRILIA.Cargo.WinSysMng
 		{
 			try
 			{
+				if(e.Row is UltraGridGroupByRow) return;
                 // Disabled status takes precedence: the row goes grey and the contract colours are
                 // never applied.
                 if (GHelper.GetDBString(e.Row.Cells["CoagentStatusID"].Value) == "Disabled")
