@@ -515,9 +515,9 @@ namespace RENRILIA.Cargo.WinCRM
                     // MidpointRounding.AwayFromZero makes 0.125 round to 0.13, not to the banker's
                     // 0.12. Amount adds the two separately rounded parts, so it can differ by a
                     // cent from rounding qty × price × (1 + rate) in one step.
-                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2) * Convert.ToDouble(number3), 2, MidpointRounding.AwayFromZero);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2), 2, MidpointRounding.AwayFromZero)
-                                    + Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2) * Convert.ToDouble(number3), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2) * Convert.ToDecimal(number3), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2), 2, MidpointRounding.AwayFromZero)
+                                    + Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2) * Convert.ToDecimal(number3), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
@@ -526,9 +526,9 @@ namespace RENRILIA.Cargo.WinCRM
                     Object number3 = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRateID"].Text);
 
                     e.Cell.Row.Cells["NewAmount"].Value = GHelper.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2), 2);
-                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2) * Convert.ToDouble(number3), 2, MidpointRounding.AwayFromZero);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2), 2, MidpointRounding.AwayFromZero) 
-                                    + Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2) * Convert.ToDouble(number3), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2) * Convert.ToDecimal(number3), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2), 2, MidpointRounding.AwayFromZero) 
+                                    + Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2) * Convert.ToDecimal(number3), 2, MidpointRounding.AwayFromZero);
                 }
 
                 // Activating the tax amount cell rebuilds it from the stored NewAmount and the
@@ -547,8 +547,8 @@ namespace RENRILIA.Cargo.WinCRM
                     {
                         e.Cell.Value = GHelper.Round(Convert.ToDecimal(taxRate) * Convert.ToDecimal(valueOld), 2);
 
-                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(valueOld), 2, MidpointRounding.AwayFromZero)
-                                                                + Math.Round(Convert.ToDouble(taxRate) * Convert.ToDouble(valueOld), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(valueOld), 2, MidpointRounding.AwayFromZero)
+                                                                + Math.Round(Convert.ToDecimal(taxRate) * Convert.ToDecimal(valueOld), 2, MidpointRounding.AwayFromZero);
                     }
                 }
             }
@@ -616,9 +616,9 @@ namespace RENRILIA.Cargo.WinCRM
                     Object number3 = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRateID"].Text);
 
                     e.Cell.Row.Cells["NewAmount"].Value = GHelper.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2), 2);
-                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2) * Convert.ToDouble(number3), 2, MidpointRounding.AwayFromZero);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2), 2, MidpointRounding.AwayFromZero) 
-                                            + Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2) * Convert.ToDouble(number3), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2) * Convert.ToDecimal(number3), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2), 2, MidpointRounding.AwayFromZero) 
+                                            + Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2) * Convert.ToDecimal(number3), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
@@ -628,9 +628,9 @@ namespace RENRILIA.Cargo.WinCRM
                     Object number2 = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                     Object number3 = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRateID"].Text);
                     e.Cell.Row.Cells["NewAmount"].Value = GHelper.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2), 2);
-                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2) * Convert.ToDouble(number3), 2, MidpointRounding.AwayFromZero);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2), 2, MidpointRounding.AwayFromZero) 
-                                                + Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2) * Convert.ToDouble(number3), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2) * Convert.ToDecimal(number3), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2), 2, MidpointRounding.AwayFromZero) 
+                                                + Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2) * Convert.ToDecimal(number3), 2, MidpointRounding.AwayFromZero);
                 }
             }
             catch (Exception exc)
@@ -713,9 +713,9 @@ namespace RENRILIA.Cargo.WinCRM
                     Object number2 = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
                     Object number3 = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRateID"].Text);
                     e.Cell.Row.Cells["NewAmount"].Value = GHelper.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2), 2);
-                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2) * Convert.ToDouble(number3), 2, MidpointRounding.AwayFromZero);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2), 2, MidpointRounding.AwayFromZero)
-                                                 + Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2) * Convert.ToDouble(number3), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2) * Convert.ToDecimal(number3), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2), 2, MidpointRounding.AwayFromZero)
+                                                 + Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2) * Convert.ToDecimal(number3), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
@@ -723,9 +723,9 @@ namespace RENRILIA.Cargo.WinCRM
                     Object number2 = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitNumber"].Value);
                     Object number3 = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRateID"].Text);
                     e.Cell.Row.Cells["NewAmount"].Value = GHelper.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2), 2);
-                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2) * Convert.ToDouble(number3), 2, MidpointRounding.AwayFromZero);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2), 2, MidpointRounding.AwayFromZero)
-                                                + Math.Round(Convert.ToDouble(number1) * Convert.ToDouble(number2) * Convert.ToDouble(number3), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2) * Convert.ToDecimal(number3), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2), 2, MidpointRounding.AwayFromZero)
+                                                + Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2) * Convert.ToDecimal(number3), 2, MidpointRounding.AwayFromZero);
                 }
 
                 // The tax amount is rebuilt from NewAmount and the rate. The rate comes from cell
@@ -743,8 +743,8 @@ namespace RENRILIA.Cargo.WinCRM
                     {
                         e.Cell.Value = GHelper.Round(Convert.ToDecimal(taxRate) * Convert.ToDecimal(valueOld), 2);
 
-                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(valueOld), 2, MidpointRounding.AwayFromZero) 
-                                                    + Math.Round(Convert.ToDouble(taxRate) * Convert.ToDouble(valueOld), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(valueOld), 2, MidpointRounding.AwayFromZero) 
+                                                    + Math.Round(Convert.ToDecimal(taxRate) * Convert.ToDecimal(valueOld), 2, MidpointRounding.AwayFromZero);
                     }
                 }
             }

@@ -39,13 +39,13 @@ namespace RENRILIA.Cargo.WinCRM
 					// the two rounded parts added, so it always equals NewAmount plus
 					// NewRateAmount to the cent rather than rounding the taxed total once.
 					e.Cell.Row.Cells["NewAmount"].Value = GHelper.Round(Convert.ToDecimal(number) * Convert.ToDecimal(price),2);
-					// Tax is computed in double and rounded half away from zero, e.g. 3 x 10.50 x
+					// Tax is computed in decimal and rounded half away from zero, e.g. 3 x 10.50 x
 					// 0.06 = 1.89; a midpoint such as 0.125 becomes 0.13, not the banker's 0.12.
-					e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDouble(number) * Convert.ToDouble(price) * Convert.ToDouble(rate), 2, MidpointRounding.AwayFromZero);
+					e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round(Convert.ToDecimal(number) * Convert.ToDecimal(price) * Convert.ToDecimal(rate), 2, MidpointRounding.AwayFromZero);
                     // Repeats the two rounded terms above, so changing the rounding of either line
                     // without this one makes Amount disagree with the shown parts. With number 3,
                     // price 10.50 and rate 0.06 the result is 31.50 + 1.89 = 33.39.
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(number) * Convert.ToDouble(price), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDouble(number) * Convert.ToDouble(price) * Convert.ToDouble(rate), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(number) * Convert.ToDecimal(price), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDecimal(number) * Convert.ToDecimal(price) * Convert.ToDecimal(rate), 2, MidpointRounding.AwayFromZero);
 				}
 			}
 			catch(Exception LogException)

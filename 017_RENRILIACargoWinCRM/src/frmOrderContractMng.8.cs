@@ -311,13 +311,13 @@ namespace RENRILIA.Cargo.WinCRM
                     e.Cell.Row.Cells["NewAmount"].Value = GHelper.Round(System.Convert.ToDecimal(strUnitNumber) * System.Convert.ToDecimal(strUnitPrice), 2);
                     // NewRateAmount is the tax on the untaxed product, rounded half away from zero
                     // to 2 places. For example, 3 × 12.50 at a rate of 0.06 gives 2.25.
-                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round((Convert.ToDouble(strUnitNumber) * Convert.ToDouble(strUnitPrice)) * Convert.ToDouble(TaxRate), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round((Convert.ToDecimal(strUnitNumber) * Convert.ToDecimal(strUnitPrice)) * Convert.ToDecimal(TaxRate), 2, MidpointRounding.AwayFromZero);
                     // Amount is the rounded net plus the rounded tax, so it always equals the sum
                     // of the two displayed figures rather than a separately rounded gross. For
                     // example, 37.50 + 2.25 = 39.75.
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round((Convert.ToDouble(strUnitNumber) * Convert.ToDouble(strUnitPrice)), 2, MidpointRounding.AwayFromZero)
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round((Convert.ToDecimal(strUnitNumber) * Convert.ToDecimal(strUnitPrice)), 2, MidpointRounding.AwayFromZero)
                     +
-                    Math.Round((Convert.ToDouble(strUnitNumber) * Convert.ToDouble(strUnitPrice)) * Convert.ToDouble(TaxRate), 2, MidpointRounding.AwayFromZero);
+                    Math.Round((Convert.ToDecimal(strUnitNumber) * Convert.ToDecimal(strUnitPrice)) * Convert.ToDecimal(TaxRate), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
@@ -331,10 +331,10 @@ namespace RENRILIA.Cargo.WinCRM
                     object TaxRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRateID"].Text);
 
                     e.Cell.Row.Cells["NewAmount"].Value = GHelper.Round(System.Convert.ToDecimal(strUnitNumber) * System.Convert.ToDecimal(strUnitPrice), 2);
-                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round((Convert.ToDouble(strUnitNumber) * Convert.ToDouble(strUnitPrice)) * Convert.ToDouble(TaxRate), 2, MidpointRounding.AwayFromZero);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round((Convert.ToDouble(strUnitNumber) * Convert.ToDouble(strUnitPrice)), 2, MidpointRounding.AwayFromZero)
+                    e.Cell.Row.Cells["NewRateAmount"].Value = Math.Round((Convert.ToDecimal(strUnitNumber) * Convert.ToDecimal(strUnitPrice)) * Convert.ToDecimal(TaxRate), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round((Convert.ToDecimal(strUnitNumber) * Convert.ToDecimal(strUnitPrice)), 2, MidpointRounding.AwayFromZero)
                     +
-                    Math.Round((Convert.ToDouble(strUnitNumber) * Convert.ToDouble(strUnitPrice)) * Convert.ToDouble(TaxRate), 2, MidpointRounding.AwayFromZero);
+                    Math.Round((Convert.ToDecimal(strUnitNumber) * Convert.ToDecimal(strUnitPrice)) * Convert.ToDecimal(TaxRate), 2, MidpointRounding.AwayFromZero);
                 }
             }
             catch (Exception ex)

@@ -26,15 +26,15 @@ namespace RENRILIA.Cargo.WinInventory2
                 {
                     object num = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                     object price = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
-                    // The product is taken in double, so a decimal price can pick up binary error
+                    // The product is taken in decimal, so a decimal price keeps its exact value
                     // before rounding.
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(num) * Convert.ToDouble(price), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(num) * Convert.ToDecimal(price), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
                     object num = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitNumber"].Value);
                     object price = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(num) * Convert.ToDouble(price), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(num) * Convert.ToDecimal(price), 2, MidpointRounding.AwayFromZero);
                 }
             }
             catch (Exception ex)

@@ -383,7 +383,7 @@ namespace RENRILIA.Cargo.WinInventory2
                     object dcmStandardUnit = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
 
                     //计算费用合计
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble( dcmProperWeight) * Convert.ToDouble(dcmStandardUnit), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal( dcmProperWeight) * Convert.ToDecimal(dcmStandardUnit), 2, MidpointRounding.AwayFromZero);
                 }
 
                 //单价变化
@@ -396,7 +396,7 @@ namespace RENRILIA.Cargo.WinInventory2
                     object dcmStandardUnit = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
 
                     //计算费用合计
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(dcmProperWeight) * Convert.ToDouble(dcmStandardUnit), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(dcmProperWeight) * Convert.ToDecimal(dcmStandardUnit), 2, MidpointRounding.AwayFromZero);
                 }
             }
             catch (Exception ex)

@@ -226,13 +226,13 @@ namespace RENRILIA.Cargo.WinInventory
                     object requiredValue1 = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
                     // Rounded to 2 places away from zero. For example, 0.5 × 0.25 = 0.125 becomes
                     // 0.13 rather than 0.12.
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(requiredValue) * Convert.ToDouble(requiredValue1), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(requiredValue) * Convert.ToDecimal(requiredValue1), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
                     object requiredValue = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitNumber"].Value);
                     object requiredValue1 = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(requiredValue) * Convert.ToDouble(requiredValue1), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(requiredValue) * Convert.ToDecimal(requiredValue1), 2, MidpointRounding.AwayFromZero);
                 }
             }
             catch (System.Exception ex)

@@ -207,7 +207,7 @@ namespace RENRILIA.Cargo.WinInventory
                     // is not yet in Value. Empty text counts as 0.
                     value = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                     value2 = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(value) * Convert.ToDouble(value2), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(value) * Convert.ToDecimal(value2), 2, MidpointRounding.AwayFromZero);
                 }
                 else
                 {
@@ -216,7 +216,7 @@ namespace RENRILIA.Cargo.WinInventory
                         value = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitNumber"].Value);
                         value2 = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
 
-                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(value) * Convert.ToDouble(value2), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(value) * Convert.ToDecimal(value2), 2, MidpointRounding.AwayFromZero);
                     }
                 }
             }

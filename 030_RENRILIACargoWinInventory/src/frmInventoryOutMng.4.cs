@@ -99,13 +99,13 @@ namespace RENRILIA.Cargo.WinInventory
 					// Amount is rounded to 2 decimals with midpoint away from zero. For example,
 					// 0.5 × 0.25 = 0.125 gives 0.13, where the default to-even rounding would give
 					// 0.12.
-					e.Cell.Row.Cells["Amount"].Value = System.Math.Round(System.Convert.ToDouble(SumNumber) * System.Convert.ToDouble(UnitPrice), 2, MidpointRounding.AwayFromZero);
+					e.Cell.Row.Cells["Amount"].Value = System.Math.Round(System.Convert.ToDecimal(SumNumber) * System.Convert.ToDecimal(UnitPrice), 2, MidpointRounding.AwayFromZero);
 				}
 				else if (e.Cell.Column.Key == "UnitPrice")
 				{
 					SumNumber = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitNumber"].Value);
 					UnitPrice = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
-					e.Cell.Row.Cells["Amount"].Value = System.Math.Round(System.Convert.ToDouble(SumNumber) * System.Convert.ToDouble(UnitPrice), 2, MidpointRounding.AwayFromZero);
+					e.Cell.Row.Cells["Amount"].Value = System.Math.Round(System.Convert.ToDecimal(SumNumber) * System.Convert.ToDecimal(UnitPrice), 2, MidpointRounding.AwayFromZero);
 				}
 
 			}
