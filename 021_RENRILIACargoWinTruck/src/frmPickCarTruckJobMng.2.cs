@@ -560,7 +560,7 @@ namespace RENRILIA.Cargo.WinTruck
 
         /// <summary>
         /// Walks group-by rows down to data rows. Each checked data row adds a TruckPick row whose
-        /// TruckUnPickID is that row's TruckJobID.
+        /// TruckUnPickID is that row's TruckJobID, unless one is already there from a failed save.
         /// </summary>
         private void ProcessUltraGridRow(UltraGridRow ugr)
         {
@@ -579,7 +579,8 @@ namespace RENRILIA.Cargo.WinTruck
                 else
                 {
                     bool IsChecked = Convert.ToBoolean(ugr.Cells["Checked"].Value);
-                    if (IsChecked)
+                    string pickJobID = Convert.ToString(ugr.Cells["TruckJobID"].Value);
+                    if (IsChecked && dsTruckPick.Tables["TruckPick"].Select("TruckUnPickID='" + pickJobID.Replace("'", "''") + "'").Length == 0)
                     {
                         DataRow rowPickTruck = dsTruckPick.Tables["TruckPick"].NewRow();
                         rowPickTruck["TruckUnPickID"] = ugr.Cells["TruckJobID"].Value;

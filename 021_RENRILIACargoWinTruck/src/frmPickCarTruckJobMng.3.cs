@@ -25,6 +25,8 @@ namespace RENRILIA.Cargo.WinTruck
     /// </summary>
     public partial class frmPickCarTruckJobMng : frmBaseMng
     {
+        private bool savePartForNewJob;
+
         private void ProcessUltraGridRowSavePart(UltraGridRow ugr,string[] strs)
         {
             try
@@ -68,7 +70,7 @@ namespace RENRILIA.Cargo.WinTruck
                             jobData.Tables["TruckJob"].Rows[0]["JobCheckList"] = JobCheckList + GetJobCheckLists();
                             WSLayer.SaveTruckJob(jobData);
 
-                            if (mode == "N")
+                            if (savePartForNewJob)
                             {
 
                                 TruckJobTruckData dstt = new TruckJobTruckData();
@@ -287,6 +289,7 @@ namespace RENRILIA.Cargo.WinTruck
                         dsJobLog.AcceptChanges();
                         dsTruckPick.AcceptChanges();
                         dsJobGoods.AcceptChanges();
+                        savePartForNewJob = mode == "N";
                         //新建则修改为修改模式
                         if (mode == "N")
                         {

@@ -267,6 +267,11 @@ namespace RENRILIA.Cargo.WinTruck
                             // "a\b\c.pdf" becomes "c.pdf". This keeps the download inside the temp
                             // folder.
                             _fileName = System.IO.Path.GetFileName(GHelper.GetDBString(_ds.Tables[0].Rows[0]["FileOriginalName"]));
+                            if (IsBlockedOpenExtension(_fileName))
+                            {
+                                Helper.MsgInformation("该类型的文件不能直接打开，请下载后查看！");
+                                return;
+                            }
                             string _path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), _fileName);
                             WCFLayer.DownloadFile(_fileId, _path);
                             // The file opens with whatever program Windows associates with its
@@ -289,6 +294,13 @@ namespace RENRILIA.Cargo.WinTruck
                 WCFLayer.ReportException("Operator:" + Helper.operatorID + exp.ToString());
                 throw exp;
             }
+        }
+
+        private static bool IsBlockedOpenExtension(string fileName)
+        {
+            string ext = System.IO.Path.GetExtension(fileName.TrimEnd('.', ' ')).ToLowerInvariant();
+            string[] blocked = { ".exe", ".com", ".bat", ".cmd", ".scr", ".pif", ".msi", ".msp", ".vbs", ".vbe", ".js", ".jse", ".wsf", ".wsh", ".hta", ".lnk", ".ps1", ".cpl", ".reg", ".jar", ".url", ".application", ".appref-ms" };
+            return Array.IndexOf(blocked, ext) >= 0;
         }
 
         private void UBOfficialFileDownload_Click(object sender, EventArgs e)

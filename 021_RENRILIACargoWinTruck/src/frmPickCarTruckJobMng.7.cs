@@ -293,6 +293,11 @@ namespace RENRILIA.Cargo.WinTruck
         {
             try
             {
+                if (this.UGCustom.ActiveRow == null || this.UGCustom.ActiveRow is Infragistics.Win.UltraWinGrid.UltraGridGroupByRow)
+                {
+                    Helper.MsgInformation("请选择要修改的报关记录！");
+                    return;
+                }
 
                 dynamic frm = Helper.CreateForm("RENRILIA.Cargo.WinCargo.dll", "RENRILIA.Cargo.WinCargo.frmFileCustomMng");
 

@@ -394,6 +394,11 @@ namespace RENRILIA.Cargo.WinTruck
                     if(dsFile != null && dsFile.Tables.Count > 0 && dsFile.Tables[0].Rows.Count > 0)
                     {
                         fileName = RENRILIA.Base.Common.GHelper.GetDBString(dsFile.Tables[0].Rows[0]["FileOriginalName"]);
+                        if (IsBlockedOpenExtension(Path.GetFileName(fileName)))
+                        {
+                            RENRILIA.Base.Base.Helper.MsgInformation("该类型的文件不能直接打开，请下载后查看！");
+                            return;
+                        }
                         // Path.GetFileName keeps only the name part of the stored original name,
                         // so the copy lands directly in the temp folder. A later file with the
                         // same name replaces it.

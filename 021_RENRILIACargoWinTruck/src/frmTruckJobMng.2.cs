@@ -46,13 +46,12 @@ namespace RENRILIA.Cargo.WinTruck
         }
 
         /// <summary>
-        /// Filters the truck print on the active row of UGTruck, so a truck row must be active when
-        /// this runs.
+        /// Filters the truck print on the active row of UGTruck; with no active row, on an empty truck ID.
         /// </summary>
         private void InitUDDBTruck3()
         {
             //设置作业单打印SPWhereString条件
-            ucUDDBPrint3.SPWhereString = "WHERE tjt.TruckJobTruckID='" + GHelper.GetDBString(UGTruck.ActiveRow.Cells["TruckJobTruckID"].Text).Replace("'", "''") + "'";
+            ucUDDBPrint3.SPWhereString = "WHERE tjt.TruckJobTruckID='" + GHelper.GetDBString(UGTruck.ActiveRow == null ? "" : UGTruck.ActiveRow.Cells["TruckJobTruckID"].Text).Replace("'", "''") + "'";
             this.ucUDDBPrint3.Text = "打印";
 
         }

@@ -187,7 +187,7 @@ namespace RENRILIA.Cargo.WinTruck
                 UTEdeliverGoodsAddress.Value = Helper.GetDBString(Drow["deliverGoodsAddress"]);
                 UDTEdeliverGoodsDate.Value = Helper.GetDBDateTime(Drow["deliverGoodsDate"]);
                 UDTEdeliverGoodsSonghuoStartTime.Text = Helper.GetDBString(Drow["deliverGoodsSonghuoStartTime"]);
-                UDTEdeliverGoodsSonghuoEndTime.Text = Helper.GetDBString(Drow["deliverGoodsTihuoEndTime"]);
+                UDTEdeliverGoodsSonghuoEndTime.Text = Helper.GetDBString(Drow["deliverGoodsSonghuoEndTime"]);
                 UTEdeliverGoodsName1.Text = Helper.GetDBString(Drow["deliverGoodsName1"]);
                 UTEdeliverGoodsTel1.Text = Helper.GetDBString(Drow["deliverGoodsTel1"]);
                 UTEdeliverGoodsEmail1.Text = Helper.GetDBString(Drow["deliverGoodsEmail1"]);

@@ -183,10 +183,7 @@ namespace RENRILIA.Cargo.WinTruck
 				
 				drJob["deliverGoodsDate"] = Helper.GetDBDateTime(this.UDTEdeliverGoodsDate.Value);
 				drJob["deliverGoodsSonghuoStartTime"] = Helper.GetDBDateTime(this.UDTEdeliverGoodsSonghuoStartTime.Value);
-				// This writes deliverGoodsTihuoEndTime a second time, so the delivery end-time
-				// editor's value replaces the pickup end-time text stored a few lines earlier;
-				// only the last assignment survives.
-				drJob["deliverGoodsTihuoEndTime"] = Helper.GetDBDateTime(this.UDTEdeliverGoodsSonghuoEndTime.Value);
+				drJob["deliverGoodsSonghuoEndTime"] = Helper.GetDBDateTime(this.UDTEdeliverGoodsSonghuoEndTime.Value);
 
 				drJob["deliverGoodsName1"] = Helper.GetControlValue(this.UTEdeliverGoodsName1);
 				drJob["deliverGoodsTel1"] = Helper.GetControlValue(this.UTEdeliverGoodsTel1);

@@ -261,9 +261,9 @@ namespace RENRILIA.Cargo.WinTruck
 
         private void InitUDDBTruck3()
         {
-            // Needs a selected row in UGTruck. With no active row, ActiveRow is null and this line
-            // throws. The print covers only the vehicle in that row, keyed by its TruckJobTruckID.
-            ucUDDBPrint3.SPWhereString = "WHERE tjt.TruckJobTruckID='" + GHelper.GetDBString(UGTruck.ActiveRow.Cells["TruckJobTruckID"].Text) + "'";
+            // With no active row in UGTruck, an empty truck ID is used. The print covers only the
+            // vehicle in that row, keyed by its TruckJobTruckID.
+            ucUDDBPrint3.SPWhereString = "WHERE tjt.TruckJobTruckID='" + GHelper.GetDBString(UGTruck.ActiveRow == null ? "" : UGTruck.ActiveRow.Cells["TruckJobTruckID"].Text) + "'";
             ucUDDBPrint3.Text = "打印";
         }
 
