@@ -428,7 +428,8 @@ namespace RENRILIA.Cargo.WinCargo
                         // The old filter is kept and the partner's ID is ORed onto it so the
                         // re-added row passes the filter. For example, CoagentTypeID='A' becomes
                         // CoagentTypeID='A' OR CoagentID='X01'. Each call appends another OR term.
-                        dataView.RowFilter = datafilter + " OR CoagentID='" + uc.Value.ToString().Replace("'", "''") + "'";
+                        // An empty filter already shows every row and stays empty.
+                        if (datafilter != "") dataView.RowFilter = datafilter + " OR CoagentID='" + uc.Value.ToString().Replace("'", "''") + "'";
                         uc.DataSource = dataView;
                         uc.ValueMember = "CoagentID";
                         uc.DisplayMember = "CoagentShort";

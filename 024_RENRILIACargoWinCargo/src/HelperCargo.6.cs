@@ -58,8 +58,8 @@ namespace RENRILIA.Cargo.WinCargo
                     }
                     view.Table = data;
                     // The saved filter is kept and widened with the current value, so the row just
-                    // imported passes it and the combo can show its text.
-                    view.RowFilter = filter + " OR CoagentID='" + uc.Value.ToString() + "'";
+                    // imported passes it and the combo can show its text. An empty filter stays empty.
+                    if (filter != "") view.RowFilter = filter + " OR CoagentID='" + uc.Value.ToString() + "'";
                     uc.Hz2HeadPyDataBind(view, "CoagentID", "CoagentShort");
                 }
                 // This grid-level filter keeps Disabled partners out of the drop-down list. It

@@ -1098,8 +1098,7 @@ namespace RENRILIA.Cargo.WinCargo
                 foundRow = owner.dsFileItem.Tables[0].Select("FileItemName='GAgentReference'");
                 // GAgentReference does not follow the pattern of the other sections. In both
                 // branches the block is written only when an agent key is selected. With no agent,
-                // a missing row stays missing and an existing row keeps whatever block it already
-                // held.
+                // a missing row stays missing and an existing row is cleared.
                 if (foundRow.Length == 0)
                 {
                     // Tests the agent's Value, its stored key, rather than the Text used for
@@ -1134,8 +1133,7 @@ namespace RENRILIA.Cargo.WinCargo
                 else
                 {
                     // When an agent row already exists, it is rebuilt only if an agent is still
-                    // selected. Clearing the agent on the form leaves the previous agent's block
-                    // in the row.
+                    // selected. Clearing the agent on the form clears the row.
                     if (GHelper.GetDBString(owner.UCSelectAgent.Value) != "")
                     {
                         DataSet dsTemp = WSLayer.GetCoagentByCoagentID(GHelper.GetDBString(owner.UCSelectAgent.Value));
@@ -1146,6 +1144,10 @@ namespace RENRILIA.Cargo.WinCargo
                                        + GHelper.GetDBString(dsTemp.Tables[0].Rows[0]["CoagentTel"]) + "    FAX:"
                                        + GHelper.GetDBString(dsTemp.Tables[0].Rows[0]["CoagentFax"]);
                         foundRow[0]["FileItemValue"] = strTemp;
+                    }
+                    else
+                    {
+                        foundRow[0]["FileItemValue"] = "";
                     }
                 }
             }

@@ -1131,7 +1131,7 @@ namespace RENRILIA.Cargo.WinCargo
                 else
                 {
                     // When the row already exists but no agent is selected, the old reference text
-                    // is left in place rather than cleared.
+                    // is cleared.
                     if (GHelper.GetDBString(owner.UCSelectAgent.Value) != "")
                     {
                         DataSet ds;
@@ -1147,6 +1147,10 @@ namespace RENRILIA.Cargo.WinCargo
                                    "    FAX:" + GHelper.GetDBString(ds.Tables[0].Rows[0]["CoagentFax"]);
 
                         dr[0]["FileItemValue"] = s;
+                    }
+                    else
+                    {
+                        dr[0]["FileItemValue"] = "";
                     }
                 }
             }

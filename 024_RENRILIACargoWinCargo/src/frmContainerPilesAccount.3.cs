@@ -112,7 +112,10 @@ namespace RENRILIA.Cargo.WinCargo
                 if (dsDele != null && dsDele.Tables.Count > 0 && dsDele.Tables[0].Rows.Count > 0)
                 {
                     string id = GHelper.GetDBString(dsDele.Tables["Account"].Rows[0]["AccountID"]);
-                    WSLayer.DeleteAccount(id);
+                    if (id != GHelper.GetDBString(dsAccount.Tables["Account"].Rows[0]["AccountID"]))
+                    {
+                        WSLayer.DeleteAccount(id);
+                    }
                 }
 
 

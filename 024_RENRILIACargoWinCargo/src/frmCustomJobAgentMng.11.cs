@@ -92,7 +92,7 @@ namespace RENRILIA.Cargo.WinCargo
                 dv.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
                 // The prompt is offered only while this broker has no Normal payout row with this
                 // fee type, so leaving the field again does not ask twice once such a row exists.
-                dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", "CoagentID", UCSelectCustomsBroker.Value, "BalanceDirectionID", "Payout", "FeeTypeID", "M00001", "BalanceStatusID", "Normal");
+                dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", "CoagentID", UCSelectCustomsBroker.Value, "BalanceDirectionID", "Payout", "FeeTypeID", "FT0003", "BalanceStatusID", "Normal");
                 if (dv.Count == 0)
                 {
                     if (System.Windows.Forms.DialogResult.Yes == Helper.MsgConfirm("要将报关费用加到结算表吗？"))

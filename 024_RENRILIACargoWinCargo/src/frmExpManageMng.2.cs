@@ -330,8 +330,8 @@ namespace RENRILIA.Cargo.WinCargo
                     object R_TaxExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRate"].Value);
                     object R_CollectionAddressID = GHelper.GetDBDecimal(e.Cell.Row.Cells["CollectionAddressID"].Value);
                     // Rounding is away from zero, so 2.345 becomes 2.35 rather than the banker's
-                    // 2.34. The sum is computed in double before rounding.
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(R_UnitNumber) * Convert.ToDouble(R_UnitPrice) + Convert.ToDouble(R_TaxExchangeRate) * Convert.ToDouble(R_Area) + Convert.ToDouble(R_CollectionAddressID), 2, MidpointRounding.AwayFromZero);
+                    // 2.34. The sum is computed in decimal before rounding.
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(R_UnitNumber) * Convert.ToDecimal(R_UnitPrice) + Convert.ToDecimal(R_TaxExchangeRate) * Convert.ToDecimal(R_Area) + Convert.ToDecimal(R_CollectionAddressID), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
@@ -343,7 +343,7 @@ namespace RENRILIA.Cargo.WinCargo
                     object R_TaxExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRate"].Value);
                     object R_CollectionAddressID = GHelper.GetDBDecimal(e.Cell.Row.Cells["CollectionAddressID"].Value);
 
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(R_UnitNumber) * Convert.ToDouble(R_UnitPrice) + Convert.ToDouble(R_TaxExchangeRate) * Convert.ToDouble(R_Area) + Convert.ToDouble(R_CollectionAddressID), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(R_UnitNumber) * Convert.ToDecimal(R_UnitPrice) + Convert.ToDecimal(R_TaxExchangeRate) * Convert.ToDecimal(R_Area) + Convert.ToDecimal(R_CollectionAddressID), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "AreaValueID")
                 {
@@ -354,7 +354,7 @@ namespace RENRILIA.Cargo.WinCargo
                     object R_Area = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                     object R_TaxExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRate"].Value);
                     object R_CollectionAddressID = GHelper.GetDBDecimal(e.Cell.Row.Cells["CollectionAddressID"].Value);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(R_UnitNumber) * Convert.ToDouble(R_UnitPrice) + Convert.ToDouble(R_TaxExchangeRate) * Convert.ToDouble(R_Area) + Convert.ToDouble(R_CollectionAddressID), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(R_UnitNumber) * Convert.ToDecimal(R_UnitPrice) + Convert.ToDecimal(R_TaxExchangeRate) * Convert.ToDecimal(R_Area) + Convert.ToDecimal(R_CollectionAddressID), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "TaxExchangeRate")
                 {
@@ -364,7 +364,7 @@ namespace RENRILIA.Cargo.WinCargo
                     // Same formula, with TaxExchangeRate taken from the edited text.
                     object R_TaxExchangeRate = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                     object R_CollectionAddressID = GHelper.GetDBDecimal(e.Cell.Row.Cells["CollectionAddressID"].Value);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(R_UnitNumber) * Convert.ToDouble(R_UnitPrice) + Convert.ToDouble(R_TaxExchangeRate) * Convert.ToDouble(R_Area) + Convert.ToDouble(R_CollectionAddressID), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(R_UnitNumber) * Convert.ToDecimal(R_UnitPrice) + Convert.ToDecimal(R_TaxExchangeRate) * Convert.ToDecimal(R_Area) + Convert.ToDecimal(R_CollectionAddressID), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "CollectionAddressID")
                 {
@@ -375,7 +375,7 @@ namespace RENRILIA.Cargo.WinCargo
                     // Same formula, with CollectionAddressID taken from the edited text. It is
                     // added as a flat amount, not multiplied.
                     object R_CollectionAddressID = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(R_UnitNumber) * Convert.ToDouble(R_UnitPrice) + Convert.ToDouble(R_TaxExchangeRate) * Convert.ToDouble(R_Area) + Convert.ToDouble(R_CollectionAddressID), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(R_UnitNumber) * Convert.ToDecimal(R_UnitPrice) + Convert.ToDecimal(R_TaxExchangeRate) * Convert.ToDecimal(R_Area) + Convert.ToDecimal(R_CollectionAddressID), 2, MidpointRounding.AwayFromZero);
                 }
             }
             catch (Exception ex)

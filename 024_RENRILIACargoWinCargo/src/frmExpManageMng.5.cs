@@ -2705,7 +2705,7 @@ namespace RENRILIA.Cargo.WinCargo
             this.UCCustomer.Name = "UCCustomer";
             this.UCCustomer.Size = new System.Drawing.Size(128, 22);
             this.UCCustomer.TabIndex = 85;
-            this.UCCustomer.VisibleChanged += new System.EventHandler(this.UCCustomer_ValueChanged);
+            this.UCCustomer.ValueChanged += new System.EventHandler(this.UCCustomer_ValueChanged);
             this.UCCustomer.Leave += new System.EventHandler(this.UCCustomer_Leave);
             // 
             // ultraLabel19

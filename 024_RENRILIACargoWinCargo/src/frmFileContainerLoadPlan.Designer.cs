@@ -2277,7 +2277,7 @@ namespace RENRILIA.Cargo.WinCargo
             this.UCTrucker.Size = new System.Drawing.Size(261, 21);
             this.UCTrucker.TabIndex = 277;
             this.UCTrucker.Value = ((object)(resources.GetObject("UCTrucker.Value")));
-            this.UCTrucker.VisibleChanged += new System.EventHandler(this.UCTrucker_ValueChanged);
+            this.UCTrucker.ValueChanged += new System.EventHandler(this.UCTrucker_ValueChanged);
             // 
             // UTEContainerVolume
             // 

@@ -181,12 +181,12 @@ namespace RENRILIA.Cargo.WinCargo
                         // TaxSumAmount is quantity times price, rounded to 2 places; TaxAmount is
                         // that product times TaxExchangeRateID, rounded away from zero.
                         e.Cell.Row.Cells["TaxSumAmount"].Value = GHelper.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2);
-                        e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDouble(UnitNumber) * Convert.ToDouble(UnitPrice) * Convert.ToDouble(TaxExchangeRateID), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice) * Convert.ToDecimal(TaxExchangeRateID), 2, MidpointRounding.AwayFromZero);
                         // Amount is the sum of the two separately rounded parts, not a rounded
                         // gross. E.g. 2 × 50.50 with TaxExchangeRateID 0.06: net 101.00, tax 6.06,
                         // Amount 107.06.
-                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(UnitNumber) * Convert.ToDouble(UnitPrice),2, MidpointRounding.AwayFromZero)
-                            + Math.Round(Convert.ToDouble(UnitNumber) * Convert.ToDouble(UnitPrice) * Convert.ToDouble(TaxExchangeRateID), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice),2, MidpointRounding.AwayFromZero)
+                            + Math.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice) * Convert.ToDecimal(TaxExchangeRateID), 2, MidpointRounding.AwayFromZero);
                     }
                     else
                     {
@@ -207,9 +207,9 @@ namespace RENRILIA.Cargo.WinCargo
                         object UnitPrice = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                         object TaxExchangeRateID = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRateID"].Value);
                         e.Cell.Row.Cells["TaxSumAmount"].Value = GHelper.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2);
-                        e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDouble(UnitNumber) * Convert.ToDouble(UnitPrice) * Convert.ToDouble(TaxExchangeRateID), 2, MidpointRounding.AwayFromZero);
-                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(UnitNumber) * Convert.ToDouble(UnitPrice), 2,MidpointRounding.AwayFromZero) 
-                            + Math.Round(Convert.ToDouble(UnitNumber) * Convert.ToDouble(UnitPrice) * Convert.ToDouble(TaxExchangeRateID), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice) * Convert.ToDecimal(TaxExchangeRateID), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice), 2,MidpointRounding.AwayFromZero) 
+                            + Math.Round(Convert.ToDecimal(UnitNumber) * Convert.ToDecimal(UnitPrice) * Convert.ToDecimal(TaxExchangeRateID), 2, MidpointRounding.AwayFromZero);
                     }
                     else
                     {

@@ -119,7 +119,10 @@ namespace RENRILIA.Cargo.WinCargo
                 if ((InvoiceNo != null) && (InvoiceNo.Tables.Count > 0) && (InvoiceNo.Tables[0].Rows.Count > 0))
                 {
                     string strTempAccountID = RENRILIA.Base.Common.GHelper.GetDBString(InvoiceNo.Tables["Account"].Rows[0]["AccountID"]);
-                    WSLayer.DeleteAccount(strTempAccountID);
+                    if (strTempAccountID != RENRILIA.Base.Common.GHelper.GetDBString(this.dsAccount.Tables["Account"].Rows[0]["AccountID"]))
+                    {
+                        WSLayer.DeleteAccount(strTempAccountID);
+                    }
                 }
 
                 DataRow InvoiceInformation = this.dsAccount.Tables["Account"].Rows[0];

@@ -256,11 +256,11 @@ namespace RENRILIA.Cargo.WinCargo
                             e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
 
                             decimal localExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
-                            // LocalAmount is the exchange rate times the amount, worked in double
+                            // LocalAmount is the exchange rate times the amount, worked in decimal
                             // and rounded to 2 places with halves away from zero. For example,
                             // rate 0.5 times amount 12.25 gives 6.125, which rounds to 6.13. Blank
                             // cell text is read as 0, so the result is 0.00 rather than an error.
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(localExchangeRate) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(localExchangeRate) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -282,7 +282,7 @@ namespace RENRILIA.Cargo.WinCargo
                             // The same formula is used when the rate changes: stored Amount times
                             // the new rate, rounded to 2 places away from zero. For example,
                             // amount 12.25 at rate 0.5 gives 6.13.
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(amount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(amount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -373,7 +373,7 @@ namespace RENRILIA.Cargo.WinCargo
                             e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
 
                             decimal localExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(localExchangeRate) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(localExchangeRate) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -390,7 +390,7 @@ namespace RENRILIA.Cargo.WinCargo
                         if (GHelper.GetDBString(e.Cell.Value) != "")
                         {
                             decimal amount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(amount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(amount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -471,7 +471,7 @@ namespace RENRILIA.Cargo.WinCargo
                             e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
 
                             decimal localExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(localExchangeRate) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(localExchangeRate) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -488,7 +488,7 @@ namespace RENRILIA.Cargo.WinCargo
                         if (GHelper.GetDBString(e.Cell.Value) != "")
                         {
                             decimal amount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(amount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(amount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -569,7 +569,7 @@ namespace RENRILIA.Cargo.WinCargo
                             e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
 
                             decimal localExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(localExchangeRate) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(localExchangeRate) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -586,7 +586,7 @@ namespace RENRILIA.Cargo.WinCargo
                         if (GHelper.GetDBString(e.Cell.Value) != "")
                         {
                             decimal amount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(amount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(amount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -667,7 +667,7 @@ namespace RENRILIA.Cargo.WinCargo
                             e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
 
                             decimal localExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(localExchangeRate) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(localExchangeRate) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -684,7 +684,7 @@ namespace RENRILIA.Cargo.WinCargo
                         if (GHelper.GetDBString(e.Cell.Value) != "")
                         {
                             decimal amount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(amount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(amount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? ("0") : (e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {

@@ -65,7 +65,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 e.Cell.Row.Cells["ApplyAmount"].Value = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                                 e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
                                 object value1 = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
-                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(value1) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
+                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(value1) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
                             }
                             else
                             {
@@ -80,7 +80,7 @@ namespace RENRILIA.Cargo.WinCargo
                             if (GHelper.GetDBString(e.Cell.Value) != "")
                             {
                                 object objAmount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(objAmount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
+                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(objAmount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
                             }
                             else
                             {
@@ -144,7 +144,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 e.Cell.Row.Cells["ApplyAmount"].Value = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                                 e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
                                 object value1 = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
-                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(value1) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
+                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(value1) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
                             }
                             else
                             {
@@ -159,7 +159,7 @@ namespace RENRILIA.Cargo.WinCargo
                             if (GHelper.GetDBString(e.Cell.Value) != "")
                             {
                                 object objAmount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(objAmount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
+                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(objAmount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
                             }
                             else
                             {
@@ -223,7 +223,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 e.Cell.Row.Cells["ApplyAmount"].Value = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                                 e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
                                 object value1 = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
-                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(value1) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
+                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(value1) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
                             }
                             else
                             {
@@ -238,7 +238,7 @@ namespace RENRILIA.Cargo.WinCargo
                             if (GHelper.GetDBString(e.Cell.Value) != "")
                             {
                                 object objAmount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(objAmount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
+                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(objAmount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
                             }
                             else
                             {

@@ -295,7 +295,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 // LocalAmount is Amount times ExchangeRate, rounded to 2 places
                                 // with halves rounded away from zero. For example, 12.345 × 1
                                 // gives 12.35. A blank text counts as 0.
-                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(obj1) * (Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(obj1) * (Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                                 // Refresh the profit display right away. A total of zero or below
                                 // is shown in red.
                                 decimal d = GetGrossProfitEx();
@@ -322,7 +322,7 @@ namespace RENRILIA.Cargo.WinCargo
                             if (GHelper.GetDBString(e.Cell.Value) != "")
                             {
                                 object obj1 = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(obj1) * (Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(obj1) * (Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                                 decimal d = GetGrossProfitEx();
                                 UTEProfitCustom.Text = d.ToString("N");
                                 if (d <= 0)
@@ -410,7 +410,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 e.Cell.Row.Cells["ApplyAmount"].Value = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                                 e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
                                 object obj1 = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
-                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(obj1) * (Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(obj1) * (Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                                 // The return value is discarded here, so editing a payout amount
                                 // recalculates the profit without updating UTEProfitCustom.
                                 GetGrossProfitEx();
@@ -428,7 +428,7 @@ namespace RENRILIA.Cargo.WinCargo
                             if (GHelper.GetDBString(e.Cell.Value) != "")
                             {
                                 object obj1 = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(obj1) * (Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                                e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(obj1) * (Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                                 // As with the amount edit, the recalculated profit is not written
                                 // to the display here.
                                 GetGrossProfitEx();

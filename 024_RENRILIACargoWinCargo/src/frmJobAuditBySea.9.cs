@@ -91,9 +91,9 @@ namespace RENRILIA.Cargo.WinCargo
                             object exchangerate = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
                             // LocalAmount = ExchangeRate × Amount, rounded to 2 places with halves
                             // going away from zero. For example, 6.5 × 12.35 = 80.275, which
-                            // rounds to 80.28. The product is taken in double, so a value that
-                            // prints as a half may sit just below it and round down.
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDouble(exchangerate) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text==""?"0":e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            // rounds to 80.28. The product is taken in decimal, so a value that
+                            // prints as a half stays a half.
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDecimal(exchangerate) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text==""?"0":e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -111,7 +111,7 @@ namespace RENRILIA.Cargo.WinCargo
                             object amount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
                             // This is the same formula seen from the rate side: the stored Amount
                             // times the newly typed rate. For example, 100 × 7.0125 = 701.25.
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDouble(amount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDecimal(amount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -190,7 +190,7 @@ namespace RENRILIA.Cargo.WinCargo
                             object exchangerate = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
                             // LocalAmount = ExchangeRate × Amount, rounded to 2 places with halves
                             // away from zero. For example, 6.5 × 12.35 gives 80.28.
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDouble(exchangerate) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDecimal(exchangerate) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -204,7 +204,7 @@ namespace RENRILIA.Cargo.WinCargo
                         if (GHelper.GetDBString(e.Cell.Value) != "")
                         {
                             object amount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDouble(amount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDecimal(amount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -274,7 +274,7 @@ namespace RENRILIA.Cargo.WinCargo
                             e.Cell.Row.Cells["ApplyAmount"].Value = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                             e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
                             object exchangerate = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDouble(exchangerate) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDecimal(exchangerate) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -287,7 +287,7 @@ namespace RENRILIA.Cargo.WinCargo
                         if (GHelper.GetDBString(e.Cell.Value) != "")
                         {
                             object amount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDouble(amount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDecimal(amount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -357,7 +357,7 @@ namespace RENRILIA.Cargo.WinCargo
                             e.Cell.Row.Cells["ApplyAmount"].Value = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                             e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
                             object exchangerate = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDouble(exchangerate) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDecimal(exchangerate) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -370,7 +370,7 @@ namespace RENRILIA.Cargo.WinCargo
                         if (GHelper.GetDBString(e.Cell.Value) != "")
                         {
                             object amount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDouble(amount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round((Convert.ToDecimal(amount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {

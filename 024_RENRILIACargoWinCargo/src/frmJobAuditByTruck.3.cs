@@ -290,8 +290,8 @@ namespace RENRILIA.Cargo.WinCargo
                             object ExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
                             // LocalAmount = rate × amount, rounded to 2 places with halves away
                             // from zero; for example 3 × 0.125 = 0.375 becomes 0.38. The sum is
-                            // worked in double, so binary rounding may show in the last digit.
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(ExchangeRate) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
+                            // worked in decimal, so the inputs keep their exact value.
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(ExchangeRate) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
 
                             // The income grid refreshes the profit display; the payout grid works
                             // out the profit but does not show it.
@@ -320,7 +320,7 @@ namespace RENRILIA.Cargo.WinCargo
                             object Amount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
                             // A rate edit recomputes LocalAmount from the row's stored Amount, in
                             // the same way as an amount edit.
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(Amount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(Amount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
 
                             decimal grossProfit = GetGrossProfitEx();
                             UTEProfitTruck.Text = grossProfit.ToString("N");
@@ -401,7 +401,7 @@ namespace RENRILIA.Cargo.WinCargo
                             e.Cell.Row.Cells["ApplyAmount"].Value = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                             e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
                             object ExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(ExchangeRate) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(ExchangeRate) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
 
                             // The return value is thrown away here, so the profit text and its
                             // colour are not refreshed.
@@ -418,7 +418,7 @@ namespace RENRILIA.Cargo.WinCargo
                         if (GHelper.GetDBString(e.Cell.Value) != "")
                         {
                             object Amount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(Amount) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(Amount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
 
                             GetGrossProfitEx();
                         }

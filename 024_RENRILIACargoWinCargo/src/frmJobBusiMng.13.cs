@@ -206,10 +206,10 @@ namespace RENRILIA.Cargo.WinCargo
                 DataView lm_dataview = new DataView();
                 lm_dataview.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
                 // The check looks for a normal payout row for the selected customs broker with fee
-                // type M00001. If any such row exists, nothing is asked and nothing is added.
+                // type FT0003. If any such row exists, nothing is asked and nothing is added.
                 lm_dataview.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'",
                     "CoagentID", UCSelectCustomsBroker.Value, "BalanceDirectionID"
-                    , "Payout", "FeeTypeID", "M00001", "BalanceStatusID", "Normal");
+                    , "Payout", "FeeTypeID", "FT0003", "BalanceStatusID", "Normal");
 
                 if (lm_dataview.Count == 0)
                 {

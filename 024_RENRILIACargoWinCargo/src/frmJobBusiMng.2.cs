@@ -312,9 +312,8 @@ namespace RENRILIA.Cargo.WinCargo
                 if (jobNoType != "")
                 {
                     // IndexOf returns 0 when the text starts at the first character, so the job
-                    // mode is locked only when "进口" or "出口" appears after the first character, and
-                    // a value that begins with either keeps the mode editable.
-                    if (jobNoTypeEI.IndexOf("进口") > 0 || jobNoTypeEI.IndexOf("出口") > 0)
+                    // mode is locked wherever "进口" or "出口" appears, the start included.
+                    if (jobNoTypeEI.IndexOf("进口") >= 0 || jobNoTypeEI.IndexOf("出口") >= 0)
                     {
                         this.UOSJobMode.Enabled = false;
                     }

@@ -79,10 +79,9 @@ namespace RENRILIA.Cargo.WinCargo
                     }
                     else
                     {
-                        // IndexOf(...) > 0 only matches when the text appears after the first
-                        // character. Text that starts with the import marker, or does not contain
-                        // it, gives "Export".
-                        if (jobNoTypeEI.IndexOf("进口") > 0)
+                        // IndexOf(...) >= 0 matches the import marker anywhere, the start
+                        // included. Text that does not contain it gives "Export".
+                        if (jobNoTypeEI.IndexOf("进口") >= 0)
                         {
                             this.UOSJobMode.Value = "Import";
                         }

@@ -1710,13 +1710,13 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     unitNumber = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                     unitPrice = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
-                    e.Cell.Row.Cells["Amount"].Value = (double)Math.Round(Convert.ToDouble(unitNumber) * Convert.ToDouble(unitPrice), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = (double)Math.Round(Convert.ToDecimal(unitNumber) * Convert.ToDecimal(unitPrice), 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
                 {
                     unitNumber = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitNumber"].Value);
                     unitPrice = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
-                    e.Cell.Row.Cells["Amount"].Value = (double)Math.Round(Convert.ToDouble(unitNumber) * Convert.ToDouble(unitPrice), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = (double)Math.Round(Convert.ToDecimal(unitNumber) * Convert.ToDecimal(unitPrice), 2, MidpointRounding.AwayFromZero);
                 }
             }
             catch (Exception ex)

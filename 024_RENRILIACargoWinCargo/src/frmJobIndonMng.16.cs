@@ -258,7 +258,7 @@ namespace RENRILIA.Cargo.WinCargo
                 dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'",
                     "CoagentID", UCSelectCustomsBroker.Value,
                     "BalanceDirectionID", "Payout",
-                    "FeeTypeID", "M00001",
+                    "FeeTypeID", "FT0003",
                     "BalanceStatusID", "Normal"
                     );
                 // The row is offered only when no normal payout line exists for this broker.

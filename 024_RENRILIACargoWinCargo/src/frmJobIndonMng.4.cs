@@ -72,7 +72,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         UOSJobMode.Value = "Export"; 
                     }
-                    else if (jobNoTypeEI.IndexOf("进口") > 0)
+                    else if (jobNoTypeEI.IndexOf("进口") >= 0)
                     {
                         UOSJobMode.Value = "Import"; 
                     }

@@ -275,13 +275,12 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 DataView dv = new DataView();
                 dv.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
-                // The filter matches fee type "M00001", but a row added below gets fee type
-                // "FT0003", so an added row does not satisfy this filter and the prompt can appear
-                // again on the next leave.
+                // The filter matches fee type "FT0003", the type a row added below gets, so an
+                // added row satisfies this filter and the prompt does not appear again.
                 dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'",
                  "CoagentID", UCSelectCustomsBroker.Value,
                  "BalanceDirectionID", "Payout",
-                 "FeeTypeID", "M00001",
+                 "FeeTypeID", "FT0003",
                  "BalanceStatusID", "Normal");
                 if (dv.Count == 0)
                 {

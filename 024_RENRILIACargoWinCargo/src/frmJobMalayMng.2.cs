@@ -348,9 +348,9 @@ namespace RENRILIA.Cargo.WinCargo
                 // caller before the form loads.
                 if (this.jobNoType != "")
                 {
-                    // IndexOf returns 0 for a match at the start, so the test "> 0" only disables
-                    // the job mode option when the text appears after the first character.
-                    if (jobNoTypeEI.IndexOf("进口") > 0 || jobNoTypeEI.IndexOf("出口") > 0)
+                    // IndexOf returns 0 for a match at the start, so the test ">= 0" disables the
+                    // job mode option wherever the text appears.
+                    if (jobNoTypeEI.IndexOf("进口") >= 0 || jobNoTypeEI.IndexOf("出口") >= 0)
                     {
                         UOSJobMode.Enabled = false;
                     }

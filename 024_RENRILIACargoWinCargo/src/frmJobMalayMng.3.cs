@@ -93,9 +93,9 @@ namespace RENRILIA.Cargo.WinCargo
                     }
                     else  //如果设置了工作流程
                     {
-                        // IndexOf returns 0 when the text starts with "进口", and that case falls to
-                        // Export because the test is "> 0".
-                        if (jobNoTypeEI.IndexOf("进口") > 0)
+                        // IndexOf returns 0 when the text starts with "进口", and that case counts
+                        // as Import because the test is ">= 0".
+                        if (jobNoTypeEI.IndexOf("进口") >= 0)
                         {
                             UOSJobMode.Value = "Import";
                         }

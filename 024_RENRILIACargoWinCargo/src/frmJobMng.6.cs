@@ -325,10 +325,9 @@ namespace RENRILIA.Cargo.WinCargo
                 // before the form loads.
                 if (this.jobNoType != "")
                 {
-                    // IndexOf returns 0 for a match at the very start, so the job mode stays
-                    // editable when the text begins with either word; only a match at a later
-                    // position disables it.
-                    if (this.jobNoTypeEI.IndexOf("进口") > 0 || this.jobNoTypeEI.IndexOf("出口") > 0)
+                    // IndexOf returns 0 for a match at the very start, so ">= 0" disables the job
+                    // mode wherever either word appears.
+                    if (this.jobNoTypeEI.IndexOf("进口") >= 0 || this.jobNoTypeEI.IndexOf("出口") >= 0)
                     {
                         this.UOSJobMode.Enabled = false;
                     }

@@ -723,13 +723,14 @@ namespace RENRILIA.Cargo.WinCargo
                     dsJob.Tables[0].Rows[0]["FinishDate"] = Helper.GetSysTime();
                 }
             }
-            // Disabling is only warned about when bill rows exist; the status itself is not
-            // reverted here.
+            // Disabling is refused when a bill that is not voided exists, and the status is put
+            // back to Normal.
             if (GHelper.GetDBString(UCJobStatus.Value) == "Disabled")
             {
-                if (dsVAccount != null && dsVAccount.Tables.Count > 0 && dsVAccount.Tables[0].Rows.Count > 0)
+                if (dsVAccount != null && dsVAccount.Tables.Count > 0 && dsVAccount.Tables[0].Select("ISNULL(AccountStatusID,'')<>'Disabled'").Length > 0)
                 {
                     Helper.MsgConfirm("该作业有非作废帐单,不能作废!");
+                    UCJobStatus.Value = "Normal";
                 }
             }
         }
@@ -923,13 +924,12 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 DataView dv = new DataView();
                 dv.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
-                // The filter matches fee type "M00001", but a row added below gets fee type
-                // "FT0003", so an added row does not satisfy this filter and the prompt can appear
-                // again on the next leave.
+                // The filter matches fee type "FT0003", the type a row added below gets, so an
+                // added row satisfies this filter and the prompt does not appear again.
                 dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'",
                  "CoagentID", UCSelectCustomsBroker.Value,
                  "BalanceDirectionID", "Payout",
-                 "FeeTypeID", "M00001",
+                 "FeeTypeID", "FT0003",
                  "BalanceStatusID", "Normal");
                 if (dv.Count == 0)
                 {

@@ -103,11 +103,12 @@ namespace RENRILIA.Cargo.WinCargo
                 //取消
                 if (GHelper.GetDBString(UCJobStatus.Value) == "Disabled")
                 {
-                    // Any row in the account set means the job still has active bills. A message
-                    // is shown but the Disabled status is not reverted here.
-                    if (dsVAccount != null && dsVAccount.Tables.Count > 0 && dsVAccount.Tables[0].Rows.Count > 0)
+                    // Any bill in the account set that is not voided means the job still has
+                    // active bills. A message is shown and the status is put back to Normal.
+                    if (dsVAccount != null && dsVAccount.Tables.Count > 0 && dsVAccount.Tables[0].Select("ISNULL(AccountStatusID,'')<>'Disabled'").Length > 0)
                     {
                         RENRILIA.Base.Base.Helper.MsgConfirm("该作业有非作废帐单,不能作废!");
+                        UCJobStatus.Value = "Normal";
                     }
                 }
             }
@@ -364,12 +365,12 @@ namespace RENRILIA.Cargo.WinCargo
                 DataView dv = new DataView();
                 dv.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
                 // This looks for an existing normal payout row for the selected customs broker
-                // with fee type M00001. The row added below uses FT0003, so that row does not
-                // match this filter on a later pass.
+                // with fee type FT0003, the type the row added below uses, so that row matches
+                // this filter on a later pass.
                 dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'",
                                              "CoagentID", UCSelectCustomsBroker.Value,
                                              "BalanceDirectionID", "Payout",
-                                             "FeeTypeID", "M00001", "BalanceStatusID",
+                                             "FeeTypeID", "FT0003", "BalanceStatusID",
                                              "Normal");
                 //没有产生过
                 if (dv.Count == 0)

@@ -302,10 +302,9 @@ namespace RENRILIA.Cargo.WinCargo
                 // Checked only when jobNoType is set. jobNoTypeEI is never tested on its own.
                 if (jobNoType != "")
                 {
-                    // IndexOf(...) > 0 matches only when the word does not start the text. A
-                    // jobNoTypeEI that begins with 进口 or 出口 returns 0 and leaves the mode selector
-                    // enabled.
-                    if (jobNoTypeEI.IndexOf("进口") > 0 || jobNoTypeEI.IndexOf("出口") > 0)
+                    // IndexOf(...) >= 0 matches the word anywhere. A jobNoTypeEI that begins with
+                    // 进口 or 出口 returns 0 and also locks the mode selector.
+                    if (jobNoTypeEI.IndexOf("进口") >= 0 || jobNoTypeEI.IndexOf("出口") >= 0)
                     {
                         this.UOSJobMode.Enabled = false; //单票是进出口转拼箱只能为重拼
                     }

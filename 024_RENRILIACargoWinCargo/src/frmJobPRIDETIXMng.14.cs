@@ -248,7 +248,7 @@ namespace RENRILIA.Cargo.WinCargo
                 dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'"
                     ,"CoagentID",this.UCSelectCustomsBroker.Value
                     ,"BalanceDirectionID","Payout"
-                    ,"FeeTypeID","M00001"
+                    ,"FeeTypeID","FT0003"
                     ,"BalanceStatusID","Normal");
                 // The confirmation is asked only when no matching row was found; the check and the
                 // insert both use the customs broker selected at the time of leaving.

@@ -418,7 +418,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                 if (jobNoType != "")
                 {
-                    if (jobNoTypeEI.IndexOf("进口") > 0 || jobNoTypeEI.IndexOf("出口") > 0)
+                    if (jobNoTypeEI.IndexOf("进口") >= 0 || jobNoTypeEI.IndexOf("出口") >= 0)
                     {
                         this.UOSJobMode.Enabled = false;
                     }

@@ -97,10 +97,9 @@ namespace RENRILIA.Cargo.WinCargo
                     }
                     else
                     {
-                        // IndexOf(...) > 0 is true only when "进口" appears after the first
-                        // character. A jobNoTypeEI that starts with "进口" returns 0 and falls to
-                        // "Export".
-                        if (jobNoTypeEI.IndexOf("进口") > 0)
+                        // IndexOf(...) >= 0 is true wherever "进口" appears. A jobNoTypeEI that
+                        // starts with "进口" returns 0 and also gives "Import".
+                        if (jobNoTypeEI.IndexOf("进口") >= 0)
                         {
                             this.UOSJobMode.Value = "Import";
                         }

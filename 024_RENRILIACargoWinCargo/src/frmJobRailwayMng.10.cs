@@ -234,8 +234,8 @@ namespace RENRILIA.Cargo.WinCargo
                         if (GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxSumAmount"].Value) != 0)
                         {
                             object UnitPrice2 = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxSumAmount"].Value);
-                            e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDouble(UnitPrice2) * Convert.ToDouble(UnitNumber2), 2, MidpointRounding.AwayFromZero);
-                            e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(UnitPrice2) * Convert.ToDouble(UnitNumber2), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDouble(UnitPrice2), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDecimal(UnitPrice2) * Convert.ToDecimal(UnitNumber2), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(UnitPrice2) * Convert.ToDecimal(UnitNumber2), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDecimal(UnitPrice2), 2, MidpointRounding.AwayFromZero);
                         }
                     }
                 }
@@ -248,8 +248,8 @@ namespace RENRILIA.Cargo.WinCargo
                         if (GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxSumAmount"].Value) != 0)
                         {
                             object UnitPrice2 = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxSumAmount"].Value);
-                            e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDouble(UnitPrice2) * Convert.ToDouble(UnitNumber2), 2, MidpointRounding.AwayFromZero);
-                            e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(UnitPrice2) * Convert.ToDouble(UnitNumber2), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDouble(UnitPrice2), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDecimal(UnitPrice2) * Convert.ToDecimal(UnitNumber2), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(UnitPrice2) * Convert.ToDecimal(UnitNumber2), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDecimal(UnitPrice2), 2, MidpointRounding.AwayFromZero);
                         }
                     }
                 }
@@ -287,8 +287,8 @@ namespace RENRILIA.Cargo.WinCargo
                         if (GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxSumAmount"].Value) != 0)
                         {
                             object UnitPrice2 = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxSumAmount"].Value);
-                            e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDouble(UnitPrice2) * Convert.ToDouble(UnitNumber2), 2, MidpointRounding.AwayFromZero);
-                            e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(UnitPrice2) * Convert.ToDouble(UnitNumber2), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDouble(UnitPrice2), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDecimal(UnitPrice2) * Convert.ToDecimal(UnitNumber2), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(UnitPrice2) * Convert.ToDecimal(UnitNumber2), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDecimal(UnitPrice2), 2, MidpointRounding.AwayFromZero);
                         }
                     }
                 }
@@ -301,8 +301,8 @@ namespace RENRILIA.Cargo.WinCargo
                         if (GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxSumAmount"].Value) != 0)
                         {
                             object UnitPrice2 = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxSumAmount"].Value);
-                            e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDouble(UnitPrice2) * Convert.ToDouble(UnitNumber2), 2, MidpointRounding.AwayFromZero);
-                            e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(UnitPrice2) * Convert.ToDouble(UnitNumber2), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDouble(UnitPrice2), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDecimal(UnitPrice2) * Convert.ToDecimal(UnitNumber2), 2, MidpointRounding.AwayFromZero);
+                            e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(UnitPrice2) * Convert.ToDecimal(UnitNumber2), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDecimal(UnitPrice2), 2, MidpointRounding.AwayFromZero);
                         }
                     }
                 }
@@ -576,19 +576,18 @@ namespace RENRILIA.Cargo.WinCargo
                         object UnitNumber2 = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                         object UnitPrice2 = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
                         object TaxExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRate"].Value);
-                        // TaxSumAmount uses decimal arithmetic, but TaxAmount and Amount go
-                        // through double. Each part is rounded to 2 places, away from zero, before
-                        // the parts are added.
+                        // TaxSumAmount, TaxAmount and Amount use decimal arithmetic. Each part is
+                        // rounded to 2 places, away from zero, before the parts are added.
                         e.Cell.Row.Cells["TaxSumAmount"].Value = GHelper.Round(Convert.ToDecimal(UnitNumber2) * Convert.ToDecimal(UnitPrice2), 2);
-                        e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDouble(UnitNumber2) * Convert.ToDouble(UnitPrice2) * Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
-                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(UnitNumber2) * Convert.ToDouble(UnitPrice2), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDouble(UnitNumber2) * Convert.ToDouble(UnitPrice2) * Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDecimal(UnitNumber2) * Convert.ToDecimal(UnitPrice2) * Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(UnitNumber2) * Convert.ToDecimal(UnitPrice2), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDecimal(UnitNumber2) * Convert.ToDecimal(UnitPrice2) * Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
                     }
                     else
                     {
                         object UnitNumber2 = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
                         object UnitPrice2 = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
                         object TaxExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRate"].Value);
-                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(UnitNumber2) * Convert.ToDouble(UnitPrice2), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(UnitNumber2) * Convert.ToDecimal(UnitPrice2), 2, MidpointRounding.AwayFromZero);
                     }
                 }
                 else if (e.Cell.Column.Key == "UnitPrice")
@@ -600,14 +599,14 @@ namespace RENRILIA.Cargo.WinCargo
                         object UnitPrice2 = GHelper.GetDBDecimal((e.Cell.Text == "" ? "0" : e.Cell.Text));
                         object TaxExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["TaxExchangeRate"].Value);
                         e.Cell.Row.Cells["TaxSumAmount"].Value = GHelper.Round(Convert.ToDecimal(UnitNumber2) * Convert.ToDecimal(UnitPrice2), 2);
-                        e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDouble(UnitNumber2) * Convert.ToDouble(UnitPrice2) * Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
-                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(UnitNumber2) * Convert.ToDouble(UnitPrice2), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDouble(UnitNumber2) * Convert.ToDouble(UnitPrice2) * Convert.ToDouble(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["TaxAmount"].Value = Math.Round(Convert.ToDecimal(UnitNumber2) * Convert.ToDecimal(UnitPrice2) * Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(UnitNumber2) * Convert.ToDecimal(UnitPrice2), 2, MidpointRounding.AwayFromZero) + Math.Round(Convert.ToDecimal(UnitNumber2) * Convert.ToDecimal(UnitPrice2) * Convert.ToDecimal(TaxExchangeRate), 2, MidpointRounding.AwayFromZero);
                     }
                     else
                     {
                         object UnitNumber2 = GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitNumber"].Value);
                         object UnitPrice2 = GHelper.GetDBDecimal((e.Cell.Text == "" ? "0" : e.Cell.Text));
-                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(UnitNumber2) * Convert.ToDouble(UnitPrice2), 2, MidpointRounding.AwayFromZero);
+                        e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(UnitNumber2) * Convert.ToDecimal(UnitPrice2), 2, MidpointRounding.AwayFromZero);
                     }
                 }
             }

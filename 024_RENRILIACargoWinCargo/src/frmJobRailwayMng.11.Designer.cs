@@ -45,7 +45,7 @@ namespace RENRILIA.Cargo.WinCargo
                     }
                     else
                     {
-                        if (jobNoTypeEI.IndexOf("进口") > 0)
+                        if (jobNoTypeEI.IndexOf("进口") >= 0)
                         {
                             this.UOSJobMode.Value = "Import";
                         }

@@ -544,9 +544,10 @@ namespace RENRILIA.Cargo.WinCargo {
                 }
                 if (GHelper.GetDBString(UCJobStatus.Value) == "Disabled")
                 {
-                    if (dsVAccount != null && dsVAccount.Tables.Count > 0 && dsVAccount.Tables[0].Rows.Count > 0)
+                    if (dsVAccount != null && dsVAccount.Tables.Count > 0 && dsVAccount.Tables[0].Select("ISNULL(AccountStatusID,'')<>'Disabled'").Length > 0)
                     {
                         Helper.MsgConfirm("该作业有非作废帐单,不能作废!");
+                        UCJobStatus.Value = "Normal";
                     }
                    
                 }

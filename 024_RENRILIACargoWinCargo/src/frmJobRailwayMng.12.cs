@@ -172,11 +172,10 @@ namespace RENRILIA.Cargo.WinCargo
                 DataView dv = new DataView();
                 dv.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
                 // Looks for a normal payout row to the current customs broker under fee type
-                // M00001. If one exists, the customs fee is not offered again. The row added below
-                // uses FT0003, not M00001, so a row added here does not match this filter on the
-                // next Leave.
+                // FT0003. If one exists, the customs fee is not offered again. The row added below
+                // uses FT0003 too, so a row added here matches this filter on the next Leave.
                 dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", "CoagentID", UCSelectCustomsBroker.Value,
-                    "BalanceDirectionID", "Payout", "FeeTypeID", "M00001", "BalanceStatusID", "Normal");
+                    "BalanceDirectionID", "Payout", "FeeTypeID", "FT0003", "BalanceStatusID", "Normal");
                 if (dv.Count == 0)
                 {
                     if (System.Windows.Forms.DialogResult.Yes == Helper.MsgConfirm("要将报关费用加到结算表吗？"))

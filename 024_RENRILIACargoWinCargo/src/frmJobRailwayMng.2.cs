@@ -430,11 +430,10 @@ namespace RENRILIA.Cargo.WinCargo
 
 
                 // Job mode is locked only when jobNoType is set and jobNoTypeEI contains import or
-                // export past its first character; IndexOf returns 0 for a match at the very
-                // start, so such a value does not lock the mode.
+                // export anywhere; IndexOf returns 0 for a match at the very start, which counts.
                 if (jobNoType != "")
                 {
-                    if (jobNoTypeEI.IndexOf("进口") > 0 || jobNoTypeEI.IndexOf("出口") > 0)
+                    if (jobNoTypeEI.IndexOf("进口") >= 0 || jobNoTypeEI.IndexOf("出口") >= 0)
                     {
                         this.UOSJobMode.Enabled = false;
                     }

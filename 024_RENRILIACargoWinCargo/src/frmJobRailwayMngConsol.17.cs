@@ -30,10 +30,9 @@ namespace RENRILIA.Cargo.WinCargo
                 DataView dv = new DataView();
                 dv.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
                 // A line counts as already present when it is a normal payout to the chosen
-                // customs broker with fee type M00001. The row added below uses fee type FT0003,
-                // so this check does not find rows added here, and leaving the field again can ask
-                // to add another line.
-                dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", "CoagentID", UCSelectCustomsBroker.Value, "BalanceDirectionID", "Payout", "FeeTypeID", "M00001", "BalanceStatusID","Normal");
+                // customs broker with fee type FT0003, the type the row added below uses, so this
+                // check finds rows added here and leaving the field again does not ask again.
+                dv.RowFilter = string.Format("{0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'", "CoagentID", UCSelectCustomsBroker.Value, "BalanceDirectionID", "Payout", "FeeTypeID", "FT0003", "BalanceStatusID","Normal");
                 if (dv.Count == 0)
                 {
                     if (DialogResult.Yes == Helper.MsgConfirm("要将报关费用加到结算表吗？"))

@@ -312,9 +312,8 @@ namespace RENRILIA.Cargo.WinCargo
                 // The job-mode switch is locked only when a job number type was passed in.
                 if (jobNoType != "")
                 {
-                    // The test is "> 0", so a match at index 0 is not counted. The text must have
-                    // something before the word.
-                    if (jobNoTypeEI.IndexOf("进口") > 0 || jobNoTypeEI.IndexOf("出口") > 0)
+                    // The test is ">= 0", so a match at index 0 is counted too.
+                    if (jobNoTypeEI.IndexOf("进口") >= 0 || jobNoTypeEI.IndexOf("出口") >= 0)
                     {
                         UOSJobMode.Enabled = false;//铁路批导 进出口不允许切换，只能拼箱和整柜
                     }

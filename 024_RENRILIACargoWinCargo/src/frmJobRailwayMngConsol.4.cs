@@ -69,9 +69,9 @@ namespace RENRILIA.Cargo.WinCargo
                         this.UOSJobMode.Value = HelperSysCode.GetCode("WAY/JobMode/Export", "RENRILIACargo");
                     else
                     {
-                        // IndexOf > 0 needs the word to appear after the first character; text
-                        // that starts with it counts as export.
-                        if (this.jobNoTypeEI.IndexOf("进口") > 0)
+                        // IndexOf >= 0 finds the word anywhere; text that starts with it counts as
+                        // import.
+                        if (this.jobNoTypeEI.IndexOf("进口") >= 0)
                             this.UOSJobMode.Value = HelperSysCode.GetCode("RAIL/JobMode/Import", "RENRILIACargo");
                         else
                             this.UOSJobMode.Value = HelperSysCode.GetCode("WAY/JobMode/Export", "RENRILIACargo");

@@ -279,7 +279,7 @@ namespace RENRILIA.Cargo.WinCargo
                     obj_UnitPrice = GHelper.GetDBDecimal((object)(e.Cell.Row.Cells["UnitPrice"].Value));
 
                     //计算金额
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(obj_UnitNumber) * Convert.ToDouble(obj_UnitPrice), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(obj_UnitNumber) * Convert.ToDecimal(obj_UnitPrice), 2, MidpointRounding.AwayFromZero);
 
 
 
@@ -293,7 +293,7 @@ namespace RENRILIA.Cargo.WinCargo
                     obj_UnitNumber = GHelper.GetDBDecimal((object)e.Cell.Row.Cells["UnitNumber"].Value);
                     obj_UnitPrice = GHelper.GetDBDecimal((object)(e.Cell.Text == "" ? "0" : e.Cell.Text));
                     //计算金额
-                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDouble(obj_UnitNumber) * Convert.ToDouble(obj_UnitPrice), 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["Amount"].Value = Math.Round(Convert.ToDecimal(obj_UnitNumber) * Convert.ToDecimal(obj_UnitPrice), 2, MidpointRounding.AwayFromZero);
                 }
             }
             catch (Exception ex)

@@ -46,7 +46,7 @@ namespace RENRILIA.Cargo.WinCargo
 				dr["ApplyMoneyTypeID"] = moneyType;
 				dr["ApplyAmount"] = amount;
 				dr["ExchangeRate"] = BHelper.GetExchangeRateToLocalMoneyType(GHelper.GetDBString(moneyType), jobSettleData);
-				dr["LocalAmount"] = Math.Round(Convert.ToDouble(GHelper.GetDBDecimal(amount)) * Convert.ToDouble(BHelper.GetExchangeRateToLocalMoneyType(GHelper.GetDBString(moneyType), jobSettleData)), 2, MidpointRounding.AwayFromZero);
+				dr["LocalAmount"] = Math.Round(Convert.ToDecimal(GHelper.GetDBDecimal(amount)) * Convert.ToDecimal(BHelper.GetExchangeRateToLocalMoneyType(GHelper.GetDBString(moneyType), jobSettleData)), 2, MidpointRounding.AwayFromZero);
 			}
 			catch (Exception exp)
 			{

@@ -389,9 +389,8 @@ namespace RENRILIA.Cargo.WinCargo
                 dr["ExchangeRate"] = BHelper.GetExchangeRateToLocalMoneyType(GHelper.GetDBString(moneyType), jobSettleData);
                 // LocalAmount is the amount times the rate, rounded to 2 places, with midpoints
                 // rounded away from zero. For example, 451.5 × 6.8 = 3070.2. The calculation uses
-                // double, so it can differ in the last digit from a decimal calculation of the
-                // same values.
-                dr["LocalAmount"] = Math.Round(Convert.ToDouble(amount) * Convert.ToDouble(BHelper.GetExchangeRateToLocalMoneyType(GHelper.GetDBString(moneyType), jobSettleData)), 2, MidpointRounding.AwayFromZero);
+                // decimal, so the inputs keep their exact value before rounding.
+                dr["LocalAmount"] = Math.Round(Convert.ToDecimal(amount) * Convert.ToDecimal(BHelper.GetExchangeRateToLocalMoneyType(GHelper.GetDBString(moneyType), jobSettleData)), 2, MidpointRounding.AwayFromZero);
             }
 
             catch (Exception exp)
