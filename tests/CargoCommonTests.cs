@@ -43,6 +43,14 @@ namespace RENRILIA.Tests
         }
 
         [Fact]
+        public void RoundTakesAHalfUp()
+        {
+            // 四舍五入, as the summaries say: 1.125 to two places is 1.13 (it gave the even 1.12)
+            Assert.Equal(1.13m, GHelperCargo.Round(1.125m, 2));
+            Assert.Equal(3d, GHelperCargo.Round(2.5d, 0));
+        }
+
+        [Fact]
         public void ValidatorsAcceptBlankAndRejectText()
         {
             Assert.True(GHelperCargo.IsInt(""));

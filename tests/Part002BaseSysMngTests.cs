@@ -1,7 +1,14 @@
+using System;
 using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
 using RENRILIA.AppServer;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Base.Common.Data;
+using RENRILIA.Base.WinMain;
 using Xunit;
 
 namespace RENRILIA.Tests
@@ -64,6 +71,92 @@ namespace RENRILIA.Tests
 
 				Assert.Equal(System.Windows.Forms.DialogResult.OK, form.DialogResult);
 				Assert.Equal("pw1234", form.passwd);
+			}
+		}
+	}
+
+	/// <summary>
+	/// 系统维护 > Excel模板 (frmExcelTemplateMng), opened through 修改 on a client logged on to the app server: a template
+	/// whose new sheet no longer holds one of its stored keys is scanned and saved, and the stale key's position goes.
+	/// </summary>
+	[Collection(DatabaseStandInFixture.Collection)]
+	public class Part002ExcelTemplateScreenTests : IClassFixture<AppServerFixture>
+	{
+		private readonly AppServerFixture fixture;
+
+		public Part002ExcelTemplateScreenTests(AppServerFixture fixture)
+		{
+			this.fixture = fixture;
+		}
+
+		[Fact]
+		public void TemplateRescannedWithoutAKeyIsSavedWithoutIt()
+		{
+			string oldGuid = frmMain.guid, oldOperatorID = frmMain.operatorID;
+			DataSet oldSecu = frmMain.secuObjData, oldMemory = frmMain.memoryDB;
+			fixture.UseClientLayers("M002XTM");
+			string session;
+			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out session));
+			frmMain.secuObjData = new RENRILIA.Base.WebService.Service { CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session } }.GetSecuObjByRoleID("R00001");
+			frmMain.operatorID = "admin";
+			frmMain.memoryDB = WebServicesLayer.GetMemoryDB();
+			// the fields a partner template may hold
+			foreach (string key in new[] { "Amount", "CoagentName" })
+			{
+				DataRow field = frmMain.memoryDB.Tables["ExcelField"].NewRow();
+				field["ExcelTemplateTypeID"] = "CoagentSingle";
+				field["FieldKey"] = key;
+				frmMain.memoryDB.Tables["ExcelField"].Rows.Add(field);
+			}
+			// a template saved with both keys
+			ExcelTemplateData template = new ExcelTemplateData();
+			DataRow t = template.Tables["ExcelTemplate"].NewRow();
+			t["ExcelTemplateTypeID"] = "CoagentSingle";
+			t["ExcelTemplateName"] = "partner.xls";
+			t["ExcelSheetName"] = "Sheet1";
+			t["TemplateDesc"] = "T002-合作伙伴";
+			template.Tables["ExcelTemplate"].Rows.Add(t);
+			ExcelTemplateConfigData config = new ExcelTemplateConfigData();
+			foreach (string key in new[] { "Amount", "CoagentName" })
+			{
+				DataRow c = config.Tables["ExcelTemplateConfig"].NewRow();
+				c["FieldKey"] = key;
+				c["ExcelPosition"] = "0,0";
+				config.Tables["ExcelTemplateConfig"].Rows.Add(c);
+			}
+			Assert.True(RENRILIA.Base.Base.WCFLayer.SaveExcelTemplate(template, config));
+			string id = RENRILIA.Base.Base.WCFLayer.GetExcelTemplateByCondition("WHERE TemplateDesc='T002-合作伙伴'").Tables["ExcelTemplate"].Rows[0]["ExcelTemplateID"].ToString();
+			// the new sheet holds only $Amount
+			string sheetFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+			HSSFWorkbook book = new HSSFWorkbook();
+			book.CreateSheet("Sheet1").CreateRow(1).CreateCell(2).SetCellValue("$Amount");
+			using (FileStream fs = File.Create(sheetFile))
+				book.Write(fs);
+			using (Timer closer = new Timer { Interval = 300, Enabled = true })
+			try
+			{
+				closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) box.Close(); };
+				using (var form = new RENRILIA.Base.WinSysMng.frmExcelTemplateMng { mode = "M", id = id })
+				{
+					form.Show();
+					// as 浏览 picks the file: the sheet is scanned into the template's positions
+					BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+					Type type = typeof(RENRILIA.Base.WinSysMng.frmExcelTemplateMng);
+					type.GetField("fullFileName", own).SetValue(form, sheetFile);
+					type.GetMethod("SetExcelFieldConfig", own).Invoke(form, new object[] { sheetFile, "Sheet1", type.GetField("dsExceTemplateConfig", own).GetValue(form) });
+					type.GetMethod("UBSave_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+				}
+				DataRow[] saved = RENRILIA.Base.Base.WCFLayer.GetExcelTemplateConfigByCondition("WHERE ExcelTemplateID='" + id + "'").Tables["ExcelTemplateConfig"].Select();
+				Assert.Equal("Amount", saved.Single()["FieldKey"]);
+				Assert.Equal("1,2", saved.Single()["ExcelPosition"]);
+			}
+			finally
+			{
+				File.Delete(sheetFile);
+				frmMain.guid = oldGuid;
+				frmMain.operatorID = oldOperatorID;
+				frmMain.secuObjData = oldSecu;
+				frmMain.memoryDB = oldMemory;
 			}
 		}
 	}

@@ -172,6 +172,25 @@ namespace RENRILIA.Tests
 		}
 
 		[Fact]
+		public void ReopenedJobShowsItsOwnDropOffEndTime()
+		{
+			// 跟进 (SetControlsValue) of a job whose drop-off ends later than its pickup: the drop-off end time
+			// showed the pickup's, which the next save (SetDataSetValue) wrote back over it
+			using (RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng form = new RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng())
+			{
+				TruckJobData job = new TruckJobData();
+				DataRow r = job.Tables["TruckJob"].NewRow();
+				r["TruckJobID"] = "TB-END-006";
+				r["deliverGoodsTihuoEndTime"] = "12:00";
+				r["deliverGoodsSonghuoEndTime"] = "18:30";
+				job.Tables["TruckJob"].Rows.Add(r);
+				form.dsTruckJob = job;
+				form.SetControlsValue();
+				Assert.Equal("18:30", ((System.Windows.Forms.DateTimePicker)typeof(RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng).GetField("UDTEdeliverGoodsSonghuoEndTime", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Value.ToString("HH:mm"));
+			}
+		}
+
+		[Fact]
 		public void GoodsVolumeWithDecimalsGivesTheVolumeWeight()
 		{
 			// frmWuLiuTruckJobMng's goods grid: a volume typed as 1.5 for 2 pieces (UGGoods_CellChange, CalcGoodsNumber)

@@ -141,6 +141,39 @@ namespace RENRILIA.Tests
 			Assert.Equal(0, service.QueryCJob(id.Substring(2), "(BranchID='B9')").Tables[0].Rows.Count);
 		}
 
+		// frmCJobListAdvanceSearch (核算时间 按时间段) and frmCJobList UBAdvanceSearch_Click: a job settled in the
+		// afternoon of the span's last day is listed, one of the next day is not.
+		[Fact]
+		public void SettleDateSpanTakesTheWholeEndDay()
+		{
+			RENRILIA.Cargo.WebService.Service service = CargoService();
+			Func<DateTime, string> settled = when =>
+			{
+				string id = SaveNewJob(service, "CUS09", 0m, 0m);
+				DataSet job = new DataSet(), goods = new CJobGoodsData(), balance = new CJobBalanceInfoData(), log = new CJobLogData(), joinPage = new CJobJoinPageData();
+				job.Tables.Add(service.GetCJobByJobID(id).Tables["CJob"].Copy());
+				job.Tables["CJob"].Rows[0]["SettleFlagDate"] = when;
+				Assert.True(service.SaveCJob(ref job, ref goods, ref balance, ref log, ref joinPage));
+				return id;
+			};
+			string lateOnEndDay = settled(new DateTime(2026, 5, 31, 15, 0, 0)), nextDay = settled(new DateTime(2026, 6, 1, 8, 0, 0));
+
+			string filter;
+			using (RENRILIA.Customs.WinCustoms.frmCJobListAdvanceSearch frm = new RENRILIA.Customs.WinCustoms.frmCJobListAdvanceSearch())
+			{
+				System.Reflection.BindingFlags own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+				Func<string, object> field = name => typeof(RENRILIA.Customs.WinCustoms.frmCJobListAdvanceSearch).GetField(name, own).GetValue(frm);
+				((Infragistics.Win.UltraWinEditors.UltraOptionSet)field("UOSCJobStatus")).Value = "All";
+				((Infragistics.Win.UltraWinEditors.UltraOptionSet)field("UOSTimeManner")).Value = "Span";
+				((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)field("UDTEBeginDate")).Value = new DateTime(2026, 5, 1);
+				((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)field("UDTEEndDate")).Value = new DateTime(2026, 5, 31);
+				filter = (string)typeof(RENRILIA.Customs.WinCustoms.frmCJobListAdvanceSearch).GetMethod("GetFilterString", own).Invoke(frm, null);
+			}
+			string[] found = new DBSync().GetDataSetBySPCondition(filter + " AND (j.CustomerID = 'CUS09')", "RENRILIACustoms..frmCJobList").Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["作业号"]).ToArray();
+			Assert.Contains(lateOnEndDay, found);
+			Assert.DoesNotContain(nextDay, found);
+		}
+
 		// frmCJobMngDispatch UBSave_Click and frmCJobMng UBDispatchDisable_Click.
 		[Fact]
 		public void DispatchIsSavedWithItsPickupPlacesAndDisabled()

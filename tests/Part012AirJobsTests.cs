@@ -14,8 +14,15 @@ namespace RENRILIA.Tests
 	/// job's split count and split jobs; run against the database stand-in as the screens run them.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part012AirJobsTests
+	public class Part012AirJobsTests : IClassFixture<AppServerFixture>
 	{
+		private readonly AppServerFixture fixture;
+
+		public Part012AirJobsTests(AppServerFixture fixture)
+		{
+			this.fixture = fixture;
+		}
+
 		static string Logon()
 		{
 			string guid;
@@ -129,6 +136,51 @@ namespace RENRILIA.Tests
 			DataTable flag = baseService.GetDataSetBySQLCmd(string.Format("select JobID,JapanAccess from RENRILIACargo..Job where JobID = '{0}'", jobID)).Tables[0];
 			Assert.Equal(jobID, flag.Rows[0]["JobID"]);
 			Assert.Equal("", RENRILIA.Base.Common.GHelper.GetDBString(flag.Rows[0]["JapanAccess"]));
+		}
+
+		/// <summary>HelperCargoLCLCaiAir.FixUCCoagent: a partner picker bound to an unfiltered list that holds a
+		/// partner not in it (shown blank) gets that partner's row and name, and keeps offering every partner.</summary>
+		[Fact]
+		public void LclCaiPartnerPickerShowsAStoredPartnerMissingFromItsList()
+		{
+			DataSet old = RENRILIA.Base.WinMain.frmMain.memoryDB;
+			string oldGuid = RENRILIA.Base.WinMain.frmMain.guid;
+			// the helper reports a failure to the server (WCFLayer.ReportException)
+			fixture.UseClientLayers("M012FIX");
+			DataSet memoryDB = new MemoryDB().GetMemoryDB();
+			RENRILIA.Base.WinMain.frmMain.memoryDB = memoryDB;
+			try
+			{
+				DataTable coagents = memoryDB.Tables["Coagent"];
+				foreach (string id in new[] { "C012F1", "C012F2" })
+				{
+					DataRow r = coagents.NewRow();
+					r["CoagentID"] = id;
+					r["CoagentShort"] = "P" + id;
+					r["CoagentStatusID"] = "Normal";
+					coagents.Rows.Add(r);
+				}
+				DataTable listed = coagents.Clone();
+				listed.ImportRow(coagents.Select("CoagentID='C012F1'")[0]);
+				DataRow stored = coagents.Select("CoagentID='C012F2'")[0];
+				// the picker as a screen's designer leaves it: list and stored value set, no row shown yet
+				Infragistics.Win.UltraWinGrid.UltraCombo picker = new Infragistics.Win.UltraWinGrid.UltraCombo();
+				picker.BeginInit();
+				picker.DataSource = new DataView(listed);
+				picker.ValueMember = "CoagentID";
+				picker.DisplayMember = "CoagentShort";
+				picker.Value = stored["CoagentID"];
+				Assert.Equal("", picker.Text);
+
+				RENRILIA.Cargo.WinCargoAir.HelperCargoLCLCaiAir.FixUCCoagent(picker);
+				Assert.Equal(stored["CoagentShort"], picker.Text);
+				Assert.Equal(2, ((DataView)picker.DataSource).Count);
+			}
+			finally
+			{
+				RENRILIA.Base.WinMain.frmMain.memoryDB = old;
+				RENRILIA.Base.WinMain.frmMain.guid = oldGuid;
+			}
 		}
 	}
 }

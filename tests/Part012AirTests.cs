@@ -201,5 +201,42 @@ namespace RENRILIA.Tests
 				RENRILIA.Base.WinMain.frmMain.memoryDB = old;
 			}
 		}
+
+		/// <summary>The 材积 (volume weight) label of the air job and the air ball job (ultraLabel34_Click): goods
+		/// rows of 120 x 80 x 100 cm x 3 pieces (480) and 60 x 60 x 60 cm x 1 piece (36) give 516, not the last
+		/// row's 36.</summary>
+		[Fact]
+		public void AirJobVolumeWeightLabelTotalsEveryGoodsRow()
+		{
+			JobGoodsData goods = new JobGoodsData();
+			foreach (decimal[] r in new[] { new[] { 120m, 80m, 100m, 3m }, new[] { 60m, 60m, 60m, 1m } })
+			{
+				DataRow g = goods.Tables[0].NewRow();
+				g["AirLength"] = r[0];
+				g["AirWidth"] = r[1];
+				g["AirHieght"] = r[2];
+				g["Piece"] = (int)r[3];
+				goods.Tables[0].Rows.Add(g);
+			}
+			goods.AcceptChanges();
+			System.Reflection.BindingFlags own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+			using (RENRILIA.Cargo.WinCargoAir.frmJobAirMng air = new RENRILIA.Cargo.WinCargoAir.frmJobAirMng { dsJobGoods = goods })
+			using (RENRILIA.Cargo.WinCargoAir.frmJobAirMngBall ball = new RENRILIA.Cargo.WinCargoAir.frmJobAirMngBall { dsJobGoods = goods })
+			{
+				air.GetType().GetMethod("ultraLabel34_Click", own).Invoke(air, new object[] { null, EventArgs.Empty });
+				ball.GetType().GetMethod("ultraLabel34_Click", own).Invoke(ball, new object[] { null, EventArgs.Empty });
+				Assert.Equal(516m, Convert.ToDecimal(air.ultraNumericEditor1.Value));
+				Assert.Equal(516m, Convert.ToDecimal(ball.ultraNumericEditor1.Value));
+			}
+		}
+
+		/// <summary>The pieces in words of the bill of lading (HelperCargoConsol.PieceToENBig): every number of
+		/// the text is written out, also one that ends the text or holds a shorter number's digits.</summary>
+		[Fact]
+		public void BillPiecesInWordsWriteOutEveryNumber()
+		{
+			Assert.Equal("SAY: ONE PALLET OF  TEN CTNS ONLY", RENRILIA.Cargo.WinCargo.HelperCargoConsol.PieceToENBig("1 PALLET OF 10 CTNS"));
+			Assert.Equal("SAY:CTNS  TWELVE ONLY", RENRILIA.Cargo.WinCargo.HelperCargoConsol.PieceToENBig("CTNS 12"));
+		}
 	}
 }

@@ -1,10 +1,13 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using RENRILIA.AppServer;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Base.Common.Data;
+using RENRILIA.Base.WinMain;
 using RENRILIA.Finance.Common.Data;
 using RENRILIA.Finance.WinFinance;
 using Xunit;
@@ -14,11 +17,19 @@ namespace RENRILIA.Tests
 	/// <summary>
 	/// Part 013 bookkeeping: subjects set on frmKeMuSetMng (the KeMu layout the vouchers and reports
 	/// read), the subject balance report frmKeMuYuEReport and the general ledger frmZongZhangBaoBiaoReport,
-	/// on the finance service and the database stand-in.
+	/// on the finance service and the database stand-in; 利润表 (frmLiRunReport) and 核算项目余额表
+	/// (frmKeMuSettleCoagentReport) run on the client layers.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part013LedgerTests
+	public class Part013LedgerTests : IClassFixture<AppServerFixture>
 	{
+		private readonly AppServerFixture fixture;
+
+		public Part013LedgerTests(AppServerFixture fixture)
+		{
+			this.fixture = fixture;
+		}
+
 		static RENRILIA.Finance.WebService.Service Finance()
 		{
 			string guid;
@@ -266,6 +277,95 @@ namespace RENRILIA.Tests
 			r["MoneyTypeID"] = "BenBi";
 			r[column] = amount;
 			return r;
+		}
+
+		// logs admin on as frmLogon does and runs the screen's job on the client layers; the frame's statics are restored
+		private void OnClient(string machine, Action<RENRILIA.Base.WinMain.WebService.ServiceWse> job)
+		{
+			string oldGuid = frmMain.guid, oldOperatorID = frmMain.operatorID, oldBranch = frmMain.branchID;
+			DataSet oldSecu = frmMain.secuObjData, oldMemory = frmMain.memoryDB;
+			DataRow oldOperator = frmMain.rowOperator;
+			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers(machine);
+			ConfigurationManager.AppSettings[RENRILIA.Finance.Base.WSLayer.IG_FINANCESERVICEURI_KEY] = fixture.FinanceUrl;
+			string session;
+			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out session));
+			RENRILIA.Base.WebService.Service rights = new RENRILIA.Base.WebService.Service { CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session } };
+			frmMain.secuObjData = rights.GetSecuObjByRoleID("R00001");
+			frmMain.operatorID = "admin";
+			frmMain.branchID = "B1";
+			frmMain.memoryDB = WebServicesLayer.GetMemoryDB();
+			frmMain.rowOperator = baseService.GetOperatorByOperatorID("admin").Tables["Operator"].Rows[0];
+			using (Timer closer = new Timer { Interval = 300, Enabled = true })
+			try
+			{
+				closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) box.Close(); };
+				job(baseService);
+			}
+			finally
+			{
+				frmMain.guid = oldGuid;
+				frmMain.operatorID = oldOperatorID;
+				frmMain.branchID = oldBranch;
+				frmMain.secuObjData = oldSecu;
+				frmMain.memoryDB = oldMemory;
+				frmMain.rowOperator = oldOperator;
+			}
+		}
+
+		private static T Member<T>(object form, string name)
+		{
+			return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+		}
+
+		private static void Click(object form, string handler)
+		{
+			form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+		}
+
+		// 利润表 本年 (frmLiRunReport 查询 with 本年 ticked, period 12): a revenue line booked on the afternoon of the
+		// year's last day counts in the year's total
+		[Fact]
+		public void ProfitStatementYearTotalTakesTheLastDaysLines()
+		{
+			OnClient("M013LR", baseService =>
+			{
+				baseService.ExecSqlCommand("INSERT INTO KeMu (KeMuID, name, YuEFangXiang) VALUES ('5101', '主营业务收入', '贷方')");
+				baseService.ExecSqlCommand("INSERT INTO PingZheng (PingZhengID, PingZhengBianHao, PingZhengStatusID, RiQi, KuaiJiQiJian, ZhiDanBranchID) VALUES ('PZ013LR', '013LR', '已过帐', '2027-12-31 15:00:00.000', '12', 'B1')");
+				baseService.ExecSqlCommand("INSERT INTO PingZhengDetail (PingZhengDetailID, PingZhengID, KeMuDaiMa, JieFang, DaiFang, LoginBranchID) VALUES ('PZ013LRA', 'PZ013LR', '1001', 500, 0, 'B1')");
+				baseService.ExecSqlCommand("INSERT INTO PingZhengDetail (PingZhengDetailID, PingZhengID, KeMuDaiMa, JieFang, DaiFang, LoginBranchID) VALUES ('PZ013LRB', 'PZ013LR', '5101', 0, 500, 'B1')");
+				using (frmLiRunReport form = new frmLiRunReport())
+				{
+					form.Show();
+					form.UCKuaiJiQiJianYear.Value = "2027";
+					Member<NumericUpDown>(form, "UNEQiJian").Value = 12;
+					Member<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "UCEBenNian").Checked = true;
+					Click(form, "UBQuery_Click");
+					DataRow line = Member<DataSet>(form, "dsList").Tables[0].Select("Memo='5101'").Single();
+					Assert.Equal(500m, line["BeiNianHeJi"] == DBNull.Value ? 0m : Convert.ToDecimal(line["BeiNianHeJi"]));
+				}
+			});
+		}
+
+		// 项目余额表 (frmKeMuSettleCoagentReport 查询 for period 1 with 余额为零不显示 ticked): a partner with a closing
+		// balance stays listed
+		[Fact]
+		public void PartnerBalanceReportHidingZeroBalancesKeepsThePartnerWithABalance()
+		{
+			OnClient("M013SC", baseService =>
+			{
+				baseService.ExecSqlCommand("INSERT INTO Coagent (CoagentID, CoagentShort, CoagentNameCN, CoagentStatusID) VALUES ('C013SC', 'C013SC', 'C013SC_CN', 'Normal')");
+				baseService.ExecSqlCommand("INSERT INTO PingZheng (PingZhengID, PingZhengBianHao, PingZhengStatusID, RiQi, KuaiJiQiJian, ZhiDanBranchID) VALUES ('PZ013SC', '013SC', '已过帐', '2026-01-10 00:00:00.000', '1', 'B1')");
+				baseService.ExecSqlCommand("INSERT INTO PingZhengDetail (PingZhengDetailID, PingZhengID, KeMuDaiMa, KeMuMingCheng, CoagentID, JieFang, DaiFang, LoginBranchID) VALUES ('PZ013SCA', 'PZ013SC', '1122013', 'C013SC_CN', 'C013SC', 300, 0, 'B1')");
+				using (frmKeMuSettleCoagentReport form = new frmKeMuSettleCoagentReport())
+				{
+					form.Show();
+					form.UCSelectCoagent.Value = "C013SC";
+					Member<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "UCEYuEWeiLing").Checked = true;
+					Click(form, "UBQuery_Click");
+					DataRow partner = Assert.Single(Member<DataSet>(form, "dsListShow").Tables[0].Select("CoagentID='C013SC'"));
+					Assert.Equal(300m, Convert.ToDecimal(partner["期末余额借方"]));
+				}
+			});
 		}
 	}
 }

@@ -1,8 +1,11 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using RENRILIA.AppServer;
 using RENRILIA.Base.BusinessRules;
+using RENRILIA.Base.WinMain;
 using RENRILIA.Cargo.Common.Data;
 using Xunit;
 
@@ -13,8 +16,15 @@ namespace RENRILIA.Tests
 	/// call, run as the program runs them (a logged-on session, the database stand-in).
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part015SysMngTests
+	public class Part015SysMngTests : IClassFixture<AppServerFixture>
 	{
+		private readonly AppServerFixture fixture;
+
+		public Part015SysMngTests(AppServerFixture fixture)
+		{
+			this.fixture = fixture;
+		}
+
 		static RENRILIA.Cargo.WebService.Service CargoService()
 		{
 			string guid;
@@ -133,6 +143,47 @@ namespace RENRILIA.Tests
 					.Where(c => !c.Hidden && !RENRILIA.Base.Common.GHelper.IsContainLowLetter(c.Header.Caption)).Select(c => c.Header.Caption).ToArray();
 				Assert.Contains("开户银行", shown);
 				Assert.Contains("银行账号", shown);
+			}
+		}
+
+		// 费用 > 新增 (frmFeeTypeMng, mode "N"), saved with 是 to go on adding: the cached fee types hold the new
+		// fee under the code columns the screens read; the cache kept the fee types of the logon.
+		[Fact]
+		public void FeeSavedWhileGoingOnAddingIsInTheCachedFeeTypes()
+		{
+			string oldGuid = frmMain.guid, oldOperatorID = frmMain.operatorID, oldBranch = frmMain.branchID;
+			DataSet oldSecu = frmMain.secuObjData, oldMemory = frmMain.memoryDB;
+			DataRow oldOperator = frmMain.rowOperator;
+			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers("M015FEE");
+			frmMain.operatorID = "admin";
+			frmMain.branchID = "B1";
+			frmMain.memoryDB = WebServicesLayer.GetMemoryDB();
+			frmMain.secuObjData = new RENRILIA.Base.Common.Data.SecuObjData();
+			frmMain.rowOperator = baseService.GetOperatorByOperatorID("admin").Tables["Operator"].Rows[0];
+			using (Timer closer = new Timer { Interval = 300, Enabled = true })
+			try
+			{
+				// the message boxes are answered 是
+				closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) box.DialogResult = DialogResult.Yes; };
+				using (RENRILIA.Cargo.WinSysMng.frmFeeTypeMng fee = new RENRILIA.Cargo.WinSysMng.frmFeeTypeMng { mode = "N" })
+				{
+					fee.Show();
+					BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+					((Control)typeof(RENRILIA.Cargo.WinSysMng.frmFeeTypeMng).GetField("UTEFeeTypeDefCN", own).GetValue(fee)).Text = "续加费015";
+					((Control)typeof(RENRILIA.Cargo.WinSysMng.frmFeeTypeMng).GetField("UTEFeeTypeDefEN", own).GetValue(fee)).Text = "Fee015";
+					typeof(RENRILIA.Cargo.WinSysMng.frmFeeTypeMng).GetMethod("UBSave_Click", own).Invoke(fee, new object[] { null, null });
+				}
+				DataRow cached = frmMain.memoryDB.Tables["FeeType"].Select("FeeTypeDefCN='续加费015'").Single();
+				Assert.Equal("续加费015", cached["DefCN"]);
+			}
+			finally
+			{
+				frmMain.guid = oldGuid;
+				frmMain.operatorID = oldOperatorID;
+				frmMain.branchID = oldBranch;
+				frmMain.secuObjData = oldSecu;
+				frmMain.memoryDB = oldMemory;
+				frmMain.rowOperator = oldOperator;
 			}
 		}
 	}

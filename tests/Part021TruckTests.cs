@@ -16,8 +16,15 @@ namespace RENRILIA.Tests
 	/// runs them (a logged-on session, the database stand-in).
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part021TruckTests
+	public class Part021TruckTests : IClassFixture<AppServerFixture>
 	{
+		private readonly AppServerFixture fixture;
+
+		public Part021TruckTests(AppServerFixture fixture)
+		{
+			this.fixture = fixture;
+		}
+
 		static string Logon()
 		{
 			string guid;
@@ -192,6 +199,48 @@ namespace RENRILIA.Tests
 				// what its code reads back: the job picked and the pieces it adds up
 				Assert.Equal("TJ-CHOOSE-1", row.Cells["TruckJobID"].Value);
 				Assert.Equal(3, Convert.ToInt32(row.Cells["Pieces"].Value));
+			}
+		}
+
+		[Fact]
+		public void NewPickUpTripSavesItsTruck()
+		{
+			// 拼车 (frmWuLiuTruckJobList.UBCopyJob_Click): a new trip over a chosen job, its driver typed, saved once
+			string oldGuid = RENRILIA.Base.WinMain.frmMain.guid, oldOperatorID = RENRILIA.Base.WinMain.frmMain.operatorID, oldBranch = RENRILIA.Base.WinMain.frmMain.branchID;
+			DataSet oldSecu = RENRILIA.Base.WinMain.frmMain.secuObjData, oldMemory = RENRILIA.Base.WinMain.frmMain.memoryDB;
+			DataRow oldOperator = RENRILIA.Base.WinMain.frmMain.rowOperator;
+			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers("M021PCK");
+			RENRILIA.Base.WinMain.frmMain.secuObjData = BaseService().GetSecuObjByRoleID("R00001");
+			RENRILIA.Base.WinMain.frmMain.operatorID = "admin";
+			RENRILIA.Base.WinMain.frmMain.branchID = "B1";
+			baseService.ExecSqlCommand("INSERT INTO TruckJob (TruckJobID, JobStatusID, Pieces) VALUES ('TJ021PCK', 'Receipt', 3)");
+			RENRILIA.Base.WinMain.frmMain.memoryDB = RENRILIA.Base.WinMain.WebServicesLayer.GetMemoryDB();
+			RENRILIA.Base.WinMain.frmMain.rowOperator = baseService.GetOperatorByOperatorID("admin").Tables["Operator"].Rows[0];
+			using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 300, Enabled = true })
+			try
+			{
+				closer.Tick += delegate { foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToArray()) box.Close(); };
+				RENRILIA.Base.Common.Data.IDData chosen = new RENRILIA.Base.Common.Data.IDData();
+				DataRow id = chosen.Tables["ID"].NewRow();
+				id["ID"] = "TJ021PCK";
+				chosen.Tables["ID"].Rows.Add(id);
+				using (RENRILIA.Cargo.WinTruck.frmPickCarTruckJobMng form = new RENRILIA.Cargo.WinTruck.frmPickCarTruckJobMng { mode = "N", dsID = chosen })
+				{
+					form.Show();
+					form.UTETruckName.Text = "张三";
+					typeof(RENRILIA.Cargo.WinTruck.frmPickCarTruckJobMng).GetMethod("UBSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+					DataSet trucks = baseService.GetDataSetBySQLCmd("SELECT TruckName FROM TruckJobTruck WHERE TruckJobID='" + form.UTEJobID.Text + "'");
+					Assert.Equal(new[] { "张三" }, trucks.Tables[0].Rows.Cast<DataRow>().Select(r => r["TruckName"].ToString()).ToArray());
+				}
+			}
+			finally
+			{
+				RENRILIA.Base.WinMain.frmMain.guid = oldGuid;
+				RENRILIA.Base.WinMain.frmMain.operatorID = oldOperatorID;
+				RENRILIA.Base.WinMain.frmMain.branchID = oldBranch;
+				RENRILIA.Base.WinMain.frmMain.secuObjData = oldSecu;
+				RENRILIA.Base.WinMain.frmMain.memoryDB = oldMemory;
+				RENRILIA.Base.WinMain.frmMain.rowOperator = oldOperator;
 			}
 		}
 	}
