@@ -58,7 +58,10 @@ CREATE TABLE [Account] (
 	[AccountStatusID] NVARCHAR COLLATE NOCASE,
 	[TimeStamp] TIMESTAMP,
 	[Memo] NVARCHAR COLLATE NOCASE,
-	[IsSalesCanNotSee] BIT
+	[IsSalesCanNotSee] BIT,
+	[SettleMoneyTypeID] NVARCHAR COLLATE NOCASE,
+	[SettleAmount] DECIMAL REAL(18,4),
+	[TaxInvoiceInfor] NVARCHAR COLLATE NOCASE
 );
 CREATE TRIGGER [Account_TimeStamp_insert] AFTER INSERT ON [Account] BEGIN UPDATE [StandInDBTS] SET DBTS = DBTS + 1; UPDATE [Account] SET [TimeStamp] = (SELECT DBTS FROM [StandInDBTS]) WHERE rowid = NEW.rowid; END;
 CREATE TRIGGER [Account_TimeStamp_update] AFTER UPDATE ON [Account] BEGIN UPDATE [StandInDBTS] SET DBTS = DBTS + 1; UPDATE [Account] SET [TimeStamp] = (SELECT DBTS FROM [StandInDBTS]) WHERE rowid = NEW.rowid; END;

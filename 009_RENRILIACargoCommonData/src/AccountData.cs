@@ -131,6 +131,10 @@ namespace RENRILIA.Cargo.Common.Data
 			columns.Add("Memo", typeof(string));
 			// 022 Account sets it on the accounts the sales may not see (the job screens filter on it)
 			columns.Add("IsSalesCanNotSee", typeof(bool));
+			// the settle currency/amount and tax invoice text of 024/003 bill screens
+			columns.Add("SettleMoneyTypeID", typeof(string));
+			columns.Add("SettleAmount", typeof(decimal));
+			columns.Add("TaxInvoiceInfor", typeof(string));
             this.Tables.Add(table);
         }
     }

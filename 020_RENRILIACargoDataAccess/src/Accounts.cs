@@ -63,6 +63,9 @@ namespace RENRILIA.Cargo.DataAccess
         private const string ACCOUNTSTATUSID_PARM = "@AccountStatusID";
         private const string TIMESTAMP_PARM = "@TimeStamp";
         private const string MEMO_PARM = "@Memo";
+        private const string SETTLEMONEYTYPEID_PARM = "@SettleMoneyTypeID";
+        private const string SETTLEAMOUNT_PARM = "@SettleAmount";
+        private const string TAXINVOICEINFOR_PARM = "@TaxInvoiceInfor";
         private const string CONDITION_PARM = "@Condition";
         #endregion
 
@@ -201,6 +204,9 @@ namespace RENRILIA.Cargo.DataAccess
                 // loaded with that column to carry it back.
                 prams.Add(new SqlParameter(TIMESTAMP_PARM, SqlDbType.Timestamp));
                 prams.Add(new SqlParameter(MEMO_PARM, SqlDbType.NVarChar, 128));
+                prams.Add(new SqlParameter(SETTLEMONEYTYPEID_PARM, SqlDbType.NVarChar, 10));
+                prams.Add(new SqlParameter(SETTLEAMOUNT_PARM, SqlDbType.Decimal));
+                prams.Add(new SqlParameter(TAXINVOICEINFOR_PARM, SqlDbType.NVarChar, 1024));
                 // For every changed row, Update reads the value of each named column. The
                 // DataTable must contain columns with exactly these names or the update fails.
                 prams[ACCOUNTID_PARM].SourceColumn = "AccountID";
@@ -247,6 +253,9 @@ namespace RENRILIA.Cargo.DataAccess
                 prams[ACCOUNTSTATUSID_PARM].SourceColumn = "AccountStatusID";
                 prams[TIMESTAMP_PARM].SourceColumn = "TimeStamp";
                 prams[MEMO_PARM].SourceColumn = "Memo";
+                prams[SETTLEMONEYTYPEID_PARM].SourceColumn = "SettleMoneyTypeID";
+                prams[SETTLEAMOUNT_PARM].SourceColumn = "SettleAmount";
+                prams[TAXINVOICEINFOR_PARM].SourceColumn = "TaxInvoiceInfor";
 			}
 			return insertCommand;
 		}
@@ -306,6 +315,9 @@ namespace RENRILIA.Cargo.DataAccess
                 prams.Add(new SqlParameter(ACCOUNTSTATUSID_PARM, SqlDbType.NVarChar, 10));
                 prams.Add(new SqlParameter(TIMESTAMP_PARM, SqlDbType.Timestamp));
                 prams.Add(new SqlParameter(MEMO_PARM, SqlDbType.NVarChar, 128));
+                prams.Add(new SqlParameter(SETTLEMONEYTYPEID_PARM, SqlDbType.NVarChar, 10));
+                prams.Add(new SqlParameter(SETTLEAMOUNT_PARM, SqlDbType.Decimal));
+                prams.Add(new SqlParameter(TAXINVOICEINFOR_PARM, SqlDbType.NVarChar, 1024));
                 prams[ACCOUNTID_PARM].SourceColumn = "AccountID";
                 prams[BUSINESSID_PARM].SourceColumn = "BusinessID";
                 prams[JOBID_PARM].SourceColumn = "JobID";
@@ -350,6 +362,9 @@ namespace RENRILIA.Cargo.DataAccess
                 prams[ACCOUNTSTATUSID_PARM].SourceColumn = "AccountStatusID";
                 prams[TIMESTAMP_PARM].SourceColumn = "TimeStamp";
                 prams[MEMO_PARM].SourceColumn = "Memo";
+                prams[SETTLEMONEYTYPEID_PARM].SourceColumn = "SettleMoneyTypeID";
+                prams[SETTLEAMOUNT_PARM].SourceColumn = "SettleAmount";
+                prams[TAXINVOICEINFOR_PARM].SourceColumn = "TaxInvoiceInfor";
 			}
 			return updateCommand;
 		}
