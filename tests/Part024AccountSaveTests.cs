@@ -15,8 +15,10 @@ namespace RENRILIA.Tests
 	/// <summary>
 	/// 海运业务 > 修改帐单 (frmJobAccountMng opened from frmJobMng's 修改帐单): the 结算币种/金额 typed on a bill are
 	/// saved into its Account row (the Account table had no such columns, so opening and saving threw "Column
-	/// 'SettleMoneyTypeID' does not belong to table Account"), and a bill voided (作废) and saved a second time in the
-	/// same window stays (the voided bill with its number that the save looks up is the bill itself, and was deleted).
+	/// 'SettleMoneyTypeID' does not belong to table Account"), and a bill voided (作废, which the 帐单状态 list offers
+	/// beside 正常 once dropped down) is saved Disabled (JobOrder had no SourceAccountID, which the void looks up: "no
+	/// such column") and, saved a second time in the same window, stays (the voided bill with its number that the save
+	/// looks up is the bill itself, and was deleted).
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
 	public class Part024AccountSaveTests : IClassFixture<AppServerFixture>
@@ -66,11 +68,18 @@ namespace RENRILIA.Tests
 					DataRow saved = baseService.GetDataSetBySQLCmd("SELECT * FROM Account WHERE AccountID='A024ACS'").Tables[0].Rows[0];
 					Assert.Equal(new object[] { "Dollar", 12.5m }, new[] { saved["SettleMoneyTypeID"], Convert.ToDecimal(saved["SettleAmount"]) });
 
-					// 作废 in the window, saved once (the bill as that save's DisableAccount leaves it: Disabled; the
-					// stand-in's JobOrder has no SourceAccountID, which DisableAccount looks up) and a second time
-					((Infragistics.Win.UltraWinGrid.UltraCombo)t.GetField("UCAccountStatus", own).GetValue(bill)).Value = "Disabled";
+					// 作废 picked from the 帐单状态 list as the user clicks it (the screen hides only 已结算), saved once (its
+					// DisableAccount looks up the orders made from the bill by JobOrder.SourceAccountID) and a second time
+					Infragistics.Win.UltraWinGrid.UltraCombo status = (Infragistics.Win.UltraWinGrid.UltraCombo)t.GetField("UCAccountStatus", own).GetValue(bill);
+					status.DropDown();
+					Application.DoEvents();
+					DataGridView list = (DataGridView)typeof(Infragistics.Win.UltraWinGrid.UltraGridBase).GetField("view", own).GetValue(status);
+					DataGridViewRow[] offered = list.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).ToArray();
+					Assert.Equal(new[] { "Disabled", "Normal" }, offered.Select(r => Convert.ToString(r.Cells["ID"].Value)).OrderBy(v => v).ToArray());
+					typeof(DataGridView).GetMethod("OnCellClick", own).Invoke(list, new object[] { new DataGridViewCellEventArgs(list.Columns["DefCN"].Index, offered.Single(r => Convert.ToString(r.Cells["ID"].Value) == "Disabled").Index) });
+					Assert.Equal("Disabled", status.Value);
 					t.GetMethod("UBSave_Click", own).Invoke(bill, new object[] { null, EventArgs.Empty });
-					baseService.ExecSqlCommand("UPDATE Account SET AccountStatusID='Disabled' WHERE AccountID='A024ACS'");
+					Assert.Equal("Disabled", baseService.GetDataSetBySQLCmd("SELECT AccountStatusID FROM Account WHERE AccountID='A024ACS'").Tables[0].Rows[0][0]);
 					t.GetMethod("UBSave_Click", own).Invoke(bill, new object[] { null, EventArgs.Empty });
 					DataTable voided = baseService.GetDataSetBySQLCmd("SELECT * FROM Account WHERE AccountID='A024ACS'").Tables[0];
 					Assert.Equal(1, voided.Rows.Count);

@@ -74,8 +74,10 @@ namespace RENRILIA.Cargo.Common.Data {
             columns.Add(SORCUEBRANCHID_FIELD, typeof(string));
             columns.Add(TARAGEBRANCHID_FIELD, typeof(string));
             columns.Add(MEMO_FIELD, typeof(string));
-            // CustomNumber was added after Memo, so it is the last column by ordinal.
+            // CustomNumber was added after Memo.
             columns.Add(CUSTOMNUMBER_FIELD, typeof(string));
+            // the bill an order was made from (022 Account writes it, DisableAccount looks it up)
+            columns.Add("SourceAccountID", typeof(string));
             this.Tables.Add(table);
         }
     }

@@ -347,7 +347,9 @@ namespace Infragistics.Win.UltraWinGrid
 				w += SystemInformation.VerticalScrollBarWidth + 4;
 			}
 			if (w < Width) w = Width;
-			int rows = Math.Max(1, Math.Min(MaxDropDownItems > 0 ? MaxDropDownItems : 8, Math.Max(1, Rows.VisibleRowCount)));
+			// as many rows as reach the last one shown: Mono's grid counts the hidden rows among them when it scrolls the
+			// current row into view, and would scroll the rows above it away
+			int rows = Math.Max(1, Math.Min(MaxDropDownItems > 0 ? MaxDropDownItems : 8, Math.Max(1, view.Rows.GetLastRow(DataGridViewElementStates.Visible) + 1)));
 			int h = view.ColumnHeadersHeight + rows * view.RowTemplate.Height + 4;
 			ToolStripControlHost hst = (ToolStripControlHost)popup.Items[0];
 			hst.Size = new Size(w, h);

@@ -35,6 +35,9 @@ namespace Infragistics.Win.UltraWinGrid
 			rows = new RowsCollection(this, null, null);
 			view.CellFormatting += View_CellFormatting;
 			view.DataError += View_DataError;
+			// hidden and filtered-out rows stay hidden when the view makes its rows anew (Mono's DataGridView does as its handle
+			// is made: at the first drop-down of a combo's list)
+			view.DataBindingComplete += delegate { layout.ApplyFilters(); };
 		}
 
 		#region data binding
