@@ -313,12 +313,6 @@ namespace RENRILIA.Finance.WinFinance {
                     return;
                 }
 
-                //将标记为已审核的科目过滤出来
-                PingZhengDetailData dsSavedDetail = WSLayer.GetPingZhengDetailByCondition(string.Format("Where PingZhengID='{0}'", (id ?? "").Replace("'", "''")));
-                // Lines already saved as audited; ISNULL makes lines with no flag count as not
-                // audited.
-                DataRow[] rows = dsSavedDetail.Tables[0].Select("ISNULL(IsAudter, 0) = 1");
-
                 int intTemp = 0;
                 foreach (UltraGridRow dr in this.UGFeeIncome1.Rows) { //获取在表中已经存在的审核条目数
                     if (GHelper.GetDBBool(dr.Cells["IsAudter"].Value)) {
