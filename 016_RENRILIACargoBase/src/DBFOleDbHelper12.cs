@@ -68,8 +68,23 @@ namespace RENRILIA.Cargo.Base
             myCommandToAccess.SelectCommand.Connection = conToAccess;
             OleDbCommandBuilder commandBuilderToAccess = new OleDbCommandBuilder(myCommandToAccess);
             myCommandToAccess.InsertCommand = commandBuilderToAccess.GetInsertCommand();
-            // Only rows in the Added state are inserted. Unchanged rows are not written back after
-            // the delete.
+            // Only rows in the Added state are inserted, so every kept row is marked as Added to be
+            // written back after the delete.
+            DataTable tableToSave = ds.Tables[tableName];
+            if (tableToSave != null)
+            {
+                foreach (DataRow row in tableToSave.Rows)
+                {
+                    if (row.RowState == DataRowState.Modified)
+                    {
+                        row.AcceptChanges();
+                    }
+                    if (row.RowState == DataRowState.Unchanged)
+                    {
+                        row.SetAdded();
+                    }
+                }
+            }
             myCommandToAccess.Update(ds, tableName);
             conToAccess.Close();
         }
