@@ -240,10 +240,18 @@ namespace RENRILIA.Cargo.Base
             if (File.Exists(templateFilePath))
             {
                 // The file opened is a copy under startupPath\temp, so edits made in it do not
-                // reach the template. That folder must already exist or File.Copy throws, and a
-                // copy with the same name is overwritten.
+                // reach the template. That folder must already exist, and a copy with the same
+                // name is overwritten; a copy still open elsewhere gives a warning instead.
                 string tempTargetFilePath = Helper.startupPath + "\\temp\\" + new FileInfo(templateFilePath).Name;
-                File.Copy(templateFilePath, tempTargetFilePath, true);
+                try
+                {
+                    File.Copy(templateFilePath, tempTargetFilePath, true);
+                }
+                catch (IOException ex)
+                {
+                    Helper.MsgWarning("文件正在使用中,请先关闭!" + ex.Message);
+                    return;
+                }
                 System.Diagnostics.Process.Start(tempTargetFilePath);
             }
             else
@@ -261,9 +269,17 @@ namespace RENRILIA.Cargo.Base
             if (File.Exists(UTEExportPath.Text))
             {
                 // As with templates, the output is opened from a copy in the temp folder, which
-                // replaces any earlier copy with the same name.
+                // replaces any earlier copy with the same name unless that copy is still open.
                 string tempTargetFilePath = Helper.startupPath + "\\temp\\" + new FileInfo(UTEExportPath.Text).Name;
-                File.Copy(UTEExportPath.Text, tempTargetFilePath, true);
+                try
+                {
+                    File.Copy(UTEExportPath.Text, tempTargetFilePath, true);
+                }
+                catch (IOException ex)
+                {
+                    Helper.MsgWarning("文件正在使用中,请先关闭!" + ex.Message);
+                    return;
+                }
                 System.Diagnostics.Process.Start(tempTargetFilePath);
             }
             else
@@ -315,6 +331,11 @@ namespace RENRILIA.Cargo.Base
                 FileInfo fi= new FileInfo(UTELocalTemplatePath .Text );
 
                 string tTargetPath = BHelper.GetLocalTemplatePathByType(templateType) + "\\"+fi.Name ;
+                if (String.Equals(fi.FullName, Path.GetFullPath(tTargetPath.Replace('\\', Path.DirectorySeparatorChar)), StringComparison.OrdinalIgnoreCase))
+                {
+                    Helper.MsgInformation("加入成功！");
+                    return;
+                }
                 if (File.Exists(tTargetPath))
                 {
                     if (DialogResult.No == Helper.MsgConfirm("该模板文件已经存在，是否覆盖？"))
