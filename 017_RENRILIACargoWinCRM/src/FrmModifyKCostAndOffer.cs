@@ -956,6 +956,7 @@ namespace RENRILIA.Cargo.WinCRM
                                 Code = Code + ",'" + GHelper.GetDBString(dr["Id"]) + "'";
                         }
 
+                    if (Code.Equals("")) return;
                     string sqlCity = string.Format(@" Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" + Code + ")");
                     DataSet dsCity = WebServicesLayer.GetDataSetBySQLCmd(sqlCity);
                     // Only the departure district combo is rebound here. The arrival district list
@@ -995,6 +996,7 @@ namespace RENRILIA.Cargo.WinCRM
                                 Code = Code + ",'" + GHelper.GetDBString(dr["Id"]) + "'";
                         }
 
+                    if (Code.Equals("")) return;
                     string sqlCity = string.Format(@" Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" + Code + ")");
                     DataSet dsCity = WebServicesLayer.GetDataSetBySQLCmd(sqlCity);
                     this.UCTArriveDistrict.DataSource = dsCity;
