@@ -1378,12 +1378,16 @@ namespace RENRILIA.Cargo.WinCRM
       Helper.BindUCCode(this.UCJobMode, "JobMode");
       BHelper.BindUCCoagent(UCCarrier, "IsCarrier");
       BHelper.BindUCCoagent(UCCoagent, "IsCustomer");
-			// Without security rights, setup stops here: the grids are never set up and
-			// TemplateType is not set.
+			// Without security rights, setup stops here, after the grids are set up; TemplateType
+			// is not set.
 			string secuString = Helper.GetSecuString("frmSalesMng","Customer");
 			if(secuString=="")
 			{
 				Helper.MsgInformation("没有配置权限，请在角色管理中检查是否配置了管理权限！");
+				InitUGRateSea();
+				InitUGContainerSize();
+				InitUGQuote();
+				InitUGQuoteHistory();
 				return;
 			}
 			InitUGRateSea();
@@ -1502,10 +1506,9 @@ namespace RENRILIA.Cargo.WinCRM
         }
         else
         {          
-          // The displayed number is fetched with the "SQuoteFCL" key through NewSQuoteNo, while
-          // UBBuildQuote uses NextSQuoteNo with "SQuoteAir", so the number shown may differ from
-          // the QuoteNo stored on the rows.
-          string quoteno = WSLayer.NewSQuoteNo("SQuoteFCL", frmMain.branchID, Helper.GetSysTime());
+          // The displayed number is fetched with the "SQuoteAir" key through NewSQuoteNo, the same
+          // key UBBuildQuote passes to NextSQuoteNo for the QuoteNo stored on the rows.
+          string quoteno = WSLayer.NewSQuoteNo("SQuoteAir", frmMain.branchID, Helper.GetSysTime());
           this.UTECKSQuoteID.Text = msn + "A" + quoteno;
         }
         if (mode == "ToSale")
@@ -1678,9 +1681,9 @@ namespace RENRILIA.Cargo.WinCRM
           //下面的这一行，要按customer查历史报价，不能按coagent查
           strD = string.Format("q.{0} = '{1}'", "SCustomerID", SqlEscape(Convert.ToString(this.UCCoagent.Value)));
         }
-        // The history query is limited to FCLORLCL='FCL' rows, while quotes built on this screen
-        // are stored with "AIR".
-        strA = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND (q.FCLORLCL='FCL')",  strB, strC, strD);
+        // The history query reads the air quotes (GetFSQuoteAir) with FCLORLCL='AIR', the value
+        // quotes built on this screen are stored with.
+        strA = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND (q.FCLORLCL='AIR')",  strB, strC, strD);
 
         string secuString = Helper.GetSecuString("frmMarketingMng","Quote");
         if (secuString == "")
@@ -1692,7 +1695,7 @@ namespace RENRILIA.Cargo.WinCRM
         // The role security clause is appended to the filter as raw SQL; no space is added before
         // AND, so strA has to end with ")" for the SQL to stay valid.
         strA = strA + "AND (" + secuString + ")";
-        this.dsQuoteHistory = WebServicesLayer.GetDataSetBySPCondition(strA, "RENRILIACargo..GetFSQuote");
+        this.dsQuoteHistory = WebServicesLayer.GetDataSetBySPCondition(strA, "RENRILIACargo..GetFSQuoteAir");
         // Tables[0] is read without a null check; the grid is rebound only when rows come back, so
         // an empty result leaves the previous history on screen.
         if (this.dsQuoteHistory.Tables[0].Rows.Count == 0)
@@ -1950,9 +1953,13 @@ namespace RENRILIA.Cargo.WinCRM
           Helper.MsgInformation("请先生成运价!");
           return;
         }
-        // Saving runs first so the mail matches what is stored; UBSave_Click returns without
-        // throwing when no customer is selected, so the mail is still sent in that case.
+        // Saving runs first so the mail matches what is stored; when the save is refused or
+        // fails, no mail is built.
         this.UBSave_Click(sender, e);
+        if (this.dsQuote.HasChanges())
+        {
+          return;
+        }
         string strContent = "";
         Hashtable hs = new Hashtable();
         string strSCustomer = "";
@@ -1985,17 +1992,27 @@ namespace RENRILIA.Cargo.WinCRM
           string Charge = "";
 
           // The rate is looked up in the last search result; if the rate search has since been run
-          // with other filters, rowSRateAir is empty and the [0] access throws.
+          // with other filters, rowSRateAir is empty and ClosingDay and ETD are left blank.
           DataRow[] rowSRateAir = this.dsSRateAir.Tables[0].Select("SRateAirID='" + strSRateAirID + "'");
+          string strClosingDay = rowSRateAir.Length > 0 ? GHelper.GetDBString(rowSRateAir[0]["CUSTOMS COT OFF"]) : "";
+          string strETD = rowSRateAir.Length > 0 ? GHelper.GetDBString(rowSRateAir[0]["ETD"]) : "";
           strQuoteContent = strQuoteContent
                                   + "S/L: " + BHelper.GetCoagentNameEN(GHelper.GetDBString(Temprow["CarrierID"]))
-                                      + "\r\nClosingDay: " + GHelper.GetDBString(rowSRateAir[0]["CUSTOMS COT OFF"])
-                                      + "\r\nETD: " + GHelper.GetDBString(rowSRateAir[0]["ETD"])
+                                      + "\r\nClosingDay: " + strClosingDay
+                                      + "\r\nETD: " + strETD
                                       + "\r\nPOL: " + BHelper.GetPortName(Temprow["POL"])
                                       + "\r\nPOD: " + BHelper.GetPortName(Temprow["POD"])
                                       + "\r\nRegion: " + Helper.GetCodeTableDefEN("Region", GHelper.GetDBString(Temprow["RegionID"]))
                                       + "\r\nContainerSize：" + Charge
                                       + "\r\nPrice：" + BHelper.GetMoneyTypeDefEN(GHelper.GetDBString(Temprow["MoneyTypeID"])) + " " + GHelper.GetDBString(Temprow["Price"])
+                                      + " MIN " + GHelper.GetDBString(Temprow["PriceMin"])
+                                      + " -45 " + GHelper.GetDBString(Temprow["Price45s"])
+                                      + " +45 " + GHelper.GetDBString(Temprow["Price45b"])
+                                      + " +100 " + GHelper.GetDBString(Temprow["Price100"])
+                                      + " +300 " + GHelper.GetDBString(Temprow["Price300"])
+                                      + " +500 " + GHelper.GetDBString(Temprow["Price500"])
+                                      + " +700 " + GHelper.GetDBString(Temprow["Price700"])
+                                      + " +1000 " + GHelper.GetDBString(Temprow["Price1000"])
                                       + "\r\nExpenses：" + GHelper.GetDBString(Temprow["PriceDesc"])
                                       + "\r\nTotalPrice：" + Price
                                       + "\r\n" + GHelper.GetDBString(Temprow["Memo"])
@@ -2021,9 +2038,8 @@ namespace RENRILIA.Cargo.WinCRM
 
     public override void UBSave_Click(object sender, System.EventArgs e)
     {     
-      // Saving needs a customer chosen in the combo even when the temporary-customer option is on,
-      // so typing only a name cannot be saved.
-      if (UCCoagent.SelectedRow == null)
+      // Saving needs a customer chosen in the combo or a temporary customer's name.
+      if (UCCoagent.SelectedRow == null && GHelper.GetDBString(this.UTENoCoagent.Text) == "")
       {
         Helper.MsgInformation("请选择客户!");
         return;
@@ -2076,15 +2092,15 @@ namespace RENRILIA.Cargo.WinCRM
         {
             string strSRateAirID = GHelper.GetDBString(Temprow["SRateAirID"]); // 选中行的ID
             string strSQuoteAirID = GHelper.GetDBString(Temprow["SQuoteAirID"]);
-            // BuildFileData depends on dsSRateAir still holding every rate used by the quotes;
-            // rows[0] throws when a quote's rate is not in the last search.
+            // The rate is looked up in the last search; when a quote's rate is not there, the
+            // rate's closing day and dates are left empty.
             DataRow[] rows = this.dsSRateAir.Tables[0].Select("SRateAirID='" + strSRateAirID + "'");
-            DataRow row = rows[0];
+            DataRow row = rows.Length > 0 ? rows[0] : null;
 
             DataRow cRow = dsFile.Tables[0].NewRow();
             dsFile.Tables[0].Rows.Add(cRow);
             cRow["CarrierID"] = BHelper.GetCoagentShort(GHelper.GetDBString(Temprow["CarrierID"]));
-            cRow["ClosingWeek"] = row["CUSTOMS COT OFF"];
+            cRow["ClosingWeek"] = row != null ? row["CUSTOMS COT OFF"] : DBNull.Value;
             cRow["CustomerPIC"] = this.UCCoagentContact.Text;
             cRow["POD"] = Temprow["POD"];
             cRow["POL"] = Temprow["POL"];
@@ -2101,11 +2117,11 @@ namespace RENRILIA.Cargo.WinCRM
               cRow["SCustomerID"] = this.UTENoCoagent.Text;
             }
             cRow["SQuoteType"] = Helper.GetCodeTableDefCN("SQuoteType", Temprow["SQuoteTypeID"]);
-            cRow["QuoteNo"] = GHelper.GetDBString(this.UTECKSQuoteID.Text);
+            cRow["QuoteNo"] = GHelper.GetDBString(Temprow["QuoteNo"]);
             // The file's ExpDate takes the rate's effective date and OffDate takes the rate's
             // expiry date; the names differ between the two tables.
-            cRow["ExpDate"] = row["EFFECTIVE DATE"];
-            cRow["OffDate"] = row["ExpDate"];
+            cRow["ExpDate"] = row != null ? row["EFFECTIVE DATE"] : DBNull.Value;
+            cRow["OffDate"] = row != null ? row["ExpDate"] : DBNull.Value;
             DataSet ds;
             ds = WSLayer.GetBranchPropertyByCondition(string.Format("Where BranchID='{0}' and PropertyTypeID='Branch1'", frmMain.branchID));
             // A branch property is copied only when exactly one row matches; none or several leave
@@ -2218,13 +2234,13 @@ namespace RENRILIA.Cargo.WinCRM
     {
       try
       {
-        if (this.dsQuote.Tables[0].Rows.Count == 0)
+        if (this.dsQuote.Tables[0].Select().Length == 0)
         {
           Helper.MsgInformation("请先生成报价！");
           return;
         }
         string strIds = "";
-        foreach (DataRow Temprow in this.dsQuote.Tables[0].Rows)
+        foreach (DataRow Temprow in this.dsQuote.Tables[0].Select())
         {          
           if (strIds != "") strIds += ",";
           strIds += "'" + SqlEscape(GHelper.GetDBString(Temprow["SQuoteAirID"])) + "'";
