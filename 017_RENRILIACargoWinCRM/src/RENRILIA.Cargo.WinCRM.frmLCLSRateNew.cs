@@ -1546,9 +1546,11 @@ namespace RENRILIA.Cargo.WinCRM
             try {
                 dsSRateSea = new RENRILIA.Cargo.Common.Data.SRateSeaData();
                 dsSRateSeaDetail = new RENRILIA.Cargo.Common.Data.SRateSeaDetailData();
+                dsRateSeaAddonFee = new RENRILIA.Cargo.Common.Data.SRateSeaAddOnFeeData();
                 // Commits pending edits in the selection grids so the Checked values read just
                 // below match what the user sees.
                 UGPOD.UpdateData();
+                UGPOL.UpdateData();
                 UGCargo.UpdateData();
                 UGCarrier.UpdateData();
                 DataRow[] podRows = dsSelectPOD.Tables["Select"].Select("Checked=1");
