@@ -913,6 +913,10 @@ namespace RENRILIA.Cargo.WinCRM
                     }
 
 
+                    if (strDivisionIDs.Equals(""))
+                    {
+                        return;
+                    }
                     strCmdText = string.Format(@" Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" + strDivisionIDs + ")");
                     DataSet d = WebServicesLayer.GetDataSetBySQLCmd(strCmdText);
                     this.UCTDistrict.DataSource = d;
