@@ -601,7 +601,7 @@ namespace RENRILIA.Cargo.WinCRM
                 {
                     tmpLineAreaPara = "1=1";
                 }
-                else { tmpLineAreaPara = String.Format("af.AirLight like '%{0}%'", LineArea); }
+                else { tmpLineAreaPara = String.Format("af.LineArea like '%{0}%'", LineArea); }
                 System.String AirSize = RENRILIA.Base.Common.GHelper.GetDBString(UTEAirSize.Text).Replace("'", "''");
                 if (AirSize == "")
                 {
