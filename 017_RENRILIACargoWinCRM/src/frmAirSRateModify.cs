@@ -1673,6 +1673,8 @@ namespace RENRILIA.Cargo.WinCRM
 
         private void UBContent_Click(object sender, System.EventArgs e)
         {
+            if (UGRateSea.ActiveRow == null)
+                return;
             frmAirSRateDetail f = new frmAirSRateDetail();
             f.id = GHelper.GetDBString(UGRateSea.ActiveRow.Cells["SRateAirID"].Value);
             f.Show();
@@ -1711,6 +1713,8 @@ namespace RENRILIA.Cargo.WinCRM
             //是否应用到：选中的模板，或者所有模板
             if (UOSEBSelect.CheckedIndex == 0)
             {
+                if (UGRateSea.ActiveRow == null)
+                    return;
                 string SRateAirID = GHelper.GetDBString(UGRateSea.ActiveRow.Cells["SRateAirID"].Value);
                 ApplyChange(SRateAirID);
             }
