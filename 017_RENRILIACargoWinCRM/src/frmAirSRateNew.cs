@@ -1413,9 +1413,9 @@ namespace RENRILIA.Cargo.WinCRM
 				dsSRateAirDetail=new RENRILIA.Cargo.Common.Data.SRateAirDetailData();
 				// The pending cell edits in the grids are committed here so that a checkbox the
 				// user just ticked is already in the Select tables when they are filtered on
-				// Checked=1. Only the destination and airline grids are committed, and the origin
-				// grid is not.
+				// Checked=1. The destination, origin and airline grids are all committed.
 				this.UGPOD.UpdateData();
+				this.UGPOL.UpdateData();
 				this.UGCarrier.UpdateData();
 
 				// These are the same three filters that CheckInput applied, so when this method is
