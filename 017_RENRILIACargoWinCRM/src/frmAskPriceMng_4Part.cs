@@ -454,7 +454,7 @@ namespace RENRILIA.Cargo.WinCRM
 			ultraGridColumn83.Header.VisiblePosition = 0;
 			ultraGridColumn83.Hidden = true;
 			ultraGridColumn84.Header.VisiblePosition = 1;
-			ultraGridColumn84.Hidden = true;
+			ultraGridColumn84.Hidden = false;
 			ultraGridColumn84.Width = 112;
 			ultraGridColumn85.Header.VisiblePosition = 2;
 			ultraGridColumn85.Hidden = true;
