@@ -139,7 +139,7 @@ namespace RENRILIA.Cargo.WinCRM
         {
             
 
-          if (ofds.Tables.Count>0 && ofds.Tables[0].Rows.Count>0)
+          if (ofds.Tables.Count>0)
           {
               this.UGList.DataSource = ofds.Tables[0].DefaultView;
               this.UGList.DataBind();
@@ -179,7 +179,14 @@ namespace RENRILIA.Cargo.WinCRM
                         string[] filenames = System.IO.Directory.GetFiles(path + @"\PTemp");
                         for (int i = 0; i < filenames.Length; i++)
                         {
-                            System.IO.File.Delete(filenames[i]);
+                            try
+                            {
+                                System.IO.File.Delete(filenames[i]);
+                            }
+                            catch (System.IO.IOException)
+                            {
+                                // 文件正被其他程序打开时跳过
+                            }
                         }
                     }
                     else
