@@ -1449,6 +1449,11 @@ namespace RENRILIA.Cargo.WinCRM
                         }
                     }
 
+                    if (TID.Equals(""))
+                    {
+                        return;
+                    }
+
                     //  获取
                     string strSQL1 = string.Format(" Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" + TID + ")");
                     DataSet ds1 = RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(strSQL1);
