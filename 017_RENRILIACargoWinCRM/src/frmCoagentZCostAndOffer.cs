@@ -2538,6 +2538,13 @@ namespace RENRILIA.Cargo.WinCRM
                                 drNew["IsTejia"] = RENRILIA.Base.WinMain.Helper.GetDBBool(dr["IsTejia"]);//特价 
 								RENRILIA.Cargo.Base.WSLayer.SaveCoagentOffer(ds);
 								i=i+1;
+								// Read the stored quote back so the grid row carries its id and a
+								// later save takes the update path.
+								DataSet dsSaved = RENRILIA.Cargo.Base.WSLayer.GetCoagentOfferByCondition("WHERE chengbenstyle='Z' and status='normal' "+strSearch+"");
+								if(dsSaved!=null && dsSaved.Tables.Count>0 && dsSaved.Tables[0].Rows.Count>0)
+								{
+									dr["CoagentOfferID"] = dsSaved.Tables[0].Rows[0]["CoagentOfferID"];
+								}
 							}
 						}
 					}
