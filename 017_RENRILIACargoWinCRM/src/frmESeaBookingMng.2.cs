@@ -486,6 +486,7 @@ namespace RENRILIA.Cargo.WinCRM
                     // save.
                     DataRow row = dsebooking.Tables["NetBooking"].Rows[0];
                     row["EStatusID"] = "Disabled";
+                    UCEBookingStatus.Value = "Disabled";
                     row["ProcessTime"] = Helper.GetSysTime();
                     row["ProcessID"] = Helper.operatorID;
                     if (WSLayer.SaveNetBooking(ref dsebooking))
@@ -519,9 +520,9 @@ namespace RENRILIA.Cargo.WinCRM
                 // The notice is sent only when isdo is true.
                 if (isdo)
                 {
-                    // The notice goes to the operator in UCProcessID, with the booking number as
+                    // The notice goes to the assigned operator in UCPrincipal, with the booking number as
                     // its reference. A false result from NewNotice shows nothing to the user.
-                    if (WCFLayer.NewNotice(Helper.GetControlValue(UCProcessID).ToString(),
+                    if (WCFLayer.NewNotice(GHelper.GetDBString(UCPrincipal.Value),
                         "Normal", "新订单通知",
                         Helper.GetDBString(UCSelectCustomer.Text) + "客户从网上下了订单.",
                         Helper.GetControlValue(UTEEBookingID).ToString(),
