@@ -2540,9 +2540,15 @@ namespace RENRILIA.Cargo.WinCRM
                 string SRateSeaDetailID = GHelper.GetDBString(row.Cells["SRateSeaDetailID"].Value);
                 string SAddOnFeeIDList = GHelper.GetDBString(row.Tag);
 
-                // A row with an empty Tag is skipped entirely, so its existing join rows are
-                // neither deleted nor added.
-                if (SAddOnFeeIDList != "")
+                // A row with an empty Tag has all of its existing join rows deleted.
+                if (SAddOnFeeIDList == "")
+                {
+                    foreach (DataRow r in this.dsSRateSeaAddonFee.Tables[0].Select(string.Format("SRateSeaDetailID='{0}'", SRateSeaDetailID)))
+                    {
+                        r.Delete();
+                    }
+                }
+                else
                 {
                     //先删除
                     DataRow[] rows = this.dsSRateSeaAddonFee.Tables[0].Select(string.Format("SRateSeaDetailID='{0}' AND SAddOnFeeID NOT IN({1})", SRateSeaDetailID, QuoteIDList(SAddOnFeeIDList)));
