@@ -1434,11 +1434,13 @@ namespace RENRILIA.Cargo.WinCRM
             if (Helper.IsAuthorized("CanModifyRateSea","NoControl","frmMarketingMng"))
             {
                 this.UBSave.Enabled = true;
+                this.ultraButton1.Enabled = true;
                 this.UBDelete2.Enabled = true;
             }
             else
             {
                 this.UBSave.Enabled = false;
+                this.ultraButton1.Enabled = false;
                 this.UBDelete2.Enabled = false;
             }    
         }
@@ -1517,7 +1519,8 @@ namespace RENRILIA.Cargo.WinCRM
                 UDTEEffDate.Value = GHelper.GetDBString(drSRateSea["EffDate"]);
                 UDTEExpDate.Value = GHelper.GetDBString(drSRateSea["ExpDate"]);
 
-                UCEIsAuditing.Checked = GHelper.GetDBBool(drSRateSea["IsAuditing"]);
+                if (UCEIsAuditing.Enabled)
+                    UCEIsAuditing.Checked = GHelper.GetDBBool(drSRateSea["IsAuditing"]);
 
                 UCSRateLevel2.Value = GHelper.GetDBString(drSRateSea["SRateLevelID"]);
 
@@ -1692,15 +1695,16 @@ namespace RENRILIA.Cargo.WinCRM
                 // Commits any cell still being edited in the detail grid, so ApplyChange reads the
                 // latest values.
                 this.UGSRateDetail.UpdateData();
-                // The pending sets are filled before the save. The sets are created once in
-                // SetDefaultValue and never cleared here, so a second Apply resends what was
-                // already merged.
+                // The pending sets are filled before the save and renewed after a successful save.
                 UBApplyChange_Click(null,null);
 
                 //保存
                 if(WSLayer.SaveSRateSea2(dsRateSea,dsRateSeaDetail,dsRateSeaAddonFee))
                 {
                     Helper.MsgInformation("数据已完成应用！");
+                    this.dsRateSea=new SRateSeaData();
+                    this.dsRateSeaDetail=new SRateSeaDetailData();
+                    this.dsRateSeaAddonFee=new SRateSeaAddOnFeeData();
                     LoadUGRateSea();
                 }
             }
@@ -1856,18 +1860,21 @@ namespace RENRILIA.Cargo.WinCRM
 
         private void UBClear_Click(object sender, System.EventArgs e)
         {
-            // Resets the list and detail grids. dsRateSea and dsRateSeaDetail keep whatever
-            // ApplyChange merged earlier.
+            // Resets the list and detail grids and drops what ApplyChange merged earlier.
             this.dsRateSeaView = new SRateSeaData();
+            this.dsRateSea = new SRateSeaData();
+            this.dsRateSeaDetail = new SRateSeaDetailData();
             this.dsRateSeaAddonFee = new SRateSeaAddOnFeeData();
             this.dsRateSeaAddonFeeTmp = new SRateSeaAddOnFeeData();
-            this.dsRateSeaDetailView = new System.Data.DataSet();
+            this.dsRateSeaDetailView = new SRateSeaDetailData();
             LoadUGRateSea();
             LoadUGSRateSeaDetail();
         }
 
         private void UBContent_Click(object sender, System.EventArgs e)
         {
+            if(this.UGRateSea.ActiveRow==null)
+                return;
             frmSRateDetail f=new frmSRateDetail();
             f.id=this.UGRateSea.ActiveRow.Cells["SRateSeaID"].Value.ToString();
             f.Show();
@@ -1908,12 +1915,14 @@ namespace RENRILIA.Cargo.WinCRM
 
         /// <summary>
         /// Index 0 ("Self") applies the edits to the active rate only. The other choice applies
-        /// them to every row listed in UGRateSea. With no active row, option 0 throws.
+        /// them to every row listed in UGRateSea. With no active row, option 0 does nothing.
         /// </summary>
         private void UBApplyChange_Click(object sender, System.EventArgs e)
         {
             if(this.UOSEBSelect.CheckedIndex==0)
             {
+                if(this.UGRateSea.ActiveRow==null)
+                    return;
                 string sRateSeaID=GHelper.GetDBString(this.UGRateSea.ActiveRow.Cells["SRateSeaID"].Value);
                 ApplyChange(sRateSeaID);
             }
@@ -1942,8 +1951,9 @@ namespace RENRILIA.Cargo.WinCRM
             //更改
             DataRow[] drs=this.dsRateSea.Tables[0].Select(String.Format("SRateSeaID='{0}'",sRateSeaID));
             drs[0]["IsAuditing"]=this.UCEIsAuditing.Checked;
-            // The current operator is stamped as the auditor whatever the check box says.
-            drs[0]["AuditID"]=frmMain.operatorID;
+            // The current operator is stamped as the auditor when the rate is marked audited.
+            if(this.UCEIsAuditing.Checked)
+                drs[0]["AuditID"]=frmMain.operatorID;
             drs[0]["ClosingWeek"]=UTEClosingWeek.Value;
             drs[0]["DeliveryWeek"]=UTEDeliveryWeek.Value;      
             drs[0]["SellDesc"]=UTESellDesc.Value;
@@ -1972,6 +1982,10 @@ namespace RENRILIA.Cargo.WinCRM
             DataRow[] drsRateSeaDetails=dsRateSeaDetail.Tables[0].Select(String.Format("SRateSeaID='{0}'",sRateSeaID));
             foreach(DataRow dr in drsRateSeaDetails)
             {
+                foreach(DataRow drFee in dsRateSeaAddonFee.Tables[0].Select(String.Format("SRateSeaDetailID='{0}'",SqlQuote(GHelper.GetDBString(dr["SRateSeaDetailID"]))),"",DataViewRowState.Added))
+                {
+                    drFee.Delete();
+                }
                 dr.Delete();
             }
 
@@ -1990,9 +2004,10 @@ namespace RENRILIA.Cargo.WinCRM
                 drSRateSeaDetail["Profit"]=ugRowDetail.Cells["Profit"].Value;//利润 
 
                 // keyTmp is a form-wide counter that gives each new detail line a temporary ID.
-                // The surcharge rows are linked through this ID. The ID is not written to
-                // drSRateSeaDetail, so only the surcharge rows carry it.
+                // The surcharge rows are linked through this ID. The ID is written to
+                // drSRateSeaDetail and to each of its surcharge rows.
                 string strSRateSeaDetailID=keyTmp.ToString();keyTmp++;
+                drSRateSeaDetail["SRateSeaDetailID"]=strSRateSeaDetailID;
 
                 string strAddOnFeeIDs=GHelper.GetDBString(ugRowDetail.Tag);
                 if(strAddOnFeeIDs!="")
