@@ -1627,15 +1627,15 @@ namespace RENRILIA.Cargo.WinCRM
         {
             try
             {
-                // New header and detail sets are built on each call. The add-on fee set is not
-                // reset here; the save handler replaces it only after a successful save.
+                // New header, detail and add-on fee sets are built on each call.
                 dsSRateSea = new RENRILIA.Cargo.Common.Data.SRateSeaData();
                 dsSRateSeaDetail = new RENRILIA.Cargo.Common.Data.SRateSeaDetailData();
+                dsRateSeaAddonFee = new RENRILIA.Cargo.Common.Data.SRateSeaAddOnFeeData();
 
                 // Pushes pending checkbox edits from the grids into their DataTables so
-                // Select("Checked=1") sees them. UGPOL is not flushed here, so a POL checkbox edit
-                // still in progress may not be counted.
+                // Select("Checked=1") sees them.
                 UGPOD.UpdateData();
+                UGPOL.UpdateData();
                 UGCargo.UpdateData();
                 UGCarrier.UpdateData();
 
@@ -1868,8 +1868,8 @@ namespace RENRILIA.Cargo.WinCRM
                 BuildSRateSea();
 
                 // Headers, details and add-on fees are sent in one call. The local sets are
-                // cleared only when it returns true, so after a failure a retry rebuilds headers
-                // and details but appends to the same add-on fee set.
+                // cleared only when it returns true; after a failure a retry rebuilds headers,
+                // details and add-on fees.
                 result = RENRILIA.Cargo.Base.WSLayer.SaveSRateSea2(dsSRateSea, dsSRateSeaDetail, dsRateSeaAddonFee);
                 if (result)
                 {
