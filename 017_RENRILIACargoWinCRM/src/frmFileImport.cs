@@ -486,8 +486,17 @@ namespace RENRILIA.Cargo.WinCRM
 				{
 					RENRILIA.Base.WinMain.Helper.MsgInformation("请选择文件类型！");
 				}
+				else if(!System.IO.File.Exists(UTEFile.Text))
+				{
+					RENRILIA.Base.WinMain.Helper.MsgInformation("请选定要上传的文件!");
+				}
 				else
 				{
+					// The name and content are taken from the path box at save time, so a typed or
+					// pasted path is uploaded the same way as one picked with the open-file button.
+					string[] arr= UTEFile.Text.Split('\\');
+					this.filename=arr[arr.Length-1];
+					drofficialfile["FileContent"] = RENRILIA.Base.WinMain.Helper.ZipFileToByte(UTEFile.Text);
 					this.SetDataSetValue();
 					if(WSLayer.SaveOfficialFile(dsofficialfile))
 					{
