@@ -43,6 +43,7 @@ namespace RENRILIA.Cargo.WinCRM
                         a = "";
                         foreach (DataRow drB in dsList.Tables[0].Rows)
                         {
+                            weight = GetWeight();
                             //有特价
                             if (GHelper.GetDBBool(drB["IsTejia"]))
                             {
@@ -519,6 +520,7 @@ namespace RENRILIA.Cargo.WinCRM
                         a = "";
                         foreach (DataRow drB in dsList.Tables[0].Rows)
                         {
+                            weight = GetWeight();
                             if (GHelper.GetDBBool(drB["IsTejia"]))
                             {
                                 a = GHelper.GetDBString(drB["TimeLimit"]) + "  " + GHelper.GetDBString(drB["Request"]);
@@ -856,6 +858,7 @@ namespace RENRILIA.Cargo.WinCRM
                         a = "";
                         foreach (DataRow drB in dsList.Tables[0].Rows)
                         {
+                            weight = GetWeight();
                             if (GHelper.GetDBBool(drB["IsTejia"]))
                             {
                                 a = GHelper.GetDBString(drB["TimeLimit"]) + "  " + GHelper.GetDBString(drB["Request"]);
@@ -1190,6 +1193,7 @@ namespace RENRILIA.Cargo.WinCRM
                         a = "";
                         foreach (DataRow drB in dsList.Tables[0].Rows)
                         {
+                            weight = GetWeight();
                             if (GHelper.GetDBBool(drB["IsTejia"]))
                             {
                                 a = GHelper.GetDBString(drB["TimeLimit"]) + "  " + GHelper.GetDBString(drB["Request"]);
