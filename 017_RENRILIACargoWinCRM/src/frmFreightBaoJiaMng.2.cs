@@ -2215,7 +2215,7 @@ namespace RENRILIA.Cargo.WinCRM
             UCCoagent.SetDataBinding(myEntityAllCoagent, "CoagentShort");
 
             //客户
-            myEntityAllCoagent.RemoveRange(0, myEntityAllCoagent.Count);
+            myEntityAllCoagent = new List<Coagent>();
             myEntityAllCoagent.AddRange(GlobalParams.AllCoagent);
             mCoagentCategory = new CoagentCategory();
             mCoagentCategory.CoagentType = "客户";
@@ -2833,7 +2833,11 @@ namespace RENRILIA.Cargo.WinCRM
                 {
                     if (MessageBoxEx.ShowConfirmationMessage("报价信息卡未保存，是否保存？", "") == DialogResult.Yes)
                     {
-                        SaveRow();
+                        for (int j = 0; j < myEntityZcost.Count; j++)
+                        {
+                            if (myEntityZcost[j].State != BusinessEntity.EntityState.Unchanged)
+                                myEntityZcost[j].Save();
+                        }
                     }
                 }
             }
@@ -2844,7 +2848,11 @@ namespace RENRILIA.Cargo.WinCRM
                 {
                     if (MessageBoxEx.ShowConfirmationMessage("报价信息卡未保存，是否保存？", "") == DialogResult.Yes)
                     {
-                        SaveRow();
+                        for (int j = 0; j < myEntityTcost.Count; j++)
+                        {
+                            if (myEntityTcost[j].State != BusinessEntity.EntityState.Unchanged)
+                                myEntityTcost[j].Save();
+                        }
                     }
                 }
             }
@@ -2855,7 +2863,11 @@ namespace RENRILIA.Cargo.WinCRM
                 {
                     if (MessageBoxEx.ShowConfirmationMessage("报价信息卡未保存，是否保存？", "") == DialogResult.Yes)
                     {
-                        SaveRow();
+                        for (int j = 0; j < myEntityScost.Count; j++)
+                        {
+                            if (myEntityScost[j].State != BusinessEntity.EntityState.Unchanged)
+                                myEntityScost[j].Save();
+                        }
                     }
                 }
             }
