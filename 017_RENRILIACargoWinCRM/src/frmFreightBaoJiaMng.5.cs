@@ -214,8 +214,8 @@ namespace RENRILIA.Cargo.WinCRM
 
         /// <summary>
         /// Copies one partner cost-and-price row into a quote line and attaches it to the given
-        /// header. Any existing lines for the same CoagentCostAndOfferID are overwritten and moved
-        /// to this header. Otherwise, a new line is created. The cost row is read from Rows[0], so
+        /// header. Any existing lines for the same CoagentCostAndOfferID under this header are
+        /// overwritten. Otherwise, a new line is created. The cost row is read from Rows[0], so
         /// a cost ID that matches nothing throws, and the exception is reported and rethrown.
         /// </summary>
         private void SaveOffer(string costAndOfferID, string coagentOfferMainTableID, string type)
@@ -223,7 +223,7 @@ namespace RENRILIA.Cargo.WinCRM
             try
             {
                 DataSet coagentCostAndOfferByCondition = WSLayer.GetCoagentCostAndOfferByCondition("WHERE CoagentCostAndOfferID='" + EscapeSql(costAndOfferID) + "'");
-                DataSet coagentOfferByCondition = WSLayer.GetCoagentOfferByCondition("WHERE CoagentCostAndOfferID='" + EscapeSql(costAndOfferID) + "'");
+                DataSet coagentOfferByCondition = WSLayer.GetCoagentOfferByCondition("WHERE CoagentCostAndOfferID='" + EscapeSql(costAndOfferID) + "' AND CoagentOfferMainTableID='" + EscapeSql(coagentOfferMainTableID) + "'");
                 DataRow row;
                 // Existing lines are updated only when the lookup returned at least one row. A
                 // null result or an empty table falls through to the insert branch.
@@ -264,8 +264,7 @@ namespace RENRILIA.Cargo.WinCRM
                         row2["UpdateID"] = frmMain.operatorID;
                         row2["ConsumerID"] = Helper.GetControlValue(this.UCConsumer);
                         row2["Status"] = Helper.GetControlValue(this.UCOfferStatus);
-                        // This reassigns the line to the header being saved, even if it belonged
-                        // to another quote before.
+                        // The line already belongs to the header being saved, and stays with it.
                         row2["CoagentOfferMainTableID"] = coagentOfferMainTableID;
                         row2["CoagentID"] = Helper.GetDBString(coagentCostAndOfferByCondition.Tables[0].Rows[0]["CoagentID"]);
                         WSLayer.SaveCoagentOffer(coagentOfferByCondition);
