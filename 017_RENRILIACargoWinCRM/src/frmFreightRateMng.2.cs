@@ -387,6 +387,10 @@ namespace RENRILIA.Cargo.WinCRM
                     return;
                 }
                 string dateStr = Helper.GetDBString(e.Row.Cells["失效日期"].Value);
+                if (dateStr == "")
+                {
+                    return;
+                }
                 // A 失效日期 value that does not parse as a date throws and goes through the catch
                 // below.
                 DateTime nowTime = Convert.ToDateTime(dateStr);
