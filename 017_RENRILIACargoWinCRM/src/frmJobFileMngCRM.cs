@@ -480,13 +480,17 @@ namespace RENRILIA.Cargo.WinCRM
                     // row 0 is that new row.
                     DataRow dr = dsJobQuoteFile.Tables["JobQuoteFile"].Rows[0];
 					// byteFile holds the compressed bytes from the last successful browse. It is
-					// null if the user never browsed, and in "M" mode it is not written back at
-					// all.
+					// null if the user never browsed, and in "M" mode it is written back only
+					// when a file was browsed.
 					dr["FileContent"] = byteFile;
                     dr["JobFileStatusID"] = "Normal";
                     dr["Creator"] = frmMain.operatorID;
                     dr["CreateTime"] = Helper.GetSysTime();
                    
+				}
+				if("M" == mode && byteFile != null)
+				{
+					((DataRowView)this.cm.Current).Row["FileContent"] = byteFile;
 				}
 
 				//保存所有实体
