@@ -250,9 +250,9 @@ namespace RENRILIA.Cargo.WinCRM
 		}
 		private void UGSRateDetail_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
 		{
-			// Rows bound while the form is loading skip this block, so they get no Tag fee list
-			// and no AccountTotal call here.
-			if(!isLoading)
+			// Existing rows always get their Tag fee list and total; new rows bound while the
+			// form is loading get no temporary key here.
+			if(!isLoading || !e.Row.IsAddRow)
 			{
 				if(!e.Row.IsAddRow)
 				{
