@@ -1458,16 +1458,18 @@ namespace RENRILIA.Cargo.WinCRM
 			#endregion
 
 			#region 初始化控件权限			
-			// Without the modify right, the apply and void buttons are disabled; the visible apply
-			// button (ultraButton1) is not covered by this check.
+			// Without the modify right, the apply and void buttons are disabled, including the
+			// visible apply button (ultraButton1).
 			if (Helper.IsAuthorized("CanModifyRateSea","NoControl","frmMarketingMng"))
 			{
 				this.UBSave.Enabled = true;
+				this.ultraButton1.Enabled = true;
 				this.UBDelete2.Enabled = true;
 			}
 			else
 			{
 				this.UBSave.Enabled = false;
+				this.ultraButton1.Enabled = false;
 				this.UBDelete2.Enabled = false;
 			}
 			#endregion
@@ -1759,6 +1761,9 @@ namespace RENRILIA.Cargo.WinCRM
                 if (WSLayer.SaveSRateSea2(dsRateSea, this.dsRateSeaDetail, this.dsRateSeaAddonFee))
                 {
                     Helper.MsgInformation("数据已完成应用！");
+                    this.dsRateSea = new SRateSeaData();
+                    this.dsRateSeaDetail = new SRateSeaDetailData();
+                    this.dsRateSeaAddonFee = new SRateSeaAddOnFeeData();
                     this.LoadUGRateSea();//重新载入列表中的海运拼箱列表
                 }
             }
@@ -1901,7 +1906,7 @@ namespace RENRILIA.Cargo.WinCRM
 			this.dsRateSeaView = new SRateSeaData();
 			this.dsRateSeaAddonFee = new SRateSeaAddOnFeeData();
 			this.dsRateSeaAddonFeeTmp = new SRateSeaAddOnFeeData();
-			this.dsRateSeaDetailView = new DataSet();
+			this.dsRateSeaDetailView = new SRateSeaDetailData();
 			LoadUGRateSea();
 			LoadUGSRateSeaDetail();
 		}
@@ -2035,23 +2040,22 @@ namespace RENRILIA.Cargo.WinCRM
 				string.Format(" WHERE SRateSeaDetailID IN (SELECT SRateSeaDetailID FROM SRateSeaDetail WHERE SRateSeaID='{0}')",sRateSeaID.Replace("'","''")));
 			this.dsRateSeaAddonFee.Merge(dsFee);
 
-			// Collects the stored detail rows for this rate so that container sizes no longer
-			// listed in the detail grid can be deleted.
+			// Collects the stored detail rows for this rate so that they can be replaced by the
+			// rows listed in the detail grid.
 			DataRow[] drSRateSeaDetail = this.dsRateSeaDetail.Tables[0].Select(string.Format("SRateSeaID='{0}'",sRateSeaID));
 			
 			//删除不存在的
 			foreach(DataRow dr in drSRateSeaDetail)
 			{
-				//找是否存在当前柜型
-				string containerSizeID = GHelper.GetDBString(dr[SRateSeaDetail._ContainerSizeID]);
-				// Matching is by container size only, against the detail grid's source for the
-				// rate clicked last, not the rate being changed.
-				DataRow[] drs = this.dsRateSeaDetailView.Tables[0].Select(
-					"ContainerSizeID='"+containerSizeID.Replace("'","''")+"'");
-				if(drs.Length==0)
+				// Every stored detail row is re-added below from the detail grid, so the stored
+				// row and its add-on fee rows are removed.
+				string sOldDetailID = GHelper.GetDBString(dr[SRateSeaDetail._SRateSeaDetailID]);
+				foreach(DataRow drOldFee in this.dsRateSeaAddonFee.Tables[0].Select(
+					string.Format("SRateSeaDetailID='{0}'",sOldDetailID.Replace("'","''"))))
 				{
-					dr.Delete();
-				}				
+					drOldFee.Delete();
+				}
+				dr.Delete();
 			}
 
 			//新增修改的  
@@ -2073,6 +2077,7 @@ namespace RENRILIA.Cargo.WinCRM
 				// one save.
 				string sRateSeaDetailID = keyTmp.ToString(); 
 				keyTmp++;
+				drNew[SRateSeaDetail._SRateSeaDetailID] = sRateSeaDetailID;
 
 				// The row Tag holds the chosen add-on fee IDs as a quoted, comma-separated list,
 				// e.g. "'A','B'"; empty means no fees.
