@@ -425,9 +425,9 @@ namespace RENRILIA.Cargo.WinCRM
         }
         private void UBLCLBatModify_Click(object sender, EventArgs e)
         {
-            // A non-empty grid is required, but the ID is read from the active row, so with rows
-            // present and none active this throws.
-            if (UGRateLCL4.Rows.Count != 0)
+            // A non-empty grid with an active row is required, since the ID is read from the
+            // active row.
+            if (UGRateLCL4.Rows.Count != 0 && UGRateLCL4.ActiveRow != null)
             {
                 frmLCLSRateModify fLSRModify = new frmLCLSRateModify();
                 // The edit form is opened as a child of this form's MDI parent so it shows beside
@@ -444,7 +444,7 @@ namespace RENRILIA.Cargo.WinCRM
 
         private void ultraButton2_Click(object sender, EventArgs e)
         {
-            if (UGContract1.Rows.Count != 0)
+            if (UGContract1.Rows.Count != 0 && UGContract1.ActiveRow != null)
             {
                 frmAirSRateModify fasrm = new frmAirSRateModify();
                 // Same rule as the LCL batch edit: rows must exist and the ID comes from the
