@@ -194,8 +194,8 @@ namespace RENRILIA.Cargo.WinCRM
                         // their types depend on what the Excel reader returns for each column.
                         drSRateSea["ClosingWeek"] = drMain["CLOSEDATE"];
                         drSRateSea["DeliveryWeek"] = drMain["ETD"];
-                        drSRateSea["EffDate"] = drMain["EXPDATE"];
-                        drSRateSea["ExpDate"] = drMain["EFFDATE"];
+                        drSRateSea["EffDate"] = drMain["EFFDATE"];
+                        drSRateSea["ExpDate"] = drMain["EXPDATE"];
                         drSRateSea["Memo"] = drMain["MEMO"];
                         drSRateSea["SContractID"] = drMain["CONTRACT"];
                         drSRateSea["TransferPort"] = drMain["REFERENCE"];
@@ -407,6 +407,10 @@ namespace RENRILIA.Cargo.WinCRM
         /// </summary>
         private void UBFeederSet_Click(object sender, System.EventArgs e)
         {
+            if (UGFeederList.ActiveRow == null)
+            {
+                return;
+            }
             string sSeaID = GHelper.GetDBString(UGFeederList.ActiveRow.Cells["SRateSeaID"].Value);
             if (Cargo.Base.WSLayer.DisableSRateSea(sSeaID))
             {
@@ -621,8 +625,8 @@ namespace RENRILIA.Cargo.WinCRM
                         drSRateSea["FCLORLCL"] = "FDR";
                         drSRateSea["ClosingWeek"] = drMain["CLOSEDATE"];
                         drSRateSea["DeliveryWeek"] = drMain["ETD"];
-                        drSRateSea["EffDate"] = drMain["EXPDATE"];
-                        drSRateSea["ExpDate"] = drMain["EFFDATE"];
+                        drSRateSea["EffDate"] = drMain["EFFDATE"];
+                        drSRateSea["ExpDate"] = drMain["EXPDATE"];
                         drSRateSea["Memo"] = drMain["MEMO"];
                         drSRateSea["SContractID"] = drMain["CONTRACT"];
                         drSRateSea["TransferPort"] = drMain["REFERENCE"];
