@@ -137,9 +137,9 @@ namespace RENRILIA.Cargo.WinCRM
         private void UBCustomModify_Click(object sender, System.EventArgs e)
         {
 
-            // Checks only that rows exist; the active row supplies the record ID, and mode "M"
+            // Checks that rows exist and one is active; the active row supplies the record ID, and mode "M"
             // opens the edit form on that record.
-            if (UGCustomList.Rows.Count != 0)
+            if (UGCustomList.Rows.Count != 0 && UGCustomList.ActiveRow != null)
             {
                 frmSCustomFeeMng frm = new frmSCustomFeeMng();
                 frm.mode = "M";
