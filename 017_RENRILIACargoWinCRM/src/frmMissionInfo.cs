@@ -698,7 +698,7 @@ namespace RENRILIA.Cargo.WinCRM
 			else
 			{
 				filter_SaleID = string.Format("{0} = '{1}'",
-					"OperatorID",
+					"SaleID",
 					Convert.ToString(UCSales.Value).Replace("'", "''"));
 			}
 
@@ -775,8 +775,8 @@ namespace RENRILIA.Cargo.WinCRM
                 if (GHelper.GetDBString(dr["SAnalysisContentID"]) == "SClue")
                 {
                     string conditionsale = string.Format("{0} = '{1}'",
-                    "OperatorID",
-                    GHelper.GetDBString(dr["OperatorID"]));
+                    "SaleID",
+                    GHelper.GetDBString(dr["SaleID"]));
 
                     string conditiondate = string.Format("{0} BETWEEN '{1}' AND '{2}'",
                         "CreateTime",
@@ -800,8 +800,8 @@ namespace RENRILIA.Cargo.WinCRM
                 if (GHelper.GetDBString(dr["SAnalysisContentID"]) == "SCustomer")
                 {
                     string conditionsale = string.Format("{0} = '{1}'",
-                    "OperatorID",
-                    GHelper.GetDBString(dr["OperatorID"]));
+                    "SaleID",
+                    GHelper.GetDBString(dr["SaleID"]));
 
                     string conditiondate = string.Format("{0} BETWEEN '{1}' AND '{2}'",
                         "CreateTime",
