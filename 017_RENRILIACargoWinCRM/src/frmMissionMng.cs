@@ -974,7 +974,7 @@ namespace RENRILIA.Cargo.WinCRM
 							// row, and because mode stays "N", the next SetDataSetValue builds a
 							// fresh SMissionData and row.
 							this.UCSales.Text = "";
-							this.UCMissionStatus.Text = "";
+							this.UCMissionStatus.Value = "NDone";
 							this.UTESMissionDesc.Text = "";
 							this.UTEResultDEC.Text = "";
 							this.UNTAmount.Value = "";
