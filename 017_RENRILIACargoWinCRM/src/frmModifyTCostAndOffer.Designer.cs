@@ -847,6 +847,7 @@ namespace RENRILIA.Cargo.WinCRM
                             }
                         }
                     }
+                    if (strSumCode1.Equals("")) return;
                     string strSql2 = string.Format(
                         @" Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" + strSumCode1 + ")"
                         );
