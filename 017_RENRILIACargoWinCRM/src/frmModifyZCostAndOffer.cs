@@ -1889,6 +1889,7 @@ namespace RENRILIA.Cargo.WinCRM
                             }
                         }
                     }
+                    if (strParentCode.Equals("")) return;
                     string strSql1 = string.Format(
                         " Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" + strParentCode + ")"
                         );
@@ -1935,6 +1936,7 @@ namespace RENRILIA.Cargo.WinCRM
                             }
                         }
                     }
+                    if (strParentCode.Equals("")) return;
                     string strSql1 = string.Format(
                         " Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" + strParentCode + ")"
                         );
