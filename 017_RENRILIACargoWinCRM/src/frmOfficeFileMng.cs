@@ -110,7 +110,7 @@ namespace RENRILIA.Cargo.WinCRM
 
 		private void LoadUGList()
 		{			
-			if((ofds.Tables.Count > 0) && (ofds.Tables[0].Rows.Count > 0))
+			if(ofds.Tables.Count > 0)
 			{
                 UGList.DataSource = ofds.Tables[0].DefaultView;
                 UGList.DataBind();
@@ -241,7 +241,13 @@ namespace RENRILIA.Cargo.WinCRM
 						string[] allfile=Directory.GetFiles(path+@"\PTemp");
 						for(int i=0;i<allfile.Length;i++)
 						{
-							File.Delete(allfile[i]);
+							try
+							{
+								File.Delete(allfile[i]);
+							}
+							catch (IOException)
+							{
+							}
 						}
 					}
 					else
