@@ -957,7 +957,7 @@ namespace RENRILIA.Cargo.WinCRM
                         continue;
                     }
                     object isCheck = row.Cells["Check"].Value;
-                    if (isCheck != null && Convert.ToBoolean(isCheck) == true)
+                    if (isCheck != null && isCheck != DBNull.Value && Convert.ToBoolean(isCheck) == true)
                     {
                         DataRowView drView = row.ListObject as DataRowView;
                         if (drView != null)
@@ -997,7 +997,7 @@ namespace RENRILIA.Cargo.WinCRM
                         continue;
                     }
                     object isCheck = row.Cells["Check"].Value;
-                    if (isCheck != null && Convert.ToBoolean(isCheck) == true) 
+                    if (isCheck != null && isCheck != DBNull.Value && Convert.ToBoolean(isCheck) == true) 
                     {
                         string curCust = "";
                         if (row.Cells.Exists("CoagentShort"))
