@@ -232,10 +232,9 @@ namespace RENRILIA.Cargo.WinCRM
 
                             // 5. 构造数据
                             DataRow newDr = dsOrderFormBalance.Tables["OrderFormBalance"].NewRow();
-                            // The row joins the table before its fields are set. If a later step
-                            // throws, the partial row stays in the table, the loop stops, and the
+                            // The row joins the table only after all its fields are set. If a step
+                            // throws, the partial row is not added, the loop stops, and the
                             // catch block reports the error.
-                            dsOrderFormBalance.Tables["OrderFormBalance"].Rows.Add(newDr);
 
                             newDr["FeeTypeID"] = feeTypeID;
                             newDr["FeeCode"] = autoFeeCode;
@@ -243,7 +242,7 @@ namespace RENRILIA.Cargo.WinCRM
                             newDr["CoagentID"] = coagentID;
                             newDr["BalanceDirectionID"] = balanceDirectionID;
                             newDr["MoneyTypeID"] = moneyTypeID;
-                            newDr["TaxExchangeRateID"] = autoTaxRate;
+                            newDr["TaxExchangeRateID"] = taxRateID != DBNull.Value ? taxRateID : autoTaxRate;
 
                             // 金额计算（从Excel读）
                             decimal unitPrice = Math.Round(GHelper.GetDBDecimal(dr["单价"]), 3);
@@ -253,7 +252,7 @@ namespace RENRILIA.Cargo.WinCRM
                             {
                                 // A rate that does not parse leaves taxPercent at 0. The rate is a
                                 // fraction, so 0.06 means six percent.
-                                decimal.TryParse(autoTaxRate, out taxPercent);
+                                decimal.TryParse(taxRateID != DBNull.Value ? taxName : autoTaxRate, out taxPercent);
                             }
                             newDr["UnitPrice"] = unitPrice;
                             newDr["UnitNumber"] = unitNum;
@@ -281,6 +280,7 @@ namespace RENRILIA.Cargo.WinCRM
                             newDr["BalanceStatusID"] = "Normal";
                             // Each imported line is tied to the order shown in the editor.
                             newDr["OrderFormID"] = this.UTEOrderFormID.Text;
+                            dsOrderFormBalance.Tables["OrderFormBalance"].Rows.Add(newDr);
                             // Counts only rows actually added, not skipped or failed ones.
                             index++;
 
