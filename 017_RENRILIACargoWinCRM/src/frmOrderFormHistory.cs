@@ -589,7 +589,7 @@ namespace RENRILIA.Cargo.WinCRM
 				{
 					string port = GHelper.GetDBString(row["POD"]);
 
-					if (city != "" && port != "")
+					if (city != "")
 					{
 						city += ",";
 					}
