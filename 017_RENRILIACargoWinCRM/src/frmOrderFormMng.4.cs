@@ -304,6 +304,10 @@ namespace RENRILIA.Cargo.WinCRM
                 if (this.mode == "N")
                 {
                     this.UBSave_Click(null, null);
+                    if (this.mode == "N")
+                    {
+                        return;
+                    }
                 }
 
                 frmOrderFormMngBindJob frmOFMngBindJob = new frmOrderFormMngBindJob();
@@ -438,6 +442,11 @@ namespace RENRILIA.Cargo.WinCRM
                             {
                                 dr = drs[0];
                             }
+                        }
+                        if (dr == null)
+                        {
+                            Helper.MsgInformation("未找到该工厂！");
+                            return;
                         }
                         dr["CoagentID"] = UCCustomer.Value;
                         // ContactEmail and ContactMsn are cleared on every save from this grid.
