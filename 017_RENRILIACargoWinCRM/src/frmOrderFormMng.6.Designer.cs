@@ -165,7 +165,7 @@ namespace RENRILIA.Cargo.WinCRM
                     System.Data.DataRow[] rows = dsCoagent.Tables[0].Select(string.Format("CoagentID='{0}'", coagentID));
                     if (rows.Length == 0)
                     {
-                        UDDPayer.DisplayLayout.Bands[0].ColumnFilters["CoagentID"].FilterConditions.Add(Infragistics.Win.UltraWinGrid.FilterComparisionOperator.Equals, coagentID);
+                        UDDPayer.DisplayLayout.Bands[0].ColumnFilters["CoagentID"].FilterConditions.Add(Infragistics.Win.UltraWinGrid.FilterComparisionOperator.NotEquals, coagentID);
                     }
                 }
 
