@@ -115,7 +115,7 @@ namespace RENRILIA.Cargo.WinCRM
                     }
                 }
                 //删除取货信息
-                foreach (DataRow row3 in dsOrderFormPickInfo.Tables["OrderFormPickInfo"].Rows)
+                foreach (DataRow row3 in dsOrderFormPickInfo.Tables["OrderFormPickInfo"].Select())
                 {
                     // Marks the current pick-up rows as deleted so that after the copy only the
                     // source order's pick-up details remain.
@@ -420,9 +420,10 @@ namespace RENRILIA.Cargo.WinCRM
             row["CargoTel"] = rowOF["CargoTEL"];
 
             // Only the first pick-up row is printed, even when the order has several.
-            if (dsOrderFormPickInfo.Tables[0].Rows.Count > 0)
+            DataRow[] pickRows = dsOrderFormPickInfo.Tables[0].Select();
+            if (pickRows.Length > 0)
             {
-                DataRow rowPick = dsOrderFormPickInfo.Tables[0].Rows[0];
+                DataRow rowPick = pickRows[0];
 
                 row["FactoryAddress"] = rowPick["FactoryAddress"];
                 row["FactoryContact"] = rowPick["FactoryContact"];
