@@ -409,7 +409,8 @@ namespace RENRILIA.Cargo.WinCRM
 				Cursor.Current = Cursors.WaitCursor;
 
 				// 保存主表
-				string paymentInvoiceNo = UTEPaymentInvoiceNo.Text;  // 请款发票号
+				string paymentInvoiceNo = GeneratePaymentInvoiceNo();  // 请款发票号
+				UTEPaymentInvoiceNo.Text = paymentInvoiceNo;
 				DateTime paymentDate = Convert.ToDateTime(UDTEPaymentDate.Value);
 				string createId = frmMain.operatorID;
 				DateTime createTime = Helper.GetSysTime();
@@ -419,10 +420,10 @@ namespace RENRILIA.Cargo.WinCRM
                         (OrderContractPaymentID, PaymentDate, CreateID, CreateTime)
                         VALUES ('{SqlValue(paymentInvoiceNo)}', '{paymentDate:yyyy-MM-dd HH:mm:ss}', '{SqlValue(createId)}', '{createTime:yyyy-MM-dd HH:mm:ss}')";
 
-				WebServicesLayer.GetDataSetBySQLCmd(sql);
+				System.Text.StringBuilder sbBatch = new System.Text.StringBuilder(sql);
 
 				// 获取当前最大的PaymentDetailID（确保全局唯一）
-				string getMaxNoSql = "SELECT ISNULL(MAX(CAST(RIGHT(PaymentDetailID, 4) AS INT)), 0) as MaxNo FROM RENRILIACargo..OrderContractPaymentDetail";
+				string getMaxNoSql = "SELECT ISNULL(MAX(CAST(SUBSTRING(PaymentDetailID, 4, LEN(PaymentDetailID)) AS INT)), 0) as MaxNo FROM RENRILIACargo..OrderContractPaymentDetail";
 				DataSet maxNoDs = WebServicesLayer.GetDataSetBySQLCmd(getMaxNoSql);
 				int currentMaxNo = 0;
 				if (maxNoDs != null && maxNoDs.Tables.Count > 0 && maxNoDs.Tables[0].Rows.Count > 0)
@@ -448,7 +449,7 @@ namespace RENRILIA.Cargo.WinCRM
                         (PaymentDetailID, TaxPaymentNo, OrderContractID)
                         VALUES ('{SqlValue(detailID)}', '{SqlValue(paymentInvoiceNo)}', '{SqlValue(taxInvoiceID)}')";
 
-					WebServicesLayer.GetDataSetBySQLCmd(detailSql);
+					sbBatch.Append(";").Append(detailSql);
 				}
 
 				// 更新OrderForm表的XunPanAgent状态为"Payment"
@@ -461,7 +462,8 @@ namespace RENRILIA.Cargo.WinCRM
 				// Marks the related orders as having a payment request; voiding resets this value
 				// to an empty string.
 				string updateSql = $@"UPDATE RENRILIACargo..OrderForm SET XunPanAgent = 'Payment' WHERE OrderFormID IN ({sbOrderID.ToString()})";
-				WebServicesLayer.GetDataSetBySQLCmd(updateSql);
+				sbBatch.Append(";").Append(updateSql);
+				WebServicesLayer.GetDataSetBySQLCmd("SET XACT_ABORT ON; BEGIN TRANSACTION;" + sbBatch.ToString() + "; COMMIT TRANSACTION;");
 
 				Helper.MsgInformation("保存成功！");
 				// Returning OK tells the caller that the data changed so it can refresh.
