@@ -180,8 +180,8 @@ namespace RENRILIA.Cargo.WinCRM
                         // indexer throws and nothing is saved.
                         nRow["ClosingWeek"] = tmpRow["CLOSEDATE"];
                         nRow["DeliveryWeek"] = tmpRow["ETD"];
-                        nRow["EffDate"] = tmpRow["EXPDATE"];
-                        nRow["ExpDate"] = tmpRow["EFFDATE"];
+                        nRow["EffDate"] = tmpRow["EFFDATE"];
+                        nRow["ExpDate"] = tmpRow["EXPDATE"];
                         nRow["Memo"] = tmpRow["MEMO"];
                         nRow["SContractID"] = tmpRow["CONTRACT"];
                         nRow["TransferPort"] = tmpRow["REFERENCE"];
@@ -387,8 +387,8 @@ namespace RENRILIA.Cargo.WinCRM
                         nRow["FCLORLCL"] = "FCL";
                         nRow["ClosingWeek"] = tmpRow["CLOSEDATE"];
                         nRow["DeliveryWeek"] = tmpRow["ETD"];
-                        nRow["EffDate"] = tmpRow["EXPDATE"];
-                        nRow["ExpDate"] = tmpRow["EFFDATE"];
+                        nRow["EffDate"] = tmpRow["EFFDATE"];
+                        nRow["ExpDate"] = tmpRow["EXPDATE"];
                         nRow["Memo"] = tmpRow["MEMO"];
                         nRow["SContractID"] = tmpRow["CONTRACT"];
                         nRow["TransferPort"] = tmpRow["REFERENCE"];
@@ -603,8 +603,8 @@ namespace RENRILIA.Cargo.WinCRM
                         nRow["ClosingWeek"] = tmpRow["FREQUENCY"];
                         nRow["DeliveryWeek"] = tmpRow["ETD"];
                         nRow["TransitTime"] = tmpRow["TIME"];
-                        nRow["EffDate"] = tmpRow["EXPDATE"];
-                        nRow["ExpDate"] = tmpRow["EFFDATE"];
+                        nRow["EffDate"] = tmpRow["EFFDATE"];
+                        nRow["ExpDate"] = tmpRow["EXPDATE"];
                         nRow["Memo"] = tmpRow["MEMO"];
                         nRow["SContractID"] = tmpRow["CONTRACT"];
                         nRow["TransferPort"] = tmpRow["REFERENCE"];
