@@ -412,11 +412,11 @@ namespace RENRILIA.Cargo.WinCRM
                             dr["FCLORLCL"] = "FDR";
                             dr["ClosingWeek"] = dr1["CLOSEDATE"];
                             dr["DeliveryWeek"] = dr1["ETD"];
-                            // The sheet's EXPDATE column feeds EffDate here and EFFDATE feeds
+                            // The sheet's EFFDATE column feeds EffDate here and EXPDATE feeds
                             // ExpDate on the next line, so any template or report that reads these
                             // two fields depends on this exact mapping.
-                            dr["EffDate"] = dr1["EXPDATE"];
-                            dr["ExpDate"] = dr1["EFFDATE"];
+                            dr["EffDate"] = dr1["EFFDATE"];
+                            dr["ExpDate"] = dr1["EXPDATE"];
                             dr["Memo"] = dr1["MEMO"];
                             dr["SContractID"] = dr1["CONTRACT"];
                             dr["TransferPort"] = dr1["REFERENCE"];
