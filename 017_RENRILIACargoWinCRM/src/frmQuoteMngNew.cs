@@ -1425,10 +1425,13 @@ namespace RENRILIA.Cargo.WinCRM
 					dr["POD"] = GHelper.GetDBString(UCPOD.Value);
 					dr["Memo"] = GHelper.GetDBString(UTEProcessMemo.Text);
 					dr["SQuoteStatusID"] = GHelper.GetDBString(UCOrderFormStatus.Value);
-					// Creator and creation time are overwritten with the current operator and
-					// server time on every save, not only the first.
-					dr["CreateID"] = RENRILIA.Base.WinMain.frmMain.operatorID;
-					dr["CreateTime"] =  RENRILIA.Base.WinMain.Helper.GetSysTime();
+					// Creator and creation time are set to the current operator and server time
+					// only when the quote is first saved.
+					if ("N" == mode)
+					{
+						dr["CreateID"] = RENRILIA.Base.WinMain.frmMain.operatorID;
+						dr["CreateTime"] =  RENRILIA.Base.WinMain.Helper.GetSysTime();
+					}
 				}
 			}
 			catch(Exception ex)
