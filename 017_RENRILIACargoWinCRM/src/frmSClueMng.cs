@@ -1411,10 +1411,12 @@ namespace RENRILIA.Cargo.WinCRM
                  {
                      drclue["SaleID"] = Helper.GetControlValue(UCSales);   
                  }
-                // The creator, branch and creation time are written again on every save, edits
-                // included.
-                drclue["CreateID"] = frmMain.operatorID;
-                drclue["BranchID"] = frmMain.branchID;
+                // The creator, branch and creation time are written only when the lead is new.
+                if (mode == "N")
+                {
+                    drclue["CreateID"] = frmMain.operatorID;
+                    drclue["BranchID"] = frmMain.branchID;
+                }
                 drclue["GoodsDesc"] = Helper.GetControlValue(UTESGoodStatus);
                 
                 drclue["POLDesc"] = Helper.GetControlValue(UTESPOL);    
@@ -1431,7 +1433,10 @@ namespace RENRILIA.Cargo.WinCRM
                 drclue["SClueStatusID"]  = Helper.GetControlValue(UCSClueStatus);
                 // Only the date part is kept, so a lead created at 15:42 is stored as that day at
                 // 00:00.
-                drclue["CreateTime"] = Helper.GetSysTime().Date;
+                if (mode == "N")
+                {
+                    drclue["CreateTime"] = Helper.GetSysTime().Date;
+                }
                 drclue["CluePrincipal"] = Helper.GetControlValue(UTESCluePrincipal);
                 
                 drclue["CustomerEmail"] = Helper.GetControlValue(UTEEmail);
@@ -1648,6 +1653,7 @@ namespace RENRILIA.Cargo.WinCRM
                             this.UCResource.Text = "";
                             this.UTEWeb.Text = "";
                             this.UTECustomerName.Text = "";
+                            this.UTECustomerDesc.Text = "";
                             this.UTEPhone.Text = "";
                             this.UTEFax.Text = "";
                             this.UCArea.Text = "";
