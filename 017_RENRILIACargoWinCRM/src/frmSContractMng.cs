@@ -844,8 +844,8 @@ namespace RENRILIA.Cargo.WinCRM
 
 				if("N"==mode)
 				{
-					// Duplicate numbers are checked only when creating. An edit can change the
-					// number without this check.
+					// Duplicate numbers are checked when creating. An edit checks them below
+					// only when the number changes.
 					string SearchStr="WHERE SContractNO='"+Convert.ToString(RENRILIA.Base.WinMain.Helper.GetControlValue(UTESContractNO)).Replace("'","''")+"'";
 					System.Data.DataSet ds=WSLayer.GetSContractByCondition(SearchStr);
 					if(0==ds.Tables["SContract"].Rows.Count)
@@ -866,6 +866,18 @@ namespace RENRILIA.Cargo.WinCRM
 				}
 				else
 				{
+					string oldNO=RENRILIA.Base.Common.GHelper.GetDBString(this.dscontract.Tables["SContract"].Rows[0]["SContractNO"]);
+					string newNO=Convert.ToString(RENRILIA.Base.WinMain.Helper.GetControlValue(UTESContractNO));
+					if(newNO!=oldNO)
+					{
+						string SearchStr="WHERE SContractNO='"+newNO.Replace("'","''")+"'";
+						System.Data.DataSet ds=WSLayer.GetSContractByCondition(SearchStr);
+						if(0!=ds.Tables["SContract"].Rows.Count)
+						{
+							RENRILIA.Base.WinMain.Helper.MsgInformation("合同号已经存在！");
+							return;
+						}
+					}
 					this.SetDataSetValue();
 					bool sucess=WSLayer.SaveSContract(this.dscontract);
 					if(sucess)
