@@ -900,6 +900,10 @@ namespace RENRILIA.Cargo.WinCRM
 
             //操作人
             RENRILIA.Base.WinMain.Helper.BindUCOperator(UCOperaterID);
+            if ("NRO" == mode || "Sale" == mode)
+            {
+                UCOperaterID.Value = RENRILIA.Base.WinMain.frmMain.operatorID;
+            }
         }
 
         /// <summary>
@@ -1070,10 +1074,10 @@ namespace RENRILIA.Cargo.WinCRM
                     drowSCustomerActivity["Memo"] = RENRILIA.Base.WinMain.Helper.GetControlValue(Memo);
 
                     //是RO的客户信息
-                    if ("NRO" == mode || "MRO" == mode)
+                    if ("NRO" == mode)
                     {
-                        // In NRO and MRO, id is the RO key. In Sale it is the opportunity key. The
-                        // same field holds either, depending on mode.
+                        // In NRO, id is the RO key; in MRO the loaded row keeps its SROID. In Sale
+                        // it is the opportunity key. The same field holds either, depending on mode.
                         drowSCustomerActivity["SROID"] = id;
                     }
 
@@ -1169,6 +1173,7 @@ namespace RENRILIA.Cargo.WinCRM
             // SCustomerContactID.
             string ConditionStr = "WHERE SCustomerID='" + Convert.ToString(RENRILIA.Base.WinMain.Helper.GetControlValue(UCCustomer)).Replace("'", "''") + "' AND ContactName='" + UCCustomerContact.Text.Replace("'", "''") + "'";
             System.Data.DataSet dsCustomerContact = WSLayer.GetSCustomerContactByCondition(ConditionStr);
+            UTECustomerContact.Text = UCCustomerContact.Text;
             // If no contact matches, the detail boxes are cleared so the previous contact's
             // numbers are not saved with the new name.
             if (0 != dsCustomerContact.Tables[0].Rows.Count)
