@@ -1050,8 +1050,8 @@ namespace RENRILIA.Cargo.WinCRM
 			dsSCustomerActivity.Tables[0].Rows.Add(dr);
 			//设定控件默认值
 			UDTEActivityDate.Value = Helper.GetSysTime();
-			// The default search window runs from 30 days before today's date, at midnight, to
-			// today's date, at midnight.
+			// The default search window runs from 30 days before today's date to today's date; the
+			// search takes the end date to its last second.
 			UDTEBeginDate.Value = Helper.GetSysTime().Date.Subtract(TimeSpan.FromDays(30));
 			UDTEEndDate.Value = Helper.GetSysTime().Date;
 			// This is the default contact method applied to new activities.
@@ -1172,14 +1172,15 @@ namespace RENRILIA.Cargo.WinCRM
 			if((UDTEBeginDate.Value == System.DBNull.Value || UDTEBeginDate.Value == null) && (UDTEEndDate.Value == System.DBNull.Value || UDTEEndDate.Value == null))
 				strFilterDateRange = "1=1";
 			else
-				strFilterDateRange = String.Format("{0} BETWEEN '{1}' AND '{2}'","ActivityTime",Helper.GetControlValue(UDTEBeginDate),Helper.GetControlValue(UDTEEndDate));
+				strFilterDateRange = String.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd} 23:59:59'","ActivityTime",UDTEBeginDate.DateTime,UDTEEndDate.DateTime);
 			strFilterCustomer=String.Format("{0} = '{1}'","SCustomerID",EscapeSqlValue(id));
 			
 			strWhere=string.Format("WHERE ({0}) AND ({1})",strFilterDateRange,strFilterCustomer);
-			// This replaces the activity set with the search result. From here on, Rows[0] and the
-			// next-call suggestion refer to the loaded rows.
-			dsSCustomerActivity = WSLayer.GetSCustomerActivityByCondition(strWhere);
-			this.LoadUGActivity();
+			// The search result is shown in the grid only. The activity set that the save sends
+			// keeps its single row.
+			DataSet dsResult = WSLayer.GetSCustomerActivityByCondition(strWhere);
+			UGActivity.DataSource=dsResult.Tables[0].DefaultView;
+			UGActivity.DataBind();
 		}
 
 		private void UBOpportunityNew_Click(object sender, System.EventArgs e)
