@@ -401,7 +401,7 @@ namespace RENRILIA.Cargo.WinCRM
 		{
 			try
 			{
-				if (this.UGSDestinationFeeDetail.Rows.Count!=0)
+				if (this.UGSDestinationFeeDetail.Rows.Count!=0 && this.UGSDestinationFeeDetail.ActiveRow!=null)
 				{
 					string SDestinationFeeDetailID= RENRILIA.Base.Common.GHelper.GetDBString(this.UGSDestinationFeeDetail.ActiveRow.Cells["SDestinationFeeDetailID"].Value);
 					string SDestinationFeeID= RENRILIA.Base.Common.GHelper.GetDBString(this.UGSDestinationFeeDetail.ActiveRow.Cells["SDestinationFeeID"].Value);
@@ -422,6 +422,7 @@ namespace RENRILIA.Cargo.WinCRM
 				
 					if(WSLayer.SaveSDestinationFee(dsbyDestinationFeeID,dsSDestinationFeeID))
 					{
+						dsdestinationFeeDetail.Tables["SDestinationFeeDetail"].Rows.Remove(((DataRowView)this.UGSDestinationFeeDetail.ActiveRow.ListObject).Row);
 						WinMain.Helper.MsgInformation("删除成功!");
 					}
 				
