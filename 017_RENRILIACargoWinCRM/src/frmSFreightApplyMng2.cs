@@ -1421,9 +1421,9 @@ namespace RENRILIA.Cargo.WinCRM
 			// string value the combo can accept.
 			UCSCustomer.Value=RENRILIA.Base.WinMain.Helper.GetDBString(dr["SCustomerID"]);
 			UOSSFreightApplySatisfactionLevel.Value=dr["SFreightApplySatisfactionLevelID"];
-			UDTESFreightApplyStatusDate.Value=dr["SFreightApplyStatusDate"];
 			UTESFreightApplyStatusDesc.Value=dr["SFreightApplyStatusDesc"];
 			UCSFreightApplyStatus.Value=dr["SFreightApplyStatusID"];
+			UDTESFreightApplyStatusDate.Value=dr["SFreightApplyStatusDate"];
 		}
 
 		private void SetDataSetValue()
@@ -1680,11 +1680,11 @@ namespace RENRILIA.Cargo.WinCRM
         {
             if (!isLoading)
             {
-                // Rows are tracked by grid row index, so a row added in this session stays
+                // Rows are tracked by grid row object, so a row added in this session stays
                 // editable even after an earlier row is deleted and indexes shift. When neither
-                // the index is tracked nor isAuthorizedToModify is set, the edit is cancelled and
+                // the row is tracked nor isAuthorizedToModify is set, the edit is cancelled and
                 // the old cell value is kept.
-                if (!(alNewDetails.Contains(e.Cell.Row.Index))
+                if (!(alNewDetails.Contains(e.Cell.Row))
                     && !this.isAuthorizedToModify)
                 {
                     Helper.MsgInformation("不能修改已回复的询盘！");
@@ -1697,11 +1697,11 @@ namespace RENRILIA.Cargo.WinCRM
         {
             if (!isLoading)
             {
-                // Row indexes are recorded only after load, so rows bound from the stored inquiry
-                // never enter alNewDetails. The Contains check keeps each index at most once.
-                if (!alNewDetails.Contains(e.Row.Index))
+                // Rows are recorded only after load, so rows bound from the stored inquiry
+                // never enter alNewDetails. The Contains check keeps each row at most once.
+                if (!alNewDetails.Contains(e.Row))
                 {
-                    alNewDetails.Add(e.Row.Index);
+                    alNewDetails.Add(e.Row);
                 }
             }
         }
