@@ -1691,6 +1691,7 @@ namespace RENRILIA.Cargo.WinCRM
                 this.UCOpportunityResult.Value = GHelper.GetDBString(drOpportunity["SOpportunityResultID"]);
                 this.UTEReasonAnalysis.Text = GHelper.GetDBString(drOpportunity["ReasonAnalysis"]);
                 this.UCSale.Value = GHelper.GetDBString(drOpportunity["SaleID"]);
+                this.UNEContactInterval.Value = drOpportunity["ContactInterval"];
                 this.UDTENextCallDate.Value = GHelper.GetDBString(drOpportunity["NextCallTime"]);
             }
             catch (Exception exp)
