@@ -1350,12 +1350,16 @@ namespace RENRILIA.Cargo.WinCRM
             BHelper.BindUCCoagent(UCCarrier, "IsCarrier");
             BHelper.BindUCCoagent(UCCoagent, "IsCustomer");
 
-            // An empty security string stops setup here. The grids then keep their designer layout
-            // and TemplateType stays unset.
+            // An empty security string stops setup here, after the grids are set up; TemplateType
+            // stays unset.
             string securityString = RENRILIA.Base.WinMain.Helper.GetSecuString("frmSalesMng", "Customer");
             if (securityString == "")
             {
                 Helper.MsgInformation("没有配置权限，请在角色管理中检查是否配置了管理权限！");
+                InitUGRateSea();
+                InitUGContainerSize();
+                InitUGQuote();
+                InitUGQuoteHistory();
                 return;
             }
 
@@ -1899,9 +1903,13 @@ namespace RENRILIA.Cargo.WinCRM
                     return;
                 }
 
-                // Saving runs first because AccountTotal reads surcharges through WSLayer. Lines
-                // that were never saved would show freight only.
+                // Saving runs first because AccountTotal reads surcharges through WSLayer; when the
+                // save is refused or fails, no mail is built.
                 UBSave_Click(sender, e);
+                if (dsQuote.HasChanges() || dsQuoteAddonFee.HasChanges())
+                {
+                    return;
+                }
                
 
 
@@ -1941,14 +1949,14 @@ namespace RENRILIA.Cargo.WinCRM
                     string ContainerSizeDefCN = BHelper.GetContainerSizeDefCN(GHelper.GetDBString(dr["ContainerSizeID"]));
                     AllPrice = AccountTotal(SQuoteID);
                     // Closing day and ETD come from the rate row in the last rate search
-                    // (dsSRateSea). Each quote line's rate must still be in that result.
+                    // (dsSRateSea). A line whose rate is not in that result leaves both blank.
                     System.Data.DataRow[] drs = dsSRateSea.Tables[0].Select("SRateSeaID='" + SRateSeaID + "'");
 
 
 
                     QuoteContent += "S/L: " + BHelper.GetCoagentNameEN(GHelper.GetDBString(dr["CarrierID"])) +
-                        "\r\nClosingDay: " + GHelper.GetDBString(drs[0]["CUSTOMS COT OFF"]) +
-                        "\r\nETD: " + GHelper.GetDBString(drs[0]["ETD"]) +
+                        "\r\nClosingDay: " + (drs.Length > 0 ? GHelper.GetDBString(drs[0]["CUSTOMS COT OFF"]) : "") +
+                        "\r\nETD: " + (drs.Length > 0 ? GHelper.GetDBString(drs[0]["ETD"]) : "") +
                         "\r\nPOL: " + BHelper.GetPortName(dr["POL"]) +
                         "\r\nPOD: " + BHelper.GetPortName(dr["POD"]) +
                         "\r\nRegion: " + Helper.GetCodeTableDefEN("Region", GHelper.GetDBString(dr["RegionID"])) +
@@ -1976,8 +1984,8 @@ namespace RENRILIA.Cargo.WinCRM
         }
         public override void UBSave_Click(object sender, System.EventArgs e)
         {
-            // Saving requires a row selected in UCCoagent.
-            if (UCCoagent.SelectedRow == null)
+            // Saving requires a row selected in UCCoagent or a temporary customer's name.
+            if (UCCoagent.SelectedRow == null && GHelper.GetDBString(UTENoCoagent.Text) == "")
             {
                 Helper.MsgInformation("请选择客户!");
                 return;
@@ -2022,8 +2030,8 @@ namespace RENRILIA.Cargo.WinCRM
         }
 
         /// <summary>
-        /// Builds one print/export row per quote line. Each line's SRateSeaID must still be in
-        /// dsSRateSea, because drs[0] is read directly.
+        /// Builds one print/export row per quote line. Rate fields stay empty for a line whose
+        /// SRateSeaID is no longer in dsSRateSea.
         /// </summary>
         public override void BuildFileData()
         {
@@ -2035,14 +2043,14 @@ namespace RENRILIA.Cargo.WinCRM
                     string SRateSeaID = GHelper.GetDBString(rowQuote["SRateSeaID"]);
                     string sQuoteID = GHelper.GetDBString(rowQuote["SQuoteID"]);
                     DataRow[] drs = dsSRateSea.Tables[0].Select("SRateSeaID='" + SRateSeaID + "'");
-                    System.Data.DataRow rowSRateSea = drs[0];
+                    System.Data.DataRow rowSRateSea = drs.Length > 0 ? drs[0] : null;
 
 
 
                     DataRow rowFile = dsFile.Tables[0].NewRow();
                     dsFile.Tables[0].Rows.Add(rowFile);
                     rowFile["CarrierID"] = BHelper.GetCoagentShort(GHelper.GetDBString(rowQuote["CarrierID"]));
-                    rowFile["ClosingWeek"] = rowSRateSea["CUSTOMS COT OFF"];
+                    rowFile["ClosingWeek"] = rowSRateSea != null ? rowSRateSea["CUSTOMS COT OFF"] : DBNull.Value;
                     rowFile["ContainerSizeID"] = BHelper.GetContainerSizeDefCN(GHelper.GetDBString(rowQuote["ContainerSizeID"]));
                     rowFile["CustomerPIC"] = this.UCCoagentContact.Text;
                     rowFile["POD"] = rowQuote["POD"];
@@ -2065,8 +2073,8 @@ namespace RENRILIA.Cargo.WinCRM
                     rowFile["AllPrice"] = AccountTotal(sQuoteID);
                     // The file's ExpDate column takes the rate's "EFFECTIVE DATE", and OffDate
                     // takes the rate's ExpDate.
-                    rowFile["ExpDate"] = rowSRateSea["EFFECTIVE DATE"];
-                    rowFile["OffDate"] = rowSRateSea["ExpDate"];
+                    rowFile["ExpDate"] = rowSRateSea != null ? rowSRateSea["EFFECTIVE DATE"] : DBNull.Value;
+                    rowFile["OffDate"] = rowSRateSea != null ? rowSRateSea["ExpDate"] : DBNull.Value;
                     // Branch text is filled only when exactly one property row comes back;
                     // otherwise the column is left unset. Three lookups run for every quote line.
                     DataSet dsBranchProperty1 = WSLayer.GetBranchPropertyByCondition(string.Format("Where BranchID='{0}' and PropertyTypeID='Branch1'", frmMain.branchID));
@@ -2201,15 +2209,15 @@ namespace RENRILIA.Cargo.WinCRM
         {
             try
             {
-                if (dsQuote.Tables[0].Rows.Count == 0)
+                if (dsQuote.Tables[0].Select().Length == 0)
                 {
                     Helper.MsgInformation("请先生成报价！");
                     return;
                 }
-                // The SQuoteIDs of every line in dsQuote, quoted and comma-joined, form the IN
-                // list, e.g. 'a','b'.
+                // The SQuoteIDs of every line still in dsQuote, quoted and comma-joined, form
+                // the IN list, e.g. 'a','b'.
                 string sqlWhere = "";
-                foreach(DataRow row in dsQuote.Tables[0].Rows)
+                foreach(DataRow row in dsQuote.Tables[0].Select())
                 {
                     if (sqlWhere != "")
                         sqlWhere += ",";
