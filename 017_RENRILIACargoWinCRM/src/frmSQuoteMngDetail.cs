@@ -1227,16 +1227,16 @@ namespace RENRILIA.Cargo.WinCRM
 
                     string SRateSeaID = GHelper.GetDBString(row["SRateSeaID"]);
                     string sQuoteID = GHelper.GetDBString(row["SQuoteID"]);
-                    // Every quote line must have its rate row in dsSRateSea, because rows[0] is
-                    // read directly.
-                    DataRow[] rows = this.dsSRateSea.Tables[0].Select("SRateSeaID='" + SRateSeaID + "'");
-                    DataRow rowSRateSea = rows[0];
+                    // A quote line without a matching rate row in dsSRateSea leaves the rate
+                    // columns empty.
+                    DataRow[] rows = (SRateSeaID == "" || this.dsSRateSea == null) ? new DataRow[0] : this.dsSRateSea.Tables[0].Select("SRateSeaID='" + SRateSeaID + "'");
+                    DataRow rowSRateSea = rows.Length > 0 ? rows[0] : null;
 
                     DataRow rowFile = dsFile.Tables[0].NewRow();
                     dsFile.Tables[0].Rows.Add(rowFile);
 
                     rowFile["CarrierID"] = BHelper.GetCoagentShort(GHelper.GetDBString(row["CarrierID"]));  //船东简称
-                    rowFile["ClosingWeek"] = rowSRateSea["CUSTOMS COT OFF"];
+                    rowFile["ClosingWeek"] = rowSRateSea == null ? (object)DBNull.Value : rowSRateSea["CUSTOMS COT OFF"];
                     rowFile["ContainerSizeID"] = BHelper.GetContainerSizeDefCN(GHelper.GetDBString(row["ContainerSizeID"]));    //柜型
                     rowFile["CustomerPIC"] = this.UCCoagentContact.Text; //询价联系人
                     rowFile["POD"] = row["POD"];    //目的港
@@ -1261,8 +1261,8 @@ namespace RENRILIA.Cargo.WinCRM
                     rowFile["CustomerTEL"] = this.UCCoagentTEL.Text;    //电话
                     // The rate's "EFFECTIVE DATE" goes into ExpDate and its ExpDate into OffDate;
                     // templates bind to these file column names.
-                    rowFile["ExpDate"] = rowSRateSea["EFFECTIVE DATE"]; //开始日期
-                    rowFile["OffDate"] = rowSRateSea["ExpDate"];        //失效日期
+                    rowFile["ExpDate"] = rowSRateSea == null ? (object)DBNull.Value : rowSRateSea["EFFECTIVE DATE"]; //开始日期
+                    rowFile["OffDate"] = rowSRateSea == null ? (object)DBNull.Value : rowSRateSea["ExpDate"];        //失效日期
 
                     DataSet dsBranchProperty;
 
