@@ -781,11 +781,13 @@ namespace RENRILIA.Cargo.WinCRM
 				UCCoagent.ReadOnly = false;
 			}
 			string strCondition = Helper.GetSecuString("frmSalesMng","Customer");
-			// Without a configured permission string, initialisation stops here. The customer
-			// combo is not bound and neither grid's value lists are built.
+			// Without a configured permission string, initialisation stops here, after the grids
+			// are set up: the customer combo is not bound.
 			if(strCondition == "")
 			{
 				Helper.MsgInformation("没有配置权限，请在角色管理中检查是否配置了管理权限！");
+				InitUGRateSea();
+				InitUGQuote();
 				return;
 			}
 
@@ -914,8 +916,8 @@ namespace RENRILIA.Cargo.WinCRM
                     LoadUGQuote();
                 }
                 // dsSRateSea is only assigned here. The mail and print-file steps look rates up in
-                // it by SRateAirID and read drRates[0], so each quote line needs a matching rate
-                // row.
+                // it by SRateAirID and leave the rate fields empty when a quote line has no
+                // matching rate row.
                 if (ids != "")
                 {
                     string condition = string.Format("WHERE SRateAirID IN ({0})", ids);
@@ -1052,9 +1054,13 @@ namespace RENRILIA.Cargo.WinCRM
 					Helper.MsgInformation("请先生成运价!");
 					return;
 				}
-				// Saves before composing the mail. If no customer is selected, the save shows a
-				// message and returns, and the mail is still composed.
+				// Saves before composing the mail. When the save is refused or fails, no mail is
+				// composed.
 				UBSave_Click(sender,e);
+				if(dsQuote.HasChanges())
+				{
+					return;
+				}
 
 				string ContentTemp = "";
 				Hashtable hs=new Hashtable();
@@ -1088,10 +1094,10 @@ namespace RENRILIA.Cargo.WinCRM
 					string ContainerSizes = "";
                     string TotalPrice = "";
                     temp = "";
-					DataRow[] drRates = dsSRateSea.Tables[0].Select("SRateAirID='" + ratesid + "'");
+					DataRow[] drRates = dsSRateSea == null ? new DataRow[0] : dsSRateSea.Tables[0].Select("SRateAirID='" + ratesid + "'");
 					strQuotation += "S/L: " + BHelper.GetCoagentNameEN(GHelper.GetDBString(dr["CarrierID"]))
-						+ "\r\nClosingDay: " + GHelper.GetDBString(drRates[0]["CUSTOMS COT OFF"])
-						+ "\r\nETD: " + GHelper.GetDBString(drRates[0]["ETD"])
+						+ "\r\nClosingDay: " + (drRates.Length > 0 ? GHelper.GetDBString(drRates[0]["CUSTOMS COT OFF"]) : "")
+						+ "\r\nETD: " + (drRates.Length > 0 ? GHelper.GetDBString(drRates[0]["ETD"]) : "")
 						+ "\r\nPOL: " + BHelper.GetPortName(dr["POL"])
 						+ "\r\nPOD: " + BHelper.GetPortName(dr["POD"])
 						+ "\r\nRegion: " + Helper.GetCodeTableDefEN("Region",GHelper.GetDBString(dr["RegionID"]))
@@ -1100,6 +1106,14 @@ namespace RENRILIA.Cargo.WinCRM
 						+ "\r\nPrice："
 						+ BHelper.GetMoneyTypeDefEN(GHelper.GetDBString(dr["MoneyTypeID"]))
                         + " " + GHelper.GetDBString(dr["Price"]) 
+						+ " MIN " + GHelper.GetDBString(dr["PriceMin"])
+						+ " -45 " + GHelper.GetDBString(dr["Price45s"])
+						+ " +45 " + GHelper.GetDBString(dr["Price45b"])
+						+ " +100 " + GHelper.GetDBString(dr["Price100"])
+						+ " +300 " + GHelper.GetDBString(dr["Price300"])
+						+ " +500 " + GHelper.GetDBString(dr["Price500"])
+						+ " +700 " + GHelper.GetDBString(dr["Price700"])
+						+ " +1000 " + GHelper.GetDBString(dr["Price1000"])
 						+ "\r\nExpenses：" + GHelper.GetDBString(dr["PriceDesc"]) 
 						+ "\r\nTotalPrice：" + TotalPrice
 						+ "\r\n" + GHelper.GetDBString(dr["Memo"])
@@ -1129,7 +1143,7 @@ namespace RENRILIA.Cargo.WinCRM
 		/// </summary>
 		public override void UBSave_Click(object sender, System.EventArgs e)
 		{
-			if(UCCoagent.SelectedRow == null)
+			if(UCCoagent.SelectedRow == null && GHelper.GetDBString(UTENoCoagent.Text) == "")
 			{
 				Helper.MsgInformation("请选择客户!");
 				return;
@@ -1181,11 +1195,11 @@ namespace RENRILIA.Cargo.WinCRM
 				{
 					string ratesid = GHelper.GetDBString(dr["SRateAirID"]);
 					string quoteID = GHelper.GetDBString(dr["SQuoteAirID"]);
-                    DataRow[] drRates = dsSRateSea.Tables[0].Select("SRateAirID='" + ratesid + "'");
+                    DataRow[] drRates = dsSRateSea == null ? new DataRow[0] : dsSRateSea.Tables[0].Select("SRateAirID='" + ratesid + "'");
                     DataRow drAdd = dsFile.Tables[0].NewRow();
 					dsFile.Tables[0].Rows.Add(drAdd);
 					drAdd["CarrierID"] = BHelper.GetCoagentShort(GHelper.GetDBString(dr["CarrierID"]));
-					drAdd["ClosingWeek"] = drRates[0]["CUSTOMS COT OFF"];
+					if (drRates.Length > 0) drAdd["ClosingWeek"] = drRates[0]["CUSTOMS COT OFF"];
 					drAdd["CustomerPIC"] = UCCoagentContact.Text;
 					drAdd["POD"] = dr["POD"];
 					drAdd["POL"] = dr["POL"];
@@ -1207,8 +1221,11 @@ namespace RENRILIA.Cargo.WinCRM
 					drAdd["CustomerTEL"] = UCCoagentTEL.Text;
 					// The rate's effective date goes to ExpDate and its expiry date goes to
 					// OffDate; templates read these column names.
-					drAdd["ExpDate"] = drRates[0]["EFFECTIVE DATE"];
-					drAdd["OffDate"] = drRates[0]["ExpDate"];
+					if (drRates.Length > 0)
+					{
+						drAdd["ExpDate"] = drRates[0]["EFFECTIVE DATE"];
+						drAdd["OffDate"] = drRates[0]["ExpDate"];
+					}
 					// Branch properties are used only when exactly one row matches, and they are
 					// queried again for every quote line.
 					DataSet dsProp1 = RENRILIA.Cargo.Base.WSLayer.GetBranchPropertyByCondition(string.Format("Where BranchID='{0}' and PropertyTypeID='Branch1'", frmMain.branchID));
@@ -1330,13 +1347,13 @@ namespace RENRILIA.Cargo.WinCRM
 			try
 			{
 				// Export needs at least one line; the IN list below would otherwise be empty.
-				if (dsQuote.Tables[0].Rows.Count == 0)
+				if (dsQuote.Tables[0].Select().Length == 0)
 				{
 					Helper.MsgInformation("请先生成报价！");
 					return;
 				}
                 string ids = "";
-                foreach (DataRow dr in dsQuote.Tables[0].Rows)
+                foreach (DataRow dr in dsQuote.Tables[0].Select())
                 {
                     if (ids != "")
                     {
