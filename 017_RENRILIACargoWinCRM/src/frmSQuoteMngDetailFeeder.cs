@@ -1147,12 +1147,12 @@ namespace RENRILIA.Cargo.WinCRM
 					string sContainerSizeID = Cargo.Base.BHelper.GetContainerSizeDefCN(GHelper.GetDBString(row["ContainerSizeID"]));
 					strAllPrice = AccountTotal(sQuoteID);
 
-					// Takes the first matching base rate, so every quote line needs its SRateSeaID
-					// present in the loaded rates.
-					DataRow[] rowss = this.dsSRateSea.Tables[0].Select("SRateSeaID='"+sRateSeaID+"'");
+					// Takes the first matching base rate; a line with no loaded rate leaves closing
+					// day and ETD empty.
+					DataRow[] rowss = this.dsSRateSea == null ? new DataRow[0] : this.dsSRateSea.Tables[0].Select("SRateSeaID='"+sRateSeaID+"'");
 					strContent += "S/L: " + Cargo.Base.BHelper.GetCoagentNameEN(GHelper.GetDBString(row["CarrierID"]))
-                        + "\r\nClosingDay: " + GHelper.GetDBString(rowss[0]["CUSTOMS COT OFF"])
-                        + "\r\nETD: " + GHelper.GetDBString(rowss[0]["ETD"])
+                        + "\r\nClosingDay: " + GHelper.GetDBString(rowss.Length > 0 ? rowss[0]["CUSTOMS COT OFF"] : DBNull.Value)
+                        + "\r\nETD: " + GHelper.GetDBString(rowss.Length > 0 ? rowss[0]["ETD"] : DBNull.Value)
                         + "\r\nPOL: " + Cargo.Base.BHelper.GetPortName(row["POL"])
 						+ "\r\nPOD: " + Cargo.Base.BHelper.GetPortName(row["POD"])
 						+"\r\nRegion: "+ Helper.GetCodeTableDefEN("Region",GHelper.GetDBString(row["RegionID"]))
@@ -1250,17 +1250,17 @@ namespace RENRILIA.Cargo.WinCRM
 					string sRateSeaID = GHelper.GetDBString(row["SRateSeaID"]);
 					string sSQuoteID = GHelper.GetDBString(row["SQuoteID"]);
 
-					DataRow[] rows = this.dsSRateSea.Tables[0].Select("SRateSeaID='"+sRateSeaID+"'");
+					DataRow[] rows = this.dsSRateSea == null ? new DataRow[0] : this.dsSRateSea.Tables[0].Select("SRateSeaID='"+sRateSeaID+"'");
 				
-					// Needs the rate loaded for this line. An empty SRateSeaID or a missing rate
-					// throws here.
-					DataRow rowtemp = rows[0];
+					// Uses the rate loaded for this line. An empty SRateSeaID or a missing rate
+					// leaves the rate fields empty.
+					DataRow rowtemp = rows.Length > 0 ? rows[0] : null;
 					
 					DataRow rownew = this.dsFile.Tables[0].NewRow();
 					this.dsFile.Tables[0].Rows.Add(rownew);
 					//
 					rownew["CarrierID"] = Cargo.Base.BHelper.GetCoagentShort(GHelper.GetDBString(row["CarrierID"]));
-					rownew["ClosingWeek"] = rowtemp["CUSTOMS COT OFF"];//关单时间
+					rownew["ClosingWeek"] = rowtemp == null ? DBNull.Value : rowtemp["CUSTOMS COT OFF"];//关单时间
 					rownew["ContainerSizeID"] = Cargo.Base.BHelper.GetContainerSizeDefCN(GHelper.GetDBString(row["ContainerSizeID"]));//柜型
 					rownew["CustomerPIC"] = this.UCCoagentContact.Text;//联系人
 					rownew["POD"] = row["POD"];//目的港
@@ -1278,8 +1278,8 @@ namespace RENRILIA.Cargo.WinCRM
 						rownew["SCustomerID"] = this.UTENoCoagent.Text;
 					}
 					rownew["SQuoteType"] =  Helper.GetCodeTableDefCN("SQuoteType",row["SQuoteTypeID"]);//出运类型
-					rownew["ExpDate"] = rowtemp["EFFECTIVE DATE"];//有效期从
-					rownew["OffDate"] = rowtemp["ExpDate"];//有效期至
+					rownew["ExpDate"] = rowtemp == null ? DBNull.Value : rowtemp["EFFECTIVE DATE"];//有效期从
+					rownew["OffDate"] = rowtemp == null ? DBNull.Value : rowtemp["ExpDate"];//有效期至
 
 					//转完货
 					DataSet dsBranch1 = RENRILIA.Cargo.Base.WSLayer.GetBranchPropertyByCondition(string.Format("Where BranchID='{0}' and PropertyTypeID='Branch1'",frmMain.branchID));
