@@ -68,11 +68,13 @@ namespace RENRILIA.Cargo.WinCRM
 
             string strID = Helper.GetSecuString("frmSalesMng", "Customer");
 
-            // With no configured permission the method returns before the grids are initialised.
-            // The value lists that UGQuote_InitializeLayout looks up are then never added.
+            // With no configured permission the method returns early, but only after the grids are
+            // initialised, so the value lists that UGQuote_InitializeLayout looks up still exist.
             if (strID == "")
             {
                 Helper.MsgInformation("没有配置权限，请在角色管理中检查是否配置了管理权限！");
+                this.InitUGRateSea();
+                this.InitUGQuote();
                 return;
             }
 
@@ -363,9 +365,13 @@ namespace RENRILIA.Cargo.WinCRM
 					return;
 				}
 				
-				// Saves first so the mail matches the stored quote. If the save returns early, for
-				// example when no customer is chosen, the mail is still built.
+				// Saves first so the mail matches the stored quote. When the save is refused or
+				// fails, no mail is built.
 				this.UBSave_Click(sender,e);
+				if(this.dsQuote.HasChanges() || this.dsQuoteAddonFee.HasChanges())
+				{
+					return;
+				}
 				
 
 				string strContent = "";
@@ -403,11 +409,11 @@ namespace RENRILIA.Cargo.WinCRM
 					accountTotalDesc = AccountTotal(sQuoteID);
 
 					// The closing day and ETD come from the quote line's matching sea-rate row.
-					DataRow[] drs = this.dsSRateSea.Tables[0].Select("SRateSeaID='"+sRateSeaID+"'");
+					DataRow[] drs = this.dsSRateSea == null ? new DataRow[0] : this.dsSRateSea.Tables[0].Select("SRateSeaID='"+sRateSeaID+"'");
 					
 					strQuoteContent+="S/L: " + BHelper.GetCoagentNameEN(GHelper.GetDBString(dr["CarrierID"])) 
-						+ "\r\nClosingDay: " + GHelper.GetDBString(drs[0]["CUSTOMS COT OFF"] )
-						+ "\r\nETD: " + GHelper.GetDBString(drs[0]["ETD"] )
+						+ "\r\nClosingDay: " + (drs.Length > 0 ? GHelper.GetDBString(drs[0]["CUSTOMS COT OFF"] ) : "")
+						+ "\r\nETD: " + (drs.Length > 0 ? GHelper.GetDBString(drs[0]["ETD"] ) : "")
 						+ "\r\nPOL: " + BHelper.GetPortName(dr["POL"] )
 						+ "\r\nPOD: " + BHelper.GetPortName(dr["POD"] )
 						+ "\r\nRegion: " + Helper.GetCodeTableDefEN("Region",GHelper.GetDBString(dr["RegionID"]))
@@ -439,9 +445,8 @@ namespace RENRILIA.Cargo.WinCRM
 
         public override void UBSave_Click(object sender, System.EventArgs e)
         {
-            // A customer must be selected in the combo, even when the temporary-customer option is
-            // active.
-            if(this.UCCoagent.SelectedRow == null)
+            // A customer must be selected in the combo, or a temporary customer's name typed.
+            if(this.UCCoagent.SelectedRow == null && GHelper.GetDBString(this.UTENoCoagent.Text) == "")
             {
                 Helper.MsgInformation("请选择客户!");
                 return;
@@ -495,15 +500,15 @@ namespace RENRILIA.Cargo.WinCRM
 					string sQuoteID = GHelper.GetDBString(dr["SQuoteID"]);
 					DataRow[] drs;
 
-					// Each quote line is expected to have its sea-rate row in dsSRateSea, which is
-					// loaded from the same SRateSeaIDs.
-					drs = this.dsSRateSea.Tables[0].Select("SRateSeaID='"+sRateSeaID+"'");
-					DataRow r = drs[0];
+					// Each quote line's sea-rate row is looked up in dsSRateSea, which is loaded
+					// from the same SRateSeaIDs. Without one, the rate columns stay empty.
+					drs = this.dsSRateSea == null ? new DataRow[0] : this.dsSRateSea.Tables[0].Select("SRateSeaID='"+sRateSeaID+"'");
+					DataRow r = drs.Length > 0 ? drs[0] : null;
 
 					DataRow drNew = dsFile.Tables[0].NewRow();
 					dsFile.Tables[0].Rows.Add(drNew);
 					drNew["CarrierID"] = BHelper.GetCoagentShort(GHelper.GetDBString(dr["CarrierID"]));
-					drNew["ClosingWeek"] = r["CUSTOMS COT OFF"];
+					drNew["ClosingWeek"] = r == null ? DBNull.Value : r["CUSTOMS COT OFF"];
 					drNew["ContainerSizeID"] = BHelper.GetContainerSizeDefCN(GHelper.GetDBString(dr["ContainerSizeID"]));
 					drNew["CustomerPIC"] = this.UCCoagentContact.Text;
 					drNew["POD"] = dr["POD"];
@@ -528,8 +533,8 @@ namespace RENRILIA.Cargo.WinCRM
 					// The file's ExpDate takes the rate's EFFECTIVE DATE, and the file's OffDate
 					// takes the rate's ExpDate. The file columns are named differently from their
 					// sources.
-					drNew["ExpDate"] = r["EFFECTIVE DATE"];
-					drNew["OffDate"] = r["ExpDate"];
+					drNew["ExpDate"] = r == null ? DBNull.Value : r["EFFECTIVE DATE"];
+					drNew["OffDate"] = r == null ? DBNull.Value : r["ExpDate"];
 
                     DataSet dsBranch1 = WSLayer.GetBranchPropertyByCondition(
                         string.Format("Where BranchID='{0}' and PropertyTypeID='Branch1'", SqlText(GHelper.GetDBString(RENRILIA.Base.WinMain.frmMain.branchID))));
@@ -673,7 +678,7 @@ namespace RENRILIA.Cargo.WinCRM
         {
             try
             {
-                if (dsQuote.Tables[0].Rows.Count == 0)
+                if (dsQuote.Tables[0].Select().Length == 0)
                 {
                     Helper.MsgInformation("请先生成报价！");
                     return;
@@ -682,7 +687,7 @@ namespace RENRILIA.Cargo.WinCRM
                 string strSQuoteIDs = "";
 
                 DataSet ds;
-                foreach (DataRow r in dsQuote.Tables[0].Rows)
+                foreach (DataRow r in dsQuote.Tables[0].Select())
                 {
                     if (strSQuoteIDs != "")
                     {
