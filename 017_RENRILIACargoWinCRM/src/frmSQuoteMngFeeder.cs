@@ -57,12 +57,16 @@ namespace RENRILIA.Cargo.WinCRM
             Helper.BindUCCode(UCJobMode, "JobMode");
             Cargo.Base.BHelper.BindUCCoagent(this.UCCarrier, "IsCarrier"); //绑定船公司
             Cargo.Base.BHelper.BindUCCoagent(UCCoagent, "IsCustomer"); //绑定所有客户
-            // When the customer permission is missing, the grids and the print template are not
-            // set up, and the form stays only partly ready.
+            // When the customer permission is missing, the grids are set up but the print template
+            // is not.
             string strSecu = Helper.GetSecuString("frmSalesMng", "Customer");// 客户权限
             if (strSecu == "")
             {
                 Helper.MsgInformation("没有配置权限，请在角色管理中检查是否配置了管理权限！");
+                InitUGRateSea();
+                InitUGContainerSize();
+                InitUGQuote();
+                InitUGQuoteHistory();
                 return;
             }
 
@@ -667,9 +671,12 @@ namespace RENRILIA.Cargo.WinCRM
                     return;
                 }
                 // Saving first makes the quotes and their add-on fees exist on the server, which
-                // AccountTotal reads from. When the save is refused because no customer is chosen,
-                // the totals may be missing the fees.
+                // AccountTotal reads from. When the save is refused or fails, no mail is built.
                 UBSave_Click(sender, e);
+                if (dsQuote.HasChanges() || dsQuoteAddonFee.HasChanges())
+                {
+                    return;
+                }
 
                 string strMailBody = "";
                 Hashtable hash = new Hashtable();
@@ -703,12 +710,12 @@ namespace RENRILIA.Cargo.WinCRM
                     strAccount = AccountTotal(strQuoteID);
                     // The rate row is looked up in the current rate search result, so the mail
                     // needs the quoted rates to still be present in dsSRateSea. A new search that
-                    // drops them makes drRate[0] throw.
+                    // drops them leaves ClosingDay and ETD empty.
                     DataRow[] drRate = dsSRateSea.Tables[0].Select(string.Format("{0}='{1}'", "SRateSeaID", SRateSeaID));
                     strMailContent = strMailContent
                     + "S/L: " + Cargo.Base.BHelper.GetCoagentNameEN(GHelper.GetDBString(dr["CarrierID"]))
-                    + "\r\nClosingDay: " + GHelper.GetDBString(drRate[0]["CUSTOMS COT OFF"])
-                    + "\r\nETD: " + GHelper.GetDBString(drRate[0]["ETD"])
+                    + "\r\nClosingDay: " + (drRate.Length > 0 ? GHelper.GetDBString(drRate[0]["CUSTOMS COT OFF"]) : "")
+                    + "\r\nETD: " + (drRate.Length > 0 ? GHelper.GetDBString(drRate[0]["ETD"]) : "")
                     + "\r\nPOL: " + Cargo.Base.BHelper.GetPortName(dr["POL"])
                     + "\r\nPOD: " + Cargo.Base.BHelper.GetPortName(dr["POD"])
                     + "\r\nRegion: " + Helper.GetCodeTableDefEN("Region", GHelper.GetDBString(dr["RegionID"]))
@@ -746,7 +753,7 @@ namespace RENRILIA.Cargo.WinCRM
         /// </summary>
         public override void UBSave_Click(object sender, EventArgs e)
         {
-            if (UCCoagent.SelectedRow == null)
+            if (UCCoagent.SelectedRow == null && GHelper.GetDBString(UTENoCoagent.Text) == "")
             {
                 Helper.MsgInformation("请选择客户!");
                 return;
@@ -795,8 +802,8 @@ namespace RENRILIA.Cargo.WinCRM
         }
 
         /// <summary>
-        /// Builds one print row per quote. Like the mail, it depends on dsSRateSea still holding
-        /// every quoted rate.
+        /// Builds one print row per quote. Rate fields stay empty for a quote whose rate is no
+        /// longer held in dsSRateSea.
         /// </summary>
         public override void BuildFileData()
         {
@@ -809,13 +816,13 @@ namespace RENRILIA.Cargo.WinCRM
                     string strRateSeaID = GHelper.GetDBString(dr["SRateSeaID"]);
                     string strSQuoteID = GHelper.GetDBString(dr["SQuoteID"]);
                     DataRow[] drs = dsSRateSea.Tables[0].Select("SRateSeaID='" + strRateSeaID + "'");
-                    DataRow dr1 = drs[0];
+                    DataRow dr1 = drs.Length > 0 ? drs[0] : null;
 
                     DataRow dr2 = dsFile.Tables[0].NewRow();
                     dsFile.Tables[0].Rows.Add(dr2);
 
                     dr2["CarrierID"] = Cargo.Base.BHelper.GetCoagentShort(GHelper.GetDBString(dr["CarrierID"]));
-                    dr2["ClosingWeek"] = dr1["CUSTOMS COT OFF"];
+                    dr2["ClosingWeek"] = dr1 != null ? dr1["CUSTOMS COT OFF"] : DBNull.Value;
                     dr2["ContainerSizeID"] = Cargo.Base.BHelper.GetContainerSizeDefCN(GHelper.GetDBString(dr["ContainerSizeID"]));
                     dr2["CustomerPIC"] = UCCoagentContact.Text;
                     dr2["POD"] = dr["POD"];
@@ -835,8 +842,8 @@ namespace RENRILIA.Cargo.WinCRM
                     dr2["SQuoteType"] = Helper.GetCodeTableDefCN("SQuoteType", dr["SQuoteTypeID"]);
                     // The print "ExpDate" field holds the rate's effective date, and "OffDate"
                     // holds the rate's expiry date.
-                    dr2["ExpDate"] = dr1["EFFECTIVE DATE"];
-                    dr2["OffDate"] = dr1["ExpDate"];
+                    dr2["ExpDate"] = dr1 != null ? dr1["EFFECTIVE DATE"] : DBNull.Value;
+                    dr2["OffDate"] = dr1 != null ? dr1["ExpDate"] : DBNull.Value;
 
                     // A branch property is filled only when exactly one row matches. When none or
                     // several match, the field is left empty.
@@ -974,13 +981,13 @@ namespace RENRILIA.Cargo.WinCRM
         {
             try
             {
-                if (dsQuote.Tables[0].Rows.Count == 0)
+                if (dsQuote.Tables[0].Select().Length == 0)
                 {
                     Helper.MsgInformation("请先生成报价！");
                     return;
                 }
                 string strIDs = string.Empty;
-                foreach (DataRow dr in dsQuote.Tables[0].Rows)
+                foreach (DataRow dr in dsQuote.Tables[0].Select())
                 {
                     if (strIDs != "")
                     {
