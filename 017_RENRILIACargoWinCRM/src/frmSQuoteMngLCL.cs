@@ -1922,6 +1922,10 @@ namespace RENRILIA.Cargo.WinCRM
                     return;
                 }
                 UBSave_Click(sender, e);
+                if (dsQuote.HasChanges() || dsQuoteAddonFee.HasChanges())
+                {
+                    return;
+                }
 				string strContent="";
 				//替换文本中的标签
                 System.Collections.Hashtable hlEmail = new Hashtable();
@@ -1954,8 +1958,8 @@ namespace RENRILIA.Cargo.WinCRM
 
                     DataRow[] RowTemp = dsSRateSea.Tables[0].Select("SRateSeaID='" + strSRateSeaID + "'");
                     strQuoteContent += "S/L: "+BHelper.GetCoagentNameEN(GHelper.GetDBString(row["CarrierID"])) +
-                        "\r\nClosingDay: " + GHelper.GetDBString(RowTemp[0]["CUSTOMS COT OFF"]) +
-                        "\r\nETD: " + GHelper.GetDBString(RowTemp[0]["ETD"]) +
+                        "\r\nClosingDay: " + (RowTemp.Length > 0 ? GHelper.GetDBString(RowTemp[0]["CUSTOMS COT OFF"]) : "") +
+                        "\r\nETD: " + (RowTemp.Length > 0 ? GHelper.GetDBString(RowTemp[0]["ETD"]) : "") +
                         "\r\nPOL: " + BHelper.GetPortName(row["POL"]) +
 						"\r\nPOD: " + BHelper.GetPortName(row["POD"]) +
                         "\r\nRegion: " + Helper.GetCodeTableDefEN("Region", GHelper.GetDBString(row["RegionID"])) +
@@ -2046,7 +2050,7 @@ namespace RENRILIA.Cargo.WinCRM
 		#region UBSave_Click
 		public override void UBSave_Click(object sender, System.EventArgs e)
 		{
-            if (UCCoagent.SelectedRow == null )
+            if (UCCoagent.SelectedRow == null && GHelper.GetDBString(UTENoCoagent.Text) == "")
             {
                 Helper.MsgInformation("请选择客户!");
                 return;
@@ -2101,12 +2105,12 @@ namespace RENRILIA.Cargo.WinCRM
                     string strSRateSeaID = GHelper.GetDBString(row["SRateSeaID"]);
                     string strSQuoteID = GHelper.GetDBString(row["SQuoteID"]);
                     System.Data.DataRow[] drRateSea = dsSRateSea.Tables[0].Select("SRateSeaID='" + strSRateSeaID + "'");
-                    System.Data.DataRow drRateSea1 = drRateSea[0];
+                    System.Data.DataRow drRateSea1 = drRateSea.Length > 0 ? drRateSea[0] : null;
 
                     System.Data.DataRow _newrow = dsFile.Tables[0].NewRow();
                     dsFile.Tables[0].Rows.Add(_newrow);
                     _newrow["CarrierID"] = BHelper.GetCoagentShort(GHelper.GetDBString(row["CarrierID"]));
-                    _newrow["ClosingWeek"] = drRateSea1["CUSTOMS COT OFF"];
+                    _newrow["ClosingWeek"] = drRateSea1 != null ? drRateSea1["CUSTOMS COT OFF"] : System.DBNull.Value;
                     _newrow["ContainerSizeID"] = BHelper.GetContainerSizeDefCN(GHelper.GetDBString(row["ContainerSizeID"]));
                     _newrow["CustomerPIC"] = this.UCCoagentContact.Text;
                     _newrow["POD"] = row["POD"];
@@ -2126,8 +2130,8 @@ namespace RENRILIA.Cargo.WinCRM
                     }                    
                     _newrow["SQuoteType"] = Helper.GetCodeTableDefCN("SQuoteType", row["SQuoteTypeID"]);
 
-                    _newrow["ExpDate"] = drRateSea1["EFFECTIVE DATE"];
-                    _newrow["OffDate"] = drRateSea1["ExpDate"];
+                    _newrow["ExpDate"] = drRateSea1 != null ? drRateSea1["EFFECTIVE DATE"] : System.DBNull.Value;
+                    _newrow["OffDate"] = drRateSea1 != null ? drRateSea1["ExpDate"] : System.DBNull.Value;
 
                     DataSet ds1 = WSLayer.GetBranchPropertyByCondition(String.Format("Where BranchID='{0}' and PropertyTypeID='Branch1'", frmMain.branchID));
                     if (ds1 != null && ds1.Tables.Count > 0 && ds1.Tables[0].Rows.Count == 1)
