@@ -2541,6 +2541,14 @@ namespace RENRILIA.Cargo.WinCRM
 						}
 					}
 				}
+				else
+				{
+					System.Data.DataRow[] dataRows = dsSRateSeaAddonFee.Tables[0].Select(string.Format("SRateSeaDetailID='{0}'",sRateSeaDetailID.Replace("'","''")));
+					foreach(System.Data.DataRow row in dataRows)
+					{
+						row.Delete();
+					}
+				}
 			}
 		}
 
