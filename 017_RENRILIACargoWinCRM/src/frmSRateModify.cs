@@ -1440,11 +1440,13 @@ namespace RENRILIA.Cargo.WinCRM
 			if(RENRILIA.Base.WinMain.Helper.IsAuthorized("CanModifyRateSea","NoControl","frmMarketingMng"))
 			{
 				this.UBSave.Enabled=true;
+				this.ultraButton1.Enabled=true;
 				this.UBDelete2.Enabled=true;
 			}
 			else
 			{
 				this.UBSave.Enabled=false;
+				this.ultraButton1.Enabled=false;
 				this.UBDelete2.Enabled=false;
 			}
 		}
@@ -1556,7 +1558,8 @@ namespace RENRILIA.Cargo.WinCRM
 				this.UTETransitTime.Value=RENRILIA.Base.Common.GHelper.GetDBString(drSRateSea["TransitTime"])=="" ? 0: drSRateSea["TransitTime"];
 				this.UDTEEffDate.Value=RENRILIA.Base.Common.GHelper.GetDBString(drSRateSea["EffDate"]);
 				this.UDTEExpDate.Value=RENRILIA.Base.Common.GHelper.GetDBString(drSRateSea["ExpDate"]);
-				this.UCEIsAuditing.Checked=RENRILIA.Base.Common.GHelper.GetDBBool(drSRateSea["IsAuditing"]);
+				if(this.UCEIsAuditing.Enabled)
+					this.UCEIsAuditing.Checked=RENRILIA.Base.Common.GHelper.GetDBBool(drSRateSea["IsAuditing"]);
 				//等级
 				this.UCSRateLevel2.Value=RENRILIA.Base.Common.GHelper.GetDBString(drSRateSea["SRateLevelID"]);
 				//合同号
@@ -1837,24 +1840,28 @@ namespace RENRILIA.Cargo.WinCRM
 		}
 
 		/// <summary>
-		/// Resets the list and detail views to empty; dsRateSea and dsRateSeaDetail keep changes
-		/// already applied but not yet saved.
+		/// Resets the list and detail views to empty and drops changes already applied but not
+		/// yet saved.
 		/// </summary>
 		private void UBClear_Click(object sender, System.EventArgs e)
 		{
             dsRateSeaView = new RENRILIA.Cargo.Common.Data.SRateSeaData();
+			dsRateSea = new RENRILIA.Cargo.Common.Data.SRateSeaData();
+			dsRateSeaDetail = new RENRILIA.Cargo.Common.Data.SRateSeaDetailData();
 			dsRateSeaAddonFee = new RENRILIA.Cargo.Common.Data.SRateSeaAddOnFeeData();
 			dsRateSeaAddonFeeTmp = new RENRILIA.Cargo.Common.Data.SRateSeaAddOnFeeData();
-            dsRateSeaDetailView = new System.Data.DataSet();
+            dsRateSeaDetailView = new RENRILIA.Cargo.Common.Data.SRateSeaDetailData();
 			LoadUGRateSea();
 			LoadUGSRateSeaDetail();
 		}
 
 		/// <summary>
-		/// Needs an active rate row; with an empty list ActiveRow is null.
+		/// Does nothing without an active rate row; with an empty list ActiveRow is null.
 		/// </summary>
 		private void UBContent_Click(object sender, System.EventArgs e)
 		{
+			if(this.UGRateSea.ActiveRow==null)
+				return;
 			frmSRateDetail frm=new frmSRateDetail();
 			frm.id=this.UGRateSea.ActiveRow.Cells["SRateSeaID"].Value.ToString();
 			frm.Show();
@@ -1928,9 +1935,9 @@ namespace RENRILIA.Cargo.WinCRM
 			// datarowArr0[0] throw.
 			System.Data.DataRow[] datarowArr0=dsRateSea.Tables[0].Select(string.Format("SRateSeaID='{0}'", SqlValue(sRateSeaID)));
 			datarowArr0[0]["IsAuditing"]= this.UCEIsAuditing.Checked;
-			// The current operator is stamped as auditor on every applied rate, whatever the check
-			// box says.
-			datarowArr0[0]["AuditID"]=RENRILIA.Base.WinMain.frmMain.operatorID;
+			// The current operator is stamped as auditor when the rate is marked audited.
+			if(this.UCEIsAuditing.Checked)
+				datarowArr0[0]["AuditID"]=RENRILIA.Base.WinMain.frmMain.operatorID;
 			datarowArr0[0]["ClosingWeek"]=this.UTEClosingWeek.Value;
 			datarowArr0[0]["DeliveryWeek"]=this.UTEDeliveryWeek.Value;
 			datarowArr0[0]["SellDesc"]=this.UTESellDesc.Value;
@@ -1955,6 +1962,10 @@ namespace RENRILIA.Cargo.WinCRM
 			datarowArr0=dsRateSeaDetail.Tables[0].Select(string.Format("SRateSeaID='{0}'", SqlValue(sRateSeaID)));
             foreach (System.Data.DataRow dr0 in datarowArr0)
             {
+                foreach (System.Data.DataRow drFee in dsRateSeaAddonFee.Tables[0].Select(string.Format("SRateSeaDetailID='{0}'", SqlValue(RENRILIA.Base.Common.GHelper.GetDBString(dr0["SRateSeaDetailID"]))), "", System.Data.DataViewRowState.Added))
+                {
+                    drFee.Delete();
+                }
                 dr0.Delete();
             }
             foreach (UltraGridRow ugRowDTL in this.UGSRateDetail.Rows)
@@ -1971,6 +1982,7 @@ namespace RENRILIA.Cargo.WinCRM
                 // surcharge rows to their detail before saving; keyTmp keeps counting across
                 // applies so two rates never share a temporary ID within this form.
                 string SRateSeaDetailID = keyTmp.ToString();
+                dr2["SRateSeaDetailID"] = SRateSeaDetailID;
 
                 keyTmp++;
                 string SAddOnFeeIDs = RENRILIA.Base.Common.GHelper.GetDBString(ugRowDTL.Tag);
