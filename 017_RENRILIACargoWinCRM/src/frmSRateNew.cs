@@ -1655,9 +1655,11 @@ namespace RENRILIA.Cargo.WinCRM
                 // sent again.
                 dsSRateSea=new RENRILIA.Cargo.Common.Data.SRateSeaData();
 				dsSRateSeaDetail=new RENRILIA.Cargo.Common.Data.SRateSeaDetailData();
+				dsRateSeaAddonFee=new RENRILIA.Cargo.Common.Data.SRateSeaAddOnFeeData();
 
 				// Commits pending cell edits so the Checked filter below sees the latest ticks.
 				UGPOD.UpdateData();
+				UGPOL.UpdateData();
 				UGCargo.UpdateData();
 				UGCarrier.UpdateData();
 				DataRow[] drCarriers=dsSelectCarrier.Tables["Select"].Select("Checked=1");
