@@ -523,7 +523,7 @@ namespace RENRILIA.Cargo.WinCRM
 			}
 			else
 			{
-				strNextCallTime = String.Format("{0} = '{1:1:yyyy-MM-dd}'","NextCallTime",Helper.GetControlValue(this.UDTENextCallTime0));
+				strNextCallTime = String.Format("{0} = '{1:yyyy-MM-dd}'","NextCallTime",Helper.GetControlValue(this.UDTENextCallTime0));
 			}
 
 			if (this.UCOpportunityResult0.Value == DBNull.Value || this.UCOpportunityResult0.Value == null)
