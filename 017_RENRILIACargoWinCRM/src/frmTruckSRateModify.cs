@@ -1753,6 +1753,8 @@ namespace RENRILIA.Cargo.WinCRM
 				if(WSLayer.SaveSRateTruck2(dsRateTruck,dsRateTruckDetail))
 				{
 					Helper.MsgInformation("数据已完成应用！");
+					dsRateTruck=new SRateTruckData();
+					dsRateTruckDetail=new SRateTruckDetailData();
 					LoadUGRateSea();
 				}
 			}
@@ -1873,9 +1875,9 @@ namespace RENRILIA.Cargo.WinCRM
 		//查看当前底价明细
 		private void UBContent_Click(object sender, System.EventArgs e)
 		{
+			if(UGRateSea.ActiveRow==null) return;
 			frmTruckSRateDetail a=new frmTruckSRateDetail();
-			// ActiveRow must exist. Unlike the double-click, this opens the detail form without
-			// blocking.
+			// Unlike the double-click, this opens the detail form without blocking.
 			a.id=GHelper.GetDBString(UGRateSea.ActiveRow.Cells["SRateTruckID"].Value);
 			a.Show();
 		}
@@ -1923,7 +1925,8 @@ namespace RENRILIA.Cargo.WinCRM
 			// the list). This follows the order in which UOSEBSelect items are added.
 			if(UOSEBSelect.CheckedIndex==0)
 			{
-				// ActiveRow is assumed to exist. With no active row, this throws.
+				// With no active row there is nothing to apply.
+				if(UGRateSea.ActiveRow==null) return;
 				string id= GHelper.GetDBString( UGRateSea.ActiveRow.Cells["SRateTruckID"].Value);
 				ApplyChange(id);
 			}
