@@ -1646,6 +1646,7 @@ namespace RENRILIA.Cargo.WinCRM
 								drDetail["Price20GP"]=ugr.Cells["Price20GP"].Value;
 								drDetail["Price40GP"]=ugr.Cells["Price40GP"].Value;
 								drDetail["Price40HQ"]=ugr.Cells["Price40HQ"].Value;
+								drDetail["Price45GP"]=ugr.Cells["Price45GP"].Value;
 								drDetail["Memo"]=ugr.Cells["Memo"].Value;
 								drDetail["PriceTuoPan"]=ugr.Cells["PriceTuoPan"].Value;
 
