@@ -97,7 +97,7 @@ namespace RENRILIA.Cargo.WinStat {
         /// 在列表双击打开作业
         /// </summary>
         private void UGList_DoubleClickRow(object sender,Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e) {
-            if(UGList.ActiveRow!=null) {
+            if(UGList.ActiveRow!=null && !UGList.ActiveRow.IsGroupByRow) {
                 // The grid must carry a column keyed exactly "作业号"; renaming it in the query
                 // breaks opening a job.
                 string id=Helper.GetDBString(UGList.ActiveRow.Cells["作业号"].Value);
