@@ -78,7 +78,7 @@ namespace RENRILIA.Cargo.WinStat
 		#endregion
         private void UGList_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
 		{
-			if(UGList.ActiveRow!=null)
+			if(UGList.ActiveRow!=null && !UGList.ActiveRow.IsGroupByRow)
 			{
                 // The job number is read from the column captioned 作业号; renaming that column in
                 // the returned data breaks opening the job.
