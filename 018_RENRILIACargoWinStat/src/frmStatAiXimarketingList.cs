@@ -164,8 +164,9 @@ namespace RENRILIA.Cargo.WinStat
                     }
                     else
                     {
-                        // When no category is selected, the template picker is only hidden. Its
-                        // value stays as it was.
+                        // When no category is selected, the template picker is hidden and its
+                        // value is cleared.
+                        UCTemplateType.Value = null;
                         UCTemplateType.Visible = false;
                         ultraLabel4.Visible = false;
                     }
@@ -226,7 +227,7 @@ namespace RENRILIA.Cargo.WinStat
                 if (Helper.IsEmpty(UDTEBeginDate, "请选择开始时间") || Helper.IsEmpty(UDTEEndDate, "请选择结束时间"))
                 {
                     // When either date is missing, an empty condition is returned after the
-                    // prompt. The caller passes it on as it is.
+                    // prompt, and the caller does not query.
                     return "";
                 }
                 DateTime dtBegin = Convert.ToDateTime(UDTEBeginDate.Value);
@@ -419,6 +420,10 @@ namespace RENRILIA.Cargo.WinStat
         private void UBQuery_Click(object sender, EventArgs e)
         {
             string orderStr;
+            if (string.IsNullOrEmpty(GetWhereString()))
+            {
+                return;
+            }
             if (RENRILIA.Base.Common.GHelper.GetDBString(UCReportParent.Value) == "Rp0001")
             {
                 string whereStr = GetWhereString();
