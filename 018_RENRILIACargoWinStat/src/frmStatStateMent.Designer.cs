@@ -621,14 +621,14 @@ namespace RENRILIA.Cargo.WinStat
                             return;
                         dtBegin = Convert.ToDateTime(this.UDTEBeginDate.Value);
                         dtEnd = Convert.ToDateTime(this.UDTEEndDate.Value);
-                        strDateBalanceDirectionDate = string.Format("j.{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "CreateTime", dtBegin, dtEnd);
+                        strDateBalanceDirectionDate = string.Format("j.{0} >= '{1:yyyy-MM-dd}' AND j.{0} < '{2:yyyy-MM-dd}'", "CreateTime", dtBegin, dtEnd.AddDays(1));
                         break; 
                     case "AccountSpan":
                         if (RENRILIA.Base.WinMain.Helper.IsEmpty(this.UDTEBeginDate, "请选择开始时间") || RENRILIA.Base.WinMain.Helper.IsEmpty(this.UDTEEndDate, "请选择结束时间"))
                             return;
                         dtBegin = Convert.ToDateTime(this.UDTEBeginDate.Value);
                         dtEnd = Convert.ToDateTime(this.UDTEEndDate.Value);
-                        strDateBalanceDirectionDate = string.Format("a.{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "CreateTime", dtBegin, dtEnd);
+                        strDateBalanceDirectionDate = string.Format("a.{0} >= '{1:yyyy-MM-dd}' AND a.{0} < '{2:yyyy-MM-dd}'", "CreateTime", dtBegin, dtEnd.AddDays(1));
                         break;
                     case "ETDSpan":
                         if (RENRILIA.Base.WinMain.Helper.IsEmpty(this.UDTEBeginDate, "请选择开始时间") || RENRILIA.Base.WinMain.Helper.IsEmpty(this.UDTEEndDate, "请选择结束时间"))
