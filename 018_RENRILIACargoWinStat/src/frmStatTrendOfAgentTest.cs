@@ -1015,10 +1015,10 @@ FROM RENRILIACargo..Job j {0}) aa
                 if(!dt.Columns.Contains(strStatName))
                 {
  
-					// Month columns are typed Int32, so fractional sums such as weight, volume or
-					// receivables are converted to integers when assigned. A month key repeated in
+					// Month columns are typed Decimal, so fractional sums such as weight, volume or
+					// receivables keep their fractional part when assigned. A month key repeated in
 					// the input adds no second column.
-					dt.Columns.Add(strStatName,typeof(Int32));
+					dt.Columns.Add(strStatName,typeof(Decimal));
                 }                
 			}
 
