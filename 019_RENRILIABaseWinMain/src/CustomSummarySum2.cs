@@ -56,6 +56,7 @@ namespace RENRILIA.Base.WinMain
 
 		public void BeginCustomSummary(Infragistics.Win.UltraWinGrid.SummarySettings summarySettings, Infragistics.Win.UltraWinGrid.RowsCollection rows)
 		{
+			dsSummary.Tables[SummaryData.SUMMARY_TABLE].Clear();
 		}
 
 		public object EndCustomSummary(Infragistics.Win.UltraWinGrid.SummarySettings summarySettings, Infragistics.Win.UltraWinGrid.RowsCollection rows)
