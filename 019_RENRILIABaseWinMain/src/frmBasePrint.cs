@@ -620,10 +620,10 @@ namespace RENRILIA.Base.WinMain
 
                         report.DataSource = this.dsFile;
                         report.DataMember = "File";
-                        report.Run();
 
                         if (!IsNeedAttachment)
                         {
+                            report.Run();
                             // Without attachment pages, a run of exactly two pages loses its
                             // second page. A run of one page, or of three or more, keeps every
                             // page.
@@ -653,6 +653,7 @@ namespace RENRILIA.Base.WinMain
                                     }                               
                                 }
                             }
+                            report.Run();
                         }
                         report.Document.Print();
                     }
