@@ -199,13 +199,13 @@ namespace RENRILIA.Base.WinMain
 		/// </summary>
 		private void frmBaseWizard_Load(object sender, System.EventArgs e)
 		{
-			// Finish stays enabled only when there are no tabs; otherwise it waits for the last
+			// Finish stays enabled only when there is at most one tab; otherwise it waits for the last
 			// page. Previous starts disabled because index 0 is the first page.
 			this.UBCancel.Enabled = true;
-			this.UBNext.Enabled = true;
+			this.UBNext.Enabled = this.UTCWizard.Tabs.Count > 1;
 			this.UBPrevious.Enabled = false;
 			//check if we have enough pages. if yes, do not enable UBFinish, at last
-			if (this.UTCWizard.Tabs.Count>0) 
+			if (this.UTCWizard.Tabs.Count>1) 
 				this.UBFinish.Enabled = false;
 		}
 		//Cancel Wizard
