@@ -435,10 +435,20 @@ namespace RENRILIA.Base.WinMain
 			set
 			{
 				isDownloadCompleteWave = value;
-				ULProgress.Text = "音频文件就绪";
-				MPlayer.FileName = introduceWaveLocalPath;
+				this.Invoke(new MethodInvoker(this.ShowWaveReady));
 			}
 
+		}
+
+		private void ShowWaveReady()
+		{
+			ULProgress.Text = "音频文件就绪";
+			MPlayer.FileName = introduceWaveLocalPath;
+		}
+
+		private void ShowDocReady()
+		{
+			UBIntroduce.Enabled = true;
 		}
 
 
@@ -448,7 +458,7 @@ namespace RENRILIA.Base.WinMain
 			set
 			{
 				isDownloadCompleteDoc = value;
-				UBIntroduce.Enabled = true;
+				this.Invoke(new MethodInvoker(this.ShowDocReady));
 			}
 
 		}
@@ -468,13 +478,12 @@ namespace RENRILIA.Base.WinMain
 					try
 					{	
 						Client.DownloadFile(introduceDocUri, introduceDocLocalPath + ".tmp");
-
-					}
-					finally
-					{
 						Directory.Move(introduceDocLocalPath + ".tmp", introduceDocLocalPath);
 						IsDownloadCompleteDoc=true;
 
+					}
+					catch (WebException)
+					{
 					}
 				}
 
@@ -518,11 +527,17 @@ namespace RENRILIA.Base.WinMain
 						}
 						Cancel = true;
 					}
+					catch (WebException)
+					{
+					}
 					finally
 					{
-						strResponse.Close();
-						strLocal.Close();
-						webResponse.Close();
+						if (strResponse != null)
+							strResponse.Close();
+						if (strLocal != null)
+							strLocal.Close();
+						if (webResponse != null)
+							webResponse.Close();
 					}
 
 					if (Cancel == true)
