@@ -55,6 +55,7 @@ namespace RENRILIA.Base.WinMain
 		private System.Data.DataSet dsParms = new System.Data.DataSet();
 		private string parmsPath = "";
 		private bool IsUserPermitted = false;
+		private System.Exception memoryDBError = null;
 		public frmLogon()
 		{
 			//
@@ -641,6 +642,10 @@ namespace RENRILIA.Base.WinMain
 		}
 		private void PrepareData()
 		{
+			if(!dsParms.Tables.Contains("Hosts"))
+			{
+				return;
+			}
 			DataRow[] drs = dsParms.Tables["Hosts"].Select("HostType='Lan'");
 			if(drs.Length > 0)
 			{
@@ -744,12 +749,17 @@ namespace RENRILIA.Base.WinMain
 				{
 					frmMain.operatorID = UTEOperatorID.Text;
 					IsUserPermitted = true;
+					memoryDBError = null;
 					backgroundWorker1.RunWorkerAsync();
 					PBProgress.Visible = true;
 					PBProgress.Style = ProgressBarStyle.Marquee;
 					while(backgroundWorker1.IsBusy)
 					{
 						Application.DoEvents();
+					}
+					if(memoryDBError != null)
+					{
+						throw memoryDBError;
 					}
 					this.DialogResult = DialogResult.OK;
 				}
@@ -951,7 +961,14 @@ namespace RENRILIA.Base.WinMain
 
 		private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
 		{
-			frmMain.memoryDB = WebServicesLayer.GetMemoryDB();
+			try
+			{
+				frmMain.memoryDB = WebServicesLayer.GetMemoryDB();
+			}
+			catch(System.Exception ex)
+			{
+				memoryDBError = ex;
+			}
 		}
 
 		private void UTCInfo_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e)
