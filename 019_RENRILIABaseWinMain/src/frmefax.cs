@@ -220,8 +220,8 @@ namespace RENRILIA.Base.WinMain
 			if(DS!=null&&DS.Tables.Count>0 && DS.Tables[0].Rows.Count>0)
 			{
 				// The first agent sets both the subject (fax number) and the recipient (mobile).
-				// Later picks only append ",mobile" to the first recipient kept in senttextinfo.
-				// So a third pick drops the second: A,B becomes A,C.
+				// Later picks append ",mobile" to the recipients already listed.
+				// So a third pick keeps the second: A,B becomes A,B,C.
 				if(GHelper.GetDBString(this.gettxt.Text)=="")
 				{
 					this.subjecttxt.Text=GHelper.GetDBString(DS.Tables[0].Rows[0]["CoagentFax"]);
@@ -229,7 +229,7 @@ namespace RENRILIA.Base.WinMain
 					senttextinfo=GHelper.GetDBString(this.gettxt.Text);
 				}
 				else
-					this.gettxt.Text=senttextinfo+","+GHelper.GetDBString(DS.Tables[0].Rows[0]["CoagentMobile"]);
+					this.gettxt.Text=GHelper.GetDBString(this.gettxt.Text)+","+GHelper.GetDBString(DS.Tables[0].Rows[0]["CoagentMobile"]);
 			}
 		}
 
