@@ -452,6 +452,14 @@ namespace RENRILIA.Cargo.DataAccess
 			dsCommand.InsertCommand = GetInsertCommand();
 			dsCommand.UpdateCommand = GetUpdateCommand();
 			dsCommand.DeleteCommand = GetDeleteCommand();
+			// The transactional overload may have left the caller's connection and transaction on
+			// these commands, so each gets its own connection and no transaction again.
+			dsCommand.InsertCommand.Transaction = null;
+			dsCommand.InsertCommand.Connection = new SqlConnection(GConfiguration.ConnectionString);
+			dsCommand.UpdateCommand.Transaction = null;
+			dsCommand.UpdateCommand.Connection = new SqlConnection(GConfiguration.ConnectionString);
+			dsCommand.DeleteCommand.Transaction = null;
+			dsCommand.DeleteCommand.Connection = new SqlConnection(GConfiguration.ConnectionString);
 
 			try
 			{
