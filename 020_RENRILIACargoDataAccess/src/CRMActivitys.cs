@@ -458,9 +458,11 @@ namespace RENRILIA.Cargo.DataAccess
             }
 
             this.dsCommand.InsertCommand = this.GetInsertCommand();
-            // The commands are cached, so the caller's connection and transaction stay attached to
-            // them after this call and are reused by later calls on this instance, including the
-            // overload without a transaction.
+            // The commands are cached, so the caller's connection and transaction are attached only
+            // for this call and the commands' own connections are restored afterwards.
+            SqlConnection insertConn = this.GetInsertCommand().Connection;
+            SqlConnection updateConn = this.GetUpdateCommand().Connection;
+            SqlConnection deleteConn = this.GetDeleteCommand().Connection;
             this.dsCommand.InsertCommand.Connection = conn;
             this.dsCommand.UpdateCommand = this.GetUpdateCommand();
             this.dsCommand.UpdateCommand.Connection = conn;
@@ -482,6 +484,15 @@ namespace RENRILIA.Cargo.DataAccess
                 string sErrorMsg = "CRMActivitys:UpdateCRMActivity:" + ex.Message.ToString();
                 EventLogHelper.LogFailureAudit(sErrorMsg);
                 throw ex;
+            }
+            finally
+            {
+                this.dsCommand.InsertCommand.Transaction = null;
+                this.dsCommand.UpdateCommand.Transaction = null;
+                this.dsCommand.DeleteCommand.Transaction = null;
+                this.dsCommand.InsertCommand.Connection = insertConn;
+                this.dsCommand.UpdateCommand.Connection = updateConn;
+                this.dsCommand.DeleteCommand.Connection = deleteConn;
             }
             // This overload neither checks HasErrors nor calls AcceptChanges, so the rows keep
             // their pending state until the caller commits the transaction and accepts them
