@@ -323,12 +323,15 @@ namespace RENRILIA.Cargo.DataAccess
                 throw new ObjectDisposedException(GetType().FullName);
             }
             this.dsCommand.InsertCommand = this.GetInsertCommand();
-            // These assignments stay on the cached command objects after this call returns,
-            // because each getter builds its command only once per instance.
+            // These assignments are undone in the finally block below, because each getter
+            // builds its command only once per instance.
+            SqlConnection ownInsertConn = this.dsCommand.InsertCommand.Connection;
             this.dsCommand.InsertCommand.Connection = conn;
             this.dsCommand.UpdateCommand = this.GetUpdateCommand();
+            SqlConnection ownUpdateConn = this.dsCommand.UpdateCommand.Connection;
             this.dsCommand.UpdateCommand.Connection = conn;
             this.dsCommand.DeleteCommand = this.GetDeleteCommand();
+            SqlConnection ownDeleteConn = this.dsCommand.DeleteCommand.Connection;
             this.dsCommand.DeleteCommand.Connection = conn;
             // The transaction must belong to conn. Every row in this Update then runs inside the
             // caller's transaction, and commit or rollback is left to the caller.
@@ -344,6 +347,15 @@ namespace RENRILIA.Cargo.DataAccess
                 string strEventLog = "CRMLines:UpdateCRMLine:" + err.Message.ToString();
                 EventLogHelper.LogFailureAudit(strEventLog);
                 throw err;
+            }
+            finally
+            {
+                this.dsCommand.InsertCommand.Transaction = null;
+                this.dsCommand.UpdateCommand.Transaction = null;
+                this.dsCommand.DeleteCommand.Transaction = null;
+                this.dsCommand.InsertCommand.Connection = ownInsertConn;
+                this.dsCommand.UpdateCommand.Connection = ownUpdateConn;
+                this.dsCommand.DeleteCommand.Connection = ownDeleteConn;
             }
 
             // This overload returns true whenever Update does not throw. It never calls
