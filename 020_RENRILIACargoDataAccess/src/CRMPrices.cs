@@ -293,15 +293,17 @@ namespace RENRILIA.Cargo.DataAccess
                 throw new ObjectDisposedException(GetType().FullName);
 
             dsCommand.InsertCommand = GetInsertCommand();
-            // These commands are cached, so the caller's connection and transaction stay attached
-            // to them after this call, including on any later call to the overload without a
-            // transaction.
+            // These commands are cached, so their own connections are kept here and put back,
+            // with no transaction, once this call ends.
+            SqlConnection insertConn = dsCommand.InsertCommand.Connection;
             dsCommand.InsertCommand.Connection = conn;
 
             dsCommand.UpdateCommand = GetUpdateCommand();
+            SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
             dsCommand.UpdateCommand.Connection = conn;
 
             dsCommand.DeleteCommand = GetDeleteCommand();
+            SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
             dsCommand.DeleteCommand.Connection = conn;
 
             dsCommand.InsertCommand.Transaction = tx;
@@ -317,6 +319,15 @@ namespace RENRILIA.Cargo.DataAccess
                 string message = "CRMPrices:UpdateCRMPrice:" + ex.Message.ToString();
                 EventLogHelper.LogFailureAudit(message);
                 throw ex;
+            }
+            finally
+            {
+                insertCommand.Transaction = null;
+                updateCommand.Transaction = null;
+                deleteCommand.Transaction = null;
+                insertCommand.Connection = insertConn;
+                updateCommand.Connection = updateConn;
+                deleteCommand.Connection = deleteConn;
             }
             return true;
         }
