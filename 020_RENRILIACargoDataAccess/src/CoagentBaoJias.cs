@@ -348,12 +348,15 @@ namespace RENRILIA.Cargo.DataAccess
 
 			
 			dsCommand.InsertCommand = GetInsertCommand();
-			// These connection and transaction assignments stay on the cached commands after this
-			// call. A later one-argument save on this instance then also runs on conn and tx.
+			// These connection and transaction assignments last only for this call. The cached
+			// commands get their own connections back afterwards.
+			SqlConnection insertConn = dsCommand.InsertCommand.Connection;
 			dsCommand.InsertCommand.Connection = conn;
 			dsCommand.UpdateCommand = GetUpdateCommand();
+			SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
 			dsCommand.UpdateCommand.Connection = conn;
 			dsCommand.DeleteCommand = GetDeleteCommand();
+			SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
 			dsCommand.DeleteCommand.Connection = conn;
 
 			dsCommand.InsertCommand.Transaction = tx;
@@ -371,6 +374,15 @@ namespace RENRILIA.Cargo.DataAccess
 			{
 				EventLogHelper.LogFailureAudit("CoagentBaoJias:UpdateCoagentBaoJia:"+e.Message.ToString());
 				throw e;
+			}
+			finally
+			{
+				dsCommand.InsertCommand.Transaction = null;
+				dsCommand.UpdateCommand.Transaction = null;
+				dsCommand.DeleteCommand.Transaction = null;
+				dsCommand.InsertCommand.Connection = insertConn;
+				dsCommand.UpdateCommand.Connection = updateConn;
+				dsCommand.DeleteCommand.Connection = deleteConn;
 			}
 
 			// AcceptChanges is never called and HasErrors is never checked here. Rows keep their
