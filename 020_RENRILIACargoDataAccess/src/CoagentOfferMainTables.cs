@@ -439,12 +439,15 @@ namespace RENRILIA.Cargo.DataAccess
 			}
 
 			dsCommand.InsertCommand = this.GetInsertCommand();
-            // These assignments stay on the cached commands. Later calls on this instance keep
-            // using conn and tx until they are assigned again.
+            // These assignments last only for this call. The cached commands get their own
+            // connections back and no transaction once Update finishes.
+            SqlConnection insertConn = dsCommand.InsertCommand.Connection;
             dsCommand.InsertCommand.Connection = conn;
 			dsCommand.UpdateCommand = this.GetUpdateCommand();
+            SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
             dsCommand.UpdateCommand.Connection = conn;
 			dsCommand.DeleteCommand = this.GetDeleteCommand();
+            SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
             dsCommand.DeleteCommand.Connection = conn;
 			
             // The transaction must belong to conn. SqlClient refuses to run a command whose
@@ -466,6 +469,15 @@ namespace RENRILIA.Cargo.DataAccess
                 EventLogHelper.LogFailureAudit(temp);
 
                 throw (ex);
+            }
+            finally
+            {
+                dsCommand.InsertCommand.Transaction = null;
+                dsCommand.UpdateCommand.Transaction = null;
+                dsCommand.DeleteCommand.Transaction = null;
+                dsCommand.InsertCommand.Connection = insertConn;
+                dsCommand.UpdateCommand.Connection = updateConn;
+                dsCommand.DeleteCommand.Connection = deleteConn;
             }
             return true;
         }
