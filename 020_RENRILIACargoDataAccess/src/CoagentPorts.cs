@@ -12,7 +12,7 @@ namespace RENRILIA.Cargo.DataAccess
 {
     /// <summary>
     /// Loads and saves CoagentPort rows through stored procedures, caching one SqlCommand per
-    /// operation for the life of the instance.
+    /// operation; a save in a caller's transaction drops the cached save commands afterwards.
     /// </summary>
     public class CoagentPorts : IDisposable
     {
@@ -368,8 +368,8 @@ namespace RENRILIA.Cargo.DataAccess
 			}
             //use the same connection
             this.dsCommand.InsertCommand = this.GetInsertCommand();
-            // These Connection and Transaction settings stay on the cached commands, so a later
-            // call to the one-argument overload reuses conn and tx.
+            // These Connection and Transaction settings apply to this call only; the cached
+            // commands are dropped afterwards so the one-argument overload builds its own.
             this.dsCommand.InsertCommand.Connection = conn;
 
             this.dsCommand.UpdateCommand = this.GetUpdateCommand();
@@ -397,6 +397,12 @@ namespace RENRILIA.Cargo.DataAccess
                 string strLogMessage = "CoagentPorts:UpdateCoagentPort:" + e.Message.ToString();
                 EventLogHelper.LogFailureAudit(strLogMessage);
                 throw e;
+            }
+            finally
+            {
+                this.insertCommand = null;
+                this.updateCommand = null;
+                this.deleteCommand = null;
             }
 
             return true;
