@@ -221,11 +221,14 @@ namespace RENRILIA.Cargo.DataAccess
 				throw(new ObjectDisposedException(GetType().FullName));
 			
 			dsCommand.InsertCommand = GetInsertCommand();
+			SqlConnection insertConn = dsCommand.InsertCommand.Connection;
 			dsCommand.InsertCommand.Connection = conn;
 			dsCommand.UpdateCommand = GetUpdateCommand();
+			SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
 			dsCommand.UpdateCommand.Connection = conn;
 
 			dsCommand.DeleteCommand = GetDeleteCommand();
+			SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
 			dsCommand.DeleteCommand.Connection = conn;
 
 			dsCommand.InsertCommand.Transaction = tx;
@@ -241,6 +244,15 @@ namespace RENRILIA.Cargo.DataAccess
 				string s = "CoagentServices:UpdateCoagentService:" + exp.Message.ToString();
 				EventLogHelper.LogFailureAudit(s);
 				throw(exp);
+			}
+			finally
+			{
+				dsCommand.InsertCommand.Transaction = null;
+				dsCommand.UpdateCommand.Transaction = null;
+				dsCommand.DeleteCommand.Transaction = null;
+				dsCommand.InsertCommand.Connection = insertConn;
+				dsCommand.UpdateCommand.Connection = updateConn;
+				dsCommand.DeleteCommand.Connection = deleteConn;
 			}
 			return true;
 
