@@ -714,7 +714,7 @@ namespace RENRILIA.Cargo.DataAccess
 			}
 			this.dsCommand.InsertCommand=this.GetInsertCommand();
 			// The caller's connection replaces the one each cached command was created with. The
-			// assignment stays on the cached command after this call returns.
+			// cached commands are dropped when this call returns, so later saves build new ones.
 			this.dsCommand.InsertCommand.Connection=conn;
 
 			this.dsCommand.UpdateCommand=this.GetUpdateCommand();
@@ -740,6 +740,12 @@ namespace RENRILIA.Cargo.DataAccess
 			{
 				string errMsg="Coagents:UpdateCoagent:"+ex.Message.ToString();
 				throw ExceptionHelper.CreateApplicationException(210001, errMsg);
+			}
+			finally
+			{
+				this.insertCommand=null;
+				this.updateCommand=null;
+				this.deleteCommand=null;
 			}
 			return true;
 		}
