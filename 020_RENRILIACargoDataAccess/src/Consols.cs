@@ -267,8 +267,8 @@ namespace RENRILIA.Cargo.DataAccess
 				throw new ObjectDisposedException(GetType().FullName);
 			}
 			dsCommand.InsertCommand = GetInsertCommand();
-			// The cached commands keep this connection and transaction after the call, so a later
-			// call without them uses a connection that may be closed.
+			// The cached commands keep this connection and transaction only for this call; they
+			// are built again on the next call.
 			dsCommand.InsertCommand.Connection = conn;
 			dsCommand.UpdateCommand = GetUpdateCommand();
 			dsCommand.UpdateCommand.Connection = conn;
@@ -286,6 +286,12 @@ namespace RENRILIA.Cargo.DataAccess
 				string strEx = "Consols:UpdateConsol:" + ex.Message.ToString();
 				EventLogHelper.LogFailureAudit(strEx);
 				throw ex;
+			}
+			finally
+			{
+				insertCommand = null;
+				updateCommand = null;
+				deleteCommand = null;
 			}
 			return true;
 		}
