@@ -263,8 +263,8 @@ namespace RENRILIA.Cargo.DataAccess
 				throw new ObjectDisposedException(GetType().FullName);
 			}
 			dsCommand.InsertCommand = GetInsertCommand();
-			// The cached commands keep this connection and transaction after the call, so a later
-			// call without them uses a connection that may be closed.
+			// The cached commands are dropped after the call, so a later call without this
+			// connection and transaction builds commands with their own connection.
 			dsCommand.InsertCommand.Connection = conn;
 			dsCommand.UpdateCommand = GetUpdateCommand();
 			dsCommand.UpdateCommand.Connection = conn;
@@ -282,6 +282,12 @@ namespace RENRILIA.Cargo.DataAccess
 				string strEx = "ContainerSizes:UpdateContainerSize:" + ex.Message.ToString();
 				EventLogHelper.LogFailureAudit(strEx);
 				throw ex;
+			}
+			finally
+			{
+				insertCommand = null;
+				updateCommand = null;
+				deleteCommand = null;
 			}
 			return true;
 		}
