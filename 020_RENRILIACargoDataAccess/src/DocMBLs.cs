@@ -58,6 +58,7 @@ namespace RENRILIA.Cargo.DataAccess
         SqlCommand insertCommand;
         SqlCommand updateCommand;
         SqlCommand deleteCommand;
+        bool onCallerConnection;
 
         public DocMBLs()
         {
@@ -315,6 +316,12 @@ namespace RENRILIA.Cargo.DataAccess
             return deleteCommand;        
         }
 
+        static void ResetToOwnConnection(SqlCommand cmd)
+        {
+            cmd.Transaction = null;
+            cmd.Connection = new SqlConnection(GConfiguration.ConnectionString);
+        }
+
         public DocMBLData LoadDocMBLByCondition(string condition)
         {
             // dsCommand is null only after Dispose.
@@ -372,6 +379,12 @@ namespace RENRILIA.Cargo.DataAccess
             dsCommand.InsertCommand = GetInsertCommand();
             dsCommand.UpdateCommand = GetUpdateCommand();
             dsCommand.DeleteCommand = GetDeleteCommand();
+            if (onCallerConnection){
+                ResetToOwnConnection(dsCommand.InsertCommand);
+                ResetToOwnConnection(dsCommand.UpdateCommand);
+                ResetToOwnConnection(dsCommand.DeleteCommand);
+                onCallerConnection = false;
+            }
 
             try{
                 // The adapter picks the insert, update or delete command for each row from its
@@ -410,8 +423,8 @@ namespace RENRILIA.Cargo.DataAccess
 
             dsCommand.InsertCommand = GetInsertCommand();
             // The cached insert, update and delete commands keep this connection and transaction
-            // after the call returns. A later save through either overload on this instance still
-            // runs on them.
+            // after the call returns. A later save through the plain overload on this instance
+            // moves them back to connections of their own.
             dsCommand.InsertCommand.Connection = conn; 
             dsCommand.UpdateCommand = GetUpdateCommand();
             dsCommand.UpdateCommand.Connection = conn; 
@@ -421,6 +434,7 @@ namespace RENRILIA.Cargo.DataAccess
             dsCommand.InsertCommand.Transaction = tx;
             dsCommand.UpdateCommand.Transaction = tx;
             dsCommand.DeleteCommand.Transaction = tx;
+            onCallerConnection = true;
 
             try{
                 dsCommand.Update(docmblData, "DocMBL");
