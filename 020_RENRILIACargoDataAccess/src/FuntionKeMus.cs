@@ -272,12 +272,15 @@ namespace RENRILIA.Cargo.DataAccess
 			}
 
 			dsCommand.InsertCommand = GetInsertCommand();
-			// These commands are cached, so the caller's connection and transaction stay assigned
-			// to them after this returns and are used by any later save through this instance.
+			// These commands are cached, so their own connections are put back and the caller's
+			// transaction is cleared once the save ends.
+			SqlConnection insertConn = dsCommand.InsertCommand.Connection;
 			dsCommand.InsertCommand.Connection = conn;
 			dsCommand.UpdateCommand = GetUpdateCommand();
+			SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
 			dsCommand.UpdateCommand.Connection = conn;			
 			dsCommand.DeleteCommand = GetDeleteCommand();
+			SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
 			dsCommand.DeleteCommand.Connection = conn;
 				
 			dsCommand.InsertCommand.Transaction = tx;
@@ -292,6 +295,15 @@ namespace RENRILIA.Cargo.DataAccess
 			{
 				string errorString = "FuntionKeMus:UpdateFuntionKeMu:" + ex.Message.ToString();
 				throw ExceptionHelper.CreateApplicationException( 210001, errorString);
+			}
+			finally
+			{
+				dsCommand.InsertCommand.Transaction = null;
+				dsCommand.UpdateCommand.Transaction = null;
+				dsCommand.DeleteCommand.Transaction = null;
+				dsCommand.InsertCommand.Connection = insertConn;
+				dsCommand.UpdateCommand.Connection = updateConn;
+				dsCommand.DeleteCommand.Connection = deleteConn;
 			}
 			
 			return true;
