@@ -242,6 +242,10 @@ namespace RENRILIA.Cargo.DataAccess
                 String message = "GoodsNames:UpdateGoodsName:" + ex.Message.ToString();
                 EventLogHelper.LogFailureAudit(message);
                 throw ex;
+            } finally {
+                insertCommand = null;
+                updateCommand = null;
+                deleteCommand = null;
             }
 			return true;
 		}
