@@ -302,8 +302,8 @@ namespace RENRILIA.Cargo.DataAccess
 
 			
 			dsCommand.InsertCommand = GetInsertCommand();
-			// The cached commands keep conn and tx after this call. A later one-argument save on
-			// this instance uses them too.
+			// The cached commands are dropped after this call, so a later one-argument save on
+			// this instance builds fresh ones with their own connections.
 			dsCommand.InsertCommand.Connection = conn;
 			dsCommand.UpdateCommand = GetUpdateCommand();
 			dsCommand.UpdateCommand.Connection = conn;
@@ -323,6 +323,12 @@ namespace RENRILIA.Cargo.DataAccess
 			{
 				EventLogHelper.LogFailureAudit("InventoryFiles:UpdateInventoryFile:"+e.Message.ToString());
 				throw e;
+			}
+			finally
+			{
+				insertCommand = null;
+				updateCommand = null;
+				deleteCommand = null;
 			}
 
 			// Rows are left with their pending state because AcceptChanges is never called. The
