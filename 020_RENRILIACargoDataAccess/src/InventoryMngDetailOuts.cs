@@ -467,6 +467,9 @@ namespace RENRILIA.Cargo.DataAccess
 			// command that runs on a connection with a pending transaction without being enlisted
 			// in it.
 			dsCommand.InsertCommand = GetInsertCommand();
+			SqlConnection insertConnection = dsCommand.InsertCommand.Connection;
+			SqlConnection updateConnection = GetUpdateCommand().Connection;
+			SqlConnection deleteConnection = GetDeleteCommand().Connection;
 			// The caller owns conn and tx. This method neither commits, rolls back nor closes
 			// them.
 			dsCommand.InsertCommand.Connection = conn;
@@ -491,6 +494,15 @@ namespace RENRILIA.Cargo.DataAccess
 				string ErrMsg="InventoryMngDetailOuts:UpdateInventoryMngDetailOut:" + ex.Message.ToString();
 				EventLogHelper.LogFailureAudit(ErrMsg);
 				throw ex;
+			}
+			finally
+			{
+				dsCommand.InsertCommand.Transaction = null;
+				dsCommand.UpdateCommand.Transaction = null;
+				dsCommand.DeleteCommand.Transaction = null;
+				dsCommand.InsertCommand.Connection = insertConnection;
+				dsCommand.UpdateCommand.Connection = updateConnection;
+				dsCommand.DeleteCommand.Connection = deleteConnection;
 			}
 			// Row states are left as they are, so the caller can call AcceptChanges once the
 			// transaction has committed. The result is always true when no exception is thrown.
