@@ -421,15 +421,15 @@ namespace RENRILIA.Cargo.DataAccess
 			if (dsCommand==null)
 				throw new ObjectDisposedException(this.GetType().FullName);
 
-			dsCommand.InsertCommand = GetInsertCommand();
-			// The cached commands are moved onto the caller's connection. They keep this
-			// connection and transaction after this call returns.
+			dsCommand.InsertCommand = GetInsertCommand().Clone();
+			// Copies of the cached commands are moved onto the caller's connection. The cached
+			// commands keep their own connection and no transaction.
 			dsCommand.InsertCommand.Connection = conn;
 			
-			dsCommand.UpdateCommand = GetUpdateCommand();
+			dsCommand.UpdateCommand = GetUpdateCommand().Clone();
 			dsCommand.UpdateCommand.Connection = conn;
 
-			dsCommand.DeleteCommand = GetDeleteCommand();
+			dsCommand.DeleteCommand = GetDeleteCommand().Clone();
 			dsCommand.DeleteCommand.Connection = conn;
 
 
