@@ -368,6 +368,11 @@ namespace RENRILIA.Cargo.DataAccess
 			dsCommand.DeleteCommand = GetDeleteCommand();
 			dsCommand.DeleteCommand.Connection = conn;
 
+			//These commands now belong to the caller's connection; build new ones next time
+			insertCommand = null;
+			updateCommand = null;
+			deleteCommand = null;
+
 			dsCommand.InsertCommand.Transaction = tx;		
 			dsCommand.UpdateCommand.Transaction = tx;		
 			dsCommand.DeleteCommand.Transaction = tx;		
