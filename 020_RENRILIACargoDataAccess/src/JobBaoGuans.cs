@@ -269,8 +269,8 @@ namespace RENRILIA.Cargo.DataAccess
 				throw new ObjectDisposedException(GetType().FullName);
 
 			dsCommand.InsertCommand = GetInsertCommand();
-			// The cached commands keep this connection and transaction afterwards, which affects
-			// later calls on the same instance.
+			// The commands use this connection and transaction for this call only; the cached
+			// commands are dropped afterwards so later calls on this instance build fresh ones.
 			dsCommand.InsertCommand.Connection = conn;
 			dsCommand.UpdateCommand = GetUpdateCommand();
 			dsCommand.UpdateCommand.Connection = conn;
@@ -290,6 +290,12 @@ namespace RENRILIA.Cargo.DataAccess
 				string strLog="JobBaoGuans:UpdateJobBaoGuan:"+e.Message.ToString();
                 EventLogHelper.LogFailureAudit(strLog);
 				throw e;
+			}
+			finally
+			{
+				insertCommand = null;
+				updateCommand = null;
+				deleteCommand = null;
 			}
 			// Reports success whenever Update does not throw, without checking HasErrors.
 			return true;
