@@ -275,9 +275,8 @@ namespace RENRILIA.Cargo.DataAccess
 
         /// <summary>
         /// This overload runs all three commands on the caller's connection and transaction. The
-        /// caller owns the connection, and the commit or rollback. The commands stay cached with
-        /// that connection and transaction still set, so later calls on this instance reuse them
-        /// unless reassigned.
+        /// caller owns the connection, and the commit or rollback. The commands stay cached and
+        /// get their own connection back, with no transaction, once the call ends.
         /// </summary>
         public bool UpdateJobCheckListCondition(DataSet jobchecklistconditionData,SqlTransaction tx,SqlConnection conn)
         {
@@ -287,12 +286,15 @@ namespace RENRILIA.Cargo.DataAccess
             }
 
             this.dsCommand.InsertCommand = this.GetInsertCommand();
+            SqlConnection ownInsertConn = this.dsCommand.InsertCommand.Connection;
             // Connection and transaction must be set on all three commands before Update, since
             // any of them may run depending on the row states.
             this.dsCommand.InsertCommand.Connection=conn;
             this.dsCommand.UpdateCommand = this.GetUpdateCommand();
+            SqlConnection ownUpdateConn = this.dsCommand.UpdateCommand.Connection;
             this.dsCommand.UpdateCommand.Connection=conn;
             this.dsCommand.DeleteCommand = this.GetDeleteCommand();
+            SqlConnection ownDeleteConn = this.dsCommand.DeleteCommand.Connection;
             this.dsCommand.DeleteCommand.Connection=conn;            
 
             this.dsCommand.InsertCommand.Transaction=tx;
@@ -308,6 +310,15 @@ namespace RENRILIA.Cargo.DataAccess
                 string errLog="JobCheckListConditions:UpdateJobCheckListCondition:" +Ex.Message.ToString();
                 EventLogHelper.LogFailureAudit( errLog);
                 throw Ex;
+            }
+            finally
+            {
+                this.insertCommand.Transaction=null;
+                this.insertCommand.Connection=ownInsertConn;
+                this.updateCommand.Transaction=null;
+                this.updateCommand.Connection=ownUpdateConn;
+                this.deleteCommand.Transaction=null;
+                this.deleteCommand.Connection=ownDeleteConn;
             }
             // This overload returns true whenever Update does not throw. It does not check
             // HasErrors or call AcceptChanges on the set itself.
