@@ -354,14 +354,17 @@ namespace RENRILIA.Cargo.DataAccess
 			}
 
 			dsCommand.InsertCommand = GetInsertCommand();
-			// The cached commands keep this connection and transaction after the method returns,
-			// so later calls on the same instance use them as well.
+			// The cached commands use this connection and transaction only for this call; their
+			// own connections are put back before the method returns.
+			SqlConnection insertConn = dsCommand.InsertCommand.Connection;
 			dsCommand.InsertCommand.Connection =conn;
 
 			dsCommand.UpdateCommand = GetUpdateCommand();
+			SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
 			dsCommand.UpdateCommand.Connection =conn;
 
 			dsCommand.DeleteCommand = GetDeleteCommand();
+			SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
 			dsCommand.DeleteCommand.Connection =conn;
             
 			dsCommand.InsertCommand.Transaction = tx;
@@ -379,6 +382,15 @@ namespace RENRILIA.Cargo.DataAccess
 				string szLog="JobClassifys:UpdateJobClassify:"+e.Message.ToString();
 				EventLogHelper.LogFailureAudit(szLog);
 				throw e;
+			}
+			finally
+			{
+				dsCommand.InsertCommand.Transaction = null;
+				dsCommand.UpdateCommand.Transaction = null;
+				dsCommand.DeleteCommand.Transaction = null;
+				dsCommand.InsertCommand.Connection = insertConn;
+				dsCommand.UpdateCommand.Connection = updateConn;
+				dsCommand.DeleteCommand.Connection = deleteConn;
 			}
  
 			// Returns true whenever Update does not throw. Row errors are not checked here, and
