@@ -373,6 +373,15 @@ namespace RENRILIA.Cargo.DataAccess
 			this.dsCommand.UpdateCommand = this.GetUpdateCommand();
 			this.dsCommand.DeleteCommand = this.GetDeleteCommand();
 
+			// Use an own connection and no transaction, whatever an earlier call assigned.
+			SqlConnection ownConnection = new SqlConnection(GConfiguration.ConnectionString);
+			this.dsCommand.InsertCommand.Transaction = null;
+			this.dsCommand.UpdateCommand.Transaction = null;
+			this.dsCommand.DeleteCommand.Transaction = null;
+			this.dsCommand.InsertCommand.Connection = ownConnection;
+			this.dsCommand.UpdateCommand.Connection = ownConnection;
+			this.dsCommand.DeleteCommand.Connection = ownConnection;
+
 			try
 			{
 				// The adapter picks insert, update or delete per row from its RowState. Rows that
