@@ -392,6 +392,14 @@ namespace RENRILIA.Cargo.DataAccess
             this.dsCommand.UpdateCommand = this.GetUpdateCommand();
             this.dsCommand.DeleteCommand = this.GetDeleteCommand();
 
+            SqlConnection ownConn = new SqlConnection(GConfiguration.ConnectionString);
+            this.dsCommand.InsertCommand.Transaction = null;
+            this.dsCommand.InsertCommand.Connection = ownConn;
+            this.dsCommand.UpdateCommand.Transaction = null;
+            this.dsCommand.UpdateCommand.Connection = ownConn;
+            this.dsCommand.DeleteCommand.Transaction = null;
+            this.dsCommand.DeleteCommand.Connection = ownConn;
+
 			try 
 			{ 
                 this.dsCommand.Update( jobgoodsData, "JobGoods"); 
