@@ -414,7 +414,7 @@ namespace RENRILIA.Cargo.DataAccess
 			dsCommand.DeleteCommand.Connection = conn;
 			// The transaction must belong to conn, and conn must already be open, because
 			// SqlClient rejects a command whose Transaction is on another connection. These
-			// assignments remain on the cached commands after this call returns.
+			// commands are dropped from the cache when this call returns.
 			dsCommand.InsertCommand.Transaction = tx;
 			dsCommand.UpdateCommand.Transaction = tx;
 			dsCommand.DeleteCommand.Transaction = tx;
@@ -428,6 +428,14 @@ namespace RENRILIA.Cargo.DataAccess
 				string msg = "JobQuoteFiles:UpdateJobQuoteFile:" + ex.Message.ToString();
 				EventLogHelper.LogFailureAudit(msg);
 				throw ex;
+			}
+			finally
+			{
+				// The commands hold the caller's connection and transaction, so they are built
+				// again with their own connection on the next call.
+				insertCommand = null;
+				updateCommand = null;
+				deleteCommand = null;
 			}
 			// Changes are left unaccepted here so the DataSet still holds pending rows until the
 			// caller commits tx and accepts them. Accepting first would leave rows marked saved if
