@@ -1084,16 +1084,18 @@ namespace RENRILIA.Cargo.DataAccess
 				throw new ObjectDisposedException(GetType().FullName);
 			}
 			dsCommand.InsertCommand = GetInsertCommand();
-			// The commands are cached, so this connection and the transaction set below stay on
-			// them after this call returns. Any later call on this instance that reuses these
-			// commands runs against this connection and transaction, not against the connection
-			// created in the Get methods.
+			// The commands are cached, so their own connections are kept here and put back, with
+			// the transaction cleared, when this call returns. Later calls on this instance then
+			// run against the connections created in the Get methods.
+			SqlConnection insertConn = dsCommand.InsertCommand.Connection;
 			dsCommand.InsertCommand.Connection = conn ;
 
 			dsCommand.UpdateCommand = GetUpdateCommand();
+			SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
 			dsCommand.UpdateCommand.Connection = conn ;
 
             dsCommand.DeleteCommand = GetDeleteCommand();
+			SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
 			dsCommand.DeleteCommand.Connection = conn ;
 
 			// SqlCommand refuses to execute on a connection that has a pending local transaction
@@ -1114,6 +1116,15 @@ namespace RENRILIA.Cargo.DataAccess
 			{
 				string logInfo = "Jobs:UpdateJob:"+e.Message.ToString();
 				throw ExceptionHelper.CreateApplicationException(210001,logInfo );
+			}
+			finally
+			{
+				dsCommand.InsertCommand.Transaction = null;
+				dsCommand.UpdateCommand.Transaction = null;
+				dsCommand.DeleteCommand.Transaction = null;
+				dsCommand.InsertCommand.Connection = insertConn;
+				dsCommand.UpdateCommand.Connection = updateConn;
+				dsCommand.DeleteCommand.Connection = deleteConn;
 			}
 			return true;
 			
