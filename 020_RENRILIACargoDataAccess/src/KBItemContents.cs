@@ -239,8 +239,8 @@ namespace RENRILIA.Cargo.DataAccess
 			// Store Procedure
 			dsCommand.InsertCommand = GetInsertCommand();
 			// The caller's connection and transaction replace the cached commands' own
-			// connections; they stay assigned afterwards, so a later call to the single-argument
-			// overload reuses them.
+			// connections; the cached commands are dropped afterwards, so a later call to the
+			// single-argument overload builds new ones.
 			dsCommand.InsertCommand.Connection = conn;
 
 			dsCommand.UpdateCommand = GetUpdateCommand();
@@ -263,6 +263,12 @@ namespace RENRILIA.Cargo.DataAccess
 				string logmsg="KBItemContents:UpdateKBItemContent:"+e.Message.ToString();
 				EventLogHelper.LogFailureAudit(logmsg);
 				throw e;
+			}
+			finally
+			{
+				insertCommand = null;
+				updateCommand = null;
+				deleteCommand = null;
 			}
 
 			// Always returns true, and AcceptChanges is not called, so the caller must accept
