@@ -256,8 +256,8 @@ namespace RENRILIA.Cargo.DataAccess
 			}
 			
 			dsCommand.InsertCommand = GetInsertCommand();						
-			// The cached commands keep this connection and transaction afterwards, so a later call
-			// to the one-argument overload also runs on them.
+			// The cached commands are dropped afterwards, so a later call to the one-argument
+			// overload builds fresh ones on their own connections.
 			dsCommand.InsertCommand.Connection = conn;			
 			dsCommand.UpdateCommand = GetUpdateCommand();						
 			dsCommand.UpdateCommand.Connection = conn;
@@ -277,6 +277,12 @@ namespace RENRILIA.Cargo.DataAccess
 				string msg = "KBItems:UpdateKBItem:"+ex.Message.ToString();
 				EventLogHelper.LogFailureAudit(msg);
 				throw ex;
+			}
+			finally
+			{
+				insertCommand = null;
+				updateCommand = null;
+				deleteCommand = null;
 			}
 			// Always true on success; row errors are not checked and AcceptChanges is left to the
 			// caller, who owns the transaction's commit or rollback.
