@@ -35,6 +35,7 @@ namespace RENRILIA.Cargo.DataAccess
 		private SqlCommand		insertCommand		=null;
 		private SqlCommand		updateCommand		=null;
 		private SqlCommand		deleteCommand		=null;
+		private bool			callerConnection	=false;
 	
 		public NoticeCases()
 		{
@@ -273,6 +274,17 @@ namespace RENRILIA.Cargo.DataAccess
 			dsCommand.UpdateCommand = GetUpdateCommand();
 			dsCommand.DeleteCommand = GetDeleteCommand();
 
+			if (callerConnection)
+			{
+				dsCommand.InsertCommand.Transaction = null;
+				dsCommand.InsertCommand.Connection = new SqlConnection(GConfiguration.ConnectionString);
+				dsCommand.UpdateCommand.Transaction = null;
+				dsCommand.UpdateCommand.Connection = new SqlConnection(GConfiguration.ConnectionString);
+				dsCommand.DeleteCommand.Transaction = null;
+				dsCommand.DeleteCommand.Connection = new SqlConnection(GConfiguration.ConnectionString);
+				callerConnection = false;
+			}
+
 			try
 			{
 				// The adapter picks the insert, update or delete procedure for each row from that
@@ -323,6 +335,7 @@ namespace RENRILIA.Cargo.DataAccess
 			dsCommand.InsertCommand.Transaction = tx;
 			dsCommand.UpdateCommand.Transaction = tx;
 			dsCommand.DeleteCommand.Transaction = tx;
+			callerConnection = true;
 
 			try
 			{
