@@ -347,6 +347,12 @@ namespace RENRILIA.Cargo.DataAccess
 				EventLogHelper.LogFailureAudit(strErrMsg);
 				throw ex;
 			}
+			finally
+			{
+				insertCommand=null;
+				updateCommand=null;
+				deleteCommand=null;
+			}
 
 			return true;
 			
