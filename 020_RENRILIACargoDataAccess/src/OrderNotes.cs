@@ -301,8 +301,8 @@ namespace RENRILIA.Cargo.DataAccess
 			}
 
 			dsCommand.InsertCommand = GetInsertCommand();
-			// The cached commands keep this connection and transaction after the call returns. A
-			// later call without a transaction will reuse them unless they are reset.
+			// These commands are dropped from the cache when the call returns, so a later call
+			// builds fresh ones on their own connections.
 			dsCommand.InsertCommand.Connection = conn;
 			dsCommand.UpdateCommand = GetUpdateCommand();
 			dsCommand.UpdateCommand.Connection = conn;
@@ -321,6 +321,12 @@ namespace RENRILIA.Cargo.DataAccess
 				s = "OrderNotes:UpdateOrderNote:"+e.Message.ToString();
 				EventLogHelper.LogFailureAudit(s);
 				throw e;
+			}
+			finally
+			{
+				insertCommand = null;
+				updateCommand = null;
+				deleteCommand = null;
 			}
 			// Unlike the overload above, this one neither checks row errors nor accepts changes.
 			// True only means no exception was thrown.
