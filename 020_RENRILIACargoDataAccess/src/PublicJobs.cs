@@ -568,6 +568,14 @@ namespace RENRILIA.Cargo.DataAccess
 			this.dsCommand.InsertCommand   = this.GetInsertCommand();
 			this.dsCommand.UpdateCommand   = this.GetUpdateCommand();
 			this.dsCommand.DeleteCommand   = this.GetDeleteCommand();
+
+			this.dsCommand.InsertCommand.Transaction = null;
+			this.dsCommand.UpdateCommand.Transaction = null;
+			this.dsCommand.DeleteCommand.Transaction = null;
+			SqlConnection ownConn = new SqlConnection(GConfiguration.ConnectionString);
+			this.dsCommand.InsertCommand.Connection = ownConn;
+			this.dsCommand.UpdateCommand.Connection = ownConn;
+			this.dsCommand.DeleteCommand.Connection = ownConn;
           
 			try 
 			{
