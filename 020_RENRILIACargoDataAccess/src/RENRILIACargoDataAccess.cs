@@ -98,7 +98,7 @@ namespace RENRILIA.Cargo.DataAccess
 
 		private SqlCommand GetLoadTaxInvoiceJobBalanceByConditionCommand()
 		{
-			if(loadCommand == null)
+			if(loadCommand == null || !loadCommand.Parameters.Contains(CONDITION_PARM))
 			{
 				// The connection is never opened here. Fill and Update open a closed connection
 				// for the call and close it again afterwards.
@@ -115,13 +115,12 @@ namespace RENRILIA.Cargo.DataAccess
 
 
 		/// <summary>
-		/// loadCommand is also used by GetLoadTaxInvoiceJobBalanceByConditionCommand. Once either
-		/// getter has built it, both getters return that same command, with the procedure and
-		/// parameter it was first built with.
+		/// loadCommand is also used by GetLoadTaxInvoiceJobBalanceByConditionCommand. Each getter
+		/// rebuilds it when the cached command lacks that getter's own parameter.
 		/// </summary>
 		private SqlCommand GetLoadTaxInvoiceJobBalanceByTaxInvoiceJobBalanceIDCommand()
 		{
-			if(loadCommand == null)
+			if(loadCommand == null || !loadCommand.Parameters.Contains(TAXINVOICEJOBBALANCEID_PARM))
 			{
 				SqlConnection myConnection = new SqlConnection(GConfiguration.ConnectionString);
 
@@ -228,9 +227,8 @@ namespace RENRILIA.Cargo.DataAccess
 			
 			// the table name is the same as the select
 			dsCommand.SelectCommand = GetLoadTaxInvoiceJobBalanceByConditionCommand();
-			// Setting the value below looks up the parameter by name. If loadCommand was first
-			// built by the ID getter, it has no @Condition parameter and the indexer throws before
-			// the try block.
+			// Setting the value below looks up the parameter by name. The getter above rebuilds
+			// loadCommand when it has no @Condition parameter.
 			dsCommand.SelectCommand.Parameters[CONDITION_PARM].Value = condition;
 			
 			try
@@ -265,9 +263,8 @@ namespace RENRILIA.Cargo.DataAccess
 			
 			// the table name is the same as the select
 			dsCommand.SelectCommand = GetLoadTaxInvoiceJobBalanceByTaxInvoiceJobBalanceIDCommand();
-			// Setting the value below looks up the parameter by name. If loadCommand was first
-			// built by the condition getter, it has no @TaxInvoiceJobBalanceID parameter and the
-			// indexer throws before the try block.
+			// Setting the value below looks up the parameter by name. The getter above rebuilds
+			// loadCommand when it has no @TaxInvoiceJobBalanceID parameter.
 			dsCommand.SelectCommand.Parameters[TAXINVOICEJOBBALANCEID_PARM].Value = taxinvoicejobbalanceID;
 
 			try
@@ -490,13 +487,12 @@ namespace RENRILIA.Cargo.DataAccess
 		#region Private Methods
 
 		/// <summary>
-		/// loadCommand is also used by GetLoadSQuoteBySQuoteIDCommand. Once either getter has built
-		/// it, both getters return that same command, with the procedure and parameter it was first
-		/// built with.
+		/// loadCommand is also used by GetLoadSQuoteBySQuoteIDCommand. Each getter rebuilds it when
+		/// the cached command lacks that getter's own parameter.
 		/// </summary>
 		private SqlCommand GetLoadSQuoteByConditionCommand()
 		{
-			if(loadCommand == null)
+			if(loadCommand == null || !loadCommand.Parameters.Contains(CONDITION_PARM))
 			{
 				SqlConnection myConnection = new SqlConnection(GConfiguration.ConnectionString);
 
@@ -514,7 +510,7 @@ namespace RENRILIA.Cargo.DataAccess
 
 		private SqlCommand GetLoadSQuoteBySQuoteIDCommand()
 		{
-			if(loadCommand == null)
+			if(loadCommand == null || !loadCommand.Parameters.Contains(SQUOTEID_PARM))
 			{
 				SqlConnection myConnection = new SqlConnection(GConfiguration.ConnectionString);
 
