@@ -307,6 +307,9 @@ namespace RENRILIA.Cargo.DataAccess{
 			if (dsCommand == null)
 				throw new ObjectDisposedException(this.GetType().FullName);
 			
+			SqlConnection insertConn = GetInsertCommand().Connection;
+			SqlConnection updateConn = GetUpdateCommand().Connection;
+			SqlConnection deleteConn = GetDeleteCommand().Connection;
 			dsCommand.InsertCommand = GetInsertCommand();
 			// Connection and Transaction must be set together and must refer to the same
 			// connection. A command whose transaction belongs to a different connection fails
@@ -330,6 +333,15 @@ namespace RENRILIA.Cargo.DataAccess{
 				string stmt = "SContracts:UpdateSContract:"+ex.Message.ToString();
 				EventLogHelper.LogFailureAudit(stmt);
 				throw ex;
+			}
+			finally
+			{
+				insertCommand.Transaction = null;
+				insertCommand.Connection = insertConn;
+				updateCommand.Transaction = null;
+				updateCommand.Connection = updateConn;
+				deleteCommand.Transaction = null;
+				deleteCommand.Connection = deleteConn;
 			}
 
 			return true;
