@@ -115,7 +115,8 @@ namespace RENRILIA.Cargo.DataAccess
 		#region  prepare command for Insert
 
 		/// <summary>
-		/// Built once and reused. Its connection stays whatever the last transactive update set.
+		/// Built once and reused. The transactive update sets its connection; the plain update gives
+		/// it a new one of its own.
 		/// </summary>
 		private SqlCommand GetInsertCommand()
 		{
@@ -278,10 +279,16 @@ namespace RENRILIA.Cargo.DataAccess
 			
 			//Build Sql Command to Update DataBase
 			this.dsCommand.InsertCommand = this.GetInsertCommand();
+			this.dsCommand.InsertCommand.Transaction = null;
+			this.dsCommand.InsertCommand.Connection = new SqlConnection(GConfiguration.ConnectionString);
 			// Reassigned on each call because the transactive overload may have changed their
 			// connections.
 			this.dsCommand.UpdateCommand = this.GetUpdateCommand();			
+			this.dsCommand.UpdateCommand.Transaction = null;
+			this.dsCommand.UpdateCommand.Connection = new SqlConnection(GConfiguration.ConnectionString);
 			this.dsCommand.DeleteCommand = this.GetDeleteCommand();
+			this.dsCommand.DeleteCommand.Transaction = null;
+			this.dsCommand.DeleteCommand.Connection = new SqlConnection(GConfiguration.ConnectionString);
 
 			//invoke Update method in dataAccess to Update DataBase
 			try
