@@ -278,12 +278,15 @@ namespace RENRILIA.Cargo.DataAccess
 				throw new ObjectDisposedException(GetType().FullName);
 			}
             this.dsCommand.InsertCommand	= this.GetInsertCommand();
-            // The connection and transaction stay on the cached commands, so later saves on this
-            // instance still use them.
+            // The connection and transaction are set on the cached commands for this save only;
+            // the previous connections are restored afterwards.
+            SqlConnection insertConn = this.dsCommand.InsertCommand.Connection;
             this.dsCommand.InsertCommand.Connection = conn;
             this.dsCommand.UpdateCommand	= this.GetUpdateCommand();
+            SqlConnection updateConn = this.dsCommand.UpdateCommand.Connection;
             this.dsCommand.UpdateCommand.Connection = conn;
             this.dsCommand.DeleteCommand	= this.GetDeleteCommand();
+            SqlConnection deleteConn = this.dsCommand.DeleteCommand.Connection;
             this.dsCommand.DeleteCommand.Connection = conn;
             
             this.dsCommand.InsertCommand.Transaction = tx;
@@ -299,6 +302,15 @@ namespace RENRILIA.Cargo.DataAccess
 				string sMessage = "SFreightApplyContents:UpdateSFreightApplyContent:" + e.Message.ToString();
                 EventLogHelper.LogFailureAudit(sMessage);
 				throw e;
+			}
+			finally
+			{
+				this.insertCommand.Transaction = null;
+				this.insertCommand.Connection = insertConn;
+				this.updateCommand.Transaction = null;
+				this.updateCommand.Connection = updateConn;
+				this.deleteCommand.Transaction = null;
+				this.deleteCommand.Connection = deleteConn;
 			}
 			// Always true once Update returns without throwing; row errors are not checked here.
 			return true;
