@@ -372,9 +372,9 @@ namespace RENRILIA.Cargo.DataAccess {
 			}
 
 			this.dsCommand.InsertCommand = this.GetInsertCommand();
-			// The caller's connection and transaction replace those on the cached commands and
-			// remain set afterwards. Commit, rollback and closing the connection are left to the
-			// caller.
+			// The caller's connection and transaction replace those on the cached commands, which
+			// are dropped afterwards so later calls build fresh ones. Commit, rollback and closing
+			// the connection are left to the caller.
 			this.dsCommand.InsertCommand.Connection = conn;
 			this.dsCommand.UpdateCommand = this.GetUpdateCommand();
 			this.dsCommand.UpdateCommand.Connection = conn;
@@ -393,6 +393,12 @@ namespace RENRILIA.Cargo.DataAccess {
 				string strEx = "SFreightApplyDetails:UpdateSFreightApplyDetail:" + e.Message.ToString();
 				RENRILIA.Base.SystemFrameworks.EventLogHelper.LogFailureAudit(strEx);
 				throw e;
+			}
+			finally
+			{
+				this.insertCommand = null;
+				this.updateCommand = null;
+				this.deleteCommand = null;
 			}
 			// Returns true whenever Update does not throw. Row errors are not inspected and
 			// AcceptChanges is not called on the data set here.
