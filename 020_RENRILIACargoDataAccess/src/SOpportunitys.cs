@@ -538,6 +538,14 @@ namespace RENRILIA.Cargo.DataAccess
 				EventLogHelper.LogFailureAudit(message);
                 throw(oe);
             }
+            finally
+            {
+                // These commands now hold the caller's connection and transaction, so later calls
+                // build their own.
+                insertCommand = null;
+                updateCommand = null;
+                deleteCommand = null;
+            }
 			
             // Always true, because failures arrive as exceptions. The dataset is not accepted
             // here, so the caller can call AcceptChanges after commit or keep the changes after a
