@@ -301,8 +301,8 @@ namespace RENRILIA.Cargo.DataAccess
 				throw new ObjectDisposedException(GetType().FullName);
 			}
             this.dsCommand.InsertCommand	= this.GetInsertCommand();
-            // The cached commands keep this connection and transaction afterwards, so a later call
-            // without a transaction still uses them.
+            // The cached commands use this connection and transaction only for this call; they get
+            // their own connections back afterwards.
             this.dsCommand.InsertCommand.Connection = conn;
             this.dsCommand.UpdateCommand	= this.GetUpdateCommand();
             this.dsCommand.UpdateCommand.Connection = conn;
@@ -322,6 +322,15 @@ namespace RENRILIA.Cargo.DataAccess
 				string sMessage = "SROLogs:UpdateSROLog:" + e.Message.ToString();
                 EventLogHelper.LogFailureAudit(sMessage);
 				throw e;
+			}
+			finally
+			{
+				this.insertCommand.Transaction = null;
+				this.insertCommand.Connection = new SqlConnection(GConfiguration.ConnectionString);
+				this.updateCommand.Transaction = null;
+				this.updateCommand.Connection = new SqlConnection(GConfiguration.ConnectionString);
+				this.deleteCommand.Transaction = null;
+				this.deleteCommand.Connection = new SqlConnection(GConfiguration.ConnectionString);
 			}
 			// Returns true without checking row errors, unlike the overload without a transaction.
 			return true;
