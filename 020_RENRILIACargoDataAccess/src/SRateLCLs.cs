@@ -47,6 +47,7 @@ namespace RENRILIA.Cargo.DataAccess
 		private SqlCommand insertCommand;
 		private SqlCommand updateCommand;
 		private SqlCommand deleteCommand;
+		private bool usesCallerConnection;
 		#endregion
 
 
@@ -146,7 +147,7 @@ namespace RENRILIA.Cargo.DataAccess
 
 		/// <summary>
 		/// Built once and cached. After the transactive UpdateSRateLCL has run, this command keeps
-		/// the caller's connection and transaction, because nothing resets them.
+		/// the caller's connection and transaction until the non-transactive update resets them.
 		/// </summary>
 		private SqlCommand GetInsertCommand()
 		{
@@ -405,6 +406,17 @@ namespace RENRILIA.Cargo.DataAccess
 			// replaced their connections.
 			this.dsCommand.UpdateCommand = this.GetUpdateCommand();			
 			this.dsCommand.DeleteCommand = this.GetDeleteCommand();
+			if(this.usesCallerConnection)
+			{
+				SqlConnection ownConn = new SqlConnection(GConfiguration.ConnectionString);
+				this.dsCommand.InsertCommand.Transaction = null;
+				this.dsCommand.UpdateCommand.Transaction = null;
+				this.dsCommand.DeleteCommand.Transaction = null;
+				this.dsCommand.InsertCommand.Connection = ownConn;
+				this.dsCommand.UpdateCommand.Connection = ownConn;
+				this.dsCommand.DeleteCommand.Connection = ownConn;
+				this.usesCallerConnection = false;
+			}
 
 			//invoke Update method in dataAccess to Update DataBase
 			try
@@ -456,6 +468,7 @@ namespace RENRILIA.Cargo.DataAccess
 			this.dsCommand.UpdateCommand.Connection = conn;				
 			this.dsCommand.DeleteCommand = this.GetDeleteCommand();
 			this.dsCommand.DeleteCommand.Connection = conn;			
+			this.usesCallerConnection = true;
 
 			// SqlClient requires a command on a connection with an open transaction to carry that
 			// transaction, so all three are set.
