@@ -366,9 +366,12 @@ namespace RENRILIA.Cargo.DataAccess
                 throw new ObjectDisposedException(GetType().FullName);
             }
 
+            SqlConnection insertConn = GetInsertCommand().Connection;
+            SqlConnection updateConn = GetUpdateCommand().Connection;
+            SqlConnection deleteConn = GetDeleteCommand().Connection;
             this.dsCommand.InsertCommand = GetInsertCommand();
-            // The caller's connection replaces each command's own connection, so every row runs in
-            // the caller's session. The caller owns opening and closing it.
+            // The caller's connection replaces each command's own connection for this call, so
+            // every row runs in the caller's session. The caller owns opening and closing it.
             this.dsCommand.InsertCommand.Connection = conn;
             this.dsCommand.UpdateCommand = GetUpdateCommand();
             this.dsCommand.UpdateCommand.Connection = conn;
@@ -389,6 +392,15 @@ namespace RENRILIA.Cargo.DataAccess
                 string message = "SRateSeaAddOnFees:UpdateSRateSeaAddOnFee:"+oe.Message.ToString();
 				EventLogHelper.LogFailureAudit(message);
                 throw(oe);
+            }
+            finally
+            {
+                this.dsCommand.InsertCommand.Transaction = null;
+                this.dsCommand.UpdateCommand.Transaction = null;
+                this.dsCommand.DeleteCommand.Transaction = null;
+                this.dsCommand.InsertCommand.Connection = insertConn;
+                this.dsCommand.UpdateCommand.Connection = updateConn;
+                this.dsCommand.DeleteCommand.Connection = deleteConn;
             }
 			
             // The result is always true because failures surface only as exceptions. AcceptChanges
