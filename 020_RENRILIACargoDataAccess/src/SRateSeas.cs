@@ -499,8 +499,11 @@ namespace RENRILIA.Cargo.DataAccess {
             }
             
             // The commands are cached and shared, so assigning the caller's connection here
-            // replaces the private connection each command was created with. Any later call on
-            // this instance then runs on that same connection, even if the caller has closed it.
+            // replaces the private connection each command was created with. The private
+            // connections are put back once Update returns or throws.
+            SqlConnection insertConnection = GetInsertCommand().Connection;
+            SqlConnection updateConnection = GetUpdateCommand().Connection;
+            SqlConnection deleteConnection = GetDeleteCommand().Connection;
             dsCommand.InsertCommand = GetInsertCommand();
             dsCommand.InsertCommand.Connection = conn;
             dsCommand.UpdateCommand = GetUpdateCommand();
@@ -523,6 +526,15 @@ namespace RENRILIA.Cargo.DataAccess {
             {
                 var error = "SRateSeas:UpdateSRateSea:" + ex.Message;
                 throw ExceptionHelper.CreateApplicationException((int)SystemMessage.DatabaseError,error);
+            }
+            finally
+            {
+                dsCommand.InsertCommand.Transaction = null;
+                dsCommand.UpdateCommand.Transaction = null;
+                dsCommand.DeleteCommand.Transaction = null;
+                dsCommand.InsertCommand.Connection = insertConnection;
+                dsCommand.UpdateCommand.Connection = updateConnection;
+                dsCommand.DeleteCommand.Connection = deleteConnection;
             }
 
             // This overload never checks HasErrors and never calls AcceptChanges, so it always
