@@ -383,16 +383,19 @@ namespace RENRILIA.Cargo.DataAccess
             // conn must be the connection tx was started on, or the commands throw
             // InvalidOperationException when run. Commit and rollback are left to the caller.
             dsCommand.InsertCommand = GetInsertCommand();
+            System.Data.SqlClient.SqlConnection insertConn = dsCommand.InsertCommand.Connection;
             dsCommand.InsertCommand.Connection = conn;
 
             dsCommand.UpdateCommand = GetUpdateCommand();
+            System.Data.SqlClient.SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
             dsCommand.UpdateCommand.Connection = conn;
 
             dsCommand.DeleteCommand = GetDeleteCommand();
+            System.Data.SqlClient.SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
             dsCommand.DeleteCommand.Connection = conn;
 
-            // The connection and transaction stay set on the cached commands after this call
-            // returns.
+            // The cached commands get their own connections back and lose the transaction when
+            // this call returns.
             dsCommand.InsertCommand.Transaction = tx;
             dsCommand.UpdateCommand.Transaction = tx;
             dsCommand.DeleteCommand.Transaction = tx;
@@ -408,6 +411,15 @@ namespace RENRILIA.Cargo.DataAccess
                 RENRILIA.Base.Common.EventLogHelper.LogFailureAudit(strMessage);
 
                 throw (e);
+            }
+            finally
+            {
+                dsCommand.InsertCommand.Transaction = null;
+                dsCommand.UpdateCommand.Transaction = null;
+                dsCommand.DeleteCommand.Transaction = null;
+                dsCommand.InsertCommand.Connection = insertConn;
+                dsCommand.UpdateCommand.Connection = updateConn;
+                dsCommand.DeleteCommand.Connection = deleteConn;
             }
 
             // Returns true whenever Update did not throw. The adapter accepts each row as it is
