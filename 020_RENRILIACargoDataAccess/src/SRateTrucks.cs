@@ -363,10 +363,13 @@ namespace RENRILIA.Cargo.DataAccess
                 throw (new ObjectDisposedException(GetType().FullName));
             }
             dsCommand.InsertCommand = GetInsertCommand();
+            SqlConnection insertConn = dsCommand.InsertCommand.Connection;
             dsCommand.InsertCommand.Connection = conn;
             dsCommand.UpdateCommand = GetUpdateCommand();
+            SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
             dsCommand.UpdateCommand.Connection = conn;
             dsCommand.DeleteCommand = GetDeleteCommand();
+            SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
             dsCommand.DeleteCommand.Connection = conn;
 
             // SqlCommand refuses to run on a connection with a pending transaction unless its
@@ -384,6 +387,15 @@ namespace RENRILIA.Cargo.DataAccess
                 string str = "SRateTrucks:UpdateSRateTruck:" + ex.Message.ToString();
                 EventLogHelper.LogFailureAudit(str);
                 throw ex;
+            }
+            finally
+            {
+                dsCommand.InsertCommand.Transaction = null;
+                dsCommand.InsertCommand.Connection = insertConn;
+                dsCommand.UpdateCommand.Transaction = null;
+                dsCommand.UpdateCommand.Connection = updateConn;
+                dsCommand.DeleteCommand.Transaction = null;
+                dsCommand.DeleteCommand.Connection = deleteConn;
             }
 
             return true;
