@@ -91,12 +91,11 @@ namespace RENRILIA.Cargo.DataAccess {
 
 		private SqlCommand GetLoadSResourceBySResourceIDCommand() {
 			if(loadByIDCommand == null) {
-				// The ID parameter is NVarChar(20) here, though insert and update declare it as
-				// NVarChar(50); IDs longer than 20 characters are truncated on lookup.
+				// The ID parameter is NVarChar(50), as insert and update declare it.
 				loadByIDCommand = new SqlCommand("GetSResourceBySResourceID",new SqlConnection(GConfiguration.ConnectionString));
 				// 设置命令对象
 				loadByIDCommand.CommandType = CommandType.StoredProcedure;
-				loadByIDCommand.Parameters.Add(new SqlParameter(SRESOURCEID_PARM,SqlDbType.NVarChar,20));
+				loadByIDCommand.Parameters.Add(new SqlParameter(SRESOURCEID_PARM,SqlDbType.NVarChar,50));
 			}
 			return loadByIDCommand;
 		}
@@ -185,13 +184,13 @@ namespace RENRILIA.Cargo.DataAccess {
 		#region 删除方法
 		private SqlCommand GetDeleteCommand() {
 			if(deleteCommand == null) {
-				// Delete passes only SResourceID, taken as NVarChar(20).
+				// Delete passes only SResourceID, taken as NVarChar(50).
 				deleteCommand = new SqlCommand("DeleteSResource",new SqlConnection(GConfiguration.ConnectionString));
 				deleteCommand.CommandType = CommandType.StoredProcedure;
 
 				// 设置命令对象
 				SqlParameterCollection parms = deleteCommand.Parameters; 
-				parms.Add(new SqlParameter(SRESOURCEID_PARM,SqlDbType.NVarChar,20));
+				parms.Add(new SqlParameter(SRESOURCEID_PARM,SqlDbType.NVarChar,50));
 				// 设置参数
 				parms[SRESOURCEID_PARM].SourceColumn="SResourceID";
 			}
