@@ -278,8 +278,8 @@ namespace RENRILIA.Cargo.DataAccess {
 			dsCommand.UpdateCommand  = GetUpdateCommand();
 			dsCommand.UpdateCommand.Connection=conn;
 			dsCommand.DeleteCommand  = GetDeleteCommand();
-			// The cached commands keep this connection and transaction afterwards, so a later call
-			// without them still uses the old connection.
+			// The cached commands are dropped afterwards, so a later call without them builds
+			// fresh commands on their own connections.
 			dsCommand.DeleteCommand.Connection = conn;
 			
 			dsCommand.InsertCommand.Transaction = tx;
@@ -292,6 +292,10 @@ namespace RENRILIA.Cargo.DataAccess {
 				string message = "TaxInvoiceApplyBalances:UpdateTaxInvoiceApplyBalance:"+e.Message.ToString();
 
 				throw ExceptionHelper.CreateApplicationException(210001,message);
+			} finally {
+				insertCommand = null;
+				updateCommand = null;
+				deleteCommand = null;
 			}
 
 			// Always true when no exception occurs; AcceptChanges is left to the caller so a
