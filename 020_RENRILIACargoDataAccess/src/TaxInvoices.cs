@@ -406,9 +406,11 @@ namespace RENRILIA.Cargo.DataAccess
 			// 设置数据操作命令
 
 			dsCommand.InsertCommand = this.GetInsertCommand();
-			// The commands are cached on this instance. Setting the caller's connection and
-			// transaction here stays on them after this call returns, including for later calls on
-			// the same instance.
+			// The commands are cached on this instance. The caller's connection and transaction
+			// are set on them only for this call, and their own connections are put back afterwards.
+			SqlConnection insertConn = dsCommand.InsertCommand.Connection;
+			SqlConnection updateConn = this.GetUpdateCommand().Connection;
+			SqlConnection deleteConn = this.GetDeleteCommand().Connection;
 			dsCommand.InsertCommand.Connection = conn;
 			dsCommand.UpdateCommand = this.GetUpdateCommand();
 			dsCommand.UpdateCommand.Connection = conn;
@@ -428,6 +430,15 @@ namespace RENRILIA.Cargo.DataAccess
 			{			
 				string message = "TaxInvoices:UpdateTaxInvoice:" + ex.Message.ToString();
 				throw ExceptionHelper.CreateApplicationException(210001, message);
+			}
+			finally
+			{
+				dsCommand.InsertCommand.Transaction = null;
+				dsCommand.UpdateCommand.Transaction = null;
+				dsCommand.DeleteCommand.Transaction = null;
+				dsCommand.InsertCommand.Connection = insertConn;
+				dsCommand.UpdateCommand.Connection = updateConn;
+				dsCommand.DeleteCommand.Connection = deleteConn;
 			}
 			// Success is always reported as true and any failure comes back as an exception.
 			// AcceptChanges is not called, so the caller decides when the DataSet counts as saved,
