@@ -331,6 +331,12 @@ namespace RENRILIA.Cargo.DataAccess
 				EventLogHelper.LogFailureAudit(strLogMsg);
 				throw e;
 			}
+			finally
+			{
+				this.insertCommand = null;
+				this.updateCommand = null;
+				this.deleteCommand = null;
+			}
 			return true;
 		}
 		#endregion
