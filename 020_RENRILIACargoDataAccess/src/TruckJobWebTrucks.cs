@@ -104,7 +104,7 @@ namespace RENRILIA.Cargo.DataAccess
 		{
             // The command is built once per instance and then reused, so later calls only change
             // the parameter value.
-            if (loadCommand == null)
+            if (loadCommand == null || !loadCommand.Parameters.Contains(CONDITION_PARM))
             {
                 // The connection is never opened here: Fill opens a closed connection itself and
                 // closes it again afterwards.
@@ -121,7 +121,7 @@ namespace RENRILIA.Cargo.DataAccess
         private SqlCommand GetLoadTruckJobWebTruckByTruckJobWebTruckIDCommand()
         {
             // This method checks and fills the same cached field as the condition loader.
-            if (loadCommand == null)
+            if (loadCommand == null || !loadCommand.Parameters.Contains(TRUCKJOBWEBTRUCKID_PARM))
             {
                 SqlConnection conn = new SqlConnection(GConfiguration.ConnectionString);
                 loadCommand = new SqlCommand("RENRILIACargo.dbo.GetTruckJobWebTruckByTruckJobWebTruckID", conn);
@@ -137,8 +137,8 @@ namespace RENRILIA.Cargo.DataAccess
 		/// <returns>SqlCommand</returns>
 		private SqlCommand GetInsertCommand()
 		{
-            // Built on first use and kept for the life of the instance. A caller's connection and
-            // transaction set by the transactional update stay on this command afterwards.
+            // Built on first use and kept for the life of the instance. The transactional update
+            // puts back this command's own connection and clears the transaction afterwards.
             if (insertCommand == null)
             {
             SqlConnection conn = new SqlConnection(GConfiguration.ConnectionString);
@@ -375,8 +375,8 @@ namespace RENRILIA.Cargo.DataAccess
             }
 
             TruckJobWebTruckData truckjobwebtruckData = new TruckJobWebTruckData();
-            // Uses the cached loadCommand. Whichever load method builds it first decides the
-            // procedure and the parameter it holds for this instance.
+            // Uses the cached loadCommand. It is rebuilt when the other load method built it last,
+            // so it holds this procedure and its parameter.
             dsCommand.SelectCommand = this.GetLoadTruckJobWebTruckByTruckJobWebTruckIDCommand();
             dsCommand.SelectCommand.Parameters[TRUCKJOBWEBTRUCKID_PARM].Value = truckjobwebtruckID;
 
@@ -453,12 +453,15 @@ namespace RENRILIA.Cargo.DataAccess
             }
 
             dsCommand.InsertCommand = this.GetInsertCommand();
+            SqlConnection insertConn = dsCommand.InsertCommand.Connection;
             // The connection must be the one that tx belongs to; SqlClient rejects a transaction
             // from a different connection when the command runs.
             dsCommand.InsertCommand.Connection = conn;
             dsCommand.UpdateCommand = this.GetUpdateCommand();
+            SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
             dsCommand.UpdateCommand.Connection = conn;
             dsCommand.DeleteCommand = this.GetDeleteCommand();
+            SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
             dsCommand.DeleteCommand.Connection = conn;
 
             // The transaction is set on all three commands, because any of them may run depending
@@ -478,6 +481,15 @@ namespace RENRILIA.Cargo.DataAccess
                 string strExceptionInfo = "TruckJobWebTrucks:UpdateTruckJobWebTruck:" + sqlex.Message.ToString();
                 EventLogHelper.LogFailureAudit(strExceptionInfo);
                 throw sqlex;
+            }
+            finally
+            {
+                dsCommand.InsertCommand.Transaction = null;
+                dsCommand.UpdateCommand.Transaction = null;
+                dsCommand.DeleteCommand.Transaction = null;
+                dsCommand.InsertCommand.Connection = insertConn;
+                dsCommand.UpdateCommand.Connection = updateConn;
+                dsCommand.DeleteCommand.Connection = deleteConn;
             }
             // AcceptChanges is not called here, so the rows stay pending until the caller accepts
             // them after a commit. This overload returns true whenever Update does not throw, even
