@@ -460,8 +460,8 @@ namespace RENRILIA.Cargo.DataAccess
 			}
 
 			dsCommand.InsertCommand = this.GetInsertCommand();
-            // These connection and transaction assignments stay on the cached commands and apply
-            // to later calls on this instance until they are changed.
+            // These connection and transaction assignments apply to this call only. The cached
+            // commands are dropped afterwards, so later calls build them again on their own connections.
             dsCommand.InsertCommand.Connection = conn;
 			dsCommand.UpdateCommand = this.GetUpdateCommand();
             dsCommand.UpdateCommand.Connection = conn;
@@ -487,6 +487,12 @@ namespace RENRILIA.Cargo.DataAccess
                 EventLogHelper.LogFailureAudit(temp);
 
                 throw (ex);
+            }
+            finally
+            {
+                insertCommand = null;
+                updateCommand = null;
+                deleteCommand = null;
             }
             return true;
         }
