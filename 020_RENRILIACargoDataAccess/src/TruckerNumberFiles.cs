@@ -338,13 +338,15 @@ namespace RENRILIA.Cargo.DataAccess
                 throw new System.ObjectDisposedException(GetType().FullName);
             }
             dsCommand.InsertCommand = GetInsertCommand();
-            // These connection assignments stay on the cached commands after the call. A later
-            // call without a transaction will then reuse this connection and tx unless they are
-            // reassigned.
+            // These connection assignments are undone when the call ends, so a later call without
+            // a transaction uses the commands' own connections again.
+            System.Data.SqlClient.SqlConnection insertConn = dsCommand.InsertCommand.Connection;
             dsCommand.InsertCommand.Connection = conn;
             dsCommand.UpdateCommand = GetUpdateCommand();
+            System.Data.SqlClient.SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
             dsCommand.UpdateCommand.Connection = conn;
             dsCommand.DeleteCommand = GetDeleteCommand();
+            System.Data.SqlClient.SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
             dsCommand.DeleteCommand.Connection = conn;
             dsCommand.InsertCommand.Transaction = tx;
             dsCommand.UpdateCommand.Transaction = tx;
@@ -359,6 +361,15 @@ namespace RENRILIA.Cargo.DataAccess
                 string strLog="TruckerNumberFiles:UpdateTruckerNumberFile:"+ex.Message.ToString();
                 Base.Common.EventLogHelper.LogFailureAudit(strLog);
                 throw ex;
+            }
+            finally
+            {
+                dsCommand.InsertCommand.Transaction = null;
+                dsCommand.InsertCommand.Connection = insertConn;
+                dsCommand.UpdateCommand.Transaction = null;
+                dsCommand.UpdateCommand.Connection = updateConn;
+                dsCommand.DeleteCommand.Transaction = null;
+                dsCommand.DeleteCommand.Connection = deleteConn;
             }
 
             // This overload never calls AcceptChanges, so rows keep their pending state until the
