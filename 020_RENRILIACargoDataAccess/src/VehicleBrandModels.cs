@@ -270,8 +270,8 @@ namespace RENRILIA.Cargo.DataAccess
 			}
 
 			dsCommand.InsertCommand = GetInsertCommand();
-			// These commands are cached, so after this call they keep the caller's connection and
-			// transaction, and a later call to the one-argument overload reuses them.
+			// These commands use the caller's connection and transaction for this call only; the
+			// cache is cleared afterwards, so the one-argument overload builds its own commands.
 			dsCommand.InsertCommand.Connection=conn;
 
 			dsCommand.UpdateCommand = GetUpdateCommand();
@@ -293,6 +293,12 @@ namespace RENRILIA.Cargo.DataAccess
 				string msg = "VehicleBrandModels:UpdateVehicleBrandModel:" + failure.Message.ToString();
 				EventLogHelper.LogFailureAudit(msg);
 				throw failure;
+			}
+			finally
+			{
+				insertCommand = null;
+				updateCommand = null;
+				deleteCommand = null;
 			}
 
 			// Unlike the one-argument overload, this one neither checks row errors nor accepts
