@@ -145,6 +145,10 @@ namespace RENRILIA.Cargo.WinCRM
                 if (mode == "N")
                 {
                     this.UBSave_Click(null, null);
+                    if (mode == "N")
+                    {
+                        return;
+                    }
                 }
 
                 frmOrderContractMngBindJob formOrderContractMngBindJob = new frmOrderContractMngBindJob();
@@ -323,6 +327,11 @@ namespace RENRILIA.Cargo.WinCRM
                                  dr = drs[0];
                              }
                          }
+                        if (dr == null)
+                        {
+                            Helper.MsgInformation("未找到该工厂！");
+                            return;
+                        }
                         // Email and MSN are always cleared. This grid does not edit them, so
                         // saving from here drops any stored values.
                         dr["CoagentID"] = this.UCCustomer.Value;
@@ -542,7 +551,7 @@ namespace RENRILIA.Cargo.WinCRM
 
                     Object valueOld = e.Cell.Row.Cells["NewAmount"].Value;//获取原币金额
 
-                    if (taxRate != null && taxRate != System.DBNull.Value
+                    if (taxRate != null && taxRate != System.DBNull.Value && taxRate.ToString() != ""
                         && valueOld != null && valueOld != System.DBNull.Value)
                     {
                         e.Cell.Value = GHelper.Round(Convert.ToDecimal(taxRate) * Convert.ToDecimal(valueOld), 2);
@@ -728,8 +737,8 @@ namespace RENRILIA.Cargo.WinCRM
                                                 + Math.Round(Convert.ToDecimal(number1) * Convert.ToDecimal(number2) * Convert.ToDecimal(number3), 2, MidpointRounding.AwayFromZero);
                 }
 
-                // The tax amount is rebuilt from NewAmount and the rate. The rate comes from cell
-                // Text, so a blank rate makes the conversion to decimal throw.
+                // The tax amount is rebuilt from NewAmount and the rate (cell Text); a blank rate
+                // leaves it as it is.
                 if (e.Cell.Column.Key == "NewRateAmount")
                 {
                     //按税率和原币金额(NewAmount)重新计算折后金额及金额
@@ -738,7 +747,7 @@ namespace RENRILIA.Cargo.WinCRM
 
                     Object valueOld = e.Cell.Row.Cells["NewAmount"].Value;//获取原币金额
 
-                    if (taxRate != null && taxRate != System.DBNull.Value
+                    if (taxRate != null && taxRate != System.DBNull.Value && taxRate.ToString() != ""
                         && valueOld != null && valueOld != System.DBNull.Value)
                     {
                         e.Cell.Value = GHelper.Round(Convert.ToDecimal(taxRate) * Convert.ToDecimal(valueOld), 2);
