@@ -305,6 +305,10 @@ namespace RENRILIA.Cargo.WinCargoAir
                 if (this.mode == "N")
                 {
                     this.UBSave_Click(null, null);
+                    if (this.mode == "N")
+                    {
+                        return;
+                    }
                 }
 
                 RENRILIA.Cargo.WinCRM.frmOrderFormMngBindJob frmOFMngBindJob = new RENRILIA.Cargo.WinCRM.frmOrderFormMngBindJob();
@@ -439,6 +443,11 @@ namespace RENRILIA.Cargo.WinCargoAir
                             {
                                 dr = drs[0];
                             }
+                        }
+                        if (dr == null)
+                        {
+                            Helper.MsgInformation("未找到该工厂！");
+                            return;
                         }
                         dr["CoagentID"] = UCCustomer.Value;
                         // ContactEmail and ContactMsn are cleared on every save from this grid.
@@ -927,7 +936,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     System.Data.DataRow[] rows = dsCoagent.Tables[0].Select(string.Format("CoagentID='{0}'", coagentID));
                     if (rows.Length == 0)
                     {
-                        UDDPayer.DisplayLayout.Bands[0].ColumnFilters["CoagentID"].FilterConditions.Add(Infragistics.Win.UltraWinGrid.FilterComparisionOperator.Equals, coagentID);
+                        UDDPayer.DisplayLayout.Bands[0].ColumnFilters["CoagentID"].FilterConditions.Add(Infragistics.Win.UltraWinGrid.FilterComparisionOperator.NotEquals, coagentID);
                     }
                 }
 
@@ -1138,7 +1147,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                     }
                 }
                 //删除取货信息
-                foreach (DataRow row3 in dsOrderFormPickInfo.Tables["OrderFormPickInfo"].Rows)
+                foreach (DataRow row3 in dsOrderFormPickInfo.Tables["OrderFormPickInfo"].Select())
                 {
                     // Marks the current pick-up rows as deleted so that after the copy only the
                     // source order's pick-up details remain.
