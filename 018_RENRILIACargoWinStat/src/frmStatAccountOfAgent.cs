@@ -655,7 +655,7 @@ namespace RENRILIA.Cargo.WinStat
                         return;
                     }
                     DateTime dtbegin = Convert.ToDateTime(UDTEBeginDate.Value), dtEnd = Convert.ToDateTime(UDTEEndDate.Value);
-                    timeWhere = String.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SettleFlagDate", dtbegin, dtEnd);
+                    timeWhere = String.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "SettleFlagDate", dtbegin, dtEnd.Date.AddDays(1));
                 }
                 if (timeWay == "JobSpan")
                 {

@@ -614,7 +614,7 @@ namespace RENRILIA.Cargo.WinStat
                             return;
                         DateTime dtBegin = Convert.ToDateTime(this.UDTEBeginDate.Value);
                         DateTime dtEnd = Convert.ToDateTime(this.UDTEEndDate.Value);
-                        strDateBalanceDirectionDate = string.Format("j.{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SettleFlagDate", dtBegin, dtEnd);
+                        strDateBalanceDirectionDate = string.Format("j.{0} >= '{1:yyyy-MM-dd}' AND j.{0} < '{2:yyyy-MM-dd}'", "SettleFlagDate", dtBegin, dtEnd.AddDays(1));
                         break; 
                     case "JobSpan":
                         if (RENRILIA.Base.WinMain.Helper.IsEmpty(this.UDTEBeginDate, "请选择开始时间") || RENRILIA.Base.WinMain.Helper.IsEmpty(this.UDTEEndDate, "请选择结束时间"))

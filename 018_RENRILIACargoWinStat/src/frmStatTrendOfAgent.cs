@@ -876,7 +876,7 @@ FROM RENRILIACargo..Job j {0}) aa
 				string sStatValue = GHelper.GetDBString(dr["StatName"]);
 				if(!dt.Columns.Contains(sStatValue))	
 				{
-					dt.Columns.Add(sStatValue,typeof(Int32));
+					dt.Columns.Add(sStatValue,typeof(Decimal));
 				}
 			}
 			dsRes.Tables.Add(dt);

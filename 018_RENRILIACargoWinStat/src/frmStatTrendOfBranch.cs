@@ -936,9 +936,9 @@ FROM RENRILIACargo..Job j {0}) aa
                 string strColumnName = GHelper.GetDBString(dr["StatName"]);
                 if (!dtR.Columns.Contains(strColumnName))
                 {
-                    // Month columns are Int32. Decimal sums such as weight, volume or profit are
-                    // converted into them when assigned, so fractional parts do not survive.
-                    dtR.Columns.Add(strColumnName, typeof(System.Int32));
+                    // Month columns are Decimal, so sums such as weight, volume or profit keep
+                    // their fractional parts.
+                    dtR.Columns.Add(strColumnName, typeof(System.Decimal));
                 }
 
             }

@@ -311,7 +311,7 @@ FROM RENRILIACargo..Job j {0}) aa
                 // repeated name from adding a duplicate column.
                 if (!dtReturn.Columns.Contains(statName))
                 {
-                    dtReturn.Columns.Add(statName, typeof(int));
+                    dtReturn.Columns.Add(statName, typeof(decimal));
                 }
             }
             dsReturn.Tables.Add(dtReturn);

@@ -951,9 +951,9 @@ FROM RENRILIACargo..Job j {0}) aa
                 // per month.
                 if (!dtTurned.Columns.Contains(cloumnName))
                 {
-                    // Month columns are typed int, so a decimal sum such as weight 1234.56 is
-                    // converted to an int when assigned. A null sum stays DBNull.
-                    dtTurned.Columns.Add(cloumnName, typeof(int));
+                    // Month columns are typed decimal, so a sum such as weight 1234.56 keeps its
+                    // fractional part. A null sum stays DBNull.
+                    dtTurned.Columns.Add(cloumnName, typeof(decimal));
                 }
             }
 

@@ -1128,7 +1128,7 @@ FROM RENRILIACargo..Job j {0}) aa
                 {
                     // Months are added in the query's ORDER BY order, so the grid columns and
                     // chart points run chronologically.
-                    dt.Columns.Add(strColumnk, typeof(System.Int32));
+                    dt.Columns.Add(strColumnk, typeof(System.Decimal));
                 }
             }
             dsNew.Tables.Add(dt);
