@@ -406,6 +406,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                     // The set is concatenated into the IN clause and not passed through Format
                     // placeholders, because each Id was already quoted and escaped above.
+                    if (strCodeSet.Equals("")) return;
                     string strSQL = string.Format(
                         " Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" +
                         strCodeSet + ")");
@@ -455,6 +456,7 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                         }
                     }
+                    if (strCodeSet.Equals("")) return;
                     string strSQL = string.Format(
                         " Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" +
                         strCodeSet + ")");
@@ -502,6 +504,7 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                         }
                     }
+                    if (strCodeSet.Equals("")) return;
                     string strSQL = string.Format(
                         " Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" +
                         strCodeSet + ")");
@@ -548,6 +551,7 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                         }
                     }
+                    if (strCodeSet.Equals("")) return;
                     string strSQL = string.Format(
                         " Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" +
                         strCodeSet + ")");

@@ -230,11 +230,19 @@ namespace RENRILIA.Cargo.WinCargo
         private void UBOpenFile_Click(object sender, EventArgs e)
         {
             // Opens a copy under startupPath\temp, overwriting any earlier copy with the same
-            // name, rather than the exported file itself.
+            // name unless that copy is still open, rather than the exported file itself.
             if (System.IO.File.Exists(this.UTEExportPath.Text))
             {
                 string copiedFilePath = RENRILIA.Base.Base.Helper.startupPath + "\\temp\\" + new System.IO.FileInfo(this.UTEExportPath.Text).Name;
-                System.IO.File.Copy(this.UTEExportPath.Text, copiedFilePath, true);
+                try
+                {
+                    System.IO.File.Copy(this.UTEExportPath.Text, copiedFilePath, true);
+                }
+                catch (System.IO.IOException ex)
+                {
+                    RENRILIA.Base.Base.Helper.MsgWarning("文件正在使用中,请先关闭!" + ex.Message);
+                    return;
+                }
                 System.Diagnostics.Process.Start(copiedFilePath);
             }
             else
@@ -356,7 +364,15 @@ namespace RENRILIA.Cargo.WinCargo
                 // Shares the startupPath\temp folder with UBOpenFile_Click, so a template and an
                 // export with the same file name replace each other's copy.
                 string copiedFilePath = RENRILIA.Base.Base.Helper.startupPath + "\\temp\\" + new System.IO.FileInfo(this.templateFilePath).Name;
-                System.IO.File.Copy(this.templateFilePath, copiedFilePath, true);
+                try
+                {
+                    System.IO.File.Copy(this.templateFilePath, copiedFilePath, true);
+                }
+                catch (System.IO.IOException ex)
+                {
+                    RENRILIA.Base.Base.Helper.MsgWarning("文件正在使用中,请先关闭!" + ex.Message);
+                    return;
+                }
                 System.Diagnostics.Process.Start(copiedFilePath);
             }
             else

@@ -378,6 +378,10 @@ namespace RENRILIA.Cargo.WinCargo
                     row["Creator"] = Helper.operatorID;
                     row["CreateTime"] = Helper.GetSysTime();
                 }
+                if (base.mode == "M" && this.byteFile != null)
+                {
+                    ((DataRowView)this.cm.Current).Row["FileContent"] = this.byteFile;
+                }
                 // Passed by ref, so dsJobFile may be replaced by the returned data. The dialog
                 // stays open if this returns false.
                 if (WSLayer.SaveJobFile(ref this.dsJobFile))
