@@ -364,15 +364,20 @@ namespace RENRILIA.Cargo.WinFinance
                     DataSet ds = RENRILIA.Cargo.Base.WSLayer.GetOfficialFileByOfficialFileID(OfficialFileID);
                     DataRow dr = ds.Tables["OfficialFile"].Rows[0];
                     string SysDirectory = RENRILIA.Base.WinMain.frmMain.startupPath;
-                    // PTemp is emptied before each download, so it holds only the latest opened
-                    // file. If a file there is still open in another program, File.Delete throws
-                    // and the download stops before anything is written.
+                    // PTemp is emptied before each download; a file there still open in another
+                    // program is skipped.
                     if (Directory.Exists(SysDirectory + @"\PTemp"))
                     {
                         string[] filelist = Directory.GetFiles(SysDirectory + @"\PTemp");
                         for (int IIndex = 0; IIndex < filelist.Length; IIndex++)
                         {
-                            File.Delete(filelist[IIndex]);
+                            try
+                            {
+                                File.Delete(filelist[IIndex]);
+                            }
+                            catch (IOException)
+                            {
+                            }
                         }
 
                     }
