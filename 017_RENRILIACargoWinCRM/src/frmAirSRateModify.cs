@@ -1562,6 +1562,8 @@ namespace RENRILIA.Cargo.WinCRM
                 if (WSLayer.SaveSRateAir2(dsRateAir, dsRateAirDetail))
                 {
                     Helper.MsgInformation("数据已完成应用！");
+                    dsRateAir = new SRateAirData();
+                    dsRateAirDetail = new SRateAirDetailData();
                     LoadUGRateSea();
                 }
 

@@ -1304,6 +1304,7 @@ namespace RENRILIA.Cargo.WinCRM
 						}
 					}
 
+					if(myArea.Equals("")) return;
 					// Narrows the start-city choices to the children of the chosen sub-line.
 					string mySql1 = string.Format(" Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in ("+myArea+")");
 					DataSet myDataSet1 = RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(mySql1);

@@ -2090,7 +2090,8 @@ namespace RENRILIA.Cargo.WinCRM
 					}
 
 					// The Id lookup above yields at most the chosen province, so this is normally
-					// a one-item IN list.
+					// a one-item IN list; text that matches no province leaves the city list as it was.
+					if(ProID.Equals("")) return;
 					string strCmd2 = string.Format(@" Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in ("+ProID+")");
 					DataSet ds2 = RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(strCmd2);
                    
@@ -2141,6 +2142,7 @@ namespace RENRILIA.Cargo.WinCRM
 						}
 					}
 
+					if(ProID.Equals("")) return;
 					string strCmd2 = string.Format(@" Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in ("+ProID+")");
 					DataSet ds2 = RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(strCmd2);
 

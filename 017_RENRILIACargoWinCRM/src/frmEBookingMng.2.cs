@@ -360,6 +360,7 @@ namespace RENRILIA.Cargo.WinCRM
                     DataRow rowEBooking = this.dsebooking.Tables["EBooking"].Rows[0];
 
                     rowEBooking["EBookingStatusID"] = "Disabled";
+                    this.UCEBookingStatus.Value = "Disabled";
                     rowEBooking["ProcessTime"] = Helper.GetSysTime();
                     rowEBooking["ProcessID"] = frmMain.operatorID;
                     if (Cargo.Base.WSLayer.SaveEBooking(this.dsebooking))

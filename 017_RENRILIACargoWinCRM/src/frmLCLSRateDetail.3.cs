@@ -65,6 +65,14 @@ namespace RENRILIA.Cargo.WinCRM
                         }
                     }
                 }
+                else
+                {
+                    // An empty Tag means no surcharge is chosen, so the line's rows are deleted.
+                    foreach (System.Data.DataRow aRow in dsSRateSeaAddonFee.Tables[0].Select(string.Format("SRateSeaDetailID='{0}'", sSRateSeaDetailID)))
+                    {
+                        aRow.Delete();
+                    }
+                }
             }
         }
 

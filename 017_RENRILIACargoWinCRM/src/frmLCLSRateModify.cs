@@ -1570,7 +1570,8 @@ namespace RENRILIA.Cargo.WinCRM
 				//生效日期、失效日期
 				this.UDTEEffDate.Value = GHelper.GetDBString(drSRateSea[SRateSea._EffDate]);
 				this.UDTEExpDate.Value = GHelper.GetDBString(drSRateSea[SRateSea._ExpDate]);
-				this.UCEIsAuditing.Checked =GHelper.GetDBBool(drSRateSea[SRateSea._IsAuditing]);
+				if(this.UCEIsAuditing.Enabled)
+					this.UCEIsAuditing.Checked =GHelper.GetDBBool(drSRateSea[SRateSea._IsAuditing]);
 				this.UCSRateLevel2.Value=GHelper.GetDBString(drSRateSea[SRateSea._SRateLevelID]);
 				this.UTEAlterControot.Text = GHelper.GetDBString(drSRateSea[SRateSea._SContractID]);
 				this.UTEAlterReference.Text = GHelper.GetDBString(drSRateSea[SRateSea._TransferPort]);
@@ -1901,9 +1902,10 @@ namespace RENRILIA.Cargo.WinCRM
 		//清空按钮
 		private void UBClear_Click(object sender, System.EventArgs e)
 		{
-			// Clears the list and the fee caches; the save datasets from earlier applies are left
-			// untouched.
+			// Clears the list, the fee caches and the save datasets from earlier applies.
 			this.dsRateSeaView = new SRateSeaData();
+			this.dsRateSea = new SRateSeaData();
+			this.dsRateSeaDetail = new SRateSeaDetailData();
 			this.dsRateSeaAddonFee = new SRateSeaAddOnFeeData();
 			this.dsRateSeaAddonFeeTmp = new SRateSeaAddOnFeeData();
 			this.dsRateSeaDetailView = new SRateSeaDetailData();
@@ -1914,10 +1916,12 @@ namespace RENRILIA.Cargo.WinCRM
 
 		#region UBContent_Click
 		/// <summary>
-		/// Opens the detail editor without waiting for it; this needs an active row.
+		/// Opens the detail editor without waiting for it; does nothing without an active row.
 		/// </summary>
 		private void UBContent_Click(object sender, System.EventArgs e)
 		{
+			if(this.UGRateSea.ActiveRow==null)
+				return;
 			//打开海运拼箱明细修改
 			frmLCLSRateDetail frmSRateDetail = new frmLCLSRateDetail();
 			frmSRateDetail.id = this.UGRateSea.ActiveRow.Cells[SRateSea._SRateSeaID].Value.ToString();
@@ -1971,13 +1975,15 @@ namespace RENRILIA.Cargo.WinCRM
 		#region UBApplyChange_Click
 		/// <summary>
 		/// Scope comes from UOSEBSelect: index 0 changes only the active rate, otherwise every rate
-		/// listed in the grid. Index 0 needs an active row.
+		/// listed in the grid. Index 0 does nothing without an active row.
 		/// </summary>
 		private void UBApplyChange_Click(object sender, System.EventArgs e)
 		{
 			//针对找到的ratesea依次修改
 			if(this.UOSEBSelect.CheckedIndex ==0)
 			{
+				if(this.UGRateSea.ActiveRow==null)
+					return;
 				string idSRateSea =GHelper.GetDBString(this.UGRateSea.ActiveRow.Cells[SRateSea._SRateSeaID].Value);
 				this.ApplyChange(idSRateSea);
 			}
@@ -2009,8 +2015,9 @@ namespace RENRILIA.Cargo.WinCRM
 			DataRow[] drRS= this.dsRateSea.Tables[0].Select(string.Format("SRateSeaID='{0}'",sRateSeaID));
 			//是否审核
 			drRS[0][SRateSea._IsAuditing]=this.UCEIsAuditing.Checked;
-			// The current operator is recorded as auditor whether or not the audit box is checked.
-			drRS[0][SRateSea._AuditID]= frmMain.operatorID ;
+			// The current operator is recorded as auditor when the audit box is checked.
+			if(this.UCEIsAuditing.Checked)
+				drRS[0][SRateSea._AuditID]= frmMain.operatorID ;
 
 			drRS[0][SRateSea._ClosingWeek] = this.UTEClosingWeek.Value;//截关时间
 			drRS[0][SRateSea._DeliveryWeek] = this.UTEDeliveryWeek.Value;//开航时间

@@ -144,14 +144,19 @@ namespace RENRILIA.Cargo.WinCRM
 
                     string path = frmMain.startupPath;
                     // PTemp is emptied on every export, so only the most recently opened document
-                    // is kept there; a file still held open by another program makes File.Delete
-                    // throw and the export stops.
+                    // is kept there; a file still held open by another program is skipped.
                     if (Directory.Exists(path + "\\PTemp"))
                     {
                         string[] strFilenames = Directory.GetFiles(path + "\\PTemp");
                         for (int i = 0; i < strFilenames.Length; i++)
                         {
-                            File.Delete(strFilenames[i]);
+                            try
+                            {
+                                File.Delete(strFilenames[i]);
+                            }
+                            catch (IOException)
+                            {
+                            }
                         }
                     }
                     else
@@ -359,10 +364,9 @@ namespace RENRILIA.Cargo.WinCRM
                         rowSRate[RENRILIA.Cargo.Base.SRateSea.FCLORLCL] = "LCL";
                         rowSRate[RENRILIA.Cargo.Base.SRateSea.ClosingWeek] = dataRow["CLOSEDATE"];
                         rowSRate[RENRILIA.Cargo.Base.SRateSea.DeliveryWeek] = dataRow["ETD"];
-                        // EffDate takes the EXPDATE column and ExpDate takes the EFFDATE column;
-                        // the template columns must be kept in step with this mapping.
-                        rowSRate[RENRILIA.Cargo.Base.SRateSea.EffDate] = dataRow["EXPDATE"];
-                        rowSRate[RENRILIA.Cargo.Base.SRateSea.ExpDate] = dataRow["EFFDATE"];
+                        // EffDate takes the EFFDATE column and ExpDate takes the EXPDATE column.
+                        rowSRate[RENRILIA.Cargo.Base.SRateSea.EffDate] = dataRow["EFFDATE"];
+                        rowSRate[RENRILIA.Cargo.Base.SRateSea.ExpDate] = dataRow["EXPDATE"];
                         rowSRate[RENRILIA.Cargo.Base.SRateSea.Memo] = dataRow["MEMO"];
                         rowSRate[RENRILIA.Cargo.Base.SRateSea.SContractID] = dataRow["CONTRACT"];
                         rowSRate[RENRILIA.Cargo.Base.SRateSea.TransferPort] = dataRow["REFERENCE"];
@@ -558,8 +562,8 @@ namespace RENRILIA.Cargo.WinCRM
                         rowSRate[RENRILIA.Cargo.Base.SRateAir.ClosingWeek] = dataRow["FREQUENCY"];
                         rowSRate[RENRILIA.Cargo.Base.SRateAir.DeliveryWeek] = dataRow["ETD"];
                         rowSRate[RENRILIA.Cargo.Base.SRateAir.TransitTime] = dataRow["TIME"];
-                        rowSRate[RENRILIA.Cargo.Base.SRateAir.EffDate] = dataRow["EXPDATE"];
-                        rowSRate[RENRILIA.Cargo.Base.SRateAir.ExpDate] = dataRow["EFFDATE"];
+                        rowSRate[RENRILIA.Cargo.Base.SRateAir.EffDate] = dataRow["EFFDATE"];
+                        rowSRate[RENRILIA.Cargo.Base.SRateAir.ExpDate] = dataRow["EXPDATE"];
                         rowSRate[RENRILIA.Cargo.Base.SRateAir.Memo] = dataRow["MEMO"];
                         rowSRate[RENRILIA.Cargo.Base.SRateAir.SContractID] = dataRow["CONTRACT"];
                         rowSRate[RENRILIA.Cargo.Base.SRateAir.TransferPort] = dataRow["REFERENCE"];

@@ -912,6 +912,7 @@ namespace RENRILIA.Cargo.WinCRM
                         }
                     }
 
+                    if (newone.Equals("")) return;
                     string combineSqlCmd = string.Format(@" Select Id,RegionName,RegionCode from RENRILIACargo..CmapArea Where ParentCode in (" + newone + ")");
                     DataSet OKDS = WebServicesLayer.GetDataSetBySQLCmd(combineSqlCmd);
 

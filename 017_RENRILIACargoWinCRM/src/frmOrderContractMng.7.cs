@@ -394,9 +394,10 @@ namespace RENRILIA.Cargo.WinCRM
             row["ReferenceNo"] = rowOrderForm["ReferenceNo"];
 
             //通知单中Pick Info区域与作业口协议对应
-            if (dsOrderFormPickInfo.Tables[0].Rows.Count > 0)
+            DataRow[] pickRows = dsOrderFormPickInfo.Tables[0].Select();
+            if (pickRows.Length > 0)
             {
-                DataRow pickInfoRow = dsOrderFormPickInfo.Tables[0].Rows[0];
+                DataRow pickInfoRow = pickRows[0];
                 row["FactoryAddress"] = pickInfoRow["FactoryAddress"];
                 row["FactoryContact"] = pickInfoRow["FactoryContact"];
                 row["FactoryTel"] = pickInfoRow["FactoryTel"];

@@ -493,7 +493,14 @@ namespace RENRILIA.Cargo.WinCRM
                         string[] strFiles = System.IO.Directory.GetFiles(strPath + "\\PTemp");
                         for (int i = 0; i < strFiles.Length; i++)
                         {
-                            System.IO.File.Delete(strFiles[i]);
+                            try
+                            {
+                                System.IO.File.Delete(strFiles[i]);
+                            }
+                            catch (System.IO.IOException)
+                            {
+                                // 文件正被其他程序打开时跳过
+                            }
                         }
                     }
                     else

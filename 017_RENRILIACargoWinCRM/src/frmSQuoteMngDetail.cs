@@ -761,10 +761,12 @@ namespace RENRILIA.Cargo.WinCRM
             /////部门控制权限设置//////
             queryString = Helper.GetSecuString("frmSalesMng", "Customer");
             // An empty permission string means the role was never configured, and the method stops
-            // here.
+            // here, after the grids are set up.
             if (queryString == "")
             {
                 Helper.MsgInformation("没有配置权限，请在角色管理中检查是否配置了管理权限！");
+                InitUGRateSea();
+                InitUGQuote();
                 return;
             }
             else
@@ -1087,8 +1089,13 @@ namespace RENRILIA.Cargo.WinCRM
                     return;
                 }
                 // The quote and its add-on fees are saved before the mail text is built, so the
-                // fee totals read back by AccountTotal reflect the current data.
+                // fee totals read back by AccountTotal reflect the current data; when the save is
+                // refused or fails, no mail is built.
                 UBSave_Click(sender, e);
+                if (dsQuote.HasChanges() || dsQuoteAddonFee.HasChanges())
+                {
+                    return;
+                }
                 string Body = "";
                 Hashtable htReplace = new Hashtable();
                 string looker = "";
@@ -1110,9 +1117,8 @@ namespace RENRILIA.Cargo.WinCRM
                 htReplace.Add("<%CreaterTel%>", frmMain.rowOperator["Phone"]);
                 htReplace.Add("<%Date%>", Helper.GetSysTime().ToString("yyyy-MM-dd"));
                 string QuoteContent = string.Empty;
-                // One text block per quote line, separated by a blank line. Each block needs a
-                // matching SRateSeaID row in dsSRateSea, because rows[0] is read without a length
-                // check.
+                // One text block per quote line, separated by a blank line. A line without a
+                // matching SRateSeaID row in dsSRateSea leaves ClosingDay and ETD empty.
                 foreach (DataRow row in dsQuote.Tables[0].Rows)
                 {
                     if (QuoteContent != "") QuoteContent += "\r\n";
@@ -1124,11 +1130,11 @@ namespace RENRILIA.Cargo.WinCRM
                     // from dsQuoteAddonFee in memory.
                     rowPriceTotal = AccountTotal(SQuoteID);
 
-                    DataRow[] rows = this.dsSRateSea.Tables[0].Select("SRateSeaID='" + rateSeaID + "'");
+                    DataRow[] rows = this.dsSRateSea == null ? new DataRow[0] : this.dsSRateSea.Tables[0].Select("SRateSeaID='" + rateSeaID + "'");
                     QuoteContent = QuoteContent
                     + "S/L: " + BHelper.GetCoagentNameEN(GHelper.GetDBString(row["CarrierID"]))
-                    + "\r\nClosingDay: " + GHelper.GetDBString(rows[0]["CUSTOMS COT OFF"])  //截关日
-                    + "\r\nETD: " + GHelper.GetDBString(rows[0]["ETD"])     //开船日
+                    + "\r\nClosingDay: " + (rows.Length > 0 ? GHelper.GetDBString(rows[0]["CUSTOMS COT OFF"]) : "")  //截关日
+                    + "\r\nETD: " + (rows.Length > 0 ? GHelper.GetDBString(rows[0]["ETD"]) : "")     //开船日
                     + "\r\nPOL: " + BHelper.GetPortName(row["POL"])  //POL
                     + "\r\nPOD: " + BHelper.GetPortName(row["POD"])  //POD
                     + "\r\nRegion: " + Helper.GetCodeTableDefEN("Region", GHelper.GetDBString(row["RegionID"]))// 航线
@@ -1162,7 +1168,7 @@ namespace RENRILIA.Cargo.WinCRM
         /// </summary>
         public override void UBSave_Click(object sender, System.EventArgs e)
         {
-            if (UCCoagent.SelectedRow == null)
+            if (UCCoagent.SelectedRow == null && GHelper.GetDBString(UTENoCoagent.Text) == "")
             {
                 Helper.MsgInformation("请选择客户!");
                 return;
@@ -1406,7 +1412,7 @@ namespace RENRILIA.Cargo.WinCRM
         {
             try
             {
-                if (dsQuote.Tables[0].Rows.Count == 0)
+                if (dsQuote.Tables[0].Select().Length == 0)
                 {
                     Helper.MsgInformation("请先生成报价！");
                     return;
@@ -1415,7 +1421,7 @@ namespace RENRILIA.Cargo.WinCRM
                 // Builds a quoted ID list for the export procedure's IN clause, doubling
                 // apostrophes as in the other SQL filters.
                 string ids = "";
-                foreach (DataRow row in dsQuote.Tables[0].Rows)
+                foreach (DataRow row in dsQuote.Tables[0].Select())
                 {
                     if (ids != "") ids += ",";
                     ids += "'" + (GHelper.GetDBString(row["SQuoteID"]) ?? string.Empty).Replace("'", "''") + "'";

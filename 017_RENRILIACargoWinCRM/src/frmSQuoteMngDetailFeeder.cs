@@ -775,11 +775,13 @@ namespace RENRILIA.Cargo.WinCRM
 
 			string strSecuSQL = Helper.GetSecuString("frmSalesMng","Customer");
             
-			// With no security rule set, setup stops here. The grids and template then stay
-			// uninitialised, but Load still goes on to SetDefaultValue.
+			// With no security rule set, setup stops here, after the grids are set up; the
+			// template stays unset, and Load still goes on to SetDefaultValue.
 			if(strSecuSQL == "")
 			{
 				Helper.MsgInformation("没有配置权限，请在角色管理中检查是否配置了管理权限！");
+				InitUGRateSea();
+				InitUGQuote();
 				return;
 			}
 
@@ -1107,9 +1109,12 @@ namespace RENRILIA.Cargo.WinCRM
 					return;
 				}
 
-				// Saves before mailing. If the save stops, for example with no customer chosen,
-				// the mail is still built and sent.
+				// Saves before mailing. When the save is refused or fails, no mail is built.
 				UBSave_Click(sender,e);
+				if(this.dsQuote.HasChanges() || dsQuoteAddonFee.HasChanges())
+				{
+					return;
+				}
 
 				//封信件内容
 				Hashtable htParams = new Hashtable();
@@ -1188,9 +1193,9 @@ namespace RENRILIA.Cargo.WinCRM
 
 		public override void UBSave_Click(object sender, System.EventArgs e)
 		{
-			// Nothing is saved without a customer picked in the combo. Temporary customers typed
-			// into UTENoCoagent leave SelectedRow null.
-			if(this.UCCoagent.SelectedRow == null)
+			// Nothing is saved without a customer picked in the combo or a temporary customer's
+			// name typed into UTENoCoagent.
+			if(this.UCCoagent.SelectedRow == null && GHelper.GetDBString(this.UTENoCoagent.Text) == "")
 			{
 				Helper.MsgInformation("请选择客户!");
 				return;
@@ -1443,14 +1448,14 @@ namespace RENRILIA.Cargo.WinCRM
 			{
 				// Export needs at least one quote line. The ids are joined as a quoted list for
 				// the IN clause.
-				if(this.dsQuote.Tables[0].Rows.Count ==0)
+				if(this.dsQuote.Tables[0].Select().Length ==0)
 				{
 					Helper.MsgInformation("请先生成报价！");
 					return;				
 				}
 
 				string strQuoteID = "";
-				foreach(DataRow rowqt in this.dsQuote.Tables[0].Rows)
+				foreach(DataRow rowqt in this.dsQuote.Tables[0].Select())
 				{
 					if(strQuoteID != "")
 					{

@@ -1372,6 +1372,10 @@ namespace RENRILIA.Cargo.WinCRM
             if (str == "")
             {
                 Helper.MsgInformation("没有配置权限，请在角色管理中检查是否配置了管理权限！");
+                InitUGRateSea();
+                InitUGContainerSize();
+                InitUGQuote();
+                InitUGQuoteHistory();
                 return;
             }
             string filter = " WHERE ("+str+")";
@@ -2200,7 +2204,7 @@ namespace RENRILIA.Cargo.WinCRM
             try
             {
 
-                if (dsQuote.Tables[0].Rows.Count == 0)
+                if (dsQuote.Tables[0].Select().Length == 0)
                 {
                     Helper.MsgInformation("请先生成报价！");
                     return;
@@ -2208,7 +2212,7 @@ namespace RENRILIA.Cargo.WinCRM
                 else
                 {
                     string SQuoteIDs = "";
-                    foreach (System.Data.DataRow row in dsQuote.Tables[0].Rows)
+                    foreach (System.Data.DataRow row in dsQuote.Tables[0].Select())
                     {
                         if (SQuoteIDs != "") SQuoteIDs += ",";
                         SQuoteIDs += "'" + GHelper.GetDBString(row["SQuoteID"]).Replace("'", "''") + "'";

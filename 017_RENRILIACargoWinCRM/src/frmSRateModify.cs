@@ -1727,6 +1727,9 @@ namespace RENRILIA.Cargo.WinCRM
 				if(RENRILIA.Cargo.Base.WSLayer.SaveSRateSea2(dsRateSea,dsRateSeaDetail,dsRateSeaAddonFee))
 				{					
                     RENRILIA.Base.WinMain.Helper.MsgInformation("数据已完成应用！");
+					dsRateSea = new RENRILIA.Cargo.Common.Data.SRateSeaData();
+					dsRateSeaDetail = new RENRILIA.Cargo.Common.Data.SRateSeaDetailData();
+					dsRateSeaAddonFee = new RENRILIA.Cargo.Common.Data.SRateSeaAddOnFeeData();
 					LoadUGRateSea();
 				}
 			}
@@ -1899,13 +1902,15 @@ namespace RENRILIA.Cargo.WinCRM
 
 		/// <summary>
 		/// Scope choice: index 0 applies to the active rate only, otherwise to every row in the
-		/// rate grid. Needs an active row when index 0 is chosen.
+		/// rate grid. Does nothing without an active row when index 0 is chosen.
 		/// </summary>
 		private void UBApplyChange_Click(object sender, System.EventArgs e)
 		{
 			string sRateSeaID;
 			if(this.UOSEBSelect.CheckedIndex ==0)
 			{
+				if(this.UGRateSea.ActiveRow==null)
+					return;
                 sRateSeaID = RENRILIA.Base.Common.GHelper.GetDBString(UGRateSea.ActiveRow.Cells["SRateSeaID"].Value);
 				ApplyChange(sRateSeaID);
 			}

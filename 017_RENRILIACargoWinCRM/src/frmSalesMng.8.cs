@@ -510,7 +510,7 @@ namespace RENRILIA.Cargo.WinCRM
             }
             else
             {
-                Sales = string.Format("{0} = '{1}'", "OperatorID", Convert.ToString(((UltraCombo)UCSales9).Value));
+                Sales = string.Format("{0} = '{1}'", "SaleID", Convert.ToString(((UltraCombo)UCSales9).Value));
             }
 
             Where = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3})", Alalysis, Missiondec, Time, Sales);
