@@ -1,7 +1,10 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.ServiceModel;
+using System.Windows.Forms;
 using RENRILIA.AppServer;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Cargo.Base.WCFService;
@@ -119,6 +122,44 @@ namespace RENRILIA.Tests
 
 			DataTable list = Base(session).GetDataSetBySPCondition("where (a.ApplyTypeID='Credit') AND (a.ApplyResultID='Refuse')", "RENRILIACargo..frmCreditApplyList").Tables[0];
 			Assert.Equal("已驳回", list.Rows.Cast<DataRow>().Single(r => (string)r["JobID"] == "J016-REFUSE")["处理结果"]);
+		}
+	}
+
+	/// <summary>
+	/// 016 frmExcelExportTemplate 加入本地模板库 with a template picked from the library itself: confirming the
+	/// overwrite renamed it to a backup and then copied from the name just vacated, so it left the library.
+	/// </summary>
+	[Collection(DatabaseStandInFixture.Collection)]
+	public class Part016ExcelTemplateTests
+	{
+		[Fact]
+		public void TemplatePickedFromTheLibraryStaysInIt()
+		{
+			string oldStartup = RENRILIA.Base.WinMain.frmMain.startupPath;
+			string dir = Path.Combine(Path.GetTempPath(), "M53F" + Guid.NewGuid().ToString("N"));
+			RENRILIA.Base.WinMain.frmMain.startupPath = dir;
+			try
+			{
+				RENRILIA.Cargo.Base.BHelper.GetLocalTemplatePathByType("M53F");
+				string template = Path.Combine(dir, "ExcelTemplate", "M53F", "M53F.xls");
+				File.WriteAllText(template, "M53F template");
+				BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+				using (Timer yes = new Timer { Interval = 300, Enabled = true })
+				using (RENRILIA.Cargo.Base.frmExcelExportTemplate form = new RENRILIA.Cargo.Base.frmExcelExportTemplate { templateType = "M53F" })
+				{
+					yes.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) box.DialogResult = DialogResult.Yes; };
+					form.Show();
+					// as the file button picks it
+					((Control)typeof(RENRILIA.Cargo.Base.frmExcelExportTemplate).GetField("UTELocalTemplatePath", own).GetValue(form)).Text = template;
+					((Infragistics.Win.UltraWinEditors.UltraCheckEditor)typeof(RENRILIA.Cargo.Base.frmExcelExportTemplate).GetField("UCEJoinModleLib", own).GetValue(form)).Checked = true;
+				}
+				Assert.Equal("M53F template", File.ReadAllText(template));
+			}
+			finally
+			{
+				RENRILIA.Base.WinMain.frmMain.startupPath = oldStartup;
+				try { Directory.Delete(dir, true); } catch (IOException) { }
+			}
 		}
 	}
 }

@@ -13,8 +13,15 @@ namespace RENRILIA.Tests
 	/// quote jobs, run as the screens run them (a logged-on session, the database stand-in).
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part017CRMTests
+	public class Part017CRMTests : IClassFixture<AppServerFixture>
 	{
+		private readonly AppServerFixture fixture;
+
+		public Part017CRMTests(AppServerFixture fixture)
+		{
+			this.fixture = fixture;
+		}
+
 		static RENRILIA.Cargo.WebService.Service CargoService()
 		{
 			string guid;
@@ -159,6 +166,114 @@ namespace RENRILIA.Tests
 			DataRow saved = service.GetSQuoteByCondition(string.Format("Where (FCLORLCL='FCL') AND QuoteNo='{0}'", quoteNo)).Tables[0].Rows.Cast<DataRow>().Single();
 			Assert.Equal("SC017", saved["SCustomerID"]);
 			Assert.Equal(rateID, saved["SRateSeaID"]);
+		}
+
+		const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance;
+
+		static T Field<T>(object form, string name)
+		{
+			return (T)form.GetType().GetField(name, Own).GetValue(form);
+		}
+
+		static void Click(object form, string handler)
+		{
+			form.GetType().GetMethod(handler, Own).Invoke(form, new object[] { null, EventArgs.Empty });
+		}
+
+		/// <summary>Runs a screen job as the client runs it after admin's logon (rights, memory DB), closing the boxes it shows.</summary>
+		void AsClient(string sql, Action job)
+		{
+			string oldGuid = RENRILIA.Base.WinMain.frmMain.guid, oldOperatorID = RENRILIA.Base.WinMain.frmMain.operatorID, oldBranch = RENRILIA.Base.WinMain.frmMain.branchID;
+			DataSet oldSecu = RENRILIA.Base.WinMain.frmMain.secuObjData, oldMemory = RENRILIA.Base.WinMain.frmMain.memoryDB;
+			DataRow oldOperator = RENRILIA.Base.WinMain.frmMain.rowOperator;
+			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers("M53E");
+			string session;
+			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out session));
+			RENRILIA.Base.WebService.Service rights = new RENRILIA.Base.WebService.Service { CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session } };
+			RENRILIA.Base.WinMain.frmMain.secuObjData = rights.GetSecuObjByRoleID("R00001");
+			RENRILIA.Base.WinMain.frmMain.operatorID = "admin";
+			RENRILIA.Base.WinMain.frmMain.branchID = "B1";
+			foreach (string one in sql.Split(';'))
+				baseService.ExecSqlCommand(one);
+			RENRILIA.Base.WinMain.frmMain.memoryDB = RENRILIA.Base.WinMain.WebServicesLayer.GetMemoryDB();
+			RENRILIA.Base.WinMain.frmMain.rowOperator = baseService.GetOperatorByOperatorID("admin").Tables["Operator"].Rows[0];
+			using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 300, Enabled = true })
+			try
+			{
+				closer.Tick += delegate { foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToArray()) box.Close(); };
+				job();
+			}
+			finally
+			{
+				RENRILIA.Base.WinMain.frmMain.guid = oldGuid;
+				RENRILIA.Base.WinMain.frmMain.operatorID = oldOperatorID;
+				RENRILIA.Base.WinMain.frmMain.branchID = oldBranch;
+				RENRILIA.Base.WinMain.frmMain.secuObjData = oldSecu;
+				RENRILIA.Base.WinMain.frmMain.memoryDB = oldMemory;
+				RENRILIA.Base.WinMain.frmMain.rowOperator = oldOperator;
+			}
+		}
+
+		/// <summary>销售管理 > 线索 > 修改 > 保存 (frmSClueMng mode M): the lead keeps who entered it, where and when (录入人,
+		/// 录入时间 of the lead list); the save wrote the editor, the editor's branch and the edit date over them.</summary>
+		[Fact]
+		public void EditedLeadKeepsItsCreator()
+		{
+			AsClient("INSERT INTO SClue (SClueID, CustomerName, CustomerTel, SaleID, CreateID, BranchID, CreateTime, SClueStatusID) VALUES ('M53EC1', 'M53E LEAD', '021-53', 'admin', 'M53EU', 'B2', '2026-01-05 00:00:00', 'Normal')", delegate
+			{
+				using (RENRILIA.Cargo.WinCRM.frmSClueMng clue = new RENRILIA.Cargo.WinCRM.frmSClueMng { mode = "M", id = "M53EC1" })
+				{
+					clue.Show();
+					Click(clue, "UBSave_Click");
+				}
+				DataRow saved = RENRILIA.Cargo.Base.WSLayer.GetSClueBySClueID("M53EC1").Tables["SClue"].Rows[0];
+				Assert.Equal("M53EU", saved["CreateID"]);
+				Assert.Equal("B2", saved["BranchID"]);
+				Assert.Equal(new DateTime(2026, 1, 5), saved["CreateTime"]);
+			});
+		}
+
+		/// <summary>客户跟踪 (frmSCustomerTrack): 查询 with the default dates lists today's call, and 保存 after it adds the new
+		/// call; the search result became the set the save sent, so the save wrote the new call over the first one listed.</summary>
+		[Fact]
+		public void TrackSearchListsTodayAndSaveAddsTheCall()
+		{
+			string today = DateTime.Now.ToString("yyyy-MM-dd");
+			AsClient("INSERT INTO SActivityWay (SActivityWayID, SActivityWayDefCN, SActivityWayDefEN) VALUES ('SAW001', '电话', 'Phone');"
+				+ "INSERT INTO SCustomer (SCustomerID, SCustomerName, SCustomerShort, SaleID, SNextCallTime) VALUES ('M53ESC', 'M53E CUSTOMER', 'M53E', 'admin', '" + today + " 00:00:00');"
+				+ "INSERT INTO SCustomerActivity (SCustomerActivityID, SCustomerID, ActivityTime, ActivityDesc, SActivityWayID, OperatorID) VALUES ('M53EA1', 'M53ESC', '" + today + " 00:30:00', 'M53E FIRST CALL', 'SAW001', 'admin')", delegate
+			{
+				using (RENRILIA.Cargo.WinCRM.frmSCustomerTrack track = new RENRILIA.Cargo.WinCRM.frmSCustomerTrack { id = "M53ESC" })
+				{
+					track.Show();
+					Click(track, "UBSerch_Click");
+					Assert.Single(Field<Infragistics.Win.UltraWinGrid.UltraGrid>(track, "UGActivity").Rows);
+					Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(track, "UTEActivityDesc").Text = "M53E SECOND CALL";
+					Click(track, "UBSave_Click");
+				}
+				DataRow[] calls = RENRILIA.Cargo.Base.WSLayer.GetSCustomerActivityByCondition("WHERE SCustomerID='M53ESC'").Tables[0].Select("", "ActivityDesc");
+				Assert.Equal(new[] { "M53E FIRST CALL", "M53E SECOND CALL" }, calls.Select(r => (string)r["ActivityDesc"]));
+			});
+		}
+
+		/// <summary>任务完成情况 (frmMissionInfo): 查询 by 业务员 lists the missions given to that salesperson, though another
+		/// operator entered them; it filtered on the entering operator (OperatorID).</summary>
+		[Fact]
+		public void MissionSearchBySalespersonListsTheirMission()
+		{
+			AsClient("INSERT INTO SMission (SMissionID, SAnalysisContentID, SMissionDEC, SaleID, Amount, BeginTime, EndTime, SMissionStatusID, OperatorID, CreateTime) VALUES ('M53EM1', 'SClue', 'M53E LEADS', 'admin', 10, '2026-12-01 00:00:00', '2026-12-31 00:00:00', 'NDone', 'M53EU', '2026-12-01 00:00:00')", delegate
+			{
+				using (RENRILIA.Cargo.WinCRM.frmMissionInfo info = new RENRILIA.Cargo.WinCRM.frmMissionInfo())
+				{
+					info.Show();
+					Field<LHHComLib.ComboBoxHz2Py>(info, "UCSales").Value = "admin";
+					Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(info, "UDTEBeginDate").Value = null;
+					Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(info, "UDTEEndDate").Value = null;
+					Click(info, "UBSearch_Click");
+					Assert.Contains(Field<Infragistics.Win.UltraWinGrid.UltraGrid>(info, "UGMissionComplete").Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>(),
+						r => (string)r.Cells["SMissionID"].Value == "M53EM1" && (string)r.Cells["SalesID"].Value == "admin");
+				}
+			});
 		}
 	}
 }

@@ -16,8 +16,15 @@ namespace RENRILIA.Tests
 	/// whose ID frmQuoteMngNew gets as jobQuoteTypeInfoID and numbers the quote by.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part017QuoteTypesTests
+	public class Part017QuoteTypesTests : IClassFixture<AppServerFixture>
 	{
+		private readonly AppServerFixture fixture;
+
+		public Part017QuoteTypesTests(AppServerFixture fixture)
+		{
+			this.fixture = fixture;
+		}
+
 		[Fact]
 		public void QuotesOfTwoOfferedTypesGetTheirOwnNumbersAndReopen()
 		{
@@ -89,6 +96,141 @@ namespace RENRILIA.Tests
 			Assert.Equal("01F017L1", row["JobQuoteID"]);
 			foreach (string shown in new[] { "01F017L1", "整箱报价", "临时客户甲", "SHANGHAI", "ROTTERDAM" })
 				Assert.Contains(list.Columns.Cast<DataColumn>(), c => !GHelper.IsContainLowLetter(c.ColumnName) && row[c].Equals(shown));
+		}
+
+		/// <summary>报价管理 > 空运底价 > 导入 (frmQuoteMng ultraButton3_Click): each rate of the sheet keeps its EFFDATE as its
+		/// 生效日期 (EffDate) and its EXPDATE as its 失效日期 (ExpDate), which the rate lists grey and filter by; the import
+		/// stored them the other way round.</summary>
+		[Fact]
+		public void AirRateImportKeepsEffectiveAndExpiryDates()
+		{
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "M53B_AIR.xls");
+			NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+			NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("AIR");
+			string[] heads = { "POD", "POL", "TS PORT", "MIN", "-45", "+45", "+100", "+300", "+500", "+700", "+1000", "FREIGHT RANKING", "FREQUENCY", "ETD", "TIME", "EFFDATE", "EXPDATE", "MEMO", "CONTRACT", "REFERENCE" };
+			string[] values = { "FRANKFURT", "SHANGHAI", "", "300", "30", "28", "25", "22", "20", "19", "18", "", "D1", "D2", "2", "2026-01-01", "2026-12-31", "", "M53BAIRIMP", "" };
+			for (int c = 0; c < heads.Length; c++)
+			{
+				(sheet.GetRow(0) ?? sheet.CreateRow(0)).CreateCell(c).SetCellValue(heads[c]);
+				(sheet.GetRow(1) ?? sheet.CreateRow(1)).CreateCell(c).SetCellValue(values[c]);
+			}
+			using (System.IO.FileStream fs = System.IO.File.Create(file))
+				book.Write(fs);
+			AsClient("", () =>
+			{
+				using (RENRILIA.Cargo.WinCRM.frmQuoteMng form = new RENRILIA.Cargo.WinCRM.frmQuoteMng())
+				{
+					// the import dialog: the sheet chosen, 确定
+					dialog = d => { RENRILIA.Cargo.WinCRM.frmQUALAROFreightImportAir import = d as RENRILIA.Cargo.WinCRM.frmQUALAROFreightImportAir; if (import == null) return false; import.UTEFileName.Text = file; import.DialogResult = System.Windows.Forms.DialogResult.OK; return true; };
+					Click(form, "ultraButton3_Click");
+				}
+				DataRow rate = RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySPCondition("WHERE SContractID='M53BAIRIMP'", "RENRILIACargo..GetFSQuoteFCLRateAir").Tables[0].Rows.Cast<DataRow>().Single();
+				Assert.Equal(new DateTime(2026, 1, 1), Convert.ToDateTime(rate["EffDate"]));
+				Assert.Equal(new DateTime(2026, 12, 31), Convert.ToDateTime(rate["ExpDate"]));
+			});
+		}
+
+		/// <summary>空运报价 (frmSQuoteMngAir): the number shown is the one 生成报价 stores on the lines (it showed the FCL
+		/// sequence's), and 历史报价 lists the customer's air quotes (it read the sea quotes with FCL).</summary>
+		[Fact]
+		public void AirQuoteShowsTheNumberItStoresAndListsTheCustomersAirQuotes()
+		{
+			AsClient("INSERT INTO Coagent (CoagentID, CoagentShort, CoagentNameCN, CoagentNameEN, IsCustomer, CoagentStatusID) VALUES ('C53BAIR', 'M53BAIR', 'M53BAIR_CN', 'M53BAIR_EN', 1, 'Normal');" +
+				"INSERT INTO SQuoteAir (SQuoteAirID, SCustomerID, ISCoagent, QuoteNo, FCLORLCL, POL, POD, BranchID, CreateID, SQuoteStatusID) VALUES ('M53BA1', 'C53BAIR', 'CoagentID', '01AM53B', 'AIR', 'PVG', 'FRA', 'B1', 'admin', 'Normal')", () =>
+			{
+				DateTime now = RENRILIA.Base.WinMain.Helper.GetSysTime();
+				// other FCL quotes were numbered meanwhile
+				if (RENRILIA.Cargo.Base.WSLayer.NewSQuoteNo("SQuoteFCL", "B1", now) == RENRILIA.Cargo.Base.WSLayer.NewSQuoteNo("SQuoteAir", "B1", now))
+					RENRILIA.Cargo.Base.WSLayer.NextSQuoteNo("SQuoteFCL", "B1", now);
+				using (RENRILIA.Cargo.WinCRM.frmSQuoteMngAir form = new RENRILIA.Cargo.WinCRM.frmSQuoteMngAir())
+				{
+					form.Show();
+					string shown = Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(form, "UTECKSQuoteID").Text;
+					// UBBuildQuote_Click's number
+					Assert.Equal("01A" + RENRILIA.Cargo.Base.WSLayer.NextSQuoteNo("SQuoteAir", "B1", now), shown);
+
+					form.UCCoagent.Value = "C53BAIR";
+					Click(form, "UBSearchQuoteHistory_Click");
+					Assert.Contains(Field<DataSet>(form, "dsQuoteHistory").Tables[0].Rows.Cast<DataRow>(), r => (string)r["SQuoteAirID"] == "M53BA1");
+				}
+			});
+		}
+
+		/// <summary>报价管理 > 拼箱报价 > 查看 (frmSQuoteMngDetailLCL): 导出 after a line is taken off (删除, not yet saved)
+		/// exports the other lines (it read the line taken off and failed).</summary>
+		[Fact]
+		public void LclQuoteExportLeavesOutALineTakenOff()
+		{
+			const string line = "INSERT INTO SQuote (SQuoteID, SRateSeaID, SQuoteTypeID, QuoteNo, FCLORLCL, ISCoagent, SCustomerID, POL, POD, ContainerSizeID, Price, BranchID, CreateID, SQuoteStatusID) VALUES ('{0}', 'M53BGONE', 'SQT001', '01LM53B', 'LCL', 'CoagentID', 'C53BLCL', 'SHA', 'RTM', 'CBM', 30, 'B1', 'admin', 'Normal')";
+			AsClient(string.Format(line, "M53BQ1") + ";" + string.Format(line, "M53BQ2"), () =>
+			{
+				using (RENRILIA.Cargo.WinCRM.frmSQuoteMngDetailLCL form = new RENRILIA.Cargo.WinCRM.frmSQuoteMngDetailLCL { quoteno = "01LM53B" })
+				{
+					form.Show();
+					DataSet quote = Field<DataSet>(form, "dsQuote");
+					Assert.Equal(2, quote.Tables[0].Rows.Count);
+					// 删除 of the second line (UBDelete_Click), then 导出
+					quote.Tables[0].Select("SQuoteID='M53BQ2'")[0].Delete();
+					Click(form, "UBExport_Click");
+					DataView exported = (DataView)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "UGExport").DataSource;
+					Assert.Equal(new[] { "M53BQ1" }, exported.Cast<DataRowView>().Select(r => (string)r["SQuoteID"]).ToArray());
+				}
+			});
+		}
+
+		const BindingFlags Own = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+		/// <summary>Answers the modal dialog it knows; the others are closed.</summary>
+		Func<System.Windows.Forms.Form, bool> dialog;
+
+		static T Field<T>(object form, string name)
+		{
+			return (T)form.GetType().GetField(name, Own).GetValue(form);
+		}
+
+		static void Click(object form, string handler)
+		{
+			try { form.GetType().GetMethod(handler, Own).Invoke(form, new object[] { null, EventArgs.Empty }); }
+			catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+		}
+
+		/// <summary>Runs a screen job as the client runs it after admin's logon (rights, memory DB), closing the boxes it shows.</summary>
+		void AsClient(string sql, Action job)
+		{
+			string oldGuid = RENRILIA.Base.WinMain.frmMain.guid, oldOperatorID = RENRILIA.Base.WinMain.frmMain.operatorID, oldBranch = RENRILIA.Base.WinMain.frmMain.branchID;
+			DataSet oldSecu = RENRILIA.Base.WinMain.frmMain.secuObjData, oldMemory = RENRILIA.Base.WinMain.frmMain.memoryDB;
+			DataRow oldOperator = RENRILIA.Base.WinMain.frmMain.rowOperator;
+			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers("M53B");
+			string session;
+			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out session));
+			RENRILIA.Base.WebService.Service rights = new RENRILIA.Base.WebService.Service { CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session } };
+			RENRILIA.Base.WinMain.frmMain.secuObjData = rights.GetSecuObjByRoleID("R00001");
+			RENRILIA.Base.WinMain.frmMain.operatorID = "admin";
+			RENRILIA.Base.WinMain.frmMain.branchID = "B1";
+			foreach (string one in sql.Split(';'))
+				if (one != "") baseService.ExecSqlCommand(one);
+			RENRILIA.Base.WinMain.frmMain.memoryDB = RENRILIA.Base.WinMain.WebServicesLayer.GetMemoryDB();
+			RENRILIA.Base.WinMain.frmMain.rowOperator = baseService.GetOperatorByOperatorID("admin").Tables["Operator"].Rows[0];
+			dialog = null;
+			using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 300, Enabled = true })
+			try
+			{
+				closer.Tick += delegate
+				{
+					foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToArray())
+						if (dialog == null || !dialog(box)) box.Close();
+				};
+				job();
+			}
+			finally
+			{
+				RENRILIA.Base.WinMain.frmMain.guid = oldGuid;
+				RENRILIA.Base.WinMain.frmMain.operatorID = oldOperatorID;
+				RENRILIA.Base.WinMain.frmMain.branchID = oldBranch;
+				RENRILIA.Base.WinMain.frmMain.secuObjData = oldSecu;
+				RENRILIA.Base.WinMain.frmMain.memoryDB = oldMemory;
+				RENRILIA.Base.WinMain.frmMain.rowOperator = oldOperator;
+			}
 		}
 	}
 }

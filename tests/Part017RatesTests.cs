@@ -16,8 +16,15 @@ namespace RENRILIA.Tests
 	/// dialogs take from their resources.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part017RatesTests
+	public class Part017RatesTests : IClassFixture<AppServerFixture>
 	{
+		private readonly AppServerFixture fixture;
+
+		public Part017RatesTests(AppServerFixture fixture)
+		{
+			this.fixture = fixture;
+		}
+
 		static string Logon()
 		{
 			string guid;
@@ -262,6 +269,102 @@ namespace RENRILIA.Tests
 					check(form);
 				}
 			}
+		}
+
+		static readonly System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+
+		static void Click(Form form, string handler)
+		{
+			form.GetType().GetMethod(handler, Own).Invoke(form, new object[] { null, EventArgs.Empty });
+		}
+
+		/// <summary>Runs a rate screen job as the client does after admin's logon: the sea rate <paramref name="rate"/>
+		/// with one 20GP line (detail <paramref name="rate"/>D) carrying the surcharge <paramref name="rate"/>S.</summary>
+		void AsAdminWithRate(string rate, Action<RENRILIA.Base.WinMain.WebService.ServiceWse> job)
+		{
+			string oldGuid = RENRILIA.Base.WinMain.frmMain.guid, oldOperatorID = RENRILIA.Base.WinMain.frmMain.operatorID, oldBranch = RENRILIA.Base.WinMain.frmMain.branchID;
+			DataSet oldSecu = RENRILIA.Base.WinMain.frmMain.secuObjData, oldMemory = RENRILIA.Base.WinMain.frmMain.memoryDB;
+			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers("M53A");
+			RENRILIA.Base.WinMain.frmMain.secuObjData = BaseService(Logon()).GetSecuObjByRoleID("R00001");
+			RENRILIA.Base.WinMain.frmMain.operatorID = "admin";
+			RENRILIA.Base.WinMain.frmMain.branchID = "B1";
+			baseService.ExecSqlCommand("INSERT INTO SRateSea (SRateSeaID, CarrierID, POL, POD, SRateStatusID, FCLORLCL, BranchID) VALUES ('" + rate + "', 'C53A', 'NGB', 'HKG', 'Normal', 'FCL', 'B1')");
+			baseService.ExecSqlCommand("INSERT INTO SRateSeaDetail (SRateSeaDetailID, SRateSeaID, ContainerSizeID, MoneyTypeID, Price) VALUES ('" + rate + "D', '" + rate + "', '20GP', 'RMB', 100)");
+			baseService.ExecSqlCommand("INSERT INTO SAddOnFee (SAddOnFeeID, ContainerSizeID, MoneyTypeID, AddOnFee) VALUES ('" + rate + "S', '20GP', 'RMB', 10)");
+			baseService.ExecSqlCommand("INSERT INTO SRateSeaAddOnFee (SRateSeaAddOnFeeID, SRateSeaDetailID, SAddOnFeeID) VALUES ('" + rate + "F', '" + rate + "D', '" + rate + "S')");
+			RENRILIA.Base.WinMain.frmMain.memoryDB = RENRILIA.Base.WinMain.WebServicesLayer.GetMemoryDB();
+			using (Timer closer = new Timer { Interval = 300, Enabled = true })
+			try
+			{
+				closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) box.Close(); };
+				job(baseService);
+			}
+			finally
+			{
+				RENRILIA.Base.WinMain.frmMain.guid = oldGuid;
+				RENRILIA.Base.WinMain.frmMain.operatorID = oldOperatorID;
+				RENRILIA.Base.WinMain.frmMain.branchID = oldBranch;
+				RENRILIA.Base.WinMain.frmMain.secuObjData = oldSecu;
+				RENRILIA.Base.WinMain.frmMain.memoryDB = oldMemory;
+			}
+		}
+
+		/// <summary>修改海运底价 (frmSRateModify): 应用 rewrites the rate's lines from the grid and keeps each line's
+		/// surcharge on the new line (the new line had no ID, so its surcharge row pointed at none).</summary>
+		[Fact]
+		public void SeaRateModifyKeepsTheSurchargeOnTheAppliedLine()
+		{
+			AsAdminWithRate("M53A1", db =>
+			{
+				using (RENRILIA.Cargo.WinCRM.frmSRateModify form = new RENRILIA.Cargo.WinCRM.frmSRateModify { id = "M53A1" })
+				{
+					form.Show();
+					Click(form, "UBSave_Click");
+				}
+				DataRow line = RENRILIA.Cargo.Base.WSLayer.GetSRateSeaDetailByCondition(" WHERE SRateSeaID='M53A1'").Tables[0].Rows.Cast<DataRow>().Single();
+				Assert.NotEqual("M53A1D", line["SRateSeaDetailID"]);
+				DataRow fee = RENRILIA.Cargo.Base.WSLayer.GetSRateSeaAddOnFeeByCondition(" WHERE SAddOnFeeID='M53A1S'").Tables[0].Rows.Cast<DataRow>().Last();
+				Assert.Equal(line["SRateSeaDetailID"], fee["SRateSeaDetailID"]);
+			});
+		}
+
+		/// <summary>修改海运底价: the visible 应用 follows the modify right (CanModifyRateSea) as the hidden one does; the
+		/// role without it may not apply. 清空 empties both lists, and 应用 then has no rate to apply to.</summary>
+		[Fact]
+		public void SeaRateModifyApplyNeedsTheRightAndClearEmptiesTheLists()
+		{
+			AsAdminWithRate("M53A2", db =>
+			{
+				foreach (DataRow right in RENRILIA.Base.WinMain.frmMain.secuObjData.Tables["SecuObj"].Select("SecuObjKey='CanModifyRateSea'")) right.Delete();
+				using (RENRILIA.Cargo.WinCRM.frmSRateModify form = new RENRILIA.Cargo.WinCRM.frmSRateModify { id = "M53A2" })
+				{
+					form.Show();
+					Assert.False(((Infragistics.Win.Misc.UltraButton)form.GetType().GetField("ultraButton1", Own).GetValue(form)).Enabled);
+					Click(form, "UBClear_Click");
+					Assert.Equal(0, ((Infragistics.Win.UltraWinGrid.UltraGrid)form.GetType().GetField("UGSRateDetail", Own).GetValue(form)).Rows.Count);
+					Click(form, "UBSave_Click");
+				}
+				Assert.Equal("M53A2D", RENRILIA.Cargo.Base.WSLayer.GetSRateSeaDetailByCondition(" WHERE SRateSeaID='M53A2'").Tables[0].Rows[0]["SRateSeaDetailID"]);
+			});
+		}
+
+		/// <summary>海运底价明细 (frmSRateDetail): a line whose surcharges are all taken off in the dialog (empty Tag)
+		/// loses its stored surcharge rows on 确定.</summary>
+		[Fact]
+		public void SeaRateDetailDropsTheSurchargesTakenOff()
+		{
+			AsAdminWithRate("M53A3", db =>
+			{
+				using (RENRILIA.Cargo.WinCRM.frmSRateDetail form = new RENRILIA.Cargo.WinCRM.frmSRateDetail { id = "M53A3" })
+				{
+					form.Show();
+					Infragistics.Win.UltraWinGrid.UltraGrid grid = (Infragistics.Win.UltraWinGrid.UltraGrid)form.GetType().GetField("UGSRateDetail", Own).GetValue(form);
+					Assert.Equal("'M53A3S'", grid.Rows[0].Tag);
+					grid.Rows[0].Tag = "";
+					Click(form, "UBSave_Click");
+				}
+				Assert.Equal(0, RENRILIA.Cargo.Base.WSLayer.GetSRateSeaAddOnFeeByCondition(" WHERE SRateSeaDetailID='M53A3D'").Tables[0].Rows.Count);
+			});
 		}
 	}
 }

@@ -3,9 +3,15 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
+using RENRILIA.AppServer;
 using RENRILIA.Base.BusinessRules;
+using RENRILIA.Base.WinMain;
+using RENRILIA.Cargo.WinStat;
 using Xunit;
 
 namespace RENRILIA.Tests
@@ -132,6 +138,68 @@ namespace RENRILIA.Tests
 				Assert.Equal("作业明细", written.GetRow(0).GetCell(0).StringCellValue);
 				Assert.Equal("J2", written.GetRow(3).GetCell(0).StringCellValue);
 				Assert.Equal(-3d, written.GetRow(3).GetCell(1).NumericCellValue);
+			}
+		}
+	}
+
+	/// <summary>
+	/// 统计分析 > 代理欠费清单 (frmStatAccountOfAgent) 查询 by 业务时间 and by 核算时间: the stored times carry the hour, so a
+	/// job of the end day's afternoon belongs to the span (BETWEEN the bare end date stopped at its midnight).
+	/// </summary>
+	[Collection(DatabaseStandInFixture.Collection)]
+	public class Part018AgentDebtScreenTests : IClassFixture<AppServerFixture>
+	{
+		private readonly AppServerFixture fixture;
+
+		public Part018AgentDebtScreenTests(AppServerFixture fixture)
+		{
+			this.fixture = fixture;
+		}
+
+		[Fact]
+		public void AgentDebtsTakeTheJobsOfTheWholeEndDay()
+		{
+			string oldGuid = frmMain.guid, oldOperatorID = frmMain.operatorID, oldBranch = frmMain.branchID;
+			DataSet oldSecu = frmMain.secuObjData, oldMemory = frmMain.memoryDB;
+			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers("M53F");
+			string session;
+			Assert.Equal(LogonResult.Success, new Session().Logon("admin", "admin123", "test", "1.0", "M1", "127.0.0.1", out session));
+			RENRILIA.Base.WebService.Service rights = new RENRILIA.Base.WebService.Service { CredentialSoapHeaderValue = new CredentialSoapHeader { Guid = session } };
+			frmMain.secuObjData = rights.GetSecuObjByRoleID("R00001");
+			frmMain.operatorID = "admin";
+			frmMain.branchID = "B1";
+			string id = "M53F" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			baseService.ExecSqlCommand("INSERT INTO Job (JobID, CustomerID, BranchID, JobStatusID, SettleFlagDate, CreateTime) VALUES ('" + id + "', '" + id + "C', 'B1', 'Normal', '2026-03-31 18:00:00.000', '2026-03-31 18:00:00.000')");
+			baseService.ExecSqlCommand("INSERT INTO JobBalance (JobBalanceID, JobID, BalanceDirectionID, CoagentID, FeeTypeID, MoneyTypeID, Amount, BranchID) VALUES ('" + id + "I', '" + id + "', 'Income', '" + id + "C', 'F1', 'RMB', 150, 'B1')");
+			frmMain.memoryDB = WebServicesLayer.GetMemoryDB();
+			BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+			try
+			{
+				using (Timer closer = new Timer { Interval = 300, Enabled = true })
+				using (frmStatAccountOfAgent form = new frmStatAccountOfAgent())
+				{
+					closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) box.Close(); };
+					form.Show();
+					((UltraDateTimeEditor)typeof(frmStatAccountOfAgent).GetField("UDTEBeginDate", own).GetValue(form)).Value = new DateTime(2026, 3, 1);
+					((UltraDateTimeEditor)typeof(frmStatAccountOfAgent).GetField("UDTEEndDate", own).GetValue(form)).Value = new DateTime(2026, 3, 31);
+					foreach (string manner in new[] { "JobSpan", "SettleSpan" })
+					{
+						((UltraOptionSet)typeof(frmStatAccountOfAgent).GetField("UOSTimeManner", own).GetValue(form)).Value = manner;
+						typeof(frmStatAccountOfAgent).GetMethod("UBQuery_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+						DataSet stat = (DataSet)typeof(frmStatAccountOfAgent).GetField("dsStat", own).GetValue(form);
+						DataRow debt = stat.Tables[0].Rows.Cast<DataRow>().SingleOrDefault(r => Convert.ToString(r["CoagentID"]) == id + "C");
+						Assert.True(debt != null, manner + ": the job of 31 March 18:00 is missing");
+						Assert.Equal(150m, Convert.ToDecimal(debt["RMB"]));
+					}
+				}
+			}
+			finally
+			{
+				frmMain.guid = oldGuid;
+				frmMain.operatorID = oldOperatorID;
+				frmMain.branchID = oldBranch;
+				frmMain.secuObjData = oldSecu;
+				frmMain.memoryDB = oldMemory;
 			}
 		}
 	}

@@ -142,5 +142,32 @@ namespace RENRILIA.Tests
 			Assert.Contains("value=\"1\"", config);
 			Directory.Delete(dir, true);
 		}
+
+		// a grid's total by two group columns (CustomSummarySum2) worked out again, as the grid does after a filter or an
+		// edit, gives the same groups and sums (they were added onto the first pass's)
+		[Fact]
+		public void SummaryByTwoGroupsIsTheSameWhenWorkedOutAgain()
+		{
+			DataTable dt = new DataTable("Fee");
+			dt.Columns.Add("Currency");
+			dt.Columns.Add("Direction");
+			dt.Columns.Add("Amount", typeof(decimal));
+			dt.Rows.Add("RMB", "Income", 100m);
+			dt.Rows.Add("RMB", "Income", 50m);
+			dt.Rows.Add("USD", "Payout", 10m);
+			using (Form form = new Form())
+			{
+				Infragistics.Win.UltraWinGrid.UltraGrid grid = new Infragistics.Win.UltraWinGrid.UltraGrid();
+				form.Controls.Add(grid);
+				form.Show();
+				grid.DataSource = dt.DefaultView;
+				grid.DataBind();
+				Infragistics.Win.UltraWinGrid.UltraGridBand band = grid.DisplayLayout.Bands[0];
+				Infragistics.Win.UltraWinGrid.SummarySettings sum = band.Summaries.Add(Infragistics.Win.UltraWinGrid.SummaryType.Custom, new CustomSummarySum2("Currency", "Direction"), band.Columns["Amount"], Infragistics.Win.UltraWinGrid.SummaryPosition.UseSummaryPositionColumn);
+				object first = grid.Rows.SummaryValues[sum].Value;
+				Assert.Equal(first, grid.Rows.SummaryValues[sum].Value);
+				Assert.Equal("RMBIncome150USDPayout10", first);
+			}
+		}
 	}
 }
