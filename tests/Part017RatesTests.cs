@@ -278,6 +278,9 @@ namespace RENRILIA.Tests
 			form.GetType().GetMethod(handler, Own).Invoke(form, new object[] { null, EventArgs.Empty });
 		}
 
+		/// <summary>Answers the modal dialog it knows; the others are closed.</summary>
+		Func<Form, bool> dialog;
+
 		/// <summary>Runs a rate screen job as the client does after admin's logon: the sea rate <paramref name="rate"/>
 		/// with one 20GP line (detail <paramref name="rate"/>D) carrying the surcharge <paramref name="rate"/>S.</summary>
 		void AsAdminWithRate(string rate, Action<RENRILIA.Base.WinMain.WebService.ServiceWse> job)
@@ -296,7 +299,7 @@ namespace RENRILIA.Tests
 			using (Timer closer = new Timer { Interval = 300, Enabled = true })
 			try
 			{
-				closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) box.Close(); };
+				closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) if (dialog == null || !dialog(box)) box.Close(); };
 				job(baseService);
 			}
 			finally
@@ -364,6 +367,35 @@ namespace RENRILIA.Tests
 					Click(form, "UBSave_Click");
 				}
 				Assert.Equal(0, RENRILIA.Cargo.Base.WSLayer.GetSRateSeaAddOnFeeByCondition(" WHERE SRateSeaDetailID='M53A3D'").Tables[0].Rows.Count);
+			});
+		}
+
+		/// <summary>报价管理 > 拼箱底价 > 导入 (frmQuoteMng UBLCLImport_Click): the sheet's rate is stored with its TS PORT as
+		/// TransPortID (the rate set had no such column and the import threw).</summary>
+		[Fact]
+		public void LclRateImportStoresTheTransitPort()
+		{
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "M53Q_LCL.xls");
+			NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+			NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("LCL");
+			string[] heads = { "POD", "POL", "TS PORT", "FREIGHT", "ADD PROFIT", "FREIGHT RANKING", "CLOSEDATE", "ETD", "EFFDATE", "EXPDATE", "MEMO", "CONTRACT", "REFERENCE" };
+			string[] values = { "ROTTERDAM", "HONG KONG", "HONG KONG", "30", "5", "", "D1", "D2", "2026-01-01", "2026-12-31", "", "M53QLCLIMP", "" };
+			for (int c = 0; c < heads.Length; c++)
+			{
+				(sheet.GetRow(0) ?? sheet.CreateRow(0)).CreateCell(c).SetCellValue(heads[c]);
+				(sheet.GetRow(1) ?? sheet.CreateRow(1)).CreateCell(c).SetCellValue(values[c]);
+			}
+			using (System.IO.FileStream fs = System.IO.File.Create(file))
+				book.Write(fs);
+			// the import dialog: the sheet chosen, 确定
+			dialog = d => { RENRILIA.Cargo.WinCRM.frmQUALAROFreightImport import = d as RENRILIA.Cargo.WinCRM.frmQUALAROFreightImport; if (import == null) return false; import.UTEFileName.Text = file; import.DialogResult = DialogResult.OK; return true; };
+			AsAdminWithRate("M53Q1", db =>
+			{
+				using (RENRILIA.Cargo.WinCRM.frmQuoteMng form = new RENRILIA.Cargo.WinCRM.frmQuoteMng())
+					Click(form, "UBLCLImport_Click");
+				DataRow rate = RENRILIA.Cargo.Base.WSLayer.GetSRateSeaByCondition(" WHERE SContractID='M53QLCLIMP'").Tables[0].Rows.Cast<DataRow>().Single();
+				Assert.Equal("LCL", rate["FCLORLCL"]);
+				Assert.Equal("HKG", rate["TransPortID"]);
 			});
 		}
 	}

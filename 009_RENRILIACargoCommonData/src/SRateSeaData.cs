@@ -60,6 +60,7 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string GOODSNAME_FIELD = "GoodsName";	
 		public const string TRANSITITEMID_FIELD = "TransitItemID";	
 		public const string FCLORLCL_FIELD = "FCLORLCL";
+		public const string TRANSPORTID_FIELD = "TransPortID";
 		
 		/// <summary>
 		/// Deserialization constructor: the base class restores tables and columns from the stream,
@@ -126,6 +127,7 @@ namespace RENRILIA.Cargo.Common.Data
 			cols.Add(GOODSNAME_FIELD, typeof(string));
 			cols.Add(TRANSITITEMID_FIELD, typeof(string));
 			cols.Add(FCLORLCL_FIELD, typeof(string));
+			cols.Add(TRANSPORTID_FIELD, typeof(string));
 			
 			// The table is added last, after all columns, so the set never exposes a table with a
 			// partial schema.

@@ -52,6 +52,7 @@ namespace RENRILIA.Cargo.DataAccess {
         private const string GOODSNAME_PARM = "@GoodsName";
         private const string TRANSITITEMID_PARM = "@TransitItemID";
         private const string FCLORLCL_PARM = "@FCLORLCL";
+        private const string TRANSPORTID_PARM = "@TransPortID";
 
         private const string CONDITION_PARM = "@Condition";
 
@@ -194,6 +195,7 @@ namespace RENRILIA.Cargo.DataAccess {
 				parameters.Add(new SqlParameter(GOODSNAME_PARM, SqlDbType.NVarChar, 1024));
 				parameters.Add(new SqlParameter(TRANSITITEMID_PARM, SqlDbType.NVarChar, 10));
 				parameters.Add(new SqlParameter(FCLORLCL_PARM, SqlDbType.NVarChar, 10));
+				parameters.Add(new SqlParameter(TRANSPORTID_PARM, SqlDbType.NVarChar, 10));
 
                 // @PARM names should match the field names of datatable srateseaData
 				parameters[SRATESEAID_PARM].SourceColumn = "SRateSeaID";
@@ -236,6 +238,7 @@ namespace RENRILIA.Cargo.DataAccess {
 				parameters[GOODSNAME_PARM].SourceColumn = "GoodsName";
 				parameters[TRANSITITEMID_PARM].SourceColumn = "TransitItemID";
 				parameters[FCLORLCL_PARM].SourceColumn = "FCLORLCL";
+				parameters[TRANSPORTID_PARM].SourceColumn = "TransPortID";
             }
 
             return insertCommand;
@@ -294,6 +297,7 @@ namespace RENRILIA.Cargo.DataAccess {
 				parameters.Add(new SqlParameter(GOODSNAME_PARM, SqlDbType.NVarChar, 1024));
 				parameters.Add(new SqlParameter(TRANSITITEMID_PARM, SqlDbType.NVarChar, 10));
 				parameters.Add(new SqlParameter(FCLORLCL_PARM, SqlDbType.NVarChar, 10));
+				parameters.Add(new SqlParameter(TRANSPORTID_PARM, SqlDbType.NVarChar, 10));
 
                 // @PARM names should match the field names of datatable srateseaData
 				parameters[SRATESEAID_PARM].SourceColumn = "SRateSeaID";
@@ -336,6 +340,7 @@ namespace RENRILIA.Cargo.DataAccess {
 				parameters[GOODSNAME_PARM].SourceColumn = "GoodsName";
 				parameters[TRANSITITEMID_PARM].SourceColumn = "TransitItemID";
 				parameters[FCLORLCL_PARM].SourceColumn = "FCLORLCL";
+				parameters[TRANSPORTID_PARM].SourceColumn = "TransPortID";
             }
             
             return updateCommand;
