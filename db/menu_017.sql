@@ -205,13 +205,14 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700216', 'R000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700217', 'R00001', 'SecuString_frmSFreightApply');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01700218', 'R00001', 'SecuString_frmSFreightApply_Range');
 -- Container sizes the sea rate and quote screens build their price rows from (frmSRateNew.InitUGSRateSeaDetail
--- writes these IDs; the memory DB ContainerSize table names them).
+-- writes these IDs, frmLCLSRateNew its one CBM KGS line, which 拼箱报价 lists; the memory DB ContainerSize table names them).
 INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('20''', '20''', '20''', '20''', 1);
 INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('40''', '40''', '40''', '40''', 2);
 INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('40HQ', '40HQ', '40HQ', '40HQ', 2);
 INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('45''', '45''', '45''', '45''', 2);
 INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('20''RF', '20''RF', '20''RF', '20''RF', 1);
 INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('40''RH', '40''RH', '40''RH', '40''RH', 2);
+INSERT OR IGNORE INTO [ContainerSize] (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES ('CBM KGS', 'CBM KGS', 'CBM KGS', 'CBM KGS', 0);
 -- Kinds of the uploaded files (frmFileImport's 文件类型): 运价文件管理 lists OFT001, 公司资料管理 OFT002.
 INSERT OR IGNORE INTO [OfficialFileType] (OfficialFileTypeID, OfficialFileTypeDefCN, OfficialFileTypeDefEN, OfficialFileTypeDefBIG) VALUES ('OFT001', '运价文件', 'Rate File', '運價文件');
 INSERT OR IGNORE INTO [OfficialFileType] (OfficialFileTypeID, OfficialFileTypeDefCN, OfficialFileTypeDefEN, OfficialFileTypeDefBIG) VALUES ('OFT002', '公司资料', 'Branch File', '公司資料');

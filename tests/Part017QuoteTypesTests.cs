@@ -178,6 +178,64 @@ namespace RENRILIA.Tests
 			});
 		}
 
+		/// <summary>报价管理 > 整箱/拼箱/驳船报价 (frmSQuoteMng, frmSQuoteMngLCL, frmSQuoteMngFeeder): a line built from a rate,
+		/// then 发送邮件 (保存, the print data, the mail text) stores the quote and prints its number and the rate's 截关 and
+		/// 生效日期 (the print set had no QuoteNo, ExpDate, ... and threw after the quote was stored; the rate lists had no
+		/// ETD for the mail, and the LCL and feeder lists neither 截关 nor 生效日期).</summary>
+		[Theory]
+		[InlineData(typeof(RENRILIA.Cargo.WinCRM.frmSQuoteMng), "FCL", "20'")]
+		[InlineData(typeof(RENRILIA.Cargo.WinCRM.frmSQuoteMngLCL), "LCL", "CBM KGS")]
+		[InlineData(typeof(RENRILIA.Cargo.WinCRM.frmSQuoteMngFeeder), "FDR", "20'")]
+		public void SeaQuoteSavesAndBuildsItsPrintDataAndMail(Type screen, string kind, string size)
+		{
+			string rate = "M53P" + kind;
+			AsClient("INSERT INTO Coagent (CoagentID, CoagentShort, CoagentNameCN, CoagentNameEN, IsCustomer, IsCarrier, CoagentStatusID) VALUES ('C" + rate + "', '" + rate + "', '" + rate + "_CN', '" + rate + "_EN', 1, 1, 'Normal');" +
+				"INSERT INTO SRateSea (SRateSeaID, CarrierID, POL, POD, ClosingWeek, DeliveryWeek, EffDate, SRateStatusID, FCLORLCL, BranchID) VALUES ('" + rate + "', 'C" + rate + "', 'SHA', 'RTM', 'WED', 'FRI', '2026-07-01', 'Normal', '" + kind + "', 'B1');" +
+				"INSERT INTO SRateSeaDetail (SRateSeaDetailID, SRateSeaID, ContainerSizeID, MoneyTypeID, Price) VALUES ('" + rate + "D', '" + rate + "', '" + size.Replace("'", "''") + "', 'USD', 900)", () =>
+			{
+				using (RENRILIA.Base.WinMain.frmBasePrint form = (RENRILIA.Base.WinMain.frmBasePrint)Activator.CreateInstance(screen))
+				{
+					form.Show();
+					Field<LHHComLib.ComboBoxHz2Py>(form, "UCCoagent").Value = "C" + rate;
+					Field<LHHComLib.ComboBoxHz2Py>(form, "UCCarrier").Value = "C" + rate;
+					Click(form, "UBSearchSRate_Click");
+					Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "UGRateSea").Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single().Cells["Checked"].Value = true;
+					Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "UGContainerSize").Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => (string)r.Cells["ContainerSizeID"].Value == size).Cells["Checked"].Value = true;
+					Click(form, "UBBuildQuote_Click");
+					Click(form, "UBSendMail_Click");
+					Assert.Single(RENRILIA.Cargo.Base.WSLayer.GetSQuoteByCondition(" WHERE SRateSeaID='" + rate + "'").Tables[0].Rows);
+					DataRow file = form.dsFile.Tables[0].Rows.Cast<DataRow>().Single();
+					Assert.Equal(Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(form, "UTECKSQuoteID").Text, file["QuoteNo"]);
+					Assert.Equal("WED", file["ClosingWeek"]);
+					Assert.Equal(new DateTime(2026, 7, 1), Convert.ToDateTime(file["ExpDate"]));
+				}
+			});
+		}
+
+		/// <summary>报价管理 > 空运报价 (frmSQuoteMngAir): the same for an air rate (its list had no 截关, 生效日期 or ETD).</summary>
+		[Fact]
+		public void AirQuoteSavesAndBuildsItsPrintDataAndMail()
+		{
+			AsClient("INSERT INTO Coagent (CoagentID, CoagentShort, CoagentNameCN, CoagentNameEN, IsCustomer, IsCarrier, CoagentStatusID) VALUES ('CM53PAIR', 'M53PAIR', 'M53PAIR_CN', 'M53PAIR_EN', 1, 1, 'Normal');" +
+				"INSERT INTO SRateAir (SRateAirID, CarrierID, POL, POD, ClosingWeek, DeliveryWeek, EffDate, SRateStatusID, BranchID) VALUES ('M53PAIR', 'CM53PAIR', 'PVG', 'FRA', 'WED', 'FRI', '2026-07-01', 'Normal', 'B1');" +
+				"INSERT INTO SRateAirDetail (SRateAirDetailID, SRateAirID, MoneyTypeID, Price100) VALUES ('M53PAIRD', 'M53PAIR', 'USD', 20)", () =>
+			{
+				using (RENRILIA.Cargo.WinCRM.frmSQuoteMngAir form = new RENRILIA.Cargo.WinCRM.frmSQuoteMngAir())
+				{
+					form.Show();
+					form.UCCoagent.Value = "CM53PAIR";
+					form.UCCarrier.Value = "CM53PAIR";
+					Click(form, "UBSearchSRate_Click");
+					form.UGRateSea.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single().Cells["Checked"].Value = true;
+					Click(form, "UBBuildQuote_Click");
+					Click(form, "UBSendMail_Click");
+					DataRow file = form.dsFile.Tables[0].Rows.Cast<DataRow>().Single();
+					Assert.Equal("WED", file["ClosingWeek"]);
+					Assert.Equal(new DateTime(2026, 7, 1), Convert.ToDateTime(file["ExpDate"]));
+				}
+			});
+		}
+
 		const BindingFlags Own = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
 		/// <summary>Answers the modal dialog it knows; the others are closed.</summary>

@@ -41,6 +41,14 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string TRANSITTIME_FIELD = "TransitTime";
 		public const string SQUOTETYPE_FIELD = "SQuoteType";
 		public const string MEMO_FIELD = "Memo";
+		public const string QUOTENO_FIELD = "QuoteNo";
+		public const string EXPDATE_FIELD = "ExpDate";
+		public const string OFFDATE_FIELD = "OffDate";
+		public const string CUSTOMERTEL_FIELD = "CustomerTEL";
+		public const string CUSTOMERFAX_FIELD = "CustomerFAX";
+		public const string BRANCH1_FIELD = "Branch1";
+		public const string BRANCH2_FIELD = "Branch2";
+		public const string BRANCH3_FIELD = "Branch3";
 
 		/// <summary>
 		/// The company, branch, operator and print-date block repeats in every print data set here.
@@ -136,6 +144,14 @@ namespace RENRILIA.Cargo.Common.Data
 			// PrintDate is text here, so the caller decides its format. FileBLAirData stores the
 			// same field as DateTime.
 			columns.Add(PRINTDATE_FIELD, typeof(string));
+			columns.Add(QUOTENO_FIELD, typeof(string));
+			columns.Add(EXPDATE_FIELD, typeof(DateTime));
+			columns.Add(OFFDATE_FIELD, typeof(DateTime));
+			columns.Add(CUSTOMERTEL_FIELD, typeof(string));
+			columns.Add(CUSTOMERFAX_FIELD, typeof(string));
+			columns.Add(BRANCH1_FIELD, typeof(string));
+			columns.Add(BRANCH2_FIELD, typeof(string));
+			columns.Add(BRANCH3_FIELD, typeof(string));
 			// Adding the table last means the set is only used once every column exists.
 			this.Tables.Add(table);
 		}

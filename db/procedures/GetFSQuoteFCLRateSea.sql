@@ -3,7 +3,7 @@
 -- the captions the quote file reads; the condition is the screens' filter.
 SELECT * FROM (
 	SELECT 0 AS Checked, s.*, pl.PortName AS POLName, pd.PortName AS PODName, c.CoagentShort AS CarrierShort,
-		s.ClosingWeek AS [CUSTOMS COT OFF], s.EffDate AS [EFFECTIVE DATE]
+		s.ClosingWeek AS [CUSTOMS COT OFF], s.EffDate AS [EFFECTIVE DATE], s.DeliveryWeek AS [ETD]
 	FROM SRateSea s
 	LEFT JOIN Port pl ON pl.PortID = s.POL
 	LEFT JOIN Port pd ON pd.PortID = s.POD
