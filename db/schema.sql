@@ -6816,6 +6816,21 @@ CREATE TABLE [OperatorRole] (
 	[Memo] NVARCHAR COLLATE NOCASE
 );
 
+-- 请款 (017 frmPaymentRequest saves, modifies and voids them; frmOrderContractList opens a saved one by its orders)
+CREATE TABLE [OrderContractPayment] (
+	[OrderContractPaymentID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[PaymentDate] DATETIME,
+	[PaymentStatusID] NVARCHAR COLLATE NOCASE,
+	[CreateID] NVARCHAR COLLATE NOCASE,
+	[CreateTime] DATETIME
+);
+
+CREATE TABLE [OrderContractPaymentDetail] (
+	[PaymentDetailID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
+	[TaxPaymentNo] NVARCHAR COLLATE NOCASE,
+	[OrderContractID] NVARCHAR COLLATE NOCASE
+);
+
 CREATE TABLE [OrderForm] (
 	[OrderFormID] NVARCHAR COLLATE NOCASE PRIMARY KEY,
 	[BusinessID] NVARCHAR COLLATE NOCASE,
@@ -6909,7 +6924,9 @@ CREATE TABLE [OrderForm] (
 	[XunPanTransferCompany] NVARCHAR COLLATE NOCASE,
 	[XunPanBaoJiaDate] DATETIME,
 	[XunPanDatePeriod] DATETIME,
-	[NewReference] NVARCHAR COLLATE NOCASE
+	[NewReference] NVARCHAR COLLATE NOCASE,
+	-- 017 frmPaymentRequest marks the orders of a 请款 'Payment' (its 作废 clears it)
+	[XunPanAgent] NVARCHAR COLLATE NOCASE
 );
 
 CREATE TABLE [OrderFormBalance] (
@@ -6937,7 +6954,15 @@ CREATE TABLE [OrderFormBalance] (
 	[ApplyMoneyTypeID] NVARCHAR COLLATE NOCASE,
 	[LocalAmount] DECIMAL REAL(18,4),
 	[DianduNum] NVARCHAR COLLATE NOCASE,
-	[PorterName] NVARCHAR COLLATE NOCASE
+	[PorterName] NVARCHAR COLLATE NOCASE,
+	-- 项目报价's fee lines (017 frmOrderContractMng: grids, 导入, 导入报价, 复制报价; 024 frmFeeSelect reads them with NewRate)
+	[NewAmount] DECIMAL REAL(18,4),
+	[NewRate] DECIMAL REAL(18,4),
+	[NewRateAmount] DECIMAL REAL(18,4),
+	[TaxExchangeRateID] NVARCHAR COLLATE NOCASE,
+	[NewMeasureUnit] NVARCHAR COLLATE NOCASE,
+	[NewMemo] NVARCHAR COLLATE NOCASE,
+	[NewFangName] NVARCHAR COLLATE NOCASE
 );
 CREATE TRIGGER [OrderFormBalance_TimeStamp_insert] AFTER INSERT ON [OrderFormBalance] BEGIN UPDATE [StandInDBTS] SET DBTS = DBTS + 1; UPDATE [OrderFormBalance] SET [TimeStamp] = (SELECT DBTS FROM [StandInDBTS]) WHERE rowid = NEW.rowid; END;
 CREATE TRIGGER [OrderFormBalance_TimeStamp_update] AFTER UPDATE ON [OrderFormBalance] BEGIN UPDATE [StandInDBTS] SET DBTS = DBTS + 1; UPDATE [OrderFormBalance] SET [TimeStamp] = (SELECT DBTS FROM [StandInDBTS]) WHERE rowid = NEW.rowid; END;

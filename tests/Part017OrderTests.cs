@@ -26,18 +26,24 @@ namespace RENRILIA.Tests
 			this.fixture = fixture;
 		}
 
+		// answers a dialog the screen opens (true) instead of closing it
+		Func<Form, bool> dialog;
+
 		// runs a screen's code against the fixture's server as a logged-on admin, closing the message boxes it shows
 		void OnScreens(Action<RENRILIA.Base.WinMain.WebService.ServiceWse> body)
 		{
 			string oldGuid = RENRILIA.Base.WinMain.frmMain.guid, oldOperatorID = RENRILIA.Base.WinMain.frmMain.operatorID;
-			DataSet oldMemory = RENRILIA.Base.WinMain.frmMain.memoryDB;
+			DataSet oldMemory = RENRILIA.Base.WinMain.frmMain.memoryDB, oldSecu = RENRILIA.Base.WinMain.frmMain.secuObjData;
+			DataRow oldOperator = RENRILIA.Base.WinMain.frmMain.rowOperator;
 			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers("M53C");
 			RENRILIA.Base.WinMain.frmMain.operatorID = "admin";
+			RENRILIA.Base.WinMain.frmMain.secuObjData = baseService.GetSecuObjByRoleID("R00001");
+			RENRILIA.Base.WinMain.frmMain.rowOperator = baseService.GetOperatorByOperatorID("admin").Tables["Operator"].Rows[0];
 			RENRILIA.Base.WinMain.frmMain.memoryDB = RENRILIA.Base.WinMain.WebServicesLayer.GetMemoryDB();
 			using (Timer closer = new Timer { Interval = 300, Enabled = true })
 			try
 			{
-				closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) box.Close(); };
+				closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) if (dialog == null || !dialog(box)) box.Close(); };
 				body(baseService);
 			}
 			finally
@@ -45,6 +51,9 @@ namespace RENRILIA.Tests
 				RENRILIA.Base.WinMain.frmMain.guid = oldGuid;
 				RENRILIA.Base.WinMain.frmMain.operatorID = oldOperatorID;
 				RENRILIA.Base.WinMain.frmMain.memoryDB = oldMemory;
+				RENRILIA.Base.WinMain.frmMain.secuObjData = oldSecu;
+				RENRILIA.Base.WinMain.frmMain.rowOperator = oldOperator;
+				dialog = null;
 			}
 		}
 
@@ -204,6 +213,91 @@ namespace RENRILIA.Tests
 			quote.Tables["JobQuote"].Rows.Add(r);
 			Assert.True(service.SaveJobQuote(ref quote));
 			Assert.Equal("NoCoagentID", service.GetJobQuoteByJobQuoteID("01F017T1").Tables["JobQuote"].Rows[0]["JobQuoteTypeID"]);
+		}
+
+		// 项目报价 > 请款 (frmOrderContractList opens frmPaymentRequest, new) > 确定: the request, one detail per chosen order and
+		// the orders marked 'Payment' are saved in one batch (OrderContractPayment, its details and OrderForm.XunPanAgent were missing).
+		[Fact]
+		public void PaymentRequestSavesItsDetailsAndMarksTheOrders()
+		{
+			OnScreens(service =>
+			{
+				DataTable chosen = new DataTable();
+				chosen.Columns.Add("TaxInvoiceID", typeof(string));
+				foreach (string id in new[] { "OF53R1", "OF53R2" })
+				{
+					service.ExecSqlCommand("INSERT INTO OrderForm (OrderFormID) VALUES ('" + id + "')");
+					chosen.Rows.Add(id);
+				}
+				DataSet selected = new DataSet();
+				selected.Tables.Add(chosen);
+				using (RENRILIA.Cargo.WinCRM.frmPaymentRequest frm = new RENRILIA.Cargo.WinCRM.frmPaymentRequest { Mode = "N", SelectedData = selected })
+				{
+					frm.Show();
+					frm.PaymentDate = new DateTime(2026, 5, 3);
+					typeof(RENRILIA.Cargo.WinCRM.frmPaymentRequest).GetMethod("UBConfirm_Click", Own).Invoke(frm, new object[] { null, EventArgs.Empty });
+				}
+				Func<string, DataRow[]> read = sql => RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(sql).Tables[0].Rows.Cast<DataRow>().ToArray();
+				string[] requests = read("SELECT TaxPaymentNo FROM OrderContractPaymentDetail WHERE OrderContractID IN ('OF53R1','OF53R2')").Select(r => (string)r[0]).ToArray();
+				Assert.Equal(2, requests.Length);
+				Assert.Single(requests.Distinct());
+				Assert.Equal(new DateTime(2026, 5, 3), Convert.ToDateTime(Assert.Single(read("SELECT PaymentDate FROM OrderContractPayment WHERE OrderContractPaymentID='" + requests[0] + "'"))[0]));
+				Assert.All(read("SELECT XunPanAgent FROM OrderForm WHERE OrderFormID IN ('OF53R1','OF53R2')"), r => Assert.Equal("Payment", r[0]));
+			});
+		}
+
+		// 项目报价 > 费用 > 导入 (frmOrderContractMng.UBImportFee_Click, 导入, a sheet picked): the line comes in with its amount
+		// before tax, its tax and its note, and 保存 stores it (the fee lines had no NewAmount, TaxExchangeRateID, NewRateAmount,
+		// NewMemo, so row 1 failed; the print data had no UnitPrice, so a quote with fee lines did not save).
+		[Fact]
+		public void ContractFeeImportTakesTheSheetsLine()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "M53R_FEE.xls");
+			NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+			NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("FEE");
+			string[] heads = { "费用类型", "收付单位", "收入/支出", "币种", "税率", "单价", "数量", "备注" };
+			string[] values = { "M53R运费", "", "支出", "RMB", "", "10.5", "2", "M53R备注" };
+			for (int c = 0; c < heads.Length; c++)
+			{
+				(sheet.GetRow(0) ?? sheet.CreateRow(0)).CreateCell(c).SetCellValue(heads[c]);
+				(sheet.GetRow(1) ?? sheet.CreateRow(1)).CreateCell(c).SetCellValue(values[c]);
+			}
+			using (FileStream fs = File.Create(file))
+				book.Write(fs);
+			OnScreens(service =>
+			{
+				service.ExecSqlCommand("INSERT INTO FeeType (FeeTypeID, FeeTypeDefCN, FeeCode, TaxRate) VALUES ('M53RFT', 'M53R运费', 'M53R', '0.06')");
+				// the choice box: 导入; then the file dialog: the sheet, 打开
+				dialog = d =>
+				{
+					if (d.Text == "导入费用") { d.DialogResult = DialogResult.No; return true; }
+					object open = d.GetType().GetField("owner", Own)?.GetValue(d);
+					if (!(open is OpenFileDialog)) return false;
+					((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Own).GetValue(open)).Text = file;
+					((Button)typeof(FileDialog).GetField("openSaveButton", Own).GetValue(open)).PerformClick();
+					return true;
+				};
+				// opened from 项目报价's list in the main window
+				using (Form main = new Form { IsMdiContainer = true, Visible = true })
+				using (RENRILIA.Cargo.WinCRM.frmOrderContractMng form = new RENRILIA.Cargo.WinCRM.frmOrderContractMng { mode = "N", MdiParent = main })
+				{
+					form.Show();
+					typeof(RENRILIA.Cargo.WinCRM.frmOrderContractMng).GetMethod("UBImportFee_Click", Own).Invoke(form, new object[] { null, EventArgs.Empty });
+					DataSet fees = (DataSet)typeof(RENRILIA.Cargo.WinCRM.frmOrderContractMng).GetField("dsOrderFormBalance", Own).GetValue(form);
+					DataRow line = Assert.Single(fees.Tables["OrderFormBalance"].Rows.Cast<DataRow>(), r => r["FeeTypeID"] as string == "M53RFT");
+					Assert.Equal(21.00m, line["NewAmount"]);
+					Assert.Equal("0.06", line["TaxExchangeRateID"]);
+					Assert.Equal(1.26m, line["NewRateAmount"]);
+					Assert.Equal("M53R备注", line["NewMemo"]);
+					// 保存: the line is stored with them
+					form.UCAccountBusiness.Value = "Sea";
+					form.UCAccountScene.Value = "Export";
+					form.UBSave_Click(null, EventArgs.Empty);
+					DataRow saved = Assert.Single(RENRILIA.Cargo.Base.WSLayer.GetOrderFormBalanceByCondition("WHERE OrderFormID='" + form.UTEOrderFormID.Text + "'").Tables[0].Rows.Cast<DataRow>());
+					Assert.Equal(1.26m, saved["NewRateAmount"]);
+					Assert.Equal("M53R备注", saved["NewMemo"]);
+				}
+			});
 		}
 	}
 }

@@ -110,6 +110,8 @@ namespace RENRILIA.Cargo.Common.Data
 		public const string PRINTDATE_FIELD = "PrintDate";
 		// the project quote's print (017 frmOrderContractMng.AddFileRow)
 		public const string REFERENCENO_FIELD = "ReferenceNo";
+		// the project quote's print of its fee lines (017 frmOrderContractMng.BuildFileData)
+		public const string UNITPRICE_FIELD = "UnitPrice";
 
 		/// <summary>
 		/// Deserialization constructor. The base DataSet restores the tables from the serialized
@@ -234,6 +236,7 @@ namespace RENRILIA.Cargo.Common.Data
 			// assigned.
 			columns.Add(PRINTDATE_FIELD, typeof(string));
 			columns.Add(REFERENCENO_FIELD, typeof(string));
+			columns.Add(UNITPRICE_FIELD, typeof(decimal));
 
             // The table is added to the set only after all its columns are defined. The table name
             // must stay unique within this DataSet.

@@ -62,6 +62,13 @@ namespace RENRILIA.Cargo.Common.Data {
         // the air order form's fee lines (012 frmOrderFormAirMng), copied to the air job's fees
         public const string DIANDUNUM_FIELD = "DianduNum";
         public const string PORTERNAME_FIELD = "PorterName";
+        // the order contract's fee lines (017 frmOrderContractMng: fee grids, fee import, scheme import, quote copy)
+        public const string NEWAMOUNT_FIELD = "NewAmount";
+        public const string NEWRATEAMOUNT_FIELD = "NewRateAmount";
+        public const string TAXEXCHANGERATEID_FIELD = "TaxExchangeRateID";
+        public const string NEWMEASUREUNIT_FIELD = "NewMeasureUnit";
+        public const string NEWMEMO_FIELD = "NewMemo";
+        public const string NEWFANGNAME_FIELD = "NewFangName";
         
         /// <summary>
         /// This constructor is needed for ISerializable deserialization. The table is restored from
@@ -112,6 +119,12 @@ namespace RENRILIA.Cargo.Common.Data {
             dcc.Add(LOCALAMOUNT_FIELD, typeof(decimal));
             dcc.Add(DIANDUNUM_FIELD, typeof(string));
             dcc.Add(PORTERNAME_FIELD, typeof(string));
+            dcc.Add(NEWAMOUNT_FIELD, typeof(decimal));
+            dcc.Add(NEWRATEAMOUNT_FIELD, typeof(decimal));
+            dcc.Add(TAXEXCHANGERATEID_FIELD, typeof(string));
+            dcc.Add(NEWMEASUREUNIT_FIELD, typeof(string));
+            dcc.Add(NEWMEMO_FIELD, typeof(string));
+            dcc.Add(NEWFANGNAME_FIELD, typeof(string));
 
             this.Tables.Add(dtbl);
         }

@@ -121,7 +121,9 @@ namespace SqlServerStandIn
 				if (ps != null)
 					foreach (RpcParam p in ps)
 						cmd.Parameters.AddWithValue(ParamName(p.Name), ToDb(p.Value, null, p.Kind));
-				Execute(cmd, results, text);
+				try { Execute(cmd, results, text); }
+				// a failing batch rolls back the transaction its text began (SQL Server: XACT_ABORT ON, the pool's reset)
+				catch when (!InTransaction && SQLitePCL.raw.sqlite3_get_autocommit(conn.Handle) == 0) { Run("ROLLBACK"); throw; }
 			}
 		}
 
