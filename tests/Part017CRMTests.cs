@@ -275,5 +275,25 @@ namespace RENRILIA.Tests
 				}
 			});
 		}
+
+		/// <summary>任务完成情况 (frmMissionInfo): 查询 with 开始/结束日期 lists the mission created between them; the dates the
+		/// screen puts in its BETWEEN (M/d/yyyy) were compared with the stored dates as text and found nothing.</summary>
+		[Fact]
+		public void MissionSearchByDatesListsTheMissionCreatedBetweenThem()
+		{
+			AsClient("INSERT INTO SMission (SMissionID, SAnalysisContentID, SMissionDEC, SaleID, Amount, BeginTime, EndTime, SMissionStatusID, OperatorID, CreateTime) VALUES ('M53SM1', 'SClue', 'M53S LEADS', 'admin', 10, '2027-03-01 00:00:00', '2027-03-31 00:00:00', 'NDone', 'admin', '2027-03-05 09:30:00')", delegate
+			{
+				using (RENRILIA.Cargo.WinCRM.frmMissionInfo info = new RENRILIA.Cargo.WinCRM.frmMissionInfo())
+				{
+					info.Show();
+					Field<LHHComLib.ComboBoxHz2Py>(info, "UCSales").Value = "admin";
+					Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(info, "UDTEBeginDate").Value = new DateTime(2027, 3, 1);
+					Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(info, "UDTEEndDate").Value = new DateTime(2027, 3, 15);
+					Click(info, "UBSearch_Click");
+					Assert.Contains(Field<Infragistics.Win.UltraWinGrid.UltraGrid>(info, "UGMissionComplete").Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>(),
+						r => (string)r.Cells["SMissionID"].Value == "M53SM1");
+				}
+			});
+		}
 	}
 }

@@ -143,7 +143,10 @@ namespace SqlServerStandIn
 		private static void DateAssigned(List<Tok> toks, int i, Func<string, bool> isDateColumn)
 		{
 			int op = Prev(toks, i);
-			if (op < 0 || toks[op].Type != T.Sym || "=<>".IndexOf(toks[op].Text) < 0)
+			// CreateTime BETWEEN '12/1/2026' AND '12/15/2026': the second string is compared with the column as the first is
+			if (op >= 0 && toks[op].Is("AND") && Prev(toks, Prev(toks, op)) >= 0 && toks[Prev(toks, Prev(toks, op))].Is("BETWEEN"))
+				op = Prev(toks, Prev(toks, op));
+			if (op < 0 || !toks[op].Is("BETWEEN") && (toks[op].Type != T.Sym || "=<>".IndexOf(toks[op].Text) < 0))
 				return;
 			int col = Prev(toks, op);
 			if (col >= 0 && toks[col].Type == T.Sym && "<>".IndexOf(toks[col].Text) >= 0)
