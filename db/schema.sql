@@ -5413,7 +5413,12 @@ CREATE TABLE [JobBalanceSchemeDef] (
 	[Memo] NVARCHAR COLLATE NOCASE,
 	[UnitPrice] DECIMAL REAL(18,4),
 	[UnitNumber] DECIMAL REAL(18,4),
-	[ContainerSizeID] NVARCHAR COLLATE NOCASE
+	[ContainerSizeID] NVARCHAR COLLATE NOCASE,
+	-- 017 frmOrderContractMng's 导入报价 reads them into its fee lines
+	[NewAmount] DECIMAL REAL(18,4),
+	[TaxExchangeRateID] NVARCHAR COLLATE NOCASE,
+	[NewRateAmount] DECIMAL REAL(18,4),
+	[NewMeasureUnit] NVARCHAR COLLATE NOCASE
 );
 
 CREATE TABLE [JobBaoGuan] (

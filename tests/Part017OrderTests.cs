@@ -299,5 +299,40 @@ namespace RENRILIA.Tests
 				}
 			});
 		}
+
+		// 项目报价 > 费用 > 导入报价 (frmOrderContractMng.UBJobBalanceScheme_Click, a scheme picked in frmJobBalanceSchemeSelect):
+		// the scheme's row comes in as a fee line (JobBalanceSchemeDef had no NewAmount, TaxExchangeRateID, NewRateAmount,
+		// NewMeasureUnit, so the import threw).
+		[Fact]
+		public void ContractSchemeImportAddsTheSchemesFeeLine()
+		{
+			OnScreens(service =>
+			{
+				service.ExecSqlCommand("INSERT INTO JobBalanceScheme (JobBalanceSchemeID, JobBalanceSchemeName, JobBalanceSchemeStatus, BalanceDirectionID) VALUES ('M53TS', 'M53T方案', 'Normal', 'Income')");
+				service.ExecSqlCommand("INSERT INTO JobBalanceSchemeDef (JobBalanceSchemeDefID, JobBalanceSchemeID, BalanceDirectionID, CoagentID, FeeTypeID, MoneyTypeID, Amount, UnitPrice, UnitNumber, NewAmount, TaxExchangeRateID, NewRateAmount, NewMeasureUnit) VALUES ('M53TD', 'M53TS', 'Income', 'M53TCO', 'M53TFT', 'RMB', 30, 15, 2, 28.3, '0.06', 1.7, 'M53T票')");
+				// the scheme list: the scheme, 确定
+				dialog = d =>
+				{
+					if (d.GetType().Name != "frmJobBalanceSchemeSelect") return false;
+					Infragistics.Win.UltraWinGrid.UltraGrid list = (Infragistics.Win.UltraWinGrid.UltraGrid)d.GetType().GetField("UGList").GetValue(d);
+					list.ActiveRow = list.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().First(r => r.Cells["JobBalanceSchemeID"].Text == "M53TS");
+					d.DialogResult = DialogResult.OK;
+					return true;
+				};
+				using (Form main = new Form { IsMdiContainer = true, Visible = true })
+				using (RENRILIA.Cargo.WinCRM.frmOrderContractMng form = new RENRILIA.Cargo.WinCRM.frmOrderContractMng { mode = "N", MdiParent = main })
+				{
+					form.Show();
+					typeof(RENRILIA.Cargo.WinCRM.frmOrderContractMng).GetMethod("UBJobBalanceScheme_Click", Own).Invoke(form, new object[] { null, EventArgs.Empty });
+					DataSet fees = (DataSet)typeof(RENRILIA.Cargo.WinCRM.frmOrderContractMng).GetField("dsOrderFormBalance", Own).GetValue(form);
+					DataRow line = Assert.Single(fees.Tables["OrderFormBalance"].Rows.Cast<DataRow>(), r => r["FeeTypeID"] as string == "M53TFT");
+					Assert.Equal(30m, line["Amount"]);
+					Assert.Equal(28.3m, line["NewAmount"]);
+					Assert.Equal("0.06", line["TaxExchangeRateID"]);
+					Assert.Equal("M53T票", line["NewMeasureUnit"]);
+					Assert.Equal("M53T方案", line["NewFangName"]);
+				}
+			});
+		}
 	}
 }

@@ -64,6 +64,12 @@ public class JobBalanceSchemeDefData : global::System.Data.DataSet {
     /// Represents the strongly named DataTable class.
     /// </summary>
     public const string CONTAINERSIZEID_FIELD = "ContainerSizeID";
+    
+    // read by 017 frmOrderContractMng's scheme import (UBJobBalanceScheme_Click) into its fee lines
+    public const string NEWAMOUNT_FIELD = "NewAmount";
+    public const string TAXEXCHANGERATEID_FIELD = "TaxExchangeRateID";
+    public const string NEWRATEAMOUNT_FIELD = "NewRateAmount";
+    public const string NEWMEASUREUNIT_FIELD = "NewMeasureUnit";
 	
 	#region Constructors 
 
@@ -113,6 +119,10 @@ public class JobBalanceSchemeDefData : global::System.Data.DataSet {
         cols.Add(UNITPRICE_FIELD, typeof(System.Decimal));
         cols.Add(UNITNUMBER_FIELD, typeof(System.Decimal));
         cols.Add(CONTAINERSIZEID_FIELD, typeof(System.String));
+        cols.Add(NEWAMOUNT_FIELD, typeof(System.Decimal));
+        cols.Add(TAXEXCHANGERATEID_FIELD, typeof(System.String));
+        cols.Add(NEWRATEAMOUNT_FIELD, typeof(System.Decimal));
+        cols.Add(NEWMEASUREUNIT_FIELD, typeof(System.String));
 		
 		
         // Tables.Add throws on a second table with the same name.
