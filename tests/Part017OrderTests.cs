@@ -35,7 +35,10 @@ namespace RENRILIA.Tests
 			string oldGuid = RENRILIA.Base.WinMain.frmMain.guid, oldOperatorID = RENRILIA.Base.WinMain.frmMain.operatorID;
 			DataSet oldMemory = RENRILIA.Base.WinMain.frmMain.memoryDB, oldSecu = RENRILIA.Base.WinMain.frmMain.secuObjData;
 			DataRow oldOperator = RENRILIA.Base.WinMain.frmMain.rowOperator;
+			string oldStartup = RENRILIA.Base.WinMain.frmMain.startupPath;
 			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers("M53C");
+			// as InitSystem sets it: the folder of the DLLs that Helper.CreateForm opens forms from
+			RENRILIA.Base.WinMain.frmMain.startupPath = AppDomain.CurrentDomain.BaseDirectory;
 			RENRILIA.Base.WinMain.frmMain.operatorID = "admin";
 			RENRILIA.Base.WinMain.frmMain.secuObjData = baseService.GetSecuObjByRoleID("R00001");
 			RENRILIA.Base.WinMain.frmMain.rowOperator = baseService.GetOperatorByOperatorID("admin").Tables["Operator"].Rows[0];
@@ -53,6 +56,7 @@ namespace RENRILIA.Tests
 				RENRILIA.Base.WinMain.frmMain.memoryDB = oldMemory;
 				RENRILIA.Base.WinMain.frmMain.secuObjData = oldSecu;
 				RENRILIA.Base.WinMain.frmMain.rowOperator = oldOperator;
+				RENRILIA.Base.WinMain.frmMain.startupPath = oldStartup;
 				dialog = null;
 			}
 		}
