@@ -385,12 +385,15 @@ namespace RENRILIA.Cargo.DataAccess
             }//if (dsCommand == null) 结束
 
             dsCommand.InsertCommand = GetInsertCommand();
-            // These assignments persist on the cached commands. A later call on this instance
-            // keeps using this connection and transaction unless they are replaced.
+            // These assignments last for this call only. The finally block below puts back the
+            // cached commands' own connections and clears the transaction.
+            SqlConnection insertConn = dsCommand.InsertCommand.Connection;
             dsCommand.InsertCommand.Connection = conn;
             dsCommand.UpdateCommand = GetUpdateCommand();
+            SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
             dsCommand.UpdateCommand.Connection = conn;
             dsCommand.DeleteCommand = GetDeleteCommand();
+            SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
             dsCommand.DeleteCommand.Connection = conn;
 
             dsCommand.InsertCommand.Transaction = tx;
@@ -407,6 +410,15 @@ namespace RENRILIA.Cargo.DataAccess
                               + ex.Message.ToString();
                 EventLogHelper.LogFailureAudit(strLog);
                 throw ex;
+            }
+            finally
+            {
+                insertCommand.Transaction = null;
+                updateCommand.Transaction = null;
+                deleteCommand.Transaction = null;
+                insertCommand.Connection = insertConn;
+                updateCommand.Connection = updateConn;
+                deleteCommand.Connection = deleteConn;
             }//try...catch结束			
             // The result is true whenever Update returned without an exception. Row errors are not
             // inspected and AcceptChanges is not called here.
