@@ -497,6 +497,14 @@ namespace RENRILIA.Cargo.DataAccess
 				EventLogHelper.LogFailureAudit( strErrMsg );
 				throw e;
 			}
+			finally
+			{
+				// The cached commands now hold the caller's connection and transaction, so they
+				// are dropped here and the next save builds them again with their own connection.
+				insertCommand = null;
+				updateCommand = null;
+				deleteCommand = null;
+			}
 
 
 			return true;
