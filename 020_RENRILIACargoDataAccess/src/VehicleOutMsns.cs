@@ -289,6 +289,12 @@ namespace RENRILIA.Cargo.DataAccess
 			dsCommand.InsertCommand	= GetInsertCommand();
 			dsCommand.UpdateCommand = GetUpdateCommand();
 			dsCommand.DeleteCommand = GetDeleteCommand();
+			dsCommand.InsertCommand.Transaction	= null;
+			dsCommand.UpdateCommand.Transaction	= null;
+			dsCommand.DeleteCommand.Transaction	= null;
+			dsCommand.InsertCommand.Connection	= new SqlConnection(GConfiguration.ConnectionString);
+			dsCommand.UpdateCommand.Connection	= new SqlConnection(GConfiguration.ConnectionString);
+			dsCommand.DeleteCommand.Connection	= new SqlConnection(GConfiguration.ConnectionString);
 
 			try
 			{
@@ -337,8 +343,8 @@ namespace RENRILIA.Cargo.DataAccess
 
 			dsCommand.InsertCommand		= GetInsertCommand();
 			// The cached commands keep the caller's connection and transaction after this call
-			// returns. A later call to the overload without a transaction reuses them as they
-			// stand.
+			// returns. A later call to the overload without a transaction gives them a new
+			// connection of their own and no transaction.
 			dsCommand.InsertCommand.Connection	= conn;
 			
 			dsCommand.UpdateCommand		= GetUpdateCommand();
