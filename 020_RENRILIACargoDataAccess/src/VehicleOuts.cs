@@ -335,6 +335,11 @@ namespace RENRILIA.Cargo.DataAccess
 			dsCommand.UpdateCommand.Transaction = tx;
 			dsCommand.DeleteCommand.Transaction = tx;
 
+			// These commands are bound to the caller's connection and transaction; do not reuse them.
+			insertCommand = null;
+			updateCommand = null;
+			deleteCommand = null;
+
 			try
 			{
 				dsCommand.Update(vehicleoutData, "VehicleOut");
