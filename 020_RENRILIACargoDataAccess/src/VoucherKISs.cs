@@ -390,6 +390,10 @@ namespace RENRILIA.Cargo.DataAccess
 			// Added rows go to InsertVoucherKIS and modified rows go to UpdateVoucherKIS.
 			dsCommand.InsertCommand = GetInsertCommand();
 			dsCommand.UpdateCommand = GetUpdateCommand();
+			dsCommand.InsertCommand.Transaction = null;
+			dsCommand.UpdateCommand.Transaction = null;
+			dsCommand.InsertCommand.Connection = new SqlConnection(GConfiguration.ConnectionString);
+			dsCommand.UpdateCommand.Connection = dsCommand.InsertCommand.Connection;
 
 			
 
