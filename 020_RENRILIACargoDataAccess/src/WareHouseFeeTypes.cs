@@ -289,15 +289,17 @@ namespace RENRILIA.Cargo.DataAccess
 				throw new System.ObjectDisposedException(GetType().FullName);
 			}
 			// This overload points all three cached commands at the caller's connection and
-			// transaction. The change stays in place, so a later call to the first overload reuses
-			// that connection rather than the commands' own.
+			// transaction. Their own connections are restored once the save has finished.
 			dsCommand.InsertCommand = GetInsertCommand();
+			SqlConnection insertConn = dsCommand.InsertCommand.Connection;
 			dsCommand.InsertCommand.Connection = conn;
 
 			dsCommand.UpdateCommand = GetUpdateCommand();
+			SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
 			dsCommand.UpdateCommand.Connection = conn;
 
 			dsCommand.DeleteCommand = GetDeleteCommand();
+			SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
 			dsCommand.DeleteCommand.Connection = conn;
 
 			// The caller owns commit, rollback and closing of conn. This method never accepts
@@ -315,6 +317,15 @@ namespace RENRILIA.Cargo.DataAccess
 				string msg = "WareHouseFeeTypes:UpdateWareHouseFeeType:" + (e.Message.ToString());
 				EventLogHelper.LogFailureAudit(msg);
 				throw e;
+			}
+			finally
+			{
+				insertCommand.Transaction = null;
+				insertCommand.Connection = insertConn;
+				updateCommand.Transaction = null;
+				updateCommand.Connection = updateConn;
+				deleteCommand.Transaction = null;
+				deleteCommand.Connection = deleteConn;
 			}
 			return true;
 		}
