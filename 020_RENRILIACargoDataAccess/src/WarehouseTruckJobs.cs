@@ -535,14 +535,16 @@ namespace RENRILIA.Cargo.DataAccess
 			
 			// Assign the Insert, Update and Delete commands of the Data Adapter
 			dsCommand.InsertCommand = GetInsertCommand();
+			SqlConnection insertConn = dsCommand.InsertCommand.Connection;
 			dsCommand.InsertCommand.Connection=conn;
 			dsCommand.UpdateCommand = GetUpdateCommand();
+			SqlConnection updateConn = dsCommand.UpdateCommand.Connection;
 			dsCommand.UpdateCommand.Connection=conn;
 			dsCommand.DeleteCommand = GetDeleteCommand();
+			SqlConnection deleteConn = dsCommand.DeleteCommand.Connection;
 			dsCommand.DeleteCommand.Connection=conn;
-			// The transaction must belong to conn. The three cached commands keep this connection
-			// and transaction after the call returns, so a later call to the other overload reuses
-			// them rather than the connections they were created with.
+			// The transaction must belong to conn. The three cached commands get back their own
+			// connections and drop the transaction when the call returns.
 			dsCommand.InsertCommand.Transaction = tx;
 			dsCommand.UpdateCommand.Transaction = tx;
 			dsCommand.DeleteCommand.Transaction = tx;
@@ -559,6 +561,15 @@ namespace RENRILIA.Cargo.DataAccess
 				string strMsg="WarehouseTruckJobs:UpdateWarehouseTruckJob:" + ex.Message.ToString();
 				EventLogHelper.LogFailureAudit(strMsg);
 				throw(ex);
+			}
+			finally
+			{
+				dsCommand.InsertCommand.Transaction = null;
+				dsCommand.UpdateCommand.Transaction = null;
+				dsCommand.DeleteCommand.Transaction = null;
+				dsCommand.InsertCommand.Connection = insertConn;
+				dsCommand.UpdateCommand.Connection = updateConn;
+				dsCommand.DeleteCommand.Connection = deleteConn;
 			}
 
 			// Returns true whenever Update does not throw. Row errors are not checked here and
