@@ -421,6 +421,7 @@ namespace RENRILIA.Cargo.WinTruck
                 {
                     RENRILIA.Base.Base.Helper.MsgInformation("没有配置查询权限，请在角色管理中检查是否配置了帐单管理的查询权限！");
                     condition = "WHERE 1=2";
+                    strSecuSql = "1=1";
                 }
                 condition = condition + " AND " + strSecuSql;
                 this.dsJobHistoryList = RENRILIA.Base.Base.WCFLayer.GetDataSetBySPCondition(condition, sp);
