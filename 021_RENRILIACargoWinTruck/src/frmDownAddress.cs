@@ -107,7 +107,8 @@ namespace RENRILIA.Cargo.WinTruck
         private void UBSave_Click(object sender, System.EventArgs e)
         {
             // Commits the cell being edited into the bound row before the rows are scanned.
-            this.UGAddressList.Update();
+            this.UGAddressList.PerformAction(UltraGridAction.ExitEditMode);
+            this.UGAddressList.UpdateData();
             foreach (DataRow dr in dsDownAddress.Tables[0].Rows)
             {
                 // Rows typed into the grid's add row have no truck id, because that column is
