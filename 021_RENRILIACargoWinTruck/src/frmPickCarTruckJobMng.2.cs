@@ -597,8 +597,8 @@ namespace RENRILIA.Cargo.WinTruck
 
         /// <summary>
         /// Adds checked data rows into the part counters. The counters are not reset here, so the
-        /// caller must zero them before a new count. Each value goes through GetDBInt before being
-        /// added, e.g. cells 3 and 5 give partjianshu 8.
+        /// caller must zero them before a new count. Piece counts go through GetDBInt; weight and
+        /// volume are added as decimals, e.g. piece cells 3 and 5 give partjianshu 8.
         /// </summary>
         private void ProcessUltraGridRowTongJi(UltraGridRow ugr)
         {
@@ -621,8 +621,8 @@ namespace RENRILIA.Cargo.WinTruck
                     {
                         partCount = partCount + 1;
                         partjianshu = partjianshu + GHelper.GetDBInt(ugr.Cells["件数"].Value);
-                        partmaozhong = partmaozhong + GHelper.GetDBInt(ugr.Cells["体积重"].Value);
-                        parttiji = parttiji + GHelper.GetDBInt(ugr.Cells["体积尺寸"].Value);
+                        partmaozhong = partmaozhong + GHelper.GetDBDecimal(ugr.Cells["体积重"].Value);
+                        parttiji = parttiji + GHelper.GetDBDecimal(ugr.Cells["体积尺寸"].Value);
                     }
                 }
             }
