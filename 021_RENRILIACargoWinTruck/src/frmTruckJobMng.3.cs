@@ -66,7 +66,7 @@ namespace RENRILIA.Cargo.WinTruck
                     blnNotNewRow = true;
                     // Re-checking after an unsaved uncheck makes the previous entry public again,
                     // because the uncheck branch below had hidden it.
-                    if (uceSender.Checked)
+                    if (uceSender.Checked && blnPulicDefault)
                     {
                         if (jobLogs.Length > 1)
                         {
