@@ -192,10 +192,10 @@ namespace RENRILIA.Cargo.WinTruck
                 else if (e.Cell.Column.Key == "Measurement")
                 {
                     object unit = GHelper.GetDBDecimal(e.Cell.Row.Cells["Piece"].Value);
-                    object measurement = GHelper.GetDBInt(e.Cell.Text == "" ? "0" : e.Cell.Text);
+                    object measurement = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
 
                     e.Cell.Row.Cells["ChangeMeasurement"].Value = Math.Round(Math.Round(
-                        Convert.ToDouble(measurement) * Convert.ToInt32(unit), 2, MidpointRounding.AwayFromZero) * 167, 2, MidpointRounding.AwayFromZero);
+                        Convert.ToDouble(measurement), 2, MidpointRounding.AwayFromZero) * 167, 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "GrossWeight")
                 {
@@ -246,7 +246,7 @@ namespace RENRILIA.Cargo.WinTruck
                 if (UCBranchProfit.SelectedRow != null)
                     dv.RowFilter = "BranchID='" + GHelper.GetDBString(UCBranchProfit.Value).Replace("'", "''") + "'";
                 if (!Helper.IsAuthorizedByID("MA90IC16"))
-                    dv.RowFilter = "isnull(SalesCanNotSee,false)=false";
+                    dv.RowFilter = (dv.RowFilter == "" ? "" : dv.RowFilter + " and ") + "isnull(SalesCanNotSee,false)=false";
 
                 foreach (System.Data.DataRowView drv in dv)
                 {
@@ -390,7 +390,7 @@ namespace RENRILIA.Cargo.WinTruck
         {
             try
             {
-                if (!isLoading && GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value) != "" 
+                if (!isLoading && (GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value) != "" || GHelper.GetDBBool(e.Cell.Row.Cells["IsJiaSuo"].Value))
                     && e.Cell.Column.Key != "UpdateID" && e.Cell.Column.Key != "UpdateTime")
                 {
                     bool r = false;
