@@ -93,7 +93,7 @@ namespace RENRILIA.Cargo.WinTruck
                 bool bIsChecked = false;
                 foreach (UltraGridRow row in UGGoods.Rows)
                 {
-                    if (row.Cells["Checked"].Value != null && Convert.ToBoolean(row.Cells["Checked"].Value))
+                    if (row.Cells["Checked"].Value != null && row.Cells["Checked"].Value != DBNull.Value && Convert.ToBoolean(row.Cells["Checked"].Value))
                     {
                         row.Cells["JobTruckID"].Value = id;
                         bIsChecked = true;
@@ -539,7 +539,8 @@ namespace RENRILIA.Cargo.WinTruck
                         DataSet ds1 = WSLayer.GetCoagentFactoryByCondition(string.Format("where CoagentID='{0}' and FactoryName='{1}'", (factoryCoagentID ?? "").Replace("'", "''"), FactoryName.Replace("'", "''")));
                         if (ds1 != null && ds1.Tables.Count > 0 && ds1.Tables[0].Rows.Count > 0)
                         {
-                            dr = ds1.Tables[0].Rows[0];
+                            ds.Tables["CoagentFactory"].ImportRow(ds1.Tables[0].Rows[0]);
+                            dr = ds.Tables["CoagentFactory"].Rows[0];
                         }
                         else
                         {
