@@ -222,8 +222,10 @@ namespace RENRILIA.Cargo.WinTruck
                         UTEMemo.Value = null;
                         UTEAccessInfo.Value = null;
 
-                        // Only with mode N or NP does this give a fresh blank row; with mode M it
-                        // reloads the record for id.
+                        // The next record is a new one, so mode M goes back to N and SetDefaultValue
+                        // gives a fresh blank row instead of reloading the record for id.
+                        if (mode == "M")
+                            mode = "N";
                         SetDefaultValue();
                         // Focus returns to the first entry control for the next record.
                         UCSelectTrucker.Select();
