@@ -206,10 +206,10 @@ namespace RENRILIA.Cargo.WinTruck
                 DateTime endTime = System.Convert.ToDateTime(this.UDTEEndDate.Value);
                 
                 // dateManner is the selected option's DataValue, a column name such as
-                // a.pickupGoodsDate, so it goes into the SQL as written. Both bounds are formatted
-                // as dates only, so they compare from midnight of each chosen day, and BETWEEN
-                // includes both ends.
-                whereString1  = (string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'",dateManner,beginTime,endTime));  
+                // a.pickupGoodsDate, so it goes into the SQL as written. The range runs from
+                // midnight of the begin day to 23:59:59 of the end day, so any time on the end
+                // day is included.
+                whereString1  = (string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd} 23:59:59'",dateManner,beginTime,endTime));  
             }
             if(GHelper.GetDBString(this.UTENumber.Value) =="")
             {
