@@ -104,10 +104,10 @@ namespace RENRILIA.Cargo.WinTruck
                //　去掉空格
                piece = GHelper.GetDBDecimal(e.Cell.Row.Cells["Piece"].Value);
                weight = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
-               // This recomputes ChangeMeasurement from the typed figure and Piece with the same
-               // two-step rounding and the factor 167. It does not feed ChangeGrossWeight here;
+               // This recomputes ChangeMeasurement from the typed figure, which already covers all
+               // pieces, with the same two-step rounding and the factor 167. It does not feed ChangeGrossWeight here;
                // that only happens when GrossWeight or ChangeMeasurement itself is edited.
-               e.Cell.Row.Cells["ChangeMeasurement"].Value = Math.Round(Math.Round(Convert.ToDouble(weight) * Convert.ToInt32(piece), 2, MidpointRounding.AwayFromZero) * 167, 2, MidpointRounding.AwayFromZero);
+               e.Cell.Row.Cells["ChangeMeasurement"].Value = Math.Round(Math.Round(Convert.ToDouble(weight), 2, MidpointRounding.AwayFromZero) * 167, 2, MidpointRounding.AwayFromZero);
            }
            //毛重
            else if (e.Cell.Column.Key  == "GrossWeight")
@@ -195,7 +195,7 @@ namespace RENRILIA.Cargo.WinTruck
                 // null flag is treated as visible.
                 if (!Helper.IsAuthorizedByID("MA90IC16"))
                 {
-                    hzDv.RowFilter = "isnull(SalesCanNotSee,false)=false";
+                    hzDv.RowFilter = (hzDv.RowFilter == "" ? "" : hzDv.RowFilter + " AND ") + "isnull(SalesCanNotSee,false)=false";
                 }
 
                 foreach (DataRowView drv in hzDv)
@@ -433,7 +433,7 @@ namespace RENRILIA.Cargo.WinTruck
             {
                 // The check is skipped while loading, and for the UpdateID and UpdateTime columns,
                 // so the stamps written in AfterCellUpdate are not themselves blocked.
-                if (!isLoading && GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value) != ""
+                if (!isLoading
                     && e.Cell.Column.Key != "UpdateID" && e.Cell.Column.Key != "UpdateTime")
                 {
                     bool accForbided = false;
@@ -449,7 +449,7 @@ namespace RENRILIA.Cargo.WinTruck
                     {
                         return;
                     }
-                    if (!Helper.IsAuthorizedByID("MA90IC09"))
+                    if (Equals(e.Cell.Row.Cells["IsJiaSuo"].Value, true) && !Helper.IsAuthorizedByID("MA90IC09"))
                     {
                         Helper.MsgInformation("该费用已锁住，不能修改！");
                         accForbided = true;
