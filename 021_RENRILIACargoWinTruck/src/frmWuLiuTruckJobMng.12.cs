@@ -472,6 +472,11 @@ namespace RENRILIA.Cargo.WinTruck
 
         private void UBTruckModify_Click(object sender, EventArgs e)
         {
+            if ((this.UGTruckList.ActiveRow == null) || (this.UGTruckList.ActiveRow is Infragistics.Win.UltraWinGrid.UltraGridGroupByRow))
+            {
+                Helper.MsgInformation("请选择将要修改的派车信息！");
+                return;
+            }
             frmWuLiuTruckJobTruckMng mng = new frmWuLiuTruckJobTruckMng();
             mng.mode = "M";
             mng.truckJobTruckId = this.UGTruckList.ActiveRow.Cells["TruckJobTruckID"].Value.ToString();
