@@ -1343,6 +1343,7 @@ namespace RENRILIA.Cargo.WinTruck
 					this.UTETruckPIC.Text = Helper.GetDBString( dr["TruckPIC"]);
 					this.UTETruckPICTel.Text = Helper.GetDBString( dr["TruckPICTel"]);
 					this.UTEHKTruckTel.Text = Helper.GetDBString( dr["HKTel"]);
+					this.UTETruckFee.Text = Helper.GetDBString( dr["TruckFee"]);
 				}
 			}
 			catch(Exception ex)
