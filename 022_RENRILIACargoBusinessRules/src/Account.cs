@@ -342,7 +342,10 @@ namespace RENRILIA.Cargo.BusinessRules
                 DataSet jobOrderData = new JobOrder().GetJobOrderByCondition(string.Format("WHERE {0}='{1}'", "SourceAccountID", EscapeSql(accountID)));
                 if (jobOrderData.Tables.Count > 0 && jobOrderData.Tables[0].Rows.Count > 0)
                 {
-                    jobOrderData.Tables[0].Rows[0].Delete();
+                    foreach (DataRow jobOrderRow in jobOrderData.Tables[0].Rows)
+                    {
+                        jobOrderRow.Delete();
+                    }
                 }
 
                 SqlConnection connection = new SqlConnection(GConfiguration.ConnectionString);
