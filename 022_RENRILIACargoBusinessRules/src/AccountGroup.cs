@@ -549,6 +549,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                             DataRow[] dataRows2 = orgAcct.Tables["Account"].Select("AccountID='" + selectAcctID + "'");
                                             dataRows2[0]["AccountAmount"] = GHelper.GetDBDecimal(dataRows1[0]["AccountAmount"]) + GHelper.GetDBDecimal(selectAcct["AccountAmount"]);
                                             dataRows1[0].Delete();
+                                            dataRows1 = dataRows2;
                                         }
                                         else
                                         {
