@@ -107,12 +107,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    aTransaction.Rollback();
+                    if (aTransaction != null) aTransaction.Rollback();
                     return false;
                 }
                 finally
                 {
-                    aTransaction.Dispose();
+                    if (aTransaction != null) aTransaction.Dispose();
                     aConnection.Close();
                     aConnection.Dispose();
                 }
@@ -175,12 +175,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    aTransaction.Rollback();
+                    if (aTransaction != null) aTransaction.Rollback();
                     return false;
                 }
                 finally
                 {
-                    aTransaction.Dispose();
+                    if (aTransaction != null) aTransaction.Dispose();
                     aConnection.Close();
                     aConnection.Dispose();
                 }
@@ -224,12 +224,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    aTransaction.Rollback();
+                    if (aTransaction != null) aTransaction.Rollback();
                     return false;
                 }
                 finally
                 {
-                    aTransaction.Dispose();
+                    if (aTransaction != null) aTransaction.Dispose();
                     aConnection.Close();
                     aConnection.Dispose();
                 }
