@@ -78,12 +78,14 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    myTrans.Rollback();
+                    if (myTrans != null)
+                        myTrans.Rollback();
                     return false;
                 }
                 finally
                 {
-                    myTrans.Dispose();
+                    if (myTrans != null)
+                        myTrans.Dispose();
                     conn.Close();
                     conn.Dispose();
                 }
@@ -231,13 +233,13 @@ namespace RENRILIA.Cargo.BusinessRules
             }
             catch (Exception ex)
             {
-                myTrans.Rollback();
+                if (myTrans != null) myTrans.Rollback();
                 boolResult = false;
                 throw ex;
             }
             finally
             {
-                myTrans.Dispose();
+                if (myTrans != null) myTrans.Dispose();
                 conn.Close();
                 conn.Dispose();
             }
