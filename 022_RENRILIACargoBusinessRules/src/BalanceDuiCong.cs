@@ -96,12 +96,18 @@ namespace RENRILIA.Cargo.BusinessRules
 						}
 						catch
 						{
-							tmpSqlTransaction.Rollback();
+							if (tmpSqlTransaction != null)
+							{
+								tmpSqlTransaction.Rollback();
+							}
 							return false;
 						}
 						finally
 						{
-							tmpSqlTransaction.Dispose();
+							if (tmpSqlTransaction != null)
+							{
+								tmpSqlTransaction.Dispose();
+							}
 							tmpSqlConnection.Close();
 							tmpSqlConnection.Dispose();
 						}
@@ -313,12 +319,18 @@ namespace RENRILIA.Cargo.BusinessRules
 					}
 					catch
 					{
-						tmpSqlTransaction.Rollback();
+						if (tmpSqlTransaction != null)
+						{
+							tmpSqlTransaction.Rollback();
+						}
 						return false;
 					}
 					finally
 					{
-						tmpSqlTransaction.Dispose();
+						if (tmpSqlTransaction != null)
+						{
+							tmpSqlTransaction.Dispose();
+						}
 						tmpSqlConnection.Close();
 						tmpSqlConnection.Dispose();
 					}
