@@ -226,12 +226,14 @@ namespace RENRILIA.Cargo.BusinessRules
                             }
                             catch
                             {
-                                tmpSqlTransaction.Rollback();
+                                if (tmpSqlTransaction != null)
+                                    tmpSqlTransaction.Rollback();
                                 return false;
                             }
                             finally
                             {
-                                tmpSqlTransaction.Dispose();
+                                if (tmpSqlTransaction != null)
+                                    tmpSqlTransaction.Dispose();
                                 tmpSqlConnection.Close();
                                 tmpSqlConnection.Dispose();
                             }
@@ -333,12 +335,14 @@ namespace RENRILIA.Cargo.BusinessRules
                         }
                         catch
                         {
-                            tmpSqlTransaction.Rollback();
+                            if (tmpSqlTransaction != null)
+                                tmpSqlTransaction.Rollback();
                             return false;
                         }
                         finally
                         {
-                            tmpSqlTransaction.Dispose();
+                            if (tmpSqlTransaction != null)
+                                tmpSqlTransaction.Dispose();
                             tmpSqlConnection.Close();
                             tmpSqlConnection.Dispose();
                         }
