@@ -201,8 +201,8 @@ namespace RENRILIA.Cargo.BusinessRules
 					{
 						if (satusID == "被驳回")
 						{
-							ds.Tables["BalancePrePayout"].Rows[0]["Auditer"] = null;
-							ds.Tables["BalancePrePayout"].Rows[0]["AuditDate"] = null;
+							ds.Tables["BalancePrePayout"].Rows[0]["Auditer"] = DBNull.Value;
+							ds.Tables["BalancePrePayout"].Rows[0]["AuditDate"] = DBNull.Value;
 							ds.Tables["BalancePrePayout"].Rows[0]["PrePayoutStatusID"] = "未审核";
 								
 							balancePrePayoutData.Tables["BalancePrePayout"].ImportRow(ds.Tables["BalancePrePayout"].Rows[0]);
