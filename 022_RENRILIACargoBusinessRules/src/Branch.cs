@@ -385,12 +385,12 @@ namespace RENRILIA.Cargo.BusinessRules
 				}
 				catch
 				{
-					myTransaction.Rollback();
+					if(myTransaction!=null) myTransaction.Rollback();
 					return false;
 				}
 				finally
 				{
-					myTransaction.Dispose();
+					if(myTransaction!=null) myTransaction.Dispose();
 					myConnect.Close();
 					myConnect.Dispose();
 				}
@@ -495,12 +495,12 @@ namespace RENRILIA.Cargo.BusinessRules
 				}
 				catch
 				{
-					myTransaction.Rollback();
+					if(myTransaction!=null) myTransaction.Rollback();
 					return false;
 				}
 				finally
 				{
-					myTransaction.Dispose();
+					if(myTransaction!=null) myTransaction.Dispose();
 					myConnect.Close();
 					myConnect.Dispose();
 				}
