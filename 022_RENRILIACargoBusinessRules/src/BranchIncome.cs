@@ -116,12 +116,14 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    trans.Rollback();
+                    if (null != trans)
+                        trans.Rollback();
                     return false;
                 }
                 finally
                 {
-                    trans.Dispose();
+                    if (null != trans)
+                        trans.Dispose();
                     conn.Close();
                     conn.Dispose();
                 }
