@@ -92,12 +92,12 @@ namespace RENRILIA.Cargo.BusinessRules
                         }
                         catch
                         {
-                            trans.Rollback();
+                            if (trans != null) trans.Rollback();
                             return false;
                         }
                         finally
                         {
-                            trans.Dispose();
+                            if (trans != null) trans.Dispose();
                             conn.Close();
                             conn.Dispose();
                         }
@@ -256,12 +256,12 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        trans.Rollback();
+                        if (trans != null) trans.Rollback();
                         return false;
                     }
                     finally
                     {
-                        trans.Dispose();
+                        if (trans != null) trans.Dispose();
                         conn.Close();
                         conn.Dispose();
                     }
