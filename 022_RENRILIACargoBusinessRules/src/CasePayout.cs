@@ -162,12 +162,14 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    aTransaction.Rollback();
+                    if (aTransaction != null)
+                        aTransaction.Rollback();
                     return false;
                 }
                 finally
                 {
-                    aTransaction.Dispose();
+                    if (aTransaction != null)
+                        aTransaction.Dispose();
                     aConnection.Close();
                     aConnection.Dispose();
                 }
@@ -219,12 +221,14 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    aTransaction.Rollback();
+                    if (aTransaction != null)
+                        aTransaction.Rollback();
                     return false;
                 }
                 finally
                 {
-                    aTransaction.Dispose();
+                    if (aTransaction != null)
+                        aTransaction.Dispose();
                     aConnection.Close();
                     aConnection.Dispose();
                 }
@@ -323,12 +327,14 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    aTransaction.Rollback();
+                    if (aTransaction != null)
+                        aTransaction.Rollback();
                     return false;
                 }
                 finally
                 {
-                    aTransaction.Dispose();
+                    if (aTransaction != null)
+                        aTransaction.Dispose();
                     aConnection.Close();
                     aConnection.Dispose();
                 }
