@@ -156,8 +156,8 @@ namespace RENRILIA.Cargo.BusinessRules
                         bool ret = false;
                         SQLConn.Open();
                         SQLTran = SQLConn.BeginTransaction();
-                        ret = consolunstuffingAccess.UpdateConsolUnstuffing(consolunstuffingData);
-                        ret &= consolunstuffingJobAccess.UpdateConsolUnstuffingJob(consolunstuffingJobData);
+                        ret = consolunstuffingAccess.UpdateConsolUnstuffing(consolunstuffingData, SQLTran, SQLConn);
+                        ret &= consolunstuffingJobAccess.UpdateConsolUnstuffingJob(consolunstuffingJobData, SQLTran, SQLConn);
                         if (ret == true)
                         {
                             SQLTran.Commit();
@@ -171,12 +171,12 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        SQLTran.Rollback();
+                        if (SQLTran != null) SQLTran.Rollback();
                         return false;
                     }
                     finally
                     {
-                        SQLTran.Dispose();
+                        if (SQLTran != null) SQLTran.Dispose();
                         SQLConn.Close();
                         SQLConn.Dispose();
                     }
@@ -243,12 +243,12 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        SQLTran.Rollback();
+                        if (SQLTran != null) SQLTran.Rollback();
                         rbRet = false;
                     }
                     finally
                     {
-                        SQLTran.Dispose();
+                        if (SQLTran != null) SQLTran.Dispose();
                         SQLConn.Close();
                         SQLConn.Dispose();
                     }
