@@ -268,8 +268,6 @@ namespace RENRILIA.Cargo.BusinessRules
 				}
 			}
 
-			jobBalanceInfoData.AcceptChanges();
-
 			try
 			{
 
@@ -297,6 +295,7 @@ namespace RENRILIA.Cargo.BusinessRules
 									jobBalanceData.AcceptChanges();
 									((DataSet)jobLogData).AcceptChanges();
 									((DataSet)containerPilesRepairImgData).AcceptChanges();
+									jobBalanceInfoData.AcceptChanges();
 
 									tran.Commit();
 								}
@@ -312,13 +311,15 @@ namespace RENRILIA.Cargo.BusinessRules
 			}
 			catch(Exception ex)
 			{
-				tran.Rollback();
+				if (tran != null)
+					tran.Rollback();
 				bResult = false;
 				throw ex;
 			}
 			finally
 			{
-				tran.Dispose(); //事务提交或撤消
+				if (tran != null)
+					tran.Dispose(); //事务提交或撤消
 				conn.Close(); //关闭连接
 				conn.Dispose(); //释放连接
 			}
