@@ -188,20 +188,21 @@ namespace RENRILIA.Cargo.BusinessRules
             {
                 string accountIDs = "";
 
-                // Collects the JobBalanceIDs of live info rows that carry an AccountID, so balance
-                // rows for them are loaded even when their JobID is another job's. For example,
-                // two such rows with IDs 7 and 9 give '7','9'.
+                // Collects the JobBalanceIDs of info rows, deleted ones included, that carry an
+                // AccountID, so balance rows for them are loaded even when their JobID is another
+                // job's. For example, two such rows with IDs 7 and 9 give '7','9'.
                 foreach (DataRow row in jobBalanceInfoData.Tables[JobBalanceInfoData._JOBBALANCEINFO].Rows)
                 {
+                    DataRowVersion version = DataRowVersion.Current;
                     if (row.RowState == DataRowState.Deleted)
-                        continue;
-                    if (GHelper.GetDBString(row[JobBalanceInfoData.ACCOUNTID]) != "")
+                        version = DataRowVersion.Original;
+                    if (GHelper.GetDBString(row[JobBalanceInfoData.ACCOUNTID, version]) != "")
                     {
                         if (accountIDs != "")
                         {
                             accountIDs += @",";
                         }
-                        accountIDs += string.Format("'{0}'", row[JobBalanceInfoData.JOBBALANCEID].ToString().Replace("'", "''"));
+                        accountIDs += string.Format("'{0}'", row[JobBalanceInfoData.JOBBALANCEID, version].ToString().Replace("'", "''"));
                     }
                 }
                 // With no such rows the IN list becomes ('') so the SQL stays valid and only the
@@ -311,9 +312,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
 
             }
-            // This drops deleted info rows and clears all info row states before the database work
-            // starts, so a failed or rolled-back save still leaves the info rows accepted.
-            jobBalanceInfoData.AcceptChanges();
+            // The info rows are accepted together with the other DataSets, only after a
+            // successful save.
             bool success = false;
             try
             {
@@ -363,6 +363,7 @@ namespace RENRILIA.Cargo.BusinessRules
                             //accept changes
                             customJobData.AcceptChanges();
                             jobBalanceData.AcceptChanges();
+                            jobBalanceInfoData.AcceptChanges();
 
                             tx.Commit();
                         }
@@ -607,9 +608,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
 
             }
-            // This drops deleted info rows and clears all info row states before the database work
-            // starts, so a failed or rolled-back save still leaves the info rows accepted.
-            jobBalanceInfoData.AcceptChanges();
+            // The info rows are accepted together with the other DataSets, only after a
+            // successful save.
             bool success = false;
             try
             {
@@ -737,6 +737,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                                     customFileData.AcceptChanges();
                                                     customContainerSizeData.AcceptChanges();
                                                     customJobModeflyData.AcceptChanges();
+                                                    jobBalanceInfoData.AcceptChanges();
                                                     tx.Commit();
 
                                                 }
@@ -936,8 +937,6 @@ namespace RENRILIA.Cargo.BusinessRules
                 jobBalanceData.Tables[JobBalanceData._JOBBALANCE].Rows.Add(newJobBalanceRow);
 
             }
-            // The info rows are accepted before the save, whatever its outcome.
-            jobBalanceInfoData.AcceptChanges();
             bool success = false;
 
             try
@@ -959,6 +958,7 @@ namespace RENRILIA.Cargo.BusinessRules
                             //accept changes
                             customjobData.AcceptChanges();
                             jobBalanceData.AcceptChanges();
+                            jobBalanceInfoData.AcceptChanges();
 
                             tx.Commit();
                         }
