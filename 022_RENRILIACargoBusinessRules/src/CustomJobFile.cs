@@ -43,6 +43,7 @@ namespace RENRILIA.Cargo.BusinessRules
             }
 
             UploadFileData uploadFileData1 = new UploadFileData();
+            System.Collections.Generic.List<string> filesToDelete = new System.Collections.Generic.List<string>();
             for (int i = 0; i < jobFileUploadData.Tables[0].Rows.Count; i++)
             {
                 string jbCode = GHelper.GetDBString(jobFileUploadData.Tables[0].Rows[i]["UploadFileID"]);
@@ -64,10 +65,7 @@ namespace RENRILIA.Cargo.BusinessRules
                 if (!string.IsNullOrEmpty(filePath))
                 {
                     filePath = System.IO.Path.Combine(filePath, jbCode);
-                    if (System.IO.File.Exists(filePath))
-                    {
-                        System.IO.File.Delete(filePath);
-                    }
+                    filesToDelete.Add(filePath);
                 }
             }
                  
@@ -104,15 +102,25 @@ namespace RENRILIA.Cargo.BusinessRules
             }
             catch (Exception exception)
             {
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
                 result = false;
                 throw exception;
             }
             finally
             {
-                trans.Dispose();
+                if (trans != null) trans.Dispose();
                 conn.Close();
                 conn.Dispose();
+            }
+            if (result)
+            {
+                foreach (string path in filesToDelete)
+                {
+                    if (System.IO.File.Exists(path))
+                    {
+                        System.IO.File.Delete(path);
+                    }
+                }
             }
             return result;
         }
