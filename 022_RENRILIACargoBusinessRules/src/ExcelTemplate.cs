@@ -174,12 +174,14 @@ namespace RENRILIA.Cargo.BusinessRules
 				}
 				catch
 				{
-					sqlTransaction.Rollback();
+					if (sqlTransaction != null)
+						sqlTransaction.Rollback();
 					return false;
 				}
 				finally
 				{
-					sqlTransaction.Dispose();
+					if (sqlTransaction != null)
+						sqlTransaction.Dispose();
 					sqlConnection.Close();
 					sqlConnection.Dispose();
 				}
