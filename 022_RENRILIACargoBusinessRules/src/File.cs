@@ -166,6 +166,10 @@ namespace RENRILIA.Cargo.BusinessRules
                         sqlConn.Close();
                         return false;
                     }
+                    finally
+                    {
+                        sqlConn.Close();
+                    }
                 }
             }
         }
@@ -241,6 +245,10 @@ namespace RENRILIA.Cargo.BusinessRules
                                 sqlTran.Rollback();
                             sqlConn.Close();
                             return false;
+                        }
+                        finally
+                        {
+                            sqlConn.Close();
                         }
                     }
                 }
@@ -364,7 +372,7 @@ namespace RENRILIA.Cargo.BusinessRules
                             {
                                 DataRow drBranch = dsBranch.Tables[0].Rows[0];
                                 tmpShipper += "TEL:" + GHelper.GetDBString(drBranch["TEL"]) + "\r\n";
-                                tmpShipper += "FAX:" + GHelper.GetDBString(drBranch["TEL"]);
+                                tmpShipper += "FAX:" + GHelper.GetDBString(drBranch["FAX"]);
                             }
                             return tmpShipper;
                         }
