@@ -158,7 +158,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
             //开始启动一个事物的DUpdate, 切记一定不能嵌套调用某个事件
             SqlConnection conn = new SqlConnection(GConfiguration.ConnectionString);
-            // If conn.Open throws, tran is still null, and the catch and finally blocks fail on
+            // If conn.Open throws, tran is still null, and the catch and finally blocks skip
             // it.
             SqlTransaction tran = null;
             using (FileCenterMngs data = new FileCenterMngs())
@@ -184,12 +184,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    tran.Rollback();
+                    if (tran != null) tran.Rollback();
                     return false;
                 }
                 finally
                 {
-                    tran.Dispose();
+                    if (tran != null) tran.Dispose();
                     conn.Close();
                     conn.Dispose();
                 }
