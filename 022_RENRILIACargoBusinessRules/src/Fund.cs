@@ -173,6 +173,15 @@ namespace RENRILIA.Cargo.BusinessRules
                 if (dr.RowState == DataRowState.Deleted) { continue; }
                 string BalanceDirectionID = GHelper.GetDBString(dr["BalanceDirectionID"]);
                 decimal fundAmount = GHelper.GetDBDecimal(dr["FundAmount"]);
+                decimal bankCommision = GHelper.GetDBDecimal(dr["BankCommision"]);
+                if (BalanceDirectionID == "Income")
+                {
+                    dr["FactAmount"] = fundAmount - bankCommision;
+                }
+                else if (BalanceDirectionID == "Payout")
+                {
+                    dr["FactAmount"] = fundAmount + bankCommision;
+                }
             }
             string fundID = GHelper.GetDBString(fundData.Tables["Fund"].Rows[0]["FundID"]);
             ArrayList accountIDList = new ArrayList();
@@ -364,12 +373,12 @@ namespace RENRILIA.Cargo.BusinessRules
                             }
                             catch (Exception)
                             {
-                                trans.Rollback();
+                                if (trans != null) trans.Rollback();
                                 return false;
                             }
                             finally
                             {
-                                trans.Dispose();
+                                if (trans != null) trans.Dispose();
                                 conn.Close();
                                 conn.Dispose();
                             }
@@ -600,12 +609,12 @@ namespace RENRILIA.Cargo.BusinessRules
                             }
                             catch
                             {
-                                trans.Rollback();
+                                if (trans != null) trans.Rollback();
                                 return false;
                             }
                             finally
                             {
-                                trans.Dispose();
+                                if (trans != null) trans.Dispose();
                                 conn.Close();
                                 conn.Dispose();
                             }
@@ -762,12 +771,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    trans.Rollback();
+                    if (trans != null) trans.Rollback();
                     return false;
                 }
                 finally
                 {
-                    trans.Dispose();
+                    if (trans != null) trans.Dispose();
                     conn.Close();
                     conn.Dispose();
                 }
@@ -839,12 +848,12 @@ namespace RENRILIA.Cargo.BusinessRules
                         }
                         catch
                         {
-                            trans.Rollback();
+                            if (trans != null) trans.Rollback();
                             return false;
                         }
                         finally
                         {
-                            trans.Dispose();
+                            if (trans != null) trans.Dispose();
                             conn.Close();
                             conn.Dispose();
                         }
