@@ -120,6 +120,7 @@ namespace RENRILIA.Cargo.BusinessRules
 				DataTable inventoryDetailTBL = inventoryDetialMngData.Tables[0].Copy();
 				foreach(DataRow workRow2 in inventoryDetailTBL.Rows)
 				{   string inventoryMngDetailId = GHelper.GetDBString(workRow2["InventoryMngDetialID"]);
+					if (inventoryPieceInt <= 0) break;
 					DataRow[] andRows = inventoryDetialMngData.Tables[0].Select("InventoryMngDetialID='"+ inventoryMngDetailId +"'");
 					inventoryMngDetailPieceInt = GHelper.GetDBInt(workRow2["Piece"]);
 					if (inventoryPieceInt >= inventoryMngDetailPieceInt)
@@ -137,6 +138,7 @@ namespace RENRILIA.Cargo.BusinessRules
 						newDataRow["InventoryMngDetialID"]=new InventoryMngDetial().NextInventoryMngDetialID();
 						newDataRow["Piece"]=inventoryMngDetailPieceInt-inventoryPieceInt;
 						newDataRow["GoodsStatusID"]= "未出";
+						inventoryPieceInt = 0;
 					}
 				}
 			}
