@@ -82,7 +82,7 @@ namespace RENRILIA.Cargo.BusinessRules
 		{
 			string condition1 = " LIKE '%"+ (queryFactor == null ? "" : queryFactor.Replace("'","''")) + "%'";			
 			string condition="InventoryGoodsID" + condition1;
-			condition  +=	condition1 ;
+			condition  +=	" OR Memo" + condition1 ;
 			condition ="WHERE (" + condition + ")";
 			if(secuString != null && secuString !="") condition += " AND " + secuString;
 			InventoryGoods inventorygoods = new InventoryGoods();
