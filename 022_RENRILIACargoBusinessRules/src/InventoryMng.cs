@@ -164,7 +164,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
             string sJobID = "";
 
-            if (inventorymngData.Tables[0].Rows[0].RowState == DataRowState.Added && inventorymngData.Tables[0].Rows[0]["InventoryMngID"] == null)
+            if (inventorymngData.Tables[0].Rows[0].RowState == DataRowState.Added && (inventorymngData.Tables[0].Rows[0]["InventoryMngID"] == null || inventorymngData.Tables[0].Rows[0]["InventoryMngID"] == DBNull.Value))
             {
                 inventorymngData.Tables[0].Rows[0]["InventoryMngID"] = NextInventoryMngID("FInventoryMngID", inventorymngData.Tables[0].Rows[0]["BranchID"].ToString(), GHelper.GetDBDateTime(inventorymngData.Tables[0].Rows[0]["Date"]));
             }
@@ -277,7 +277,6 @@ namespace RENRILIA.Cargo.BusinessRules
                     dataRow.Delete();
                 }
             }
-            jobBalanceInfoData.AcceptChanges();
             #endregion
 
             #endregion
@@ -308,6 +307,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                     dsJobBalanceData.AcceptChanges();
                                     jobLogData.AcceptChanges();
                                     inventorymngDetailData.AcceptChanges();
+                                    jobBalanceInfoData.AcceptChanges();
                                     myTrans.Commit();
                                 }
                                 else
@@ -358,7 +358,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
             string sJobID = "";
 
-            if (inventorymngData.Tables[0].Rows[0].RowState == DataRowState.Added && inventorymngData.Tables[0].Rows[0]["InventoryMngID"] == null)
+            if (inventorymngData.Tables[0].Rows[0].RowState == DataRowState.Added && (inventorymngData.Tables[0].Rows[0]["InventoryMngID"] == null || inventorymngData.Tables[0].Rows[0]["InventoryMngID"] == DBNull.Value))
             {
                 inventorymngData.Tables[0].Rows[0]["InventoryMngID"] = NextInventoryMngID("FInventoryMngID", inventorymngData.Tables[0].Rows[0]["BranchID"].ToString(), GHelper.GetDBDateTime(inventorymngData.Tables[0].Rows[0]["Date"]));
             }
@@ -472,7 +472,6 @@ namespace RENRILIA.Cargo.BusinessRules
                     dataRow.Delete();
                 }
             }
-            jobBalanceInfoData.AcceptChanges();
             #endregion
 
             #endregion
@@ -502,6 +501,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                     dsJobBalanceData.AcceptChanges();
                                     jobLogData.AcceptChanges();
                                     inventoryData.AcceptChanges();
+                                    jobBalanceInfoData.AcceptChanges();
                                     myTrans.Commit();
                                 }
                                 else
