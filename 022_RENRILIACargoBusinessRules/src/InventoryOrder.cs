@@ -175,6 +175,10 @@ namespace RENRILIA.Cargo.BusinessRules
 
 						return false;
 					}
+					finally
+					{
+						myConnection.Close();
+					}
 				}
 			}
 
