@@ -32,6 +32,7 @@ public partial class Job
         string jobstatus = jobData.Tables["Job"].Rows [0]["JobStatusID"].ToString ();
         SqlConnection myConnection = new SqlConnection(GConfiguration.ConnectionString);
         SqlTransaction myTransaction = null;
+        ArrayList jobFileDataAL = new ArrayList();
         DataRow dr;
         string jobGoodsID;
 
@@ -68,9 +69,9 @@ public partial class Job
                         }
                        
                     }
-                    // These link rows are written right away through their own Update call, before
-                    // the connection below is opened.
-                    new JobBLFileGoods().Update(dsJobBLFileGood);
+                    // These link rows are written through their own Update call, after the
+                    // transaction below commits.
+                    jobFileDataAL.Add(dsJobBLFileGood);
                 }
                 
 
@@ -179,7 +180,7 @@ public partial class Job
         }
         #endregion
         #region 给jobBalanceData赋值
-        // This list holds the distinct non-empty AccountIDs of edited charges. Only these accounts
+        // This list holds the distinct non-empty AccountIDs of edited and deleted charges. Only these
         // get their totals recomputed, and added charges never add to it.
         ArrayList bAccountArray = new ArrayList();
         foreach (DataRow dr1 in jobBalanceInfoData.Tables["JobBalanceInfo"].Rows)
@@ -284,14 +285,18 @@ public partial class Job
                 // A deleted row's current values cannot be read, so the delete is undone long
                 // enough to read JobBalanceID and then done again.
                 dr1.RejectChanges();
+                string deletedAccountID = GHelperCargo.GetDBString(dr1["AccountID"]);
+                if (deletedAccountID != "" && !bAccountArray.Contains(deletedAccountID))
+                {
+                    bAccountArray.Add(deletedAccountID);
+                }
                 DataRow[] drs = jobBalanceData.Tables["JobBalance"].Select("JobBalanceID='" + dr1["JobBalanceID"] + "'");
                 drs[0].Delete();
                 dr1.Delete();
             }
         }
-        // After this, deleted info rows are gone and the remaining rows are Unchanged. The info
-        // set only serves as a source, and the stored changes go through jobBalanceData.
-        jobBalanceInfoData.AcceptChanges();
+        // The info set only serves as a source, and the stored changes go through jobBalanceData.
+        // Its row states are reset only after a successful save.
 
         DataSet accountData = new AccountData();
 
@@ -302,13 +307,16 @@ public partial class Job
             // Modified, so UpdateAccount writes it.
             DataRow dr2 = accountData.Tables[0].LoadDataRow(da.Tables[0].Rows[0].ItemArray, true);
             decimal amount = 0;
-            // The total covers every info row with this AccountID, edited or not, but only rows in
+            // The total covers every info row with this AccountID, edited or not (except edited rows
+            // of a disabled job, which are detached), but only rows in
             // this job's info set. For example, Income 100 and Payout 30 give 70 as Income, and
             // Income 20 and Payout 50 give 30 as Payout. Any direction other than "Income" counts
             // as a payout.
             DataRow[] drs = jobBalanceInfoData.Tables[0].Select(string.Format(" AccountID='{0}'", pAccountID ));
             foreach (DataRow dr3 in drs)
             {
+                if (jobstatus == "Disabled" && dr3.RowState == DataRowState.Modified)
+                    continue;
                 string pDirection = GHelperCargo.GetDBString(dr3["BalanceDirectionID"]);
                 if (pDirection == "Income")
                 {
@@ -479,7 +487,7 @@ public partial class Job
                                                                             }
                                                                             else
                                                                             {
-                                                                                pPortCode = NextPODJobID("JobAirID", BranchID, CreateTime, podCode, myTransaction, myConnection);
+                                                                                pPortCode = NextPODJobID("JobID", BranchID, CreateTime, podCode, myTransaction, myConnection);
                                                                             }
                                                                         }
                                                                     }
@@ -586,6 +594,7 @@ public partial class Job
                                                         fileItemData.AcceptChanges();
                                                         containerInfoData.AcceptChanges();
                                                         jobBalanceData.AcceptChanges();
+                                                        jobBalanceInfoData.AcceptChanges();
                                                         jobLogData.AcceptChanges();
                                                         jobNoticeData.AcceptChanges();
                                                         jobCoPrincipalData.AcceptChanges();
@@ -625,6 +634,13 @@ public partial class Job
                 myTransaction.Dispose();
             myConnection.Close();
             myConnection.Dispose();
+        }
+        if (isSuccess)
+        {
+            foreach (DataSet item in jobFileDataAL)
+            {
+                new JobBLFileGoods().Update(item);
+            }
         }
         // True means everything was committed. False means an update reported failure and the
         // transaction was rolled back.
