@@ -29,7 +29,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
             SqlConnection connection = new SqlConnection(GConfiguration.ConnectionString);
             SqlTransaction transaction = null;
-
+            ArrayList jobFileDataAL = new ArrayList();
 
             // Keys for new child rows are generated before the transaction opens. JobID is filled
             // in here only for an existing job; a new job gets its number later.
@@ -58,9 +58,9 @@ namespace RENRILIA.Cargo.BusinessRules
                                 rowForInsertJobBLFileGoods["JobBLFileGoodsID"] = new JobBLFileGoods().NextJobBLFileGoodsID();
                             }
                         }
-                        // These links are saved by their own call, outside the transaction opened
-                        // below.
-                        new JobBLFileGoods().Update(theJobBLFileGoodsData);
+                        // These links are saved by their own call, after the transaction opened
+                        // below commits.
+                        jobFileDataAL.Add(theJobBLFileGoodsData);
                     }
                 }
                 else if (thisJobGoodsRow.RowState == DataRowState.Modified)
@@ -77,9 +77,9 @@ namespace RENRILIA.Cargo.BusinessRules
                             if (_JobBLFileID != "")
                             {
                                 JobBLFileGoodsData theJobBLFileGoodss = new JobBLFileGoods().GetJobBLFileGoodsByCondition(
-                                    string.Format("where JobBLFileID = '{0}'", _JobBLFileID.Replace("'", "''")));
-                                // An ID that already has any JobBLFileGoods row, looked up by
-                                // JobBLFileID only, is not linked again.
+                                    string.Format("where JobBLFileID = '{0}' and JobGoodsID = '{1}'", _JobBLFileID.Replace("'", "''"), jobGoodsID.Replace("'", "''")));
+                                // An ID that already has a JobBLFileGoods row for this goods row,
+                                // looked up by JobBLFileID and JobGoodsID, is not linked again.
                                 if (theJobBLFileGoodss != null && theJobBLFileGoodss.Tables.Count > 0 && theJobBLFileGoodss.Tables[0].Rows.Count > 0)
                                 {
                                 }
@@ -93,7 +93,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                 }
                             }
                         }
-                        new JobBLFileGoods().Update(theJobBLFileGoodsData);
+                        jobFileDataAL.Add(theJobBLFileGoodsData);
                     }
                 }
                 // For a new job the JobID is not known yet, and deleted rows cannot be written to.
@@ -271,11 +271,11 @@ namespace RENRILIA.Cargo.BusinessRules
                     {
                         rows[0]["BalanceStatusID"] = "Disabled";
                         // A disabled job also unlinks its charges from their account. AccountID is
-                        // still read from the info row below, so that account is recalculated all
-                        // the same.
+                        // still read from the info row below, so that account is recalculated
+                        // without these charges.
                         rows[0]["AccountID"] = System.DBNull.Value; //作废 清除对应的账单ID
                     }
-                    // Only modified charges that carry an account are queued for recalculation.
+                    // Modified charges that carry an account are queued for recalculation.
                     // Each account is listed once even when several charges share it.
                     string AccountID = GHelperCargo.GetDBString(thisJobBalanceInfoRow["AccountID"]);
                     if (AccountID != "")
@@ -289,16 +289,19 @@ namespace RENRILIA.Cargo.BusinessRules
                 else if (thisJobBalanceInfoRow.RowState == DataRowState.Deleted)
                 {
                     // Deleted rows cannot be read through their current version, so the deletion
-                    // is undone just long enough to read JobBalanceID. The matching JobBalance row
-                    // is then deleted, and the info row is deleted again.
+                    // is undone just long enough to read JobBalanceID and AccountID. The matching
+                    // JobBalance row is then deleted, and the info row is deleted again.
                     thisJobBalanceInfoRow.RejectChanges();
+                    string deletedAccountID = GHelperCargo.GetDBString(thisJobBalanceInfoRow["AccountID"]);
+                    if (deletedAccountID != "" && !accountIDs.Contains(deletedAccountID))
+                    {
+                        accountIDs.Add(deletedAccountID);
+                    }
                     DataRow[] rows = theJobBalanceData.Tables["JobBalance"].Select("JobBalanceID='" + thisJobBalanceInfoRow["JobBalanceID"] + "'");
                     rows[0].Delete();
                     thisJobBalanceInfoRow.Delete();
                 }
             }
-            ((DataSet)jobBalanceInfoData).AcceptChanges();
-
             AccountData theAccountData = new AccountData();
             foreach (string accountID in accountIDs)
             {
@@ -314,6 +317,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 DataRow[] finJobBalanceInfoRows = ((DataSet)jobBalanceInfoData).Tables[0].Select(String.Format(" AccountID='{0}'", accountID));
                 foreach (DataRow finJobBalanceInfo in finJobBalanceInfoRows)
                 {
+                    if (jobStatusID == "Disabled" && finJobBalanceInfo.RowState == DataRowState.Modified)
+                        continue;
                     string balanceDirectionID = GHelperCargo.GetDBString(finJobBalanceInfo["BalanceDirectionID"]);
                     if (balanceDirectionID == "Income")
                     {
@@ -448,7 +453,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                     else
                                     {
                                         // Pin and Cai get their own port-based sequences.
-                                        // Everything else shares the JobAirID port-based sequence.
+                                        // Everything else uses the JobID port-based sequence.
                                         if (lclPinCai == "Pin")
                                         {
                                             strJobID = NextPODJobID("JobLCLPID", branchID, createDate, portCode, transaction, connection);
@@ -459,7 +464,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                         }
                                         else
                                         {
-                                            strJobID = NextPODJobID("JobAirID", branchID, createDate, portCode, transaction, connection);
+                                            strJobID = NextPODJobID("JobID", branchID, createDate, portCode, transaction, connection);
                                         }
                                     }
                                 }
@@ -554,6 +559,7 @@ namespace RENRILIA.Cargo.BusinessRules
                         jobLogData.AcceptChanges();
                         jobNoticeData.AcceptChanges();
                         jobCoPrincipalData.AcceptChanges();
+                        ((DataSet)jobBalanceInfoData).AcceptChanges();
                         theAccountData.AcceptChanges();
                         transaction.Commit();
                     }
@@ -579,6 +585,13 @@ namespace RENRILIA.Cargo.BusinessRules
                     transaction.Dispose();
                 connection.Close();
                 connection.Dispose();
+            }
+            if (success)
+            {
+                foreach (DataSet item in jobFileDataAL)
+                {
+                    new JobBLFileGoods().Update(item);
+                }
             }
             return success;
         }
