@@ -30,7 +30,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
             //得到新的JobBalance
             DataSet dsNewJobBalance = new JobBalance().GetJobBalanceByCondition("WHERE JobID='" + jobData.Tables["Job"].Rows[0]["JobID"].ToString().Replace("'", "''") + "'");
-            // This collects the distinct account IDs touched by edited charges, so each account's
+            // This collects the distinct account IDs touched by edited or deleted charges, so each account's
             // totals are recalculated once.
             ArrayList alAccount = new ArrayList();
             foreach (DataRow row in jobBalanceInfoData.Tables["JobBalanceInfo"].Rows)
@@ -155,6 +155,11 @@ namespace RENRILIA.Cargo.BusinessRules
                     // first restores the row, so its JobBalanceID can be read. The row is then
                     // deleted again.
                     row.RejectChanges();
+                    string deletedAccountID = GHelperCargo.GetDBString(row["AccountID"]);
+                    if (deletedAccountID != "" && !alAccount.Contains(deletedAccountID))
+                    {
+                        alAccount.Add(deletedAccountID);
+                    }
 
                     DataRow[] selectRows = dsNewJobBalance.Tables["JobBalance"].Select("JobBalanceID='" + row["JobBalanceID"] + "'");
                     // This marks the stored charge Deleted, so UpdateJobBalance issues a delete
@@ -164,9 +169,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
             }
 
-            // This removes the caller's deleted rows for good and marks the rest Unchanged. The
-            // account sums below therefore see only the charges that remain.
-            jobBalanceInfoData.AcceptChanges();
+            // The caller's row states are accepted only after a successful save. The account sums
+            // below see only the charges that remain, as Select skips deleted rows.
 
             //重新计算Account的金额
             AccountData dsAccount = new AccountData();
@@ -182,6 +186,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 DataRow[] rows = jobBalanceInfoData.Tables[0].Select(string.Format(" AccountID='{0}'", accountID));
                 foreach (DataRow jobBalanceRow in rows)
                 {
+                    if (jobStatuID == "Disabled" && jobBalanceRow.RowState == DataRowState.Modified)
+                        continue;
                     string balanceDirectionID = GHelperCargo.GetDBString(jobBalanceRow["BalanceDirectionID"]);
                     // Any direction other than Income is subtracted. For example, Income 100 and
                     // Payout 30 give +70.
@@ -316,7 +322,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                             else //使用POD计价码
                                             {
                                                 // With POD numbering, other categories use the LCL
-                                                // counters for Pin and Cai, and JobAirID for
+                                                // counters for Pin and Cai, and JobID for
                                                 // everything else.
                                                 if (isPin == "Pin")
                                                 {
@@ -328,7 +334,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                                 }
                                                 else
                                                 {
-                                                    newJobID = NextPODJobID("JobAirID", branchID, createTime, pinCode, tran, conn);
+                                                    newJobID = NextPODJobID("JobID", branchID, createTime, pinCode, tran, conn);
                                                 }
                                             }
                                             
@@ -371,6 +377,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                 // failure the caller's data keeps its pending changes.
                                 jobData.AcceptChanges();
                                 dsNewJobBalance.AcceptChanges();
+                                jobBalanceInfoData.AcceptChanges();
                                 dsAccount.AcceptChanges();
                                 tran.Commit();
                             }
@@ -561,10 +568,6 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
             }
 
-            // Past this point the caller's rows have no pending changes, whatever the database
-            // result.
-            jobBalanceInfoData.AcceptChanges();
-
             //重新计算Account的金额
             AccountData dsAccount = new AccountData();
             foreach (string accountID in alAccount)
@@ -697,7 +700,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                                 }
                                                 else
                                                 {
-                                                    newJobID = NextPODJobID("JobAirID", branchID, createTime, pinCode, tran, conn);
+                                                    newJobID = NextPODJobID("JobID", branchID, createTime, pinCode, tran, conn);
                                                 }
                                             }
                                             
@@ -732,6 +735,7 @@ namespace RENRILIA.Cargo.BusinessRules
                             {
                                 jobData.AcceptChanges();
                                 dsNewJobBalance.AcceptChanges();
+                                jobBalanceInfoData.AcceptChanges();
                                 tran.Commit();
                             }
                             else
@@ -804,7 +808,7 @@ namespace RENRILIA.Cargo.BusinessRules
                             string branchID = GHelperCargo.GetDBString(dsJob.Tables["Job"].Rows[0]["BranchID"]);
                             DateTime createTime = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["CreateTime"]);
                             
-                            string jobID = "";
+                            string jobID = GHelper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"]);
                             // The job's number is captured before it may be replaced, so charges
                             // carrying it can be matched below.
                             string jobNoRowsID = GHelper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"]);
