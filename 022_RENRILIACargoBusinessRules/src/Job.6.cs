@@ -40,6 +40,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
             SqlConnection sqlConnection = new SqlConnection(GConfiguration.ConnectionString);
             SqlTransaction sqlTransaction = null;
+            ArrayList jobFileDataAL = new ArrayList();
 
             foreach (DataRow dr in jobGoodsData.Tables["JobGoods"].Rows)
             {
@@ -67,7 +68,7 @@ namespace RENRILIA.Cargo.BusinessRules
                             }
                         }
                         
-                        new JobBLFileGoods().Update(jobFileData);
+                        jobFileDataAL.Add(jobFileData);
                     }
                     #endregion
 
@@ -269,12 +270,16 @@ namespace RENRILIA.Cargo.BusinessRules
                 else if (dr.RowState == DataRowState.Deleted)
                 {
                     dr.RejectChanges();
+                    string deletedAccountID = GHelperCargo.GetDBString(dr["AccountID"]);
+                    if (deletedAccountID != "" && !affectAccountIDAL.Contains(deletedAccountID))
+                    {
+                        affectAccountIDAL.Add(deletedAccountID);
+                    }
                     DataRow[] drNews = jobBalanceData.Tables["JobBalance"].Select("JobBalanceID='" + dr["JobBalanceID"] + "'");
                     drNews[0].Delete();
                     dr.Delete();
                 }
             }
-            jobBalanceInfoData.AcceptChanges();
 
 
             DataSet accounts = new AccountData();
@@ -286,6 +291,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 DataRow[] jobBalanceRows = jobBalanceInfoData.Tables[0].Select(string.Format(" AccountID='{0}'", item));
                 foreach (DataRow jobBalanceRow in jobBalanceRows)
                 {
+                    if (jobStatus == "Disabled" && jobBalanceRow.RowState == DataRowState.Modified)
+                        continue;
                     string balanceDirectionID = GHelperCargo.GetDBString(jobBalanceRow["BalanceDirectionID"]);
                     if (balanceDirectionID == "Income")
                     {
@@ -506,6 +513,7 @@ namespace RENRILIA.Cargo.BusinessRules
                         fileItemData.AcceptChanges();
                         containerInfoData.AcceptChanges();
                         jobBalanceData.AcceptChanges();
+                        jobBalanceInfoData.AcceptChanges();
                         jobLogData.AcceptChanges();
                         jobNoticeData.AcceptChanges();
                         jobCoPrincipalData.AcceptChanges();
@@ -537,6 +545,14 @@ namespace RENRILIA.Cargo.BusinessRules
                     sqlTransaction.Dispose();
                 sqlConnection.Close();
                 sqlConnection.Dispose();
+            }
+
+            if (bResult)
+            {
+                foreach (DataSet item in jobFileDataAL)
+                {
+                    new JobBLFileGoods().Update(item);
+                }
             }
 
             return bResult;
