@@ -205,13 +205,16 @@ namespace RENRILIA.Cargo.BusinessRules
                 else if (jobBalanceInfoRow.RowState == DataRowState.Deleted)
                 {
                     jobBalanceInfoRow.RejectChanges();
+                    string deletedAccountID = GHelperCargo.GetDBString(jobBalanceInfoRow["AccountID"]);
+                    if (deletedAccountID != "" && !accountList.Contains(deletedAccountID))
+                    {
+                        accountList.Add(deletedAccountID);
+                    }
                     DataRow[] jobBalanceRows = jobBalanceData.Tables["JobBalance"].Select("JobBalanceID='" + jobBalanceInfoRow["JobBalanceID"] + "'");
                     jobBalanceRows[0].Delete();
                     jobBalanceInfoRow.Delete();
                 }
             }
-
-            jobBalanceInfoData.AcceptChanges();
 
             DataSet accountData = new AccountData();
             foreach (string AccountID in accountList)
@@ -224,6 +227,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 DataRow[] jobBalanceRowOfAccount = jobBalanceInfoData.Tables[0].Select(string.Format(" AccountID='{0}'", AccountID));
                 foreach (DataRow jobBalanceRow in jobBalanceRowOfAccount)
                 {
+                    if (jobStatusID == "Disabled" && jobBalanceRow.RowState == DataRowState.Modified)
+                        continue;
                     string BalanceDirectionID = GHelperCargo.GetDBString(jobBalanceRow["BalanceDirectionID"]);
                     if (BalanceDirectionID == "Income")
                     {
@@ -352,7 +357,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                         }
                                         else
                                         {
-                                            opendeNo = NextPODJobID("JobAirID", branchID, createTime, PODportCode, trans, cn);
+                                            opendeNo = NextPODJobID("JobID", branchID, createTime, PODportCode, trans, cn);
                                         }
                                     }
                                 }
@@ -439,6 +444,7 @@ namespace RENRILIA.Cargo.BusinessRules
                         fileItemData.AcceptChanges();
                         containerInfoData.AcceptChanges();
                         jobBalanceData.AcceptChanges();
+                        jobBalanceInfoData.AcceptChanges();
                         jobLogData.AcceptChanges();
                         jobNoticeData.AcceptChanges();
                         jobCoPrincipalData.AcceptChanges();
