@@ -85,7 +85,8 @@ namespace RENRILIA.Cargo.BusinessRules
             ApplicationAssert.CheckCondition(jobagentacctbalanceData != null, "jobagentacctbalanceData can't be null", ApplicationAssert.LineNumber);
 
             // pre-treatment
-            string id = GHelperCargo.GetDBString(jobagentacctData.Tables[0].Rows[0]["JobAgentAcctID"]);
+            DataRow firstRow = jobagentacctData.Tables[0].Rows[0];
+            string id = GHelperCargo.GetDBString(DataRowState.Deleted == firstRow.RowState ? firstRow["JobAgentAcctID", DataRowVersion.Original] : firstRow["JobAgentAcctID"]);
             foreach (DataRow row in jobagentacctData.Tables["JobAgentAcct"].Rows)
             {
                 if (DataRowState.Added == row.RowState)
