@@ -154,12 +154,14 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    objTrans.Rollback();
+                    if (objTrans != null)
+                        objTrans.Rollback();
                     return false;
                 }
                 finally
                 {
-                    objTrans.Dispose();
+                    if (objTrans != null)
+                        objTrans.Dispose();
                     sqlConn.Close();
                     sqlConn.Dispose();
                 }
@@ -203,12 +205,14 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    objTrans.Rollback();
+                    if (objTrans != null)
+                        objTrans.Rollback();
                     return false;
                 }
                 finally
                 {
-                    objTrans.Dispose();
+                    if (objTrans != null)
+                        objTrans.Dispose();
                     sqlConn.Close();
                     sqlConn.Dispose();
                 }
