@@ -78,12 +78,12 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        metaTran.Rollback();
+                        if (metaTran != null) metaTran.Rollback();
                         return false;
                     }
                     finally
                     {
-                        metaTran.Dispose();
+                        if (metaTran != null) metaTran.Dispose();
                         conn.Close();
                         conn.Dispose();
                     }
@@ -210,12 +210,12 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        metaTran.Rollback();
+                        if (metaTran != null) metaTran.Rollback();
                         return false;
                     }
                     finally
                     {
-                        metaTran.Dispose();
+                        if (metaTran != null) metaTran.Dispose();
                         conn.Close();
                         conn.Dispose();
                     }
