@@ -103,7 +103,9 @@ namespace RENRILIA.Cargo.BusinessRules
             SqlConnection conn = new SqlConnection(RENRILIA.Cargo.Common.GConfiguration.ConnectionString);
             SqlTransaction tran = null;
 
-            string jobBalanceSchemeID = GHelper.GetDBString(jobbalanceschemeData.Tables[0].Rows[0]["JobBalanceSchemeID"]);
+            string jobBalanceSchemeID = jobbalanceschemeData.Tables[0].Rows.Count == 0 ? String.Empty :
+                GHelper.GetDBString(jobbalanceschemeData.Tables[0].Rows[0]["JobBalanceSchemeID",
+                    jobbalanceschemeData.Tables[0].Rows[0].RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default]);
             foreach (DataRow dr in jobbalanceschemeData.Tables["JobBalanceScheme"].Rows)
             {
                 if (DataRowState.Added == dr.RowState)
@@ -148,12 +150,14 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        tran.Rollback();
+                        if (tran != null)
+                            tran.Rollback();
                         return false;
                     }
                     finally
                     {
-                        tran.Dispose();
+                        if (tran != null)
+                            tran.Dispose();
                         conn.Close();
                         conn.Dispose();
                     }
