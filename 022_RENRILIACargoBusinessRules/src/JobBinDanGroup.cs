@@ -181,12 +181,12 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        tran.Rollback();
+                        if (tran != null) tran.Rollback();
                         return false;
                     }
                     finally
                     {
-                        tran.Dispose();
+                        if (tran != null) tran.Dispose();
                         conn.Close();
                         conn.Dispose();
                     }
@@ -305,12 +305,14 @@ namespace RENRILIA.Cargo.BusinessRules
                         }
                         catch
                         {
-                            tran.Rollback();
+                            if (tran != null)
+                                tran.Rollback();
                             return false;
                         }
                         finally
                         {
-                            tran.Dispose();
+                            if (tran != null)
+                                tran.Dispose();
                             conn.Close();
                             conn.Dispose();
                         }
@@ -443,12 +445,12 @@ namespace RENRILIA.Cargo.BusinessRules
                                 }
                                 catch
                                 {
-                                    tran.Rollback();
+                                    if (tran != null) tran.Rollback();
                                     return false;
                                 }
                                 finally
                                 {
-                                    tran.Dispose();
+                                    if (tran != null) tran.Dispose();
                                     conn.Close();
                                     conn.Dispose();
                                 }
