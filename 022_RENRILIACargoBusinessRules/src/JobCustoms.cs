@@ -199,14 +199,14 @@ namespace RENRILIA.Cargo.BusinessRules
                     catch (Exception)
                     {
                         #region Rollback
-                        tran.Rollback();
+                        if (tran != null) tran.Rollback();
                         return false;
                         #endregion
                     }
                     finally
                     {
                         #region 关闭连接
-                        tran.Dispose();
+                        if (tran != null) tran.Dispose();
                         conn.Close();
                         conn.Dispose();
                         #endregion
