@@ -137,12 +137,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    trans.Rollback();
+                    if (trans != null) trans.Rollback();
                     return false;
                 }
                 finally
                 {
-                    trans.Dispose();
+                    if (trans != null) trans.Dispose();
                     cnn.Close();
                     cnn.Dispose();
                 }
@@ -258,12 +258,12 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        trans.Rollback();
+                        if (trans != null) trans.Rollback();
                         return false;
                     }
                     finally
                     {
-                        trans.Dispose();
+                        if (trans != null) trans.Dispose();
                         cnn.Close();
                         cnn.Dispose();
                     }
