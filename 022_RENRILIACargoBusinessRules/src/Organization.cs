@@ -166,13 +166,13 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch (Exception exp)
                 {
-                    trans.Rollback();
+                    if (trans != null) trans.Rollback();
                     flag = false;
                     throw exp;
                 }
                 finally
                 {
-                    trans.Dispose();
+                    if (trans != null) trans.Dispose();
                     sqlConn.Close();
                     sqlConn.Dispose();
                 }
@@ -231,9 +231,15 @@ namespace RENRILIA.Cargo.BusinessRules
                 catch
                 {
 
-                    trans.Rollback();
+                    if (trans != null) trans.Rollback();
                     sqlConn.Close();
                     return false;
+                }
+                finally
+                {
+                    if (trans != null) trans.Dispose();
+                    sqlConn.Close();
+                    sqlConn.Dispose();
                 }
             }
             #endregion
