@@ -334,7 +334,7 @@ namespace RENRILIA.Cargo.BusinessRules
                   publicJobGoodsRow["ChargeableWeight"] = row["ChargeableWeight"];
                   publicJobGoodsRow["Rate"] = row["Rate"];
                   publicJobGoodsRow["PickBLNo"] = row["PickBLNo"];
-                  publicJobGoodsRow["PickBLNo"] = row["FinCustomerID"];
+                  publicJobGoodsRow["FinCustomerID"] = row["FinCustomerID"];
 
               }
             }
@@ -463,7 +463,7 @@ namespace RENRILIA.Cargo.BusinessRules
                             rows[0]["ChargeableWeight"] = GHelperCargo.GetDBString(row["ChargeableWeight"]);
                             rows[0]["Rate"] = GHelperCargo.GetDBDecimal(row["Rate"]);
                             rows[0]["PickBLNo"] = GHelperCargo.GetDBString(row["PickBLNo"]);
-                            rows[0]["PickBLNo"] = GHelperCargo.GetDBString(row["FinCustomerID"]);
+                            rows[0]["FinCustomerID"] = GHelperCargo.GetDBString(row["FinCustomerID"]);
                        
                     }
                     else
@@ -488,7 +488,7 @@ namespace RENRILIA.Cargo.BusinessRules
                         publicJobGoodsRow["ChargeableWeight"] = row["ChargeableWeight"];
                         publicJobGoodsRow["Rate"] = row["Rate"];
                         publicJobGoodsRow["PickBLNo"] = row["PickBLNo"];
-                        publicJobGoodsRow["PickBLNo"] = row["FinCustomerID"];
+                        publicJobGoodsRow["FinCustomerID"] = row["FinCustomerID"];
                     }
                 }
             }
