@@ -361,6 +361,21 @@ namespace RENRILIA.Cargo.BusinessRules
 								dr["UpdateTableName"] = "Job";
 								dr["UpdateTableRowID"] = sJobID;
 							}
+							// A job already gathered for an earlier source keeps its changes; the
+							// columns changed for this source are carried onto that row, and this
+							// copy is left unchanged so that it is not written over that row.
+							DataRow[] drsJob = _jobData.Tables[0].Select("JobID='" + SqlText(sJobID) + "'");
+							if(drsJob.Length > 0 && row.RowState == DataRowState.Modified)
+							{
+								foreach(DataColumn col in tempJobData.Tables[0].Columns)
+								{
+									if(!row[col].Equals(row[col, DataRowVersion.Original]))
+									{
+										drsJob[0][col.ColumnName] = row[col];
+									}
+								}
+								row.AcceptChanges();
+							}
 						}
 						// Rows from every source are gathered into one data set, so a single
 						// UpdateJob call writes them all.
@@ -512,6 +527,19 @@ namespace RENRILIA.Cargo.BusinessRules
 								dr["UpdateTableModifyKey"] = "CarrierID";
 								dr["UpdateTableName"] = "OrderForm";
 								dr["UpdateTableRowID"] = sOrderFormID;
+							}
+							// As for jobs: changes for this source are carried onto a row already gathered.
+							DataRow[] drsOrderForm = _orderFormData.Tables[0].Select("OrderFormID='" + SqlText(sOrderFormID) + "'");
+							if(drsOrderForm.Length > 0 && row.RowState == DataRowState.Modified)
+							{
+								foreach(DataColumn col in tempOrderFormData.Tables[0].Columns)
+								{
+									if(!row[col].Equals(row[col, DataRowVersion.Original]))
+									{
+										drsOrderForm[0][col.ColumnName] = row[col];
+									}
+								}
+								row.AcceptChanges();
 							}
 						}
 						_orderFormData.Merge(tempOrderFormData, true);
@@ -718,14 +746,14 @@ namespace RENRILIA.Cargo.BusinessRules
 				{
 					// Any exception during the writes is absorbed here. The caller only sees
 					// false.
-					sqlTransaction.Rollback();
+					if(sqlTransaction != null) sqlTransaction.Rollback();
 					return false;
 				}
 				finally
 				{
 					// The transaction and connection are released on every path, including after a
 					// commit or a return.
-					sqlTransaction.Dispose();
+					if(sqlTransaction != null) sqlTransaction.Dispose();
 					sqlConnection.Close();
 					sqlConnection.Dispose();
 				}
@@ -1043,12 +1071,12 @@ namespace RENRILIA.Cargo.BusinessRules
 				}
 				catch(Exception)
 				{
-					sqlTransaction.Rollback();
+					if(sqlTransaction != null) sqlTransaction.Rollback();
 					return false;
 				}
 				finally
 				{
-					sqlTransaction.Dispose();
+					if(sqlTransaction != null) sqlTransaction.Dispose();
 					sqlConnection.Close();
 					sqlConnection.Dispose();
 				}
@@ -1197,13 +1225,13 @@ namespace RENRILIA.Cargo.BusinessRules
 				}
 				catch
 				{
-					sqlTransaction.Rollback();
+					if(sqlTransaction != null) sqlTransaction.Rollback();
 					return false;
 				}
 				finally
 				{
 					// end a transaction
-					sqlTransaction.Dispose();
+					if(sqlTransaction != null) sqlTransaction.Dispose();
 					// close connection
 					sqlConnection.Close();
 					// free resources used by connection
@@ -1344,13 +1372,13 @@ namespace RENRILIA.Cargo.BusinessRules
 				}
 				catch
 				{
-					sqlTransaction.Rollback();
+					if(sqlTransaction != null) sqlTransaction.Rollback();
 					return false;
 				}
 				finally
 				{
 					// end a transaction
-					sqlTransaction.Dispose();
+					if(sqlTransaction != null) sqlTransaction.Dispose();
 					// close connection
 					sqlConnection.Close();
 					// free resources used by connection
@@ -1442,13 +1470,13 @@ namespace RENRILIA.Cargo.BusinessRules
 				}
 				catch
 				{
-					sqlTransaction.Rollback();
+					if(sqlTransaction != null) sqlTransaction.Rollback();
 					return false;
 				}
 				finally
 				{
 					// end a transaction
-					sqlTransaction.Dispose();
+					if(sqlTransaction != null) sqlTransaction.Dispose();
 					// close connection
 					sqlConnection.Close();
 					// free resources used by connection
