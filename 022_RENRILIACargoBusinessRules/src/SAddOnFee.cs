@@ -153,12 +153,18 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch 
                 {
-                    sqlTransaction.Rollback();
+                    if (sqlTransaction != null)
+                    {
+                        sqlTransaction.Rollback();
+                    }
                     return false;
                 }
                 finally
                 {
-                    sqlTransaction.Dispose();
+                    if (sqlTransaction != null)
+                    {
+                        sqlTransaction.Dispose();
+                    }
                     connection.Close();
                     connection.Dispose();
                 }                
