@@ -167,12 +167,12 @@ namespace RENRILIA.Cargo.BusinessRules
 				}
 				catch
 				{
-					tran.Rollback();
+					if (tran != null) tran.Rollback();
 					return false;
 				}
 				finally
 				{
-					tran.Dispose(); //事务提交或撤消
+					if (tran != null) tran.Dispose(); //事务提交或撤消
 					conn.Close(); //关闭连接
 					conn.Dispose(); //释放连接
 				}
