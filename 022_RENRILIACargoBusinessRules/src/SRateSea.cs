@@ -102,12 +102,12 @@ namespace RENRILIA.Cargo.BusinessRules
                         }
                         catch
                         {
-                            tran.Rollback();
+                            if (tran != null) tran.Rollback();
                             return false;
                         }
                         finally
                         {
-                            tran.Dispose();
+                            if (tran != null) tran.Dispose();
                             cnn.Close();
                             cnn.Dispose();
                         }
@@ -302,12 +302,12 @@ namespace RENRILIA.Cargo.BusinessRules
                         }
                         catch
                         {
-                            tran.Rollback();
+                            if (tran != null) tran.Rollback();
                             return false;
                         }
                         finally
                         {
-                            tran.Dispose();
+                            if (tran != null) tran.Dispose();
                             cnn.Close();
                             cnn.Dispose();
                         }
@@ -386,12 +386,12 @@ namespace RENRILIA.Cargo.BusinessRules
                         }
                         catch
                         {
-                            tran.Rollback();
+                            if (tran != null) tran.Rollback();
                             return false;
                         }
                         finally
                         {
-                            tran.Dispose();
+                            if (tran != null) tran.Dispose();
                             cnn.Close();
                             cnn.Dispose();
                         }
@@ -457,12 +457,12 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        tran.Rollback();
+                        if (tran != null) tran.Rollback();
                         return false;
                     }
                     finally
                     {
-                        tran.Dispose();
+                        if (tran != null) tran.Dispose();
                         cnn.Close();
                         cnn.Dispose();
                     }
