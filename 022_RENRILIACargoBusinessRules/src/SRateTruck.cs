@@ -57,12 +57,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    trans.Rollback();
+                    if (trans != null) trans.Rollback();
                     return false;
                 }
                 finally
                 {
-                    trans.Dispose();
+                    if (trans != null) trans.Dispose();
                     conn.Close();
                     conn.Dispose();
                 }
@@ -217,12 +217,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch (Exception)
                 {
-                    trans.Rollback();
+                    if (trans != null) trans.Rollback();
                     return false;
                 }
                 finally
                 {
-                    trans.Dispose();
+                    if (trans != null) trans.Dispose();
                     conn.Close();
                     conn.Dispose();
                 }
