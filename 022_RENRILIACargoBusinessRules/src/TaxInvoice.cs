@@ -161,13 +161,13 @@ namespace RENRILIA.Cargo.BusinessRules
             }
             catch(Exception exp)
             {
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
                 flag = false;
                 throw exp;
             }
             finally
             {
-                trans.Dispose();
+                if (trans != null) trans.Dispose();
                 sqlConn.Close();
                 sqlConn.Dispose();
                 
@@ -234,13 +234,13 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    trans.Rollback();
+                    if (trans != null) trans.Rollback();
                     return false;
 
                 }
                 finally
                 {
-                    trans.Dispose();
+                    if (trans != null) trans.Dispose();
                     sqlConn.Close();
                     sqlConn.Dispose();
                 }
@@ -324,6 +324,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 taxInvoice.Delete();
                 bool flag = false;
+                SqlConnection sqlConn = new SqlConnection(GConfiguration.ConnectionString);
+                SqlTransaction trans = null;
                 try
                 {
                     using (RENRILIA.Cargo.DataAccess.TaxInvoices taxInvoices = new TaxInvoices())
@@ -331,25 +333,32 @@ namespace RENRILIA.Cargo.BusinessRules
                     using (RENRILIA.Cargo.DataAccess.TaxInvoiceJobBalances taxInvoiceJobBalances = new RENRILIA.Cargo.DataAccess.TaxInvoiceJobBalances())
                     {
 
-                        flag = taxInvoices.UpdateTaxInvoice(taxInvoiceData);
-                        flag &= tiaAccounts.UpdateTaxInvoiceAccount(tiaData);
-                        flag &= taxInvoiceJobBalances.UpdateTaxInvoiceJobBalance(tiJobBalanceData);
+                        sqlConn.Open();
+                        trans = sqlConn.BeginTransaction();
+                        flag = taxInvoices.UpdateTaxInvoice(taxInvoiceData, trans, sqlConn);
+                        flag &= tiaAccounts.UpdateTaxInvoiceAccount(tiaData, trans, sqlConn);
+                        flag &= taxInvoiceJobBalances.UpdateTaxInvoiceJobBalance(tiJobBalanceData, trans, sqlConn);
                         if (flag)
                         {
+                            trans.Commit();
                             taxInvoiceData.AcceptChanges();
                             tiaData.AcceptChanges();
                             tiJobBalanceData.AcceptChanges();
                             return true;
                         }
+                        trans.Rollback();
                     }
                 }
                 catch
                 {
+                    if (trans != null) trans.Rollback();
                     return false;
                 }
                 finally
                 {
-
+                    if (trans != null) trans.Dispose();
+                    sqlConn.Close();
+                    sqlConn.Dispose();
                 }
             }
             return false;
