@@ -59,8 +59,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
             // 开始启动一个事物的DUpdate, 切记一定不能嵌套调用某个事件
             SqlConnection conn = new SqlConnection(GConfiguration.ConnectionString);
-            // tran stays null if Open throws, so the Rollback in catch and the Dispose in finally
-            // would throw a NullReferenceException that hides the open failure.
+            // tran stays null if Open throws, so catch and finally check it first.
             SqlTransaction tran = null;
             using (TaxInvoiceApplys data = new TaxInvoiceApplys())
             {
@@ -97,13 +96,13 @@ namespace RENRILIA.Cargo.BusinessRules
                     {
                         // Any exception is swallowed and reported as false, so the cause does not
                         // reach the caller.
-                        tran.Rollback();
+                        if (tran != null) tran.Rollback();
 
                         return false;
                     }
                     finally
                     {
-                        tran.Dispose();
+                        if (tran != null) tran.Dispose();
                         conn.Close();
                         conn.Dispose();
                     }
@@ -283,13 +282,13 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        tran.Rollback();
+                        if (tran != null) tran.Rollback();
 
                         return false;
                     }
                     finally
                     {
-                        tran.Dispose();
+                        if (tran != null) tran.Dispose();
                         conn.Close();
                         conn.Dispose();
                     }
