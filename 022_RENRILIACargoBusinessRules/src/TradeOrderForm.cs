@@ -215,12 +215,14 @@ namespace RENRILIA.Cargo.BusinessRules
             }
             catch(Exception ex)
             {
-                myTransaction.Rollback();
+                if (myTransaction!=null)
+                    myTransaction.Rollback();
                 throw ex;
             }
             finally
             {
-                myTransaction.Dispose();
+                if (myTransaction!=null)
+                    myTransaction.Dispose();
                 myConnect.Close();
                 myConnect.Dispose();
             }
