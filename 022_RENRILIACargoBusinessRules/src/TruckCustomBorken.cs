@@ -71,12 +71,14 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        objTrans.Rollback();
+                        if (objTrans != null)
+                            objTrans.Rollback();
                         return false;
                     }
                     finally
                     {
-                        objTrans.Dispose();
+                        if (objTrans != null)
+                            objTrans.Dispose();
                         sqlConn.Close();
                         sqlConn.Dispose();
                     }
