@@ -163,7 +163,6 @@ namespace RENRILIA.Cargo.BusinessRules {
 				}
 			}//update jobbalance at local cache
 			
-			jobBalanceInfoData.AcceptChanges();
 
 			bool retValue = false;
 			try {
@@ -204,6 +203,7 @@ namespace RENRILIA.Cargo.BusinessRules {
 						truckJobData.AcceptChanges();
 						jobBalanceData.AcceptChanges();
 						jobLogData.AcceptChanges();
+						jobBalanceInfoData.AcceptChanges();
 
 						tranCargo.Commit();
 					} else {
@@ -211,11 +211,11 @@ namespace RENRILIA.Cargo.BusinessRules {
 					}
 				}// truckjob, jobbalance, joblog
 			} catch(System.Exception ex) {
-				tranCargo.Rollback();
+				if(tranCargo != null) tranCargo.Rollback();
 				retValue = false;
 				throw ex;
 			} finally {
-				tranCargo.Dispose();
+				if(tranCargo != null) tranCargo.Dispose();
 				cnnCargo.Close();
 				cnnCargo.Dispose();
 			}
@@ -342,7 +342,6 @@ namespace RENRILIA.Cargo.BusinessRules {
 				}
 			}//update jobbalance at local cache
 			
-			jobBalanceInfoData.AcceptChanges();
 
 			bool retValue = false;
 			try {
@@ -399,6 +398,7 @@ namespace RENRILIA.Cargo.BusinessRules {
 						jobLogData.AcceptChanges();
 						truckJobGoodsDate.AcceptChanges();
 						truckGoodsDate.AcceptChanges();
+						jobBalanceInfoData.AcceptChanges();
 
 						tranCargo.Commit();
 					} else {
@@ -406,11 +406,11 @@ namespace RENRILIA.Cargo.BusinessRules {
 					}
 				}// truckjob, jobbalance, joblogDB，truckJobGoodsDB, truckGoodsDB
 			} catch(System.Exception ex) {
-				tranCargo.Rollback();
+				if(tranCargo != null) tranCargo.Rollback();
 				retValue = false;
 				throw ex;
 			} finally {
-				tranCargo.Dispose();
+				if(tranCargo != null) tranCargo.Dispose();
 				cnnCargo.Close();
 				cnnCargo.Dispose();
 			}
@@ -555,7 +555,6 @@ namespace RENRILIA.Cargo.BusinessRules {
 				}
 			}//update jobbalance at local cache
 			
-			jobBalanceInfoData.AcceptChanges();
 
 			bool retValue = false;
 			try {
@@ -632,6 +631,7 @@ namespace RENRILIA.Cargo.BusinessRules {
 						truckGoodsDate.AcceptChanges();
 						truckJobArriveTimeData.AcceptChanges();
 						truckJobContainerData.AcceptChanges();
+						jobBalanceInfoData.AcceptChanges();
 
 						tranCargo.Commit();
 					} else {
@@ -639,11 +639,11 @@ namespace RENRILIA.Cargo.BusinessRules {
 					}
 				}// truckjob, jobbalance, joblogDB，truckJobGoodsDB, truckGoodsDB, queryDB
 			} catch(System.Exception ex) {
-				tranCargo.Rollback();
+				if(tranCargo != null) tranCargo.Rollback();
 				retValue = false;
 				throw ex;
 			} finally {
-				tranCargo.Dispose();
+				if(tranCargo != null) tranCargo.Dispose();
 				cnnCargo.Close();
 				cnnCargo.Dispose();
 			}
@@ -660,6 +660,7 @@ namespace RENRILIA.Cargo.BusinessRules {
 			System.Data.SqlClient.SqlTransaction tranCargo = null;
 
 			//设置对象之间的关联 和 为行赋予编号
+			System.Collections.ArrayList jobBLFileGoodsList = new System.Collections.ArrayList();
 			foreach(System.Data.DataRow jobGoodsDataRow in jobGoodsData.Tables["JobGoods"].Rows) {
 				if(jobGoodsDataRow.RowState == System.Data.DataRowState.Added) {
 					string seqJobGoodsID = new JobGoods().NextJobGoodsID();
@@ -679,7 +680,7 @@ namespace RENRILIA.Cargo.BusinessRules {
 								newRow["JobBLFileGoodsID"]=new JobBLFileGoods().NextJobBLFileGoodsID();
 							}
 						}
-						new JobBLFileGoods().Update(jobBLFileGoodsDate);
+						jobBLFileGoodsList.Add(jobBLFileGoodsDate);
 					}
 				}
 				if(truckJobData.Tables["TruckJob"].Rows[0].RowState != System.Data.DataRowState.Added
@@ -783,7 +784,6 @@ namespace RENRILIA.Cargo.BusinessRules {
 				}
 			}//update jobbalance at local cache
 			
-			jobBalanceInfoData.AcceptChanges();
 
 			bool retValue = false;
 			try {
@@ -841,6 +841,7 @@ namespace RENRILIA.Cargo.BusinessRules {
 						jobBalanceData.AcceptChanges();
 						truckPickData.AcceptChanges();
 						jobLogData.AcceptChanges();
+						jobBalanceInfoData.AcceptChanges();
 
 						tranCargo.Commit();
 					} else {
@@ -848,13 +849,18 @@ namespace RENRILIA.Cargo.BusinessRules {
 					}
 				}// truckjob, jobGoods, jobbalance, joblog
 			} catch(System.Exception ex) {
-				tranCargo.Rollback();
+				if(tranCargo != null) tranCargo.Rollback();
 				retValue = false;
 				throw ex;
 			} finally {
-				tranCargo.Dispose();
+				if(tranCargo != null) tranCargo.Dispose();
 				cnnCargo.Close();
 				cnnCargo.Dispose();
+			}
+			if(retValue) {
+				foreach(System.Data.DataSet linkData in jobBLFileGoodsList) {
+					new JobBLFileGoods().Update(linkData);
+				}
 			}
 			return retValue;
 		}
