@@ -236,12 +236,14 @@ namespace RENRILIA.Cargo.BusinessRules
                     {
                         // Any exception is turned into a false result after rollback, so the
                         // caller gets no exception detail.
-                        transaction.Rollback();
+                        if (transaction != null)
+                            transaction.Rollback();
                         return false;
                     }
                     finally
                     {
-                        transaction.Dispose();
+                        if (transaction != null)
+                            transaction.Dispose();
                         cn.Close();
                         cn.Dispose();
                     }
@@ -320,12 +322,14 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        transaction.Rollback();
+                        if (transaction != null)
+                            transaction.Rollback();
                         return false;
                     }
                     finally
                     {
-                        transaction.Dispose();
+                        if (transaction != null)
+                            transaction.Dispose();
                         cn.Close();
                         cn.Dispose();
                     }
