@@ -51,12 +51,14 @@ namespace RENRILIA.Cargo.BusinessRules
 	            }
 	            catch
 	            {
-	                transaction.Rollback();
+	                if (transaction != null)
+	                    transaction.Rollback();
 	                return false;
 	            }
 	            finally
 	            {
-	                transaction.Dispose();
+	                if (transaction != null)
+	                    transaction.Dispose();
 	                conn.Close();
 	                conn.Dispose();
 	            }
