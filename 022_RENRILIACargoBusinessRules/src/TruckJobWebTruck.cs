@@ -208,12 +208,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 {
                     // Any exception becomes a false result after rollback, with no detail passed
                     // to the caller.
-                    transaction.Rollback();
+                    if (transaction != null) transaction.Rollback();
                     return false;
                 }
                 finally
                 {
-                    transaction.Dispose();
+                    if (transaction != null) transaction.Dispose();
                     cn.Close();
                     cn.Dispose();
                 }
