@@ -56,12 +56,14 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    trans.Rollback();
+                    if (trans != null)
+                        trans.Rollback();
                     return false;
                 }
                 finally
                 {
-                    trans.Dispose();
+                    if (trans != null)
+                        trans.Dispose();
                     cnn.Close();
                     cnn.Dispose();
                 }
