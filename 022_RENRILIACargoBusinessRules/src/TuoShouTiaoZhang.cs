@@ -76,17 +76,22 @@ namespace RENRILIA.Cargo.BusinessRules
 
                     //同时需要删除请款总表对应记录的未差额
                     string balanceloginID = GHelper.GetDBString(blddata.Tables[0].Rows[0]["BalanceLoginID"]);
+                    DataRow[] loadedRows = blData.Tables[0].Select(string.Format("BalanceLoginID='{0}'", (balanceloginID ?? string.Empty).Replace("'", "''")));
                     BalanceLoginData bldata = new BalanceLogin().GetBalanceLoginByBalanceLoginID(balanceloginID);
                     
                     if (bldata != null && bldata.Tables.Count > 0 && bldata.Tables[0].Rows.Count > 0)
                     {
-                        decimal balanceamount = GHelper.GetDBDecimal(bldata.Tables[0].Rows[0]["BalanceAmount"]);
+                        DataRow blrow = loadedRows.Length > 0 ? loadedRows[0] : bldata.Tables[0].Rows[0];
+                        decimal balanceamount = GHelper.GetDBDecimal(blrow["BalanceAmount"]);
 
-                        bldata.Tables[0].Rows[0]["BalanceAmount"] = balanceamount - GHelper.GetDBDecimal(tsdData.Tables[0].Rows[j]["TiaoZhangAmount"]);
-                        bldata.Tables[0].Rows[0]["UnSettleAmount"] = balanceamount - GHelper.GetDBDecimal(tsdData.Tables[0].Rows[j]["TiaoZhangAmount"]);
+                        blrow["BalanceAmount"] = balanceamount - GHelper.GetDBDecimal(tsdData.Tables[0].Rows[j]["TiaoZhangAmount"]);
+                        blrow["UnSettleAmount"] = balanceamount - GHelper.GetDBDecimal(tsdData.Tables[0].Rows[j]["TiaoZhangAmount"]);
 
                         //将数据行拷贝到DataSet
-                        blData.Tables[0].ImportRow(bldata.Tables[0].Rows[0]);
+                        if (loadedRows.Length == 0)
+                        {
+                            blData.Tables[0].ImportRow(blrow);
+                        }
                     }
                 }
                 
@@ -138,12 +143,12 @@ namespace RENRILIA.Cargo.BusinessRules
                             }
                             catch
                             {
-                                trans.Rollback();
+                                if (trans != null) trans.Rollback();
                                 return false;
                             }
                             finally
                             {
-                                trans.Dispose();
+                                if (trans != null) trans.Dispose();
                                 cnn.Close();
                                 cnn.Dispose();
                             }
@@ -306,12 +311,12 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        trans.Rollback();
+                        if (trans != null) trans.Rollback();
                         return false;
                     }
                     finally
                     {
-                        trans.Dispose();
+                        if (trans != null) trans.Dispose();
                         cnn.Close();
                         cnn.Dispose();
                     }
