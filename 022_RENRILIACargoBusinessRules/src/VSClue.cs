@@ -28,7 +28,12 @@ namespace RENRILIA.Cargo.BusinessRules
               
         public System.Data.DataSet QueryVSOpportunity(string queryFactor, string secuString)
         {
-            string s = string.Empty;
+            string like = " LIKE '%" + (queryFactor ?? "").Replace("'", "''") + "%'";
+            string s = "WHERE (SOpportunityID" + like + " OR Memo" + like + ")";
+            if (!string.IsNullOrEmpty(secuString))
+            {
+                s += " AND (" + secuString + ")";
+            }
             
             VSOpportunity vsoppBR = new VSOpportunity();
             System.Data.DataSet vsoppData = vsoppBR.GetVSOpportunityByCondition(s);
