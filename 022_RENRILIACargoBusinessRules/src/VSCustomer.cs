@@ -27,7 +27,12 @@ namespace RENRILIA.Cargo.BusinessRules
 
         public DataSet QueryVSOpportunity(string queryFactor, string secuString)
         {
-            string optr = string.Empty;
+            string like = " LIKE '%" + (queryFactor ?? "").Replace("'", "''") + "%'";
+            string optr = "WHERE (SOpportunityID" + like + " OR Memo" + like + ")";
+            if (!string.IsNullOrEmpty(secuString))
+            {
+                optr += " AND (" + secuString + ")";
+            }
             
             DataSet data = new BusinessRules.VSOpportunity().GetVSOpportunityByCondition(optr);
             return data;
