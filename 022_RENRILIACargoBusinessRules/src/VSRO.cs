@@ -71,7 +71,12 @@ namespace RENRILIA.Cargo.BusinessRules
 		///<returns></returns>
 		public DataSet QueryVSRO(string queryFactor,string secuString)
 		{
-			string condition =string.Empty;
+			string like = " LIKE '%" + (queryFactor == null ? "" : queryFactor.Replace("'","''")) + "%'";
+			string condition =" WHERE (SROID" + like + " OR Memo" + like + ")";
+			if(secuString != null && secuString.Trim() != string.Empty)
+			{
+				condition += " AND (" + secuString + ")";
+			}
 			DataSet dsVSRO =new VSRO().GetVSROByCondition(condition);
 			return dsVSRO;
 		}
