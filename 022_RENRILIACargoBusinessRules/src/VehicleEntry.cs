@@ -147,6 +147,12 @@ namespace RENRILIA.Cargo.BusinessRules
 			{
 				throw ex;
 			}
+			finally
+			{
+				if (transaction != null)
+					transaction.Dispose();
+				conn.Dispose();
+			}
 		}
     }
 
