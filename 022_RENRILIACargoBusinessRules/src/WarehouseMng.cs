@@ -544,16 +544,15 @@ namespace RENRILIA.Cargo.BusinessRules
                 string accounts = "";
                 foreach (DataRow dr in jobBalanceInfoData.Tables[JobBalanceInfoData._JOBBALANCEINFO].Rows)
                 {
-                    if (dr.RowState == DataRowState.Deleted)
-                        continue;
-                    if (GHelper.GetDBString(dr[JobBalanceInfoData._ACCOUNTID]) != "")
+                    DataRowVersion version = dr.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                    if (GHelper.GetDBString(dr[JobBalanceInfoData._ACCOUNTID, version]) != "")
                     {
                         if (accounts != "")
                         {
                             accounts += ",";
                         }
 
-                        accounts += String.Format("'{0}'", EscapeSqlLiteral(Convert.ToString(dr[JobBalanceInfoData._JOBBALANCEID])));
+                        accounts += String.Format("'{0}'", EscapeSqlLiteral(Convert.ToString(dr[JobBalanceInfoData._JOBBALANCEID, version])));
                     }
                 }
                 if (accounts == "")
@@ -738,7 +737,10 @@ namespace RENRILIA.Cargo.BusinessRules
 
             foreach (DataRow r in warehouseMngBigGoodsData.Tables[WarehouseMngBigGoodsData._WAREHOUSEMNGBIGGOODS].Rows)
             {
-                r[WarehouseMngBigGoodsData._WAREHOUSEMNGID] = warehouseMngData.Tables[WarehouseMngData._WAREHOUSEMNG].Rows[0][WarehouseMngData._WAREHOUSEMNGID];
+                if (r.RowState != System.Data.DataRowState.Deleted)
+                {
+                    r[WarehouseMngBigGoodsData._WAREHOUSEMNGID] = warehouseMngData.Tables[WarehouseMngData._WAREHOUSEMNG].Rows[0][WarehouseMngData._WAREHOUSEMNGID];
+                }
             }
 
             foreach (DataRow r in warehouseMngSmallGoodsData.Tables[WarehouseMngSmallGoodsData._WAREHOUSEMNGSMALLGOODS].Rows)
