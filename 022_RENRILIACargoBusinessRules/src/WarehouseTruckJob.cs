@@ -198,7 +198,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                 dr["TruckJobID"] = warehousetruckjobData.Tables["WarehouseTruckJob"].Rows[0]["WarehouseTruckJobID"];
                             } 
                         }
-                        result = oWarehouseTruckJobs.UpdateWarehouseTruckJob(warehousetruckjobData);
+                        result = oWarehouseTruckJobs.UpdateWarehouseTruckJob(warehousetruckjobData,tx,conn);
                         result =result && oWareTruckJobGoodss.UpdateWareTruckJobGoods(goodsdata,tx,conn);
                         result =result && oTruckJobBalance.UpdateTruckJobBalance(balanceData,tx,conn);
                         if(result==true)
@@ -213,7 +213,7 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch(Exception exc)
                     {
-                        tx.Rollback();
+                        if (tx != null) tx.Rollback();
                         result=false;
                         throw exc;
                     }                    
@@ -221,7 +221,7 @@ namespace RENRILIA.Cargo.BusinessRules
             }
             finally
             {
-                tx.Dispose();
+                if (tx != null) tx.Dispose();
                 conn.Close();
                 conn.Dispose();
             }
@@ -275,14 +275,14 @@ namespace RENRILIA.Cargo.BusinessRules
 						
 				catch(Exception exc)
 				{
-					tx.Rollback();
+					if (tx != null) tx.Rollback();
 					result=false;
 					throw exc;
 				}
 			}
 			finally
 			{
-				tx.Dispose();
+				if (tx != null) tx.Dispose();
 				conn.Close();
 				conn.Dispose();
 			}
