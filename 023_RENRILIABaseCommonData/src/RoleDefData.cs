@@ -9,6 +9,7 @@ namespace RENRILIA.Base.Common.Data {
 	/// <summary>
 	///Represents a strongly typed in-memory cache of data.
 	///</summary>
+	[System.Serializable]
 	public class RoleDefData : System.Data.DataSet {
 		/// <summary>
 		/// Table name used as the Tables key.
