@@ -88,6 +88,17 @@ namespace RENRILIA.Cargo.WinCargo
                                 Helper.MsgInformation("保存成功!");
                             }
                         }
+                        else
+                        {
+                            this.dsVAccount = WebServicesLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "TruckJobID", this.UTETruckNO.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+                            this.dsVAccount.Tables[0].TableName = "VAccount";
+                            this.dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByTruckJobID(this.UTETruckNO.Text);
+
+                            this.LoadUGFee();
+                            this.LoadUGInvoice();
+
+                            Helper.MsgInformation("收入帐单已生成，支出帐单生成失败！");
+                        }
                     }
                 }
                 else if (!(dsBillID.Tables["ID"].Rows.Count > 0))
