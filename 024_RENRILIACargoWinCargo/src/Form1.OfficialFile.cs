@@ -30,7 +30,7 @@ namespace RENRILIA.Cargo.WinCargo
                 frmJcsJobFileMng.ShowDialog();
                 frmJcsJobFileMng.Dispose();
                 string jobid = this.UTETruckNO.Text;
-                this.dsJobFile = WSLayer.GetJobFileByCondition("WHERE TruckJobWebID='" + jobid.Replace("'", "''") + "'");
+                this.dsJobFile = WSLayer.GetJobFileByCondition("WHERE JobID='" + jobid.Replace("'", "''") + "'");
      
                 LoadUGJobFile();
             }
