@@ -433,11 +433,11 @@ namespace RENRILIA.Cargo.WinCargo
         {
             // Only "Prepay" and "Pay" map to a freight-charges text. Any other pay mode leaves
             // UTEFreightCharges unchanged, so a previously set PREPAID or COLLECT stays.
-            if (UCMasterPayMode.Value.ToString() == "Prepay")
+            if (GHelper.GetDBString(UCMasterPayMode.Value) == "Prepay")
             {
                 UTEFreightCharges.Text = "PREPAID";
             }
-            else if (UCMasterPayMode.Value.ToString() == "Pay")
+            else if (GHelper.GetDBString(UCMasterPayMode.Value) == "Pay")
             {
                 // "Pay" is shown as COLLECT on the bill.
                 UTEFreightCharges.Text = "COLLECT";
@@ -549,9 +549,13 @@ namespace RENRILIA.Cargo.WinCargo
         private void ULCARRIER_Click(object sender, System.EventArgs e)
         {
             string Notifypart = GHelper.GetDBString(this.UTEShipper.Value);
-            string coagentID = this.UCNotify.Value.ToString();
-            // This needs a notify party to be picked and present in the records, since row 0 is
-            // read without a check.
+            string coagentID = GHelper.GetDBString(this.UCNotify.Value);
+            if (coagentID == "")
+            {
+                return;
+            }
+            // The picked notify party must be present in the records, since row 0 is read
+            // without a check.
             DataSet dsCoagentCache = WSLayer.GetCoagentByCoagentID(coagentID);
             string content = GHelper.GetDBString(dsCoagentCache.Tables[0].Rows[0]["CoagentNameEN"]);
             content += "\r\n";
