@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
@@ -27,6 +28,8 @@ namespace RENRILIA.Cargo.WinCargo
                 System.Collections.Hashtable ht = new System.Collections.Hashtable();
                 foreach (DataRow dr in dsJobGoods.Tables["JobGoods"].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                        continue;
                     string packTypeID = GHelper.GetDBString(dr["PackTypeID"]);
                     decimal piece = GHelper.GetDBDecimal(dr["Piece"]);
                     // Pack type IDs are turned into their code table text before grouping, so two
@@ -83,6 +86,8 @@ namespace RENRILIA.Cargo.WinCargo
                 string strText = "";
                 foreach (DataRow dr in dsJobGoods.Tables["JobGoods"].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                        continue;
                     if (strText != "")
                         strText += "/";
                     strText += RENRILIA.Base.Common.GHelper.GetDBString(dr["Memo"]);
@@ -247,9 +252,9 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 foreach (string numberOri in aryNumber)
                 {
-                    // Every occurrence of this digit run anywhere in the string is replaced, not
-                    // only the one found at this position.
-                    pieces = pieces.Replace(numberOri, Helper.NumberToWords(numberOri));
+                    // Every whole digit run equal to this one anywhere in the string is replaced,
+                    // not only the one found at this position.
+                    pieces = Regex.Replace(pieces, "(?<!\\d)" + Regex.Escape(numberOri) + "(?!\\d)", m => Helper.NumberToWords(numberOri));
                 }
 
                 pieces = "SAY:" + pieces;
@@ -531,6 +536,8 @@ namespace RENRILIA.Cargo.WinCargo
                 // "JobGoods" table by name.
                 foreach (DataRow r in dsJobGoods.Tables[0].Rows)
                 {
+                    if (r.RowState == DataRowState.Deleted)
+                        continue;
 
                     string containerSizeID = RENRILIA.Base.Common.GHelper.GetDBString(r["ContainerSizeID"]);
 
