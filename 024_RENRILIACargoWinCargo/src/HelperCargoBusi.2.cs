@@ -5,6 +5,7 @@ using Infragistics.Win.UltraWinGrid;　
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using RENRILIA.Cargo.Base;
 
 namespace RENRILIA.Cargo.WinCargo
@@ -23,6 +24,8 @@ namespace RENRILIA.Cargo.WinCargo
                 Hashtable htPiece = new Hashtable();
                 foreach (DataRow dr in dsJobGoods.Tables["JobGoods"].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                        continue;
                     string strPackTypeID = GHelper.GetDBString(dr["PackTypeID"]);
                     decimal intPiece = GHelper.GetDBDecimal(dr["Piece"]);
 
@@ -79,6 +82,8 @@ namespace RENRILIA.Cargo.WinCargo
 
                 foreach (DataRow dr in dsJobGoods.Tables["JobGoods"].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                        continue;
                     if (strReturn != "")
                         strReturn += "/";
 
@@ -230,11 +235,16 @@ namespace RENRILIA.Cargo.WinCargo
                     }
                 }
 
+                if (isDigit)
+                {
+                    pieceList.Add(pieces.Substring(firstIndex));
+                }
+
                 foreach (string piece in pieceList)
                 {
-                    // String.Replace changes every occurrence of the run in the whole text, not
-                    // only the position where it was found.
-                    pieces = pieces.Replace(piece, Helper.NumberToWords(piece));
+                    // Every whole digit run equal to this one is replaced, not where it is only
+                    // part of a longer number.
+                    pieces = Regex.Replace(pieces, @"(?<!\d)" + Regex.Escape(piece) + @"(?!\d)", Helper.NumberToWords(piece));
                 }
 
                 pieces = "SAY:" + pieces;
@@ -511,9 +521,11 @@ namespace RENRILIA.Cargo.WinCargo
                 Hashtable htTotal = new Hashtable();
 
                 // Reads the first table by index, not "JobGoods", so the goods table must be the
-                // first table in the set. Deleted rows are not skipped here.
+                // first table in the set. Deleted rows are skipped.
                 foreach (DataRow dr in dsJobGoods.Tables[0].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                        continue;
                     var strContainerSizeID = GHelper.GetDBString(dr["ContainerSizeID"]);
 
                     if (!htTotal.ContainsKey(strContainerSizeID))
