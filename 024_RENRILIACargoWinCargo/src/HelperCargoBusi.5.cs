@@ -284,9 +284,8 @@ namespace RENRILIA.Cargo.WinCargo
                 // still in edit mode would be left out of the container summaries computed next.
                 owner.UGGoods.UpdateData();
                 dr["ContainerInfo"] = HelperCargo.JobGoodsToContainerInfo(owner.dsJobGoods);
-                // Needs a transit mode to be selected. A null UOSTransitMode.Value throws here,
-                // and the catch below reports and rethrows.
-                dr["ContainerVolume"] = HelperCargo.JobGoodsToVolume(owner.dsJobGoods, owner.UOSTransitMode.Value.ToString());
+                // With no transit mode selected the mode is passed as an empty string.
+                dr["ContainerVolume"] = HelperCargo.JobGoodsToVolume(owner.dsJobGoods, Helper.GetDBString(owner.UOSTransitMode.Value));
                 // Called only after every job field and both container summaries are in the row.
                 SetDataSetPrintValue(owner);
             }
@@ -374,11 +373,11 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         dt.ImportRow(rows[0]);
                     }
-                    dv.Table = dt;
+                    if (dv.Table != dt) dv.Table = dt;
                     // The existing filter is OR-ed with this partner's ID so that the imported row
                     // shows even when the old filter would hide it. The ID gets the same quote
                     // doubling as the Select expression.
-                    dv.RowFilter = filter + " OR CoagentID='" + uc.Value.ToString().Replace("'", "''") + "'";
+                    if (!string.IsNullOrEmpty(filter)) dv.RowFilter = filter + " OR CoagentID='" + uc.Value.ToString().Replace("'", "''") + "'";
                     uc.DataSource = dv;
                     uc.ValueMember = "CoagentID";
                     uc.DisplayMember = "CoagentShort";
