@@ -66,10 +66,10 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         dt.ImportRow(drs[0]);
                     }
-                    dv.Table  = dt;
+                    if (dv.Table != dt) dv.Table  = dt;
                     // The OR keeps the imported row visible even when the existing filter would
                     // exclude it, for example when the coagent is Disabled.
-                    dv.RowFilter = filter+" OR CoagentID='" + uc.Value.ToString() + "'";
+                    if (!string.IsNullOrEmpty(filter)) dv.RowFilter = filter + " OR CoagentID='" + uc.Value.ToString() + "'";
                     uc.Hz2HeadPyDataBind(dv, "CoagentID", "CoagentShort");
                     
                 }
