@@ -335,10 +335,8 @@ namespace RENRILIA.Cargo.WinCargo
                             continue;
                         }
 
-                        // Duplicates are found by substring search in the joined text. A number
-                        // already contained in an earlier one is left out: after "HB123", "B12" is
-                        // not appended.
-                        if (hblNoString.IndexOf(fileNo) < 0)
+                        // A number already in the joined list is left out.
+                        if (("/" + hblNoString + "/").IndexOf("/" + fileNo + "/") < 0)
                         {
                             if (hblNoString != "") hblNoString += "/";
                             hblNoString += fileNo;
@@ -371,7 +369,7 @@ namespace RENRILIA.Cargo.WinCargo
                             continue;
                         }
 
-                        if (hblNoString.IndexOf(fileNo) < 0)
+                        if (("/" + hblNoString + "/").IndexOf("/" + fileNo + "/") < 0)
                         {
                             if (hblNoString != "") hblNoString += "/";
                             hblNoString += fileNo;
@@ -408,7 +406,7 @@ namespace RENRILIA.Cargo.WinCargo
                             continue;
                         }
 
-                        if (hblNoString.IndexOf(fileNo) < 0)
+                        if (("/" + hblNoString + "/").IndexOf("/" + fileNo + "/") < 0)
                         {
                             if (hblNoString != "") hblNoString += "/";
                             hblNoString += fileNo;
@@ -731,7 +729,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                 if (!Helper.IsAuthorizedByID("MA10IC16"))
                 {
-                    dvJobBalanceInfo.RowFilter = "isnull(SalesCanNotSee,false)=false";
+                    dvJobBalanceInfo.RowFilter = (string.IsNullOrEmpty(dvJobBalanceInfo.RowFilter) ? "" : dvJobBalanceInfo.RowFilter + " AND ") + "isnull(SalesCanNotSee,false)=false";
                 }
 
                 decimal amount;
