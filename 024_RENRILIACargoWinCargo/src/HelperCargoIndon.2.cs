@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Collections;
+using System.Text.RegularExpressions;
 
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
@@ -32,6 +33,9 @@ namespace RENRILIA.Cargo.WinCargo
                 decimal piece = 0;
                 foreach (DataRow dr in dsJobGoods.Tables["JobGoods"].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                        continue;
+
                     packTypeId = GHelper.GetDBString(dr["PackTypeID"]);
                     piece = GHelper.GetDBDecimal(dr["Piece"]);
 
@@ -87,6 +91,8 @@ namespace RENRILIA.Cargo.WinCargo
                 string goodsMemo = "";
                 foreach (DataRow dr in dsJobGoods.Tables["JobGoods"].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                        continue;
                     if (goodsMemo != "")
                         goodsMemo += "/";
 
@@ -251,10 +257,9 @@ namespace RENRILIA.Cargo.WinCargo
                 //获取数字转大写
                 foreach (string eachPieces in al)
                 {
-                    // Replace changes every occurrence of these digits anywhere in the current
-                    // string. That includes digits inside a longer number and text produced by
-                    // earlier replacements, so runs are handled in the order they were found.
-                    pieces = pieces.Replace(eachPieces, Helper.NumberToWords(eachPieces));
+                    // Every whole digit run equal to this one is replaced, not where it is only
+                    // part of a longer number.
+                    pieces = Regex.Replace(pieces, @"(?<!\d)" + Regex.Escape(eachPieces) + @"(?!\d)", Helper.NumberToWords(eachPieces));
                 }
 
                 pieces = "SAY:" + pieces;
@@ -549,6 +554,8 @@ namespace RENRILIA.Cargo.WinCargo
                 // other DataSet methods do.
                 foreach (DataRow dr in dsJobGoods.Tables[0].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                        continue;
                     containerSizeId = GHelper.GetDBString(dr["ContainerSizeID"]);
 
                     if (!htContainer.ContainsKey(containerSizeId))
