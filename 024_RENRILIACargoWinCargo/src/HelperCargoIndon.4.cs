@@ -420,8 +420,8 @@ namespace RENRILIA.Cargo.WinCargo
             dvOper.Table = Helper.memoryDB.Tables["Operator"];
             // Only employee operators flagged IsOP whose ExpTime is empty or falls on or after
             // today are offered. The date is written in DataView's #...# literal form using the
-            // short date format of the current culture.
-            dvOper.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToShortDateString() + "#)";
+            // invariant month/day/year format.
+            dvOper.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             // Sorting by name orders the dropdown alphabetically.
             dvOper.Sort = "OperatorName";
             foreach (DataRowView dr in dvOper)
