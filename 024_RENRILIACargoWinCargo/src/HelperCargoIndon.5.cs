@@ -283,9 +283,8 @@ namespace RENRILIA.Cargo.WinCargo
                 owner.UGGoods.UpdateData();
                 drwMaster["ContainerInfo"] = JobGoodsToContainerInfo(owner.dsJobGoods);
 
-                // The transit mode must be selected; a null Value throws here, and the exception
-                // is reported and rethrown like any other.
-                drwMaster["ContainerVolume"] = JobGoodsToVolume(owner.dsJobGoods, owner.UOSTransitMode.Value.ToString());
+                // With no transit mode selected the mode is passed as an empty string.
+                drwMaster["ContainerVolume"] = JobGoodsToVolume(owner.dsJobGoods, Helper.GetDBString(owner.UOSTransitMode.Value));
                 SetDataSetPrintValue(owner);
             }
             catch (Exception e)
@@ -360,11 +359,11 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             dt.ImportRow(drs[0]);
                         }
-                        dv.Table = dt;
+                        if (dv.Table != dt) dv.Table = dt;
                         // The imported row would otherwise be hidden by the view's existing
                         // filter, so the current ID is OR-ed in to let it through while the old
                         // condition still applies to every other row.
-                        dv.RowFilter = oldRowFilter + " OR CoagentID='" + coagentIDFilter + "'";
+                        dv.RowFilter = string.IsNullOrEmpty(oldRowFilter) ? oldRowFilter : oldRowFilter + " OR CoagentID='" + coagentIDFilter + "'";
                         uc.DataSource = dv;
                         uc.ValueMember = "CoagentID";
                         uc.DisplayMember = "CoagentShort";
