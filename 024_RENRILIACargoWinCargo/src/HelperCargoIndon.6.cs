@@ -63,10 +63,16 @@ namespace RENRILIA.Cargo.WinCargo
                         table.ImportRow(rows[0]);
                     }
 
-                    view.Table = table;
+                    if (view.Table != table)
+                    {
+                        view.Table = table;
+                    }
                     // The existing filter would hide the imported row, so its ID is OR-ed onto the
                     // filter to keep it visible.
-                    view.RowFilter = filter + " OR CoagentID='" + uc.Value.ToString() + "'";
+                    if (filter != null && filter != "")
+                    {
+                        view.RowFilter = filter + " OR CoagentID='" + uc.Value.ToString() + "'";
+                    }
                     uc.Hz2HeadPyDataBind(view, CoagentData.CoagentID, CoagentData.CoagentShort);
                 }
                 // Clearing before adding keeps repeated calls from stacking conditions. Afterwards
