@@ -345,6 +345,8 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                SetDataSetValue(owner);
+
                 //得到源JOB信息，只要运输费用对象
                 using (DataSet ds = WSLayer.GetJobInfoByJobID(sourceJobID))
                 {
