@@ -1052,9 +1052,8 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 else
                 {
-                    // When the agent selection is empty, the existing GAgentReference row is left
-                    // alone, so it keeps the address of whatever agent was set before. Only a
-                    // non-empty selection refreshes the value.
+                    // When the agent selection is empty, the existing GAgentReference row is
+                    // cleared. A non-empty selection refreshes the value.
                     if (GHelper.GetDBString(owner.UCSelectAgent.Value) != "")
                     {
                         coagentDataSet = WSLayer.GetCoagentByCoagentID(GHelper.GetDBString(owner.UCSelectAgent.Value));
@@ -1063,6 +1062,10 @@ namespace RENRILIA.Cargo.WinCargo
                         // block.
                         AgentAddress = GHelper.GetDBString(coagentDataSet.Tables[0].Rows[0]["CoagentNameEN"]) + "\r\n" + GHelper.GetDBString(coagentDataSet.Tables[0].Rows[0]["CoagentAddressEN"]) + "\r\nTEL:" + GHelper.GetDBString(coagentDataSet.Tables[0].Rows[0]["CoagentTel"]) + "    FAX:" + GHelper.GetDBString(coagentDataSet.Tables[0].Rows[0]["CoagentFax"]);
                         rows[0]["FileItemValue"] = AgentAddress;
+                    }
+                    else
+                    {
+                        rows[0]["FileItemValue"] = "";
                     }
                 }
             }
