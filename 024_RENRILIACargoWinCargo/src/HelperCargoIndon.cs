@@ -418,7 +418,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 continue;
                             }
 
-                            if (hblnos.IndexOf(s) < 0)
+                            if (("/" + hblnos + "/").IndexOf("/" + s + "/") < 0)
                             {
                                 if (hblnos != "") hblnos += "/";
                                 hblnos += s;
@@ -463,7 +463,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 continue;
                             }
 
-                            if (hblnos.IndexOf(s) < 0)
+                            if (("/" + hblnos + "/").IndexOf("/" + s + "/") < 0)
                             {
                                 if (hblnos != "") hblnos += "/";
                                 hblnos += s;
@@ -506,7 +506,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 continue;
                             }
 
-                            if (hblnos.IndexOf(s) < 0)
+                            if (("/" + hblnos + "/").IndexOf("/" + s + "/") < 0)
                             {
                                 if (hblnos != "") hblnos += "/";
                                 hblnos += s;
