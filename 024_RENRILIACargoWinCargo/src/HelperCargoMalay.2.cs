@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Collections;
+using System.Text.RegularExpressions;
 
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
@@ -36,6 +37,9 @@ namespace RENRILIA.Cargo.WinCargo
                 decimal piece;
                 foreach (DataRow drGoods in dsJobGoods.Tables["JobGoods"].Rows)
                 {
+                    if (drGoods.RowState == DataRowState.Deleted)
+                        continue;
+
                     pack = GHelper.GetDBString(drGoods["PackTypeID"]);
                     piece = GHelper.GetDBDecimal(drGoods["Piece"]);
                     // The pack type ID is translated before grouping, so two IDs with the same
@@ -93,6 +97,8 @@ namespace RENRILIA.Cargo.WinCargo
                 string sMemo = "";
                 foreach (DataRow drGoods in dsJobGoods.Tables["JobGoods"].Rows)
                 {
+                    if (drGoods.RowState == DataRowState.Deleted)
+                        continue;
                     if (sMemo != "")
                         sMemo += "/";
 
@@ -270,7 +276,7 @@ namespace RENRILIA.Cargo.WinCargo
                     // "20 CTNS" that is "SAY:" + NumberToWords("20") + " CTNS ONLY", with no space
                     // after the colon. A decimal point ends a run, so "12.5" yields the runs "12"
                     // and "5", each converted on its own.
-                    pieces = pieces.Replace(piece, Helper.NumberToWords(piece));
+                    pieces = Regex.Replace(pieces, @"(?<!\d)" + Regex.Escape(piece) + @"(?!\d)", Helper.NumberToWords(piece));
                 }
 
                 pieces = "SAY:" + pieces;
@@ -554,6 +560,8 @@ namespace RENRILIA.Cargo.WinCargo
                 // name as the other DataSet overloads do.
                 foreach (DataRow drGoods in dsJobGoods.Tables[0].Rows)
                 {
+                    if (drGoods.RowState == DataRowState.Deleted)
+                        continue;
                     size = GHelper.GetDBString(drGoods["ContainerSizeID"]);
 
                     if (!htContainerSize.ContainsKey(size))
