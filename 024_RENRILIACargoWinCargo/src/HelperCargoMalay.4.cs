@@ -677,10 +677,10 @@ namespace RENRILIA.Cargo.WinCargo
             viewOp.Table = RENRILIA.Base.Base.Helper.memoryDB.Tables["Operator"];
             // The list keeps employees who can operate and whose ExpTime is null or not before
             // today. The date uses the DataView #...# literal, so an operator expiring today is
-            // still listed. The short date text depends on the current culture.
+            // still listed. The date text is written in invariant month-first form.
             viewOp.RowFilter = "IsOP=1 " +
                 "AND OperatorTypeID='Employee' " +
-                "AND (ExpTime IS NULL OR ExpTime>=#" + RENRILIA.Base.Base.Helper.GetSysTime().ToShortDateString() + "#)";
+                "AND (ExpTime IS NULL OR ExpTime>=#" + RENRILIA.Base.Base.Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             // Operators are listed by name. Other grids list them in table order.
             viewOp.Sort = "OperatorName";
 
