@@ -296,9 +296,8 @@ namespace RENRILIA.Cargo.WinCargo
                 // in UGGoods reach dsJobGoods before the container text and volume are built from
                 // it.
                 tempDR1["ContainerInfo"] = JobGoodsToContainerInfo(owner.dsJobGoods);
-                // This throws if no transit mode is selected, because Value is then null; the
-                // exception is reported and rethrown like any other here.
-                tempDR1["ContainerVolume"] = JobGoodsToVolume(owner.dsJobGoods, owner.UOSTransitMode.Value.ToString());//体积
+                // With no transit mode selected the mode is passed as an empty string.
+                tempDR1["ContainerVolume"] = JobGoodsToVolume(owner.dsJobGoods, Helper.GetDBString(owner.UOSTransitMode.Value));//体积
                 SetDataSetPrintValue(owner);
 
             }
@@ -376,10 +375,10 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         dt.ImportRow(drs[0]);
                     }
-                    dv.Table = dt;
+                    if (dv.Table != dt) dv.Table = dt;
                     // Adding "OR CoagentID=..." to the old filter keeps the imported partner
                     // visible, even when the existing filter would otherwise exclude it.
-                    dv.RowFilter = oldFilter + " OR CoagentID='" + uc.Value.ToString().Replace("'", "''") + "'";
+                    dv.RowFilter = string.IsNullOrEmpty(oldFilter) ? oldFilter : "(" + oldFilter + ") OR CoagentID='" + uc.Value.ToString().Replace("'", "''") + "'";
 
 
                     uc.DataSource = dv;
