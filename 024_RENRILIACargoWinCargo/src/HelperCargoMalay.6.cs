@@ -59,10 +59,10 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         dt1.ImportRow(drFind[0]);
                     }
-                    dv.Table = dt1;
+                    if (dv.Table != dt1) dv.Table = dt1;
                     // Widens the view's existing RowFilter with an OR on the current value, so the
                     // imported row passes the filter already in place.
-                    dv.RowFilter = s + " OR CoagentID='" + uc.Value.ToString() + "'";
+                    if (!string.IsNullOrEmpty(s)) dv.RowFilter = s + " OR CoagentID='" + uc.Value.ToString() + "'";
                       uc.Hz2HeadPyDataBind(dv, "CoagentID", "CoagentShort");
                 }
 
