@@ -1032,9 +1032,8 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 else
                 {
-                    // When no agent is selected, an existing GAgentReference row keeps its
-                    // previous text. Nothing here blanks or removes it, so a cleared agent can
-                    // still print the old contact block.
+                    // When no agent is selected, an existing GAgentReference row is blanked, so
+                    // a cleared agent prints no contact block.
                     if (GHelper.GetDBString(owner.UCSelectAgent.Value) != "")
                     {
                         DataSet dstemp = WSLayer.GetCoagentByCoagentID(GHelper.GetDBString(owner.UCSelectAgent.Value));
@@ -1042,6 +1041,10 @@ namespace RENRILIA.Cargo.WinCargo
                         // step, or a newly added row and an updated row will print differently.
                         string AgentReference = GHelper.GetDBString(dstemp.Tables[0].Rows[0]["CoagentNameEN"]) + "\r\n" + GHelper.GetDBString(dstemp.Tables[0].Rows[0]["CoagentAddressEN"]) + "\r\nTEL:" + GHelper.GetDBString(dstemp.Tables[0].Rows[0]["CoagentTel"]) + "    FAX:" + GHelper.GetDBString(dstemp.Tables[0].Rows[0]["CoagentFax"]);
                         drs[0]["FileItemValue"] = AgentReference;
+                    }
+                    else
+                    {
+                        drs[0]["FileItemValue"] = "";
                     }
                 }
             }
