@@ -30,9 +30,9 @@ namespace RENRILIA.Cargo.WinCargo
                     // The extra space makes sure IndexOf finds one, so an unquoted path with no
                     // arguments still yields the whole value.
                     string mailCommand = m_Key.GetValue("").ToString() + " ";
-                    // Keeps only the text before the first space. A quoted path that contains
-                    // spaces is therefore cut short before the quotes are removed.
-                    mailCommand = mailCommand.Substring(0, mailCommand.IndexOf(" "));
+                    // A quoted path keeps everything up to its closing quote; otherwise only the
+                    // text before the first space is kept.
+                    mailCommand = mailCommand.StartsWith("\"") ? mailCommand.Substring(1, mailCommand.IndexOf("\"", 1) - 1) : mailCommand.Substring(0, mailCommand.IndexOf(" "));
                     mailCommand = mailCommand.Replace("\"", "");
                     m_Key.Close();
 
@@ -80,7 +80,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (m_Key != null)
                 {
                     string mailCommand = m_Key.GetValue("").ToString() + " ";
-                    mailCommand = mailCommand.Substring(0, mailCommand.IndexOf(" "));
+                    mailCommand = mailCommand.StartsWith("\"") ? mailCommand.Substring(1, mailCommand.IndexOf("\"", 1) - 1) : mailCommand.Substring(0, mailCommand.IndexOf(" "));
                     mailCommand = mailCommand.Replace("\"", "");
                     m_Key.Close();
 
@@ -105,7 +105,7 @@ namespace RENRILIA.Cargo.WinCargo
                             if (to != "")
                                 oMessage.Recipients.Add(to);
                             oMessage.Subject = subject;
-                            oMessage.Body = strBody;
+                            oMessage.Body = body;
 
                             int attCount = 1;
                             // The display name is the part after the last backslash. A path with
@@ -143,7 +143,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (m_Key != null)
                 {
                     string mailCommand = m_Key.GetValue("").ToString() + " ";
-                    mailCommand = mailCommand.Substring(0, mailCommand.IndexOf(" "));
+                    mailCommand = mailCommand.StartsWith("\"") ? mailCommand.Substring(1, mailCommand.IndexOf("\"", 1) - 1) : mailCommand.Substring(0, mailCommand.IndexOf(" "));
                     mailCommand = mailCommand.Replace("\"", "");
                     m_Key.Close();
                     
@@ -368,6 +368,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                SetDataSetValue1(owner);
                 using (DataSet dsSource = RENRILIA.Cargo.Base.WSLayer.GetJobInfoByJobID(sourceJobID))
                 {
                     DataSet dsBalance = new DataSet();
