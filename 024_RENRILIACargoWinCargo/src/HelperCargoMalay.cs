@@ -313,11 +313,9 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             continue;
                         }
-                        if (BLNoString != "")
-                            BLNoString += "/";
-                        // A number already found anywhere in the built text is not appended again.
-                        if (BLNoString.IndexOf(BLNo) < 0)
-                            BLNoString += BLNo;
+                        // A number already in the list is not appended again.
+                        if (("/" + BLNoString + "/").IndexOf("/" + BLNo + "/") < 0)
+                            BLNoString += (BLNoString != "" ? "/" : "") + BLNo;
                     }
                 }
 
@@ -344,10 +342,8 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             continue;
                         }
-                        if (cavNumber != "")
-                            cavNumber += "/";
-                        if (cavNumber.IndexOf(BLNo) < 0)
-                            cavNumber += BLNo;
+                        if (("/" + cavNumber + "/").IndexOf("/" + BLNo + "/") < 0)
+                            cavNumber += (cavNumber != "" ? "/" : "") + BLNo;
                     }
                 }
 
@@ -376,10 +372,8 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             continue;
                         }
-                        if (cavNumber != "")
-                            cavNumber += "/";
-                        if (cavNumber.IndexOf(BLNo) < 0)
-                            cavNumber += BLNo;
+                        if (("/" + cavNumber + "/").IndexOf("/" + BLNo + "/") < 0)
+                            cavNumber += (cavNumber != "" ? "/" : "") + BLNo;
 
                     }
                 }
@@ -662,7 +656,7 @@ namespace RENRILIA.Cargo.WinCargo
                 // flag counts as visible.
                 if (Helper.IsAuthorizedByID("MA10IC16")==false)
                 {
-                    dvBalance.RowFilter = "isnull(SalesCanNotSee,false)=false";
+                    dvBalance.RowFilter = (dvBalance.RowFilter != "" ? "(" + dvBalance.RowFilter + ") AND " : "") + "isnull(SalesCanNotSee,false)=false";
                 }
                 // A DataView by default shows only current rows, so deleted fee rows are left out
                 // here without a RowState check.
