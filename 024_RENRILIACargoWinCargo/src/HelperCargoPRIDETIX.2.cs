@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using System.Data;
+using System.Text.RegularExpressions;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
@@ -31,6 +32,7 @@ namespace RENRILIA.Cargo.WinCargo
                 decimal piece, totalPiece;
                 foreach (DataRow row in dsJobGoods.Tables["JobGoods"].Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted) continue;
                     packType = GHelper.GetDBString(row["PackTypeID"]);
                     piece = GHelper.GetDBDecimal(row["Piece"]);
 
@@ -81,6 +83,7 @@ namespace RENRILIA.Cargo.WinCargo
                 string goodsMemo = "";
                 foreach (DataRow row in dsJobGoods.Tables["JobGoods"].Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted) continue;
                     // Empty memos still add a separator, so memos "A", "" and "B" give "A//B".
                     if (goodsMemo != "") goodsMemo += "/";
                     goodsMemo += GHelper.GetDBString(row["Memo"]);
@@ -237,9 +240,9 @@ namespace RENRILIA.Cargo.WinCargo
 
                 foreach (string number in al)
                 {
-                    // Each run is replaced everywhere it appears in the text, not only at the
-                    // position where it was found.
-                    pieces = pieces.Replace(number, Helper.NumberToWords(number));
+                    // Each run is replaced everywhere it appears in the text as a whole run of
+                    // digits, not where it is only part of a longer number.
+                    pieces = Regex.Replace(pieces, @"(?<!\d)" + Regex.Escape(number) + @"(?!\d)", Helper.NumberToWords(number));
                 }
 
                 pieces = "SAY:" + pieces;
@@ -554,6 +557,7 @@ namespace RENRILIA.Cargo.WinCargo
                 // name as the other DataSet overloads do.
                 foreach (DataRow row in dsJobGoods.Tables[0].Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted) continue;
                     containerSize = GHelper.GetDBString(row["ContainerSizeID"]);
                     if (!htContainerSize.ContainsKey(containerSize))
                     {
