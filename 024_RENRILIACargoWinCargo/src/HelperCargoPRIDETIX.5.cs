@@ -318,9 +318,9 @@ namespace RENRILIA.Cargo.WinCargo
                 // grid would be missed.
                 owner.UGGoods.UpdateData();
                 dr["ContainerInfo"] = HelperCargo.JobGoodsToContainerInfo(owner.dsJobGoods);
-                // Calls ToString on the transit mode's Value, so it throws if no transit mode is
-                // selected.
-                dr["ContainerVolume"] = HelperCargo.JobGoodsToVolume(owner.dsJobGoods, owner.UOSTransitMode.Value.ToString());
+                // Passes the transit mode's Value as a string, which is empty when no transit mode
+                // is selected.
+                dr["ContainerVolume"] = HelperCargo.JobGoodsToVolume(owner.dsJobGoods, Helper.GetDBString(owner.UOSTransitMode.Value));
 
                 // Runs last so the print table is filled from the finished job row.
                 SetDataSetPrintValue(owner);     //将打印datatable赋值
@@ -398,10 +398,13 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             dtNow.ImportRow(drCoagents[0]);
                         }
-                        dvNow.Table = dtNow;
+                        if (dvNow.Table != dtNow)
+                        {
+                            dvNow.Table = dtNow;
+                        }
                         // Keeps the existing filter and also lets the saved partner's row through,
                         // so a view that filtered it out still shows it.
-                        dvNow.RowFilter = filter + " OR CoagentID='" + uc.Value.ToString().Replace("'", "''") + "'";
+                        if (!string.IsNullOrEmpty(filter)) dvNow.RowFilter = filter + " OR CoagentID='" + uc.Value.ToString().Replace("'", "''") + "'";
 
                         uc.DataSource = dvNow;
                         uc.ValueMember = "CoagentID";
