@@ -58,10 +58,11 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         viewTable.ImportRow(drArray[0]);
                     }
-                    view0.Table = viewTable;
+                    if (view0.Table != viewTable) view0.Table = viewTable;
                     // The existing filter is kept and widened with OR so the imported row passes
                     // it.
-                    view0.RowFilter = newFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
+                    if (!string.IsNullOrEmpty(newFilter) && newFilter.Trim() != "")
+                        view0.RowFilter = newFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
                     //设置数据源
                     uc.Hz2HeadPyDataBind(view0, "CoagentID", "CoagentShort");
 
