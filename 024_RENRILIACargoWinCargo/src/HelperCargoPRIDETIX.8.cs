@@ -1008,7 +1008,7 @@ namespace RENRILIA.Cargo.WinCargo
                 }
 
                 // The agent reference block is only written when an agent is selected. If the
-                // agent is cleared, an existing row keeps the block it had before, and no row is
+                // agent is cleared, an existing row has its block emptied, and no row is
                 // added when there is none yet. The tests are in the opposite order to the other
                 // fields: the missing-row case comes first.
                 rows = owner.dsFileItem.Tables[0].Select("FileItemName='GAgentReference'");
@@ -1047,6 +1047,10 @@ namespace RENRILIA.Cargo.WinCargo
                         // places.
                         string Text = GHelper.GetDBString(ds.Tables[0].Rows[0]["CoagentNameEN"]) + "\r\n" + GHelper.GetDBString(ds.Tables[0].Rows[0]["CoagentAddressEN"]) + "\r\nTEL:" + GHelper.GetDBString(ds.Tables[0].Rows[0]["CoagentTel"]) + "    FAX:" + GHelper.GetDBString(ds.Tables[0].Rows[0]["CoagentFax"]);
                         rows[0]["FileItemValue"] = Text;
+                    }
+                    else
+                    {
+                        rows[0]["FileItemValue"] = "";
                     }
                 }
             }
