@@ -33,9 +33,9 @@ namespace RENRILIA.Cargo.WinCargo
                     string strMail = regMail.GetValue("").ToString() + " ";
                     // The registry value is the handler's command line. The space appended above
                     // makes IndexOf(" ") find a position even when there are no arguments, so
-                    // Substring keeps only the first token. For example, "\"C:\\App\\mail.exe\" /m
-                    // \"%1\"" gives "C:\\App\\mail.exe" once the quotes are stripped.
-                    strMail = strMail.Substring(0, strMail.IndexOf(" "));
+                    // Substring keeps only the first token, or a quoted path up to its closing
+                    // quote. For example, "\"C:\\App\\mail.exe\" /m \"%1\"" gives "C:\\App\\mail.exe".
+                    strMail = strMail.StartsWith("\"") ? strMail.Substring(1, strMail.IndexOf("\"", 1) - 1) : strMail.Substring(0, strMail.IndexOf(" "));
                     strMail = strMail.Replace("\"", "");
                     regMail.Close();
                     try
@@ -101,7 +101,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (regMail != null)
                 {
                     string strMail = regMail.GetValue("").ToString() + " ";
-                    strMail = strMail.Substring(0, strMail.IndexOf(" "));
+                    strMail = strMail.StartsWith("\"") ? strMail.Substring(1, strMail.IndexOf("\"", 1) - 1) : strMail.Substring(0, strMail.IndexOf(" "));
                     strMail = strMail.Replace("\"", "");
                     regMail.Close();
                     try
@@ -133,7 +133,7 @@ namespace RENRILIA.Cargo.WinCargo
                             if (to != "")
                                 oMsg.Recipients.Add(to);
                             oMsg.Subject = subject;
-                            oMsg.Body = strBody;
+                            oMsg.Body = body;
 
                             int attachPosition = 1;
                             // The display name is the text after the last backslash. A path with
@@ -181,7 +181,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (regMail != null)
                 {
                     string strMail = regMail.GetValue("").ToString() + " ";
-                    strMail = strMail.Substring(0, strMail.IndexOf(" "));
+                    strMail = strMail.StartsWith("\"") ? strMail.Substring(1, strMail.IndexOf("\"", 1) - 1) : strMail.Substring(0, strMail.IndexOf(" "));
                     strMail = strMail.Replace("\"", "");
                     regMail.Close();
                     try
@@ -424,6 +424,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     DataSet dsBalanceData = new DataSet();
                     dsBalanceData.Tables.Add(dsJobData.Tables["JobBalanceInfo"].Copy());
+                    HelperCargoPRIDETIX.SetDataSetValue1(owner);
                     
                     if (isCopyBalance)
                     {
