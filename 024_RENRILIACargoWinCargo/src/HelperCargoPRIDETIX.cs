@@ -240,8 +240,8 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                             else
                             {
-                                if (BLNoString != "") BLNoString += "/";
-                                if(BLNoString.IndexOf(BLNo)<0) BLNoString += BLNo;
+                                if (("/" + BLNoString + "/").IndexOf("/" + BLNo + "/") < 0)
+                                    BLNoString += (BLNoString != "" ? "/" : "") + BLNo;
                             }
                         }
                     }
@@ -278,8 +278,8 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                             else
                             {
-                                if (BLNoString != "") BLNoString += "/";
-                                if (BLNoString.IndexOf(BLNo) < 0) BLNoString += BLNo;
+                                if (("/" + BLNoString + "/").IndexOf("/" + BLNo + "/") < 0)
+                                    BLNoString += (BLNoString != "" ? "/" : "") + BLNo;
                             }
                         }
                     }
@@ -321,8 +321,8 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                             else
                             {
-                                if (BLNoString != "") BLNoString += "/";
-                                if (BLNoString.IndexOf(BLNo) < 0) BLNoString += BLNo;
+                                if (("/" + BLNoString + "/").IndexOf("/" + BLNo + "/") < 0)
+                                    BLNoString += (BLNoString != "" ? "/" : "") + BLNo;
                             }
                         }
                     }
@@ -643,7 +643,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     // isnull makes a missing SalesCanNotSee count as visible. Users without
                     // MA10IC16 see only rows where it is not true.
-                    dtView.RowFilter = "isnull(SalesCanNotSee,false)=false";
+                    dtView.RowFilter = (dtView.RowFilter != "" ? "(" + dtView.RowFilter + ") AND " : "") + "isnull(SalesCanNotSee,false)=false";
                 }
 
                 // A DataView with the default row state filter shows current rows only, so deleted
