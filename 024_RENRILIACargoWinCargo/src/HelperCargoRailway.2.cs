@@ -33,6 +33,7 @@ namespace RENRILIA.Cargo.WinCargo
 
 				foreach( System.Data.DataRow dr in dsJobGoods.Tables["JobGoods"].Rows )
 				{
+					if(dr.RowState == System.Data.DataRowState.Deleted)continue;
 					packTypeID = GHelper.GetDBString(dr["PackTypeID"] ); //codeID
 					piece = GHelper.GetDBDecimal(dr["Piece"] );  
 					//转换为CN
@@ -85,6 +86,7 @@ namespace RENRILIA.Cargo.WinCargo
 				// gives "A//B".
 				foreach( System.Data.DataRow dr in dsJobGoods.Tables["JobGoods"].Rows )
 				{
+					if(dr.RowState == System.Data.DataRowState.Deleted)continue;
 					if(memo != "")memo += "/";
 					memo += GHelper.GetDBString(dr["Memo"]);
 				}
@@ -206,7 +208,7 @@ namespace RENRILIA.Cargo.WinCargo
 				int begin=0,end=0;
 				bool isNum=false;
 				System.Collections.ArrayList pied=new System.Collections.ArrayList();
-				// A digit run is collected when a non-digit ends it.
+				// A digit run is collected when a non-digit or the end of the text ends it.
 				for (int i=0;i<pieces.Length;i++)
 				{
 					if(char.IsDigit(pieces,i))
@@ -227,10 +229,14 @@ namespace RENRILIA.Cargo.WinCargo
 						isNum=false;
 					}
 				}
+				if(isNum)
+				{
+					pied.Add(pieces.Substring(begin));
+				}
 				foreach(string str in pied)
 				{
-					// Each collected run is replaced everywhere it occurs in the text.
-					pieces=pieces.Replace(str,Helper.NumberToWords(str));
+					// Each collected run is replaced wherever it occurs as a whole digit run.
+					pieces=System.Text.RegularExpressions.Regex.Replace(pieces,"(?<!\\d)"+str+"(?!\\d)",Helper.NumberToWords(str));
 				}
 				// Example: "10 CTNS" becomes "SAY:" + the words for 10 + " CTNS ONLY", all
 				// upper-cased.
@@ -492,6 +498,7 @@ namespace RENRILIA.Cargo.WinCargo
 				// which use "JobGoods".
 				foreach( System.Data.DataRow dr in dsJobGoods.Tables[0].Rows )
 				{
+					if(dr.RowState == System.Data.DataRowState.Deleted)continue;
 					key = GHelper.GetDBString(dr["ContainerSizeID"]);
 					if(!ht.ContainsKey(key))
 					{
