@@ -293,9 +293,8 @@ namespace RENRILIA.Cargo.WinCargo
                 //货物信息
                 owner.UGGoods.UpdateData();
                 dr["ContainerInfo"] = HelperCargo.JobGoodsToContainerInfo(owner.dsJobGoods);
-                // UOSTransitMode.Value must be set by this point. A null value makes ToString
-                // throw, which the catch reports and rethrows.
-                dr["ContainerVolume"] = HelperCargo.JobGoodsToVolume(owner.dsJobGoods, owner.UOSTransitMode.Value.ToString());
+                // With no transit mode selected the mode is passed as an empty string.
+                dr["ContainerVolume"] = HelperCargo.JobGoodsToVolume(owner.dsJobGoods, Helper.GetDBString(owner.UOSTransitMode.Value));
                 // Runs after every job column above has been written.
                 SetDataSetPrintValue(owner);
             }
@@ -369,14 +368,14 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         dt.ImportRow(drs[0]);
                     }
-                    // dt is the view's own table, so the same table is assigned back.
-                    dv.Table = dt;
+                    // dt is the view's own table; a table's DefaultView cannot have it set again.
+                    if (dv.Table != dt) dv.Table = dt;
                     string coagentFilter = "CoagentID='" + uc.Value.ToString().Replace("'", "''") + "'";
                     // The existing filter is kept and the chosen party is OR-ed onto it so the
                     // imported row passes. For example, "CoagentStatusID='Normal'" becomes
-                    // "CoagentStatusID='Normal' OR CoagentID='C01'". With no existing filter the
-                    // party clause stands alone, and the view then shows that one row only.
-                    dv.RowFilter = string.IsNullOrEmpty(str1) ? coagentFilter : str1 + " OR " + coagentFilter;
+                    // "CoagentStatusID='Normal' OR CoagentID='C01'". An empty filter already shows
+                    // every row and stays empty.
+                    if (!string.IsNullOrEmpty(str1)) dv.RowFilter = str1 + " OR " + coagentFilter;
                     uc.DataSource = dv;
                     uc.ValueMember = "CoagentID";
                     uc.DisplayMember = "CoagentShort";
@@ -385,7 +384,7 @@ namespace RENRILIA.Cargo.WinCargo
                 // Clearing first keeps repeated calls from stacking conditions. Band 0 must have a
                 // CoagentStatusID column. This runs whichever branch was taken.
                 uc.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Clear();
-                uc.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Add(FilterComparisionOperator.Equals, "Disabled");
+                uc.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Add(FilterComparisionOperator.NotEquals, "Disabled");
             }
             catch (Exception ex)
             {
