@@ -55,12 +55,12 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         dt.ImportRow(rows[0]);
                     }
-                    dv.Table = dt;
+                    if (dv.Table != dt) dv.Table = dt;
                     if (string.IsNullOrEmpty(sFilter))
                     {
-                        // The imported row may fail the existing filter, so its ID is ORed in. For
-                        // example, "A" becomes "A OR CoagentID='X'" and X stays visible.
-                        dv.RowFilter = "CoagentID='" + uc.Value.ToString() + "'";
+                        // With no existing filter the imported row is already visible. Otherwise its
+                        // ID is ORed in: "A" becomes "A OR CoagentID='X'" and X stays visible.
+                        dv.RowFilter = sFilter;
                     }
                     else
                     {
