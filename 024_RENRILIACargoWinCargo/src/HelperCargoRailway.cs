@@ -348,8 +348,8 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         string strG = urow.Cells["FileNo"].Text;
                         if (strG == "") continue;
-                        if (houseBLNOStr != "") houseBLNOStr += "/";
-                        if (houseBLNOStr.IndexOf(strG) < 0) houseBLNOStr += strG;
+                        if (("/" + houseBLNOStr + "/").IndexOf("/" + strG + "/") < 0)
+                            houseBLNOStr += (houseBLNOStr != "" ? "/" : "") + strG;
                     }
                 }
                 return houseBLNOStr;
@@ -375,8 +375,8 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         string strG = urow.Cells["FileNo"].Text;
                         if (strG == "") continue;
-                        if (houseBLNOStr != "") houseBLNOStr += "/";
-                        if (houseBLNOStr.IndexOf(strG) < 0) houseBLNOStr += strG;
+                        if (("/" + houseBLNOStr + "/").IndexOf("/" + strG + "/") < 0)
+                            houseBLNOStr += (houseBLNOStr != "" ? "/" : "") + strG;
                     }
                 }
                 return houseBLNOStr;
@@ -404,8 +404,8 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         string strG = GHelper.GetDBString(dr["FileNo"]);
                         if (strG == "") continue;
-                        if (houseBLNOStr != "") houseBLNOStr += "/";
-                        if (houseBLNOStr.IndexOf(strG) < 0) houseBLNOStr += strG;
+                        if (("/" + houseBLNOStr + "/").IndexOf("/" + strG + "/") < 0)
+                            houseBLNOStr += (houseBLNOStr != "" ? "/" : "") + strG;
                     }
                 }
                 return houseBLNOStr;
@@ -718,7 +718,7 @@ namespace RENRILIA.Cargo.WinCargo
                 #endregion
                 if (!Helper.IsAuthorizedByID("MA10IC16"))//销售看账单不显示权限
                 {
-                    dv1.RowFilter = "isnull(SalesCanNotSee,false)=false";
+                    dv1.RowFilter = (dv1.RowFilter != "" ? "(" + dv1.RowFilter + ") AND " : "") + "isnull(SalesCanNotSee,false)=false";
                 }
                 decimal amount;
                 string moneyTypeID;
