@@ -5,6 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.Common;
 using RENRILIA.Cargo.Base;
 using System.Collections;
+using System.Text.RegularExpressions;
 
 namespace RENRILIA.Cargo.WinCargo
 {
@@ -26,6 +27,7 @@ namespace RENRILIA.Cargo.WinCargo
                 decimal subPiece, currentPiece;
                 foreach (DataRow dr in dsJobGoods.Tables["JobGoods"].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted) continue;
                     packTypeID = GHelper.GetDBString(dr["PackTypeID"]);
                     subPiece = GHelper.GetDBDecimal(dr["Piece"]);
                     // The code-table text, not the raw ID, is the grouping key. Two IDs that map
@@ -80,6 +82,7 @@ namespace RENRILIA.Cargo.WinCargo
                 string retString = "";
                 foreach (DataRow dr in dsJobGoods.Tables["JobGoods"].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted) continue;
                     // A blank memo still adds a separator, so memos "A", "", "B" give "A//B".
                     if (retString != "") retString += "/";
                     retString += GHelper.GetDBString(dr["Memo"]);
@@ -242,7 +245,7 @@ namespace RENRILIA.Cargo.WinCargo
                     // around the numbers is kept. "200 PALLETS/274 CARTONS" becomes "SAY:" + words
                     // for 200 + " PALLETS/" + words for 274 + " CARTONS ONLY", all upper-cased at
                     // the end.
-                    pieces = pieces.Replace(pck, Helper.NumberToWords(pck));
+                    pieces = Regex.Replace(pieces, @"(?<!\d)" + Regex.Escape(pck) + @"(?!\d)", Helper.NumberToWords(pck));
                 }
 
                 pieces = "SAY:" + pieces;
@@ -509,6 +512,7 @@ namespace RENRILIA.Cargo.WinCargo
                 // used elsewhere.
                 foreach (DataRow dr in dsJobGoods.Tables[0].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted) continue;
                     // A null size becomes the empty-string key and is counted like any other size.
                     string typeID = GHelper.GetDBString(dr["ContainerSizeID"]);
                     if (!typeTable.ContainsKey(typeID))
