@@ -289,9 +289,8 @@ namespace RENRILIA.Cargo.WinCargo
                 // goods grid into dsJobGoods. Without it, a value still being edited would be left
                 // out of the container info and the volume.
                 dr["ContainerInfo"] = HelperCargo.JobGoodsToContainerInfo(owner.dsJobGoods);
-                // A transit mode must be selected here. If UOSTransitMode.Value is null, calling
-                // ToString throws, and the save fails through the catch below.
-                dr["ContainerVolume"] = HelperCargo.JobGoodsToVolume(owner.dsJobGoods, owner.UOSTransitMode.Value.ToString());
+                // With no transit mode selected the mode is passed as an empty string.
+                dr["ContainerVolume"] = HelperCargo.JobGoodsToVolume(owner.dsJobGoods, RENRILIA.Base.Base.Helper.GetDBString(owner.UOSTransitMode.Value));
 
                 // Runs after every job field has been written, so it works from the row as it is
                 // about to be saved.
@@ -371,10 +370,10 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         dt.ImportRow(drs[0]);
                     }
-                    dv.Table = dt;
+                    if (dv.Table != dt) dv.Table = dt;
                     // With a filter of "Status='Normal'" and a value of "C01", the view ends up
                     // filtered on "Status='Normal' OR CoagentID='C01'".
-                    dv.RowFilter = rowFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
+                    dv.RowFilter = String.IsNullOrEmpty(rowFilter) ? rowFilter : rowFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
                     uc.DataSource = dv;
 
                     uc.ValueMember = "CoagentID";
