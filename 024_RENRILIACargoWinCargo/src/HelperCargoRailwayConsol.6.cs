@@ -54,10 +54,10 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 table.ImportRow(rows[0]);
                             }
-                            view.Table = table;
+                            if (view.Table != table) view.Table = table;
                             // The existing filter is widened with OR so the imported row passes
                             // it, while other rows are still held to the original filter.
-                            view.RowFilter = strFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
+                            view.RowFilter = string.IsNullOrEmpty(strFilter) ? strFilter : "(" + strFilter + ") OR CoagentID='" + uc.Value.ToString() + "'";
                             uc.Hz2HeadPyDataBind(view, "CoagentID", "CoagentShort");                          
                         }
                         // This is applied to the combo's own rows, so disabled coagents are kept
