@@ -239,6 +239,26 @@ namespace RENRILIA.Cargo.WinCargo
                     drTarget["AheadTransport"] = drSource["AheadTransport"];
                     drTarget["PlaceOfReceive"] = drSource["PlaceOfReceive"];
 
+                    if (isCopyBalance)
+                    {
+                        DataTable dtBalance = ds.Tables["JobBalanceInfo"].Copy();
+                        foreach (DataRow drBalance in dtBalance.Rows)
+                        {
+                            drBalance["BalanceStatusID"] = "Normal";
+                            drBalance["CreateID"] = Base.Base.Helper.operatorID;
+                            drBalance["CreateTime"] = Base.Base.Helper.GetSysTime();
+                            drBalance["FundID"] = System.DBNull.Value;
+                            drBalance["InvoiceNum"] = System.DBNull.Value;
+                            drBalance["IsSettled"] = false;
+                            drBalance["JobBalanceID"] = System.DBNull.Value;
+                            drBalance["JobID"] = owner.UTEJobID.Text;
+                            drBalance["AccountID"] = System.DBNull.Value;
+                            drBalance["UpdateID"] = Base.Base.Helper.operatorID;
+                            drBalance["UpdateTime"] = Base.Base.Helper.GetSysTime();
+                            owner.dsJobBalanceInfo.Tables["JobBalanceInfo"].LoadDataRow(drBalance.ItemArray, false);
+                        }
+                    }
+
                     owner.isLoading = false;
                 }
 
@@ -278,6 +298,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                SetDataSetValue(owner);
                 using (DataSet ds = WSLayer.GetJobInfoByJobID(sourceJobID))
                 {
                     DataSet dsCopy = new DataSet();
