@@ -277,7 +277,11 @@ namespace RENRILIA.Cargo.WinCargo {
                             allWeightAmount += RENRILIA.Cargo.Common.GHelperCargo.GetDBDecimal(weightValue);
                         }
                     }
-                    bool isSuccess = false;
+                    if (allWeightAmount == 0) {
+                        RENRILIA.Base.WinMain.Helper.MsgInformation("分单毛重合计为零,无法分摊!!!");
+                        return;
+                    }
+                    bool isSuccess = true;
                     // The freight charge to be shared out. CheckInput only rejects a null value,
                     // so an empty or non-numeric entry reaches this conversion unchecked.
                     decimal shareSum = RENRILIA.Base.Common.GHelper.GetDBDecimal(this.UTEPayShareMode.Value);
@@ -299,8 +303,8 @@ namespace RENRILIA.Cargo.WinCargo {
                         row["BalanceDirectionID"] = "Payout";
                         // Each bill's share is its summed gross weight over the job total, times
                         // the entered charge. Example: bills of 300 and 700 kg with a charge of
-                        // 1000 give 300 and 700 RMB. The division is unrounded. If every bill has
-                        // zero or blank weight, allWeightAmount is 0 and this division throws.
+                        // 1000 give 300 and 700 RMB. The division is unrounded. A zero total is
+                        // turned away before this loop.
                         row["Amount"] = RENRILIA.Base.Common.GHelper.GetDBDecimal((RENRILIA.Base.Common.GHelper.GetDBDecimal(hstable[truckJobBLID]) / allWeightAmount) * shareSum);
                         row["BalanceStatusID"] = "Normal";
                         row["BranchID"] = RENRILIA.Base.WinMain.frmMain.branchID;
@@ -310,9 +314,9 @@ namespace RENRILIA.Cargo.WinCargo {
                         row["UpdateID"] = RENRILIA.Base.WinMain.frmMain.operatorID;
                         row["UpdateTime"] = System.DateTime.Now;
 
-                        // Only the last save's result is kept. Earlier failures are overwritten,
-                        // and the OK message and DialogResult follow the final bill alone.
-                        isSuccess = RENRILIA.Cargo.Base.WSLayer.SaveJobBalance(jobBalanceData);
+                        // Every bill is saved; one failed save keeps the OK message and
+                        // DialogResult from being set.
+                        isSuccess = RENRILIA.Cargo.Base.WSLayer.SaveJobBalance(jobBalanceData) && isSuccess;
                         // Clearing the table only empties this per-bill object. A fresh
                         // JobBalanceData is built on the next pass anyway.
                         jobBalanceData.Tables["JobBalance"].Clear();
