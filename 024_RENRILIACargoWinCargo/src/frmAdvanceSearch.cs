@@ -230,18 +230,21 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void UOSExportJob_ValueChanged(object sender, EventArgs e)
         {
+            if (UOSExportJob.Value == null) return;
             UOSOtherJob.Value = null;
             UOSImportJob.Value = null;
         }
 
         private void UOSOtherJob_ValueChanged(object sender, EventArgs e)
         {
+            if (UOSOtherJob.Value == null) return;
             UOSImportJob.Value = null;
             UOSExportJob.Value = null;
         }
 
         private void UOSImportJob_ValueChanged(object sender, EventArgs e)
         {
+            if (UOSImportJob.Value == null) return;
             UOSOtherJob.Value = null;
             UOSExportJob.Value = null;
         }
