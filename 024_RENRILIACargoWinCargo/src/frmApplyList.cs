@@ -269,6 +269,8 @@ namespace RENRILIA.Cargo.WinCargo
             this.UGList.Size = new System.Drawing.Size(698, 422);
             this.UGList.TabIndex = 5;
             this.UGList.Text = "申请列表";
+            this.UGList.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UGList_InitializeLayout);
+            this.UGList.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.UGList_InitializeRow);
             // 
             // UBDispatchDisable
             // 
