@@ -336,9 +336,8 @@ namespace RENRILIA.Cargo.WinCargo
                 owner.UGGoods.UpdateData();
 
                 jobMainDR["ContainerInfo"] = JobGoodsToContainerInfo(owner.dsJobGoods);
-                // A transit mode must be selected. A null Value throws here, and the save is
-                // reported and rethrown.
-                jobMainDR["ContainerVolume"] = JobGoodsToVolume(owner.dsJobGoods, owner.UOSTransitMode.Value.ToString());
+                // With no transit mode selected the mode is passed as an empty string.
+                jobMainDR["ContainerVolume"] = JobGoodsToVolume(owner.dsJobGoods, Helper.GetDBString(owner.UOSTransitMode.Value));
 
               
 
@@ -424,7 +423,7 @@ namespace RENRILIA.Cargo.WinCargo
                             dataTable.ImportRow(foundRows[0]);
                         
                         }
-                        dataView.Table = dataTable;
+                        if (dataView.Table != dataTable) dataView.Table = dataTable;
                         // The old filter is kept and the partner's ID is ORed onto it so the
                         // re-added row passes the filter. For example, CoagentTypeID='A' becomes
                         // CoagentTypeID='A' OR CoagentID='X01'. Each call appends another OR term.
