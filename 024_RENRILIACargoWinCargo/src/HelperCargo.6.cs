@@ -56,7 +56,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         data.ImportRow(dr2[0]);
                     }
-                    view.Table = data;
+                    if (view.Table != data) view.Table = data;
                     // The saved filter is kept and widened with the current value, so the row just
                     // imported passes it and the combo can show its text. An empty filter stays empty.
                     if (filter != "") view.RowFilter = filter + " OR CoagentID='" + uc.Value.ToString() + "'";
