@@ -444,7 +444,7 @@ namespace RENRILIA.Cargo.WinTruck
                 if (drsJobLogs[0].RowState == DataRowState.Added)
                 {
                     isUndone = true;
-                    if (checkEditor.Checked)
+                    if (checkEditor.Checked && IsPublicDefault)
                     {
                         // Re-checking right after an unsaved uncheck makes the earlier log, the
                         // one the uncheck hid, public again.
