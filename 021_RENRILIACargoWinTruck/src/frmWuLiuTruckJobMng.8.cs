@@ -107,10 +107,6 @@ namespace RENRILIA.Cargo.WinTruck
                 {
                     drJob["SettleFlagDate"] = Helper.GetDBDateTime(this.UDTESettleFlagDate.Value);
                 }
-				// This unconditional assignment runs after the if/else above and overwrites its
-				// result, so SettleFlagDate always ends up as whatever the date editor holds; the
-				// system-time default from the empty branch never reaches the row.
-				drJob["SettleFlagDate"] = Helper.GetDBDateTime(this.UDTESettleFlagDate.Value);
 
 
                 drJob["UpdateID"] = Helper.GetControlValue(this.UCUpdateID);
