@@ -323,7 +323,7 @@ namespace RENRILIA.Cargo.WinTruck
         {
             // Same rule as the UGTruck print, but it reads the active row of UGTruckList. Each
             // split-vehicle sheet covers one vehicle of the job.
-            ucUDDBPrint6.SPWhereString = "WHERE tjt.TruckJobTruckID='" + GHelper.GetDBString(UGTruckList.ActiveRow.Cells["TruckJobTruckID"].Text) + "'";
+            ucUDDBPrint6.SPWhereString = "WHERE tjt.TruckJobTruckID='" + GHelper.GetDBString(UGTruckList.ActiveRow == null ? "" : UGTruckList.ActiveRow.Cells["TruckJobTruckID"].Text) + "'";
             ucUDDBPrint6.Text = "打印";
         }
 
