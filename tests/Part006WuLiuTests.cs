@@ -206,7 +206,7 @@ namespace RENRILIA.Tests
 				cell.Value = 1.5m;
 				typeof(RENRILIA.Cargo.WinWuLiu.frmWuLiuTruckJobMng).GetMethod("UGGoods_CellChange", BindingFlags.Instance | BindingFlags.NonPublic)
 					.Invoke(form, new object[] { form.UGGoods, new Infragistics.Win.UltraWinGrid.CellEventArgs(cell) });
-				Assert.Equal(501m, Convert.ToDecimal(form.UGGoods.Rows[0].Cells["ChangeMeasurement"].Value));
+				Assert.Equal(250.5m, Convert.ToDecimal(form.UGGoods.Rows[0].Cells["ChangeMeasurement"].Value));
 			}
 		}
 	}

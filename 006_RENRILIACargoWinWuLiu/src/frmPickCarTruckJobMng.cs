@@ -93,8 +93,8 @@ namespace RENRILIA.Cargo.WinWuLiu
                         // zeroed before a walk.
                         partCount++;
                         partjianshu += GHelper.GetDBInt(ugr.Cells["件数"].Value);
-                        partmaozhong += GHelper.GetDBInt(ugr.Cells["体积重"].Value);
-                        parttiji += GHelper.GetDBInt(ugr.Cells["体积尺寸"].Value);
+                        partmaozhong += GHelper.GetDBDecimal(ugr.Cells["体积重"].Value);
+                        parttiji += GHelper.GetDBDecimal(ugr.Cells["体积尺寸"].Value);
                     }
                 }
             }
@@ -553,7 +553,7 @@ namespace RENRILIA.Cargo.WinWuLiu
 
                     // The cancelled entry was an uncheck, which had hidden the saved entries. Only
                     // the newest of those is made public again.
-                    if (uce.Checked)
+                    if (uce.Checked && isPublic)
                     {
                         if (drsJobLog.Length > 1)
                         {

@@ -484,7 +484,7 @@ namespace RENRILIA.Cargo.WinWuLiu
                 if (lgs[0].RowState == DataRowState.Added)
                 {
                     isExist = true;
-                    if (uce.Checked) //修改状态时如果当前为决定做（必做），把上一状态的日志变为公共日志
+                    if (uce.Checked && isPub) //修改状态时如果当前为决定做（必做），把上一状态的日志变为公共日志
                     {
                         if (lgs.Length > 1)
                         {

@@ -95,7 +95,7 @@ namespace RENRILIA.Cargo.WinWuLiu
                     obj5 = GHelper.GetDBDecimal(e.Cell.Row.Cells["Piece"].Value);
                     obj6 = GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text);
 
-                    e.Cell.Row.Cells["ChangeMeasurement"].Value = System.Math.Round(System.Math.Round(Convert.ToDouble(obj6) * Convert.ToInt32(obj5), 2, MidpointRounding.AwayFromZero) * 167, 2, MidpointRounding.AwayFromZero);
+                    e.Cell.Row.Cells["ChangeMeasurement"].Value = System.Math.Round(System.Math.Round(Convert.ToDouble(obj6), 2, MidpointRounding.AwayFromZero) * 167, 2, MidpointRounding.AwayFromZero);
                 }
                 else if (e.Cell.Column.Key == "GrossWeight")
                 {
@@ -159,7 +159,7 @@ namespace RENRILIA.Cargo.WinWuLiu
                 // total.
                 if (RENRILIA.Base.Base.Helper.IsAuthorizedByID("MA90IC16") == false)
                 {
-                    dvBalance.RowFilter = "isnull(SalesCanNotSee,false)=false";
+                    dvBalance.RowFilter = (dvBalance.RowFilter == "" ? "" : dvBalance.RowFilter + " AND ") + "isnull(SalesCanNotSee,false)=false";
                 }
 
                 foreach (DataRowView drvwBalance in dvBalance)
@@ -357,10 +357,10 @@ namespace RENRILIA.Cargo.WinWuLiu
         {
             try
             {
-                // While not loading, any row with a non-empty AccountID rejects edits to every
-                // column except UpdateID and UpdateTime. Those two are exempt so the stamps
-                // written in AfterCellUpdate are not cancelled.
-                if (!this.isLoading && RENRILIA.Base.Common.GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value) != "" && e.Cell.Column.Key != "UpdateID" && e.Cell.Column.Key != "UpdateTime")
+                // While not loading, a billed (non-empty AccountID) or locked (IsJiaSuo) row is
+                // checked for every column except UpdateID and UpdateTime. Those two are exempt so
+                // the stamps written in AfterCellUpdate are not cancelled.
+                if (!this.isLoading && (RENRILIA.Base.Common.GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value) != "" || RENRILIA.Base.Common.GHelper.GetDBBool(e.Cell.Row.Cells["IsJiaSuo"].Value)) && e.Cell.Column.Key != "UpdateID" && e.Cell.Column.Key != "UpdateTime")
                 {
                     bool blnCancel = false;
                     if (RENRILIA.Base.Common.GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value) != "")

@@ -365,7 +365,7 @@ namespace RENRILIA.Cargo.WinTruck
                 if (dr[0].RowState == DataRowState.Added)
                 {
                     isFoudDR = true;
-                    if (uce.Checked)
+                    if (uce.Checked && isPublic)
                     {
                         if (dr.Length > 1)
                         {
