@@ -76,10 +76,10 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        tran.Rollback();
+                        if (tran != null) tran.Rollback();
                         return false;
                     }
-                    finally { tran.Dispose(); conn.Close(); conn.Dispose(); }
+                    finally { if (tran != null) tran.Dispose(); conn.Close(); conn.Dispose(); }
                 }
             }
             finally
@@ -266,10 +266,10 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        tran.Rollback();
+                        if (tran != null) tran.Rollback();
                         return false;
                     }
-                    finally { tran.Dispose(); conn.Close(); conn.Dispose(); }
+                    finally { if (tran != null) tran.Dispose(); conn.Close(); conn.Dispose(); }
                 }
             }
             finally

@@ -255,12 +255,12 @@ namespace RENRILIA.Cargo.BusinessRules
                                         }
                                         catch
                                         {
-                                            tx.Rollback();
+                                            if (tx != null) tx.Rollback();
                                             return false;
                                         }
                                         finally
                                         {
-                                            tx.Dispose();
+                                            if (tx != null) tx.Dispose();
                                             conn.Close();
                                             conn.Dispose();
                                         }
@@ -415,12 +415,12 @@ namespace RENRILIA.Cargo.BusinessRules
                                             }
                                             catch
                                             {
-                                                tx.Rollback();
+                                                if (tx != null) tx.Rollback();
                                                 return false;
                                             }
                                             finally
                                             {
-                                                tx.Dispose();
+                                                if (tx != null) tx.Dispose();
                                                 conn.Close();
                                                 conn.Dispose();
                                             }
@@ -527,12 +527,12 @@ namespace RENRILIA.Cargo.BusinessRules
                                     }
                                     catch
                                     {
-                                        tx.Rollback();
+                                        if (tx != null) tx.Rollback();
                                         return false;
                                     }
                                     finally
                                     {
-                                        tx.Dispose();
+                                        if (tx != null) tx.Dispose();
                                         conn.Close();
                                         conn.Dispose();
                                     }
@@ -638,12 +638,12 @@ namespace RENRILIA.Cargo.BusinessRules
                                     }
                                     catch
                                     {
-                                        tx.Rollback();
+                                        if (tx != null) tx.Rollback();
                                         return false;
                                     }
                                     finally
                                     {
-                                        tx.Dispose();
+                                        if (tx != null) tx.Dispose();
                                         conn.Close();
                                         conn.Dispose();
                                     }
@@ -779,12 +779,12 @@ namespace RENRILIA.Cargo.BusinessRules
                                     }
                                     catch
                                     {
-                                        tx1.Rollback();
+                                        if (tx1 != null) tx1.Rollback();
                                         return false;
                                     }
                                     finally
                                     {
-                                        tx1.Dispose();
+                                        if (tx1 != null) tx1.Dispose();
                                         conn1.Close();
                                         conn1.Dispose();
                                     }
@@ -885,12 +885,12 @@ namespace RENRILIA.Cargo.BusinessRules
                         }
                         catch
                         {
-                            tx.Rollback();
+                            if (tx != null) tx.Rollback();
                             return false;
                         }
                         finally
                         {
-                            tx.Dispose();
+                            if (tx != null) tx.Dispose();
                             conn.Close();
                             conn.Dispose();
                         }

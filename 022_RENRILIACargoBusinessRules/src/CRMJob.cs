@@ -335,8 +335,6 @@ namespace RENRILIA.Cargo.BusinessRules
 				}
 			} 
 
-			CRMJobBalanceInfoData.AcceptChanges();
-
 			//verify Account			
 			DataSet AccountDataSet = new AccountData();
 			foreach(string strAccRefed in AccRefed)
@@ -446,6 +444,7 @@ namespace RENRILIA.Cargo.BusinessRules
 						JobLogData.AcceptChanges();
 						JobCoPrincipalData.AcceptChanges();
 						AccountDataSet.AcceptChanges();
+						CRMJobBalanceInfoData.AcceptChanges();
 						tx.Commit();
 					}
 					else

@@ -158,12 +158,12 @@ namespace RENRILIA.Cargo.BusinessRules
 				}
 				catch
 				{
-					sqlTransaction.Rollback();
+					if (sqlTransaction != null) sqlTransaction.Rollback();
 					result = false;
 				}
 				finally
 				{
-					sqlTransaction.Dispose();
+					if (sqlTransaction != null) sqlTransaction.Dispose();
 					sqlConnection.Close();
 					sqlConnection.Dispose();
 				}
@@ -224,12 +224,12 @@ namespace RENRILIA.Cargo.BusinessRules
 				}
 				catch
 				{
-					sqlTransaction.Rollback();
+					if (sqlTransaction != null) sqlTransaction.Rollback();
 					result = false;
 				}
 				finally
 				{
-					sqlTransaction.Dispose();
+					if (sqlTransaction != null) sqlTransaction.Dispose();
 					sqlConnection.Close();
 					sqlConnection.Dispose();
 				}

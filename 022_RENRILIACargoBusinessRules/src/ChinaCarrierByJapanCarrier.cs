@@ -56,12 +56,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    aTran.Rollback();
+                    if (aTran != null) aTran.Rollback();
                     return false;
                 }
                 finally
                 {
-                    aTran.Dispose();
+                    if (aTran != null) aTran.Dispose();
                     conn.Close();
                     conn.Dispose();
                 }

@@ -279,9 +279,6 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
             }
 
-            //接受更新
-            jobBalanceInfoData.AcceptChanges();
-
             try
             {
                 using (ContainerPilesJobs update = new ContainerPilesJobs())
@@ -311,6 +308,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                     jobBalanceData.AcceptChanges();
                                     jobLogData.AcceptChanges();
                                     containerPilesInfoData.AcceptChanges();
+                                    jobBalanceInfoData.AcceptChanges();
                                     tran.Commit();
                                 }
                                 else//否则回滚

@@ -66,12 +66,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    tran.Rollback();
+                    if (tran != null) tran.Rollback();
                     return false;
                 }
                 finally
                 {
-                    tran.Dispose();
+                    if (tran != null) tran.Dispose();
                     conn.Close();
                     conn.Dispose();
                 }
@@ -215,12 +215,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    tran.Rollback();
+                    if (tran != null) tran.Rollback();
                     return false;
                 }
                 finally
                 {
-                    tran.Dispose();
+                    if (tran != null) tran.Dispose();
                     conn.Close();
                     conn.Dispose();
                 }

@@ -181,12 +181,12 @@ namespace RENRILIA.Cargo.BusinessRules
                         }
                         catch
                         {
-                            trans.Rollback();
+                            if (trans != null) trans.Rollback();
                             return false;
                         }
                         finally
                         {
-                            trans.Dispose();
+                            if (trans != null) trans.Dispose();
                             conn.Close();
                             conn.Dispose();
                         }
@@ -282,13 +282,13 @@ namespace RENRILIA.Cargo.BusinessRules
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
                 result = false;
                 throw ex;
             }
             finally
             {
-                trans.Dispose();
+                if (trans != null) trans.Dispose();
                 conn.Close();
                 conn.Dispose();
             }

@@ -241,7 +241,6 @@ namespace RENRILIA.Cargo.BusinessRules
                     row.Delete();
                 }
             }
-            jobBalanceInfoData.AcceptChanges();
             bool blnFlag = false;
             try
             {
@@ -284,6 +283,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                 jhtruckjobData.AcceptChanges();
                                 jhtruckjobGoodsData.AcceptChanges();
                                 jobBalanceData.AcceptChanges();
+                                jobBalanceInfoData.AcceptChanges();
 
                                 tx.Commit();
                             }

@@ -126,6 +126,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
             SqlConnection cn = new SqlConnection(GConfiguration.ConnectionString);
             SqlTransaction tran = null;
+            ArrayList jobFileDataAL = new ArrayList();
 
             //判断JobGoods是否做领单动作
             foreach (DataRow rowJobGoodsData in jobGoodsData.Tables["JobGoods"].Rows)
@@ -154,7 +155,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
                             }
                         }
-                        new JobBLFileGoods().Update(jobBLFileGoodsDs);
+                        jobFileDataAL.Add(jobBLFileGoodsDs);
                     }
 
                 }
@@ -332,12 +333,16 @@ namespace RENRILIA.Cargo.BusinessRules
                 else if (jobBalanceInfoRow.RowState == DataRowState.Deleted)
                 {
                     jobBalanceInfoRow.RejectChanges();
+                    string deletedAccountID = GHelperCargo.GetDBString(jobBalanceInfoRow["AccountID"]);
+                    if (deletedAccountID != "" && !accountIDList.Contains(deletedAccountID))
+                    {
+                        accountIDList.Add(deletedAccountID);
+                    }
                     DataRow[] jobBalanceDataRows = jobBalanceData.Tables["JobBalance"].Select("JobBalanceID='" + jobBalanceInfoRow["JobBalanceID"] + "'");
                     jobBalanceDataRows[0].Delete();
                     jobBalanceInfoRow.Delete();
                 }
             }
-            jobBalanceInfoData.AcceptChanges();
 
 
             AccountData accountData = new AccountData();
@@ -349,6 +354,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 DataRow[] drs = jobBalanceInfoData.Tables[0].Select(string.Format(" AccountID='{0}'", accountID));
                 foreach (DataRow dr in drs)
                 {
+                    if (jobStatusID == "Disabled" && dr.RowState == DataRowState.Modified)
+                        continue;
                     string balanceDirectionID = GHelperCargo.GetDBString(dr["BalanceDirectionID"]);
                     if (balanceDirectionID == "Income")
                     {
@@ -520,6 +527,7 @@ namespace RENRILIA.Cargo.BusinessRules
                                                         fileItemData.AcceptChanges();
                                                         containerInfoData.AcceptChanges();
                                                         jobBalanceData.AcceptChanges();
+                                                        jobBalanceInfoData.AcceptChanges();
                                                         jobLogData.AcceptChanges();
                                                         jobNoticeData.AcceptChanges();
                                                         jobCoPrincipalData.AcceptChanges();
@@ -544,6 +552,13 @@ namespace RENRILIA.Cargo.BusinessRules
                 if (tran != null) tran.Dispose();
                 cn.Close();
                 cn.Dispose();
+            }
+            if (result)
+            {
+                foreach (DataSet item in jobFileDataAL)
+                {
+                    new JobBLFileGoods().Update(item);
+                }
             }
             return result;
         }

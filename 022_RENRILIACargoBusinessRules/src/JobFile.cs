@@ -259,13 +259,13 @@ namespace RENRILIA.Cargo.BusinessRules
 			}
 			catch(System.Exception ex)
 			{
-				trans.Rollback();
+				if (trans != null) trans.Rollback();
 				isSuccess =false;
 				throw ex;
 			}
 			finally
 			{
-				trans.Dispose();
+				if (trans != null) trans.Dispose();
 				conn.Close();
 				conn.Dispose();
 			}

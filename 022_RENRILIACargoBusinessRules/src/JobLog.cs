@@ -140,13 +140,13 @@ namespace RENRILIA.Cargo.BusinessRules
             }
             catch (Exception ex)
             {
-                transaction.Rollback();
+                if (transaction != null) transaction.Rollback();
                 returnFlag = false;
                 throw ex;
             }
             finally
             {
-                transaction.Dispose();
+                if (transaction != null) transaction.Dispose();
                 connection.Close();
                 connection.Dispose();
             }

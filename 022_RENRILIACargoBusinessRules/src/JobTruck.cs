@@ -171,13 +171,13 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch (Exception _ex)
                 {
-                    _trans.Rollback();
+                    if (_trans != null) _trans.Rollback();
                     _active = false;
                     throw _ex;
                 }
                 finally
                 {
-                    _trans.Dispose();
+                    if (_trans != null) _trans.Dispose();
                     _cnn.Close();
                     _cnn.Dispose();
                 }
@@ -252,7 +252,7 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch (Exception _ex)
                     {
-                        _trans.Rollback();
+                        if (_trans != null) _trans.Rollback();
                         _active = false;
 
                         throw _ex;
@@ -260,7 +260,7 @@ namespace RENRILIA.Cargo.BusinessRules
                     finally
                     {
 
-                        _trans.Dispose();
+                        if (_trans != null) _trans.Dispose();
                         _cnn.Close();
                         _cnn.Dispose();
                     }
@@ -336,7 +336,7 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch (Exception _ex)
                     {
-                        _trans.Rollback();
+                        if (_trans != null) _trans.Rollback();
                         _active = false;
 
                         throw _ex;
@@ -344,7 +344,7 @@ namespace RENRILIA.Cargo.BusinessRules
                     finally
                     {
 
-                        _trans.Dispose();
+                        if (_trans != null) _trans.Dispose();
                         _cnn.Close();
                         _cnn.Dispose();
                     }
@@ -433,13 +433,13 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch (Exception _ex)
                 {
-                    _trans.Rollback();
+                    if (_trans != null) _trans.Rollback();
                     _active = false;
                     throw _ex;
                 }
                 finally
                 {
-                    _trans.Dispose();
+                    if (_trans != null) _trans.Dispose();
                     _cnn.Close();
                     _cnn.Dispose();
                 }
@@ -508,12 +508,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch
                 {
-                    _trans.Rollback();
+                    if (_trans != null) _trans.Rollback();
                     return false;
                 }
                 finally
                 {
-                    _trans.Dispose();
+                    if (_trans != null) _trans.Dispose();
                     _cnn.Close();
                     _cnn.Dispose();
                 }
@@ -598,13 +598,13 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch (Exception _ex)
                 {
-                    _trans.Rollback();
+                    if (_trans != null) _trans.Rollback();
                     _active = false;
                     throw _ex;
                 }
                 finally
                 {
-                    _trans.Dispose();
+                    if (_trans != null) _trans.Dispose();
                     _cnn.Close();
                     _cnn.Dispose();
                 }

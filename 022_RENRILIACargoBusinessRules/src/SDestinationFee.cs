@@ -163,12 +163,12 @@ namespace RENRILIA.Cargo.BusinessRules
                     }
                     catch
                     {
-                        myTrans.Rollback();
+                        if (myTrans != null) myTrans.Rollback();
                         return false;
                     }
                     finally
                     {
-                        myTrans.Dispose();
+                        if (myTrans != null) myTrans.Dispose();
                         currentConnection.Close();
                         currentConnection.Dispose();
                     }

@@ -211,13 +211,13 @@ namespace RENRILIA.Cargo.BusinessRules
                 }
                 catch (Exception ex)
                 {
-                    aTran.Rollback();
+                    if (aTran != null) aTran.Rollback();
                     result = false;
                     throw ex;
                 }
                 finally
                 {
-                    aTran.Dispose();
+                    if (aTran != null) aTran.Dispose();
                     conn.Close();
                     conn.Dispose();
                 }

@@ -58,7 +58,10 @@ namespace RENRILIA.Cargo.BusinessRules
 
 		public DataSet QueryVSOpportunity(string queryFactor, string secuString)
 		{
-			string queryCondition = string.Empty;
+			string like = " LIKE '%" + (queryFactor ?? "").Replace("'", "''") + "%'";
+			string queryCondition = "WHERE (SOpportunityID" + like + " OR Memo" + like + ")";
+			if (secuString != null && secuString != "")
+				queryCondition += " AND (" + secuString + ")";
 			DataSet dsResult = (new VSOpportunity()).GetVSOpportunityByCondition(queryCondition);
 			return dsResult;
 		}
