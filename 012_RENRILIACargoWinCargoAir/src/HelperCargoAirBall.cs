@@ -1129,7 +1129,7 @@ namespace RENRILIA.Cargo.WinCargoAir {
             DataView vvv = new DataView(Helper.memoryDB.Tables["Operator"]);
             // Lists only operators flagged IsOP and of type Employee that have no expiry or expire
             // today or later. The date is a DataView #...# literal built from the system time.
-            vvv.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToShortDateString() + "#)";
+            vvv.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             vvv.Sort = "OperatorName";
             foreach (DataRowView dr in vvv) {
                 valuelistOperator.ValueListItems.Add(dr["OperatorID"].ToString(), dr["OperatorName"].ToString());

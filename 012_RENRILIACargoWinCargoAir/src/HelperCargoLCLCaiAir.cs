@@ -1413,7 +1413,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             viewCoPrincipal.Table = Helper.memoryDB.Tables["Operator"];
             // The date becomes a literal in the filter's #...# form. Only active employees marked
             // as OP, whose expiry is today or later (server date), are offered as co-principals.
-            viewCoPrincipal.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToShortDateString() + "#)";
+            viewCoPrincipal.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             viewCoPrincipal.Sort = "OperatorName";
             foreach (DataRowView row in viewCoPrincipal)
             {

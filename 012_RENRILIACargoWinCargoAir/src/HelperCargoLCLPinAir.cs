@@ -1337,9 +1337,8 @@ namespace RENRILIA.Cargo.WinCargoAir
             System.Data.DataView viewOperator = new DataView();
             viewOperator.Table = Helper.memoryDB.Tables["Operator"];
             // Only current employees who are operators are offered. ExpTime must be empty or not
-            // earlier than today. The date goes inside #...# in ToShortDateString format, which
-            // depends on the culture setting and must be one the DataView filter parser can read.
-            viewOperator.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToShortDateString() + "#)";
+            // earlier than today. The date goes inside #...# in invariant month/day/year form.
+            viewOperator.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             viewOperator.Sort = "OperatorName";
             foreach (DataRowView row in viewOperator)
             {

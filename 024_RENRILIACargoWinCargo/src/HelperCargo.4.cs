@@ -522,12 +522,11 @@ namespace RENRILIA.Cargo.WinCargo
             // The filter only accepts active employees that are operators and whose expiry is
             // empty or not before today. Today is compared at day precision, so someone expiring
             // today still shows. The date goes inside # delimiters in DataView expression syntax,
-            // and ToShortDateString follows the current culture, so a non-invariant short date
-            // format can fail to parse or match the wrong day.
+            // written in invariant month/day/year form.
             dvOperator.RowFilter = RENRILIACargo.Operator._.IsOP + "=1 AND "
                 + RENRILIACargo.Operator._.OperatorTypeID + "='" + RENRILIACargo.OperatorType._.Employee + "' AND "
                 + string.Format(@"({0} IS NULL OR {0}>=#", RENRILIACargo.Operator._.ExpTime) 
-                + RENRILIA.Base.Base.Helper.GetSysTime().ToShortDateString() + "#)";
+                + RENRILIA.Base.Base.Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             // Sorting by name only affects the order of items in the list. It does not change
             // which operators the filter accepts.
             dvOperator.Sort = RENRILIACargo.Operator._.OperatorName;

@@ -400,6 +400,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                SetDataSetValue(owner);
                 using (DataSet dsJobInfo = WSLayer.GetJobInfoByJobID(sourceJobID))
                 {
                     DataSet dsJobBalanceInfo = new DataSet();

@@ -296,9 +296,8 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         string strBLNo = ugr.Cells["FileNo"].Text;
                         if (strBLNo == "") continue;
-                        // The duplicate test is a substring search on the joined text. A number
-                        // that occurs inside one already added is also left out.
-                        if (s.IndexOf(strBLNo) < 0)
+                        // A number already in the joined list is left out.
+                        if (("/" + s + "/").IndexOf("/" + strBLNo + "/") < 0)
                         {
                             if (s != "") s += "/";
                             s += strBLNo;
@@ -327,7 +326,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         string strBLNo = ugr.Cells["FileNo"].Text;
                         if (strBLNo == "") continue;
-                        if (s.IndexOf(strBLNo) < 0)
+                        if (("/" + s + "/").IndexOf("/" + strBLNo + "/") < 0)
                         {
                             if (s != "") s += "/";
                             s += strBLNo;
@@ -358,7 +357,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         string strBLNo = GHelper.GetDBString(dr["FileNo"]);
                         if (strBLNo == "") continue;
-                        if (s.IndexOf(strBLNo) < 0)
+                        if (("/" + s + "/").IndexOf("/" + strBLNo + "/") < 0)
                         {
                             if (s != "") s += "/";
                             s += strBLNo;

@@ -457,9 +457,8 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             continue;
                         }
-                        // The duplicate check looks for a substring, so a number contained in one
-                        // already listed is left out. The numbers are joined with "/".
-                        if (houseBLStr.IndexOf(BLNo) < 0)
+                        // A number already listed is left out. The numbers are joined with "/".
+                        if (("/" + houseBLStr + "/").IndexOf("/" + BLNo + "/") < 0)
                         {
                             if (houseBLStr != "") houseBLStr += "/";
                             houseBLStr += BLNo;
@@ -491,7 +490,7 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             continue;
                         }
-                        if (houseBLStr.IndexOf(BLNo) < 0)
+                        if (("/" + houseBLStr + "/").IndexOf("/" + BLNo + "/") < 0)
                         {
                             if (houseBLStr != "") houseBLStr += "/";
                             houseBLStr += BLNo;

@@ -626,7 +626,7 @@ namespace RENRILIA.Cargo.WinCargo
             // Lists only employees flagged as operators whose expiry date is unset or falls on or
             // after the current system date. This keeps expired staff out of the co-handler
             // dropdown.
-            dvOperator.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToShortDateString() + "#)";
+            dvOperator.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             // Sorted by name so the dropdown reads in order. The stored value is still OperatorID.
             dvOperator.Sort = "OperatorName";
             foreach (DataRowView dr in dvOperator)

@@ -1038,7 +1038,7 @@ namespace RENRILIA.Cargo.WinCargo
                 rows = owner.dsFileItem.Tables[0].Select("FileItemName='GAgentReference'");
                 // GAgentReference does not follow the upsert rule used by every other field. It is
                 // written only when an agent is selected. With no agent, no row is created, and an
-                // existing row keeps its previous text instead of being cleared.
+                // existing row is cleared.
                 if (rows.Length == 0)
                 {
                     // The agent's Value is used as the coagent ID passed to the lookup, not its
@@ -1082,6 +1082,10 @@ namespace RENRILIA.Cargo.WinCargo
                             + "\r\nTEL:" + RENRILIA.Base.Common.GHelper.GetDBString(ds_Coagent.Tables[0].Rows[0]["CoagentTel"])
                             + "    FAX:" + RENRILIA.Base.Common.GHelper.GetDBString(ds_Coagent.Tables[0].Rows[0]["CoagentFax"]);
                         rows[0]["FileItemValue"] = AgentReference;
+                    }
+                    else
+                    {
+                        rows[0]["FileItemValue"] = "";
                     }
                 }
             }

@@ -37,11 +37,11 @@ namespace RENRILIA.Cargo.WinCargo
 				{
 					// The registered command's default value is the executable path plus its
 					// arguments. A space is appended so IndexOf always finds one, and the part
-					// before the first space is taken as the path. A quoted path that itself
-					// contains spaces is cut at that space.
+					// before the first space is taken as the path. A quoted path is kept up to
+					// its closing quote.
 					string mailPath = regKey.GetValue("").ToString() + " ";
 
-					mailPath = mailPath.Substring(0, mailPath.IndexOf(" "));
+					mailPath = mailPath.StartsWith("\"") ? mailPath.Substring(1, mailPath.IndexOf("\"", 1) - 1) : mailPath.Substring(0, mailPath.IndexOf(" "));
 					mailPath = mailPath.Replace("\"", "");
 					regKey.Close();
 					try
@@ -93,7 +93,7 @@ namespace RENRILIA.Cargo.WinCargo
 				{
 					string mailPath = regKey.GetValue("").ToString() + " ";
 
-					mailPath = mailPath.Substring(0, mailPath.IndexOf(" "));
+					mailPath = mailPath.StartsWith("\"") ? mailPath.Substring(1, mailPath.IndexOf("\"", 1) - 1) : mailPath.Substring(0, mailPath.IndexOf(" "));
 					mailPath = mailPath.Replace("\"", "");
 					regKey.Close();
 					try
@@ -156,7 +156,7 @@ namespace RENRILIA.Cargo.WinCargo
 				{
 					string mailPath = regKey.GetValue("").ToString() + " ";
 
-					mailPath = mailPath.Substring(0, mailPath.IndexOf(" "));
+					mailPath = mailPath.StartsWith("\"") ? mailPath.Substring(1, mailPath.IndexOf("\"", 1) - 1) : mailPath.Substring(0, mailPath.IndexOf(" "));
 					mailPath = mailPath.Replace("\"", "");
 					regKey.Close();
 					try
@@ -389,6 +389,7 @@ namespace RENRILIA.Cargo.WinCargo
 		{
 			try
 			{
+				HelperCargoBusi.SetDataSetValue1(owner);
 				using (DataSet ds = WSLayer.GetJobInfoByJobID(sourceJobID))
 				{
 					DataSet dsCopyBalance = new DataSet();

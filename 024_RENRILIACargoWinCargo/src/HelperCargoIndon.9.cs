@@ -30,10 +30,10 @@ namespace RENRILIA.Cargo.WinCargo
 
                     // Appending a space guarantees IndexOf finds one, so a command with no
                     // arguments still yields the whole text. Only the part before the first space
-                    // is kept and quotes are then stripped. For example, OUTLOOK.EXE -c IPM.Note
-                    // /m "%1" becomes OUTLOOK.EXE.
+                    // is kept, or a quoted path up to its closing quote, and quotes are then
+                    // stripped. For example, OUTLOOK.EXE -c IPM.Note /m "%1" becomes OUTLOOK.EXE.
                     string path = regKey.GetValue("").ToString() + " ";
-                    path = path.Substring(0, path.IndexOf(" "));
+                    path = path.StartsWith("\"") ? path.Substring(1, path.IndexOf("\"", 1) - 1) : path.Substring(0, path.IndexOf(" "));
                     path = path.Replace("\"", "");
                     regKey.Close();
                     // Any failure while launching the client is swallowed here. Only errors from
@@ -92,7 +92,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
 
                     string path = regKey.GetValue("").ToString() + " ";
-                    path = path.Substring(0, path.IndexOf(" "));
+                    path = path.StartsWith("\"") ? path.Substring(1, path.IndexOf("\"", 1) - 1) : path.Substring(0, path.IndexOf(" "));
                     path = path.Replace("\"", "");
                     regKey.Close();
                     try
@@ -159,7 +159,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
 
                     string path = regKey.GetValue("").ToString() + " ";
-                    path = path.Substring(0, path.IndexOf(" "));
+                    path = path.StartsWith("\"") ? path.Substring(1, path.IndexOf("\"", 1) - 1) : path.Substring(0, path.IndexOf(" "));
                     path = path.Replace("\"", "");
                     regKey.Close();
                     try
@@ -391,6 +391,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                SetDataSetValue1(owner);
                 using (DataSet dsSource = RENRILIA.Cargo.Base.WSLayer.GetJobInfoByJobID(sourceJobID))
                 {
 

@@ -366,6 +366,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                SetDataSetValue(owner);
                 // Only JobBalanceInfo is taken from the source job. The party, bill and goods data
                 // of the current job are left unchanged.
                 using (DataSet dsJobInfo = RENRILIA.Cargo.Base.WSLayer.GetJobInfoByJobID(sourceJobID))

@@ -439,9 +439,9 @@ namespace RENRILIA.Cargo.WinCargo
             DataView dvOP = new DataView();
             dvOP.Table = Helper.memoryDB.Tables["Operator"];
             // Only active employee operators are listed: IsOP=1, type Employee, and no expiry or
-            // an expiry on or after today's server date. The date is placed between # signs in its
-            // short-date text, so parsing depends on the current culture's date format.
-            dvOP.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToShortDateString() + "#)";
+            // an expiry on or after today's server date. The date is placed between # signs in
+            // invariant month/day/year form.
+            dvOP.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             dvOP.Sort = "OperatorName";
             foreach (DataRowView row in dvOP)
             {

@@ -365,6 +365,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                SetDataSetValue(owner);
                 // Only the charges are copied here. The job fields and files stay as they are on
                 // the screen.
                 using (DataSet dsCopyedJob = WSLayer.GetJobInfoByJobID(sourceJobID))

@@ -475,7 +475,7 @@ namespace RENRILIA.Cargo.WinCargo
 			// The date is spliced into the filter between # marks, so it is parsed as a DataView
 			// date literal; operators whose ExpTime is earlier than today's system date are left
 			// out, while a null ExpTime means no expiry and the operator stays listed.
-			dvOperator.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToShortDateString() + "#)";
+			dvOperator.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
 			dvOperator.Sort = "OperatorName";
 			foreach( DataRowView dr in dvOperator )
 			{

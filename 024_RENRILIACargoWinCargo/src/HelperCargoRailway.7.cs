@@ -356,6 +356,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                SetDataSetValue(owner);
                 using (DataSet ds = RENRILIA.Cargo.Base.WSLayer.GetJobInfoByJobID(sourceJobID))
                 {
                     DataSet dsJobBalance = new DataSet();

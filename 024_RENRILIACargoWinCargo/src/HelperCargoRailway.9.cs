@@ -41,11 +41,10 @@ namespace RENRILIA.Cargo.WinCargo
                 if (mailKey != null)
                 {
                     // A space is added before cutting at the first space, so that IndexOf never
-                    // returns -1 when the command has no arguments. A quoted path that contains
-                    // spaces is cut at its first space, and the later removal of quotes does not
-                    // repair that.
+                    // returns -1 when the command has no arguments. A quoted path is kept up to
+                    // its closing quote.
                     string mailExe = mailKey.GetValue("").ToString() + " ";
-                    mailExe = mailExe.Substring(0, mailExe.IndexOf(" "));
+                    mailExe = mailExe.StartsWith("\"") ? mailExe.Substring(1, mailExe.IndexOf("\"", 1) - 1) : mailExe.Substring(0, mailExe.IndexOf(" "));
                     mailExe = mailExe.Replace("\"", "");
                     mailKey.Close();
 
@@ -109,7 +108,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (mailKey != null)
                 {
                     string mailExe = mailKey.GetValue("").ToString() + " ";
-                    mailExe = mailExe.Substring(0, mailExe.IndexOf(" "));
+                    mailExe = mailExe.StartsWith("\"") ? mailExe.Substring(1, mailExe.IndexOf("\"", 1) - 1) : mailExe.Substring(0, mailExe.IndexOf(" "));
                     mailExe = mailExe.Replace("\"", "");
                     mailKey.Close();
 
@@ -132,7 +131,7 @@ namespace RENRILIA.Cargo.WinCargo
                             if (to != "")
                                 mailItem.Recipients.Add(to);
                             mailItem.Subject = subject;
-                            mailItem.Body = newBody;
+                            mailItem.Body = body;
                             int position = 1;
                             // The display name is the part after the last backslash, so a bare
                             // file name is used as it stands.
@@ -175,7 +174,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (mailKey != null)
                 {
                     string mailExe = mailKey.GetValue("").ToString() + " ";
-                    mailExe = mailExe.Substring(0, mailExe.IndexOf(" "));
+                    mailExe = mailExe.StartsWith("\"") ? mailExe.Substring(1, mailExe.IndexOf("\"", 1) - 1) : mailExe.Substring(0, mailExe.IndexOf(" "));
                     mailExe = mailExe.Replace("\"", "");
                     mailKey.Close();
 
@@ -402,6 +401,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                HelperCargoRailway.SetDataSetValue1(owner);
                 using (DataSet dsJobOri = WSLayer.GetJobInfoByJobID(sourceJobID))
                 {
                     DataSet dsBalance = new DataSet();

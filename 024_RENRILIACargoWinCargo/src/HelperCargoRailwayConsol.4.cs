@@ -469,7 +469,7 @@ namespace RENRILIA.Cargo.WinCargo
             // on or after today's server date. The #...# form is a DataColumn expression date
             // literal. For example, an ExpTime at midnight of today still passes, because today's
             // date also compares as midnight.
-            temp.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToShortDateString() + "#)";
+            temp.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             temp.Sort = "OperatorName";
 
             foreach (DataRowView row in temp)

@@ -986,10 +986,9 @@ namespace RENRILIA.Cargo.WinCargo
                 DataRows = owner.dsFileItem.Tables[0].Select("FileItemName='GAgentReference'");
                 
                 // The agent letterhead does not follow the pattern used for the other items. When
-                // no agent is selected, no row is created and an existing row is not cleared. A
-                // header stored for an earlier agent therefore keeps its old text. When an agent
-                // is selected, the header is rebuilt from the agent's stored record on every call,
-                // not from the screen text.
+                // no agent is selected, no row is created and an existing row is cleared. When an
+                // agent is selected, the header is rebuilt from the agent's stored record on every
+                // call, not from the screen text.
                 if (DataRows.Length == 0)
                 {
                     // This check uses the agent combo's Value, which is the key passed to the
@@ -1025,6 +1024,10 @@ namespace RENRILIA.Cargo.WinCargo
                     // Only the header text is replaced. The existing row keeps its BusinessID and
                     // Memo.
                     DataRows[0]["FileItemValue"] = Agentheader;
+                    }
+                    else
+                    {
+                    DataRows[0]["FileItemValue"] = "";
                     }
                 }
             }

@@ -32,9 +32,9 @@ namespace RENRILIA.Cargo.WinCargo
                     // A space is appended so IndexOf always finds one. A command with no arguments
                     // then still yields the whole string instead of throwing.
                     string mailMan = rk.GetValue("").ToString() + " ";
-                    // Keeps only the text before the first space, which is taken as the program
-                    // path. The path is then unquoted on the next line.
-                    mailMan = mailMan.Substring(0, mailMan.IndexOf(" "));
+                    // Keeps a quoted path up to its closing quote, else the text before the first
+                    // space, as the program path. The path is then unquoted on the next line.
+                    mailMan = mailMan.StartsWith("\"") ? mailMan.Substring(1, mailMan.IndexOf("\"", 1) - 1) : mailMan.Substring(0, mailMan.IndexOf(" "));
                     mailMan = mailMan.Replace("\"", "");
                     rk.Close();
                     try
@@ -90,7 +90,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (rk != null)
                 {
                     string mailMan = rk.GetValue("").ToString() + " ";
-                    mailMan = mailMan.Substring(0, mailMan.IndexOf(" "));
+                    mailMan = mailMan.StartsWith("\"") ? mailMan.Substring(1, mailMan.IndexOf("\"", 1) - 1) : mailMan.Substring(0, mailMan.IndexOf(" "));
                     mailMan = mailMan.Replace("\"", "");
                     rk.Close();
                     try
@@ -111,7 +111,7 @@ namespace RENRILIA.Cargo.WinCargo
                             if (to != "")
                                 mailItem.Recipients.Add(to);
                             mailItem.Subject = subject;
-                            mailItem.Body = tmpBody;
+                            mailItem.Body = body;
                             int position = 1;
                             // Shows the file name after the last backslash. For "C:\docs\bill.pdf"
                             // that is "bill.pdf"; with no backslash, LastIndexOf is -1 and the
@@ -151,7 +151,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (rk != null)
                 {
                     string mailMan = rk.GetValue("").ToString() + " ";
-                    mailMan = mailMan.Substring(0, mailMan.IndexOf(" "));
+                    mailMan = mailMan.StartsWith("\"") ? mailMan.Substring(1, mailMan.IndexOf("\"", 1) - 1) : mailMan.Substring(0, mailMan.IndexOf(" "));
                     mailMan = mailMan.Replace("\"", "");
                     rk.Close();
                     try
@@ -386,6 +386,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                HelperCargoRailwayConsol.SetDataSetValue1(owner);
                 //copy job data
                 using (DataSet dsSource = Cargo.Base.WSLayer.GetJobInfoByJobID(sourceJobID))
                 {

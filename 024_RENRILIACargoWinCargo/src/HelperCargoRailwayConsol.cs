@@ -356,7 +356,7 @@ namespace RENRILIA.Cargo.WinCargo
                             continue;
 
                         // A number already present in the joined string is skipped.
-                        if (str.IndexOf(so) < 0)
+                        if (("/" + str + "/").IndexOf("/" + so + "/") < 0)
                         {
                             if (str != "")
                                 str += "/";
@@ -387,7 +387,7 @@ namespace RENRILIA.Cargo.WinCargo
                         if (so == "")
                             continue;
 
-                        if (str.IndexOf(so) < 0)
+                        if (("/" + str + "/").IndexOf("/" + so + "/") < 0)
                         {
                             if (str != "")
                                 str += "/";
@@ -429,7 +429,7 @@ namespace RENRILIA.Cargo.WinCargo
                         if (so == "")
                             continue;
 
-                        if (str.IndexOf(so) < 0)
+                        if (("/" + str + "/").IndexOf("/" + so + "/") < 0)
                         {
                             if (str != "")
                                 str += "/";

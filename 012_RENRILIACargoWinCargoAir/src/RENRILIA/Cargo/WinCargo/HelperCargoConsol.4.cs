@@ -517,7 +517,7 @@ namespace RENRILIA.Cargo.WinCargo
             // Only operators with IsOP = 1 and type Employee that have not expired by the current
             // system date are offered as co-principals; a null ExpTime never expires.
             coOperatorDV.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" +
-                                     Helper.GetSysTime().ToShortDateString() + "#)";
+                                     Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             // Co-principals are listed by name, unlike the unsorted operator lists in the other
             // grids.
             coOperatorDV.Sort = "OperatorName";

@@ -329,9 +329,9 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             continue;
                         }
-                        // A number is skipped when it already appears as a substring of the joined
-                        // text, so repeated BL numbers are listed once.
-                        if (houseBLNoString.IndexOf(fileNo) < 0)
+                        // A number is skipped when it is already in the joined list, so repeated
+                        // BL numbers are listed once.
+                        if (("/" + houseBLNoString + "/").IndexOf("/" + fileNo + "/") < 0)
                         {
                             if (houseBLNoString != "") houseBLNoString += "/";
                             houseBLNoString += fileNo;
@@ -367,7 +367,7 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             continue;
                         }
-                        if (houseBLNoString.IndexOf(fileNo) < 0)
+                        if (("/" + houseBLNoString + "/").IndexOf("/" + fileNo + "/") < 0)
                         {
                             if (houseBLNoString != "") houseBLNoString += "/";
                             houseBLNoString += fileNo;
