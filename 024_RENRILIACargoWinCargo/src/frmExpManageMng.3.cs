@@ -320,8 +320,9 @@ namespace RENRILIA.Cargo.WinCargo
                 }
 
                 // Receivable and payable fees become two separate bills. The payable batch is
-                // attempted only after the receivable batch succeeds. The reload, the notices and
-                // the success message follow only when both succeed.
+                // attempted only after the receivable batch succeeds. The notices and the success
+                // message follow only when both succeed; if only the payable fails, the grids are
+                // reloaded and the user told.
                 if (dsIncome.Tables["ID"].Rows.Count > 0 && dsCost.Tables["ID"].Rows.Count > 0)
                 {
                     if (WSLayer.AccountBatchNew(dsIncome, isCommisionAlone, Helper.operatorID))
@@ -360,6 +361,18 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 Helper.MsgInformation("保存成功!");
                             }
+                        }
+                        else
+                        {
+                            this.dsAccount = WCFLayer.GetDataSetBySPCondition(
+                                string.Format("WHERE {0}='{1}'", "JobID", UTEJobID.Text.Replace("'", "''")),
+                                "RENRILIACargo..GetFJobMngAccount");
+                            this.dsAccount.Tables[0].TableName = "VAccount";
+
+                            this.dsBalance = WSLayer.GetJobBalanceInfoByJobID(this.UTEJobID.Text);
+                            LoadUGFee();
+                            LoadUGInvoice();
+                            Helper.MsgInformation("收入帐单已生成，支出帐单生成失败！");
                         }
                     }
                 }

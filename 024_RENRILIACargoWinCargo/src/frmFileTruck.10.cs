@@ -133,8 +133,8 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     // When both sets have rows, income and payout become two separate batches, and
                     // the payout batch is only requested after the income batch succeeds. If the
-                    // payout call then returns false, the income batch stays created, but the form
-                    // is not refreshed and no notice or message is shown.
+                    // payout call then returns false, the income batch stays created; the form is
+                    // refreshed and the user told.
                     if (dschJobBalanceincome.Tables["ID"].Rows.Count > 0 && dschJobBalancepayout.Tables["ID"].Rows.Count > 0)
                     {
                         if (RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(dschJobBalanceincome, isCommisionAlone, frmMain.operatorID))
@@ -162,6 +162,15 @@ namespace RENRILIA.Cargo.WinCargo
                                 {
                                     Helper.MsgInformation("保存成功!");
                                 }
+                            }
+                            else
+                            {
+                                dsVAccount = WebServicesLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "TruckJobID", UTETruckNO.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+                                dsVAccount.Tables[0].TableName = "VAccount";
+                                dsJobBalanceInfo = Base.WSLayer.GetJobBalanceInfoByTruckJobID(UTETruckNO.Text);
+                                LoadUGFee();
+                                LoadUGInvoice();
+                                Helper.MsgInformation("收入帐单已生成，支出帐单生成失败！");
                             }
                         }
                     }

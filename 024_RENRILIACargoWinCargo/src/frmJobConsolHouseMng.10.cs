@@ -507,7 +507,7 @@ namespace RENRILIA.Cargo.WinCargo
             frm.ShowDialog();
             if (frm.mode == "OK")
             {
-                this.UTEConsigneeInfo.Text = frm.SelectContent;
+                this.UTENotifyInfo.Text = frm.SelectContent;
             }
         }
 

@@ -290,7 +290,8 @@ namespace RENRILIA.Cargo.WinCargo
                 }
 
                 // When both sides have lines, the payable batch is sent only after the receivable
-                // batch reports success. The reload and notices happen only when both succeed.
+                // batch reports success. The notices happen only when both succeed; if only the
+                // payable batch fails, the bills are reloaded and the user told.
                 if (ids.Tables["ID"].Rows.Count >0 && idp.Tables["ID"].Rows.Count >0)
                 {
                     if (Cargo.Base.WSLayer.AccountBatchNew(ids, isCommisionAlone, Helper.operatorID))//应收生成账单
@@ -329,6 +330,15 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 Helper.MsgInformation("保存成功!");
                             }                            
+                        }
+                        else
+                        {
+                            this.dsVAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "JobID", this.UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+                            this.dsVAccount.Tables[0].TableName = "VAccount";
+                            this.dsJobBalanceInfo = Cargo.Base.WSLayer.GetJobBalanceInfoByJobID(this.UTEJobID.Text);
+                            HelperCargo.LoadUGFee(this);
+                            HelperCargo.LoadUGInvoice(this);
+                            Helper.MsgInformation("收入帐单已生成，支出帐单生成失败！");
                         }
                     }
                 }

@@ -247,8 +247,9 @@ namespace RENRILIA.Cargo.WinCargo
 					}
 					return;
 				}
-				// Income and payout IDs go to the service in two separate calls. The screen is
-				// reloaded and reviewers are notified only when both calls return true.
+				// Income and payout IDs go to the service in two separate calls. Reviewers are
+				// notified only when both calls return true; if only the payout call fails, the
+				// screen is reloaded and the user told.
 				if (arr.Tables["ID"].Rows.Count > 0 && arr1.Tables["ID"].Rows.Count > 0)
 				{
 					if (Cargo.Base.WSLayer.AccountBatchNew(arr, isCommisionAlone, Helper.operatorID))
@@ -277,6 +278,15 @@ namespace RENRILIA.Cargo.WinCargo
 							{
 								Helper.MsgInformation("保存成功!");
 							}
+						}
+						else
+						{
+							dsVAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "JobID", UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+							dsVAccount.Tables[0].TableName = "VAccount";
+							dsJobBalanceInfo = Cargo.Base.WSLayer.GetJobBalanceInfoByJobID(UTEJobID.Text);
+							HelperCargoRailway.LoadUGFee(this);
+							HelperCargoRailway.LoadUGInvoice(this);
+							Helper.MsgInformation("收入帐单已生成，支出帐单生成失败！");
 						}
 					}
 				}

@@ -393,8 +393,8 @@ namespace RENRILIA.Cargo.WinCargo
                 }
 
                 // When both sets have rows, the payout batch is sent only if the income batch
-                // succeeds. If income succeeds and payout fails, the income bills already exist,
-                // but the screen is not reloaded and no one is notified.
+                // succeeds. If income succeeds and payout fails, the income bills already exist;
+                // the screen is reloaded and the user told, but no one is notified.
                 if (dsIDIn.Tables["ID"].Rows.Count > 0 && dsIDOut.Tables["ID"].Rows.Count > 0)
                 {
                     if (RENRILIA.Cargo.Base.WSLayer.AccountBatchNew(dsIDIn, isCommisionAlone, Helper.operatorID))
@@ -431,6 +431,15 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 Helper.MsgInformation("保存成功!");
                             }
+                        }
+                        else
+                        {
+                            this.dsVAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "JobID", this.UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+                            this.dsVAccount.Tables[0].TableName = "VAccount";
+                            this.dsJobBalanceInfo = RENRILIA.Cargo.Base.WSLayer.GetJobBalanceInfoByJobID(this.UTEJobID.Text);
+                            HelperCargoConsol.LoadUGFee(this);
+                            HelperCargoConsol.LoadUGInvoice(this);
+                            Helper.MsgInformation("收入帐单已生成，支出帐单生成失败！");
                         }
                     }
                 }
