@@ -243,5 +243,72 @@ namespace RENRILIA.Tests
 				RENRILIA.Base.WinMain.frmMain.rowOperator = oldOperator;
 			}
 		}
+
+		static void OnClientScreens(AppServerFixture fixture, string tag, Action<RENRILIA.Base.WinMain.WebService.ServiceWse> body)
+		{
+			string oldGuid = RENRILIA.Base.WinMain.frmMain.guid, oldOperatorID = RENRILIA.Base.WinMain.frmMain.operatorID, oldBranch = RENRILIA.Base.WinMain.frmMain.branchID, oldStartup = RENRILIA.Base.WinMain.frmMain.startupPath;
+			DataSet oldSecu = RENRILIA.Base.WinMain.frmMain.secuObjData, oldMemory = RENRILIA.Base.WinMain.frmMain.memoryDB;
+			DataRow oldOperator = RENRILIA.Base.WinMain.frmMain.rowOperator;
+			RENRILIA.Base.WinMain.WebService.ServiceWse baseService = fixture.UseClientLayers(tag);
+			RENRILIA.Base.WinMain.frmMain.secuObjData = baseService.GetSecuObjByRoleID("R00001");
+			RENRILIA.Base.WinMain.frmMain.operatorID = "admin";
+			RENRILIA.Base.WinMain.frmMain.branchID = "B1";
+			RENRILIA.Base.WinMain.frmMain.memoryDB = RENRILIA.Base.WinMain.WebServicesLayer.GetMemoryDB();
+			RENRILIA.Base.WinMain.frmMain.rowOperator = baseService.GetOperatorByOperatorID("admin").Tables["Operator"].Rows[0];
+			using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 300, Enabled = true })
+			try
+			{
+				closer.Tick += delegate { foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToArray()) box.Close(); };
+				body(baseService);
+			}
+			finally
+			{
+				RENRILIA.Base.WinMain.frmMain.guid = oldGuid;
+				RENRILIA.Base.WinMain.frmMain.operatorID = oldOperatorID;
+				RENRILIA.Base.WinMain.frmMain.branchID = oldBranch;
+				RENRILIA.Base.WinMain.frmMain.startupPath = oldStartup;
+				RENRILIA.Base.WinMain.frmMain.secuObjData = oldSecu;
+				RENRILIA.Base.WinMain.frmMain.memoryDB = oldMemory;
+				RENRILIA.Base.WinMain.frmMain.rowOperator = oldOperator;
+			}
+		}
+
+		[Fact]
+		public void TruckLegReopenedAndSavedKeepsItsFee()
+		{
+			// 修改派车 (frmWuLiuTruckJobMng's truck list): a saved truck leg opened and saved again without retyping its fee
+			OnClientScreens(fixture, "X055E1", baseService =>
+			{
+				baseService.ExecSqlCommand("INSERT INTO TruckJobTruck (TruckJobTruckID, TruckJobID, TruckName, TruckFee) VALUES ('TJT055E1', 'TJ055E1', '张三', 150)");
+				using (RENRILIA.Cargo.WinTruck.frmWuLiuTruckJobTruckMng form = new RENRILIA.Cargo.WinTruck.frmWuLiuTruckJobTruckMng { mode = "M", truckJobTruckId = "TJT055E1", truckJobId = "TJ055E1" })
+				{
+					form.Show();
+					typeof(RENRILIA.Cargo.WinTruck.frmWuLiuTruckJobTruckMng).GetMethod("UBSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+				}
+				DataSet saved = baseService.GetDataSetBySQLCmd("SELECT TruckFee FROM TruckJobTruck WHERE TruckJobTruckID='TJT055E1'");
+				Assert.Equal(150m, Convert.ToDecimal(saved.Tables[0].Rows[0]["TruckFee"]));
+			});
+		}
+
+		[Fact]
+		public void LogisticsJobListFindsAJobTakenLaterOnItsEndDay()
+		{
+			// 物流作业 list searched by 收发时间 from and to the same day: a job picked up that afternoon
+			OnClientScreens(fixture, "X055E2", baseService =>
+			{
+				baseService.ExecSqlCommand("INSERT INTO TruckJob (TruckJobID, BranchID, JobStatusID, pickupGoodsDate) VALUES ('TJ055E2', 'B1', 'Normal', '2026-03-10 15:30:00')");
+				using (RENRILIA.Cargo.WinTruck.frmWuLiuTruckJobList form = new RENRILIA.Cargo.WinTruck.frmWuLiuTruckJobList())
+				{
+					BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+					Type type = typeof(RENRILIA.Cargo.WinTruck.frmWuLiuTruckJobList);
+					((Infragistics.Win.UltraWinEditors.UltraOptionSet)type.GetField("UOSTimeManner", own).GetValue(form)).Value = "a.pickupGoodsDate";
+					((LHHComLib.DateTimeEditor)type.GetField("UDTEBeginDate", own).GetValue(form)).Value = new DateTime(2026, 3, 10);
+					((LHHComLib.DateTimeEditor)type.GetField("UDTEEndDate", own).GetValue(form)).Value = new DateTime(2026, 3, 10);
+					string where = (string)type.GetMethod("GetWhereString", own).Invoke(form, null);
+					DataSet list = baseService.GetDataSetBySPCondition(where + " AND a.TruckJobID='TJ055E2'", "RENRILIACargo..frmWuLiuTruckJobList");
+					Assert.Equal(1, list.Tables[0].Rows.Count);
+				}
+			});
+		}
 	}
 }
