@@ -343,7 +343,7 @@ namespace RENRILIA.Special.WinVelteTro
                         {
                             dt.ImportRow(drs[0]);
                         }
-                        dv.Table = dt;
+                        if (dv.Table != dt) dv.Table = dt;
                         // The widened filter keeps the view's earlier filter and adds the current
                         // ID, so the restored partner shows even when the old filter would hide
                         // it. The filter text is joined onto the old one without brackets, so the
@@ -402,7 +402,7 @@ namespace RENRILIA.Special.WinVelteTro
                         {
                             dt.ImportRow(drs[0]);
                         }
-                        dv.Table = dt;
+                        if (dv.Table != dt) dv.Table = dt;
                         // The old filter is kept and the current ID is added with OR, so the
                         // imported row passes the view.
                         dv.RowFilter = string.IsNullOrEmpty(rowFilter) ? "" : rowFilter + " OR CoagentID='" + uc.Value.ToString() + "'";

@@ -1445,7 +1445,7 @@ namespace RENRILIA.Cargo.WinCargoAir {
                             if (drs.Length > 0) {
                                 tableT.ImportRow(drs[0]);
                             }
-                            viewT.Table = tableT;
+                            if (viewT.Table != tableT) viewT.Table = tableT;
                             // The existing filter is widened with OR on this one ID, so the
                             // current value displays without opening the list to other
                             // filtered-out partners.
@@ -1500,7 +1500,7 @@ namespace RENRILIA.Cargo.WinCargoAir {
                             if (drs.Length > 0) {
                                 tableT.ImportRow(drs[0]);
                             }
-                            viewT.Table = tableT;
+                            if (viewT.Table != tableT) viewT.Table = tableT;
                             // Keeps the original filter and adds only the current ID, the same as
                             // in the UltraCombo overload.
                             if (s != "") viewT.RowFilter = s + " OR CoagentID='" + uc.Value.ToString() + "'";

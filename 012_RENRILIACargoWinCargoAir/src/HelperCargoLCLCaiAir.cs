@@ -1799,7 +1799,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                             {
                                 dt.ImportRow(rows[0]);
                             }
-                            view.Table = dt;
+                            if (view.Table != dt) view.Table = dt;
                             // The old filter is kept, and OR-ing the ID lets this one row through
                             // even when the old filter would hide it. Example: a filter "A"
                             // becomes "A OR CoagentID='X'". If the old filter was empty, every
@@ -1858,7 +1858,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                             {
                                 dt.ImportRow(rows[0]);
                             }
-                            view.Table = dt;
+                            if (view.Table != dt) view.Table = dt;
                             if (strFileter != "") view.RowFilter = strFileter + " OR CoagentID='" + uc.Value.ToString() + "'";
                             uc.Hz2HeadPyDataBind(view, "CoagentID", "CoagentShort");
                         }

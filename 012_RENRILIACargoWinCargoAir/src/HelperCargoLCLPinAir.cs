@@ -1696,7 +1696,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                         {
                             dt.ImportRow(rows[0]);
                         }
-                        view.Table = dt;
+                        if (view.Table != dt) view.Table = dt;
                         // The OR clause is appended to the existing filter without parentheses, so
                         // AND and OR precedence apply. For example, "A AND B OR CoagentID='X'"
                         // keeps X whatever A and B are. Each call adds one more OR clause.
@@ -1753,7 +1753,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                         {
                             dt.ImportRow(rows[0]);
                         }
-                        view.Table = dt;
+                        if (view.Table != dt) view.Table = dt;
                         if (RowFilter != "") view.RowFilter = RowFilter + " OR CoagentID='" + uc.Value.ToString() + "'";
 
                         uc.Hz2HeadPyDataBind(view, "CoagentID", "CoagentShort");        

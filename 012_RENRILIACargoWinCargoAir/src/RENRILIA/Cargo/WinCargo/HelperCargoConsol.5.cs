@@ -366,7 +366,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         dt2.ImportRow(dr[0]);
                     }
-                    dv.Table = dt2;
+                    if (dv.Table != dt2) dv.Table = dt2;
                     // The stored partner is OR-ed into the current filter so it shows even when
                     // the filter would hide it; every other row is still filtered as before. With
                     // an empty filter every row already shows and the filter stays empty.

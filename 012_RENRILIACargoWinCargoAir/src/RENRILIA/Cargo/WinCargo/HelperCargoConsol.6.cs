@@ -52,7 +52,7 @@ namespace RENRILIA.Cargo.WinCargo
                         }
                         // The view's existing filter is kept and widened with an OR, so the
                         // imported row shows while the other rows stay limited as before.
-                        dv.Table = dt;
+                        if (dv.Table != dt) dv.Table = dt;
                         if (!string.IsNullOrEmpty(cf)) dv.RowFilter = cf + " OR CoagentID='" + uc.Value.ToString() + "'";
                         uc.Hz2HeadPyDataBind(dv, "CoagentID", "CoagentShort");
                     }
