@@ -505,7 +505,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 if (drs1[0].RowState == DataRowState.Added)
                 {
                     isNew = true;
-                    if (uce.Checked)
+                    if (uce.Checked && isPublicDefault)
                     {
                         // Re-checking the box cancels an unsaved uncheck, which had made the
                         // earlier entries private. The previous entry is made public again.

@@ -198,7 +198,7 @@ namespace RENRILIA.Cargo.WinCargoAir {
             if (lRows.Length > 0) {
                 if (lRows[0].RowState == DataRowState.Added) {
                     lFind = true;
-                    if (lUCE.Checked) {
+                    if (lUCE.Checked && lIsPublicDefault) {
                         // When a re-check is cancelled, the saved entry before it is set public
                         // again. This undoes the IsPublic=false that the earlier uncheck put on
                         // saved entries.

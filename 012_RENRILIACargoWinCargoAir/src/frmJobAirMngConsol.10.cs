@@ -307,7 +307,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 if (dr[0].RowState == DataRowState.Added)
                 {
                     isDeletedRow = true;
-                    if (uce.Checked)
+                    if (uce.Checked && isPublicDefault)
                     {
                         // When an unsaved untick entry is undone by re-ticking, the earlier entry
                         // is made public again, reversing the hiding done on untick.

@@ -534,7 +534,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 if (rows[0].RowState == DataRowState.Added)
                 {
                     isNew = true;
-                    if (uce.Checked)
+                    if (uce.Checked && isPublicDefault)
                     {
                         // Re-ticking after an unsaved untick restores visibility on the entry
                         // before it. The untick branch below had set IsPublic false on every

@@ -173,11 +173,11 @@ namespace RENRILIA.Cargo.WinCargoAir
                         if (temp[0].RowState == DataRowState.Added)
                         {
                             IsAddNew = true;
-                            if (uce.Checked == true)
+                            if (uce.Checked == true && IsPublicDefault)
                             {
-                                // When the box is checked back on, the older saved entry becomes
-                                // the latest one again, so it is made public again before the
-                                // unsaved entry is removed.
+                                // When the box is checked back on, the older saved entry that the
+                                // uncheck had hidden (public-by-default types only) is made public
+                                // again before the unsaved entry is removed.
                                 if (temp.Length > 1)
                                 {
                                     temp[1]["IsPublic"] = true;

@@ -742,7 +742,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (drs1[0].RowState == DataRowState.Added)
                 {
                     isUnModolify = true;
-                    if (uce.Checked)
+                    if (uce.Checked && bIsPublic)
                     {
                         // When re-checking cancels an unsaved uncheck, the previous entry is made
                         // public again.

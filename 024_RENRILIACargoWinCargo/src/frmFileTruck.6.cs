@@ -377,7 +377,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (drs1[0].RowState == DataRowState.Added)
                 {
                     IsAdded = true;
-                    if (uce.Checked == true)
+                    if (uce.Checked == true && IsPublicDefault)
                     {
                         // Re-ticking after an unsaved untick: the entry before it was made
                         // non-public by that untick, so it is made public again. It is never

@@ -540,7 +540,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (drs_JobLog[0].RowState == DataRowState.Added)
                 {
                     b_JobLogFound = true;
-                    if (uce.Checked)
+                    if (uce.Checked && b_IsPublicDefault)
                     {
                         // Re-checking a step after unchecking it drops the unsaved "undo" row; the
                         // saved row before it is made public again, since unchecking had hidden

@@ -593,7 +593,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (rowsJobLog[0].RowState == DataRowState.Added)
                 {
                     blnUpdate = true;
-                    if (uce.Checked)
+                    if (uce.Checked && blnIsPublicDefault)
                     {
                         // Re-ticking cancels an unsaved undo entry, so the entry before it is
                         // shown publicly again. Only that one entry is restored, not every entry

@@ -220,7 +220,7 @@ namespace RENRILIA.Cargo.WinCargo
                     removedAddedRow = true;
                     // Removing an unsaved uncheck means the item is checked again. The previous
                     // saved entry, hidden when it was unchecked, is made public again.
-                    if (editor.Checked && (rows.Length > 1))
+                    if (editor.Checked && isPublic && (rows.Length > 1))
                     {
                         rows[1]["IsPublic"] = true;
                     }

@@ -215,7 +215,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (rows[0].RowState == DataRowState.Added)
                 {
                     IsAddNew = true;
-                    if (uce.Checked)
+                    if (uce.Checked && IsPublicDefault)
                     {
                         // Re-checking after an uncheck undoes that uncheck, which had hidden the
                         // earlier entries. The previous entry is made public again, but only that

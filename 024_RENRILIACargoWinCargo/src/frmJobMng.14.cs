@@ -210,7 +210,7 @@ namespace RENRILIA.Cargo.WinCargo
 				if (dRows[0].RowState==DataRowState.Added)
 				{
 					IsFindNewRow = true;
-					if (uceEvent.Checked)
+					if (uceEvent.Checked && IsPublicDefault)
 					{
 						if (dRows.Length > 1)
 						{

@@ -441,7 +441,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                     // When an unsaved "undo" entry is cancelled by re-checking, the earlier entry
                     // it had hidden becomes public again.
-                    if (uce.Checked)
+                    if (uce.Checked && isPublicDefault)
                     {
                         if (drJobLogs.Length > 1)
                         {

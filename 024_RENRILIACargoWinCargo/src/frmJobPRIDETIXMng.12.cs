@@ -230,7 +230,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (rows[0].RowState == DataRowState.Added)
                 {
                     IsExistsFlag = true;
-                    if (uce.Checked)
+                    if (uce.Checked && blnIsPublicDefault)
                     {
                         // Re-checking after an unsaved uncheck makes the earlier entry public
                         // again, which undoes what the unchecked branch below did to saved rows.

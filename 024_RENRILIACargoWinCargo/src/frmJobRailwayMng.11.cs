@@ -202,7 +202,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (jobLogs[0].RowState == DataRowState.Added)
                 {
                     isNew = true;
-                    if (uce.Checked)
+                    if (uce.Checked && isPublicDefault)
                     {
                         // Undoing an unsaved uncheck: the previous saved row had been hidden when
                         // the box was cleared, so it is made public again.

@@ -238,7 +238,7 @@ namespace RENRILIA.Cargo.WinCargo
                     // Unticking had set IsPublic to false on every saved entry for this item.
                     // Re-ticking before saving deletes that unsaved untick row and makes the
                     // previous entry public again.
-                    if (edit.Checked)
+                    if (edit.Checked && IsPublicDefault)
                     {
                         if (joblogs.Length > 1)
                         {
