@@ -3145,7 +3145,7 @@ namespace RENRILIA.Base.WinMain
 				{
 					//到此為止是outlook.exe路径
 					string regInfo = regkey.GetValue("").ToString() + " ";
-					regInfo = regInfo.Substring(0, regInfo.IndexOf(@" "));
+					regInfo = regInfo.StartsWith(@"""") ? regInfo.Substring(1, regInfo.IndexOf(@"""", 1) - 1) : regInfo.Substring(0, regInfo.IndexOf(@" "));
 					regInfo = regInfo.Replace(@"""", "");
 					regkey.Close();
 					// 因爲電腦裏可能安裝了Microsoft Outlook、foxmail等不同的郵件客戶端，
@@ -3198,7 +3198,7 @@ namespace RENRILIA.Base.WinMain
 				{
 					//到此為止是outlook.exe路径
 					string regInfo = regkey.GetValue("").ToString() + " ";
-					regInfo = regInfo.Substring(0, regInfo.IndexOf(@" "));
+					regInfo = regInfo.StartsWith(@"""") ? regInfo.Substring(1, regInfo.IndexOf(@"""", 1) - 1) : regInfo.Substring(0, regInfo.IndexOf(@" "));
 					regInfo = regInfo.Replace(@"""", "");
 					regkey.Close();
 					// 因爲電腦裏可能安裝了Microsoft Outlook、foxmail等不同的郵件客戶端，
@@ -3249,7 +3249,7 @@ namespace RENRILIA.Base.WinMain
 				{
 					//到此為止是outlook.exe路径
 					string regInfo = regkey.GetValue("").ToString() + " ";
-					regInfo = regInfo.Substring(0, regInfo.IndexOf(@" "));
+					regInfo = regInfo.StartsWith(@"""") ? regInfo.Substring(1, regInfo.IndexOf(@"""", 1) - 1) : regInfo.Substring(0, regInfo.IndexOf(@" "));
 					regInfo = regInfo.Replace(@"""", "");
 					regkey.Close();
 					// 因爲電腦裏可能安裝了Microsoft Outlook、foxmail等不同的郵件客戶端，

@@ -194,7 +194,7 @@ namespace RENRILIA.Cargo.WinCargo
             ValueList vl6 = UGJobCoPrincipal.DisplayLayout.ValueLists.Add("Operator");
             DataView dv = new DataView();
             dv.Table = frmMain.memoryDB.Tables["Operator"];
-            dv.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToShortDateString() + "#)";
+            dv.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             dv.Sort = "OperatorName";
             foreach (DataRowView dr in dv)
             {

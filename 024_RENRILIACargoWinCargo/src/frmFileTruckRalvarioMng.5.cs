@@ -488,7 +488,7 @@ namespace RENRILIA.Cargo.WinCargo
             // Only operators flagged IsOP and of type Employee are listed, and only if they have
             // no expiry or it is on or after today's system date. The date comes from
             // Helper.GetSysTime, not the local clock.
-            dv.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToShortDateString() + "#)";
+            dv.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             // The list is sorted by name, so the drop-down shows co-principals alphabetically.
             dv.Sort = "OperatorName";
             foreach (DataRowView dr in dv)

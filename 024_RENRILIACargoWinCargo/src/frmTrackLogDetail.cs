@@ -1050,8 +1050,8 @@ namespace RENRILIA.Cargo.WinCargo
             dv.Table = RENRILIA.Base.WinMain.frmMain.memoryDB.Tables["Operator"];
             // Only current employees can be picked as followers: IsOP=1, type 'Employee', and an
             // ExpTime that is empty or not before today. The date goes into a #...# DataView
-            // literal as the short date text of the server time from GetSysTime.
-            dv.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + RENRILIA.Base.WinMain.Helper.GetSysTime().ToShortDateString() + "#)";
+            // literal as the server time from GetSysTime, in invariant month/day/year form.
+            dv.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + RENRILIA.Base.WinMain.Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             // Sorted by name so the dropdown reads alphabetically. This does not affect stored
             // values, which stay OperatorID.
             dv.Sort = "OperatorName";
