@@ -574,9 +574,10 @@ namespace RENRILIA.Cargo.WinCargo
                         DataSet ds = WSLayer.GetCoagentFactoryByCondition("where CoagentID='" + safeCoagentID + "' and FactoryName='" + safeFactoryName + "'");
                         if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                         {
-                            // A factory with the same name under this coagent is reused, yet the
-                            // save below sends dsCoagentFactory, not ds.
-                            drnew = ds.Tables[0].Rows[0];
+                            // A factory with the same name under this coagent is reused: it is
+                            // copied into dsCoagentFactory, which the save below sends.
+                            dsCoagentFactory.Tables["CoagentFactory"].ImportRow(ds.Tables[0].Rows[0]);
+                            drnew = dsCoagentFactory.Tables["CoagentFactory"].Rows[0];
                         }
                         else
                         {

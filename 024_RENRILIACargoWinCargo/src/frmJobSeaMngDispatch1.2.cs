@@ -576,7 +576,8 @@ namespace RENRILIA.Cargo.WinCargo
                         DataSet ds = WSLayer.GetCoagentFactoryByCondition(string.Format("where CoagentID='{0}' and FactoryName='{1}'", (factoryCoagentID ?? "").Replace("'", "''"), (factoryName ?? "").Replace("'", "''")));
                         if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                         {
-                            dr = ds.Tables[0].Rows[0];
+                            csd.Tables["CoagentFactory"].ImportRow(ds.Tables[0].Rows[0]);
+                            dr = csd.Tables["CoagentFactory"].Rows[0];
                         }
                         else
                         {
@@ -608,8 +609,7 @@ namespace RENRILIA.Cargo.WinCargo
                     dr["FactoryAddress"] = e.Cell.Row.Cells["FactoryAddress"].Text;
                     dr["FactoryName"] = e.Cell.Row.Cells["FactoryName"].Text;
                     dr["Memo"] = e.Cell.Row.Cells["Memo"].Text;
-                    // The whole csd set is sent. For a factory found by name, its row comes from a
-                    // separate data set, not csd.
+                    // The whole csd set is sent; a factory found by name has been copied into csd.
                     if (WSLayer.SaveCoagentFactory(ref csd))
                     {
                         Helper.MsgInformation("保存成功！");

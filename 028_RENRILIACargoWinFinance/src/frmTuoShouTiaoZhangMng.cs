@@ -248,13 +248,18 @@ namespace RENRILIA.Cargo.WinFinance
                             }
 
                             //给付款抬头表赋新的值
+                            DataRow[] loadedRows = isetBalanceLoginData.Tables[0].Select(string.Format("BalanceLoginID='{0}'", (balanceloginid ?? string.Empty).Replace("'", "''")));
                             BalanceLoginData itBalanceLoginData = WSLayer.GetBalanceLoginByBalanceLoginID(balanceloginid);
                             if (itBalanceLoginData != null && itBalanceLoginData.Tables.Count > 0 && itBalanceLoginData.Tables[0].Rows.Count > 0)
                             {
-                                decimal originalamount = GHelper.GetDBDecimal(itBalanceLoginData.Tables[0].Rows[0]["BalanceAmount"]);
-                                itBalanceLoginData.Tables[0].Rows[0]["BalanceAmount"] = GHelper.GetDBDecimal(row.Cells["调帐金额"].Value) + originalamount;
-                                itBalanceLoginData.Tables[0].Rows[0]["UnSettleAmount"] = GHelper.GetDBDecimal(row.Cells["调帐金额"].Value) + originalamount;
-                                isetBalanceLoginData.Merge(itBalanceLoginData);
+                                DataRow blrow = loadedRows.Length > 0 ? loadedRows[0] : itBalanceLoginData.Tables[0].Rows[0];
+                                decimal originalamount = GHelper.GetDBDecimal(blrow["BalanceAmount"]);
+                                blrow["BalanceAmount"] = GHelper.GetDBDecimal(row.Cells["调帐金额"].Value) + originalamount;
+                                blrow["UnSettleAmount"] = GHelper.GetDBDecimal(row.Cells["调帐金额"].Value) + originalamount;
+                                if (loadedRows.Length == 0)
+                                {
+                                    isetBalanceLoginData.Merge(itBalanceLoginData);
+                                }
 
                             }
 
