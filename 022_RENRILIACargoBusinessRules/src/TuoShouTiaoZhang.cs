@@ -76,7 +76,7 @@ namespace RENRILIA.Cargo.BusinessRules
 
                     //同时需要删除请款总表对应记录的未差额
                     string balanceloginID = GHelper.GetDBString(blddata.Tables[0].Rows[0]["BalanceLoginID"]);
-                    DataRow[] loadedRows = blData.Tables[0].Select(string.Format("BalanceLoginID='{0}'", (balanceloginID ?? string.Empty).Replace("'", "''")));
+                    DataRow[] loadedRows = blData.Tables[0].Select(string.Format("BalanceLoginID='{0}'", balanceloginID.Replace("'", "''")));
                     BalanceLoginData bldata = new BalanceLogin().GetBalanceLoginByBalanceLoginID(balanceloginID);
                     
                     if (bldata != null && bldata.Tables.Count > 0 && bldata.Tables[0].Rows.Count > 0)

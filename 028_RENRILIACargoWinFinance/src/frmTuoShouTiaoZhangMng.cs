@@ -248,7 +248,7 @@ namespace RENRILIA.Cargo.WinFinance
                             }
 
                             //给付款抬头表赋新的值
-                            DataRow[] loadedRows = isetBalanceLoginData.Tables[0].Select(string.Format("BalanceLoginID='{0}'", (balanceloginid ?? string.Empty).Replace("'", "''")));
+                            DataRow[] loadedRows = isetBalanceLoginData.Tables[0].Select(string.Format("BalanceLoginID='{0}'", balanceloginid.Replace("'", "''")));
                             BalanceLoginData itBalanceLoginData = WSLayer.GetBalanceLoginByBalanceLoginID(balanceloginid);
                             if (itBalanceLoginData != null && itBalanceLoginData.Tables.Count > 0 && itBalanceLoginData.Tables[0].Rows.Count > 0)
                             {
