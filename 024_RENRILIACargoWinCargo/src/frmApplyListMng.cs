@@ -673,6 +673,10 @@ namespace RENRILIA.Cargo.WinCargo
                 //获取筛选条件
                 //
                 string whereString = GetWhereString();
+                if (whereString == null)
+                {
+                    return;
+                }
         
                 //
                 //调用webservices取得数据
@@ -755,6 +759,7 @@ namespace RENRILIA.Cargo.WinCargo
                     || Helper.IsEmpty(this.UDTEEndDate, "请选择结束时间"))
                 {
                     Helper.MsgConfirm("请输入相应的时间");
+                    return null;
                 }
                 DateTime dtBeginDate = Convert.ToDateTime(this.UDTEBeginDate.Value);
                 DateTime dtEndDate = Convert.ToDateTime(this.UDTEEndDate.Value);
@@ -766,10 +771,11 @@ namespace RENRILIA.Cargo.WinCargo
                     || Helper.IsEmpty(this.UDTEEndDate, "请选择结束时间"))
                 {
                     Helper.MsgConfirm("请输入相应的时间");
+                    return null;
                 }
                 DateTime dtBeginDate = Convert.ToDateTime(this.UDTEBeginDate.Value);
                 DateTime dtEndDate = Convert.ToDateTime(this.UDTEEndDate.Value);
-                strTimeManner = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "ProcessTime", dtBeginDate, dtEndDate);
+                strTimeManner = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "ProcessTime", dtBeginDate, dtEndDate.Date.AddDays(1));
             }
  
             //
@@ -918,7 +924,7 @@ namespace RENRILIA.Cargo.WinCargo
         private void UCESelectAll_CheckedChanged(object sender, System.EventArgs e)
         {
 
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in this.UGList.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in this.UGList.Rows.GetAllNonGroupByRows())
             {
                 ugr.Cells["Checked"].Value = this.UCESelectAll.Checked;
             }
@@ -940,7 +946,7 @@ namespace RENRILIA.Cargo.WinCargo
                 //
                 //调取变量信息
                 //
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in this.UGList.Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in this.UGList.Rows.GetAllNonGroupByRows())
                 {
                     if (!ugr.IsGroupByRow)
                     {
