@@ -360,7 +360,7 @@ namespace RENRILIA.Cargo.WinCargo
 					 // Pending cell edits are committed first so the Select below sees the latest
 					 // ticks in the Checked column.
 					 UGList.UpdateData();
-                     DataRow[] drs = dsJob.Tables[0].Select("Checked=1");
+                     DataRow[] drs = dsJob == null ? new DataRow[0] : dsJob.Tables[0].Select("Checked=1");
 					 if(drs.Length>0)
 					 {
                          foreach (DataRow dr in drs)
@@ -606,7 +606,7 @@ namespace RENRILIA.Cargo.WinCargo
                 OBLTYPE = OBLTYPE.PadLeft(2, ' ');
 
                 string OBLSIGN = string.Empty;
-                BLText += "HO1B22" + ExportDate2 + ImportDate2 + TSPortCD + FinnalPortCD + ReceiptPort + DeliveryPort + OBLTYPE + OBLQTY.ToString();
+                BLText += "H01B22" + ExportDate2 + ImportDate2 + TSPortCD + FinnalPortCD + ReceiptPort + DeliveryPort + OBLTYPE + OBLQTY.ToString() + Environment.NewLine;
 
                 //H01B3
                 string Shipper = RENRILIA.Base.Base.Helper.GetDBString(dr["Shipper"]);
@@ -635,7 +635,7 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 for (int i = 0; i < lineCount; i++)
                 {
-                    BLText += "H01B3" + (i + 1).ToString() + Shippers[i];
+                    BLText += "H01B3" + (i + 1).ToString() + Shippers[i] + Environment.NewLine;
                 }
 
                 //H01B4
@@ -659,7 +659,7 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 for (int i = 0; i < totals; i++)
                 {
-                    BLText += "H01B4" + (i + 1).ToString() + Consignees[i];
+                    BLText += "H01B4" + (i + 1).ToString() + Consignees[i] + Environment.NewLine;
                 }
 
                 return IsCanExport;
