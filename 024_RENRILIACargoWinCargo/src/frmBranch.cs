@@ -89,7 +89,7 @@ namespace RENRILIA.Cargo.WinCargo
         private void UBOK_Click(object sender, EventArgs e)
         {            
             dsID = new IDData();
-            foreach (UltraGridRow ugr in UGBranch.Rows)
+            foreach (UltraGridRow ugr in UGBranch.Rows.GetAllNonGroupByRows())
             {
                 // Group-by rows hold no data cells, so they are skipped before the Checked cell is
                 // read.
