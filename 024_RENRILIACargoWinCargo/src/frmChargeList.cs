@@ -462,13 +462,15 @@ namespace RENRILIA.Cargo.WinCargo
 
         /// <summary>
         /// Handler for DataChanged from frmChargeMng. It swaps one row in dsList for the current
-        /// server copy and then rebinds. Before any search, dsList has no table, so Tables[0]
-        /// throws and the error is reported and rethrown.
+        /// server copy and then rebinds. Before any search, dsList has no table, so there is no
+        /// list to update and the handler returns.
         /// </summary>
         public void Refresh(string id)
         {
             try
             {
+                if (dsList == null || dsList.Tables.Count == 0)
+                    return;
                 //先删除行
                 DataRow[] drlist = dsList.Tables[0].Select("ChargeID='" + EscapeSqlValue(id) + "'");
                 if (drlist.Length > 0)
