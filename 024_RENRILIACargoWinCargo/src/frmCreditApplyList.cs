@@ -275,9 +275,9 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            // Only the top-level rows are iterated. UpdateData then commits the new cell values to
-            // the data source.
-            foreach (UltraGridRow ugr in UGList.Rows)
+            // Every data row is ticked, including those inside groups. UpdateData then commits the
+            // new cell values to the data source.
+            foreach (UltraGridRow ugr in UGList.Rows.GetAllNonGroupByRows())
             {
                 ugr.Cells["Checked"].Value = UCESelectAll.Checked;
             }
@@ -336,7 +336,7 @@ namespace RENRILIA.Cargo.WinCargo
             int iCount = 0;
             // Checked rows are counted first, so nothing is confirmed or written when none are
             // selected.
-            foreach (UltraGridRow ugr in UGList.Rows)
+            foreach (UltraGridRow ugr in UGList.Rows.GetAllNonGroupByRows())
             {
                 if (Helper.GetDBBool(ugr.Cells["Checked"].Value)) iCount++;
             }
@@ -349,7 +349,7 @@ namespace RENRILIA.Cargo.WinCargo
 
             if (Helper.MsgConfirm("是否审核通过？") == DialogResult.Yes)
             {
-                foreach (UltraGridRow ugr in UGList.Rows)
+                foreach (UltraGridRow ugr in UGList.Rows.GetAllNonGroupByRows())
                 {
                     if (Helper.GetDBBool(ugr.Cells["Checked"].Value))
                     {
@@ -415,7 +415,7 @@ namespace RENRILIA.Cargo.WinCargo
         private void UBRefuse_Click(object sender, EventArgs e)
         {
             int iCount = 0;
-            foreach (UltraGridRow ugr in UGList.Rows)
+            foreach (UltraGridRow ugr in UGList.Rows.GetAllNonGroupByRows())
             {
                 if (Helper.GetDBBool(ugr.Cells["Checked"].Value)) iCount++;
             }
@@ -428,7 +428,7 @@ namespace RENRILIA.Cargo.WinCargo
 
             if (Helper.MsgConfirm("是否驳回申请？") == DialogResult.Yes)
             {
-                foreach (UltraGridRow ugr in UGList.Rows)
+                foreach (UltraGridRow ugr in UGList.Rows.GetAllNonGroupByRows())
                 {
                     if (Helper.GetDBBool(ugr.Cells["Checked"].Value))
                     {
