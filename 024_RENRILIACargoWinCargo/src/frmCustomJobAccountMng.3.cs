@@ -44,6 +44,10 @@ namespace RENRILIA.Cargo.WinCargo
                             // charge of the partner on this job whatever its currency. AccountID
                             // IS NULL keeps only charges not yet on an account.
                             string sCondition = "WHERE JobID='" + EscapeSql(jobID) + "' AND CoagentID='" + EscapeSql(sCoagentID) + "' AND AccountID IS NULL";
+                            if (!Helper.IsAuthorizedByID("MA10NC12")) //工作帐单里查询应收应付
+                            {
+                                sCondition += " AND BranchID='" + EscapeSql(Helper.branchID) + "'";
+                            }
                             dsJobBalance = WSLayer.GetJobBalanceByCondition(sCondition);
                             LoadUGBalance();
                         }
