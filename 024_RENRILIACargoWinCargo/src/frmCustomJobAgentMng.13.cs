@@ -93,7 +93,7 @@ namespace RENRILIA.Cargo.WinCargo
                         condition = string.Format(" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}<>'{7}'", "ShippingLine", UCShippingLine.Text.Replace("'", "''")
                             , "VesselID", QuoteSqlValue(UCVesselName.Value), "POL", QuoteSqlValue(this.UCPOL.Value), "JobID", QuoteSqlValue(this.id));
                     }
-                    JobData dataSet = WSLayer.GetJobByCondition(condition);
+                    JobData dataSet = condition == "" ? null : WSLayer.GetJobByCondition(condition);
 
                     if (dataSet != null && dataSet.Tables["Job"].Rows.Count > 0)
                     {
@@ -143,7 +143,7 @@ namespace RENRILIA.Cargo.WinCargo
                         condition = string.Format(" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}<>'{7}'", "ShippingLine", UCShippingLine.Text.Replace("'", "''")
                             , "VesselID", QuoteSqlValue(UCVesselName.Value), "POL", QuoteSqlValue(this.UCPOL.Value), "JobID", QuoteSqlValue(this.id));
                     }
-                    JobData dataSet = WSLayer.GetJobByCondition(condition);
+                    JobData dataSet = condition == "" ? null : WSLayer.GetJobByCondition(condition);
 
                     if (dataSet != null && dataSet.Tables["Job"].Rows.Count > 0)
                     {
@@ -180,7 +180,7 @@ namespace RENRILIA.Cargo.WinCargo
                         condition = string.Format(" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}<>'{7}'", "ShippingLine", UCShippingLine.Text.Replace("'", "''")
                             , "VesselID", QuoteSqlValue(UCVesselName.Value), "POL", QuoteSqlValue(this.UCPOL.Value), "JobID", QuoteSqlValue(this.id));
                     }
-                    JobData dataSet = WSLayer.GetJobByCondition(condition);
+                    JobData dataSet = condition == "" ? null : WSLayer.GetJobByCondition(condition);
 
                     if (dataSet != null && dataSet.Tables["Job"].Rows.Count > 0)
                     {
