@@ -83,7 +83,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
 
                 //查找报价单中和箱型有关的收费
-                RENRILIA.Cargo.Common.Data.CoagentBalanceData dsCoagentBalance1 = RENRILIA.Cargo.Base.WSLayer.GetCoagentBalanceByCondition(string.Format(" Where CoagentID='{0}' AND CoagentBalanceTypeID='Sea'  AND (ISNULL(IsAudit,0)=1) AND ((ContainerSizeID IS NOT NULL) OR ISNULL(ContainerSizeID,'')<>'')", sCoagentID.Replace("'", "''")));
+                RENRILIA.Cargo.Common.Data.CoagentBalanceData dsCoagentBalance1 = RENRILIA.Cargo.Base.WSLayer.GetCoagentBalanceByCondition(string.Format(" Where CoagentID='{0}' AND CoagentBalanceTypeID='Sea'  AND (ISNULL(IsAudit,0)=1) AND ((ContainerSizeID IS NOT NULL) AND ISNULL(ContainerSizeID,'')<>'')", sCoagentID.Replace("'", "''")));
 
                 if (dsCoagentBalance1 != null && dsCoagentBalance1.Tables.Count > 0 && dsCoagentBalance1.Tables[0].Rows.Count > 0)
                 {
