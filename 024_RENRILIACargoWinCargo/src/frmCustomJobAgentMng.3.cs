@@ -429,7 +429,7 @@ namespace RENRILIA.Cargo.WinCargo
                             UCTransitItem.Value = GHelper.GetDBString(drNet[NetBookingData._TransitItemID]);//情形类型
                             UOSJobBLType.Value = GHelper.GetDBString(drNet[NetBookingData._JobBLTypeID]);//报关类型
                             UOSHousePayMode.Value = GHelper.GetDBString(drNet[NetBookingData._HousePayModeID]);//分单模式
-                            UOSMasterPayMode.Value = "Prepaid";//运输费用结算方式,默认预付
+                            UOSMasterPayMode.Value = "Prepay";//运输费用结算方式,默认预付
                             UCSelectCarrier.Value = GHelper.GetDBString(drNet[NetBookingData._CarrierID]);//船公司
 
                             // Container info is rebuilt from the booking, one row for each size
