@@ -228,7 +228,7 @@ namespace RENRILIA.Cargo.WinCargo
                     string containerNo = "";
                     foreach (UltraGridRow row in this.UGGoods.Rows)
                     {
-                        if (containerNo == "")
+                        if (containerNo != "")
                             containerNo += " ";
                         string size = row.Cells["ContainerSizeID"].Text;
                         string sizeNo = row.Cells["ContainerNumber"].Text;
@@ -432,7 +432,7 @@ namespace RENRILIA.Cargo.WinCargo
                     string containerNo = "";
                     foreach (UltraGridRow row in this.UGGoods.Rows)
                     {
-                        if (containerNo == "")
+                        if (containerNo != "")
                             containerNo += " ";
                         string size = row.Cells["ContainerSizeID"].Text;
                         string sizeNo = row.Cells["ContainerNumber"].Text;
