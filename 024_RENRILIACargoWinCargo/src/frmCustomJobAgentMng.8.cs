@@ -334,9 +334,13 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 string accountID = GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value);
                                 DataSet dsAccount = WSLayer.GetAccountByAccountID(accountID);
-                                // This assumes the account lookup returns at least one row. The
-                                // first row is the one taken as the account's state.
-                                if (GHelper.GetDBString(dsAccount.Tables[0].Rows[0]["AccountStatusID"]) == "Settle")
+                                // When the account lookup returns rows, the first row is the one
+                                // taken as the account's state. With no rows, there is no account
+                                // state to block the change.
+                                if (dsAccount.Tables[0].Rows.Count == 0)
+                                {
+                                }
+                                else if (GHelper.GetDBString(dsAccount.Tables[0].Rows[0]["AccountStatusID"]) == "Settle")
                                 {
                                     Helper.MsgInformation("该费用已核销，不能修改！");
                                     isEditable = true;
@@ -410,7 +414,10 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 string accountID = GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value);
                                 DataSet dsAccount = WSLayer.GetAccountByAccountID(accountID);
-                                if (GHelper.GetDBString(dsAccount.Tables[0].Rows[0]["AccountStatusID"]) == "Settle")
+                                if (dsAccount.Tables[0].Rows.Count == 0)
+                                {
+                                }
+                                else if (GHelper.GetDBString(dsAccount.Tables[0].Rows[0]["AccountStatusID"]) == "Settle")
                                 {
                                     Helper.MsgInformation("该费用已核销，不能修改！");
                                     isEditable = true;
