@@ -540,6 +540,7 @@ namespace RENRILIA.Cargo.WinCargo
                     dsJobLog.AcceptChanges();
                     dsJobNotice.AcceptChanges();
                     dsContainerInfo.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
 
                     if (mode == "N")
                     {
