@@ -19,6 +19,7 @@ namespace RENRILIA.Cargo.WinCargo
         public String id;
         private DataSet mbldataset;
         private DataSet dsJob = new JobData();
+        private string lastKuaiDiDanHao;
         private void frmDocMBLDetail_Load(object sender, EventArgs e)
         {
             isLoading = true;
@@ -153,7 +154,8 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     mode = "M";
                     disable.Enabled = true;
-                    mbldataset.Tables[0].Rows[0]["DocMBLID"] = Helper.GetDBInt(WebServicesLayer.GetDataSetBySPCondition(" where DocMBLID in (select max(DocMBLID) from DocMBL)", "RENRILIACargo..GetDocMBLByCondition").Tables[0].Rows[0]["DocMBLID"]);///取出最大的ID值
+                    string savedCondition = string.Format(" where DocMBLID in (select max(DocMBLID) from DocMBL where MBLNo='{0}' and CreateID='{1}')", GHelper.GetDBString(mbldataset.Tables[0].Rows[0]["MBLNo"]).Replace("'", "''"), GHelper.GetDBString(mbldataset.Tables[0].Rows[0]["CreateID"]).Replace("'", "''"));
+                    mbldataset.Tables[0].Rows[0]["DocMBLID"] = Helper.GetDBInt(WebServicesLayer.GetDataSetBySPCondition(savedCondition, "RENRILIACargo..GetDocMBLByCondition").Tables[0].Rows[0]["DocMBLID"]);///取出本条记录最大的ID值
                     mbldataset.Tables[0].AcceptChanges();
                 }
             }
@@ -286,6 +288,7 @@ namespace RENRILIA.Cargo.WinCargo
                     receiveTime.Value = GHelper.GetDBDateTime(dr["receiveTime"]);
                 }
                 KuaiDiDanHao.Value = GHelper.GetDBString(dr["KuaiDiDanHao"]);
+                lastKuaiDiDanHao = GHelper.GetDBString(dr["KuaiDiDanHao"]);
                 JiJianRen.Text = GHelper.GetDBString(dr["JiJianRen"]);
                 if (GHelper.GetDBString(dr["JiJianShiJian"]) == "")
                 {
@@ -568,9 +571,11 @@ namespace RENRILIA.Cargo.WinCargo
                 JiJianRen.Value = null;
                 JiJianShiJian.Value = null;
                 JiJianShiJian.ReadOnly = true;
+                lastKuaiDiDanHao = "";
             }
-            else
+            else if (KuaiDiDanHao.Text != lastKuaiDiDanHao)
             {
+                lastKuaiDiDanHao = KuaiDiDanHao.Text;
                 JiJianRen.Value = RENRILIA.Base.WinMain.frmMain.operatorID;
                 JiJianShiJian.Value = Helper.GetSysTime();
             }
