@@ -85,7 +85,7 @@ namespace RENRILIA.Cargo.WinCargo
             public string coagentTaxName;//公司的报关行的名称
             private string jobID;
             /// <summary>
-            /// This holds a single JobDocTrack row. It is built empty for "N"/"Fax" and fetched for
+            /// This holds a single JobDocTrack row. It is built empty for "N"/"Fax"/"Tax" and fetched for
             /// "M".
             /// </summary>
             private JobDocTrackData dsJobDocTrack;
@@ -1430,9 +1430,9 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     UTEJobID.Value = this.jobID;
 
-                    // "N" and "Fax" both start a blank record. "M" loads an existing one by
+                    // "N", "Fax" and "Tax" start a blank record. "M" loads an existing one by
                     // this.id. Any other mode fills in neither, which leaves dsJobDocTrack null.
-                    if (this.mode == "N" || this.mode == "Fax")
+                    if (this.mode == "N" || this.mode == "Fax" || this.mode == "Tax")
                     {
                         // A new document defaults to one piece. All four step dates start empty,
                         // so they stay blank until each step is entered.
