@@ -531,7 +531,7 @@ namespace RENRILIA.Cargo.WinCargo
 					UBSave_Click(null,null);
 				}
 	
-				if(dsJobDocTrack.Tables[0].Rows.Count>0)
+				if(dsJobDocTrack != null && dsJobDocTrack.Tables.Count>0 && dsJobDocTrack.Tables[0].Rows.Count>0)
 				{
 					// Only the first record's job decides the slip's addressee, even when several
 					// jobs are selected.
