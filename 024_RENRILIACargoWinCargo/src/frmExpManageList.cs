@@ -246,7 +246,7 @@ namespace RENRILIA.Cargo.WinCargo
             }
             else
             {
-                whereDeclarePort = string.Format("j.{0}='{1}'", "FinalDestination", EscapeQuote(this.UCFinal.Text));
+                whereDeclarePort = string.Format("j.{0}='{1}'", "FinalDestination", EscapeQuote(this.UCFinal.Value));
             }
             if (GHelper.GetDBString(UCVesselID.Value) == "")
             {
@@ -479,7 +479,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in this.UGList.Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in this.UGList.Rows.GetAllNonGroupByRows())
                 {
                     row.Cells["Checked"].Value = this.CheckBox1.Checked;
                 }
@@ -758,6 +758,7 @@ namespace RENRILIA.Cargo.WinCargo
                {
                    RENRILIA.Cargo.Common.Data.JobData dsJob = new RENRILIA.Cargo.Common.Data.JobData();
                    RENRILIA.Cargo.Common.Data.JobBalanceData dsJobBalance = new RENRILIA.Cargo.Common.Data.JobBalanceData();
+                   bool saveFailed = false;
                    for(int i=0;i<dsList.Tables[0].Rows.Count;i++)
                    {
                        System.Data.DataRow drData = dsList.Tables[0].Rows[i];
@@ -912,10 +913,14 @@ namespace RENRILIA.Cargo.WinCargo
                        {
 
                        }
+                       else
+                       {
+                           saveFailed = true;
+                       }
                        dsJob.Tables["Job"].Clear();
                        dsJobBalance.Tables["JobBalance"].Clear();
                    }
-                   RENRILIA.Base.Base.Helper.MsgInformation("导入成功！");
+                   RENRILIA.Base.Base.Helper.MsgInformation(saveFailed ? "部分数据导入失败！" : "导入成功！");
                }
             }
         }
@@ -927,12 +932,13 @@ namespace RENRILIA.Cargo.WinCargo
                 this.UGList.UpdateData();
                 #region 批量检测
                 int i = 0;
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in this.UGList.Rows)
+                Infragistics.Win.UltraWinGrid.UltraGridRow[] dataRows = this.UGList.Rows.GetAllNonGroupByRows();
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in dataRows)
                 {
                     if (!RENRILIA.Base.Base.Helper.GetDBBool(row.Cells["Checked"].Value))
                     {
                         i++;
-                        if (i == this.UGList.Rows.Count)
+                        if (i == dataRows.Length)
                         {
 
                             RENRILIA.Base.Base.Helper.MsgInformation("请选择需要修改金额的费用");
@@ -943,7 +949,7 @@ namespace RENRILIA.Cargo.WinCargo
                 #endregion 
                 System.Collections.ArrayList alJobBalance=new System.Collections.ArrayList();
                 string strID="";
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in this.UGList.Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in dataRows)
                 {
                     if (RENRILIA.Base.Base.Helper.GetDBBool(row.Cells["Checked"].Value))
                     {
