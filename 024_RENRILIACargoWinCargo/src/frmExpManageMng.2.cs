@@ -163,8 +163,13 @@ namespace RENRILIA.Cargo.WinCargo
                 UGImgList.UpdateData();
                 // The name is captured before the delete, because the row is gone afterwards.
                 string imageName =  UGImgList.ActiveRow.Cells["ImageName"].Value.ToString();
-                UGImgList.DeleteSelectedRows();
-                addLog("删除图片:" + imageName);
+                UGImgList.DisplayLayout.Override.AllowDelete = DefaultableBoolean.True;
+                bool deleted = UGImgList.ActiveRow.Delete();
+                UGImgList.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
+                if (deleted)
+                {
+                    addLog("删除图片:" + imageName);
+                }
                 // Commits the deletion to the bound image table.
                 UGImgList.UpdateData();
             }
