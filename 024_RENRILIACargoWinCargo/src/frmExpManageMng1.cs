@@ -807,6 +807,7 @@ namespace RENRILIA.Cargo.WinCargo
             this.UBExport.Size = new System.Drawing.Size(76, 24);
             this.UBExport.TabIndex = 7;
             this.UBExport.Text = "导出";
+            this.UBExport.Click += new System.EventHandler(this.UBExport_Click);
             // 
             // groupBox2
             // 
@@ -1902,9 +1903,10 @@ namespace RENRILIA.Cargo.WinCargo
 			else if("M"==mode)
 			{
 				// In edit mode only the job is reloaded here. The fee table keeps whatever it held
-				// before.
+				// before and is rebound to the filtered views.
 				dsJob=WSLayer.GetJobByJobID(id);
 				SetControlsValue();
+				LoadUGFee(this);
 				this.Text = "费用管理";
 				if(Helper.GetSysParmValue("DisableAccoGroup")=="1")
 				{
@@ -2064,7 +2066,11 @@ namespace RENRILIA.Cargo.WinCargo
 					Helper.MsgError("保存失败！");
 				}
 			}
-			catch{}
+			catch(Exception ex)
+			{
+				WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+				Helper.MsgError(ex.Message);
+			}
 		}
 
 		private void UBClose_Click(object sender, System.EventArgs e)
@@ -2454,9 +2460,9 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                // Unlike the income grid, this grid skips the checks for rows that already have an
-                // AccountID. The check further down therefore never matches here.
-                if (isLoading || !GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value).Equals(""))
+                // Rows that are not flagged IsJiaSuo are never checked, and nothing is checked
+                // while the form loads, so data binding is not blocked.
+                if (isLoading || !GHelper.GetDBBool(e.Cell.Row.Cells["IsJiaSuo"].Value))
                 {
                     return;
                 }
