@@ -156,9 +156,11 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void UBSave_Click(object sender, EventArgs e)
         {
-            // An empty amount stops the save and puts focus back in the amount box. The text is
-            // written as entered, with no numeric check.
-            if (!RENRILIA.Base.Common.GHelper.GetDBString(UTEActiveJobID.Value).Equals(""))
+            // An empty or non-numeric amount stops the save and puts focus back in the amount box.
+            // A valid amount is written as entered.
+            decimal enteredAmount;
+            if (!RENRILIA.Base.Common.GHelper.GetDBString(UTEActiveJobID.Value).Equals("")
+                && decimal.TryParse(UTEActiveJobID.Text, System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingWhite | System.Globalization.NumberStyles.AllowTrailingWhite, System.Globalization.CultureInfo.InvariantCulture, out enteredAmount))
             {
                 for (int i = 0; i < alJobBalance.Count; i++)
                 {
