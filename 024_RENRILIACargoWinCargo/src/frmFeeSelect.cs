@@ -113,9 +113,9 @@ namespace RENRILIA.Cargo.WinCargo
             if (!string.IsNullOrEmpty(feeTypeName))
             {
                 // Doubling single quotes keeps the text a valid DataView literal. LIKE wildcard
-                // characters in the input are not escaped.
+                // and bracket characters in the input are bracketed so they match literally.
                 filter += string.Format("(FeeTypeName LIKE '%{0}%' OR FeeCode LIKE '%{0}%' OR CustomNameCN LIKE '%{0}%' OR CustomNameEN LIKE '%{0}%')",
-                    feeTypeName.Replace("'", "''"));
+                    EscapeLikeValue(feeTypeName));
             }
             
             if (!string.IsNullOrEmpty(feeTypeCode))
@@ -134,6 +134,21 @@ namespace RENRILIA.Cargo.WinCargo
             // still land in dsFeeIncome and dsFeePayout.
             UGFeeIncome.DataSource = dvIncome;
             UGFeePayout.DataSource = dvPayout;
+        }
+
+        private static string EscapeLikeValue(string value)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                    sb.Append('[').Append(c).Append(']');
+                else if (c == '\'')
+                    sb.Append("''");
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
         }
         #endregion
 
