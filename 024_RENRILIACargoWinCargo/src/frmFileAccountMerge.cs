@@ -1326,10 +1326,21 @@ namespace RENRILIA.Cargo.WinCargo
                     }
 
                     // The grid is rebound to a fresh view right after the selected rows are
-                    // hidden, so the hidden flags may not survive the rebind and the printed set
-                    // can differ from what the user chose; check this before changing the order of
-                    // these three steps.
+                    // hidden. The hidden rows are recorded by JobBalanceID before the rebind and
+                    // hidden again after it, so the printed set matches what the user chose.
+                    ArrayList hiddenIDs = new ArrayList();
+                    foreach (UltraGridRow row in UGBalance.Rows)
+                    {
+                        if (row.Hidden)
+                        {
+                            hiddenIDs.Add(row.Cells["JobBalanceID"].Text);
+                        }
+                    }
                     LoadUGBalance();
+                    foreach (UltraGridRow row in UGBalance.Rows)
+                    {
+                        row.Hidden = hiddenIDs.Contains(row.Cells["JobBalanceID"].Text);
+                    }
                     CalSum();
                 }
                 else
