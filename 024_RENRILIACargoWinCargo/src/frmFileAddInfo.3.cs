@@ -169,14 +169,17 @@ namespace RENRILIA.Cargo.WinCargo
 
                 // Only the text after the second line break is kept as the user's own description;
                 // the first two lines are treated as the container summary written by an earlier
-                // pick and are replaced. Text with no line break is returned unchanged and no
-                // container summary is added.
+                // pick and are replaced. Text with no line break is kept whole below the new
+                // container summary.
                 int x = strGoodsDesc.IndexOf("\r\n", 0);
-                if (x < 0) return strGoodsDesc;
-                x = strGoodsDesc.IndexOf("\r\n", x + 2);
-                // With exactly one line break the old text is discarded and replaced by a single
-                // line break, so the result is the new summary followed by an empty line.
-                if (x < 0) strGoodsDesc = "\r\n"; else strGoodsDesc = strGoodsDesc.Remove(0, x);
+                if (x < 0) strGoodsDesc = "\r\n" + strGoodsDesc;
+                else
+                {
+                    x = strGoodsDesc.IndexOf("\r\n", x + 2);
+                    // With exactly one line break the old text is discarded and replaced by a single
+                    // line break, so the result is the new summary followed by an empty line.
+                    if (x < 0) strGoodsDesc = "\r\n"; else strGoodsDesc = strGoodsDesc.Remove(0, x);
+                }
 
 
                 string strCNTRDesc = "SHIPPER'S LOAD COUNT AND SEAL\r\n";
@@ -468,10 +471,12 @@ namespace RENRILIA.Cargo.WinCargo
                 drNew["VerifyCode"] = UTECheckBLNo.Text.Length > 6 ? UTECheckBLNo.Text.Substring(UTECheckBLNo.Text.Length -6,6) : UTECheckBLNo.Text;
 
                 // Serialisation failure is checked only after the row has been added, so in mode N
-                // an unsaved new row stays in dsJobFile.
+                // the unsaved new row is taken out of dsJobFile again.
                 if (drNew["FileContent"] == null || drNew["FileContent"] == DBNull.Value)
                 {
                     Helper.MsgInformation("文件内容生成失败，请稍候尝试保存!");
+                    if (mode == "N" && drNew.RowState == DataRowState.Added)
+                        drNew.Delete();
                     return;
                 }
 
@@ -491,6 +496,8 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 else
                 {
+                    if (mode == "N" && drNew.RowState == DataRowState.Added)
+                        drNew.Delete();
                     Helper.MsgError("保存失败，请重启再尝试！");
                 }
             }
