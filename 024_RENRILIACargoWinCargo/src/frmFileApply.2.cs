@@ -44,7 +44,7 @@ namespace RENRILIA.Cargo.WinCargo
             this.UTEShipperMobile.Value = GHelper.GetDBString(row["ShipperMobile"]);
             this.UTEShipperEmail.Value = GHelper.GetDBString(row["ShipperEmail"]);
             this.UTEShipperMsn.Value = GHelper.GetDBString(row["ShipperMsn"]);
-            this.UCConsignee.Value = GHelper.GetDBString(row["CoagentID"]);
+            this.UCConsignee.Value = GHelper.GetDBString(row["ConsigneeID"]);
             this.UCConsigneePIC.Text = GHelper.GetDBString(row["ConsigneePIC"]);
             this.UTEConsigneeTel.Value = GHelper.GetDBString(row["ConsigneeTEL"]);
             this.UTEConsigneeFax.Value = GHelper.GetDBString(row["ConsigneeFAX"]);
