@@ -96,7 +96,7 @@ namespace RENRILIA.Cargo.WinCargo
                     r["ProcessID"] = frmMain.operatorID;
                     r["ProcessTime"] = Helper.GetSysTime();
                 }
-                else
+                else if (isCealer == "yes")
                 {
                     r["ApplyResultID"] = "New";
                     r["ProcessID"] = frmMain.operatorID;
@@ -149,6 +149,8 @@ namespace RENRILIA.Cargo.WinCargo
                 return;
             }
 
+            isCealer = "";
+
             SetDataSetValue();
 
             // Save Balance
@@ -157,7 +159,7 @@ namespace RENRILIA.Cargo.WinCargo
             // The balance link table is rebuilt on every save. Every live row is marked deleted,
             // and one row is added back per checked grid line. Rows already marked Deleted are
             // skipped because deleting them again throws.
-            for (int i = 0; i < dsApplyBalance.Tables[0].Rows.Count; i++)
+            for (int i = dsApplyBalance.Tables[0].Rows.Count - 1; i >= 0; i--)
             {
                 if (dsApplyBalance.Tables[0].Rows[i].RowState != DataRowState.Deleted)
                 {
