@@ -302,7 +302,7 @@ namespace RENRILIA.Cargo.WinCargo
             SetDataSetValue(dsFileItemContain);
 
             string typeStr = "";
-            if (fileType == "HouseBL")
+            if (fileType == "HouseBL" || fileType == "HouseBLAir")
             {
                 typeStr = "HouseBLFileID";
             }
