@@ -47,6 +47,7 @@ namespace RENRILIA.Cargo.WinCargo
                     UCConsignee.Value = old_Consigneeid;
                     UCMasterPayMode.Value = old_FreightTmp;
                     UTEGoodsName.Text = old_GoodsNameTmp;
+                    UTEShipper.Text = old_Shipper;
                     UTEConsignee.Text = old_Consignee;
                     //默认加载
                     UTEContainerNo.Text = old_ContainerNo;
