@@ -326,7 +326,7 @@ namespace RENRILIA.Cargo.WinCargo
 				row["AgentEmail"] = this.UTEAgentEmail.Value;//电子邮件
 				row["AgentMobile"] = this.UTEAgentMobile.Value;//移动电话
 				row["AgentMsn"] = this.UTEAgentMsn.Value;//MSN
-                if (UTECheckBLNo.Text != "") row["VerifyCode"] = UTECheckBLNo.Text.Substring(UTECheckBLNo.Text.Length - 6, 6);//提单验证码
+                if (UTECheckBLNo.Text != "") row["VerifyCode"] = UTECheckBLNo.Text.Substring(Math.Max(0, UTECheckBLNo.Text.Length - 6));//提单验证码
                 #endregion
                 
                 #region 第一次保存提单时对领用装柜单的处理
@@ -528,8 +528,10 @@ namespace RENRILIA.Cargo.WinCargo
 							if (R.Cells["Select"].Value == null||Convert.ToBoolean(R.Cells["Select"].Value) == false)
 							{
 								if(Helper.GetDBString(DR2[0][frmNew.fileIDType])==this.id)
+								{
 								DR2[0][frmNew.fileIDType] = DBNull.Value; 
 								DR2[0][frmNew.fileNoType] = DBNull.Value; 
+								}
 							} 
 							else
 							{       
