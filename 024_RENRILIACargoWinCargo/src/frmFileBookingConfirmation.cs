@@ -1311,6 +1311,8 @@ namespace RENRILIA.Cargo.WinCargo
                 if (row["FileContent"] == null || row["FileContent"] == System.DBNull.Value)
                 {
                     RENRILIA.Base.Base.Helper.MsgInformation("文件内容生成失败，请稍候尝试保存!");
+                    if (mode == "N" && row.RowState == System.Data.DataRowState.Added)
+                        row.Delete();
                     return;
                 }
                 // The dataset is passed by reference, so the service may replace it, for example
@@ -1334,6 +1336,8 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 else
                 {
+                    if (mode == "N" && row.RowState == System.Data.DataRowState.Added)
+                        row.Delete();
                     RENRILIA.Base.Base.Helper.MsgError("保存失败，请重启再尝试！");
                 }
             }
