@@ -70,6 +70,22 @@ namespace RENRILIA.Cargo.WinCargo
     }
     #endregion
 
+    #region SumGoods()
+    /// <summary>
+    /// Sums a numeric column over the goods rows shown on screen (the first five).
+    /// </summary>
+    private decimal SumGoods(string column)
+    {
+      decimal total = 0;
+      for (int i = 0; i < dsJobGoods.Tables[0].Rows.Count && i < 5; i++)
+      {
+        decimal value;
+        if (decimal.TryParse(dsJobGoods.Tables[0].Rows[i][column].ToString(), out value)) total += value;
+      }
+      return total;
+    }
+    #endregion
+
     #region InitUDDB()
     private void InitUDDB()
     {
@@ -330,8 +346,8 @@ namespace RENRILIA.Cargo.WinCargo
           UTEMeasurement5.Text = drJobGood["Measurement"].ToString() + "CBM";
         }
 
-        UTEPackTotal.Text = UTEPack1.Text + UTEPack2.Text + UTEPack3.Text + UTEPack4.Text + UTEPack5.Text;
-        UTEWeightTotal.Text = UTEWeight1.Text + UTEWeight2.Text + UTEWeight3.Text + UTEWeight4.Text + UTEWeight5.Text;
+        UTEPackTotal.Text = SumGoods("Piece").ToString();
+        UTEWeightTotal.Text = SumGoods("GrossWeight").ToString() + "KGS";
         // Tare and gross weight start blank for the user to fill in.
         UTETareWeight.Text = string.Empty;
         UTEGrossWeight.Text = string.Empty;
