@@ -50,7 +50,7 @@ namespace RENRILIA.Cargo.WinCargo
                     // grid.
                     DataRow dr = dsJobTruckPickInfo.Tables[0].NewRow();
                     dsJobTruckPickInfo.Tables[0].Rows.Add(dr);
-                    dr["FactoryName"] = ugr.Cells["FactoryName"].Text;
+                    dr["FactoryName"] = ugr.Cells["FactoryName"].Value;
                     dr["FactoryAddress"] = ugr.Cells["FactoryAddress"].Value;
                     dr["FactoryContact"] = ugr.Cells["FactoryContact"].Value;
                     dr["FactoryFax"] = ugr.Cells["FactoryFax"].Value;
