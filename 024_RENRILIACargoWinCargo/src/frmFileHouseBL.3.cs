@@ -369,6 +369,8 @@ namespace RENRILIA.Cargo.WinCargo
                         JobGoodsID += string.Format("'{0}'", GHelper.GetDBString(dataRow["ID"]).Replace("'", "''"));
                     }
 
+                    if (JobGoodsID == "") return result;
+
                     // The grouping includes PackTypeID and MasterBLFileID, so one container that
                     // holds two pack types produces two lines. For example, a container with 10
                     // cartons and 2 pallets gives one line with 10 and another with 2.
