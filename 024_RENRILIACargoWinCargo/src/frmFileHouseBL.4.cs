@@ -92,10 +92,10 @@ namespace RENRILIA.Cargo.WinCargo
                                     string fileNo = GHelper.GetDBString(trans_file.Tables[0].Rows[0]["FileNo"]);
                                     // The existing number is assumed to end in the "A" suffix of
                                     // the first bill. Everything before the last "A" is the shared
-                                    // base. If the number has no "A", LastIndexOf returns -1 and
-                                    // Substring throws.
+                                    // base. If the number has no "A", the whole number is used as
+                                    // the base.
                                     int index = fileNo.LastIndexOf("A");
-                                    string blNo1 = fileNo.Substring(0, index);
+                                    string blNo1 = index >= 0 ? fileNo.Substring(0, index) : fileNo;
 
                                     #region 根据提单份数自动加后缀 B C D E F
 
@@ -151,7 +151,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 {
                                     string fileNo = GHelper.GetDBString(trans_file.Tables[0].Rows[0]["FileNo"]);
                                     int index = fileNo.LastIndexOf("A");
-                                    string blNo1 = fileNo.Substring(0, index);
+                                    string blNo1 = index >= 0 ? fileNo.Substring(0, index) : fileNo;
 
                                     #region 根据提单份数自动加后缀 B C D E F
 
@@ -209,7 +209,7 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 string fileNo = GHelper.GetDBString(trans_file.Tables[0].Rows[0]["FileNo"]);
                                 int index = fileNo.LastIndexOf("A");
-                                string blNo1 = fileNo.Substring(0, index);
+                                string blNo1 = index >= 0 ? fileNo.Substring(0, index) : fileNo;
 
                                 #region 根据提单份数自动加后缀 B C D E F
 
