@@ -278,9 +278,9 @@ namespace RENRILIA.Cargo.WinCargo
                         findRow[0]["FileItemValue"] = tempControl.Value;
                     }
                 }
-                else
+                else if (ctr is UltraTextEditor)
                 {
-                    // With no matching row, ReadControl adds a row holding the control's value, so
+                    // With no matching row, ReadControl adds a row holding the text editor's value, so
                     // tags that have no stored value yet still get saved.
                     DataRow newRow = ds.Tables["FileItem"].NewRow();
                     ds.Tables["FileItem"].Rows.Add(newRow);
