@@ -462,13 +462,19 @@ namespace RENRILIA.Cargo.WinCargo
                     DataSet ds = new JobFileData();
                     // The JobFile row was just saved under the type "ConsolNot" and this job ID,
                     // so reading it back by the same pair is how the new JobFileID is obtained. If
-                    // several match, the first row is used, and the string must stay equal to the
-                    // one written above.
+                    // several match, the row with the latest CreateTime is used, and the string
+                    // must stay equal to the one written above.
                     ds = WSLayer.GetJobFileByCondition(string.Format("Where JobFileTypeID='ConsolNot' and JobID='{0}'",SqlText(jobID)));  
 
                     if (ds != null && ds.Tables.Count>0 && ds.Tables[0].Rows.Count>0)
                     {
-                        jobFileID = RENRILIA.Base.Common.GHelper.GetDBString(ds.Tables[0].Rows[0]["JobFileID"]);
+                        DataRow drLatest = ds.Tables[0].Rows[0];
+                        foreach (DataRow drRow in ds.Tables[0].Rows)
+                        {
+                            if (drRow["CreateTime"] is DateTime && (!(drLatest["CreateTime"] is DateTime) || (DateTime)drRow["CreateTime"] > (DateTime)drLatest["CreateTime"]))
+                                drLatest = drRow;
+                        }
+                        jobFileID = RENRILIA.Base.Common.GHelper.GetDBString(drLatest["JobFileID"]);
                         SetDataSetValue();
                         if (WSLayer.SaveConsolNotice(this.dsConsolNotice))
                         {
