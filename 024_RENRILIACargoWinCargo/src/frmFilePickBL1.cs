@@ -144,6 +144,7 @@ namespace RENRILIA.Cargo.WinCargo
         private RENRILIA.Base.ComLib.UserControls.ucUDDBPrint UDDBPrint;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTESO;
         public bool IsCanSave = true;
+        private bool lastSaveOK = false;
         #endregion 变量定义
 
         #region 构造函数
@@ -1303,10 +1304,10 @@ namespace RENRILIA.Cargo.WinCargo
                     else { UTEPrepaidAt.Text = Helper.GetDBString(row["PrepaidAt"]); }
                     if (arrTmp.Contains("Shipper")) { UTEShipper.Text = old_Shipper; }
                     else { UTEShipper.Text = row["Shipper"].ToString(); }
-                    if (arrTmp.Contains("Total")) { UTETotal1.Text = old_Total; }
+                    if (arrTmp.Contains("Total")) { UTETotal1.Text = old_TotalA; }
                     else { UTETotal1.Text = Helper.GetDBString(row["Total"]); }
-                    if (arrTmp.Contains("TotalA")) { UTETotal.Text = old_TotalA; }
-                    else { if (row.Table.Columns.Contains("TotalA")) { UTETotal.Text = Helper.GetDBString(row["TotalA"]); } else { UTETotal.Text = old_TotalA; } }
+                    if (arrTmp.Contains("TotalA")) { UTETotal.Text = old_Total; }
+                    else { if (row.Table.Columns.Contains("TotalA")) { UTETotal.Text = Helper.GetDBString(row["TotalA"]); } else { UTETotal.Text = old_Total; } }
                     if (arrTmp.Contains("TotalPrepaid")) { UTETotalPrepaid.Text = old_TotalPrepaid; }
                     else { UTETotalPrepaid.Text = Helper.GetDBString(row["TotalPrepaid"]); }
                     if (arrTmp.Contains("VoyNo")) { UTEVoyNo.Text = old_VoyNo; }
@@ -1417,6 +1418,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                lastSaveOK = false;
                 if (!UBSave.Enabled)
                     return;
                 // The file data is rebuilt from the current editors before it is serialized.
@@ -1427,8 +1429,13 @@ namespace RENRILIA.Cargo.WinCargo
                 // loaded row and keeps its original creator and times.
                 if (mode == "N")
                 {
-                    row = dsJobFile.Tables["JobFile"].NewRow();
-                    dsJobFile.Tables["JobFile"].Rows.Add(row);
+                    if (dsJobFile.Tables["JobFile"].Rows.Count > 0)
+                        row = dsJobFile.Tables["JobFile"].Rows[0];
+                    else
+                    {
+                        row = dsJobFile.Tables["JobFile"].NewRow();
+                        dsJobFile.Tables["JobFile"].Rows.Add(row);
+                    }
                     row["Creator"] = Helper.operatorID;
                     row["CreateTime"] = Helper.GetSysTime();
                     row["JobFileTypeID"] = "PickBL";
@@ -1462,6 +1469,7 @@ namespace RENRILIA.Cargo.WinCargo
                     // AcceptChanges clears the row state, so the next save sends only later edits.
                     dsJobFile.AcceptChanges();
                     mode = "M";
+                    lastSaveOK = true;
                     Helper.MsgInformation("Message.Save.OK");
                     SetLableColor();
                 }
@@ -1488,7 +1496,8 @@ namespace RENRILIA.Cargo.WinCargo
                 if (UBSave.Enabled && Helper.MsgConfirm("Message.IsSave") == System.Windows.Forms.DialogResult.Yes)
                 {
                     UBSave_Click(sender, e);
-                    this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    if (lastSaveOK)
+                        this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 }
                 else this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
