@@ -1125,8 +1125,8 @@ namespace RENRILIA.Cargo.WinCargo
             this.UTM.DockWithinContainer = this;
             this.UTM.DockWithinContainerBaseType = typeof(frmBaseMng);
             this.UTM.ShowFullMenusDelay = 500;
-            buttonTool1.SharedPropsInternal.Caption = "修改历史";
-            buttonTool2.SharedPropsInternal.Caption = "与作业信息差异";
+            buttonTool1.SharedPropsInternal.Caption = "与作业信息差异";
+            buttonTool2.SharedPropsInternal.Caption = "修改历史";
             popupMenuTool1.SharedPropsInternal.Caption = "PopupMenuTool1";
             popupMenuTool1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             buttonTool3,
