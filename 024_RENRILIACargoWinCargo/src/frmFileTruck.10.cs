@@ -57,7 +57,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         // Single quotes in the job number are doubled so the value stays inside
                         // the SQL string literal.
-                        dsVAccount = WebServicesLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "JobID", UTETruckNO.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+                        dsVAccount = WebServicesLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "TruckJobID", UTETruckNO.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
                         // The reloaded table is renamed to "VAccount" before the fee and invoice
                         // grids are reloaded from the refreshed data.
                         dsVAccount.Tables[0].TableName = "VAccount";
