@@ -19,6 +19,8 @@ namespace RENRILIA.Cargo.WinCargo
     {
         #region 初始化各委托文件信息
 
+        private bool _partSaveSucceeded;
+
         private void UBPartNew_Click(object sender, EventArgs e)
         {
             #region 保存原委托信息
@@ -26,6 +28,10 @@ namespace RENRILIA.Cargo.WinCargo
             if (GHelper.GetDBString(UCFileNo.Text) != "")
             {
                 UBPartSave_Click(null, null);
+                if (!_partSaveSucceeded)
+                {
+                    return;
+                }
             }
             #endregion
             UTEPartReferenceNo.Value = null;
@@ -160,6 +166,7 @@ namespace RENRILIA.Cargo.WinCargo
         private void UBPartSave_Click(object sender, EventArgs e)
         {
             string PartBLNo;
+            _partSaveSucceeded = false;
             PartBLNo = GHelper.GetDBString(UCFileNo.Text);
 
             if (PartBLNo == "")
@@ -305,6 +312,7 @@ namespace RENRILIA.Cargo.WinCargo
             if (WSLayer.SaveTruckJobBL(dsTruckJobPart, dsTruckJobPartBL))
             {
                 Helper.MsgInformation("保存成功！");
+                _partSaveSucceeded = true;
                 dsTruckJobPart.AcceptChanges();
                 dsTruckJobPartBL.AcceptChanges();
 
