@@ -197,7 +197,7 @@ namespace RENRILIA.Cargo.WinCargo
             this.UCTruckNumber.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
             this.UCTruckNumber.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Flat;
             this.UCTruckNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
-            this.UCTruckNumber.Location = new System.Drawing.Point(286, 289);
+            this.UCTruckNumber.Location = new System.Drawing.Point(296, 158);
             this.UCTruckNumber.Name = "UCTruckNumber";
             this.UCTruckNumber.Size = new System.Drawing.Size(147, 22);
             this.UCTruckNumber.TabIndex = 101;
