@@ -323,9 +323,9 @@ namespace RENRILIA.Cargo.WinCargo
                         uce.Name = strJobCheckListID;
                         uce.Text = strJobCheckListDisplayName;
 
-                        // A box is ticked when its display name occurs anywhere in the saved text,
-                        // which is the string built by GetJobCheckLists.
-                        if (strLogs.IndexOf(strJobCheckListDisplayName) >=0)
+                        // A box is ticked when its display name occurs as a whole entry in the saved
+                        // text, which is the string built by GetJobCheckLists.
+                        if (("  " + strLogs + "  ").IndexOf("  " + strJobCheckListDisplayName + "  ") >=0)
                         {
                             uce.Checked = true;
                         }
