@@ -221,6 +221,11 @@ namespace RENRILIA.Cargo.WinCargo
                 // Fee payables are saved by their own server calls before the main save, so they
                 // stay saved even when SaveTruckJobAll later fails.
                 SaveJobBalance();
+                if (!feePayableSaveOk)
+                {
+                    Helper.MsgInformation("保存失败！");
+                    return;
+                }
 
                 // Commits pending grid edits into the datasets so GetChanges and the save below
                 // see them.
@@ -276,7 +281,11 @@ namespace RENRILIA.Cargo.WinCargo
                     Helper.MsgInformation("保存成功！");
                     RaiseDataChanged(id);
                 }
-                // Balance info is reloaded even when the save did not succeed.
+                else
+                {
+                    return;
+                }
+                // Balance info is reloaded only after a successful save.
                 string ssss = this.UTETruckNO.Text.ToString();
                 dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByJobID(ssss);
                 LoadUGFee(); 
@@ -289,6 +298,8 @@ namespace RENRILIA.Cargo.WinCargo
             }
         }
         
+
+        private bool feePayableSaveOk = true;
 
         private void SaveJobBalance()
         {
@@ -345,6 +356,7 @@ namespace RENRILIA.Cargo.WinCargo
             }
             string trukcID = GHelper.GetDBString(UCTruck.Value);
             bool isOk =false;
+            feePayableSaveOk = true;
             foreach (DictionaryEntry de in slFeeTypeAmount)
             {
                 DataSet FeeDs = new JobBalanceData();
@@ -380,6 +392,11 @@ namespace RENRILIA.Cargo.WinCargo
                     dr["UpdateTime"] = System.DateTime.Now;
                 }
                 isOk = WSLayer.SaveJobBalance(FeeDs);
+                if (!isOk)
+                {
+                    feePayableSaveOk = false;
+                    return;
+                }
                 // Clearing the table after each save lets the next fee type start from an empty
                 // result.
                 FeeDs.Tables["JobBalance"].Clear();
