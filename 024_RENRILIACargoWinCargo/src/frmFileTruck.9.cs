@@ -564,7 +564,7 @@ namespace RENRILIA.Cargo.WinCargo
                     frmF.ShowDialog();
                     frmF.Dispose();
 
-                    dsVAccount = WebServicesLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "JobID", this.UTETruckNO.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+                    dsVAccount = WebServicesLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", "TruckJobID", this.UTETruckNO.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
 
                     dsVAccount.Tables[0].TableName = "VAccount";
                     dsJobBalanceInfo = RENRILIA.Cargo.Base.WSLayer.GetJobBalanceInfoByJobID(this.UTETruckNO.Text);
