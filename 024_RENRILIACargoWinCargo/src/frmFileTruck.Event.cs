@@ -258,10 +258,10 @@ namespace RENRILIA.Cargo.WinCargo
                         // The new value must match one of the truck's existing sub-bill numbers.
                         // Otherwise the cell is reverted, and the return skips UpdateData so the
                         // rejected value is not committed.
-                        if (!boList.Contains(strBLID))
+                        if (!boList.Contains(strBLID) && strBLID != GHelper.GetDBString(e.Cell.OriginalValue))
                         {
                             Helper.MsgInformation("分单号不得随意修改！！！");
-                            e.Cell.CancelUpdate();
+                            e.Cell.Value = e.Cell.OriginalValue;
                             return;
                         }
                     }
@@ -300,10 +300,10 @@ namespace RENRILIA.Cargo.WinCargo
                                 boList.Add(boID);
                             }
                         }
-                        if (!boList.Contains(strBLID))
+                        if (!boList.Contains(strBLID) && strBLID != GHelper.GetDBString(e.Cell.OriginalValue))
                         {
                             Helper.MsgInformation("分单号不得随意修改！！！");
-                            e.Cell.CancelUpdate();
+                            e.Cell.Value = e.Cell.OriginalValue;
                             return;
                         }
                     }
@@ -519,10 +519,14 @@ namespace RENRILIA.Cargo.WinCargo
                 DataView v = new DataView();
                 v.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
                 string strFeeTypeID = "CT000156";//运费
-                // With a branch selected, rows are limited to that branch and fee type CT000156.
+                // Rows are limited to fee type CT000156, and to the selected branch when one is selected.
                 if (UCBranchYunfeiProfit.SelectedRow != null)
                 {
                     v.RowFilter = "BranchID='" + GHelper.GetDBString(UCBranchYunfeiProfit.Value) + "' and FeeTypeID ='" + strFeeTypeID + "'";
+                }
+                else
+                {
+                    v.RowFilter = "FeeTypeID ='" + strFeeTypeID + "'";
                 }
                 foreach (DataRowView dr in v)
                 {
