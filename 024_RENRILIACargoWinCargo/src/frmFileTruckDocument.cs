@@ -1055,6 +1055,8 @@ namespace RENRILIA.Cargo.WinCargo
             // Saves first so the record exists on the server and has a TruckerNumberID before a
             // file is attached to it. The file dialog still opens if the save returns early.
             this.UBSave_Click(null, null);
+            // Keeps this form open so the upload dialog can follow the save.
+            this.DialogResult = DialogResult.None;
             frmTruckerNumberFileALter f = new frmTruckerNumberFileALter();
             // Reads the ID from the row that was just saved. That row may be the one the service
             // returned through ref.
