@@ -525,9 +525,9 @@ namespace RENRILIA.Cargo.WinCargo
 				}
 				else
 				{
-					// A new row whose Checked cell is still DBNull makes Convert.ToBoolean throw,
-					// which is reported and rethrown.
-					Boolean blnVal = Convert.ToBoolean(ugr.Cells["Checked"].Value);
+					// A new row whose Checked cell is still DBNull is treated as unticked.
+					object checkedVal = ugr.Cells["Checked"].Value;
+					Boolean blnVal = checkedVal != DBNull.Value && Convert.ToBoolean(checkedVal);
 					if(blnVal)
 					{
 						DataRow dr = dsID.Tables["ID"].NewRow();
