@@ -452,12 +452,12 @@ namespace RENRILIA.Cargo.WinCargo
                                 NewArrayList.Add(truckJobBLNo);
                             }
                         }
-                        if (!NewArrayList.Contains(jobBLNo))
+                        if (!NewArrayList.Contains(jobBLNo) && jobBLNo != GHelper.GetDBString(e.Cell.OriginalValue))
                         {
                             Helper.MsgInformation("分单号不得随意修改！！！");
                             // Rejecting the value reverts the cell and skips UpdateData, so the
                             // rejected value never reaches the data source.
-                            e.Cell.CancelUpdate();
+                            e.Cell.Value = e.Cell.OriginalValue;
                             return;
                         }
                     }
@@ -500,10 +500,10 @@ namespace RENRILIA.Cargo.WinCargo
                                 NewArrayList.Add(truckJobBLNo);
                             }
                         }
-                        if (!NewArrayList.Contains(jobBLNo))
+                        if (!NewArrayList.Contains(jobBLNo) && jobBLNo != GHelper.GetDBString(e.Cell.OriginalValue))
                         {
                             Helper.MsgInformation("分单号不得随意修改！！！");
-                            e.Cell.CancelUpdate();
+                            e.Cell.Value = e.Cell.OriginalValue;
                             return;
                         }
                     }
