@@ -84,16 +84,18 @@ namespace RENRILIA.Cargo.WinCargo
                 System.Data.DataView dv = new DataView();
                 dv.Table = dsJobBalanceInfo.Tables["JobBalanceInfo"];
 
-                // The filter below applies only when a branch is selected. With no branch, the
-                // view keeps its full table, and every fee row of every type and branch is
-                // counted.
+                // Rows are limited to fee type CT000156, and to the selected branch when one is selected.
                 string feetypeid = "CT000156";//装卸货费
 
                 // SelectedRow is tested rather than Value, so a typed branch that matches no list
-                // row leaves the view unfiltered.
+                // row leaves the branch unfiltered.
                 if (UCBranchYunfeiProfit.SelectedRow != null)
                 {
                     dv.RowFilter = "BranchID='" + GHelper.GetDBString(UCBranchYunfeiProfit.Value) + "' and FeeTypeID ='" + feetypeid + "'";
+                }
+                else
+                {
+                    dv.RowFilter = "FeeTypeID ='" + feetypeid + "'";
                 }
                 decimal amount;
                 string moneytypeid;
@@ -460,6 +462,10 @@ namespace RENRILIA.Cargo.WinCargo
                     // Saves before posting, so a new order gets its TruckJobWebID into id. That id
                     // is sent as orderNum below.
                     UBSave_Click(null, null);
+                    if (mode == "N")
+                    {
+                        return;
+                    }
 
 
                     // Takes the first row of the customer lookup for the phone and short name, so
@@ -787,9 +793,13 @@ namespace RENRILIA.Cargo.WinCargo
                     LoadUGPart(dsPart);
                     Helper.MsgInformation("保存成功！");
                 }
+                else
+                {
+                    return;
+                }
 
-                // Runs whether or not the save succeeded. The balance table is reloaded from the
-                // server, and any unsaved fee edits are replaced.
+                // Runs only after a successful save. The balance table is reloaded from the
+                // server.
                 string jobid = this.UTETruckNO.Text;
 
                 //修改之后重新加载
