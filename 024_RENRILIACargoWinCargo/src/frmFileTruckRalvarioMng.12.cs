@@ -131,6 +131,10 @@ namespace RENRILIA.Cargo.WinCargo
                 // loop pass starts from a fresh query result and rows already sent are not sent
                 // again.
                 IsOk = WSLayer.SaveJobBalance(ds);
+                if (!IsOk)
+                {
+                    throw new Exception("SaveJobBalance failed for fee type " + GHelper.GetDBString(d.Key));
+                }
                 ds.Tables["JobBalance"].Clear();
             }
         }
