@@ -225,11 +225,19 @@ namespace RENRILIA.Cargo.WinCargo
                 string strAmt = GHelper.GetDBString(UNEPartFreightAmount.Value);
                 itemList.Add("CT000156", strAmt);
             }
+            else
+            {
+                itemList.Add("CT000156", "");
+            }
 
             if (GHelper.GetDBString(UNEPartBZAmount.Value) != "")
             {
                 string strAmt = GHelper.GetDBString(UNEPartBZAmount.Value);
                 itemList.Add("CT000017", strAmt);
+            }
+            else
+            {
+                itemList.Add("CT000017", "");
             }
 
             if (GHelper.GetDBString(UNEPartSHAmount.Value) != "")
@@ -237,11 +245,19 @@ namespace RENRILIA.Cargo.WinCargo
                 string strAmt = GHelper.GetDBString(UNEPartSHAmount.Value);
                 itemList.Add("CT000015", strAmt);
             }
+            else
+            {
+                itemList.Add("CT000015", "");
+            }
 
             if (GHelper.GetDBString(UNEPartJHAmount.Value) != "")
             {
                 string strAmt = GHelper.GetDBString(UNEPartJHAmount.Value);
                 itemList.Add("M10001", strAmt);
+            }
+            else
+            {
+                itemList.Add("M10001", "");
             }
 
             if (GHelper.GetDBString(UNEPartBJAmount.Value) != "")
@@ -249,11 +265,19 @@ namespace RENRILIA.Cargo.WinCargo
                 string strAmt = GHelper.GetDBString(UNEPartBJAmount.Value);
                 itemList.Add("M10002", strAmt);
             }
+            else
+            {
+                itemList.Add("M10002", "");
+            }
 
             if (GHelper.GetDBString(UNEPartDBAmount.Value) != "")
             {
                 string strAmt = GHelper.GetDBString(UNEPartDBAmount.Value);
                 itemList.Add("M10003", strAmt);
+            }
+            else
+            {
+                itemList.Add("M10003", "");
             }
 
             if (GHelper.GetDBString(UNEPartDSAmount.Value) != "")
@@ -261,17 +285,29 @@ namespace RENRILIA.Cargo.WinCargo
                 string strAmt = GHelper.GetDBString(UNEPartDSAmount.Value);
                 itemList.Add("M10004", strAmt);
             }
+            else
+            {
+                itemList.Add("M10004", "");
+            }
 
             if (GHelper.GetDBString(UNEPartBGAmount.Value) != "")
             {
                 string strAmt = GHelper.GetDBString(UNEPartBGAmount.Value);
                 itemList.Add("M10005", strAmt);
             }
+            else
+            {
+                itemList.Add("M10005", "");
+            }
 
             if (GHelper.GetDBString(UNEPartWJAmount.Value) != "")
             {
                 string strAmt = GHelper.GetDBString(UNEPartWJAmount.Value);
                 itemList.Add("M10006", strAmt);
+            }
+            else
+            {
+                itemList.Add("M10006", "");
             }
 
             string PartLoaderAgentID = GHelper.GetDBString(UCPartShipper.Value);
@@ -291,12 +327,15 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     DataRow[] dr = dsJobBalance.Tables[0].Select("TruckJobID='" + id + "'");
                     dr[0]["CoagentID"] = PartLoaderAgent;
-                    dr[0]["Amount"] = GHelper.GetDBDecimal(myEntry.Value);
+                    dr[0]["Payer"] = PartPayer;
+                    dr[0]["Amount"] = GHelper.GetDBString(myEntry.Value) == "" ? (object)0m : GHelper.GetDBDecimal(myEntry.Value);
                     dr[0]["UpdateID"] = frmMain.operatorID;
                     dr[0]["UpdateTime"] = DateTime.Now;
                 }
                 else
                 {
+                    if (GHelper.GetDBString(myEntry.Value) == "")
+                        continue;
                     DataRow drNew;
                     drNew = dsJobBalance.Tables[0].NewRow();
                     dsJobBalance.Tables[0].Rows.Add(drNew);
