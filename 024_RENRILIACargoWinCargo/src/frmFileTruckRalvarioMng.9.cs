@@ -388,29 +388,29 @@ namespace RENRILIA.Cargo.WinCargo
 				// ShiWei 肆, GeWei 伍, JiaoWei 陆 and FenWei 柒. A unit that is absent leaves its
 				// column unset.
 				string upSum =GHelper.GetDBString(UTETotalSumToUp.Text);
-				// Only the first occurrence of each unit is used. The check is greater than zero
+				// Only the first occurrence of each unit is used, except that 仟, 佰 and 拾 are looked
+				// up after any 万, so they are not taken from the ten-thousands group. The check is greater than zero
 				// rather than not -1, so a unit standing at position 0, with no digit before it,
 				// is skipped and Substring(ii-1) never gets -1.
 				if(upSum.IndexOf("万")>0)
 				{
-					// This takes the first character of the whole string, not the one before 万.
-					// With more than one character ahead of 万, only the leading one lands in
-					// WanWei.
-					row["WanWei"] = upSum.Substring(0,1);
+					// The character just before 万 lands in WanWei.
+					int ii = upSum.IndexOf("万");
+					row["WanWei"] = upSum.Substring(ii-1,1);
 				}
-				if(upSum.IndexOf("仟")>0)
+				if(upSum.IndexOf("仟", upSum.IndexOf("万")+1)>0)
 				{
-					int ii = upSum.IndexOf("仟");
+					int ii = upSum.IndexOf("仟", upSum.IndexOf("万")+1);
 					row["QianWei"] = upSum.Substring(ii-1,1);
 				}
-				if(upSum.IndexOf("佰")>0)
+				if(upSum.IndexOf("佰", upSum.IndexOf("万")+1)>0)
 				{
-					int ii = upSum.IndexOf("佰");
+					int ii = upSum.IndexOf("佰", upSum.IndexOf("万")+1);
 					row["BaiWei"] = upSum.Substring(ii-1,1);
 				}
-				if(upSum.IndexOf("拾")>0)
+				if(upSum.IndexOf("拾", upSum.IndexOf("万")+1)>0)
 				{
-					int ii = upSum.IndexOf("拾");
+					int ii = upSum.IndexOf("拾", upSum.IndexOf("万")+1);
 					row["ShiWei"] = upSum.Substring(ii-1,1);
 				}
 				if(upSum.IndexOf("元")>0)
