@@ -142,7 +142,7 @@ namespace RENRILIA.Cargo.WinCargo
 
 		private void UCPartShipper_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
 		{
-			DoCoagentNotExist(this.UCPartShipper.Text, "Shipper");
+			DoCoagentNotExist(this.UCPartShipper.Text, "PartShipper");
 		}
 
 		private void UCConsignee_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
@@ -152,7 +152,7 @@ namespace RENRILIA.Cargo.WinCargo
 
 		private void UCPartConsignee_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
 		{
-			DoCoagentNotExist(this.UCPartConsignee.Text, "Consignee");
+			DoCoagentNotExist(this.UCPartConsignee.Text, "PartConsignee");
 		}
 
 		private void UCPrincipal_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
@@ -218,8 +218,9 @@ namespace RENRILIA.Cargo.WinCargo
                     string msg = "";
                     string sqlCondition = "SecuObjKey='{0}' AND SecuObjCatalogID='NoControl'";
                     string condition = "";
+                    string coagentRole = coagentType.StartsWith("Part") ? coagentType.Substring(4) : coagentType;
 
-                    switch (coagentType)
+                    switch (coagentRole)
                     {
                         case "Shipper":
                             msg = "发货人 ";
@@ -244,7 +245,7 @@ namespace RENRILIA.Cargo.WinCargo
                             frmCoagentMng frm = new frmCoagentMng();
                             frm.mode = "NP";
                             frm.drCoagentP = drNew;
-                            frm.coagentTypeP = coagentType;
+                            frm.coagentTypeP = coagentRole;
                             if (DialogResult.OK == frm.ShowDialog())
                             {
 
@@ -257,6 +258,14 @@ namespace RENRILIA.Cargo.WinCargo
                                 {
                                     case "Shipper":
                                         this.UCShipper.Value = newCoagentID;
+                                        break;
+                                    // The part combos list the part customer's sites (CoagentFactoryID), not
+                                    // coagents, so the new coagent cannot be picked there.
+                                    case "PartShipper":
+                                        this.UCPartShipper.Text = "";
+                                        break;
+                                    case "PartConsignee":
+                                        this.UCPartConsignee.Text = "";
                                         break;
                                     case "Consignee":
                                         this.UCConsignee.Value = newCoagentID;
@@ -276,6 +285,14 @@ namespace RENRILIA.Cargo.WinCargo
                         case "Shipper":
                             this.UCShipper.Text = "";
                             this.UCShipper.Select();
+                            break;
+                        case "PartShipper":
+                            this.UCPartShipper.Text = "";
+                            this.UCPartShipper.Select();
+                            break;
+                        case "PartConsignee":
+                            this.UCPartConsignee.Text = "";
+                            this.UCPartConsignee.Select();
                             break;
                         case "Consignee":
                             this.UCConsignee.Text = "";
