@@ -569,9 +569,8 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 else
                 {
-                    // A DBNull Checked cell throws here, so new rows need a boolean value before a
-                    // choice is made.
-                    bool isChecked = Convert.ToBoolean(ugr.Cells["Checked"].Value);
+                    // An empty (DBNull) Checked cell counts as not checked.
+                    bool isChecked = !(ugr.Cells["Checked"].Value is DBNull) && Convert.ToBoolean(ugr.Cells["Checked"].Value);
                     if (isChecked)
                     {
                         DataRow newRow = dsID.Tables["ID"].NewRow();
