@@ -265,11 +265,12 @@ namespace RENRILIA.Cargo.WinCargo
         {
             switch (e.Cell.Column.Key)
             {
-                // Only an edit to UnitNumber recomputes the fee; editing UnitPrice alone does not.
+                // An edit to UnitNumber or UnitPrice recomputes the fee.
                 // For example, 12.5 × 4 gives a JCFAmount of 50. If either value is zero or
                 // negative, JCFAmount is left as it was. Writing JCFAmount raises this event
                 // again, but that key falls to the default case.
                 case "UnitNumber":
+                case "UnitPrice":
                     decimal unP = GHelper.GetDBDecimal(GHelper.GetDBString(e.Cell.Row.Cells["UnitPrice"].Value));
                     decimal unN = GHelper.GetDBDecimal(GHelper.GetDBString(e.Cell.Row.Cells["UnitNumber"].Value));
                     if (unP > 0 && unN > 0)
@@ -355,6 +356,16 @@ namespace RENRILIA.Cargo.WinCargo
             //保存进仓信息
             if (WSLayer.SaveInventoryMng(dsInventoryMng))
             {
+                // Each dataset's changes are accepted once its own save succeeds, so the next
+                // save sends just the edits made after this one.
+                dsInventoryMng.AcceptChanges();
+                if (mode == "N")
+                {
+                    // After the first save, id is reloaded from the saved row, and switching
+                    // to "M" keeps later saves from drawing another ID.
+                    id = RENRILIA.Base.Common.GHelper.GetDBString(dsInventoryMng.Tables[0].Rows[0]["InventoryMngID"]);
+                    mode = "M";
+                }
                 //保存进仓明细信息
                 if (WSLayer.SaveInventoryMngDetial(dsInventoryDetialMng))
                 {
@@ -363,17 +374,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         UCDDTruckFee.Enabled = false;
                     }
-                    // Changes are accepted only after both saves succeed, so the next save sends
-                    // just the edits made after this one.
-                    dsInventoryMng.AcceptChanges();
                     dsInventoryDetialMng.AcceptChanges();
-                    if (mode == "N")
-                    {
-                        // After the first save, id is reloaded from the saved row, and switching
-                        // to "M" keeps later saves from drawing another ID.
-                        id = RENRILIA.Base.Common.GHelper.GetDBString(dsInventoryMng.Tables[0].Rows[0]["InventoryMngID"]);
-                        mode = "M";
-                    }
                 }
             }
         }
