@@ -1380,7 +1380,7 @@ namespace RENRILIA.Cargo.WinCargo
             dr["JobBalanceFeeInfo"] = this.UTEJobBalanceFeeInfo.Value;
 
             dr["TaxInvoiceHeader"] = this.UCInvoiceHeader.Text;
-            dr["IssuedDate"] = this.UDTEDateIssued.Value;
+            dr["IssuedDate"] = this.UDTEDateIssued.Value ?? DBNull.Value;
             dr["Vessel"] = this.UTEVessel.Text;
             dr["DateArrival"] = this.UTEDateArrival.Text;
             dr["Origin"] = this.UTEOrigin.Text;
