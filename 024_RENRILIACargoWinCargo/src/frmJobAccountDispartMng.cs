@@ -299,7 +299,8 @@ namespace RENRILIA.Cargo.WinCargo
                 decimal sumAccount = 0;
                 foreach (UltraGridRow ugr in this.UGAccountDispart.Rows)
                 {
-                    if ((ugr.Cells["AccountAmount"].Value != null) && (ugr.Cells["AccountAmount"].Value != DBNull.Value))
+                    if ((ugr.Cells["AccountAmount"].Value != null) && (ugr.Cells["AccountAmount"].Value != DBNull.Value)
+                        && (IsManMode() || (ugr.Cells["TaxApplyMemo"].Value != null && ugr.Cells["TaxApplyMemo"].Value != DBNull.Value)))
                     {
                         decimal d = Math.Round(GHelper.GetDBDecimal(ugr.Cells["AccountAmount"].Value), 2);
                         sumAccount += d;
