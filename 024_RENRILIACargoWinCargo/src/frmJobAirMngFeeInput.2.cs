@@ -214,7 +214,7 @@ namespace RENRILIA.Cargo.WinCargo
                         UNEM2UnitPrice11.Value,
                         UNEM2UnitNumber11.Value,
                         UNEM2Amount11.Value,
-                        UTEM2Memo10.Value);
+                        UTEM2Memo11.Value);
                 }
             }
             if (UCM2FeeType12.SelectedRow != null)
@@ -229,7 +229,7 @@ namespace RENRILIA.Cargo.WinCargo
                         UNEM2UnitPrice12.Value,
                         UNEM2UnitNumber12.Value,
                         UNEM2Amount12.Value,
-                        UTEM2Memo10.Value);
+                        UTEM2Memo12.Value);
                 }
             }
             if (UCM2FeeType13.SelectedRow != null)
@@ -244,7 +244,7 @@ namespace RENRILIA.Cargo.WinCargo
                         UNEM2UnitPrice13.Value,
                         UNEM2UnitNumber13.Value,
                         UNEM2Amount13.Value,
-                        UTEM2Memo10.Value);
+                        UTEM2Memo13.Value);
                 }
             }
             if (UCM2FeeType14.SelectedRow != null)
@@ -259,7 +259,7 @@ namespace RENRILIA.Cargo.WinCargo
                         UNEM2UnitPrice14.Value,
                         UNEM2UnitNumber14.Value,
                         UNEM2Amount14.Value,
-                        UTEM2Memo10.Value);
+                        UTEM2Memo14.Value);
                 }
             }
             if (UCM2FeeType15.SelectedRow != null)
@@ -274,7 +274,7 @@ namespace RENRILIA.Cargo.WinCargo
                         UNEM2UnitPrice15.Value,
                         UNEM2UnitNumber15.Value,
                         UNEM2Amount15.Value,
-                        UTEM2Memo10.Value);
+                        UTEM2Memo15.Value);
                 }
             }
             if (UCM2FeeType16.SelectedRow != null)
@@ -289,7 +289,7 @@ namespace RENRILIA.Cargo.WinCargo
                         UNEM2UnitPrice16.Value,
                         UNEM2UnitNumber16.Value,
                         UNEM2Amount16.Value,
-                        UTEM2Memo10.Value);
+                        UTEM2Memo16.Value);
                 }
             }
             //收入数据列结束
@@ -306,7 +306,7 @@ namespace RENRILIA.Cargo.WinCargo
                         UCPM2FeeType1.Value,
                         UCPM2MoneyType1.Value,
                         UNEPM2UnitPrice1.Value,
-                        UNEM2UnitNumber1.Value,
+                        UNEPM2UnitNumber1.Value,
                         UNEPM2Amount1.Value,
                         UTEM2Memo1.Value);
                 }
@@ -321,7 +321,7 @@ namespace RENRILIA.Cargo.WinCargo
                         UCPM2FeeType2.Value,
                         UCPM2MoneyType2.Value,
                         UNEPM2UnitPrice2.Value,
-                        UNEM2UnitNumber2.Value,
+                        UNEPM2UnitNumber2.Value,
                         UNEPM2Amount2.Value,
                         UTEM2Memo2.Value);
                 }
