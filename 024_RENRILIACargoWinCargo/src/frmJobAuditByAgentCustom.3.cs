@@ -143,9 +143,14 @@ namespace RENRILIA.Cargo.WinCargo
                     if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     {
                         Helper.MsgInformation("该作业已经结转不能取消审核!");
+                        object auditingHandler = UCJobAuditingHandlerCustom.Value;
+                        object auditingDate = UDTEJobAuditingDateCustom.Value;
                         // Re-checking the box raises this handler again. It runs the checked
-                        // branch, which fills the handler and date again before the return below.
+                        // branch, which fills the handler and date again, so the original values
+                        // are put back afterwards.
                         UCEIsJobAuditingCustom.Checked = true;
+                        UCJobAuditingHandlerCustom.Value = auditingHandler;
+                        UDTEJobAuditingDateCustom.Value = auditingDate;
                         IsCheckedByjobload = false;
                         return;
                     }
@@ -359,7 +364,16 @@ namespace RENRILIA.Cargo.WinCargo
 							e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
                             object val = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
                             e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDouble(val) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
-                            this.GetGrossProfitEx();
+                            Decimal dec = GetGrossProfitEx();
+                            UTEProfitCustom.Text = dec.ToString("N");
+                            if (dec <= 0)
+                            {
+                                UTEProfitCustom.Appearance.ForeColor = System.Drawing.Color.Red;
+                            }
+                            else
+                            {
+                                UTEProfitCustom.Appearance.ForeColor = System.Drawing.Color.Black;
+                            }
                         }
                         else
                         {
@@ -373,7 +387,16 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             object val = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
                             e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(System.Convert.ToDouble(val) * Convert.ToDouble(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
-                            this.GetGrossProfitEx();
+                            Decimal dec = GetGrossProfitEx();
+                            UTEProfitCustom.Text = dec.ToString("N");
+                            if (dec <= 0)
+                            {
+                                UTEProfitCustom.Appearance.ForeColor = System.Drawing.Color.Red;
+                            }
+                            else
+                            {
+                                UTEProfitCustom.Appearance.ForeColor = System.Drawing.Color.Black;
+                            }
                         }
                         else
                         {
