@@ -312,8 +312,8 @@ namespace RENRILIA.Cargo.WinCargo
                         }
                     }
                     // Saving is disabled and the tip shown while any linked order is unsubmitted;
-                    // when the job has no linked orders this block is skipped and the save button
-                    // keeps its previous state.
+                    // when the job has no linked orders the branch below hides the tip and enables
+                    // the save button.
                     if (notSubmitted)
                     {
                         this.ULTipsCustom.Visible = true;
@@ -324,6 +324,11 @@ namespace RENRILIA.Cargo.WinCargo
                         this.ULTipsCustom.Visible = false;
                         this.UBSave.Enabled = true;
                     }
+                }
+                else
+                {
+                    this.ULTipsCustom.Visible = false;
+                    this.UBSave.Enabled = true;
                 }
                 // Defaults the profit currency to RMB only when none is selected, keeping a
                 // currency the user already chose.
