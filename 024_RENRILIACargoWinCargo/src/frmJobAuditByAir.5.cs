@@ -273,7 +273,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     stradditionalWhere = "1=2";
                 }
-                if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
+                else if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
                 {
                     DateTime beginDate = Convert.ToDateTime(UDTEBeginDate.Value);
                     DateTime endDate = Convert.ToDateTime(UDTEEndDate.Value);
@@ -292,7 +292,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     stradditionalWhere = "1=2";
                 }
-                if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
+                else if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
                 {
                     DateTime beginDate = Convert.ToDateTime(UDTEBeginDate.Value);
                     DateTime endDate = Convert.ToDateTime(UDTEEndDate.Value);
