@@ -197,7 +197,7 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                             // Only the partner's income rows whose JobOrderRefJobID matches this
                             // air job are fetched, so income the partner booked for other jobs is
-                            // not pulled in here. The truck and custom branches do not add that
+                            // not pulled in here. The truck and custom branches use the same
                             // filter.
                             JobBalanceInfoData dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByCondition(string.Format(" Where JobID='{0}' AND BalanceDirectionID='Income' AND CoagentID='{1}' AND JobOrderRefJobID='{2}'", SourceJobID.Replace("'", "''"), sCoagent.Replace("'", "''"), GHelper.GetDBString(UTEJobAirID.Text).Replace("'", "''")));//获取费用清单
                             if (dsJobBalanceInfo != null && dsJobBalanceInfo.Tables.Count > 0 && dsJobBalanceInfo.Tables[0].Rows.Count > 0)
@@ -230,8 +230,8 @@ namespace RENRILIA.Cargo.WinCargo
 
                         }
                     }
-                    // Save is only switched when this job has job orders. With none, UBSave keeps
-                    // whatever state the previously selected job left it in.
+                    // Save is switched here from the linked jobs. With no job orders, the tip is
+                    // hidden and UBSave is enabled below.
                     if (bCheckOk)
                     {
                         ULTipsAir.Visible = true;
@@ -242,6 +242,11 @@ namespace RENRILIA.Cargo.WinCargo
                         ULTipsAir.Visible = false;
                         UBSave.Enabled = true;
                     }
+                }
+                else
+                {
+                    ULTipsAir.Visible = false;
+                    UBSave.Enabled = true;
                 }
 
                 if (UCProfitMoneyTypeAir.SelectedRow == null)
@@ -351,10 +356,10 @@ namespace RENRILIA.Cargo.WinCargo
                                     }
                                 }
                             }
-                            // Unlike the air branch, the income filter here has no
-                            // JobOrderRefJobID condition, so all income the partner job billed to
-                            // this branch's coagent is converted, whichever job it was raised for.
-                            JobBalanceInfoData dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByCondition(string.Format(" Where JobID='{0}' AND BalanceDirectionID='Income' AND CoagentID='{1}'", SourceJobID.Replace("'", "''"), sCoagent.Replace("'", "''")));//获取费用清单
+                            // As in the air branch, the income filter here includes the
+                            // JobOrderRefJobID condition, so only income the partner job billed to
+                            // this branch's coagent for this truck job is converted.
+                            JobBalanceInfoData dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByCondition(string.Format(" Where JobID='{0}' AND BalanceDirectionID='Income' AND CoagentID='{1}' AND JobOrderRefJobID='{2}'", SourceJobID.Replace("'", "''"), sCoagent.Replace("'", "''"), GHelper.GetDBString(UTETruckJobID.Text).Replace("'", "''")));//获取费用清单
                             if (dsJobBalanceInfo != null && dsJobBalanceInfo.Tables.Count > 0 && dsJobBalanceInfo.Tables[0].Rows.Count > 0)
                             {
                                 //对应项目转为支出
@@ -386,6 +391,11 @@ namespace RENRILIA.Cargo.WinCargo
                         ULTipsTruck.Visible = false;
                         UBSave.Enabled = true;
                     }
+                }
+                else
+                {
+                    ULTipsTruck.Visible = false;
+                    UBSave.Enabled = true;
                 }
 
 
@@ -495,9 +505,9 @@ namespace RENRILIA.Cargo.WinCargo
                                     }
                                 }
                             }
-                            // As in the truck branch, income is matched only by partner job and
-                            // coagent, with no reference to this customs job.
-                            JobBalanceInfoData dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByCondition(string.Format(" Where JobID='{0}' AND BalanceDirectionID='Income' AND CoagentID='{1}'", SourceJobID.Replace("'", "''"), sCoagent.Replace("'", "''")));//获取费用清单
+                            // As in the truck branch, income is matched by partner job, coagent
+                            // and a reference to this customs job.
+                            JobBalanceInfoData dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByCondition(string.Format(" Where JobID='{0}' AND BalanceDirectionID='Income' AND CoagentID='{1}' AND JobOrderRefJobID='{2}'", SourceJobID.Replace("'", "''"), sCoagent.Replace("'", "''"), GHelper.GetDBString(UTECustomJobID.Text).Replace("'", "''")));//获取费用清单
                             if (dsJobBalanceInfo != null && dsJobBalanceInfo.Tables.Count > 0 && dsJobBalanceInfo.Tables[0].Rows.Count > 0)
                             {
                                 //对应项目转为支出
@@ -514,8 +524,8 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                         }
                     }
-                    // If the job has no job orders, the tip and save state from the previous
-                    // selection are left unchanged.
+                    // If the job has no job orders, the tip is hidden and saving is enabled
+                    // below.
                     if (bCheckOk)
                     {
                         ULTipsCustom.Visible = true;
@@ -526,6 +536,11 @@ namespace RENRILIA.Cargo.WinCargo
                         ULTipsCustom.Visible = false;
                         UBSave.Enabled = true;
                     }
+                }
+                else
+                {
+                    ULTipsCustom.Visible = false;
+                    UBSave.Enabled = true;
                 }
 
                 if (UCProfitMoneyTypeCustom.SelectedRow == null)
