@@ -240,7 +240,7 @@ namespace RENRILIA.Cargo.WinCargo
                         // The success message appears only when NewNotice returns true. A false
                         // result gives the user no message.
                         if (WCFLayer.NewNotice(strOperator, "Normal", f.UTEProblemTitle.Text,
-                                               "作业审核！", "", "", "", "", Helper.operatorID))
+                                               "作业审核！" + strJob, "", "", "", "", Helper.operatorID))
                         {
                             Helper.MsgInformation("发送成功！");
                         }
