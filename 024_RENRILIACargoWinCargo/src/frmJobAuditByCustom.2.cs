@@ -314,7 +314,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     whereBeginEnd = "1=2";
                 }
-                if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
+                else if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
                 {
                     DateTime tmpDTBegin = System.Convert.ToDateTime(UDTEBeginDate.Value);
                     DateTime tmpDTEnd = System.Convert.ToDateTime(UDTEEndDate.Value);
@@ -333,7 +333,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     whereBeginEnd = "1=2";
                 }
-                if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
+                else if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
                 {
                     DateTime tmpDTBegin = System.Convert.ToDateTime(UDTEBeginDate.Value);
                     DateTime tmpDTEnd = System.Convert.ToDateTime(UDTEEndDate.Value);
@@ -587,7 +587,7 @@ namespace RENRILIA.Cargo.WinCargo
                         string strOperatorID = QBResult.operatorID;
                         string JobNo = GHelper.GetDBString(UTECustomJobID.Text);
 
-                        if (WCFLayer.NewNotice(strOperatorID, "Normal", QBResult.UTEProblemTitle.Text, "作业审核！",
+                        if (WCFLayer.NewNotice(strOperatorID, "Normal", QBResult.UTEProblemTitle.Text, "作业审核！" + JobNo,
                             "", "", "", "", RENRILIA.Base.Base.Helper.operatorID))//--执行发送通知--
                         {
                             Helper.MsgInformation("发送成功！");
