@@ -74,10 +74,14 @@ namespace RENRILIA.Cargo.WinCargo
                     if ((ds != null) && (ds.Tables.Count > 0) && (ds.Tables[0].Rows.Count > 0))
                     {
                         Helper.MsgInformation("该作业已经结转不能取消审核!");
+                        object auditingHandler = UCJobAuditingHandlerCustom.Value;
+                        object auditingDate = UDTEJobAuditingDateCustom.Value;
                         // Re-checking the box here raises CheckedChanged again. That nested call
-                        // sets the handler and date again and then clears IsCheckedByjobload
-                        // itself before this path returns.
+                        // sets the handler and date again, so the original values are put back
+                        // afterwards; it also clears IsCheckedByjobload before this path returns.
                         UCEIsJobAuditingCustom.Checked = true;
+                        UCJobAuditingHandlerCustom.Value = auditingHandler;
+                        UDTEJobAuditingDateCustom.Value = auditingDate;
                         this.IsCheckedByjobload = false;
                         return;
                     }
@@ -233,8 +237,17 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             if (GHelper.GetDBBool(e.Cell.Value))
                             {
-                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                                bool wasCheckedByjobload = IsCheckedByjobload;
+                                IsCheckedByjobload = true;
+                                try
+                                {
+                                    e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                    e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                                }
+                                finally
+                                {
+                                    IsCheckedByjobload = wasCheckedByjobload;
+                                }
                             }
                             else
                             {
@@ -360,8 +373,17 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             if (GHelper.GetDBBool(e.Cell.Value))
                             {
-                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                                bool wasCheckedByjobload = IsCheckedByjobload;
+                                IsCheckedByjobload = true;
+                                try
+                                {
+                                    e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                    e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                                }
+                                finally
+                                {
+                                    IsCheckedByjobload = wasCheckedByjobload;
+                                }
                             }
                             else
                             {
@@ -411,9 +433,11 @@ namespace RENRILIA.Cargo.WinCargo
                                 e.Cell.Row.Cells["ApplyMoneyTypeID"].Value = GHelper.GetDBString(e.Cell.Row.Cells["MoneyTypeID"].Value);
                                 object obj1 = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
                                 e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(obj1) * (Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
-                                // The return value is discarded here, so editing a payout amount
-                                // recalculates the profit without updating UTEProfitCustom.
-                                GetGrossProfitEx();
+                                // Refresh the profit display right away. A total of zero or below
+                                // is shown in red.
+                                decimal d = GetGrossProfitEx();
+                                UTEProfitCustom.Text = d.ToString("N");
+                                UTEProfitCustom.Appearance.ForeColor = d <= 0 ? Color.Red : Color.Black;
                             }
                             else
                             {
@@ -429,9 +453,11 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 object obj1 = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
                                 e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(obj1) * (Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text))), 2, MidpointRounding.AwayFromZero);
-                                // As with the amount edit, the recalculated profit is not written
+                                // As with the amount edit, the recalculated profit is written
                                 // to the display here.
-                                GetGrossProfitEx();
+                                decimal d = GetGrossProfitEx();
+                                UTEProfitCustom.Text = d.ToString("N");
+                                UTEProfitCustom.Appearance.ForeColor = d <= 0 ? Color.Red : Color.Black;
                             }
                             else
                             {
