@@ -362,7 +362,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 if (Helper.IsEmpty(UDTEEndDate, "请选择结束时间"))
                     strDate = "1=2";
-                if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
+                else if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
                 {
                     DateTime startDate = Convert.ToDateTime(UDTEBeginDate.Value);
                     DateTime stopDate = Convert.ToDateTime(UDTEEndDate.Value);
@@ -379,7 +379,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 if (Helper.IsEmpty(UDTEEndDate, "请选择结束时间"))
                     strDate = "1=2";
-                if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
+                else if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
                 {
                     DateTime startDate = Convert.ToDateTime(UDTEBeginDate.Value);
                     DateTime stopDate = Convert.ToDateTime(UDTEEndDate.Value);
