@@ -77,6 +77,7 @@ namespace RENRILIA.Cargo.WinCargo
                 IsCheckedByLoad = false;
                 UCJobAuditingHandler.Value = Helper.GetDBString(dr["TongGuoAuditingHandler"]);
                 UDTEJobAuditingDate.Value = Helper.GetDBString(dr["AuditingDate"]);
+                UBSave.Enabled = true;
 
                 // RMB is the default only when nothing is selected, so a currency the user has
                 // picked carries over from job to job.
@@ -143,6 +144,8 @@ namespace RENRILIA.Cargo.WinCargo
                 //检查此订单是不是有关联的二级订单以及此二级订单是不是提交财务审核
 
                 ds = WSLayer.GetJobOrderByCondition(string.Format(" Where SorcueJobID='{0}'", UTEJobAirID.Text.Replace("'", "''")));
+                ULTipsAir.Visible = false;
+                UBSave.Enabled = true;
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     bool hasUnsubmittedOrder = false;
@@ -225,8 +228,8 @@ namespace RENRILIA.Cargo.WinCargo
                     }
                     // Save stays disabled while any linked order with a target job has not been
                     // submitted for audit, for example when one of three is unsubmitted. If the
-                    // job has no linked orders at all, this block is skipped and UBSave keeps
-                    // whatever state the previous job left.
+                    // job has no linked orders at all, this block is skipped and UBSave stays
+                    // enabled as set before the lookup.
                     if (hasUnsubmittedOrder)
                     {
                         ULTipsAir.Visible = true;
@@ -291,6 +294,8 @@ namespace RENRILIA.Cargo.WinCargo
                 //检查此订单是不是有关联的二级订单以及此二级订单是不是提交财务审核
 
                 ds = WSLayer.GetJobOrderByCondition(string.Format(" Where SorcueJobID='{0}'", UTETruckJobID.Text.Replace("'", "''")));
+                ULTipsTruck.Visible = false;
+                UBSave.Enabled = true;
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     bool hasUnsubmittedOrder = false;
@@ -417,6 +422,8 @@ namespace RENRILIA.Cargo.WinCargo
                 //检查此订单是不是有关联的二级订单以及此二级订单是不是提交财务审核
 
                 ds = WSLayer.GetJobOrderByCondition(string.Format(" Where SorcueJobID='{0}'", UTECustomJobID.Text.Replace("'", "''")));
+                ULTipsCustom.Visible = false;
+                UBSave.Enabled = true;
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     bool hasUnsubmittedOrder = false;
