@@ -247,7 +247,7 @@ namespace RENRILIA.Cargo.WinCargo
                         string job = GHelper.GetDBString(UTEJobID.Text);
                         // The receiver is the operator picked in the dialog, and the sender is the
                         // current operator. When NewNotice returns false, no message is shown.
-                        if (WCFLayer.NewNotice(receiver, "Normal", f.UTEProblemTitle.Text, "作业审核！", "", "", "", "", Helper.operatorID))
+                        if (WCFLayer.NewNotice(receiver, "Normal", f.UTEProblemTitle.Text, "作业审核！" + job, "", "", "", "", Helper.operatorID))
                         {
                             Helper.MsgInformation("发送成功！");
                         }
