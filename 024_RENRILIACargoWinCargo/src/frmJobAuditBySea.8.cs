@@ -170,10 +170,19 @@ namespace RENRILIA.Cargo.WinCargo
                         // last.
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            //复核人
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            //复核日期
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                //复核人
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                //复核日期
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
 
                         }
                         else
@@ -289,10 +298,19 @@ namespace RENRILIA.Cargo.WinCargo
                     case "IsAuditing":
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            //复核人
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            //复核日期
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                //复核人
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                //复核日期
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
 
                         }
                         else
@@ -384,9 +402,8 @@ namespace RENRILIA.Cargo.WinCargo
         }
 
         /// <summary>
-        /// Handles the air receivable grid. Its un-audit guard uses the payable-style apply-balance
-        /// check and error message, not the settlement-detail check used by the sea receivable
-        /// grid.
+        /// Handles the air receivable grid. Its un-audit guard uses the settlement-detail check
+        /// used by the sea receivable grid, with the payable-style error message.
         /// </summary>
         private void UGFeeIncomeAir_AfterCellUpdate(object sender, CellEventArgs e)
         {
@@ -397,19 +414,28 @@ namespace RENRILIA.Cargo.WinCargo
                     case "IsAuditing":
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            //复核人
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            //复核日期
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                //复核人
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                //复核日期
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
 
                         }
                         else
                         {
                             string BalanceNo = GHelper.GetDBString(e.Cell.Row.Cells["JobBalanceID"].Value);
-                            // A row stays audited when any apply-balance record exists for its
+                            // A row stays audited when any settlement source detail exists for its
                             // JobBalanceID.
-                            ApplyBalanceData data = WSLayer.GetApplyBalanceByCondition(string.Format(" Where JobBalanceID='{0}'", BalanceNo.Replace("'", "''")));
-                            if (data != null && data.Tables.Count > 0 && data.Tables[0].Rows.Count > 0)
+                            DataSet ds = WSLayer.GetBalanceSettleSourceDetailByCondition(string.Format(" Where JobBalanceID='{0}'", BalanceNo.Replace("'", "''")));
+                            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                             {
                                 Helper.MsgError("当前费用中存在已申请的费用，已申请的费用将无法取消审核！");
                                 // Forcing the tick back to true raises this handler again, and on
@@ -498,10 +524,19 @@ namespace RENRILIA.Cargo.WinCargo
                     case "IsAuditing":
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            //复核人
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            //复核日期
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                //复核人
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                //复核日期
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
 
                         }
                         else
