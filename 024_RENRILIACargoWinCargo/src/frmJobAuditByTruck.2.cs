@@ -344,7 +344,7 @@ namespace RENRILIA.Cargo.WinCargo
                 }
 
                 // 开始时间
-                if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
+                else if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
                 {
                     DateTime dtBegin = Convert.ToDateTime(UDTEBeginDate.Value);
                     DateTime dtEnd = Convert.ToDateTime(UDTEEndDate.Value);
@@ -375,7 +375,7 @@ namespace RENRILIA.Cargo.WinCargo
                 }
 
                 // 开始时间
-                if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
+                else if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
                 {
                     DateTime dtBegin = Convert.ToDateTime(UDTEBeginDate.Value);
                     DateTime dtEnd = Convert.ToDateTime(UDTEEndDate.Value);
@@ -627,7 +627,7 @@ namespace RENRILIA.Cargo.WinCargo
                         if (WCFLayer.NewNotice(strOperatorID,
                             "Normal",
                             frm.UTEProblemTitle.Text,
-                            "作业审核！",
+                            "作业审核！" + strJobID,
                             "",
                             "",
                             "",
