@@ -183,9 +183,14 @@ namespace RENRILIA.Cargo.WinCargo
                     if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     {
                         Helper.MsgInformation("该作业已经结转不能取消审核!");
+                        object auditingHandler = UCJobAuditingHandlerTruck.Value;
+                        object auditingDate = UDTEJobAuditingDateTruck.Value;
                         // Setting Checked back to true fires this handler again; that pass takes
-                        // the checked branch and stamps the handler and date again.
+                        // the checked branch and stamps the handler and date again, so the
+                        // original values are put back afterwards.
                         UCEIsJobAuditingTruck.Checked = true;
+                        UCJobAuditingHandlerTruck.Value = auditingHandler;
+                        UDTEJobAuditingDateTruck.Value = auditingDate;
                         IsCheckedByjobload = false;
                         return;
                     }
@@ -236,8 +241,17 @@ namespace RENRILIA.Cargo.WinCargo
                         // Approving a line stamps the current operator and time on it.
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
                         }
                         else
                         {
@@ -293,8 +307,7 @@ namespace RENRILIA.Cargo.WinCargo
                             // worked in decimal, so the inputs keep their exact value.
                             e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(ExchangeRate) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
 
-                            // The income grid refreshes the profit display; the payout grid works
-                            // out the profit but does not show it.
+                            // Both grids refresh the profit display.
                             decimal grossProfit = GetGrossProfitEx();
                             UTEProfitTruck.Text = grossProfit.ToString("N");
                             if (grossProfit <= 0)
@@ -360,8 +373,17 @@ namespace RENRILIA.Cargo.WinCargo
                     case "IsAuditing":
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
                         }
                         else
                         {
@@ -403,9 +425,16 @@ namespace RENRILIA.Cargo.WinCargo
                             object ExchangeRate = GHelper.GetDBDecimal(e.Cell.Row.Cells["ExchangeRate"].Value);
                             e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(ExchangeRate) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
 
-                            // The return value is thrown away here, so the profit text and its
-                            // colour are not refreshed.
-                            GetGrossProfitEx();
+                            decimal grossProfit = GetGrossProfitEx();
+                            UTEProfitTruck.Text = grossProfit.ToString("N");
+                            if (grossProfit <= 0)
+                            {
+                                UTEProfitTruck.Appearance.ForeColor = System.Drawing.Color.Red;
+                            }
+                            else
+                            {
+                                UTEProfitTruck.Appearance.ForeColor = Color.Black;
+                            }
                         }
                         else
                         {
@@ -420,7 +449,16 @@ namespace RENRILIA.Cargo.WinCargo
                             object Amount = GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
                             e.Cell.Row.Cells["LocalAmount"].Value = Math.Round(Convert.ToDecimal(Amount) * Convert.ToDecimal(GHelper.GetDBDecimal(e.Cell.Text == "" ? "0" : e.Cell.Text)), 2, MidpointRounding.AwayFromZero);
 
-                            GetGrossProfitEx();
+                            decimal grossProfit = GetGrossProfitEx();
+                            UTEProfitTruck.Text = grossProfit.ToString("N");
+                            if (grossProfit <= 0)
+                            {
+                                UTEProfitTruck.Appearance.ForeColor = System.Drawing.Color.Red;
+                            }
+                            else
+                            {
+                                UTEProfitTruck.Appearance.ForeColor = Color.Black;
+                            }
                         }
                         else
                         {
