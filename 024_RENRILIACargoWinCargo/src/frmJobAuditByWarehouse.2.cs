@@ -316,14 +316,12 @@ namespace RENRILIA.Cargo.WinCargo
             // filters on SettleFlagDate with no alias.
             if (strbyTimeRadio == "JobSpan")
             {
-                // An empty end date sets "1=2" here, but the next block still overwrites strTime.
-                // The end-date value is still converted there.
+                // An empty end date sets "1=2" here and the date filters below are skipped.
                 if (Helper.IsEmpty(UDTEEndDate, "请选择结束时间"))
                 {
                     strTime = "1=2";
                 }
-
-                if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
+                else if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
                 {
                     DateTime startDate = Convert.ToDateTime(UDTEBeginDate.Value);
                     DateTime endDate = Convert.ToDateTime(UDTEEndDate.Value);
@@ -345,8 +343,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     strTime = "1=2";
                 }
-
-                if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
+                else if (GHelper.GetDBString(UDTEBeginDate.Value) != "")
                 {
                     DateTime startDate = Convert.ToDateTime(UDTEBeginDate.Value);
                     DateTime endDate = Convert.ToDateTime(UDTEEndDate.Value);
@@ -588,11 +585,11 @@ namespace RENRILIA.Cargo.WinCargo
                         string strOperators = frmSendAduitMessageDlg.operatorID;
                         string strRefDoc = GHelper.GetDBString(UTECustomJobID.Text);
                         // The notice goes to the operators picked in the dialog, with the dialog's
-                        // title text. strRefDoc is read here but not passed.
+                        // title text and a body naming the job.
                         if (WCFLayer.NewNotice(strOperators,
                             "Normal",
                             frmSendAduitMessageDlg.UTEProblemTitle.Text,
-                            "作业审核！",
+                            "作业审核！" + strRefDoc,
                             "", "", "", "", Helper.operatorID))
                         {
                             Helper.MsgInformation("发送成功！");
