@@ -244,8 +244,17 @@ namespace RENRILIA.Cargo.WinCargo
                         // time.
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
                         }
                         else
                         {
@@ -366,8 +375,17 @@ namespace RENRILIA.Cargo.WinCargo
                     case "IsAuditing":
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
                         }
                         else
                         {
