@@ -226,8 +226,10 @@ namespace RENRILIA.Cargo.WinCargo
                 // Linked orders are those whose SorcueJobID is this job's ID. Single quotes are
                 // doubled because the ID is placed inside a quoted SQL literal.
                 JobOrderData dsJobOrder = WSLayer.GetJobOrderByCondition(string.Format(" Where SorcueJobID='{0}'", UTECustomJobID.Text.Replace("'", "''")));
-                // With no linked orders this block is skipped, so the tip label and the Save
-                // button keep whatever state the previously selected job left them in.
+                // The tip label and the Save button are reset first, so with no linked orders
+                // this block is skipped and saving stays allowed.
+                ULTipsCustom.Visible = false;
+                UBSave.Enabled = true;
                 if (dsJobOrder != null && dsJobOrder.Tables.Count > 0 && dsJobOrder.Tables[0].Rows.Count > 0)
                 {
                     // Set to true once any linked order's job exists and has TiJiaoJobAudit false.
