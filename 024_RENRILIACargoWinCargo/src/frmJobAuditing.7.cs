@@ -355,7 +355,7 @@ namespace RENRILIA.Cargo.WinCargo
                     // "1=2" makes the time condition match nothing.
                     strWhereTime = "1=2";
                 }
-                if (GHelper.GetDBString(this.UDTEBeginDate.Value) != "")
+                else if (GHelper.GetDBString(this.UDTEBeginDate.Value) != "")
                 {
                      DateTime datBeginDate = Convert.ToDateTime(this.UDTEBeginDate.Value);
                      DateTime datEndDate = Convert.ToDateTime(this.UDTEEndDate.Value);
@@ -377,7 +377,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     strWhereTime = "1=2";
                 }
-                if (GHelper.GetDBString(this.UDTEBeginDate.Value) != "")
+                else if (GHelper.GetDBString(this.UDTEBeginDate.Value) != "")
                 {
                     DateTime datBeginDate = Convert.ToDateTime(this.UDTEBeginDate.Value);
                      DateTime datEndDate = Convert.ToDateTime(this.UDTEEndDate.Value);
