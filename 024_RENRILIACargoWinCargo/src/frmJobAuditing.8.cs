@@ -81,8 +81,10 @@ namespace RENRILIA.Cargo.WinCargo
 
                 //查找是否又同步出去的订单
                 JobOrderData jobOrderData = WSLayer.GetJobOrderByCondition(string.Format(" Where SorcueJobID='{0}'", EscapeSqlLiteral(UTEJobID.Text)));
+                ULTips.Visible = false;
+                UBSave.Enabled = true;
                 // This block runs only when the job has at least one follow-on order. With none,
-                // the save button and the tip keep the state left by the previously selected job.
+                // the save button stays enabled and the tip stays hidden.
                 if (jobOrderData != null && jobOrderData.Tables.Count > 0 && jobOrderData.Tables[0].Rows.Count > 0)
                 {
                     // This flag goes true as soon as any linked job of a checked type exists but
@@ -294,6 +296,8 @@ namespace RENRILIA.Cargo.WinCargo
 
                 //查找是否又同步出去的订单
                 JobOrderData jobOrderData = WSLayer.GetJobOrderByCondition(string.Format(" Where SorcueJobID='{0}'", EscapeSqlLiteral(UTEJobAirID.Text)));
+                ULTipsAir.Visible = false;
+                UBSave.Enabled = true;
                 if (jobOrderData != null && jobOrderData.Tables.Count > 0 && jobOrderData.Tables[0].Rows.Count > 0)
                 {
                     bool flagIsTongbu = false;
@@ -468,6 +472,8 @@ namespace RENRILIA.Cargo.WinCargo
 
                 //查找是否又同步出去的订单
                 JobOrderData jobOrderData = WSLayer.GetJobOrderByCondition(string.Format(" Where SorcueJobID='{0}'", EscapeSqlLiteral(UTETruckJobID.Text)));
+                ULTipsTruck.Visible = false;
+                UBSave.Enabled = true;
                 if (jobOrderData != null && jobOrderData.Tables.Count > 0 && jobOrderData.Tables[0].Rows.Count > 0)
                 {
                     bool flagIsTongbu = false;
@@ -645,6 +651,8 @@ namespace RENRILIA.Cargo.WinCargo
 
                 //查找是否又同步出去的订单
                 JobOrderData jobOrderData = WSLayer.GetJobOrderByCondition(string.Format(" Where SorcueJobID='{0}'", EscapeSqlLiteral(UTECustomJobID.Text)));
+                ULTipsCustom.Visible = false;
+                UBSave.Enabled = true;
                 if (jobOrderData != null && jobOrderData.Tables.Count > 0 && jobOrderData.Tables[0].Rows.Count > 0)
                 {
                     bool flagIsTongbu = false;
