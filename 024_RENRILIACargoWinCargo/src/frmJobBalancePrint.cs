@@ -503,8 +503,9 @@ namespace RENRILIA.Cargo.WinCargo
         {
             UGBalance.UpdateData();
             //去掉没有选中的行
-            foreach (UltraGridRow row in UGBalance.Rows)
+            for (int i = UGBalance.Rows.Count - 1; i >= 0; i--)
             {
+                UltraGridRow row = UGBalance.Rows[i];
                 if (!GHelper.GetDBBool(row.Cells["Checked"].Value))
                 {
                     row.Delete(false);
