@@ -118,8 +118,10 @@ namespace RENRILIA.Cargo.WinCargo
                     Helper.MsgError("保存失败！");
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                Helper.MsgError("保存失败！");
             }
         }
 
@@ -131,6 +133,8 @@ namespace RENRILIA.Cargo.WinCargo
         private void UBQuery_Click(object sender, EventArgs e)
         {
             string sqlWhereString = GetWhereString();
+            if (sqlWhereString == null)
+                return;
             dsDetailView = WCFLayer.GetDataSetBySPCondition(sqlWhereString, sp);
             LoadUGAccount();
         }
@@ -172,7 +176,7 @@ namespace RENRILIA.Cargo.WinCargo
             else
             {
                 if (Helper.IsEmpty(UDTEBeginDate, "请选择开始时间") || Helper.IsEmpty(UDTEEndDate, "请选择结束时间"))
-                { }
+                { return null; }
 
                 DateTime dtStart = Convert.ToDateTime(UDTEBeginDate.Value);
                 DateTime dtEnd = Convert.ToDateTime(UDTEEndDate.Value);
