@@ -82,9 +82,8 @@ namespace RENRILIA.Cargo.WinCargo
                             // "FT0001" payout. After that, no further "FT0001" rows are added in
                             // this click, whichever job or fee row comes next.
                             string istrue = "";
-                            // CarrierID is declared outside the first loop. After that loop it
-                            // holds the carrier of the last job processed, and the second and
-                            // third passes use that single value for every job.
+                            // CarrierID is declared outside the loops; each pass sets it from
+                            // the job row it is processing.
                             string CarrierID = "";
 
                             foreach (DataRow row in rowsOk)
@@ -253,8 +252,9 @@ namespace RENRILIA.Cargo.WinCargo
                                 string jobid = GHelper.GetDBString(dr["JobID"]);
                                 string CustomerID = GHelper.GetDBString(dr["CustomerID"]);
                                 string POLID = GHelper.GetDBString(dr["POLID"]);
-                                // CarrierID here is the value left by the first pass, not taken
-                                // from this row.
+                                // CarrierID here is taken from this row, so each job's fees are
+                                // looked up against its own carrier.
+                                CarrierID = GHelper.GetDBString(dr["CarrierID"]);
                                 CoagentFeeInfoData cfeeinfos = WSLayer.GetCoagentFeeInfoByCondition(string.Format(" Where CoagentID='{0}' AND POL='{1}'", EscapeSql(CarrierID), EscapeSql(POLID)));
                                 if (cfeeinfos != null && cfeeinfos.Tables.Count > 0 && cfeeinfos.Tables[0].Rows.Count > 0)
                                 {
@@ -390,6 +390,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 string jobid = GHelper.GetDBString(dr["JobID"]);
                                 string CustomerID = GHelper.GetDBString(dr["CustomerID"]);
                                 string POLID = GHelper.GetDBString(dr["POLID"]);
+                                CarrierID = GHelper.GetDBString(dr["CarrierID"]);
                                 CoagentFeeInfoData cfeeinfos = WSLayer.GetCoagentFeeInfoByCondition(string.Format(" Where CoagentID='{0}' AND POL='{1}'", EscapeSql(CarrierID), EscapeSql(POLID)));
                                 if (cfeeinfos != null && cfeeinfos.Tables.Count > 0 && cfeeinfos.Tables[0].Rows.Count > 0)
                                 {
