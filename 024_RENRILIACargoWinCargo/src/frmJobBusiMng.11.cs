@@ -662,9 +662,9 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 if (!isLoading)
                 {
-                    // Export jobs settle on ETD. Value.ToString() here throws when no job mode is
-                    // set, unlike the GetDBString check below.
-                    if (UOSJobMode.Value.ToString() == "Export")
+                    // Export jobs settle on ETD. With no job mode set, the job is treated as not
+                    // export, as in the GetDBString check below.
+                    if (GHelper.GetDBString(UOSJobMode.Value) == "Export")
                     {
                         SyncSettleFlagDate(UDTEETD);
                     }
@@ -702,7 +702,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (!isLoading)
                 {
                     // Import jobs settle on ETA instead of ETD.
-                    if (UOSJobMode.Value.ToString() == "Import")
+                    if (GHelper.GetDBString(UOSJobMode.Value) == "Import")
                     {
                         SyncSettleFlagDate(UDTEETA);
                     }
