@@ -604,11 +604,13 @@ namespace RENRILIA.Cargo.WinCargo
 
                 if (RENRILIA.Base.Common.GHelper.GetDBString(this.UCJobStatus.Value) == "Disabled")
                 {
-                    // Any row in dsVAccount counts as an open bill here; the message is shown but
-                    // this branch does not itself change the status value.
+                    // Any row in dsVAccount counts as an open bill here; the message is shown and
+                    // the status is put back to "Normal".
                     if (dsVAccount!=null && dsVAccount.Tables.Count>0 && dsVAccount.Tables[0].Rows.Count>0)
                     {
                         Helper.MsgConfirm("该作业有非作废帐单,不能作废!");
+                        this.UCJobStatus.Value = "Normal";
+                        return;
                     }
                 }
             }
