@@ -39,13 +39,16 @@ namespace RENRILIA.Cargo.WinCargo
                         if (aJobInfoExcelData != null && aJobInfoExcelData.Tables.Count > 0 && aJobInfoExcelData.Tables[0].Rows.Count > 0)
                         {
                             // This flag stays set while the controls are filled programmatically
-                            // and is cleared after the workbook closes. If an exception is thrown
-                            // before then, it stays set.
+                            // and is cleared after the workbook closes, also when an exception is
+                            // thrown.
                             isLoading = true;
 
                             //2.读取订船单数据
                             EO.Application ExlApp = new EO.Application();
-                            EO.Workbook ExlBook = ExlApp.Application.Workbooks.Open(aFileName, Type.Missing, Type.Missing,
+                            EO.Workbook ExlBook = null;
+                            try
+                            {
+                            ExlBook = ExlApp.Application.Workbooks.Open(aFileName, Type.Missing, Type.Missing,
                                 Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
                                 Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 
@@ -230,11 +233,19 @@ namespace RENRILIA.Cargo.WinCargo
                                 HelperCargoBusi.LoadContainerInfo(this);
                             }
 
-                            // The workbook is closed without arguments for saving, and this only
-                            // happens when the loop finishes without an exception.
-                            ExlBook.Close(Type.Missing, Type.Missing, Type.Missing);
+                            }
+                            finally
+                            {
+                                // The workbook is closed without arguments for saving, and Excel
+                                // is quit whether or not the loop finished.
+                                if (ExlBook != null)
+                                {
+                                    ExlBook.Close(Type.Missing, Type.Missing, Type.Missing);
+                                }
+                                ExlApp.Quit();
 
-                            isLoading = false;
+                                isLoading = false;
+                            }
                         }
                         else
                         {
