@@ -114,6 +114,7 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                             //Close Excel
                             workbook.Close(Type.Missing, Type.Missing, Type.Missing); 
+                            excelApp.Quit();
                             base.isLoading = false;
                         }
                         else
