@@ -550,8 +550,8 @@ namespace RENRILIA.Cargo.WinCargo
                         }
                         if (itemKey == "UTENotifyInfo")
                         {
-                            // This branch checks UCSelectConsignee's text, not a notify control.
-                            if (GHelper.GetDBString(UCSelectConsignee.Text) == "")
+                            // This branch checks the notify info control's text.
+                            if (GHelper.GetDBString(UTENotifyInfo.Text) == "")
                             {
                                 Helper.MsgError(string.Format("{0}不能为空！", ((DataRow)row)["FieldItemDisplayName"]));
                                 return false;
