@@ -83,9 +83,10 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     //保存成功 
                     InitCanSaveJob();
-                    // dsJobCoPrincipal is not accepted here, so its rows keep their changed state
-                    // after a successful save.
+                    // dsJobCoPrincipal is accepted here as well, so its rows lose their changed
+                    // state after a successful save.
                     dsJob.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
                     dsFileItem.AcceptChanges();
                     dsJobGoods.AcceptChanges();
                     dsJobBalanceInfo.AcceptChanges();
@@ -260,9 +261,13 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         if (DialogResult.Yes == Helper.MsgConfirm("Message.IsSave"))
                         {
-                            // If the save fails validation or returns false the close still goes
-                            // ahead, and unsaved changes are lost.
+                            // If the save fails validation or returns false the changes remain,
+                            // and the form stays open.
                             UBSave_Click(sender, e);
+                            if (IsJobModify())
+                            {
+                                return;
+                            }
                         }
                     }
                 }
@@ -574,9 +579,9 @@ namespace RENRILIA.Cargo.WinCargo
                     // 23:59:59. Example: settle date 15 Jan with day 10 gives 10 Feb 23:59:59.
                     DateTime newdate = date.AddMonths(1);
 
-                    // The day value must be a whole number that exists in that month; "31" for
-                    // February throws here.
-                    DateTime checkDate = new DateTime(newdate.Year, newdate.Month, Convert.ToInt32(day), 23, 59, 59);
+                    // The day value must be a whole number; a day past the end of that month
+                    // falls back to its last day.
+                    DateTime checkDate = new DateTime(newdate.Year, newdate.Month, Math.Min(Convert.ToInt32(day), DateTime.DaysInMonth(newdate.Year, newdate.Month)), 23, 59, 59);
                     DateTime jobDate = Helper.GetSysTime();
 
                     if (checkDate.CompareTo(jobDate) < 0)
