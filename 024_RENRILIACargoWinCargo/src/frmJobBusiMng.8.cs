@@ -606,6 +606,8 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                if ((UGJobFile.ActiveRow == null) || (UGJobFile.ActiveRow is UltraGridGroupByRow))
+                    return;
                 // Assumes the double-clicked row is the active row and carries these cells.
                 string fileTypeId = GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileTypeID"].Value);
                 string fileCatalogId = GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileCatalogID"].Value);
