@@ -490,7 +490,7 @@ namespace RENRILIA.Cargo.WinCargo
                     string CoagentEmail = HelperCargo.GetCoagentContactEmail(id, GHelper.GetDBString(this.UCSelectAgent.Value), "JCT002");
 
                     // 创建邮件
-                    string Args = "mailto:" + CoagentEmail + "?body=" + body + "&subject=" + "ShippingAdvice";
+                    string Args = "mailto:" + CoagentEmail + "?body=" + Uri.EscapeDataString(body) + "&subject=" + "ShippingAdvice";
                     Process.Start(Args);
                 }
             }
