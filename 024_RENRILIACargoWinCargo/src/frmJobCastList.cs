@@ -714,6 +714,10 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                if (e.Row is Infragistics.Win.UltraWinGrid.UltraGridGroupByRow)
+                {
+                    return;
+                }
                 string type = RENRILIA.Base.Base.Helper.GetDBString(e.Row.Cells["状态"].Value);
                 // Only the exact status text 加急 turns a row red; other rows keep their default
                 // appearance.
