@@ -83,9 +83,10 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 if (DialogResult.Yes == Helper.MsgConfirm("新增的提单未保存,是否立即保存?"))
                 {
-                    // If this save fails, the other bill is still loaded below and the unsaved
-                    // input is lost.
-                    SaveHouseBL();
+                    // If this save fails, the other bill is not loaded and the unsaved input
+                    // stays in the panel.
+                    if (!SaveHouseBL())
+                        return;
                 }
                 else
                 {
@@ -108,7 +109,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             string condition = "where {0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'";
             condition = string.Format(condition, "BusiFileID", busiFileID, "BusiID", UTEJobID.Text.Replace("'", "''"),
-                                      "BusiFileType", "货代提单", "BusiFileCatalogID", "Bill");
+                                      "BusiFileType", UOSTransitType.Value.ToString() == "Sea" ? "货代提单" : "空运提单HAWB", "BusiFileCatalogID", "Bill");
             dsBusiFileBL = WSLayer.GetBusiFileByCondition(condition);
             //加载分提单相关信息
             if (dsBusiFileBL.Tables[0].Rows.Count == 1)
@@ -636,7 +637,7 @@ namespace RENRILIA.Cargo.WinCargo
         /// Builds the bill's goods description from the selected grid rows only. Rows with no
         /// container size are skipped entirely, so their text is not included. Example: two
         /// selected 40HQ rows and one 20GP row give "SHIPPER'S LOAD COUNT AND SEAL", a line break,
-        /// " 2X40HQ 1X20GP" (Hashtable order, not grid order), "CONTAINERS S.T.C.", then the row
+        /// " 2X40HQ 1X20GP" (Hashtable order, not grid order), " CONTAINERS S.T.C.", a line break, then the row
         /// descriptions joined by line breaks.
         /// </summary>
         private string GetGoodsDesc(UltraGrid ug)
@@ -685,9 +686,9 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     temp = temp + " " + htSizeCount[size].ToString() + "X" + size;
                 }
-                // No space or line break comes before this suffix or before the first description,
-                // so the text runs straight on from the last count.
-                temp = temp + "CONTAINERS S.T.C.";
+                // A space comes before this suffix and a line break before the first description,
+                // so the text does not run straight on from the last count.
+                temp = temp + " CONTAINERS S.T.C.\r\n";
                 result = temp + result;
                 return result;
             }
