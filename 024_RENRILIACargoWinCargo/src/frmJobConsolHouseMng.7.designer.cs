@@ -362,7 +362,7 @@ namespace RENRILIA.Cargo.WinCargo
         private void UBHouseShipperSelect_Click(object sender, EventArgs e)
         {
             frmSelectHistoryJobProperty frm = new frmSelectHistoryJobProperty();
-            frm.coagentID = ((object)UCCustomer.Value).ToString();
+            frm.coagentID = Convert.ToString((object)UCCustomer.Value);
             frm.TempValue = ShipperInfoTemp;
             frm.type = "ShipperHistoryInfo";
             frm.ShowDialog();
@@ -376,7 +376,7 @@ namespace RENRILIA.Cargo.WinCargo
         private void UBHouseConsigneeSelect_Click(object sender, EventArgs e)
         {
             frmSelectHistoryJobProperty frm = new frmSelectHistoryJobProperty();
-            frm.coagentID = ((object)UCCustomer.Value).ToString();
+            frm.coagentID = Convert.ToString((object)UCCustomer.Value);
             frm.TempValue = ConsigneeInfoTemp;
             frm.type = "ConsigneeHistoryInfo";
             frm.ShowDialog();
@@ -390,7 +390,7 @@ namespace RENRILIA.Cargo.WinCargo
         private void UBHouseNotifySelect_Click(object sender, EventArgs e)
         {
             frmSelectHistoryJobProperty frm = new frmSelectHistoryJobProperty();
-            frm.coagentID = ((object)UCCustomer.Value).ToString();
+            frm.coagentID = Convert.ToString((object)UCCustomer.Value);
             frm.TempValue = NotifyPartyInfoTemp;
             frm.type = "NotifyPartyInfo";
             frm.ShowDialog();
