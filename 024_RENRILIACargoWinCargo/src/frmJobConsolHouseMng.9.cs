@@ -374,8 +374,9 @@ namespace RENRILIA.Cargo.WinCargo
                     this.dsRemindItem.AcceptChanges();
                     this.dsJobContact.AcceptChanges();
                     this.dsAuthObj.AcceptChanges();
+                    this.dsJobCoPrincipal.AcceptChanges();
 
-                    string strWhere = string.Format("where {0}='{1}'", "JobID", SqlValue(this.id));
+                    string strWhere = string.Format("where {0}='{1}'", "JobID", SqlValue(Helper.GetDBString(this.dsJob.Tables["Job"].Rows[0]["JobID"])));
                     // The consolidation row is read again after the save because its ConsolID is
                     // set on the server side.
                     this.dsJobConsol = WSLayer.GetJobConsolByCondition(strWhere);
@@ -568,6 +569,10 @@ namespace RENRILIA.Cargo.WinCargo
             #region 协作人
             foreach (DataRow dr in this.dsJobCoPrincipal.Tables[0].Rows)
             {
+                if (dr.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 DataRow[] foundRows3 = dsAuthObj.Tables[0].Select(string.Format("{0}='{1}' AND {2}='{3}'",
              "AutherID", dr["CoPrincipalID"],
              "AuthObjTypeID", "Person"));
