@@ -498,7 +498,6 @@ namespace RENRILIA.Cargo.WinCargo
                 dr["FeeTypeID"] = feeTypeID;
                 dr["IsSettled"] = false;
                 dr["JobID"] = UTEJobID.Text;
-                dr["JobID"] = "General";
                 dr["MoneyTypeID"] = moneyType;
                 dr["UpdateID"] = Helper.operatorID;
                 dr["UpdateTime"] = Helper.GetSysTime();
@@ -529,7 +528,6 @@ namespace RENRILIA.Cargo.WinCargo
                 dr["CreateTime"] = Helper.GetSysTime();
                 dr["FeeTypeID"] = feeTypeID;
                 dr["JobID"] = UTEJobID.Text;
-                dr["JobID"] = "General";
                 dr["MoneyTypeID"] = moneyType;
                 dr["UpdateID"] = Helper.operatorID;
                 dr["UpdateTime"] = Helper.GetSysTime();
@@ -565,7 +563,6 @@ namespace RENRILIA.Cargo.WinCargo
                 dr["CreateTime"] = Helper.GetSysTime();
                 dr["FeeTypeID"] = feeTypeID;
                 dr["JobID"] = UTEJobID.Text;
-                dr["JobID"] = "General";
                 dr["MoneyTypeID"] = moneyType;
                 dr["UpdateID"] = Helper.operatorID;
                 dr["UpdateTime"] = Helper.GetSysTime();
