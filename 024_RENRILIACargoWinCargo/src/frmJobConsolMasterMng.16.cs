@@ -89,7 +89,10 @@ namespace RENRILIA.Cargo.WinCargo
                 // unsaved one.
                 if (System.Windows.Forms.DialogResult.Yes == Helper.MsgConfirm("新增的提单未保存,是否立即保存?"))
                 {
-                    SaveHouseBL();
+                    if (!SaveHouseBL())
+                    {
+                        return;
+                    }
                 }
                 else
                 {
@@ -109,12 +112,12 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void LoadBLInfoByBusiFileID(string busiFileID)
         {
-            string condition = "where {0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}='{7}'";
+            string condition = "where {0}='{1}' AND {2}='{3}' AND {4} IN ('{5}','{6}') AND {7}='{8}'";
             string strCondition =
                 string.Format(condition,
                                "BusiFileID", EscapeSqlLiteral(busiFileID),
                                "BusiID", EscapeSqlLiteral(this.UTEJobID.Text),
-                               "BusiFileType", "货代提单",
+                               "BusiFileType", "货代提单", "空运提单HAWB",
                                "BusiFileCatalogID", "Bill");
             this.dsBusiFileBL = WSLayer.GetBusiFileByCondition(strCondition);
 
@@ -715,7 +718,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 string retStr = string.Empty;
                 // Worked example: ticked rows with sizes 40HQ, 40HQ and 20GP give "SHIPPER'S LOAD
-                // COUNT AND SEAL\r\n 2X40HQ 1X20GPCONTAINERS S.T.C." followed by the descriptions.
+                // COUNT AND SEAL\r\n 2X40HQ 1X20GP CONTAINERS S.T.C.\r\n" followed by the descriptions.
                 string containerStr = "SHIPPER'S LOAD COUNT AND SEAL\r\n";
                 Hashtable ht = new Hashtable();
                 foreach (UltraGridRow ugr in ug.Rows)
@@ -759,9 +762,8 @@ namespace RENRILIA.Cargo.WinCargo
                     containerStr = containerStr + " " + ht[containerSizeKey].ToString() + "X" + containerSizeKey;
                 }
 
-                containerStr += "CONTAINERS S.T.C.";
-                // The container summary comes before the descriptions, with no separator added
-                // between the two.
+                containerStr += " CONTAINERS S.T.C.\r\n";
+                // The container summary comes before the descriptions, on its own line.
                 retStr = containerStr + retStr;
 
                 return retStr;
