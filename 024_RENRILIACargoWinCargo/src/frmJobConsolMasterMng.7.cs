@@ -254,6 +254,7 @@ namespace RENRILIA.Cargo.WinCargo {
                     dsJobLog.AcceptChanges();
                     dsRemindItem.AcceptChanges();
                     dsJobContact.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
                     dsAuthObj.AcceptChanges();
 
                     //更新任务列表
@@ -411,6 +412,7 @@ namespace RENRILIA.Cargo.WinCargo {
             //协助人
             foreach (DataRow drCoPrin in dsJobCoPrincipal.Tables[0].Rows)
             {
+                if (drCoPrin.RowState == DataRowState.Deleted) continue;
                 drAG = dsAuthObj.Tables[0].Select(string.Format("{0}='{1}' AND {2}='{3}'", "AutherID", drCoPrin["CoPrincipalID"], "AuthObjTypeID",
                                                           "Person"));
                 if (drAG.Length == 0)
