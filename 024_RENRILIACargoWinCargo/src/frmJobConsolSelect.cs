@@ -143,7 +143,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                if (UGJobList.ActiveRow != null)
+                if (UGJobList.ActiveRow != null && !UGJobList.ActiveRow.IsGroupByRow)
                 {
                     // The caller reads jobID after the dialog returns OK; setting DialogResult
                     // closes the modal form.
