@@ -1964,6 +1964,10 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void UGList_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
         {
+            if (e.Row is UltraGridGroupByRow)
+            {
+                return;
+            }
             string strVehicleEntryStatus = RENRILIA.Base.Common.GHelper.GetDBString(e.Row.Cells["VehicleStatus"].Value);
             // Rows whose VehicleStatus is exactly "VOID" are shaded dark grey; the comparison is
             // case-sensitive.
