@@ -73,8 +73,8 @@ namespace RENRILIA.Cargo.WinCargo
                         UBPairCancel.Enabled = false;
                     }
                     // PairDate is restamped from the local clock on every save while pairing is
-                    // active. makeNewPairId picks the latest pair by this column, so restamping
-                    // affects which number counts as "last".
+                    // active. makeNewPairId takes the highest number of the day, so restamping
+                    // does not affect which number counts as "last".
                     drDetail["PairDate"] = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 } else {
                     drDetail["PairId"] = null;
@@ -94,20 +94,19 @@ namespace RENRILIA.Cargo.WinCargo
             string sp = "RENRILIACargo..frmJobEntryWarehouseList";
             int nowNo = 1;
             // The filter matches only today's prefix, so numbering restarts at 1 each day. The
-            // latest row is taken by PairDate, not by the highest number, so the two orders must
-            // agree.
+            // next number follows the highest number among today's rows.
             string condition = "where ve.PairNo like '%PR" + dateStr + "%' order by ve.PairDate desc";
             dsPairList = WebServicesLayer.GetDataSetBySPCondition(condition, sp);
-            if (dsPairList.Tables[0].Rows.Count > 0)
+            foreach (DataRow drNewNo in dsPairList.Tables[0].Rows)
             {
-                DataRow drNewNo = dsPairList.Tables[0].Rows[0];
                 string lastNo = Helper.GetDBString(drNewNo["PairNo"]);
                 string[] lastNoArray = lastNo.Split('-');
                 // The part after the last '-' must be numeric, or Int32.Parse throws. Example: if
-                // the latest pair today is PRyyyyMMdd-3, the split gives "3" and the next number
+                // the highest pair today is PRyyyyMMdd-3, the split gives "3" and the next number
                 // is PRyyyyMMdd-4.
                 int lastNoN = Int32.Parse(lastNoArray[lastNoArray.Length-1]);
-                nowNo = lastNoN + 1;
+                if (lastNoN + 1 > nowNo)
+                    nowNo = lastNoN + 1;
             }
             // The result is "PR" plus the eight-digit date, a dash, and an unpadded counter, e.g.
             // "-1", "-12".
@@ -209,20 +208,11 @@ namespace RENRILIA.Cargo.WinCargo
                 }
 
                 // The pair entry is saved before this entry. If the main save below fails, the
-                // pair side and any ownership log stay saved.
+                // pair side stays saved.
                 if (isPairing == 1) {
                     this.SetDataPair();
                     WSLayer.SaveVehicleEntry(ref dsVehicleEntryForPair);
                 }         
-
-                // The ownership log is written and the flag cleared before the main save, whatever
-                // that save returns.
-                if (isChangeOnwerShip == 1)
-                {
-                    SetLogByOwnerShip();
-                    WSLayer.SaveVehicleEntryLog(dsLogList);
-                    isChangeOnwerShip = 0;
-                }
 
                 if (WSLayer.SaveVehicleEntry(ref dsVehicleEntry))
                 {
@@ -241,6 +231,14 @@ namespace RENRILIA.Cargo.WinCargo
                     this.dsLogList = RENRILIA.Cargo.Base.WSLayer.GetVehicleEntryLogByCondition(condition);
                     if (dsLogList != null)
                     {
+                        // The ownership log is written and the flag cleared once the entry is saved.
+                        if (isChangeOnwerShip == 1)
+                        {
+                            SetLogByOwnerShip();
+                            WSLayer.SaveVehicleEntryLog(dsLogList);
+                            dsLogList.AcceptChanges();
+                            isChangeOnwerShip = 0;
+                        }
                         LoadUGList();
                     }
                     // Without MAA7IC01, a saved entry that is checked out (000003) or void
@@ -269,8 +267,10 @@ namespace RENRILIA.Cargo.WinCargo
                     Helper.MsgError("保存失败！");         
                 }
             }
-            catch 
+            catch (Exception ex)
             {
+                WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + ex.ToString());
+                Helper.MsgError("保存失败！");
                 return;
             }
         }
@@ -814,8 +814,6 @@ namespace RENRILIA.Cargo.WinCargo
             // A blank log text is replaced by "Set Vin#", so a VIN log is never saved with empty
             // content.
             UTELog.Text = log != "" ? log : "Set Vin#";
-            SetLog();
-            RENRILIA.Cargo.Base.WSLayer.SaveVehicleEntryLog(dsLogList);
             // A paired entry turns pairing on, so the save below rewrites the pair fields and
             // saves the pair entry too.
             if (RENRILIA.Base.Common.GHelper.GetDBString(UTEPairNo.Value) != "")
@@ -823,6 +821,14 @@ namespace RENRILIA.Cargo.WinCargo
                 isPairing = 1;
             }
             this.UBSave_Click(null, null);
+            // The log is written after the save, so a new entry has its ID by then; an entry
+            // whose first save failed is still new and gets no log.
+            if (mode == "M" && dsLogList != null)
+            {
+                SetLog();
+                RENRILIA.Cargo.Base.WSLayer.SaveVehicleEntryLog(dsLogList);
+                LoadUGList();
+            }
         }
 
         private void setNewVoid(string mode)
