@@ -1288,6 +1288,8 @@ namespace RENRILIA.Cargo.WinCargo
 
         private DataSet dsID = new DataSet();
 
+        private string loadedCoagentID;
+
         #endregion
 
         public frmJobFileArriveNotice()
@@ -1516,6 +1518,7 @@ namespace RENRILIA.Cargo.WinCargo
 
 
 
+                loadedCoagentID = GHelper.GetDBString(UCSelectCoagent.Value);
                 LoadUGFeeIncome();
                 InitUDDB();
                 UDDBPrint.BuildFileDataEvent += new ucUDDBPrint.BuildFileDateEventHandler(UDDBPrint_BuildFileDataEvent);
@@ -1759,6 +1762,31 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void UCSelectCoagent_Leave(object sender, EventArgs e)
         {
+            string coagentID = GHelper.GetDBString(UCSelectCoagent.Value);
+            if (coagentID == loadedCoagentID)
+            {
+                return;
+            }
+
+            loadedCoagentID = coagentID;
+            if (mode == "M")
+            {
+                dsJobBalance = WSLayer.GetJobBalanceByCondition(string.Format("where JobID='{0}' and BalanceDirectionID='Income' and CoagentID='{1}'", SqlText(dsJob.Tables[0].Rows[0]["JobID"]), SqlText(coagentID)));
+                LoadUGFeeIncome();
+                return;
+            }
+
+            dsID = new RENRILIA.Base.Common.Data.IDData();
+            if (coagentID != "" && this.dsJobBalanceInfo != null && this.dsJobBalanceInfo.Tables.Count > 0)
+            {
+                foreach (DataRow drdata in this.dsJobBalanceInfo.Tables[0].Select(string.Format("CoagentID='{0}' and BalanceDirectionID='Income'", SqlText(coagentID))))
+                {
+                    DataRow drid = this.dsID.Tables["ID"].NewRow();
+                    drid["ID"] = drdata["JobBalanceID"];
+                    this.dsID.Tables["ID"].Rows.Add(drid);
+                }
+            }
+
             if (this.dsID != null && this.dsID.Tables.Count > 0 && this.dsID.Tables[0].Rows.Count > 0)
             {
                 string ids = "";
