@@ -44,8 +44,8 @@ namespace RENRILIA.Cargo.WinCargo
         /// </summary>
         public string jobID;
         /// <summary>
-        /// Compressed content of the picked file. It is written to the row only in "N" mode, so a
-        /// file picked while editing is not saved.
+        /// Compressed content of the picked file. It is written to the row in "N" mode, and while
+        /// editing only when a file has been picked.
         /// </summary>
         private byte[] byteFile = null;
         private CurrencyManager cm;
