@@ -99,6 +99,7 @@ namespace RENRILIA.Cargo.WinCargo
                 // Single quotes are doubled so a template ID containing a quote still forms a
                 // valid DataTable filter expression.
                 DataRow[] drTem = Helper.memoryDB.Tables["Template"].Select(string.Format("TemplateID='{0}'", templateid.Replace("'", "''")));
+                if (drTem.Length == 0) return retValue;
                 string uploadFileID = GHelper.GetDBString(drTem[0]["UploadFileID"]);
                 // The upload name joins the job file ID and the template's upload file ID, e.g.
                 // "J001" and "U9" give "J001,U9.rpx".
