@@ -839,6 +839,8 @@ namespace RENRILIA.Cargo.WinCargo
         /// </summary>
         private void loadUGList()
         {
+            Auderlist.Clear();
+            Auderlist1.Clear();
             this.UGList.DataSource = ds.Tables[0].DefaultView;
             this.UGList.DataBind();
             this.UGList.DisplayLayout.Bands[0].Columns["JobHBLFileApplyID"].Hidden = true;
@@ -846,7 +848,7 @@ namespace RENRILIA.Cargo.WinCargo
             this.UGList.DisplayLayout.Bands[0].Columns["isPrint"].Hidden = true;
             this.UGList.DisplayLayout.Bands[0].Columns["JobFileTypeID"].Hidden = true;
             this.UGList.DisplayLayout.Bands[0].Columns["Disable"].Hidden = true;
-            foreach (UltraGridRow row in this.UGList.Rows)
+            foreach (UltraGridRow row in this.UGList.Rows.GetAllNonGroupByRows())
             {
                 if (RENRILIA.Base.WinMain.Helper.GetDBBool(row.Cells["isPrint"].Value))
                 {
@@ -933,8 +935,8 @@ namespace RENRILIA.Cargo.WinCargo
         /// Tracks pending approval changes per request ID. Auderlist holds IDs whose 审核 cell is now
         /// ticked, for the approve button. Auderlist1 holds IDs now unticked, for the revoke
         /// button. An ID is removed from both lists before it is added to one, so it is never in
-        /// both and never appears twice. The lists are never cleared, so after a new query or a
-        /// save they still hold the earlier IDs.
+        /// both and never appears twice. The lists are cleared when the grid is reloaded and after
+        /// a successful save.
         /// </summary>
         private void afterCellValueChange(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
@@ -1010,6 +1012,7 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                
             }
+            Auderlist.Clear();
             Helper.MsgInformation("审核成功！");
         }
 
@@ -1051,6 +1054,7 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                
             }
+            Auderlist1.Clear();
             Helper.MsgInformation("反审核成功！");
         }
         //关闭
