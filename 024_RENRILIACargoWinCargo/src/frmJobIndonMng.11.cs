@@ -130,10 +130,9 @@ namespace RENRILIA.Cargo.WinCargo
                     ht.Add("<%HousePayMode%>", (GHelper.GetDBString(this.UOSHousePayMode.Value)=="Prepay")?"FREIGHT PREPAID":"FREIGHT COLLECT");
                     string commodity = "";
                     Hashtable htCont = new Hashtable();
-                    // Value.ToString() throws NullReferenceException when no transit mode or type
-                    // is selected.
-                    string transitMode = this.UOSTransitMode.Value.ToString();
-                    string transitType = this.UOSTransitType.Value.ToString();
+                    // An unselected transit mode or type reads as an empty string.
+                    string transitMode = GHelper.GetDBString(this.UOSTransitMode.Value);
+                    string transitType = GHelper.GetDBString(this.UOSTransitType.Value);
                     // The container count prefix exists only for sea FCL jobs. Other jobs begin
                     // the commodity line with just the two spaces and the description.
                     if (transitType == "Sea" && transitMode =="FCL")
@@ -223,13 +222,12 @@ namespace RENRILIA.Cargo.WinCargo
 
                     ht.Add("<%Commodity1%>", this.UTEGoodsDesc.Value);
 
-                    // A single space is put before the first container only, and entries follow
-                    // with no separator. Rows "ABCU1/20GP" and "XYZU2/40HQ" give "
-                    // ABCU1/20GPXYZU2/40HQ".
+                    // Entries are separated by a single space. Rows "ABCU1/20GP" and "XYZU2/40HQ"
+                    // give "ABCU1/20GP XYZU2/40HQ".
                     string containerNo = "";
                     foreach (UltraGridRow row in this.UGGoods.Rows)
                     {
-                        if (containerNo == "")
+                        if (containerNo != "")
                             containerNo += " ";
                         string cs = row.Cells["ContainerSizeID"].Text;
                         string no = row.Cells["ContainerNumber"].Text;
