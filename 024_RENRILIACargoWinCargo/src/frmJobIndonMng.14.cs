@@ -358,11 +358,10 @@ namespace RENRILIA.Cargo.WinCargo
                 this.UGJobLog.UpdateData();
                 foreach (DataRow row in this.dsJobLog.Tables["JobLog"].Rows)
                 {
-                    // A deleted row ends the whole loop, not just that row. Rows after the first
-                    // deleted one are never included.
+                    // A deleted row is skipped. Rows after it are still included.
                     if (row.RowState == DataRowState.Deleted)
                     {
-                        break;
+                        continue;
                     }
                     if (GHelper.GetDBBool(row["IsPublic"]))
                     {
