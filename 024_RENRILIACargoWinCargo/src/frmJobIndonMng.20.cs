@@ -225,6 +225,7 @@ namespace RENRILIA.Cargo.WinCargo
                             // The workbook is closed without saving, so the source file is never
                             // changed by the import.
                             objWorkBook.Close(Missing.Value, Missing.Value, Missing.Value); 
+                            objExcel.Quit();
                             isLoading = false;
                         }
                         else
