@@ -43,7 +43,10 @@ namespace RENRILIA.Cargo.WinCargo
                             this.isLoading = true;
                             //打开EXCEL文件
                             Microsoft.Office.Interop.Excel.Application Excel = new Microsoft.Office.Interop.Excel.Application();
-                            Microsoft.Office.Interop.Excel.Workbook ExcelWorkbook = Excel.Application.Workbooks.Open(fileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                            Microsoft.Office.Interop.Excel.Workbook ExcelWorkbook = null;
+                            try
+                            {
+                            ExcelWorkbook = Excel.Application.Workbooks.Open(fileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                             // Only the first worksheet is read; Excel collections start at index
                             // 1.
                             Worksheet ExcelWorksheet = (Worksheet)ExcelWorkbook.Worksheets[1];
@@ -139,10 +142,22 @@ namespace RENRILIA.Cargo.WinCargo
 
 
                             }
-                            // The workbook is closed without a save argument, which leaves Excel
-                            // to decide about unsaved changes.
-                            ExcelWorkbook.Close(System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
-                            this.isLoading = false;
+                            }
+                            finally
+                            {
+                                // The workbook is closed without a save argument, which leaves Excel
+                                // to decide about unsaved changes.
+                                if (ExcelWorkbook != null)
+                                {
+                                    ExcelWorkbook.Close(System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(ExcelWorkbook);
+                                }
+                                Excel.Quit();
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(Excel);
+                                GC.Collect();
+                                GC.WaitForPendingFinalizers();
+                                this.isLoading = false;
+                            }
 
                         }
                         else
