@@ -77,6 +77,7 @@ namespace RENRILIA.Cargo.WinCargo
                     dsJobLog.AcceptChanges();
                     dsJobNotice.AcceptChanges();
                     dsContainerInfo.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
 
                     // Any value other than "0" sends notices, including an empty or missing
                     // parameter.
@@ -221,6 +222,7 @@ namespace RENRILIA.Cargo.WinCargo
                     if (DialogResult.Yes == Helper.MsgConfirm("Message.IsSave")) 
                     {
                         UBSave_Click(sender, e);
+                        if (IsJobModify()) return;
                     }
                 }
 
