@@ -295,7 +295,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (UCShippingLine.Text != "" && UCVesselName.Text != "" && UCPOL.Text != "")
                 {
                     string strWhere = "";
-                    if (mode == "N")
+                    if (mode == "N" || mode == "NP")
                     {
                         strWhere = " WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}'";
                         strWhere = string.Format(strWhere, "ShippingLine", EscapeSql(UCShippingLine.Text), "VesselID"
@@ -353,7 +353,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (UCShippingLine.Text != "" && UCVesselName.Text != "" && UCPOL.Text != "")
                 {
                     string strWhere = "";
-                    if (mode == "N")
+                    if (mode == "N" || mode == "NP")
                     {
                         strWhere = " WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}'";
                         strWhere = string.Format(strWhere, "ShippingLine", EscapeSql(UCShippingLine.Text), "VesselID"
@@ -393,7 +393,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (UCShippingLine.Text != "" && UCVesselName.Text != "" && UCPOL.Text != "")
                 {
                     string strWhere = "";
-                    if (mode == "N")
+                    if (mode == "N" || mode == "NP")
                     {
                         strWhere = " WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}'";
                         strWhere = string.Format(strWhere, "ShippingLine", EscapeSql(UCShippingLine.Text), "VesselID"
