@@ -121,8 +121,8 @@ namespace RENRILIA.Cargo.WinCargo
 
                     string strCommodity = "";
                     Hashtable htCtn = new Hashtable();
-                    string strMode = UOSTransitMode.Value.ToString();
-                    string strType = UOSTransitType.Value.ToString();
+                    string strMode = GHelper.GetDBString(UOSTransitMode.Value);
+                    string strType = GHelper.GetDBString(UOSTransitType.Value);
                     // Container counts are added only for sea FCL jobs. For example, two 40HQ rows
                     // and one 20GP row give "2X40HQ,1X20GP". The group order follows Hashtable
                     // enumeration, not grid order.
@@ -580,6 +580,8 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                if (UGJobFile.ActiveRow == null || UGJobFile.ActiveRow is UltraGridGroupByRow)
+                    return;
                 string fileCatalog = GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileCatalogID"].Value);
                 if (fileCatalog == "Official")
                 {
