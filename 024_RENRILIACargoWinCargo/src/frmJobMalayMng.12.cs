@@ -307,6 +307,17 @@ namespace RENRILIA.Cargo.WinCargo
                                 Helper.MsgInformation("保存成功!");
                             }
                         }
+                        else
+                        {
+                            // The receivable bills already exist, so the grids are reloaded and
+                            // the user is told.
+                            this.dsVAccount = RENRILIA.Base.Base.WCFLayer.GetDataSetBySPCondition("WHERE JobID='" + UTEJobID.Text.Replace("'", "''") + "'", "RENRILIACargo..GetFJobMngAccount");
+                            this.dsVAccount.Tables[0].TableName = "VAccount";
+                            this.dsJobBalanceInfo = RENRILIA.Cargo.Base.WSLayer.GetJobBalanceInfoByJobID(this.UTEJobID.Text);
+                            HelperCargoMalay.LoadUGFee(this);
+                            HelperCargoMalay.LoadUGInvoice(this);
+                            Helper.MsgInformation("收入帐单已生成，支出帐单生成失败！");
+                        }
                     }
                 }
                 else if (dsDatasource.Tables["ID"].Rows.Count > 0)
