@@ -218,11 +218,17 @@ namespace RENRILIA.Cargo.WinCargo
                     if (uce.Checked && IsPublicDefault)
                     {
                         // Re-checking after an uncheck undoes that uncheck, which had hidden the
-                        // earlier entries. The previous entry is made public again, but only that
-                        // one, not every older entry.
-                        if (rows.Length > 1)
+                        // earlier entries. Every older saved entry gets back its stored IsPublic
+                        // value.
+                        if (IsPublicDefault)
                         {
-                            rows[1]["IsPublic"] = true;
+                            for (int i = 1; i < rows.Length; i++)
+                            {
+                                if (rows[i].RowState != DataRowState.Added)
+                                {
+                                    rows[i]["IsPublic"] = rows[i]["IsPublic", DataRowVersion.Original];
+                                }
+                            }
                         }
 
                     }
