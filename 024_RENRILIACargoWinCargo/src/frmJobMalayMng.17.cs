@@ -333,12 +333,12 @@ namespace RENRILIA.Cargo.WinCargo
                 // other job already booked on it.
                 if (this.UCShippingLine.Text != ""
                     && this.UCVesselName.Text != ""
-                    && this.UCPOL.Text != "")
+                    && this.UCPOL.Text != ""
+                    && (mode == "N" || mode == "M"))
                 {
                     String sqlWhere = "";
-                    // Only modes "N" and "M" build a filter. In any other mode sqlWhere stays
-                    // empty and the lookup runs with no condition, so ETD and ETA would come from
-                    // the first job returned.
+                    // Only modes "N" and "M" build a filter, and the lookup runs only in those
+                    // modes.
                     if (mode == "N")
                     {
                         sqlWhere = string.Format(" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}'",
@@ -400,7 +400,8 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 if (this.UCShippingLine.Text != ""
                     && this.UCVesselName.Text != ""
-                    && this.UCPOL.Text != "")
+                    && this.UCPOL.Text != ""
+                    && (mode == "N" || mode == "M"))
                 {
                     String sqlWhere = "";
                     if (mode == "N")
@@ -446,7 +447,8 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 if (this.UCShippingLine.Text != ""
                     && this.UCVesselName.Text != ""
-                    && this.UCPOL.Text != "")
+                    && this.UCPOL.Text != ""
+                    && (mode == "N" || mode == "M"))
                 {
                     String sqlWhere = "";
                     if (mode == "N")
