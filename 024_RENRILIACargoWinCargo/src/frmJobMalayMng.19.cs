@@ -51,8 +51,11 @@ namespace RENRILIA.Cargo.WinCargo
                             // this path.
                             isLoading = true;
                             Microsoft.Office.Interop.Excel.Application Excelapp = new Microsoft.Office.Interop.Excel.Application();
+                            Microsoft.Office.Interop.Excel.Workbook Excelwk = null;
+                            try
+                            {
                             //1.装载工作簿
-                            Microsoft.Office.Interop.Excel.Workbook Excelwk = (Microsoft.Office.Interop.Excel.Workbook)Excelapp.Application.Workbooks.Open(sFileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                            Excelwk = (Microsoft.Office.Interop.Excel.Workbook)Excelapp.Application.Workbooks.Open(sFileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                             //2.装载第一张工作表
                             Microsoft.Office.Interop.Excel.Worksheet Excelst = (Microsoft.Office.Interop.Excel.Worksheet)Excelwk.Worksheets[1];
                             string sX;
@@ -215,6 +218,18 @@ namespace RENRILIA.Cargo.WinCargo
                             // Every argument is Type.Missing, so the workbook is closed without an
                             // explicit save choice.
                             Excelwk.Close(Type.Missing, Type.Missing, Type.Missing);
+                            Excelwk = null;
+                            }
+                            finally
+                            {
+                                if(Excelwk!=null)
+                                {
+                                    Excelwk.Close(false, Type.Missing, Type.Missing);
+                                }
+                                Excelapp.Quit();
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(Excelapp);
+                                isLoading = false;
+                            }
                             isLoading = false;                             
                         }
                         else
