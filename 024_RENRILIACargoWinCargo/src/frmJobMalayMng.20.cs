@@ -180,9 +180,13 @@ namespace RENRILIA.Cargo.WinCargo
                                     this.UTEAheadTransport.Text = GHelper.GetDBString(xlshName.Text.ToString());
                                 }
                             }
-                            // Only the workbook is closed here; the Excel application object
-                            // created above is not told to quit in this method.
+                            // The workbook is closed, then the Excel application object created
+                            // above is told to quit and its COM references are released.
                             xlBook.Close(); //关闭Excel文件
+                            xlApp.Quit();
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(xlSh);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(xlBook);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
                             isLoading = false;
 
 
