@@ -579,11 +579,11 @@ namespace RENRILIA.Cargo.WinCargo
                                     return false;
                                 }
                             }
-                            // This key tests UCSelectConsignee.Text as it stands, so the rule
+                            // This key tests UTENotifyInfo.Text as it stands, so the rule
                             // passes or fails on that control's value.
                             if (strFieldKey == "UTENotifyInfo")
                             {
-                                if (GHelper.GetDBString(this.UCSelectConsignee.Text) == "")
+                                if (GHelper.GetDBString(this.UTENotifyInfo.Text) == "")
                                 {
                                     Helper.MsgError(string.Format("{0}不能为空！", rowRequiredField["FieldItemDisplayName"]));
                                     return false;
