@@ -546,12 +546,12 @@ namespace RENRILIA.Cargo.WinCargo
                             // least one OrderForm row.
                             this.UTESourceID.Value = GHelper.GetDBString(dsOrderForm.Tables["OrderForm"].Rows[0]["OrderFormID"]);
                             // Order-form fees are appended only when parm1 is true. They are
-                            // marked unsettled, and all rows are copied here, including deleted
-                            // ones.
+                            // marked unsettled; rows deleted on the order form are skipped.
                             if (GHelper.GetDBBool(this.parm1) && dsOrderFormBalance != null)
                             {
                                 foreach (DataRow drOrderFormBalance in dsOrderFormBalance.Tables["OrderFormBalance"].Rows)
                                 {
+                                    if (drOrderFormBalance.RowState == DataRowState.Deleted) continue;
                                     DataRow dr = this.dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
                                     this.dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(dr);
 
