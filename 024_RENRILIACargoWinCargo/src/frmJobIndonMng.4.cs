@@ -340,7 +340,7 @@ namespace RENRILIA.Cargo.WinCargo
                             UCTransitItem.Value = GHelper.GetDBString(dr1["TransitItemID"]);
                             UOSJobBLType.Value = GHelper.GetDBString(dr1["JobBLTypeID"]);
                             UOSHousePayMode.Value = GHelper.GetDBString(dr1["HousePayModeID"]);
-                            UOSMasterPayMode.Value = "Prepaid";
+                            UOSMasterPayMode.Value = "Prepay";
                             UCSelectCarrier.Value = GHelper.GetDBString(dr1["CarrierID"]);
                             // In the booking path containers go to ContainerInfo as one row per
                             // size with a count, not to one goods row per container as in the FCL
@@ -463,7 +463,7 @@ namespace RENRILIA.Cargo.WinCargo
                             UTESourceID.Value = GHelper.GetDBString(dsBO.Tables["OrderForm"].Rows[0]["OrderFormID"]);
                             // Order fees are copied only when parm1 is true, and they are added on
                             // top of the fees already on the job. Each copy is marked unsettled,
-                            // and this path does not filter out deleted rows.
+                            // and deleted rows are skipped.
                             if (GHelper.GetDBBool(parm1) && dsOFBalance != null)
                             {
                                 // Each fee row gets this job's number and the current operator and
@@ -471,6 +471,8 @@ namespace RENRILIA.Cargo.WinCargo
                                 // those of the order fee.
                                 foreach (DataRow drOFBalance in dsOFBalance.Tables["OrderFormBalance"].Rows)
                                 {
+                                    if (drOFBalance.RowState == DataRowState.Deleted)
+                                        continue;
                                     DataRow dr1 = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
                                     dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(dr1);
                                     dr1["Amount"] = drOFBalance["Amount"];
