@@ -446,7 +446,7 @@ namespace RENRILIA.Cargo.WinCargo
                             //付款方式
                             this.UOSHousePayMode.Value = GHelper.GetDBString(ndr["HousePayModeID"]);
                             //预付到付
-                            this.UOSMasterPayMode.Value = "Prepaid";
+                            this.UOSMasterPayMode.Value = "Prepay";
                             //承运人
                             this.UCSelectCarrier.Value = GHelper.GetDBString(ndr["CarrierID"]);
 
@@ -610,12 +610,14 @@ namespace RENRILIA.Cargo.WinCargo
                             this.UTESourceID.Value = GHelper.GetDBString(dsofParent.Tables["OrderForm"].Rows[0]["OrderFormID"]);
 
                             // Order fees are added only when parm1 is true, and they come in
-                            // unsettled, including rows the order form marks as deleted.
+                            // unsettled, skipping rows the order form marks as deleted.
                             if ((GHelper.GetDBBool(this.parm1) == true) && (dsofBalanceParent != null))
                             {
                                 foreach (object obj in dsofBalanceParent.Tables["OrderFormBalance"].Rows)
                                 {
                                     DataRow drf = (DataRow)obj;
+                                    if (drf.RowState == DataRowState.Deleted)
+                                        continue;
                                     DataRow dr = this.dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
                                     this.dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(dr);
                                     dr["Amount"] = drf["Amount"];
