@@ -412,7 +412,6 @@ namespace RENRILIA.Cargo.WinCargo
                 // overloads through BalanceStatusID.
                 dr["IsSettled"] = false;
                 dr["JobID"] = this.UTEJobID.Text;
-                dr["JobID"] = "General";
                 dr["MoneyTypeID"] = moneyType;
                 dr["UpdateID"] = Helper.operatorID;
                 dr["UpdateTime"] = Helper.GetSysTime();
@@ -441,7 +440,6 @@ namespace RENRILIA.Cargo.WinCargo
                 dr["CreateTime"] = Helper.GetSysTime();
                 dr["FeeTypeID"] = feeTypeID;
                 dr["JobID"] = this.UTEJobID.Text;
-                dr["JobID"] = "General";
                 dr["MoneyTypeID"] = moneyType;
                 dr["UpdateID"] = Helper.operatorID;
                 dr["UpdateTime"] = Helper.GetSysTime();
@@ -476,7 +474,6 @@ namespace RENRILIA.Cargo.WinCargo
                 dr["CreateTime"] = Helper.GetSysTime();
                 dr["FeeTypeID"] = feeTypeID;
                 dr["JobID"] = this.UTEJobID.Text;
-                dr["JobID"] = "General";
                 dr["MoneyTypeID"] = moneyType;
                 dr["UpdateID"] = Helper.operatorID;
                 dr["UpdateTime"] = Helper.GetSysTime();

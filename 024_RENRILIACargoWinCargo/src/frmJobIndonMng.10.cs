@@ -443,8 +443,8 @@ namespace RENRILIA.Cargo.WinCargo
                     #region 货物描述
                     string commodity = "";
                     Hashtable ht = new Hashtable();
-                    string transitMode = this.UOSTransitMode.Value.ToString();
-                    string transitType = this.UOSTransitType.Value.ToString();
+                    string transitMode = GHelper.GetDBString(this.UOSTransitMode.Value);
+                    string transitType = GHelper.GetDBString(this.UOSTransitType.Value);
                     // Container counts are built only for sea FCL jobs; for any other combination
                     // the commodity line starts with just the two spaces added below. Example:
                     // rows 20GP, 40HQ, 20GP give "2X20GP,1X40HQ". Hashtable order is not defined,

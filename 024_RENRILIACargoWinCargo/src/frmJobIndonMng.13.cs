@@ -265,7 +265,7 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 // When both sides have rows, the payout call runs only if the income call returned
                 // true. If the income call succeeds and the payout call fails, the income bills
-                // stay created, and the grids are not reloaded and no notice is sent.
+                // stay created: the grids are reloaded and the user is told, but no notice is sent.
                 if (dsIDIn.Tables["ID"].Rows.Count > 0 && dsIDOut.Tables["ID"].Rows.Count > 0)
                 {
 
@@ -300,6 +300,15 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 Helper.MsgInformation("保存成功!");
                             }
+                        }
+                        else
+                        {
+                            dsVAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'", Cargo.Common.TableEnum.JobIndonMngMember.JobID.ToString(), UTEJobID.Text.Replace("'", "''")), "RENRILIACargo..GetFJobMngAccount");
+                            dsVAccount.Tables[0].TableName = "VAccount";
+                            dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByJobID(UTEJobID.Text);
+                            HelperCargoIndon.LoadUGFee(this);
+                            HelperCargoIndon.LoadUGInvoice(this);
+                            Helper.MsgInformation("收入帐单已生成，支出帐单生成失败！");
                         }
                     }
                 }

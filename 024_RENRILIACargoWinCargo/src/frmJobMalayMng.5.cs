@@ -299,7 +299,7 @@ namespace RENRILIA.Cargo.WinCargo
                 // save.
                 if (UBSave.Enabled && IsJobModify())
                 {
-                    if (System.Windows.Forms.DialogResult.Yes == Helper.MsgConfirm("Message.IsSave")) UBSave_Click(sender, e); 
+                    if (System.Windows.Forms.DialogResult.Yes == Helper.MsgConfirm("Message.IsSave")) { UBSave_Click(sender, e); if (IsJobModify()) return; }
                 }
 
                 // With the fee-account notice on, any fee row without an AccountID has not been

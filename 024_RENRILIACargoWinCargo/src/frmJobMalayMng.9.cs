@@ -372,8 +372,8 @@ namespace RENRILIA.Cargo.WinCargo
                     //Commodity为数量+品名+重量+体积; 只有海运FCL,件数为个数统计 
                     string strCommodity = "";
                     Hashtable htPiecesTemp = new Hashtable();
-                    string transitMode = UOSTransitMode.Value.ToString();//FCL or LCL or BUL
-                    string transitype = UOSTransitType.Value.ToString();//Sea or Air
+                    string transitMode = GHelper.GetDBString(UOSTransitMode.Value);//FCL or LCL or BUL
+                    string transitype = GHelper.GetDBString(UOSTransitType.Value);//Sea or Air
                     // Only sea FCL jobs count containers, one per goods row, grouped by container
                     // size. Hashtable order is not insertion order, so the sizes can appear in any
                     // order.

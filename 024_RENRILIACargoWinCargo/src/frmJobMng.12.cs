@@ -141,11 +141,10 @@ namespace RENRILIA.Cargo.WinCargo
 					string sCommodity = "";
 					Hashtable htContainer = new Hashtable();
 
-					// UOSTransitMode.Value and UOSTransitType.Value are dereferenced here without
-					// a null check. The names are crossed: the mode is held in sSizeID and the
-					// type in sContainerTypeID.
-					string sSizeID = UOSTransitMode.Value.ToString();
-					string sContainerTypeID = UOSTransitType.Value.ToString();
+					// An unselected transit mode or type reads as empty. The names are crossed: the
+					// mode is held in sSizeID and the type in sContainerTypeID.
+					string sSizeID = GHelper.GetDBString(UOSTransitMode.Value);
+					string sContainerTypeID = GHelper.GetDBString(UOSTransitType.Value);
 
 					// The container count prefix is built only for sea FCL jobs. For example, two
 					// 20GP rows and one 40HQ row give "2X20GP,1X40HQ". Hashtable key order is not

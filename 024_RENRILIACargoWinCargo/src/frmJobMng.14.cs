@@ -380,9 +380,9 @@ namespace RENRILIA.Cargo.WinCargo
 
 				string emailaddress = HelperCargo.GetCoagentContactEmail(this.id, GHelper.GetDBString(UCSelectAgent.Value), "JCT002");
                 // Ampersands are stripped because in the mailto URL they would end the body
-                // parameter early. Other reserved characters are passed through unescaped.
+                // parameter early; the body is URL-encoded.
                 emailbody = emailbody.Replace("&", "");
-                string call = @"mailto:" + emailaddress + "?body=" + emailbody + "&subject=CargoStatus";
+                string call = @"mailto:" + emailaddress + "?body=" + Uri.EscapeDataString(emailbody) + "&subject=CargoStatus";
 
 				// Opens the default mail client through the shell rather than sending the mail
 				// directly.
@@ -659,9 +659,8 @@ namespace RENRILIA.Cargo.WinCargo
 			{
 				if (!isLoading)
 				{
-					// Value.ToString() throws if no job mode is selected. The checks below use
-					// GetDBString instead.
-					if (UOSJobMode.Value.ToString()=="Export")
+					// With no job mode selected the job is treated as not export.
+					if (GHelper.GetDBString(UOSJobMode.Value)=="Export")
 					{
 						SyncSettleFlagDate(UDTEETD);
 					}
@@ -700,7 +699,7 @@ namespace RENRILIA.Cargo.WinCargo
 				if (!isLoading)
 				{
 					// Imports sync the settle date from the ETA, and exports sync it from the ETD.
-					if (UOSJobMode.Value.ToString()=="Import")
+					if (GHelper.GetDBString(UOSJobMode.Value)=="Import")
 					{
 						SyncSettleFlagDate(UDTEETA);
 					}

@@ -306,7 +306,7 @@ namespace RENRILIA.Cargo.WinCargo
                     string condition = "";
                     // In modify mode the job being edited is excluded by JobID so it does not
                     // match itself. In any mode other than "N" or "M" the condition stays empty,
-                    // and the query runs without a filter.
+                    // and no lookup is made.
                     if (this.mode == "N")
                     {
                         condition = string.Format(" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}'",
@@ -322,7 +322,7 @@ namespace RENRILIA.Cargo.WinCargo
                             "POL", GHelper.GetDBString(this.UCPOL.Value).Replace("'", "''"),
                             "JobID", GHelper.GetDBString(this.id).Replace("'", "''"));
                     }
-                    JobData ds = WSLayer.GetJobByCondition(condition);
+                    JobData ds = condition == "" ? null : WSLayer.GetJobByCondition(condition);
                     // Only the first matching row is used; if several jobs share the sailing,
                     // which one is taken depends on the order the service returns.
                     if (ds != null && ds.Tables["Job"].Rows.Count > 0)
@@ -380,7 +380,7 @@ namespace RENRILIA.Cargo.WinCargo
                             "POL", GHelper.GetDBString(this.UCPOL.Value).Replace("'", "''"),
                             "JobID", GHelper.GetDBString(this.id).Replace("'", "''"));
                     }
-                    JobData ds = WSLayer.GetJobByCondition(condition);
+                    JobData ds = condition == "" ? null : WSLayer.GetJobByCondition(condition);
                     if (ds != null && ds.Tables["Job"].Rows.Count > 0)
                     {
                         this.UDTEETD.Value = GHelper.GetDBDateTime(ds.Tables["Job"].Rows[0]["ETD"]);
@@ -420,7 +420,7 @@ namespace RENRILIA.Cargo.WinCargo
                             "POL", GHelper.GetDBString(this.UCPOL.Value).Replace("'", "''"),
                             "JobID", GHelper.GetDBString(this.id).Replace("'", "''"));
                     }
-                    JobData ds = WSLayer.GetJobByCondition(condition);
+                    JobData ds = condition == "" ? null : WSLayer.GetJobByCondition(condition);
                     if (ds != null && ds.Tables["Job"].Rows.Count > 0)
                     {
                         this.UDTEETD.Value = GHelper.GetDBDateTime(ds.Tables["Job"].Rows[0]["ETD"]);

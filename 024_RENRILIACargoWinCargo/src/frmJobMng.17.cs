@@ -209,6 +209,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 HelperCargo.LoadContainerInfo(this);
                             }
                             WB.Close(Type.Missing, Type.Missing, Type.Missing);
+                            ApplicationClass.Quit();
                             this.isLoading = false;
                         }
                         else

@@ -151,6 +151,7 @@ namespace RENRILIA.Cargo.WinCargo
                             // The workbook is closed once every configured cell has been read,
                             // before the loading flag is cleared.
                             ExcelDoc1.Close();
+                            ExcelApp1.Quit();
 
                             isLoading = false;
                         }

@@ -516,7 +516,7 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             // BO expects an order-form DataSet in parm2 with at least one
                             // OrderForm row. Fees are appended only when parm1 reads true and
-                            // parm3 is present, and they are forced to unsettled.
+                            // parm3 is present, and they are forced to unsettled; deleted ones are skipped.
                             DataSet dsOrderForm = (DataSet)parm2;
                             DataSet dsOrderFormBalance = (DataSet)parm3;
                             UTESourceID.Value = GHelper.GetDBString(dsOrderForm.Tables["OrderForm"].Rows[0]["OrderFormID"]);
@@ -524,6 +524,7 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 foreach (DataRow drBill in dsOrderFormBalance.Tables["OrderFormBalance"].Rows)
                                 {
+                                    if (drBill.RowState == DataRowState.Deleted) continue;
                                     DataRow drJobBill = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
                                     dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(drJobBill);
                                     drJobBill["Amount"] = drBill["Amount"];

@@ -552,7 +552,7 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                             if (fieldKey == "UTENotifyInfo")
                             {
-                                if (GHelper.GetDBString(this.UCSelectConsignee.Text) == "")
+                                if (GHelper.GetDBString(this.UTENotifyInfo.Text) == "")
                                 {
                                     Helper.MsgError(string.Format("{0}不能为空！", drItem["FieldItemDisplayName"]));
                                     return false;

@@ -225,12 +225,13 @@ namespace RENRILIA.Cargo.WinCargo
             try
             {
                 // The save prompt is offered only when the job is editable and has changes.
-                // Closing continues whether or not the user saves.
+                // A save the user asked for that fails keeps the screen open.
                 if (UBSave.Enabled == true && IsJobModify() == true)
                 {
                     if (DialogResult.Yes == Helper.MsgConfirm("Message.IsSave"))
                     {
                         UBSave_Click(sender, e);
+                        if (IsJobModify()) return;
                     }
                 }
 
@@ -493,9 +494,8 @@ namespace RENRILIA.Cargo.WinCargo
                         // The closing deadline is day CloseJobLimitDay of the month after the
                         // settle date, at 23:59:59. For example, a settle date of 15 Jan with
                         // limit day 5 gives a deadline of 5 Feb 23:59:59. The parameter must be a
-                        // whole number that is a valid day in every month. Otherwise Convert or
-                        // the DateTime constructor throws.
-                        DateTime jobMaxDate = new DateTime(nextMonth.Year, nextMonth.Month, Convert.ToInt32(maxDay), 23, 59, 59);
+                        // whole number; a day past the end of that month falls back to its last day.
+                        DateTime jobMaxDate = new DateTime(nextMonth.Year, nextMonth.Month, Math.Min(Convert.ToInt32(maxDay), DateTime.DaysInMonth(nextMonth.Year, nextMonth.Month)), 23, 59, 59);
                         DateTime curDate = Helper.GetSysTime();
                         if (jobMaxDate.CompareTo(curDate) < 0)
                         {

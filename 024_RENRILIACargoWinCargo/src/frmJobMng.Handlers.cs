@@ -2200,8 +2200,8 @@ namespace RENRILIA.Cargo.WinCargo
                     //Commodity为数量+品名+重量+体积; 只有海运FCL,件数为个数统计 
                     string strCommodity = "";
                     Hashtable htPiecesTemp = new Hashtable();
-                    string transitMode = UOSTransitMode.Value.ToString();//FCL or LCL or BUL
-                    string transitype = UOSTransitType.Value.ToString();//Sea or Air
+                    string transitMode = GHelper.GetDBString(UOSTransitMode.Value);//FCL or LCL or BUL
+                    string transitype = GHelper.GetDBString(UOSTransitType.Value);//Sea or Air
                     // Only sea FCL jobs count containers, one per goods row, grouped by container
                     // size. Hashtable order is not insertion order, so the sizes can appear in any
                     // order.
@@ -2315,7 +2315,7 @@ namespace RENRILIA.Cargo.WinCargo
                         GHelper.GetDBString(UCSelectAgent.Value), "JCT002");
                     // The e-mail opens in the default mail client with the agent contact as
                     // recipient. An empty address still opens a message with no recipient.
-                    string strCmd = "mailto:" + emailAddress + "?body=" + strShippingAdvice + "&subject=ShippingAdvice";
+                    string strCmd = "mailto:" + emailAddress + "?body=" + Uri.EscapeDataString(strShippingAdvice) + "&subject=ShippingAdvice";
                     System.Diagnostics.Process.Start(strCmd);
                 }
             }

@@ -130,9 +130,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 if (!this.isLoading)
                 {
-                    // UOSJobMode.Value is used with ToString directly, so a null mode would throw
-                    // here and be reported by the catch below.
-                    if (UOSJobMode.Value.ToString() == "Export")
+                    if (GHelper.GetDBString(UOSJobMode.Value) == "Export")
                     {
                         SyncSettleFlagDate(UDTEETD);
                     }
@@ -156,7 +154,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 if (!this.isLoading)
                 {
-                    if (UOSJobMode.Value.ToString() == "Import")
+                    if (GHelper.GetDBString(UOSJobMode.Value) == "Import")
                     {
                         SyncSettleFlagDate(UDTEETA);
                     }

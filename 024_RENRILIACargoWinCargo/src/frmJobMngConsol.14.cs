@@ -392,7 +392,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     tWhere = string.Format(" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}<>'{7}'", "ShippingLine", EscapeSqlValue(UCShippingLine.Text), "VesselID", EscapeSqlValue(UCVesselName.Value), "POL", EscapeSqlValue(UCPOL.Value), "JobID", EscapeSqlValue(this.id));
                 }
-                JobData dsJob = WSLayer.GetJobByCondition(tWhere);
+                JobData dsJob = tWhere == "" ? null : WSLayer.GetJobByCondition(tWhere);
                 // Only the first row returned is used. Its ETD, ETA, closing date and AMS date
                 // overwrite the four date fields, even if they already hold values.
                 if (dsJob != null && dsJob.Tables["Job"].Rows.Count > 0)
@@ -442,7 +442,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         tWhere = string.Format(" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}<>'{7}'", "ShippingLine", EscapeSqlValue(UCShippingLine.Text), "VesselID", EscapeSqlValue(UCVesselName.Value), "POL", EscapeSqlValue(UCPOL.Value), "JobID", EscapeSqlValue(this.id));
                     }
-                    JobData dsJob = WSLayer.GetJobByCondition(tWhere);
+                    JobData dsJob = tWhere == "" ? null : WSLayer.GetJobByCondition(tWhere);
                     if (dsJob != null && dsJob.Tables["Job"].Rows.Count > 0)
                     {
                         this.UDTEETD.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["ETD"]);
@@ -477,7 +477,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         tWhere = string.Format(" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}' AND {6}<>'{7}'", "ShippingLine", EscapeSqlValue(UCShippingLine.Text), "VesselID", EscapeSqlValue(UCVesselName.Value), "POL", EscapeSqlValue(UCPOL.Value), "JobID", EscapeSqlValue(this.id));
                     }
-                    JobData dsJob = WSLayer.GetJobByCondition(tWhere);
+                    JobData dsJob = tWhere == "" ? null : WSLayer.GetJobByCondition(tWhere);
                     if (dsJob != null && dsJob.Tables["Job"].Rows.Count > 0)
                     {
                         this.UDTEETD.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["ETD"]);

@@ -266,9 +266,9 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         if (DialogResult.Yes == Helper.MsgConfirm("Message.IsSave"))
                         {
-                            // If CheckInput fails or the save fails, the form still goes on to
-                            // close below.
+                            // If CheckInput fails or the save fails, the form stays open.
                             UBSave_Click(sender, e);
+                            if (IsJobModify()) return;
                         }
                     }
                 }
@@ -516,10 +516,9 @@ namespace RENRILIA.Cargo.WinCargo
                     // For example, a settle date in January 2024 with limit day 5 gives a cutoff
                     // of 5 February 2024 at 23:59:59.
                     DateTime dtNext = dtCurrent.AddMonths(1);
-                    // Convert.ToInt32 throws if the parameter is not a number. The DateTime
-                    // constructor throws if the day does not exist in that month, such as 31 in
-                    // April.
-                    DateTime dtMonthLimit = new DateTime(dtNext.Year, dtNext.Month, Convert.ToInt32(strCloseJobLimitDay), 23, 59, 59); //截单日当月的23：59：59
+                    // Convert.ToInt32 throws if the parameter is not a number. A day that does not
+                    // exist in that month, such as 31 in April, falls back to its last day.
+                    DateTime dtMonthLimit = new DateTime(dtNext.Year, dtNext.Month, Math.Min(Convert.ToInt32(strCloseJobLimitDay), DateTime.DaysInMonth(dtNext.Year, dtNext.Month)), 23, 59, 59); //截单日当月的23：59：59
                     DateTime dtNow = Helper.GetSysTime();
 
                     if (dtMonthLimit.CompareTo(dtNow) < 0)

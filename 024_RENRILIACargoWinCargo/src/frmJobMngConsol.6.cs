@@ -129,8 +129,8 @@ namespace RENRILIA.Cargo.WinCargo
                     ht.Add("<%HousePayMode%>", GHelper.GetDBString(UOSHousePayMode.Value) == "Prepay" ? "FREIGHT PREPAID" : "FREIGHT COLLECT");//分单支付方式
                     string str = "";
                     Hashtable htStatistic = new Hashtable();
-                    string transitMode = UOSTransitMode.Value.ToString();
-                    string transitType = UOSTransitType.Value.ToString();
+                    string transitMode = GHelper.GetDBString(UOSTransitMode.Value);
+                    string transitType = GHelper.GetDBString(UOSTransitType.Value);
                     // Container counts only apply to sea FCL jobs; for other modes the commodity
                     // line starts with the two spaces added below. UOSTransitMode.Value and
                     // UOSTransitType.Value must be non-null here, or ToString throws.
@@ -317,8 +317,8 @@ namespace RENRILIA.Cargo.WinCargo
 
                     string str = "";
                     Hashtable htStatistic = new Hashtable();
-                    string transitMode = UOSTransitMode.Value.ToString();
-                    string transitType = UOSTransitType.Value.ToString();
+                    string transitMode = GHelper.GetDBString(UOSTransitMode.Value);
+                    string transitType = GHelper.GetDBString(UOSTransitType.Value);
                     // The commodity line is built the same way as in the shipping advice; see the
                     // notes there.
                     if (transitType == "Sea" && transitMode == "FCL")

@@ -197,7 +197,7 @@ namespace RENRILIA.Cargo.WinCargo
                     string strContainerNo = "";
                     foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in UGGoods.Rows)
                     {
-                        if (strContainerNo == "") strContainerNo += " ";
+                        if (strContainerNo != "") strContainerNo += " ";
                         string strContainerSize = ugr.Cells["ContainerSizeID"].Text;
                         string strConatinerNo = ugr.Cells["ContainerNumber"].Text;
                         strContainerNo += strConatinerNo;

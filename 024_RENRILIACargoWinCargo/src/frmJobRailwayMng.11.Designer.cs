@@ -324,7 +324,7 @@ namespace RENRILIA.Cargo.WinCargo
                             this.UCTransitItem.Value = RENRILIA.Base.Common.GHelper.GetDBString(dr["TransitItemID"]);
                             this.UOSJobBLType.Value = RENRILIA.Base.Common.GHelper.GetDBString(dr["JobBLTypeID"]);
                             this.UOSHousePayMode.Value = RENRILIA.Base.Common.GHelper.GetDBString(dr["HousePayModeID"]);
-                            this.UOSMasterPayMode.Value = "Prepaid";
+                            this.UOSMasterPayMode.Value = "Prepay";
                             this.UCSelectCarrier.Value = RENRILIA.Base.Common.GHelper.GetDBString(dr["CarrierID"]);
 
                             this.dsContainerInfo = new RENRILIA.Cargo.Common.Data.ContainerInfoData();

@@ -693,8 +693,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (!isLoading)
                 {
                     // ETD sets the settlement date for exports; ETA does so for imports.
-                    // UOSJobMode.Value is assumed non-null here.
-                    if (UOSJobMode.Value.ToString() == "Export")
+                    if (RENRILIA.Base.Common.GHelper.GetDBString(UOSJobMode.Value) == "Export")
                     {
                         SyncSettleFlagDate(UDTEETD);
                     }
@@ -740,7 +739,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (!isLoading)
                 {
                     
-                    if (UOSJobMode.Value.ToString() == "Import")
+                    if (RENRILIA.Base.Common.GHelper.GetDBString(UOSJobMode.Value) == "Import")
                     {
                         SyncSettleFlagDate(UDTEETA);
                     }

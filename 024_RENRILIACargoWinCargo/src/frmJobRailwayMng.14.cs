@@ -184,7 +184,7 @@ namespace RENRILIA.Cargo.WinCargo
                                                   , "JobID"
                                                   , EscapeSql(this.id));
                     }
-                    JobData dsJob = WSLayer.GetJobByCondition(mString);
+                    JobData dsJob = mString == "" ? null : WSLayer.GetJobByCondition(mString);
                     // Only the first matching row is used, and row order is whatever the query
                     // returns. When nothing matches, the dates the user entered are left
                     // unchanged.
@@ -252,7 +252,7 @@ namespace RENRILIA.Cargo.WinCargo
                                                   , "JobID"
                                                   , EscapeSql(this.id));
                     }
-                    JobData dsJob = WSLayer.GetJobByCondition(mString);
+                    JobData dsJob = mString == "" ? null : WSLayer.GetJobByCondition(mString);
                     if (dsJob != null && dsJob.Tables["Job"].Rows.Count > 0)
                     {
                         UDTEETD.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["ETD"]);
@@ -303,7 +303,7 @@ namespace RENRILIA.Cargo.WinCargo
                                                   , EscapeSql(this.id));
                     }
 
-                    JobData dsJob = WSLayer.GetJobByCondition(mString);
+                    JobData dsJob = mString == "" ? null : WSLayer.GetJobByCondition(mString);
                     if (dsJob != null && dsJob.Tables["Job"].Rows.Count > 0)
                     {
                         UDTEETD.Value = GHelper.GetDBDateTime(dsJob.Tables["Job"].Rows[0]["ETD"]);

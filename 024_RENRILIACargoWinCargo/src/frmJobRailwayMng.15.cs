@@ -215,6 +215,7 @@ namespace RENRILIA.Cargo.WinCargo
                             // The workbook is closed without saving, because the first two
                             // arguments are Missing.
                             wBook.Close(Type.Missing, Type.Missing, Type.Missing);
+                            xApp.Quit();
                             isLoading = false;
                         }
                         else

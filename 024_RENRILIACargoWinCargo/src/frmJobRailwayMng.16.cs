@@ -180,6 +180,7 @@ namespace RENRILIA.Cargo.WinCargo
                           
                             //释放Excel
                             myWorkbook.Close(Type.Missing, Type.Missing, Type.Missing);
+                            myExcel.Quit();
                             isLoading = false;
                         }
                         else

@@ -255,6 +255,7 @@ namespace RENRILIA.Cargo.WinCargo
                     if (DialogResult.Yes == Helper.MsgConfirm("Message.IsSave"))
                     {
                         UBSave_Click(sender, e);
+                        if (IsJobModify()) return;
                     }
                 }
 
@@ -529,9 +530,8 @@ namespace RENRILIA.Cargo.WinCargo
                         // The cut-off is the configured day of the month after the settle date, at
                         // 23:59:59. For example, a settle date in month M with CloseJobLimitDay 5
                         // gives day 5 of month M+1 at 23:59:59. Convert throws if the parameter is
-                        // not a number, and the DateTime constructor throws if the day exceeds
-                        // that month's length.
-                        DateTime limitDay = new DateTime(nextMonth.Year, nextMonth.Month, Convert.ToInt32(closeJobLimitDay),23,59,59);//限定的最后一天日期
+                        // not a number; a day past that month's length falls back to its last day.
+                        DateTime limitDay = new DateTime(nextMonth.Year, nextMonth.Month, Math.Min(Convert.ToInt32(closeJobLimitDay), DateTime.DaysInMonth(nextMonth.Year, nextMonth.Month)),23,59,59);//限定的最后一天日期
                         DateTime now = Helper.GetSysTime();
                         if (limitDay.CompareTo(now) < 0)//已经超过限定的日期
                         {

@@ -427,8 +427,8 @@ namespace RENRILIA.Cargo.WinCargo
                     //商品描述：    1X20GP/1CONTAINER/22 CARTONS/1038 KGS/14.100 CBM
                     string tempCommodity = "";
                     Hashtable ht = new Hashtable();
-                    string tt = UOSTransitType.Value.ToString();
-                    string tm = UOSTransitMode.Value.ToString();
+                    string tt = GHelper.GetDBString(UOSTransitType.Value);
+                    string tm = GHelper.GetDBString(UOSTransitMode.Value);
                     // The container count is written only for Sea FCL jobs. Rows are grouped by
                     // container size, e.g. 20GP, 20GP, 40HQ gives "2X20GP,1X40HQ". Hashtable key
                     // order is not fixed, so the groups may come out in any order.
@@ -519,9 +519,9 @@ namespace RENRILIA.Cargo.WinCargo
                     string tempCN = "";
                     foreach (UltraGridRow row in UGGoods.Rows)
                     {
-                        // The single leading space is added only before the first container. Each
-                        // entry is the container number, "/" and the size.
-                        if (tempCN == "") tempCN += " ";
+                        // Containers are separated by one space. Each entry is the container
+                        // number, "/" and the size.
+                        if (tempCN != "") tempCN += " ";
                         string containerSizeID = row.Cells["ContainerSizeID"].Text;
                         string tempCommodityPreGoods = row.Cells["ContainerNumber"].Text;
                         tempCN += tempCommodityPreGoods;

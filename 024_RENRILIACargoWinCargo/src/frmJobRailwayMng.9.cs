@@ -123,8 +123,8 @@ namespace RENRILIA.Cargo.WinCargo
                     #region Commodity
                     string commodity = "";
                     Hashtable htContainer = new Hashtable();
-                    String soType = UOSTransitMode.Value.ToString();
-                    String jobMode = UOSTransitType.Value.ToString();
+                    String soType = GHelper.GetDBString(UOSTransitMode.Value);
+                    String jobMode = GHelper.GetDBString(UOSTransitType.Value);
                     // The container count prefix is built only for Train FCL jobs. Every other
                     // mode starts the commodity line with the two spaces added after this block.
                     if (jobMode == "Train" && soType == "FCL")

@@ -517,7 +517,7 @@ namespace RENRILIA.Cargo.WinCargo
                             }
                             if (ckkey == "UTENotifyInfo")
                             {
-                                if (GHelper.GetDBString(UCSelectConsignee.Text) == "")
+                                if (GHelper.GetDBString(UTENotifyInfo.Text) == "")
                                 {
                                     Helper.MsgError(string.Format("{0}不能为空！", r["FieldItemDisplayName"]));
                                     return false;

@@ -215,6 +215,7 @@ namespace RENRILIA.Cargo.WinCargo
                     if (DialogResult.Yes == Helper.MsgConfirm("Message.IsSave"))
                     {
                         this.UBSave_Click(sender, e);
+                        if (IsJobModify()) return;
                     }
                 }
 

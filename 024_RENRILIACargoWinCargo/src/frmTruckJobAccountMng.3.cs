@@ -52,9 +52,12 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         string tmpMoneyTypeID = System.Convert.ToString(UCAccountMoneyType.Value);
                         // "AccountID IS NULL" limits the grid to charges not yet placed on an
-                        // account. This path applies no branch or currency filter, unlike the
-                        // currency handler and the refresh.
+                        // account. This path applies no currency filter, unlike the refresh.
                         string tmpCondition = "WHERE JobID='" + SqlText(jobID) + "' AND CoagentID='" + SqlText(tmpCoagentID) + "' AND AccountID IS NULL";
+                        if (!Helper.IsAuthorizedByID("MA10NC12"))
+                        {
+                            tmpCondition += " AND BranchID='" + SqlText(Helper.branchID) + "'";
+                        }
                         dsJobBalance = WSLayer.GetJobBalanceByCondition(tmpCondition);
                         LoadUGBalance();
                     }
