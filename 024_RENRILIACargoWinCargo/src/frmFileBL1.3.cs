@@ -472,16 +472,19 @@ namespace RENRILIA.Cargo.WinCargo
                 // 只更新\r\n之后的字符串
                 int i = goodsDesc.IndexOf("\r\n", 0);
                 // With no line break at all, the text has no title part to replace, so it is
-                // returned unchanged.
-                if (i < 0) return goodsDesc;
-                // Look for a second line break. Everything before it (the container-count title
-                // line and the first description line) is regenerated below, and only the text
-                // from the second break onward is kept. If there is only one break, the kept part
-                // collapses to a bare "\r\n".
-                i = goodsDesc.IndexOf("\r\n", i + 2);
-                // Remove(0, i) keeps the leading "\r\n" at index i, so the new title below is
-                // followed by a line break and then the user's own lines.
-                if (i < 0) goodsDesc = "\r\n"; else goodsDesc = goodsDesc.Remove(0, i);
+                // kept whole below the new title.
+                if (i < 0) goodsDesc = "\r\n" + goodsDesc;
+                else
+                {
+                    // Look for a second line break. Everything before it (the container-count title
+                    // line and the first description line) is regenerated below, and only the text
+                    // from the second break onward is kept. If there is only one break, the kept part
+                    // collapses to a bare "\r\n".
+                    i = goodsDesc.IndexOf("\r\n", i + 2);
+                    // Remove(0, i) keeps the leading "\r\n" at index i, so the new title below is
+                    // followed by a line break and then the user's own lines.
+                    if (i < 0) goodsDesc = "\r\n"; else goodsDesc = goodsDesc.Remove(0, i);
+                }
 
                 string title = "SHIPPER'S LOAD COUNT AND SEAL\r\n";
                 Hashtable ht = new Hashtable();

@@ -23,17 +23,20 @@ namespace RENRILIA.Cargo.WinCargo
                 string s = UTEGoodsDesc.Text;//货物描述
                 //去掉第一行
                 int index = s.IndexOf("\r\n", 0);
-                // Text with no line break comes back unchanged and gets no load-count header.
-                if (index < 0) return s;
-                // Everything before the second line break is dropped, which removes the first two
-                // lines. That is the height of the header this method prepends, so running it
-                // again replaces the old header instead of stacking a new one. "A\r\nB\r\nC" keeps
-                // "\r\nC".
-                index = s.IndexOf("\r\n", index + 2);
-                // With exactly one line break, as in "A\r\nB", the second line is dropped too and
-                // only "\r\n" is kept.
-                if (index < 0) s = "\r\n";
-                else s = s.Remove(0, index);
+                // Text with no line break is kept whole below the load-count header.
+                if (index < 0) s = "\r\n" + s;
+                else
+                {
+                    // Everything before the second line break is dropped, which removes the first two
+                    // lines. That is the height of the header this method prepends, so running it
+                    // again replaces the old header instead of stacking a new one. "A\r\nB\r\nC" keeps
+                    // "\r\nC".
+                    index = s.IndexOf("\r\n", index + 2);
+                    // With exactly one line break, as in "A\r\nB", the second line is dropped too and
+                    // only "\r\n" is kept.
+                    if (index < 0) s = "\r\n";
+                    else s = s.Remove(0, index);
+                }
 
                 //增加集装箱装载信息
                 string loadCount = "SHIPPER'S LOAD COUNT AND SEAL\r\n";

@@ -30,6 +30,7 @@ namespace RENRILIA.Cargo.WinCargo
 			{
                 // Callers such as the close and new-code handlers invoke this directly, so a
                 // disabled save button still blocks the save here.
+                lastSaveOK = false;
                 if (!UBSave.Enabled) return;
 				// Builds UDDBPrint.dsFile first, because FileContent below is serialized from it.
 				UDDBPrint_BuildFileDataEvent();
@@ -39,8 +40,8 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     // In mode "N" a new JobFile row is created with the current id; in mode "M"
                     // the first existing row is edited. Any other mode leaves the row null and the
-                    // next assignment throws.
-                    drJobFileEdit = dsJobFile.Tables["JobFile"].NewRow();
+                    // next assignment throws. A row left by a failed save is reused.
+                    drJobFileEdit = dsJobFile.Tables["JobFile"].Rows.Count > 0 ? dsJobFile.Tables["JobFile"].Rows[0] : dsJobFile.Tables["JobFile"].NewRow();
                     drJobFileEdit["Creator"] = frmMain.operatorID;
                     drJobFileEdit["CreateTime"] = Helper.GetSysTime();
                     drJobFileEdit["JobFileTypeID"] = "DoubleBAir";
@@ -48,7 +49,7 @@ namespace RENRILIA.Cargo.WinCargo
                     drJobFileEdit["JobFileStatusID"] = "Normal";
                     drJobFileEdit["JobFileStatusTime"] = Helper.GetSysTime();
                     drJobFileEdit["JobFileID"] = id;
-                    dsJobFile.Tables["JobFile"].Rows.Add(drJobFileEdit);
+                    if (drJobFileEdit.RowState == DataRowState.Detached) dsJobFile.Tables["JobFile"].Rows.Add(drJobFileEdit);
                 }
                 else if (mode == "M")
                 {
@@ -69,7 +70,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                 //界面的核对码只是一部分，作为输入的验证码用
                 if (UTECheckBLNo.Text != "")
-                    drJobFileEdit["VerifyCode"] = UTECheckBLNo.Text.Substring(UTECheckBLNo.Text.Length - 6, 6);
+                    drJobFileEdit["VerifyCode"] = UTECheckBLNo.Text.Substring(Math.Max(0, UTECheckBLNo.Text.Length - 6));
 
                 ///////已经确认的货物加入分单
                 String jobGoodsFileIDColumnName = "MasterBLFileID";
@@ -94,7 +95,7 @@ namespace RENRILIA.Cargo.WinCargo
                 }
 
                 // The check comes after the row is added to the table, so a failed serialization
-                // leaves that new row in dsJobFile unsaved.
+                // leaves that new row in dsJobFile for the next save to reuse.
                 if (drJobFileEdit["FileContent"] == null || drJobFileEdit["FileContent"] == System.DBNull.Value)
                 {
                     Helper.MsgInformation("文件内容生成失败，请稍候尝试保存!");
@@ -132,6 +133,7 @@ namespace RENRILIA.Cargo.WinCargo
                     // save no longer treats it as new.
                     dsJobFile.AcceptChanges();
                     mode = "M"; //改变模式
+                    lastSaveOK = true;
                     Helper.MsgInformation("Message.Save.OK"); //显示保存成功
                     SetLableColor();
 
@@ -180,9 +182,9 @@ namespace RENRILIA.Cargo.WinCargo
 				//保存信息，结果确认后退出
 				if (Helper.MsgConfirm("Message.IsSave")==DialogResult.Yes)
 				{
-					// The dialog result is OK whether or not the save succeeds.
+					// The dialog closes with OK only after a save that succeeds.
 					UBSave_Click(sender, e);
-					this.DialogResult = DialogResult.OK;
+					if (lastSaveOK) this.DialogResult = DialogResult.OK;
 				}
 				else
 				{

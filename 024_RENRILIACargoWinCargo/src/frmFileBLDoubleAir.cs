@@ -175,6 +175,7 @@ namespace RENRILIA.Cargo.WinCargo
         /// form turns it off.
         /// </summary>
         public bool IsCanSave = true;
+        private bool lastSaveOK = false;
 
         public frmFileBLDoubleAir()
         {

@@ -1433,6 +1433,8 @@ namespace RENRILIA.Cargo.WinCargo
                 if (drJobFile["FileContent"] == null || drJobFile["FileContent"] == DBNull.Value)
                 {
                     Helper.MsgInformation("文件内容生成失败，请稍候尝试保存!");
+                    if (this.mode == "N" && drJobFile.RowState == DataRowState.Added)
+                        drJobFile.Delete();
                     return;
                 }
 
@@ -1450,6 +1452,8 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 else
                 {
+                    if (this.mode == "N" && drJobFile.RowState == DataRowState.Added)
+                        drJobFile.Delete();
                     Helper.MsgError("保存失败，请重启再尝试！");
                 }
 

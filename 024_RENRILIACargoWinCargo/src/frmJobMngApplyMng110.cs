@@ -501,7 +501,7 @@ namespace RENRILIA.Cargo.WinCargo
             SetDataSetValue();
             UGList.UpdateData();
 
-            for (int i = 0; i < dsApplyBalance.Tables[0].Rows.Count; i++)
+            for (int i = dsApplyBalance.Tables[0].Rows.Count - 1; i >= 0; i--)
             {
                 if (dsApplyBalance.Tables[0].Rows[i].RowState != DataRowState.Deleted)
                 {
