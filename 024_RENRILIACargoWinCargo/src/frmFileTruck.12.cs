@@ -33,8 +33,8 @@ namespace RENRILIA.Cargo.WinCargo
 
         /// <summary>
         /// Upserts one Income JobBalance row per non-empty fee field, matched on job id, fee type,
-        /// sub-bill number and storage class "2". An empty field leaves any existing row for that
-        /// fee type as it was.
+        /// sub-bill number and storage class "2". An empty field sets any existing row for that
+        /// fee type to 0 and adds none.
         /// </summary>
         private void SaveJobBalanceIncome(DataSet dsTruckJobBLTmp)
         {
@@ -48,30 +48,54 @@ namespace RENRILIA.Cargo.WinCargo
                 sTmp = GHelper.GetDBString(UNEPartFreightAmount.Value);
                 sll.Add("CT000156", sTmp);
             }
+            else
+            {
+                sll.Add("CT000156", "");
+            }
             if (GHelper.GetDBString(UNEPartBZAmount.Value) != "")
             {
                 sTmp = GHelper.GetDBString(UNEPartBZAmount.Value);
                 sll.Add("CT000017", sTmp);
+            }
+            else
+            {
+                sll.Add("CT000017", "");
             }
             if (GHelper.GetDBString(UNEPartSHAmount.Value) != "")
             {
                 sTmp = GHelper.GetDBString(UNEPartSHAmount.Value);
                 sll.Add("CT000015", sTmp);
             }
+            else
+            {
+                sll.Add("CT000015", "");
+            }
             if (GHelper.GetDBString(UNEPartJHAmount.Value) != "")
             {
                 sTmp = GHelper.GetDBString(UNEPartJHAmount.Value);
                 sll.Add("M10001", sTmp);
+            }
+            else
+            {
+                sll.Add("M10001", "");
             }
             if (GHelper.GetDBString(UNEPartBJAmount.Value) != "")
             {
                 sTmp = GHelper.GetDBString(UNEPartBJAmount.Value);
                 sll.Add("M10002", sTmp);
             }
+            else
+            {
+                sll.Add("M10002", "");
+            }
             if (GHelper.GetDBString(UNEPartDBAmount.Value) != "")
             {
                 sTmp = GHelper.GetDBString(UNEPartDBAmount.Value);
                 sll.Add("M10003", sTmp);
+            }
+            else
+            {
+                sll.Add("M10003", "");
             }
             // The DS amount is saved as its own fee here but is left out of GetPartSumAmount.
             if (GHelper.GetDBString(UNEPartDSAmount.Value) != "")
@@ -79,15 +103,27 @@ namespace RENRILIA.Cargo.WinCargo
                 sTmp = GHelper.GetDBString(UNEPartDSAmount.Value);
                 sll.Add("M10004", sTmp);
             }
+            else
+            {
+                sll.Add("M10004", "");
+            }
             if (GHelper.GetDBString(UNEPartBGAmount.Value) != "")
             {
                 sTmp = GHelper.GetDBString(UNEPartBGAmount.Value);
                 sll.Add("M10005", sTmp);
             }
+            else
+            {
+                sll.Add("M10005", "");
+            }
             if (GHelper.GetDBString(UNEPartWJAmount.Value) != "")
             {
                 sTmp = GHelper.GetDBString(UNEPartWJAmount.Value);
                 sll.Add("M10006", sTmp);
+            }
+            else
+            {
+                sll.Add("M10006", "");
             }
             //货代编号
             string strCoAgentFactoryID = GHelper.GetDBString(UCPartShipper.Value);
@@ -115,12 +151,14 @@ namespace RENRILIA.Cargo.WinCargo
                     drJobBalance = dsJobBalance.Tables[0].Select("TruckJobID='" + QuoteSqlValue(id) + "'");
                     drJobBalance[0]["CoagentID"] = strCoAgentID;
                    
-                    drJobBalance[0]["Amount"] = GHelper.GetDBDecimal(de.Value);
+                    drJobBalance[0]["Amount"] = GHelper.GetDBString(de.Value) == "" ? (object)0m : GHelper.GetDBDecimal(de.Value);
                     drJobBalance[0]["UpdateID"] = frmMain.operatorID;
                     drJobBalance[0]["UpdateTime"] = System.DateTime.Now;
                 }
                 else
                 {
+                    if (GHelper.GetDBString(de.Value) == "")
+                        continue;
                     // This branch expects the query to return an empty table with the JobBalance
                     // schema; a null result would throw here.
                     DataRow drJobBalanceNew = dsJobBalance.Tables[0].NewRow();

@@ -302,30 +302,31 @@ namespace RENRILIA.Cargo.WinCargo
                 // The amount text is in Chinese capital form, and each digit is read as the single
                 // character just before its unit marker. For "壹仟贰佰叁拾肆元伍角陆分" this gives QianWei
                 // "壹", BaiWei "贰", ShiWei "叁", GeWei "肆", JiaoWei "伍" and FenWei "陆". The
-                // ten-thousands slot takes only the first character of the text, so only one digit
-                // can fill it. The test is "> 0", so a marker at position 0 counts as absent. Only
-                // the first occurrence of each marker is used. Slots whose marker is missing stay
-                // unset in the print row.
+                // test is "> 0", so a marker at position 0 counts as absent. Only the first
+                // occurrence of each marker is used, except that 仟, 佰 and 拾 are looked up after
+                // any 万, so they are not taken from the ten-thousands group. Slots whose marker is
+                // missing stay unset in the print row.
                 if (yy.IndexOf("万") > 0)
                 {
-                    drow["WanWei"] = yy.Substring(0, 1);
+                    pos = yy.IndexOf("万");
+                    drow["WanWei"] = yy.Substring(pos - 1, 1);
                 }
 
-                if (yy.IndexOf("仟") > 0)
+                if (yy.IndexOf("仟", yy.IndexOf("万") + 1) > 0)
                 {
-                    pos = yy.IndexOf("仟");
+                    pos = yy.IndexOf("仟", yy.IndexOf("万") + 1);
                     drow["QianWei"] = yy.Substring(pos - 1, 1);
                 }
 
-                if (yy.IndexOf("佰") > 0)
+                if (yy.IndexOf("佰", yy.IndexOf("万") + 1) > 0)
                 {
-                    pos = yy.IndexOf("佰");
+                    pos = yy.IndexOf("佰", yy.IndexOf("万") + 1);
                     drow["BaiWei"] = yy.Substring(pos - 1, 1);
                 }
 
-                if (yy.IndexOf("拾") > 0)
+                if (yy.IndexOf("拾", yy.IndexOf("万") + 1) > 0)
                 {
-                    pos = yy.IndexOf("拾");
+                    pos = yy.IndexOf("拾", yy.IndexOf("万") + 1);
                     drow["ShiWei"] = yy.Substring(pos - 1, 1);
                 }
 

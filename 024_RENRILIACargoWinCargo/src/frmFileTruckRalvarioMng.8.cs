@@ -488,11 +488,10 @@ namespace RENRILIA.Cargo.WinCargo
                         uce.Left = 15 + i_Interval * i_row;
                         uce.Name = s_JobCheckListID1;
                         uce.Text = s_JobCheckListDisplayName;
-                        // A step starts checked when its display name appears anywhere in the
-                        // saved JobCheckList text, which GetJobCheckLists builds by joining
-                        // checked display names with two spaces. A name that is part of a longer
-                        // name will also match.
-                        if (s_JobCheckLists.IndexOf(s_JobCheckListDisplayName) >= 0)
+                        // A step starts checked when its display name appears as a whole entry in
+                        // the saved JobCheckList text, which GetJobCheckLists builds by joining
+                        // checked display names with two spaces.
+                        if (("  " + s_JobCheckLists + "  ").IndexOf("  " + s_JobCheckListDisplayName + "  ") >= 0)
                         {
                             uce.Checked = true;
                         }

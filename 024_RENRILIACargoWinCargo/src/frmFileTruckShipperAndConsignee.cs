@@ -531,7 +531,7 @@ namespace RENRILIA.Cargo.WinCargo
                 }
                 else
                 {
-                    bool Checked = System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
+                    bool Checked = !(ugr.Cells["Checked"].Value is DBNull) && System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
                     if (Checked == true)
                     {
                         System.Data.DataRow ldrNew = this.dsID.Tables["ID"].NewRow();

@@ -236,27 +236,27 @@ namespace RENRILIA.Cargo.WinCargo
 				row["PrintDate"] = Helper.GetSysTime();
 				string sumToUp = GHelper.GetDBString(UTETotalSumToUp.Text);
 				int index;
-				// Only the first character is taken as the ten-thousands digit.
 				if (sumToUp.IndexOf("万") > 0)
 				{
-					row["WanWei"] = sumToUp.Substring(0,1);
+					index = sumToUp.IndexOf("万");
+					row["WanWei"] = sumToUp.Substring(index - 1,1);
 				}
 				// Each unit's digit is the character just before it. A unit at position 0 or
 				// absent leaves its column unset. For example, "壹仟贰佰叁拾肆元伍角陆分" gives Qian 壹, Bai 贰,
-				// Shi 叁, Ge 肆, Jiao 伍, Fen 陆.
-				if (sumToUp.IndexOf("仟") > 0)
+				// Shi 叁, Ge 肆, Jiao 伍, Fen 陆. 仟, 佰 and 拾 are looked up after any 万.
+				if (sumToUp.IndexOf("仟", sumToUp.IndexOf("万") + 1) > 0)
 				{
-					index = sumToUp.IndexOf("仟");
+					index = sumToUp.IndexOf("仟", sumToUp.IndexOf("万") + 1);
 					row["QianWei"] = sumToUp.Substring(index - 1,1);
 				}
-				if (sumToUp.IndexOf("佰") > 0)
+				if (sumToUp.IndexOf("佰", sumToUp.IndexOf("万") + 1) > 0)
 				{
-					index = sumToUp.IndexOf("佰");
+					index = sumToUp.IndexOf("佰", sumToUp.IndexOf("万") + 1);
 					row["BaiWei"] = sumToUp.Substring(index - 1,1);
 				}
-				if (sumToUp.IndexOf("拾") > 0)
+				if (sumToUp.IndexOf("拾", sumToUp.IndexOf("万") + 1) > 0)
 				{
-					index = sumToUp.IndexOf("拾");
+					index = sumToUp.IndexOf("拾", sumToUp.IndexOf("万") + 1);
 					row["ShiWei"] = sumToUp.Substring(index - 1,1);
 				}
 				if (sumToUp.IndexOf("元") > 0)
