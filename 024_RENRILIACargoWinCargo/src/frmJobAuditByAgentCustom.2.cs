@@ -348,7 +348,7 @@ namespace RENRILIA.Cargo.WinCargo {
                     if (DialogResult.OK == frmJobAuditingNotice.ShowDialog()) {
                         string to = frmJobAuditingNotice.operatorID;
                         string referID = GHelper.GetDBString(this.UTECustomJobID.Text);
-                        if (WCFLayer.NewNotice(to, "Normal", frmJobAuditingNotice.UTEProblemTitle.Text, "作业审核！", "", "", "", "", Helper.operatorID)) {
+                        if (WCFLayer.NewNotice(to, "Normal", frmJobAuditingNotice.UTEProblemTitle.Text, "作业审核！" + referID, "", "", "", "", Helper.operatorID)) {
                             Helper.MsgInformation("发送成功！");
                         }
                     }

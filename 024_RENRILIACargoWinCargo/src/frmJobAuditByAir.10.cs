@@ -194,8 +194,17 @@ namespace RENRILIA.Cargo.WinCargo
                         // Turning audit on always stamps the current operator and system time.
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
                         }
                         else
                         {
@@ -319,8 +328,17 @@ namespace RENRILIA.Cargo.WinCargo
                     case "IsAuditing":
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
                         }
                         else
                         {
@@ -424,8 +442,17 @@ namespace RENRILIA.Cargo.WinCargo
                     case "IsAuditing":
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
                         }
                         else
                         {
@@ -522,8 +549,17 @@ namespace RENRILIA.Cargo.WinCargo
                     case "IsAuditing":
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
                         }
                         else
                         {
@@ -620,8 +656,17 @@ namespace RENRILIA.Cargo.WinCargo
                     case "IsAuditing":
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
                         }
                         else
                         {

@@ -28,8 +28,17 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             if (GHelper.GetDBBool(e.Cell.Value))
                             {
-                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID as string;
-                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                                bool wasCheckedByjobload = IsCheckedByjobload;
+                                IsCheckedByjobload = true;
+                                try
+                                {
+                                    e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID as string;
+                                    e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                                }
+                                finally
+                                {
+                                    IsCheckedByjobload = wasCheckedByjobload;
+                                }
                             }
                             else
                             {
@@ -107,8 +116,17 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             if (GHelper.GetDBBool(e.Cell.Value))
                             {
-                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID as string;
-                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                                bool wasCheckedByjobload = IsCheckedByjobload;
+                                IsCheckedByjobload = true;
+                                try
+                                {
+                                    e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID as string;
+                                    e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                                }
+                                finally
+                                {
+                                    IsCheckedByjobload = wasCheckedByjobload;
+                                }
                             }
                             else
                             {
@@ -186,8 +204,17 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             if (GHelper.GetDBBool(e.Cell.Value))
                             {
-                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID as string;
-                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                                bool wasCheckedByjobload = IsCheckedByjobload;
+                                IsCheckedByjobload = true;
+                                try
+                                {
+                                    e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID as string;
+                                    e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                                }
+                                finally
+                                {
+                                    IsCheckedByjobload = wasCheckedByjobload;
+                                }
                             }
                             else
                             {
@@ -386,7 +413,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         string operatorID = frm.operatorID;
                         string id = GHelper.GetDBString(this.UTEJobAirID.Text);
-                        if (WCFLayer.NewNotice(operatorID, "Normal", frm.UTEProblemTitle.Text, "作业审核！", "", "", "", "", Helper.operatorID))
+                        if (WCFLayer.NewNotice(operatorID, "Normal", frm.UTEProblemTitle.Text, "作业审核！" + id, "", "", "", "", Helper.operatorID))
                             Helper.MsgInformation("发送成功！");
                     }
                 }
@@ -414,7 +441,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         string operatorID = frm.operatorID;
                         string id = GHelper.GetDBString(this.UTETruckJobID.Text);
-                        if (WCFLayer.NewNotice(operatorID, "Normal", frm.UTEProblemTitle.Text, "作业审核！", "", "", "", "", Helper.operatorID))
+                        if (WCFLayer.NewNotice(operatorID, "Normal", frm.UTEProblemTitle.Text, "作业审核！" + id, "", "", "", "", Helper.operatorID))
                             Helper.MsgInformation("发送成功！");
                     }
                 }
@@ -442,7 +469,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         string operatorID = frm.operatorID;
                         string id = GHelper.GetDBString(this.UTECustomJobID.Text);
-                        if (WCFLayer.NewNotice(operatorID, "Normal", frm.UTEProblemTitle.Text, "作业审核！", "", "", "", "", Helper.operatorID))
+                        if (WCFLayer.NewNotice(operatorID, "Normal", frm.UTEProblemTitle.Text, "作业审核！" + id, "", "", "", "", Helper.operatorID))
                             Helper.MsgInformation("发送成功！");
                     }
                 }

@@ -35,8 +35,17 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             // Ticking a charge always overwrites any earlier auditor and date with
                             // the current operator and the time from Helper.GetSysTime.
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
                         }
                         else
                         {
@@ -148,8 +157,17 @@ namespace RENRILIA.Cargo.WinCargo
                     case "IsAuditing":
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
                         }
                         else
                         {
@@ -236,8 +254,17 @@ namespace RENRILIA.Cargo.WinCargo
                     case "IsAuditing":
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
                         }
                         else
                         {
@@ -319,8 +346,17 @@ namespace RENRILIA.Cargo.WinCargo
                     case "IsAuditing":
                         if (GHelper.GetDBBool(e.Cell.Value))
                         {
-                            e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
-                            e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            bool wasCheckedByjobload = IsCheckedByjobload;
+                            IsCheckedByjobload = true;
+                            try
+                            {
+                                e.Cell.Row.Cells["AuditingHandler"].Value = Helper.operatorID;
+                                e.Cell.Row.Cells["AuditingDate"].Value = Helper.GetSysTime();
+                            }
+                            finally
+                            {
+                                IsCheckedByjobload = wasCheckedByjobload;
+                            }
                         }
                         else
                         {
@@ -567,9 +603,9 @@ namespace RENRILIA.Cargo.WinCargo
                         string operateID = GHelper.GetDBString(UTEJobAirID.Text);
 
                         // The notice goes out as type "Normal", with the dialog's title and a
-                        // fixed body, sent by the current operator. Success is reported only when
+                        // body naming the job, sent by the current operator. Success is reported only when
                         // NewNotice returns true. A false result shows nothing.
-                        if (WCFLayer.NewNotice(operatorID, "Normal", frm.UTEProblemTitle.Text, "作业审核！", "", "", "", "", Helper.operatorID))
+                        if (WCFLayer.NewNotice(operatorID, "Normal", frm.UTEProblemTitle.Text, "作业审核！" + operateID, "", "", "", "", Helper.operatorID))
                         {
                             Helper.MsgInformation("发送成功！");
                         }
@@ -606,7 +642,7 @@ namespace RENRILIA.Cargo.WinCargo
                         string operateID = GHelper.GetDBString(UTETruckJobID.Text);
 
                         // Success is shown only when NewNotice returns true.
-                        if (WCFLayer.NewNotice(operatorID, "Normal", frm.UTEProblemTitle.Text, "作业审核！", "", "", "", "", Helper.operatorID))
+                        if (WCFLayer.NewNotice(operatorID, "Normal", frm.UTEProblemTitle.Text, "作业审核！" + operateID, "", "", "", "", Helper.operatorID))
                         {
                             Helper.MsgInformation("发送成功！");
                         }
@@ -644,7 +680,7 @@ namespace RENRILIA.Cargo.WinCargo
                         string operateID = GHelper.GetDBString(UTECustomJobID.Text);
 
                         // Success is shown only when NewNotice returns true.
-                        if (WCFLayer.NewNotice(operatorID, "Normal", frm.UTEProblemTitle.Text, "作业审核！", "", "", "", "", Helper.operatorID))
+                        if (WCFLayer.NewNotice(operatorID, "Normal", frm.UTEProblemTitle.Text, "作业审核！" + operateID, "", "", "", "", Helper.operatorID))
                         {
                             Helper.MsgInformation("发送成功！");
                         }
