@@ -150,12 +150,8 @@ namespace RENRILIA.Cargo.WinCargo
                                 if (ExcelWorkbook != null)
                                 {
                                     ExcelWorkbook.Close(System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(ExcelWorkbook);
                                 }
                                 Excel.Quit();
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(Excel);
-                                GC.Collect();
-                                GC.WaitForPendingFinalizers();
                                 this.isLoading = false;
                             }
 

@@ -227,7 +227,6 @@ namespace RENRILIA.Cargo.WinCargo
                                     Excelwk.Close(false, Type.Missing, Type.Missing);
                                 }
                                 Excelapp.Quit();
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(Excelapp);
                                 isLoading = false;
                             }
                             isLoading = false;                             

@@ -181,12 +181,9 @@ namespace RENRILIA.Cargo.WinCargo
                                 }
                             }
                             // The workbook is closed, then the Excel application object created
-                            // above is told to quit and its COM references are released.
+                            // above is told to quit.
                             xlBook.Close(); //关闭Excel文件
                             xlApp.Quit();
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(xlSh);
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(xlBook);
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
                             isLoading = false;
 
 
