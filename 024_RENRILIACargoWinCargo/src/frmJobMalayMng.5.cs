@@ -83,6 +83,7 @@ namespace RENRILIA.Cargo.WinCargo
                     dsJobLog.AcceptChanges();
                     dsJobNotice.AcceptChanges();
                     dsContainerInfo.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
 
                     // Any parameter value other than "0" turns the co-operator notice on,
                     // including a missing or empty value.
@@ -90,7 +91,8 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         foreach (var coPrincipalID in arr)
                         {
-                            WCFLayer.NewNotice((string)coPrincipalID, "Normal", "新作业协助", string.Format("有新的作业请您协助，作业号为：{0}", UTEJobID.Value), UTEJobID.Text, "", "", "", Helper.operatorID);
+                            string savedJobID = Helper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"]);
+                            WCFLayer.NewNotice((string)coPrincipalID, "Normal", "新作业协助", string.Format("有新的作业请您协助，作业号为：{0}", savedJobID), savedJobID, "", "", "", Helper.operatorID);
                         }
                     }
                 
@@ -177,6 +179,10 @@ namespace RENRILIA.Cargo.WinCargo
                                 dr["OrgJobFileNo"] = orgFileNo;
                             }
                             dsNewCopyJobBLFile.AcceptChanges();
+                            foreach (DataRow dr in dtTarget.Rows)
+                            {
+                                dr.SetAdded();
+                            }
                             WCFLayer.UpdateDatSet(dtTarget.GetChanges(DataRowState.Added), DataObjectMGT.GetDSSchema(dtTarget.TableName));
                         }
                         #endregion
@@ -195,6 +201,10 @@ namespace RENRILIA.Cargo.WinCargo
                                 dr.EndEdit();
                             }
                             dsNewCopyJobBLRelation.AcceptChanges();
+                            foreach (DataRow dr in dtTarget.Rows)
+                            {
+                                dr.SetAdded();
+                            }
                             WCFLayer.UpdateDatSet(dtTarget.GetChanges(DataRowState.Added), DataObjectMGT.GetDSSchema(dtTarget.TableName));
                         }
                         #endregion
