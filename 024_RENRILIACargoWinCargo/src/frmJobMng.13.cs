@@ -521,11 +521,15 @@ namespace RENRILIA.Cargo.WinCargo
                 IDData ids = new IDData();
 
                 DataRow idsRow;
-                // The balance path applies no branch check, so lines of every branch without an
-                // AccountID are collected.
+                // The balance path applies the same branch check, so lines without an AccountID
+                // are collected only for branches the operator may handle.
                 foreach (UltraGridRow row in this.UGFeeIncome.Rows)
                 {
                     if (GHelper.GetDBString(row.Cells["AccountID"].Value) != "")//有帐户编号的数据不能插入
+                    {
+                        continue;
+                    }
+                    else if (!Helper.IsAuthorizedByID("MA10NC12") && GHelper.GetDBString(row.Cells["BranchID"].Value) != Helper.branchID)//不是超级管理员，不能操作其它租户数据
                     {
                         continue;
                     }
@@ -540,6 +544,10 @@ namespace RENRILIA.Cargo.WinCargo
                 foreach (UltraGridRow row in this.UGFeePayout.Rows)
                 {
                     if (GHelper.GetDBString(row.Cells["AccountID"].Value) != "")//有帐户编号的数据不能插入
+                    {
+                        continue;
+                    }
+                    else if (!Helper.IsAuthorizedByID("MA10NC12") && GHelper.GetDBString(row.Cells["BranchID"].Value) != Helper.branchID)//不是超级管理员，不能操作其它租户数据
                     {
                         continue;
                     }
