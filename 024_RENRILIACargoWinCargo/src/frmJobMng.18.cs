@@ -48,6 +48,8 @@ namespace RENRILIA.Cargo.WinCargo
                             string xy;
                             string fieldname;
                             Microsoft.Office.Interop.Excel.Range rg;
+                            try
+                            {
 
                             // Each configuration row maps one cell to one form field. Unknown
                             // field names are ignored, and if two rows name the same field, the
@@ -148,12 +150,16 @@ namespace RENRILIA.Cargo.WinCargo
                                 }
                             }                           
 
-                            // The workbook is closed once every configured cell has been read,
+                            }
+                            finally
+                            {
+                            // The workbook is closed and Excel quit, also after an error while reading,
                             // before the loading flag is cleared.
                             ExcelDoc1.Close();
                             ExcelApp1.Quit();
 
                             isLoading = false;
+                            }
                         }
                         else
                         {
