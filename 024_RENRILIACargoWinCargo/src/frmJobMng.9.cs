@@ -80,13 +80,14 @@ namespace RENRILIA.Cargo.WinCargo
                     dsJobLog.AcceptChanges();
                     dsJobNotice.AcceptChanges();
                     dsContainerInfo.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
                     if (Helper.GetSysParmValue("IsNoticeCoOP") != "0")
                     {
                         foreach (string username in cpol)
                         {
                             // One notice is sent per collected co-handler, and only when
                             // IsNoticeCoOP is not "0".
-                            WCFLayer.NewNotice(username, "Normal", "新作业协助", string.Format("有新的作业请您协助，作业号为：{0}", UTEJobID.Value), UTEJobID.Text, "", "", "", Helper.operatorID);
+                            WCFLayer.NewNotice(username, "Normal", "新作业协助", string.Format("有新的作业请您协助，作业号为：{0}", Helper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"])), Helper.GetDBString(dsJob.Tables["Job"].Rows[0]["JobID"]), "", "", "", Helper.operatorID);
                         }
                     }
                     if (mode == "N")
