@@ -476,7 +476,7 @@ namespace RENRILIA.Cargo.WinCargo
                     if (branchRows.Length == 1)
                     {
                         Shiper = Shiper + "TEL:" + RENRILIA.Base.Common.GHelper.GetDBString(branchRows[0]["TEL"]) + "\r\n";
-                        Shiper = Shiper + "FAX:" + RENRILIA.Base.Common.GHelper.GetDBString(branchRows[0]["TEL"]);
+                        Shiper = Shiper + "FAX:" + RENRILIA.Base.Common.GHelper.GetDBString(branchRows[0]["FAX"]);
                     }
                     dialog.SO_Shiper = Shiper;
                 }
