@@ -474,7 +474,7 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void UBSave_Click(object sender, EventArgs e)
         {
-            if (this.ucCoagentSelect == null)
+            if (this.ucCoagentSelect.Value == null || this.ucCoagentSelect.Value.ToString() == "")
             {
                 Helper.MsgInformation("请选择单位名称！");
                 return;
