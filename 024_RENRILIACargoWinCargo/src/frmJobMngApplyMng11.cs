@@ -563,7 +563,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                string jobId = GHelper.GetDBString(dsApply.Tables[0].Rows[0]["JobID"]);
+                string jobId = GHelper.GetDBString(jobID);
                 RENRILIA.Cargo.Common.Data.JobBalanceInfoData dsJobBalance = WSLayer.GetJobBalanceInfoByCondition("where JobID='" + SqlText(jobId) + "'");
                 this.UGBalance.DataSource = dsJobBalance.Tables[0].DefaultView;
                 this.UGBalance.DataBind();
