@@ -805,7 +805,7 @@ namespace RENRILIA.Cargo.WinCargo
                 int i;
                 // Every existing link is marked deleted and the set is rebuilt from the ticked
                 // rows below. Unticked items are saved as removals.
-                for (i = 0; i < this.dsApplyBalance.Tables[0].Rows.Count; i++)
+                for (i = this.dsApplyBalance.Tables[0].Rows.Count - 1; i >= 0; i--)
                 {
                     if (this.dsApplyBalance.Tables[0].Rows[i].RowState != DataRowState.Deleted)
                     {
