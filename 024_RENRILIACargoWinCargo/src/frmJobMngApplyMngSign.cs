@@ -206,11 +206,15 @@ namespace RENRILIA.Cargo.WinCargo
             // Every submitted request starts with result "New".
             drNew["ApplyResultID"] = "New";
             // DialogResult is set only when the save returns true; on a false result the dialog
-            // stays open and the row stays in dsApplySign, so a second submit adds another row.
+            // stays open and the row is taken out of dsApplySign again.
             if (RENRILIA.Cargo.Base.WSLayer.SaveApplySign(dsApplySign))
             {
                 RENRILIA.Base.Base.Helper.MsgInformation("提交申请成功!");
                 this.DialogResult = DialogResult.OK;
+            }
+            else
+            {
+                dsApplySign.Tables[0].Rows.Remove(drNew);
             }
         }
 
