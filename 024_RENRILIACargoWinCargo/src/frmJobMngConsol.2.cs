@@ -146,6 +146,7 @@ namespace RENRILIA.Cargo.WinCargo
                     dsJobLog.AcceptChanges();
                     dsJobNotice.AcceptChanges();
                     dsContainerInfo.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
                     // Notices are sent unless the parameter is exactly "0", so a missing or empty
                     // value still sends them.
                     if (Helper.GetSysParmValue("IsNoticeCoOP") != "0")
