@@ -49,6 +49,17 @@ namespace RENRILIA.Cargo.WinCargo
             if (name == "" || name == "." || name == "..") return defaultName;
             return name;
         }
+        private static string GetUniqueTempFile(string tempPath, string fileName, ArrayList used)
+        {
+            string path = System.IO.Path.Combine(tempPath, fileName);
+            int n = 1;
+            while (File.Exists(path) || used.Contains(path))
+            {
+                path = System.IO.Path.Combine(tempPath, System.IO.Path.GetFileNameWithoutExtension(fileName) + "(" + n + ")" + System.IO.Path.GetExtension(fileName));
+                n++;
+            }
+            return path;
+        }
         //起运通知
         private void UBShippingAdvice_Click(object sender, EventArgs e)
         {
@@ -88,10 +99,9 @@ namespace RENRILIA.Cargo.WinCargo
                                 }
                                 string tempPath = System.IO.Path.Combine(Helper.startupPath, "Temp");
                                 if (!Directory.Exists(tempPath)) { Directory.CreateDirectory(tempPath); }
-                                // Two selected documents with the same original name map to the
-                                // same temp path, and the later download lands on the earlier one
-                                // while both paths are still added to the attachment list.
-                                tempFile = System.IO.Path.Combine(tempPath, tempFile);
+                                // Two selected documents with the same original name get distinct
+                                // temp paths, the later one with a numbered suffix.
+                                tempFile = GetUniqueTempFile(tempPath, tempFile, al);
                                 WCFLayer.DownloadFile(uploadFileID, tempFile);
                                 al.Add(tempFile);
                             }
@@ -280,7 +290,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 }
                                 string tempPath = System.IO.Path.Combine(Helper.startupPath, "Temp");
                                 if (!Directory.Exists(tempPath)) { Directory.CreateDirectory(tempPath); }
-                                tempFile = System.IO.Path.Combine(tempPath, tempFile);
+                                tempFile = GetUniqueTempFile(tempPath, tempFile, al);
                                 WCFLayer.DownloadFile(uploadFileID, tempFile);
                                 al.Add(tempFile);
                             }
