@@ -214,6 +214,10 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                if ((UGJobFile.ActiveRow == null) || (UGJobFile.ActiveRow is UltraGridGroupByRow))
+                {
+                    return;
+                }
                 // This reads ActiveRow, not the row that was double-clicked.
                 string fileTypeID = GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileTypeID"].Value);
                 string fileCatalogID = GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileCatalogID"].Value);
