@@ -527,7 +527,7 @@ namespace RENRILIA.Cargo.WinCargo
             }
             // The permission condition is joined with AND, so GetSecuString must return a boolean
             // SQL expression over the columns visible to spJobList.
-            whereString = whereString + " AND " + secu;
+            if (secu != "") whereString = whereString + " AND " + secu;
             this.dsJobList = WCFLayer.GetDataSetBySPCondition(whereString, spJobList);//加载数据
 
             //任务过滤条件
@@ -767,7 +767,7 @@ namespace RENRILIA.Cargo.WinCargo
                 Helper.MsgInformation("没有配置权限，请在角色管理中检查是否配置了相应权限！");
                 whereString = "WHERE 1=2";
             }
-            whereString = whereString + " AND " + secu;
+            if (secu != "") whereString = whereString + " AND " + secu;
             this.dsJobList = WCFLayer.GetDataSetBySPCondition(whereString, spJobList);//加载数据
 
             //加载受控表格
