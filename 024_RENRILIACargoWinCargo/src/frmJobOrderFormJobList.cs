@@ -473,6 +473,7 @@ namespace RENRILIA.Cargo.WinCargo
             this.UCCoagentManner.DisplayMember = "DisplayText";
             this.UCCoagentManner.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
             this.UCCoagentManner.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCCoagentManner.LimitToList = true;
             this.UCCoagentManner.Location = new System.Drawing.Point(245, 222);
             this.UCCoagentManner.Name = "UCCoagentManner";
             this.UCCoagentManner.ReadOnly = true;
@@ -544,6 +545,7 @@ namespace RENRILIA.Cargo.WinCargo
             this.UCDateManner.DisplayMember = "DisplayText";
             this.UCDateManner.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
             this.UCDateManner.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCDateManner.LimitToList = true;
             this.UCDateManner.Location = new System.Drawing.Point(7, 49);
             this.UCDateManner.Name = "UCDateManner";
             this.UCDateManner.ReadOnly = true;
@@ -1008,7 +1010,7 @@ namespace RENRILIA.Cargo.WinCargo
                         string SorcueBranchID = "";
                         string JobOrderTypeID = "";
 
-                        foreach (UltraGridRow r in UGList.Rows)
+                        foreach (UltraGridRow r in UGList.Rows.GetAllNonGroupByRows())
                         {
                             // Group-by rows carry no order cells and are skipped.
                             if (!r.IsGroupByRow && GHelper.GetDBBool(r.Cells["Checked"].Value))
@@ -1088,9 +1090,9 @@ namespace RENRILIA.Cargo.WinCargo
 
                                     if (dsJobOrder != null && dsJobOrder.Tables.Count > 0 && dsJobOrder.Tables[0].Rows.Count > 0)
                                     {
-                                        dsJobOrder.Tables[0].Rows[0]["Memo"] = "已处理";
                                         if (GHelper.GetDBString(dsJobOrder.Tables[0].Rows[0]["Memo"]) == "")
                                             dsJobOrder.Tables[0].Rows[0]["TarageJobID"] = dsRef.Tables[0].Rows[0]["TarageJobID"];
+                                        dsJobOrder.Tables[0].Rows[0]["Memo"] = "已处理";
                                         WSLayer.SaveJobOrderAll(ref dsJobOrder);
                                     }
                                 }
