@@ -143,10 +143,24 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 strVehicleOutID = String.Format("vo.{0} like '%{1}%'", "VehicleOutID", VehicleOutID.Replace("'", "''"));
             }
+            //时间
+            string strTime = "1=1";
+            string TimeManner = GHelper.GetDBString(UOSTimeManner.Value);
+            if (TimeManner != "" && TimeManner != "All")
+            {
+                if (Convert.ToString(UDTEBeginDate.Value) != "")
+                {
+                    strTime += String.Format(" AND vo.{0} >= '{1}'", TimeManner, Convert.ToDateTime(UDTEBeginDate.Value).Date.ToString("yyyy-MM-dd"));
+                }
+                if (Convert.ToString(UDTEEndDate.Value) != "")
+                {
+                    strTime += String.Format(" AND vo.{0} < '{1}'", TimeManner, Convert.ToDateTime(UDTEEndDate.Value).Date.AddDays(1).ToString("yyyy-MM-dd"));
+                }
+            }
             // The result starts with WHERE and is handed whole to the stored procedure named in
             // sp, which must accept a complete WHERE clause.
-            string strWhere = @"WHERE ({0}) AND ({1})AND ({2})AND ({3})";
-            strWhere = String.Format(strWhere, strContainerNumber, strSendNumber, strVinNum, strVehicleOutID);
+            string strWhere = @"WHERE ({0}) AND ({1})AND ({2})AND ({3}) AND ({4})";
+            strWhere = String.Format(strWhere, strContainerNumber, strSendNumber, strVinNum, strVehicleOutID, strTime);
             return strWhere;
         }
         #endregion
@@ -697,7 +711,7 @@ namespace RENRILIA.Cargo.WinCargo
         this.UOSTimeManner.CheckedIndex = 0;
         valueListItem1.DataValue = "All";
         valueListItem1.DisplayText = "Createtime";
-        valueListItem2.DataValue = "CreateDate";
+        valueListItem2.DataValue = "CreateTime";
         valueListItem2.DisplayText = "Check-In    Date";
         this.UOSTimeManner.Items.Add(valueListItem1);
         this.UOSTimeManner.Items.Add(valueListItem2);
