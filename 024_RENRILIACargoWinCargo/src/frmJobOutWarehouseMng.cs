@@ -72,6 +72,9 @@ namespace RENRILIA.Cargo.WinCargo
             // items in their lists.
             InitControl();
             SetDefaultValue();
+            InitUDBB();
+            this.UDDBConsolManifest.ButtonClickEvent += UDDBConsolManifest_ButtonClickEvent;
+            this.UDDBConsolManifest.BuildFileDataEvent += UDDBConsolManifest_BuildFileDataEvent;
 
             this.isLoading = false;
         }
@@ -113,8 +116,8 @@ namespace RENRILIA.Cargo.WinCargo
                 //生成新ID
                 DataRow drNew = dsVehicleOut.Tables[0].NewRow();
                 dsVehicleOut.Tables[0].Rows.Add(drNew);
-                // The new id is generated before any save, so link rows built at save time use
-                // this same value.
+                // The id shown before the first save is a preview: the save numbers the record
+                // anew, and the link rows take the number the saved header row carries.
                 id = WSLayer.NewVehicleOutThreeID("VehicleOut", frmMain.branchID, Helper.GetSysTime());
                 this.UTEVehicleOutID.Value = id;
                 this.UCCreator.Value = frmMain.operatorID;
@@ -335,7 +338,7 @@ namespace RENRILIA.Cargo.WinCargo
                             //生成出仓的VehicleOutMsn记录
                             DataRow dr1 = dsVehicleOutMsn.Tables["VehicleOutMsn"].NewRow();
                             dsVehicleOutMsn.Tables["VehicleOutMsn"].Rows.Add(dr1);
-                            dr1["VehicleOutID"] = id;
+                            dr1["VehicleOutID"] = dsVehicleOut.Tables[0].Rows[0]["VehicleOutID"];
                             dr1["VehicleEntryID"] = strVehicleEntryID;
 
                             //更新VehicleEntry状态
@@ -377,8 +380,11 @@ namespace RENRILIA.Cargo.WinCargo
                 }
 
             }
-            catch
+            catch (Exception exp)
             {
+                dsVehicleOutMsn.RejectChanges();
+                WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + exp.ToString());
+                Helper.MsgError("保存失败！");
             }
         }
         private void UBClose_Click(object sender, EventArgs e)
