@@ -524,6 +524,10 @@ namespace RENRILIA.Cargo.WinCargo
                     foreach (DataRow dr in dsJobGoods.Tables[0].Rows)
                     {
                         DataSet vehicle = WSLayer.GetVehicleEntryByVehicleEntryID(Helper.GetDBString(dr["VehicleOutID"]));
+                        if (vehicle == null || vehicle.Tables["VehicleEntry"] == null || vehicle.Tables["VehicleEntry"].Rows.Count == 0)
+                        {
+                            continue;
+                        }
                         vehicle.Tables["VehicleEntry"].Rows[0]["JobID"] = jobId;
                         vehicle.Tables["VehicleEntry"].Rows[0]["VehicleStatus"] = "000003";
                         vehicle.Tables["VehicleEntry"].Rows[0]["Outgoingtime"] = Helper.GetSysTime();
