@@ -328,9 +328,8 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     string fileNames = "";
                     string companyOfIssueBL = "";
-                    // The temp folder is cleared before downloading. Two attachments with the same
-                    // original name still map to the same path, so the later download overwrites
-                    // the earlier one.
+                    // The temp folder is cleared before downloading. An attachment whose name is
+                    // already taken goes into its own subfolder, so no download overwrites another.
                     HelperCargo.DeleteTempPath();
                     ArrayList alist = new ArrayList();
 
@@ -370,6 +369,12 @@ namespace RENRILIA.Cargo.WinCargo
                                     Directory.CreateDirectory(tempPath);
                                 }
                                 fileName = Path.Combine(tempPath, fileName);
+                                if (File.Exists(fileName))
+                                {
+                                    string subPath = Path.Combine(tempPath, alist.Count.ToString());
+                                    Directory.CreateDirectory(subPath);
+                                    fileName = Path.Combine(subPath, Path.GetFileName(fileName));
+                                }
                                 WCFLayer.DownloadFile(uploadFileID, fileName);
                                 alist.Add(fileName);
                             }
