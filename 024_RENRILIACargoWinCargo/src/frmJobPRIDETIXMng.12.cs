@@ -696,8 +696,8 @@ namespace RENRILIA.Cargo.WinCargo
                 {
 
                     // Export jobs settle on ETD and import jobs settle on ETA. A null job mode
-                    // throws here, unlike the GetDBString checks below.
-                    if (UOSJobMode.Value.ToString() == "Export")
+                    // is read as empty, like the GetDBString checks below.
+                    if (GHelper.GetDBString(UOSJobMode.Value) == "Export")
                     {
                         SyncSettleFlagDate(UDTEETD);
                     }
@@ -739,7 +739,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (!this.isLoading)
                 {
 
-                    if (UOSJobMode.Value.ToString() == "Import")
+                    if (GHelper.GetDBString(UOSJobMode.Value) == "Import")
                     {
                         SyncSettleFlagDate(UDTEETA);
                     }
