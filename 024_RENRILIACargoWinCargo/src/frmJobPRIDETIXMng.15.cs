@@ -154,7 +154,7 @@ namespace RENRILIA.Cargo.WinCargo
                 dr["NoticePartyInfo"] = RENRILIA.Base.Common.GHelper.GetDBString(UTEPartNoticePartyInfo.Text);//通知方信息
                 dr["NoticePartyID"] = RENRILIA.Base.Common.GHelper.GetDBString(UCPartSelectNoticeParty.Value);//通知方ID
                 // Piece count is left unset on a new split bill.
-                dr["Pieces"] = null;//个数
+                dr["Pieces"] = DBNull.Value;//个数
                 dr["POD"] = RENRILIA.Base.Common.GHelper.GetDBString(UCPOD.Text);
                 dr["POL"] = RENRILIA.Base.Common.GHelper.GetDBString(UCPOL.Text);
                 dr["ShipperInfo"] = RENRILIA.Base.Common.GHelper.GetDBString(UTEPartShipperInfo.Text);//托运人信息
