@@ -63,7 +63,7 @@ namespace RENRILIA.Cargo.WinCargo
                 // single quotes doubled in the same way as the file number.
                 jfgd = WSLayer.GetJobBLFileGoodsByCondition(string.Format("Where JobBLFileID='{0}'", jobblfileid2.Replace("'", "''")));
                 // If the service returns nothing, or an empty first table, UTEPartContainerInfo is
-                // left as it was and is not set to an empty string.
+                // set to an empty string.
                 if (jfgd != null && jfgd.Tables.Count > 0 && jfgd.Tables[0].Rows.Count > 0)
                 {
                     // Container numbers are joined in the order the service returns the links, and
@@ -94,6 +94,10 @@ namespace RENRILIA.Cargo.WinCargo
                     // The whole text is replaced on every lookup, so numbers from a file chosen
                     // earlier do not carry over.
                     UTEPartContainerInfo.Text = containerinfo;
+                }
+                else
+                {
+                    UTEPartContainerInfo.Text = "";
                 }
 
 
