@@ -339,9 +339,9 @@ namespace RENRILIA.Cargo.WinCargo
                 if (UCShippingLine.Text != "" && UCVesselName.Text != "" && UCPOL.Text != "")
                 {
                     string strCondition = "";
-                    // For any mode other than "N" or "M", the condition stays empty and the query
-                    // runs with no WHERE clause.
-                    if (mode == "N")
+                    // For any mode other than "N", "NP" or "M", the condition stays empty and the
+                    // query runs with no WHERE clause.
+                    if (mode == "N" || mode == "NP")
                     {
                         // The shipping line is matched on its text, but the vessel and port are
                         // matched on their selected values (IDs).
@@ -402,7 +402,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (UCShippingLine.Text != "" && UCVesselName.Text != "" && UCPOL.Text != "")
                 {
                     string strCondition = "";
-                    if (mode == "N")
+                    if (mode == "N" || mode == "NP")
                     {
                         strCondition = string.Format(" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}'", "ShippingLine", UCShippingLine.Text.Replace("'", "''"), "VesselID", GHelper.GetDBString(UCVesselName.Value).Replace("'", "''"), "POL", GHelper.GetDBString(UCPOL.Value).Replace("'", "''"));
                     }
@@ -438,7 +438,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (UCShippingLine.Text != "" && UCVesselName.Text != "" && UCPOL.Text != "")
                 {
                     string strCondition = "";
-                    if (mode == "N")
+                    if (mode == "N" || mode == "NP")
                     {
                         strCondition = string.Format(" WHERE {0}='{1}' AND {2}='{3}' AND {4}='{5}'", "ShippingLine", UCShippingLine.Text.Replace("'", "''"), "VesselID", GHelper.GetDBString(UCVesselName.Value).Replace("'", "''"), "POL", GHelper.GetDBString(UCPOL.Value).Replace("'", "''"));
                     }
