@@ -150,6 +150,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 }
                                 // Missing.Value leaves each Close argument at Excel's default.
                                 bkExcel.Close(Missing.Value,Missing.Value,Missing.Value);
+                                appExcel.Quit();
                                 this.isLoading = false;
 
                             }
