@@ -74,9 +74,10 @@ namespace RENRILIA.Cargo.WinCargo
                     // InitCanSaveJob runs before AcceptChanges, while the row states still show
                     // what was just saved.
                     InitCanSaveJob();
-                    // dsJobCoPrincipal is not accepted here, so its rows keep their Added or
-                    // Modified state and their partners are notified again on the next save.
+                    // dsJobCoPrincipal is accepted here too, so its partners are notified only
+                    // once for each change.
                     dsJob.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
                     dsFileItem.AcceptChanges();
                     dsJobGoods.AcceptChanges();
                     dsJobBalanceInfo.AcceptChanges();
