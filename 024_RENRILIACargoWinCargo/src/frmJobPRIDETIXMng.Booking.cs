@@ -37,11 +37,11 @@ namespace RENRILIA.Cargo.WinCargo
 
                     DataRow[] drBranch = Helper.memoryDB.Tables["Branch"].Select("BranchID='" + Helper.branchID + "'");
                     // The TEL/FAX lines are added only when exactly one branch row matches, and
-                    // both are read from the TEL column.
+                    // are read from the TEL and FAX columns.
                     if (drBranch.Length == 1)
                     {
                         so_Shipper += "TEL:" + GHelper.GetDBString(drBranch[0]["TEL"]) + "\r\n";
-                        so_Shipper += "FAX:" + GHelper.GetDBString(drBranch[0]["TEL"]);
+                        so_Shipper += "FAX:" + GHelper.GetDBString(drBranch[0]["FAX"]);
                     }
                     f.SO_Shiper = so_Shipper;
                 }
