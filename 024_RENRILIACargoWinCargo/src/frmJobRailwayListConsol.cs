@@ -352,9 +352,9 @@ namespace RENRILIA.Cargo.WinCargo
 
             // Every branch above contributes a bracketed term, so one with nothing to filter must
             // yield "1=1" rather than an empty string, or the SQL would read "AND ()". The fixed
-            // tail also limits results to consolidated jobs with TransitTypeID 'Sea', whatever the
+            // tail also limits results to consolidated jobs with TransitTypeID 'Train', whatever the
             // filters say.
-            string where = " WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND ({6}) AND ({7}) AND a.TransitTypeID='Sea' AND ISNULL(a.IsConsol,0)=1";
+            string where = " WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND ({6}) AND ({7}) AND a.TransitTypeID='Train' AND ISNULL(a.IsConsol,0)=1";
 
           
             strWhere = string.Format(where, where1, where2, where3, where4, where5, where6, where7, where8 );
