@@ -546,7 +546,7 @@ namespace RENRILIA.Cargo.WinCargo {
                 {
                     if (dsVAccount != null && dsVAccount.Tables.Count > 0 && dsVAccount.Tables[0].Select("ISNULL(AccountStatusID,'')<>'Disabled'").Length > 0)
                     {
-                        Helper.MsgConfirm("该作业有非作废帐单,不能作废!");
+                        Helper.MsgInformation("该作业有非作废帐单,不能作废!");
                         UCJobStatus.Value = "Normal";
                     }
                    
