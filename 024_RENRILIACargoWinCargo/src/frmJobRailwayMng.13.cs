@@ -26,9 +26,9 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 JobBLFileData tmpJobBLFile = new JobBLFileData();
                 // Apostrophes in the bill number are doubled so it can sit inside the quoted SQL
-                // literal. The lookup is by BLNO alone, not JobID, so a bill with the same number
-                // on another job would be matched.
-                tmpJobBLFile = RENRILIA.Cargo.Base.WSLayer.GetJobBLFileByCondition(String.Format("Where BLNO='{0}'", blNo.Replace("'", "''")));
+                // literal. The lookup is by BLNO and JobID, so only a bill of this job is
+                // matched.
+                tmpJobBLFile = RENRILIA.Cargo.Base.WSLayer.GetJobBLFileByCondition(String.Format("Where BLNO='{0}' and JobID='{1}'", blNo.Replace("'", "''"), QuoteLiteral(this.id)));
                 // When the bill already exists, only the part-bill fields on this panel are
                 // written back. Port, vessel, voyage, ETD and the other header columns keep the
                 // values stored when the row was first created.
