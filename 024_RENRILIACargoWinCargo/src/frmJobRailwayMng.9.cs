@@ -61,16 +61,14 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 names += row.Cells["FileCatalogID"].Text + " ";
                                 // This is the fallback local name when the upload record has no
-                                // row. Two such files would write to the same path, and the later
-                                // download lands on the earlier one.
+                                // row.
                                 string tmpFile = "a1.tmp";
                                 DataSet dsUploadFile = WCFLayer.GetUploadFileByUploadFileID(uploadFileID);
                                 if (dsUploadFile != null && dsUploadFile.Tables.Count > 0 && dsUploadFile.Tables[0].Rows.Count > 0)
                                 {
                                     // Path.GetFileName keeps only the file part of the stored
                                     // original name, so any folder in it cannot move the download
-                                    // out of the Temp folder. Two selected files with the same
-                                    // original name still share one path.
+                                    // out of the Temp folder.
                                     tmpFile = Path.GetFileName(GHelper.GetDBString(dsUploadFile.Tables[0].Rows[0]["FileOriginalName"]));
                                 }
                                 string tmpPath = Path.Combine(Helper.startupPath, "Temp");
@@ -79,6 +77,13 @@ namespace RENRILIA.Cargo.WinCargo
                                     Directory.CreateDirectory(tmpPath);
                                 }
                                 tmpFile = Path.Combine(tmpPath, tmpFile);
+                                //同名附件放入单独的子目录，保留原始文件名
+                                if (files.Contains(tmpFile))
+                                {
+                                    string subPath = Path.Combine(tmpPath, files.Count.ToString());
+                                    Directory.CreateDirectory(subPath);
+                                    tmpFile = Path.Combine(subPath, Path.GetFileName(tmpFile));
+                                }
                                 WCFLayer.DownloadFile(uploadFileID, tmpFile);
                                 files.Add(tmpFile);
                             }
@@ -560,6 +565,10 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
+                if (UGJobFile.ActiveRow == null || UGJobFile.ActiveRow is UltraGridGroupByRow)
+                {
+                    return;
+                }
                 string fileTypeID = GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileTypeID"].Value);
                 string fileCatalogID = GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileCatalogID"].Value);
                 if (fileCatalogID == "Official")
