@@ -54,9 +54,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 if (uploadFileID != "")
                                 {
                                     attachmentDesc = attachmentDesc + row.Cells["FileCatalogID"].Text + " ";
-                                    // Stays "a1.tmp" when the upload record has no row. In that
-                                    // case every such attachment is written to the same temp path,
-                                    // and later downloads overwrite earlier ones.
+                                    // Stays "a1.tmp" when the upload record has no row.
                                     string fileName = "a1.tmp";
                                     DataSet dsFile = WCFLayer.GetUploadFileByUploadFileID(uploadFileID);
                                     if (((dsFile != null) && (dsFile.Tables.Count > 0)) && (dsFile.Tables[0].Rows.Count > 0))
@@ -70,10 +68,15 @@ namespace RENRILIA.Cargo.WinCargo
                                     }
                                     // Path.GetFileName strips any directory part of the stored
                                     // original name, so the download always lands inside the Temp
-                                    // folder. Two selected files with the same original name
-                                    // overwrite each other, while both paths stay in the
-                                    // attachment list.
+                                    // folder. A name already taken goes into its own subfolder,
+                                    // so no download overwrites another.
                                     fileName = Path.Combine(tempDir, Path.GetFileName(fileName));
+                                    if (File.Exists(fileName))
+                                    {
+                                        string subDir = Path.Combine(tempDir, fileNameList.Count.ToString());
+                                        Directory.CreateDirectory(subDir);
+                                        fileName = Path.Combine(subDir, Path.GetFileName(fileName));
+                                    }
                                     WCFLayer.DownloadFile(uploadFileID, fileName);
                                     fileNameList.Add(fileName);
                                 }
@@ -544,8 +547,12 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                // This uses ActiveRow rather than e.Row, and it is not checked for null or a
-                // group-by row.
+                // This uses ActiveRow rather than e.Row. Group-by header rows have no file cells,
+                // so they are ignored.
+                if ((this.UGJobFile.ActiveRow == null) || (this.UGJobFile.ActiveRow is UltraGridGroupByRow))
+                {
+                    return;
+                }
                 string strFileTypeID = GHelper.GetDBString(this.UGJobFile.ActiveRow.Cells["FileTypeID"].Value);
                 string strFileCatalogID = GHelper.GetDBString(this.UGJobFile.ActiveRow.Cells["FileCatalogID"].Value);
                 if (strFileCatalogID == "Official")
