@@ -297,7 +297,7 @@ namespace RENRILIA.Cargo.WinCargo
                 {
                     // The payable batch is only sent if the receivable batch succeeds. If the
                     // receivable batch succeeds and the payable one fails, the receivable bills
-                    // already exist, but nothing is refreshed and no notice goes out.
+                    // already exist, so the grids are refreshed, but no notice goes out.
                     if (WSLayer.AccountBatchNew(dsInvoiceSell, isCommisionAlone, Helper.operatorID))
                     {
                         if (WSLayer.AccountBatchNew(dsInvoice, isCommisionAlone, Helper.operatorID))
@@ -336,6 +336,18 @@ namespace RENRILIA.Cargo.WinCargo
                             {
                                 Helper.MsgInformation("保存成功!");
                             }
+                        }
+                        else
+                        {
+                            //重新查询
+                            dsVAccount = WCFLayer.GetDataSetBySPCondition(
+                                string.Format("WHERE {0}='{1}'", "JobID", UTEJobID.Text.Replace("'", "''")),
+                                "RENRILIACargo..GetFJobMngAccount");
+                            dsVAccount.Tables[0].TableName = "VAccount";
+                            dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByJobID(UTEJobID.Text);
+
+                            HelperCargoRailwayConsol.LoadUGFee(this);
+                            HelperCargoRailwayConsol.LoadUGInvoice(this);
                         }
                     }
                 }
@@ -532,11 +544,16 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 IDData dsInvoiceIncome = new IDData();
 
-                // Unlike the other batch paths, this path has no branch or authorisation filter,
-                // so every unbilled charge goes into the batch.
+                // As in the other batch paths, without MA88NC12 only the user's own branch's
+                // unbilled charges go into the batch.
                 foreach (UltraGridRow ugRow in this.UGFeeIncome.Rows)
                 {
                     if (GHelper.GetDBString(ugRow.Cells["AccountID"].Value) != "")
+                    {
+                        continue;
+                    }
+                    if (!Helper.IsAuthorizedByID("MA88NC12")
+                        && GHelper.GetDBString(ugRow.Cells["BranchID"].Value) != Helper.branchID)
                     {
                         continue;
                     }
@@ -548,6 +565,11 @@ namespace RENRILIA.Cargo.WinCargo
                 foreach (UltraGridRow ugRow in this.UGFeePayout.Rows)
                 {
                     if (GHelper.GetDBString(ugRow.Cells["AccountID"].Value) != "")
+                    {
+                        continue;
+                    }
+                    if (!Helper.IsAuthorizedByID("MA88NC12")
+                        && GHelper.GetDBString(ugRow.Cells["BranchID"].Value) != Helper.branchID)
                     {
                         continue;
                     }
