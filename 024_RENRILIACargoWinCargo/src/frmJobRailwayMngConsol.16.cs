@@ -418,9 +418,10 @@ namespace RENRILIA.Cargo.WinCargo
                     // cancelling go ahead.
                     if (dsVAccount != null && dsVAccount.Tables.Count > 0 && dsVAccount.Tables[0].Rows.Count > 0)
                     {
-                        // Unlike the Finish branch, the status is not set back here; the message
-                        // is shown and the Disabled value stays in the combo.
+                        // As in the Finish branch, the message is shown and the status is set
+                        // back to Normal.
                         Helper.MsgConfirm("该作业有非作废帐单,不能作废!");
+                        UCJobStatus.Value = "Normal";
                         return;
                     }
 
