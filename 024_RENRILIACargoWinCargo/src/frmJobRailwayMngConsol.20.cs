@@ -43,7 +43,10 @@ namespace RENRILIA.Cargo.WinCargo
                             isLoading = true;
 
                             Microsoft.Office.Interop.Excel.Application appExcel = new Microsoft.Office.Interop.Excel.Application();
-                            Microsoft.Office.Interop.Excel.Workbook workbook = appExcel.Application.Workbooks.Open(FileName, Type.Missing, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+                            Microsoft.Office.Interop.Excel.Workbook workbook = null;
+                            try
+                            {
+                            workbook = appExcel.Application.Workbooks.Open(FileName, Type.Missing, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
                             // Worksheet indexes in Excel interop start at 1, so this reads the
                             // first sheet of the workbook.
                             Microsoft.Office.Interop.Excel.Worksheet Sheet1 = workbook.Worksheets[1];//注意表的下标从1开始
@@ -175,8 +178,14 @@ namespace RENRILIA.Cargo.WinCargo
                                 // processed.
                                 HelperCargoRailwayConsol.LoadContainerInfo(this);
                             }
-                            workbook.Close();
-                            isLoading = false;
+                            }
+                            finally
+                            {
+                                if (workbook != null)
+                                    workbook.Close();
+                                appExcel.Quit();
+                                isLoading = false;
+                            }
 
                         }
                         else
