@@ -129,6 +129,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 }                                
                             }
                             wo.Close(Type.Missing, Type.Missing, Type.Missing);
+                            myExcel.Quit();
                             isLoading = false;
                         }
                         else
