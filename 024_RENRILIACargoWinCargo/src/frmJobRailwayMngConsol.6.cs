@@ -64,10 +64,11 @@ namespace RENRILIA.Cargo.WinCargo
                 // pending changes stay and a retry resends them.
                 if (WSLayer.SaveJobRailConsol(jobConsolNo,ref dsJob, ref dsJobGoods, ref dsFileItem, ref dsContainerInfo, ref dsJobBalanceInfo, ref dsJobLog, ref dsJobCoPrincipal, ref dsJobNotice,ref dsJobRailway))
                 {
-                    // dsJobCoPrincipal is left out of the AcceptChanges calls below, so its rows
-                    // keep their Added or Modified state after a successful save.
+                    // dsJobCoPrincipal is included in the AcceptChanges calls below, so its rows
+                    // lose their Added or Modified state after a successful save.
                     InitCanSaveJob();
                     dsJob.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
                     dsFileItem.AcceptChanges();
                     dsJobGoods.AcceptChanges();
                     dsJobBalanceInfo.AcceptChanges();
