@@ -402,7 +402,7 @@ namespace RENRILIA.Cargo.WinCargo
                     DataRow[] rowArray = Helper.memoryDB.Tables["Branch"].Select("BranchID='" + Helper.branchID + "'");
                     if (rowArray.Length == 1)
                     {
-                        str = (str + "TEL:" + GHelper.GetDBString(rowArray[0]["TEL"]) + "\r\n") + "FAX:" + GHelper.GetDBString(rowArray[0]["TEL"]);
+                        str = (str + "TEL:" + GHelper.GetDBString(rowArray[0]["TEL"]) + "\r\n") + "FAX:" + GHelper.GetDBString(rowArray[0]["FAX"]);
                     }
                     book.SO_Shiper = str;
                 }
