@@ -165,9 +165,9 @@ namespace RENRILIA.Cargo.WinCargo
                 DateTime endTime = Convert.ToDateTime(UDTEEndDate.Value);
                 // The column name is taken straight from the option set's DataValue ("j.ETA"), so
                 // a new time option must carry a real column expression and not just a label. The
-                // dates are written as yyyy-MM-dd with no time part, so an end date of 2024-03-05
-                // matches a time on that day only at midnight.
-                whereByCondition = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", dateDesignation, beginTime, endTime);
+                // dates are written as yyyy-MM-dd with no time part, and the upper bound is the day
+                // after the end date, so any time on the end date matches.
+                whereByCondition = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", dateDesignation, beginTime, endTime.Date.AddDays(1));
             }
 
             //启运地
