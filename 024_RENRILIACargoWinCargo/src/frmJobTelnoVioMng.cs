@@ -473,10 +473,9 @@ namespace RENRILIA.Cargo.WinCargo
             row["ETA"] = Helper.GetControlValue(this.UDTEEta);
             row["POL"] = Helper.GetControlValue(this.UCPOL);
             row["FinalDestination"] = Helper.GetControlValue(this.UCFinal);
-            // This is a reference comparison with the literal "". It matches only when the editor
-            // holds that same string instance, so a blank entered by the user may not match and
-            // instead falls through to GetControlValue.
-            if (this.UTEProfit.Value == (object)"")
+            // A null or empty profit editor is stored as zero; any other value goes through
+            // GetControlValue.
+            if (string.IsNullOrEmpty(Convert.ToString(this.UTEProfit.Value)))
             {
                 row["GrossProfit"] = 0;
             }
