@@ -1465,7 +1465,7 @@ namespace RENRILIA.Cargo.WinCargo
         #endregion
         private void UCESelectAll_CheckedChanged(object sender, System.EventArgs e)
         {
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ug in UGVAccount.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ug in UGVAccount.Rows.GetAllNonGroupByRows())
             {
                 ug.Cells["Checked"].Value = UCESelectAll.Checked;
             }
