@@ -1738,10 +1738,25 @@ namespace RENRILIA.Cargo.WinCargo
         {
             foreach (UltraGridRow ugr in UGVAccount.Rows)
             {
-                ugr.Cells["Checked"].Value = UCESelectAll.Checked;
+                SetRowChecked(ugr, UCESelectAll.Checked);
             }
             // Pushes the checkbox values into the bound view before any later read of Checked.
             UGVAccount.UpdateData();
+        }
+
+        private void SetRowChecked(UltraGridRow ugr, bool value)
+        {
+            if (ugr.IsGroupByRow)
+            {
+                foreach (UltraGridRow dataRow in ((UltraGridGroupByRow)ugr).Rows)
+                {
+                    SetRowChecked(dataRow, value);
+                }
+            }
+            else
+            {
+                ugr.Cells["Checked"].Value = value;
+            }
         }
 
         /// <summary>
