@@ -810,7 +810,7 @@ namespace RENRILIA.Cargo.WinCargo
         #region 增加 [锁单作业]功能按钮
         private void UBLock_Click(object sender, EventArgs e)
         {
-            foreach (UltraGridRow row in UGList.Rows)
+            foreach (UltraGridRow row in UGList.Rows.GetAllNonGroupByRows())
             {
                 if (Helper.GetDBBool(row.Cells["Checked"].Value))
                 {
@@ -830,7 +830,7 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow row in UGList.Rows)
+            foreach (UltraGridRow row in UGList.Rows.GetAllNonGroupByRows())
             {
                 row.Cells["Checked"].Value = UCESelectAll.Checked;
             
@@ -842,7 +842,7 @@ namespace RENRILIA.Cargo.WinCargo
         #region 增加 [锁单作业]功能按钮
         private void UBCancelLock_Click(object sender, EventArgs e)
         {
-            foreach (UltraGridRow row in UGList.Rows)
+            foreach (UltraGridRow row in UGList.Rows.GetAllNonGroupByRows())
             {
                 if (Helper.GetDBBool(row.Cells["Checked"].Value))
                 {
