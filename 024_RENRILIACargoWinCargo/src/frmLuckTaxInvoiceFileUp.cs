@@ -345,9 +345,14 @@ namespace RENRILIA.Cargo.WinCargo
 					return;
 				}
 
-				// A new row is added only in "N" mode. In "M" mode the row loaded in
-				// SetDefaultValue is saved as it was loaded, so any changes to the type or note
-				// are not written into it first.
+				if (mode == "N" && (fileName == string.Empty || this.byteFile == null))
+				{
+					Helper.MsgInformation("请选择文件");
+					return;
+				}
+
+				// A new row is added only in "N" mode. In "M" mode the type and note are
+				// written into the row loaded in SetDefaultValue before it is saved.
 				if (mode == "N")
 				{
 					DataRow row = this.dsTruckerNumberFile.Tables["TruckerNumberFile"].NewRow();
@@ -361,6 +366,12 @@ namespace RENRILIA.Cargo.WinCargo
 					row["FileContent"] = this.byteFile;
 					row["CreatorID"] = frmMain.operatorID;
 					row["CreatTime"] = Helper.GetSysTime();
+					row["TruckerNumberFileTypeID"] = Helper.GetDBString(UCFileType.Value);
+					row["Memo"] = Helper.GetDBString(this.UTEFilleDesc.Text);
+				}
+				else if (mode == "M")
+				{
+					DataRow row = this.dsTruckerNumberFile.Tables[0].Rows[0];
 					row["TruckerNumberFileTypeID"] = Helper.GetDBString(UCFileType.Value);
 					row["Memo"] = Helper.GetDBString(this.UTEFilleDesc.Text);
 				}
@@ -401,9 +412,10 @@ namespace RENRILIA.Cargo.WinCargo
 						}
 						catch(Exception oe)
 						{
-							// Only the visible name is cleared here. fullFileName keeps the new
-							// path, and byteFile keeps its previous value.
+							// The visible name, fullFileName and byteFile are all cleared here.
 							this.UTEFileName.Text=string.Empty;
+							this.fullFileName=string.Empty;
+							this.byteFile=null;
 							MessageBox.Show(this,"选择文件发生错误！可能原因：\n(1).文件已经被其他程序打开 \n (2).文件不存在" +oe.ToString(),"提示",System.Windows.Forms.MessageBoxButtons.OK,MessageBoxIcon.Information);
 							return;
 						}						
