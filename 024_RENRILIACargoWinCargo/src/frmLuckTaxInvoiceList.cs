@@ -949,6 +949,7 @@ namespace RENRILIA.Cargo.WinCargo
 				if(ds!=null && ds.Tables[0].Rows.Count>0)
 				{
 					dsList.Tables[0].ImportRow(ds.Tables[0].Rows[0]);
+					dsList.Tables[0].Rows[dsList.Tables[0].Rows.Count - 1]["Check"] = false;
 				}
 				dsList.AcceptChanges();
 				LoadUGList();
