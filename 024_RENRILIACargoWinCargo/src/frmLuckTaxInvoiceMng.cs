@@ -2041,8 +2041,10 @@ namespace RENRILIA.Cargo.WinCargo {
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + ex.ToString());
+				throw ex;
 			}
 		}
 
