@@ -349,7 +349,7 @@ namespace RENRILIA.Cargo.WinCargo
                 filter1 = string.Format("{0} like '%{1}%'", "OrderFormID", UTEOrderFormID.Text.Trim().Replace("'", "''"));
             }
             // When no salesperson is selected, no salesperson filter is applied.
-            if (UCSales.Value == null)
+            if (UCSales.Value == null || string.IsNullOrEmpty(UCSales.Value.ToString()))
             {
                 filter2 = "1=1";
             }
