@@ -219,6 +219,7 @@ namespace RENRILIA.Cargo.WinCargo
             }
             catch
             {
+                RENRILIA.Base.WinMain.Helper.MsgError("保存失败！");
                 return;
             }
         }
@@ -234,8 +235,9 @@ namespace RENRILIA.Cargo.WinCargo
         {
             switch (e.Cell.Column.Key)
             {
-                // The total is recomputed when the quantity changes, e.g. unit price 12.5 and
+                // The total is recomputed when the quantity or unit price changes, e.g. unit price 12.5 and
                 // quantity 4 give a TotalAmount of 50.
+                case "UnitPrice":
                 case "UnitNumber":
                     decimal p = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitPrice"].Value);
                     decimal n = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Cell.Row.Cells["UnitNumber"].Value);
