@@ -184,6 +184,7 @@ namespace RENRILIA.Cargo.WinCargo
 			this.UDDBPrint.Size = new System.Drawing.Size(85, 29);
 			this.UDDBPrint.TabIndex = 284;
 			this.UDDBPrint.TemplateType = null;
+			this.UDDBPrint.BuildFileDataEvent += this.UDDBPrint_BuildFileDataEvent;
 			// 
 			// frmPaymentRequest
 			// 
@@ -327,7 +328,7 @@ namespace RENRILIA.Cargo.WinCargo
 				RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(insertPaymentSQLFormatted);
 
 				// 2. 获取最大明细ID编号
-				string getMaxIDSQL = "SELECT ISNULL(MAX(CAST(RIGHT(TaxPaymentDetailID, 4) AS INT)), 0) as MaxNo FROM RENRILIACargo..TaxPaymentDetail";
+				string getMaxIDSQL = "SELECT ISNULL(MAX(CAST(SUBSTRING(TaxPaymentDetailID, 5, 20) AS INT)), 0) as MaxNo FROM RENRILIACargo..TaxPaymentDetail";
 				DataSet dsMaxID = RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(getMaxIDSQL);
 				int currentID = 0;
 				if (dsMaxID != null && dsMaxID.Tables.Count > 0 && dsMaxID.Tables[0].Rows.Count > 0)
