@@ -126,6 +126,7 @@ namespace RENRILIA.Cargo.WinCargo
                         this.rpt_nobackground.DataSource = this.data;
                         this.rpt_nobackground.DataMember = "File";
                         this.rpt_nobackground.Run();
+                        if (!isNeedAttachment && this.rpt_nobackground.Document.Pages.Count == 2) this.rpt_nobackground.Document.Pages.Remove(this.rpt_nobackground.Document.Pages[1]);
                         this.rpt_nobackground.Document.Print();
                     }
                 }
