@@ -235,9 +235,10 @@ namespace RENRILIA.Cargo.WinCargo
                     break;
             }   
             
-            if (dsList == null)
+            if (dsList == null || dsList.Tables.Count == 0)
             {
                 dsList = new DataSet();
+                dsList.Tables.Add().Columns.Add("content", typeof(string));
             }
             else
             {
