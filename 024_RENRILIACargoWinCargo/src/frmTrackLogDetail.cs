@@ -866,6 +866,7 @@ namespace RENRILIA.Cargo.WinCargo
 			this.UGJobLog.Size = new System.Drawing.Size(793, 244);
 			this.UGJobLog.TabIndex = 87;
 			this.UGJobLog.Text = "流程日志";
+			this.UGJobLog.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UGJobLog_InitializeLayout);
 			// 
 			// UBContractDownload
 			// 
@@ -983,7 +984,7 @@ namespace RENRILIA.Cargo.WinCargo
             try
             {
 				// Mode decides the form's behaviour. "N" and "NP" show the new-job title, and "M",
-				// "V" and "BO" show the job id. Of these, only "N" and "M" build datasets in
+				// "V" and "BO" show the job id. Each of these builds its datasets in
 				// SetDefaultValue.
 				if("N"== mode||mode=="NP")
 				{ 	
@@ -1066,7 +1067,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
 				// A new job starts with one empty TrackLogJob row, because SetControlsValue and
 				// SetDataSetValue always read row 0.
-				if("N"==mode)
+				if("N"==mode||"NP"==mode)
 				{
 					dsTrackLogJob = new RENRILIA.Cargo.Common.Data.TrackLogJobData();
 					DataRow dr=dsTrackLogJob.Tables["TrackLogJob"].NewRow();
@@ -1085,7 +1086,7 @@ namespace RENRILIA.Cargo.WinCargo
 					dsTrackLogDetail=new RENRILIA.Cargo.Common.Data.TrackLogDetailData();
 					dsJobCoPrincipal = new RENRILIA.Cargo.Common.Data.JobCoPrincipalData(); 
 				}
-				else if("M"==mode)
+				else if("M"==mode||"V"==mode||"BO"==mode)
 				{
 					dsTrackLogJob = RENRILIA.Cargo.Base.WSLayer.GetTrackLogJobByTrackLogJobID(id);
 					SetControlsValue();
