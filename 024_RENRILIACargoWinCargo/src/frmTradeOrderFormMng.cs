@@ -128,7 +128,7 @@ namespace RENRILIA.Cargo.WinCargo
                 if (WSLayer.SaveJobGoodsDetial(dsJobGoodsDetial))
                 {
                     Helper.MsgInformation("保存成功！");
-                    LoadUGFee();
+                    SetDefaultValue();
                 }
                 else
                 {
