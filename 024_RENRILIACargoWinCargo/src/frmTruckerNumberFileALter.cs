@@ -293,9 +293,14 @@ namespace RENRILIA.Cargo.WinCargo {
 				// With no backslash, -1 + 1 = 0 keeps the whole string, and an empty path gives an
 				// empty name.
 				string filename=fullFileName.Substring(fullFileName.LastIndexOf(@"\")+1);
+				if(mode=="N" && (filename==string.Empty || byteFile==null))
+				{
+					Helper.MsgInformation("请选择文件");
+					return;
+				}
 
-				// Only new mode adds a row. In M mode the dataset fetched by SetDefaultValue goes
-				// to the service as it stands.
+				// Only new mode adds a row. In M mode the edits are written into the row fetched
+				// by SetDefaultValue before it goes to the service.
 				if(mode=="N")
 				{
 					System.Data.DataRow dr=this.dsTruckerNumberFile.Tables["TruckerNumberFile"].NewRow();
@@ -304,13 +309,23 @@ namespace RENRILIA.Cargo.WinCargo {
 					this.dsTruckerNumberFile.Tables[0].Rows.Add(dr);
 					dr["TruckerNumberID"]=Helper.GetDBString(this.parm1);
 					dr["TruckerNumberFileName"]=Helper.GetDBString(filename);
-					// This holds the compressed bytes from the browse step, or null if no file was
-					// picked.
+					// This holds the compressed bytes from the browse step.
 					dr["FileContent"]=byteFile;
 					dr["CreatorID"]=frmMain.operatorID;
 					dr["CreatTime"]=Helper.GetSysTime();
 					dr["TruckerNumberFileTypeID"]=Helper.GetDBString(this.UCFileType.Value);
 					dr["Memo"]=Helper.GetDBString(this.UTEFilleDesc.Text); 
+				}
+				else if(mode=="M")
+				{
+					System.Data.DataRow dr=this.dsTruckerNumberFile.Tables[0].Rows[0];
+					dr["TruckerNumberFileTypeID"]=Helper.GetDBString(this.UCFileType.Value);
+					dr["Memo"]=Helper.GetDBString(this.UTEFilleDesc.Text);
+					if(byteFile!=null)
+					{
+						dr["TruckerNumberFileName"]=Helper.GetDBString(filename);
+						dr["FileContent"]=byteFile;
+					}
 				}
 
 				bool isOk=RENRILIA.Cargo.Base.WSLayer.SaveTruckerNumberFile(this.dsTruckerNumberFile);
@@ -342,14 +357,15 @@ namespace RENRILIA.Cargo.WinCargo {
 						this.UTEFileName.Text=fullFileName.Substring(fullFileName.LastIndexOf(@"\")+1);
 						try 
 						{
-						    // If this fails, the text box is cleared, but fullFileName keeps the
-						    // new path and byteFile keeps its previous value.
+						    // If this fails, the text box, fullFileName and byteFile are all cleared.
 						    byteFile=RENRILIA.Base.WinMain.Helper.ZipFileToByte(fullFileName);
 						}
 						catch(Exception ex)
 						{
 							string parm="frmContractFileMng.UTEFileName_EditorButtonClick:fullFileName="+fullFileName;
 							this.UTEFileName.Text=string.Empty;
+							fullFileName=string.Empty;
+							byteFile=null;
 							MessageBox.Show(this,"选择文件发生错误！可能原因：\n(1).文件已经被其他程序打开 \n (2).文件不存在"+ex.ToString(),"提示",
 								MessageBoxButtons.OK, MessageBoxIcon.Information);
 							return;
