@@ -208,7 +208,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 // Every freshly loaded row starts unticked. UpdateData then pushes these values
                 // from the grid into the bound table.
-                ur.Cells["Checked"].Value = false;
+                SetRowChecked(ur, false);
             }
             this.UGList.UpdateData();
         }
@@ -314,11 +314,26 @@ namespace RENRILIA.Cargo.WinCargo
         {
             foreach (UltraGridRow ur in this.UGList.Rows)
             {
-                ur.Cells["Checked"].Value = this.UCESelectAll.Checked;
+                SetRowChecked(ur, this.UCESelectAll.Checked);
             }
             // This commits the select-all values to the bound table so that Select("Checked=1")
             // picks them up.
             this.UGList.UpdateData();
+        }
+
+        private void SetRowChecked(UltraGridRow ugr, bool value)
+        {
+            if (ugr.IsGroupByRow)
+            {
+                foreach (UltraGridRow r in ((UltraGridGroupByRow)ugr).Rows)
+                {
+                    SetRowChecked(r, value);
+                }
+            }
+            else
+            {
+                ugr.Cells["Checked"].Value = value;
+            }
         }
 
         #region 组件设计器生成的代码
