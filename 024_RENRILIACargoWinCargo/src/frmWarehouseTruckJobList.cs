@@ -1193,6 +1193,7 @@ namespace RENRILIA.Cargo.WinCargo
                 Helper.MsgInformation("没找到符合条件的信息！");
                 return;
             }
+            Checkedlist.Clear();
             UGJobList.DataSource = jobQueryData.Tables[0].DefaultView;
             UGJobList.DataBind();
         }
@@ -1375,6 +1376,18 @@ namespace RENRILIA.Cargo.WinCargo
                 foreach (DataRow row in jobQueryData.Tables[0].Rows)
                 {
                     row["Checked"] = checkBox1.Checked;
+                    string wtruckJobId = Helper.GetDBString(row["WarehouseTruckJobID"]);
+                    if (checkBox1.Checked)
+                    {
+                        if (!Checkedlist.Contains(wtruckJobId))
+                        {
+                            Checkedlist.Add(wtruckJobId);
+                        }
+                    }
+                    else
+                    {
+                        Checkedlist.Remove(wtruckJobId);
+                    }
                 }
                 UGJobList.UpdateData();
             }
