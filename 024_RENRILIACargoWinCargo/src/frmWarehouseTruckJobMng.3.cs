@@ -69,10 +69,11 @@ namespace RENRILIA.Cargo.WinCargo
 			{
 				// This assumes the job table already holds one row; all fields go into row 0.
 				DataRow row = dsWarehouseTruckJob.Tables["WarehouseTruckJob"].Rows[0];
-				// Creator and CreatorDate are overwritten with the current operator and time on
-				// every call.
-				row["Creator"] = frmMain.operatorID;
-				row["CreatorDate"] = Helper.GetSysTime();
+				// Creator comes from the creator control; CreatorDate is set only when it is still
+				// empty.
+				row["Creator"] = Helper.GetControlValue(UCCreator);
+				if (row["CreatorDate"] == System.DBNull.Value)
+					row["CreatorDate"] = Helper.GetSysTime();
 				row["BranchID"] = Helper.GetControlValue(UCBranch);
 				row["BillDate"] = Helper.GetDBString(UDTEBillDate.Value);
 				// An empty finish time is stored as DBNull rather than an empty string.
