@@ -40,6 +40,7 @@ namespace RENRILIA.Cargo.WinCargo
                         if (tempTel != "")
                         {
                             UTEShipperTEL.Value = tempTel;
+                            isNeedSaveFactoryTel = false;
                         }
                         else
                         {
