@@ -459,7 +459,8 @@ namespace RENRILIA.Cargo.WinCargo {
             string userName = this.UTEUserName.Text;
             if ("" != userName) {
                 DataSet ds = WSLayer.GetWebUserByCondition("where UserName='" + userName.Replace("'", "''") + "'");
-                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0) {
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0
+                    && !(mode == "M" && ds.Tables[0].Rows.Count == 1 && ds.Tables[0].Rows[0]["WebUserID"].ToString() == id)) {
                     RENRILIA.Base.WinMain.Helper.MsgInformation("用户名重复!");
                     this.UTEUserName.Focus();
                     UTEUserName.SelectAll();
