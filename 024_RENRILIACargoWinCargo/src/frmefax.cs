@@ -101,24 +101,26 @@ namespace RENRILIA.Cargo.WinCargo
                 domain = "SMTP." + domain;
                 // The MailMessage constructor parses the recipient text as addresses; an empty or
                 // malformed recipient throws here and the catch below shows the message.
-                MailMessage Message = new MailMessage(from, to, subject, body);
-                if (cc != null && cc.Trim() != "")
+                using (MailMessage Message = new MailMessage(from, to, subject, body))
                 {
-                    // CC.Add accepts a comma-separated list, so several copy addresses can go in
-                    // the one field.
-                    Message.CC.Add(cc);
+                    if (cc != null && cc.Trim() != "")
+                    {
+                        // CC.Add accepts a comma-separated list, so several copy addresses can go in
+                        // the one field.
+                        Message.CC.Add(cc);
+                    }
+                    if ((this.fujiantxt.Text.Trim() != ""))
+                    {
+                        // The attachment path is opened when the attachment is built, so a missing or
+                        // locked file fails before anything is sent.
+                        Message.Attachments.Add(new Attachment(this.fujiantxt.Text));
+                    }
+                    SmtpClient Client = new SmtpClient(domain);
+                    Message.IsBodyHtml = false;
+                    Client.DeliveryMethod = SmtpDeliveryMethod.Network;
+                    Client.Credentials = new System.Net.NetworkCredential(username, password);
+                    Client.Send(Message);
                 }
-                if ((this.fujiantxt.Text.Trim() != ""))
-                {
-                    // The attachment path is opened when the attachment is built, so a missing or
-                    // locked file fails before anything is sent.
-                    Message.Attachments.Add(new Attachment(this.fujiantxt.Text));
-                }
-                SmtpClient Client = new SmtpClient(domain);
-                Message.IsBodyHtml = false;
-                Client.DeliveryMethod = SmtpDeliveryMethod.Network;
-                Client.Credentials = new System.Net.NetworkCredential(username, password);
-                Client.Send(Message);
                 MessageBox.Show("邮件发送成功");
             }
             catch (System.Exception ex)
