@@ -29,7 +29,10 @@ namespace RENRILIA.OA.Base
 				}
 				finally
 				{
-					service.Close();
+					if (service.State == CommunicationState.Faulted)
+						service.Abort();
+					else
+						service.Close();
 				}
 			}
 			return id;
@@ -59,7 +62,10 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted)
+                        service.Abort();
+                    else
+                        service.Close();
                 }
             }
             return employeeData;
@@ -89,7 +95,10 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted)
+                        service.Abort();
+                    else
+                        service.Close();
                 }
             }
             return employeeData;
@@ -119,7 +128,10 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted)
+                        service.Abort();
+                    else
+                        service.Close();
                 }
             }
             return bOK;
