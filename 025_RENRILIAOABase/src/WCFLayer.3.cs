@@ -29,7 +29,10 @@ namespace RENRILIA.OA.Base
 				}
 				finally
 				{
-					service.Close();
+					if (service.State == CommunicationState.Faulted)
+						service.Abort();
+					else
+						service.Close();
 				}
 			}
 			return id;
@@ -59,7 +62,10 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted)
+                        service.Abort();
+                    else
+                        service.Close();
                 }
             }
             return freightData;
@@ -89,7 +95,10 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted)
+                        service.Abort();
+                    else
+                        service.Close();
                 }
             }
             return freightData;
@@ -120,7 +129,10 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted)
+                        service.Abort();
+                    else
+                        service.Close();
                 }
             }
             return bOK;
@@ -150,7 +162,10 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted)
+                        service.Abort();
+                    else
+                        service.Close();
                 }
             }
             return bOK;
