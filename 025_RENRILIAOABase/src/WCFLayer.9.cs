@@ -29,7 +29,7 @@ namespace RENRILIA.OA.Base
 				}
 				finally
 				{
-					service.Close();
+					if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
 				}
 			}
 			return id;
@@ -59,7 +59,7 @@ namespace RENRILIA.OA.Base
 				}
 				finally
 				{
-					service.Close();
+					if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
 				}
 			}
 			return bOK;
@@ -89,7 +89,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return yuangongData;
@@ -119,7 +119,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return yuangongData;
@@ -149,7 +149,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return bOK;
@@ -182,7 +182,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return bOK;
@@ -210,7 +210,7 @@ namespace RENRILIA.OA.Base
 				}
 				finally
 				{
-					service.Close();
+					if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
 				}
 			}
 			return id;
@@ -240,7 +240,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return yuangongbaseData;
@@ -270,7 +270,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return yuangongbaseData;
@@ -300,7 +300,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return bOK;
@@ -326,7 +326,7 @@ namespace RENRILIA.OA.Base
 				}
 				finally
 				{
-					service.Close();
+					if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
 				}
 			}
 			return id;
@@ -357,7 +357,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return yuangonggongziData;
@@ -387,7 +387,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return yuangonggongziData;
@@ -417,7 +417,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return bOK;
@@ -447,7 +447,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return yuangongzhengjianData;
@@ -477,7 +477,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return yuangongzhengjianData;
@@ -507,7 +507,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return bOK;
