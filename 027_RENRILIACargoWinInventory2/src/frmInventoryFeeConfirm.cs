@@ -1232,8 +1232,9 @@ namespace RENRILIA.Cargo.WinInventory2
                     this.UTEFrom.Text = BHelper.GetBranchValue("BranchName") + "/" + Helper.operatorName;
                     this.UTESubject.Text = "费用";
 
-                    // This loads the invoice headers and selects the first one. It only loads when
-                    // the combo has no data source yet.
+                    // This loads the invoice headers and selects the first one. The data source is
+                    // cleared first so the headers of the selected partner are loaded.
+                    this.UCInvoiceHeader.DataSource = null;
                     this.UCInvoiceHeader_BeforeDropDown(null, null);
 
                     // Quotes are doubled because the ID is embedded in a SQL literal.
@@ -1690,7 +1691,7 @@ namespace RENRILIA.Cargo.WinInventory2
             // Every confirmation row already loaded for this partner is marked deleted, so the
             // save replaces the stored set with exactly the lines ticked now. Rows already in the
             // Deleted state are skipped because deleting them again would throw.
-            for (int i = 0; i < this.dsJobFeeConfirm.Tables[0].Rows.Count; i++)
+            for (int i = this.dsJobFeeConfirm.Tables[0].Rows.Count - 1; i >= 0; i--)
             {
                 if (this.dsJobFeeConfirm.Tables[0].Rows[i].RowState != DataRowState.Deleted)
                 {
@@ -1719,6 +1720,9 @@ namespace RENRILIA.Cargo.WinInventory2
             
             if (WSLayer.SaveJobFeeConfirm(this.dsJobFeeConfirm))
             {
+                // The stored set is read back, so a later save (print, export) replaces it
+                // instead of adding the same lines again.
+                this.dsJobFeeConfirm = WSLayer.GetJobFeeConfirmByCondition(string.Format(" WHERE JobID='{0}' AND CoagentID='{1}'", GHelper.GetDBString(this.dsInventoryJob.Tables[0].Rows[0]["InventoryMngID"]).Replace("'", "''"), GHelper.GetDBString(this.UCCoagent.Value).Replace("'", "''")));
                 Helper.MsgInformation("保存成功！");
             }
         }
