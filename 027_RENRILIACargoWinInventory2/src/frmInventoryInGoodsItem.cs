@@ -1038,7 +1038,7 @@ namespace RENRILIA.Cargo.WinInventory2
 
             // The required-field checks run on the totals. Focus goes to the per-piece field,
             // because that is where the total is derived from.
-            chk = (UNEBoxVolumn.Text != "");
+            chk = (RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEBoxVolumn.Value) != 0);
             if (!chk)
             {
                 Helper.MsgInformation("请填写体积!");
@@ -1077,10 +1077,12 @@ namespace RENRILIA.Cargo.WinInventory2
             //判断是否有小件，有小件，箱体积需重新计算
             if (RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEBoxPieces.Value) != 0)
             {
-                // A change of quantity recomputes both totals from the per-piece weight and
-                // volume. A quantity of zero leaves both totals untouched.
-                UNEBoxWeight.Value = Math.Round(RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEGoodsPieces.Value), 2) * RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEBoxPieces.Value);
-                UNEBoxVolumn.Value = Math.Round(RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEPiece2.Value), 2) * RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEBoxPieces.Value);
+                // A change of quantity recomputes each total from its per-piece weight or
+                // volume. A quantity of zero, or a per-piece value of zero, leaves that total untouched.
+                if (RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEGoodsPieces.Value) != 0)
+                    UNEBoxWeight.Value = Math.Round(RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEGoodsPieces.Value), 2) * RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEBoxPieces.Value);
+                if (RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEPiece2.Value) != 0)
+                    UNEBoxVolumn.Value = RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEPiece2.Value) * RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEBoxPieces.Value);
             }
         }
 
@@ -1108,10 +1110,10 @@ namespace RENRILIA.Cargo.WinInventory2
         {
             if (RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEPiece2.Value) != 0)
             {
-                // Total volume is the piece volume rounded to two places times the quantity. For
-                // example, 0.064 becomes 0.06, and 0.06 × 10 gives 0.6 rather than 0.64. The total
+                // Total volume is the piece volume times the quantity. For
+                // example, 0.064 × 10 gives 0.64. The total
                 // is left as typed while the piece volume is zero.
-                UNEBoxVolumn.Value = Math.Round(RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEPiece2.Value), 2) * RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEBoxPieces.Value);
+                UNEBoxVolumn.Value = RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEPiece2.Value) * RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEBoxPieces.Value);
             }
         }
 
