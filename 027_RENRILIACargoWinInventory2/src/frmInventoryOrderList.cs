@@ -366,6 +366,15 @@ namespace RENRILIA.Cargo.WinInventory2
                 }
                 // Bill numbers are the job number plus a running index, one per grouped CoagentID
                 // row. For job J100 with three shippers this gives J100-1, J100-2 and J100-3.
+                // The order's detail lines are read once; each bill below takes only the rows of
+                // its own CoagentID.
+                DataSet dsInfo = WCFLayer.GetDataSetBySQLCmd(string.Format("select inm.InventoryMngID,inm.CoagentID,iny.Piece,iny.GrossWeight,iny.Measurement from RENRILIACargo..InventoryOrderDetail inod left join RENRILIACargo..InventoryMng inm on inm.InventoryMngID = inod.InventoryMngID left join RENRILIACargo..Coagent co on co.CoagentID = inm.CoagentID left join RENRILIACargo..Inventory iny on iny.InventoryMngID = inod.InventoryMngID where inod.InventoryOrderID = '{0}' ",EscapeSql(orderId)));
+                if (dsInfo == null || dsInfo.Tables.Count == 0 || dsInfo.Tables[0].Rows.Count == 0)
+                {
+                    result = false;
+                    Helper.MsgInformation("关联失败,订单明细查不到");
+                    return result;
+                }
                 int n = 1;
                 foreach (DataRow user in dsUserInfo.Tables[0].Rows)
                 {
@@ -378,18 +387,13 @@ namespace RENRILIA.Cargo.WinInventory2
                     drInfo["ShipperInfo"] = user["ShipperInfo"];
                     jbBLData.Tables[0].Rows.Add(drInfo);
                     #region 明细数据
-                    // This query depends only on orderId, so every bill in the loop receives piece
-                    // rows built from all of the order's detail lines.
-                    DataSet dsInfo = WCFLayer.GetDataSetBySQLCmd(string.Format("select inm.InventoryMngID,inm.CoagentID,iny.Piece,iny.GrossWeight,iny.Measurement from RENRILIACargo..InventoryOrderDetail inod left join RENRILIACargo..InventoryMng inm on inm.InventoryMngID = inod.InventoryMngID left join RENRILIACargo..Coagent co on co.CoagentID = inm.CoagentID left join RENRILIACargo..Inventory iny on iny.InventoryMngID = inod.InventoryMngID where inod.InventoryOrderID = '{0}' ",EscapeSql(orderId)));
-                    if (dsInfo == null || dsInfo.Tables.Count == 0 || dsInfo.Tables[0].Rows.Count == 0)
-                    {
-                        result = false;
-                        Helper.MsgInformation("关联失败,订单明细查不到");
-                        return result;
-                    }
                     JobPartBLData jpData = new JobPartBLData();
                     foreach (DataRow dr in dsInfo.Tables[0].Rows)
                     {
+                        if (!object.Equals(dr["CoagentID"], user["CoagentID"]))
+                        {
+                            continue;
+                        }
                         DataRow drInfos = jpData.Tables[0].NewRow();
                         drInfos["Piece"] = dr["Piece"];
                         drInfos["GrossWeight"] = dr["GrossWeight"];
