@@ -166,6 +166,17 @@ namespace RENRILIA.Cargo.WinInventory2
                                 RENRILIA.Base.Base.Helper.MsgInformation("保存成功!");
                             }
                         }
+                        else
+                        {
+                            this.dsVAccount = WCFLayer.GetDataSetBySPCondition(string.Format("WHERE {0}='{1}'",
+                                                                                             "JobID",
+                                                                                             EscapeSqlValue(this.UTEInventoryMngID.Text)),
+                                                                               "RENRILIACargo..GetFJobMngAccount");
+                            dsVAccount.Tables[0].TableName = "VAccount";
+                            this.dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByCondition(String.Format("where JobID='{0}'", EscapeSqlValue(id)));
+                            LoadUGFee();
+                            LoadUGInvoice();
+                        }
                     }
                 }
                 else
