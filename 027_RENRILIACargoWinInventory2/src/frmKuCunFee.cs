@@ -189,7 +189,7 @@ namespace RENRILIA.Cargo.WinInventory2
                     warehousestr2 = "ivtyo.WarehouseNameID in" + body;
                 }
 
-                condition = string.Format("where {1} and {2} and {3} and {4} and {5} and {6} and {7}",
+                condition = string.Format("where {1} and {2} and {3} and {4} and {5} and {6} and {7} and {8}",
                     outWhere, coagentWhere, branchWhere, operatorWhere, inventoryWhere, warehouseNameWhere, dateWhere, areawhere, warehousestr);
 
                 //查询
