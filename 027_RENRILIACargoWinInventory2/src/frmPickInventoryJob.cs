@@ -197,7 +197,7 @@ namespace RENRILIA.Cargo.WinInventory2
 
             if(enterNO != "")
             {
-                queryForGood =string.Format("i.InventoryMngID in (Select InventoryMngID from InventoryMng where InventoryMngID in(Select imm.InventoryMngID from InventoryMng imm left join Inventory int on int.InventoryMngID=imm.InventoryMngID left join InventoryMngDetial imd on imd.InventoryMngDetialID=int.InventoryMngDetialID left join  InventoryMng imn on imn.InventoryMngID=imd.InventoryMngID   where imn.EnterGoodsNo like '%{0}%' ))", enterNO);
+                queryForGood =string.Format("i.InventoryMngID in (Select InventoryMngID from InventoryMng where InventoryMngID in(Select imm.InventoryMngID from InventoryMng imm left join Inventory int on int.InventoryMngID=imm.InventoryMngID left join InventoryMngDetial imd on imd.InventoryMngDetialID=int.InventoryMngDetialID left join  InventoryMng imn on imn.InventoryMngID=imd.InventoryMngID   where imn.EnterGoodsNo like '%{0}%' ))", enterNO.Replace("'", "''"));
 
             }
             else
@@ -205,7 +205,7 @@ namespace RENRILIA.Cargo.WinInventory2
                 queryForGood = "1=1";
 
             }
-            string sql = string.Format("where {0} and {1} and {2} and {3} and {4}and {5}", queryForTime, queryForCoagent, queryForBranch, queryForAddress, queryForNo, queryForPlaces );
+            string sql = string.Format("where {0} and {1} and {2} and {3} and {4}and {5} and {6}", queryForTime, queryForCoagent, queryForBranch, queryForAddress, queryForNo, queryForPlaces, queryForGood );
             sql += " and isnull(IsDispatch,0)<>1";
             dsInventoryMng = WCFLayer.GetDataSetBySPCondition(sql, "RENRILIACargo..frmInventoryUnDispatchJob");
             LoadUGList();
@@ -217,6 +217,8 @@ namespace RENRILIA.Cargo.WinInventory2
             if (mode == "N")
             {
                 string coagentID = string.Empty;
+                dsOrderDetail.Tables[0].Clear();
+                dsOrder.Tables[0].Clear();
 
                 foreach (UltraGridRow row in UGList.Rows)
                 {
