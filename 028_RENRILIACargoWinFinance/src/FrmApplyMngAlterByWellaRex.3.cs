@@ -97,6 +97,11 @@ namespace RENRILIA.Cargo.WinFinance
                         // application. Single quotes are doubled so that a name with an apostrophe
                         // still forms a valid filter.
                         KeMuData keMuData = RENRILIA.Finance.Base.WSLayer.GetKeMuByCondition(string.Format(" Where BranchBankName='{0}'", ChuZhangBranchBankID.Replace("'", "''")));
+                        if (keMuData == null || keMuData.Tables.Count == 0 || keMuData.Tables[0].Rows.Count == 0)
+                        {
+                            RENRILIA.Base.Base.Helper.MsgInformation("未找到支行银行对应的科目，请检查！");
+                            return;
+                        }
 
                         // The sign of the exchange gain or loss amount picks one of three layouts.
                         // When it is positive, the gain or loss line is a debit and is added
