@@ -1662,6 +1662,7 @@ namespace RENRILIA.Cargo.WinFinance
                             UNEFundAmountHKD.Value = 0;
                             UNEFundAmountRMB.Value = 0;
                             UNEFundAmountUSD.Value = 0;
+                            accountFundData.AcceptChanges();
                             if ("NP" == mode)
                             {
                                 UCCoagent.Value = coagentIDP;
