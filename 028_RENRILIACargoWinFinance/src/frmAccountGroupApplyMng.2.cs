@@ -135,10 +135,10 @@ namespace RENRILIA.Cargo.WinFinance
                     Helper.MsgError("保存失败！");
                 }
             }
-            catch 
+            catch (Exception ex)
             {
-                 
-
+                WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + ex.ToString());
+                Helper.MsgError("保存失败！" + ex.Message);
             }
         }
 
@@ -453,9 +453,9 @@ namespace RENRILIA.Cargo.WinFinance
                             //如果没有选中则将核销人币、核销人民币、以及帐单币种清空
                             if (GHelper.GetDBBool(e.Cell.Value))
                             {
+                                e.Cell.Row.Cells["AccountGroupMoneyTypeID"].Value = e.Cell.Row.Cells["AccountMoneyTypeID"].Value;
                                 e.Cell.Row.Cells["核销金额"].Value = e.Cell.Row.Cells["帐单金额"].Value;
                                 e.Cell.Row.Cells["对帐金额"].Value = e.Cell.Row.Cells["帐单金额"].Value;
-                                e.Cell.Row.Cells["AccountGroupMoneyTypeID"].Value = e.Cell.Row.Cells["AccountMoneyTypeID"].Value;
                                 bool bAccountBusiness = false;
                                 foreach (UltraGridRow row in this.UGAccount.Rows)
                                 {
