@@ -365,6 +365,7 @@ namespace RENRILIA.Cargo.WinFinance
 
         private void UGList_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
         {
+            if (UGList.ActiveRow == null || UGList.ActiveRow is UltraGridGroupByRow) return;
             frmAccountGroupMng frmModify = new frmAccountGroupMng();
             frmModify.mode = "M";
             frmModify.DataChanged += new RENRILIA.Base.Base.frmBaseMng.DataChangedEventHandler(Refresh);
@@ -390,7 +391,7 @@ namespace RENRILIA.Cargo.WinFinance
         /// </summary>
         private void UBFeeAuditing_Click(object sender, EventArgs e)
         {
-            foreach (UltraGridRow tempRow in UGList.Rows)
+            foreach (UltraGridRow tempRow in UGList.Rows.GetAllNonGroupByRows())
             {
                 if (Helper.GetDBBool(tempRow.Cells["Checked"].Value))
                 {
@@ -402,7 +403,7 @@ namespace RENRILIA.Cargo.WinFinance
                 }
             }
             int count = 0;
-            foreach (UltraGridRow tempRow in UGList.Rows)
+            foreach (UltraGridRow tempRow in UGList.Rows.GetAllNonGroupByRows())
             {
                 if (Helper.GetDBBool(tempRow.Cells["Checked"].Value))
                 {
@@ -435,7 +436,7 @@ namespace RENRILIA.Cargo.WinFinance
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow tempRow in UGList.Rows)
+            foreach (UltraGridRow tempRow in UGList.Rows.GetAllNonGroupByRows())
             {
                 tempRow.Cells["Checked"].Value = UCESelectAll.Checked;
             }
@@ -450,7 +451,7 @@ namespace RENRILIA.Cargo.WinFinance
         /// </summary>
         private void ultraButton1_Click(object sender, EventArgs e)//反审核
         {
-            foreach (UltraGridRow tempRow in UGList.Rows)
+            foreach (UltraGridRow tempRow in UGList.Rows.GetAllNonGroupByRows())
             {
                 if (Helper.GetDBBool(tempRow.Cells["Checked"].Value))
                 {
@@ -467,7 +468,7 @@ namespace RENRILIA.Cargo.WinFinance
                 }
             }
             int count = 0;
-            foreach (UltraGridRow tempRow in UGList.Rows)
+            foreach (UltraGridRow tempRow in UGList.Rows.GetAllNonGroupByRows())
             {
                 if (Helper.GetDBBool(tempRow.Cells["Checked"].Value))
                 {
