@@ -40,9 +40,9 @@ namespace RENRILIA.Cargo.WinFinance
                             // to 0 and clears the currency.
                             if (GHelper.GetDBBool(e.Cell.Value))
                             {
+                                e.Cell.Row.Cells["AccountGroupMoneyTypeID"].Value = e.Cell.Row.Cells["AccountMoneyTypeID"].Value;
                                 e.Cell.Row.Cells["核销金额"].Value = e.Cell.Row.Cells["帐单金额"].Value;
                                 e.Cell.Row.Cells["对帐金额"].Value = e.Cell.Row.Cells["帐单金额"].Value;
-                                e.Cell.Row.Cells["AccountGroupMoneyTypeID"].Value = e.Cell.Row.Cells["AccountMoneyTypeID"].Value;
                             }
                             else
                             {
@@ -185,9 +185,9 @@ namespace RENRILIA.Cargo.WinFinance
                         case "Checked":
                             if (GHelper.GetDBBool(e.Cell.Value))
                             {
+                                e.Cell.Row.Cells["AccountGroupMoneyTypeID"].Value = e.Cell.Row.Cells["AccountMoneyTypeID"].Value;
                                 e.Cell.Row.Cells["核销金额"].Value = e.Cell.Row.Cells["帐单金额"].Value;
                                 e.Cell.Row.Cells["对帐金额"].Value = e.Cell.Row.Cells["帐单金额"].Value;
-                                e.Cell.Row.Cells["AccountGroupMoneyTypeID"].Value = e.Cell.Row.Cells["AccountMoneyTypeID"].Value;
                             }
                             else
                             {
@@ -423,12 +423,12 @@ namespace RENRILIA.Cargo.WinFinance
 
                                             // After a successful merge, the statement detail is
                                             // reloaded and the upper grid is rebuilt. The lookup
-                                            // here is by id and has no Memo filter.
+                                            // here is by id and keeps only Memo '1' rows.
                                             if (WSLayer.BackAccount(accountGroupID, accountID))
                                             {
                                                 Helper.MsgInformation("合并成功!");
 
-                                                dsDetailView = WCFLayer.GetDataSetBySPCondition(string.Format(" where g.AccountGroupID='{0}'", EscapeSqlValue(GHelper.GetDBString(id))), sp);
+                                                dsDetailView = WCFLayer.GetDataSetBySPCondition(string.Format(" where g.AccountGroupID='{0}' and gd.Memo = '1'", EscapeSqlValue(GHelper.GetDBString(id))), sp);
                                                 LoadUGAccount();
                                             }
                                         }
@@ -461,7 +461,7 @@ namespace RENRILIA.Cargo.WinFinance
 
         /// <summary>
         /// This handler has the same merge and job-fee logic as UGAccount_ClickCellButton, applied
-        /// to rows of the Leg grid. After a merge, it reloads dsDetailView and the upper grid.
+        /// to rows of the Leg grid. After a merge, it reloads dsDetailView, dsDetailViewDown and both grids.
         /// </summary>
         private void UGAccountDown_ClickCellButton(object sender, CellEventArgs e)
         {
@@ -523,8 +523,10 @@ namespace RENRILIA.Cargo.WinFinance
                                             {
                                                 Helper.MsgInformation("合并成功!");
 
-                                                dsDetailView = WCFLayer.GetDataSetBySPCondition(string.Format(" where g.AccountGroupID='{0}'", EscapeSqlValue(GHelper.GetDBString(id))), sp);
+                                                dsDetailView = WCFLayer.GetDataSetBySPCondition(string.Format(" where g.AccountGroupID='{0}' and gd.Memo = '1'", EscapeSqlValue(GHelper.GetDBString(id))), sp);
+                                                dsDetailViewDown = WCFLayer.GetDataSetBySPCondition(string.Format(" where g.AccountGroupID='{0}' and gd.Memo = '2'", EscapeSqlValue(GHelper.GetDBString(id))), sp);
                                                 LoadUGAccount();
+                                                LoadUGAccountDown();
                                             }
                                         }
                                     }
