@@ -1488,7 +1488,7 @@ namespace RENRILIA.Cargo.WinFinance
 
                 string balanceInvoice = string.Empty;
 
-                foreach (UltraGridRow ugr in UGVAccount.Rows)
+                foreach (UltraGridRow ugr in UGVAccount.Rows.GetAllNonGroupByRows())
                 {
                     if (Convert.ToBoolean(ugr.Cells["Checked"].Value))
                     {
