@@ -1626,7 +1626,7 @@ namespace RENRILIA.Cargo.WinFinance
                                 decimal payDate = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Row.Cells["PaySettleDays"].Value);
                                 decimal payDateNotice = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Row.Cells["PaySettleNoticeDays"].Value);
 
-                                System.DateTime paydylax = new DateTime(lastDate.Year, lastDate.Month, 1);
+                                System.DateTime paydylax = lastDate;
                                 paydylax = paydylax.AddDays(Convert.ToInt32(payDate) < 0 ? 0 : Convert.ToInt32(payDate));
                                 System.DateTime warnning = paydylax.AddDays(-1 * Convert.ToInt32(payDateNotice));
                                 if (warnning <= now)
@@ -1836,7 +1836,7 @@ namespace RENRILIA.Cargo.WinFinance
                 dsID = new RENRILIA.Base.Common.Data.IDData();
                 foreach (UltraGridRow ugr in UGVAccount.Rows)
                 {
-                    bool isChecked = Convert.ToBoolean(ugr.Cells["Checked"].Value);
+                    bool isChecked = !ugr.IsGroupByRow && Convert.ToBoolean(ugr.Cells["Checked"].Value);
                     ProcessUltraGridRow(ugr);
                 }
                 #endregion
@@ -1888,9 +1888,24 @@ namespace RENRILIA.Cargo.WinFinance
         {
             foreach (UltraGridRow ugr in UGVAccount.Rows)
             {
-                ugr.Cells["Checked"].Value = UCESelectAll.Checked;
+                SetRowChecked(ugr, UCESelectAll.Checked);
             }
             UGVAccount.UpdateData();
+        }
+
+        private void SetRowChecked(UltraGridRow ugr, bool isChecked)
+        {
+            if (ugr.IsGroupByRow)
+            {
+                foreach (UltraGridRow ugrChildRow in ((UltraGridGroupByRow)ugr).Rows)
+                {
+                    SetRowChecked(ugrChildRow, isChecked);
+                }
+            }
+            else
+            {
+                ugr.Cells["Checked"].Value = isChecked;
+            }
         }
 	}
 }
