@@ -1202,7 +1202,7 @@ namespace RENRILIA.Cargo.WinFinance
                         {
                             decimal days = GHelper.GetDBDecimal(e.Row.Cells["PaySettleDays"].Value);
                             decimal noticeDays = GHelper.GetDBDecimal(e.Row.Cells["PaySettleNoticeDays"].Value);
-                            DateTime tmp = new DateTime(start.Year, start.Month, 1);
+                            DateTime tmp = start;
                             tmp = tmp.AddDays(Convert.ToInt32(days) < 0 ? 0 : Convert.ToInt32(days));
                             DateTime endDate = tmp.AddDays(-1 * Convert.ToInt32(noticeDays));
 
@@ -1307,7 +1307,7 @@ namespace RENRILIA.Cargo.WinFinance
             try
             {
                 int count = 0;
-                foreach (UltraGridRow row in UGVAccount.Rows)
+                foreach (UltraGridRow row in UGVAccount.Rows.GetAllNonGroupByRows())
                 {
                     if (Helper.GetDBBool(row.Cells["Checked"].Value))
                     {
@@ -1331,7 +1331,7 @@ namespace RENRILIA.Cargo.WinFinance
                     string info = frm.payInfo;
                     DateTime payDate = frm.payDate;
 
-                    foreach (UltraGridRow row in UGVAccount.Rows)
+                    foreach (UltraGridRow row in UGVAccount.Rows.GetAllNonGroupByRows())
                     {
                         if (Helper.GetDBBool(row.Cells["Checked"].Value))
                         {
@@ -1359,7 +1359,7 @@ namespace RENRILIA.Cargo.WinFinance
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow row in UGVAccount.Rows)
+            foreach (UltraGridRow row in UGVAccount.Rows.GetAllNonGroupByRows())
             {
                 row.Cells["Checked"].Value = UCESelectAll.Checked;
             }
