@@ -34,7 +34,7 @@ namespace RENRILIA.Cargo.WinFinance
             this.dsID = new IDData();
             foreach (UltraGridRow ugr in UGVAccount.Rows)
             {
-                bool bChecked = System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
+                bool bChecked = !ugr.IsGroupByRow && System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
                 this.ProcessUltraGridRow(ugr);
             }
 
@@ -237,7 +237,7 @@ namespace RENRILIA.Cargo.WinFinance
 
             // Quotes in the typed text are doubled so it stays inside the like literal. Null is
             // treated as empty.
-            string sWhere = string.Format("where {0}='{1}' AND ({2} like '%{3}%' OR {2} like '%{4}%')",
+            string sWhere = string.Format("where {0}='{1}' AND ({2} like '%{3}%' OR {4} like '%{3}%')",
                 "IsPayApply",
                 true, "JobID", (this.UTENumber.Text ?? "").Replace("'", "''"), "InvoiceNo");
 
