@@ -128,7 +128,7 @@ namespace RENRILIA.Cargo.WinFinance
         void UDDBPrint_ButtonClickEvent()
         {
             string s = "";
-            foreach (UltraGridRow ugr in UGList.Rows)
+            foreach (UltraGridRow ugr in UGList.Rows.GetAllNonGroupByRows())
             {
                 if (GHelper.GetDBBool(ugr.Cells["Checked"].Value))
                 {
@@ -418,7 +418,7 @@ namespace RENRILIA.Cargo.WinFinance
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow ugr in UGList.Rows)
+            foreach (UltraGridRow ugr in UGList.Rows.GetAllNonGroupByRows())
             {
                 ugr.Cells["Checked"].Value = UCESelectAll.Checked;
             }
