@@ -59,7 +59,7 @@ namespace RENRILIA.Cargo.WinFinance
                        // after the loop. If nothing was found, no save is made.
                        JobBalanceData Temp_jbd = new JobBalanceData();
 
-                       foreach (DataRow dr in dsApplyBalanceInfoLinShi.Tables[0].Rows)
+                       foreach (DataRow dr in dsApplyBalanceInfoLinShi.Tables[0].Select())
                        {
                            //获取本地编号
                            string orderid = GHelper.GetDBString(dr["JobBalanceID"]);
@@ -111,6 +111,8 @@ namespace RENRILIA.Cargo.WinFinance
                                    drr[0].Delete();
                                }//方便将该业务从审批实际支付申请关系表中删除
 
+                               dsApplyBalanceInfoLinShi.Tables[0].Rows.Remove(dr);
+
                            }
 
                        }
@@ -153,7 +155,7 @@ namespace RENRILIA.Cargo.WinFinance
                        // way as the charge branch above.
                        BalanceBussnessStartDetailData Temp_bbsd = new BalanceBussnessStartDetailData();
 
-                       foreach (DataRow dr in dsApplyBalanceStartInfoLinShi.Tables[0].Rows)
+                       foreach (DataRow dr in dsApplyBalanceStartInfoLinShi.Tables[0].Select())
                        {
                            string orderid = GHelper.GetDBString(dr["BalanceBussnessStartDetailID"]);
 
@@ -196,6 +198,8 @@ namespace RENRILIA.Cargo.WinFinance
                                {
                                    drr[0].Delete();
                                }//方便将该业务从审批实际支付申请关系表中删除
+
+                               dsApplyBalanceStartInfoLinShi.Tables[0].Rows.Remove(dr);
                            }
 
                        }
