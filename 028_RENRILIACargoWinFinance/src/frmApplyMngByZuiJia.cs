@@ -484,6 +484,8 @@ namespace RENRILIA.Cargo.WinFinance
                 {
 
                     double secondapply = 0;
+                    System.Collections.Generic.List<DataRow> addedRows = new System.Collections.Generic.List<DataRow>();
+                    RENRILIA.Cargo.Common.Data.ApplyBalanceData applyBalanceBefore = this.dsApplyBalance;
 
                     RENRILIA.Cargo.Common.Data.JobBalanceData djbc = new RENRILIA.Cargo.Common.Data.JobBalanceData();
                     foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in this.UGList.Rows)
@@ -493,6 +495,7 @@ namespace RENRILIA.Cargo.WinFinance
                             string JobBalanceID = RENRILIA.Base.Common.GHelper.GetDBString(r.Cells["JobBalanceID"].Value);
                             DataRow ndr = ((DataSet)this.dsApplyBalance).Tables[0].NewRow();
                             ((DataSet)this.dsApplyBalance).Tables[0].Rows.Add(ndr);
+                            addedRows.Add(ndr);
                             ndr["JobBalanceID"] = JobBalanceID;
                             // Lines already in the application's currency keep the amount typed in
                             // 当前申请金额. The test is a string comparison against moneyTypeID, which
@@ -559,6 +562,7 @@ namespace RENRILIA.Cargo.WinFinance
                             string JobBalanceID = RENRILIA.Base.Common.GHelper.GetDBString(r.Cells["BalanceBussnessStartDetailID"].Value);
                             DataRow ndr = ((DataSet)this.dsApplyBalance).Tables[0].NewRow();
                             ((DataSet)this.dsApplyBalance).Tables[0].Rows.Add(ndr);
+                            addedRows.Add(ndr);
                             ndr["JobBalanceID"] = JobBalanceID;
 
                             if (RENRILIA.Base.Common.GHelper.GetDBString(r.Cells["MoneyTypeID"].Value) == this.moneyTypeID)
@@ -623,6 +627,19 @@ namespace RENRILIA.Cargo.WinFinance
                         RENRILIA.Cargo.Base.WSLayer.SaveJobBalance(djbc);
                         RENRILIA.Cargo.Base.WSLayer.SaveBalanceBussnessStartDetail(DataSetBalanceBussnessStartDetail);
                         this.DialogResult = DialogResult.OK;
+                    }
+                    else
+                    {
+                        foreach (DataRow adr in addedRows)
+                        {
+                            if (adr.RowState != DataRowState.Detached)
+                            {
+                                adr.Table.Rows.Remove(adr);
+                            }
+                        }
+                        // SaveApply hands back new data sets through ref; go on with the caller's lines.
+                        this.dsApplyBalance = applyBalanceBefore;
+                        RENRILIA.Base.Base.Helper.MsgError("保存失败！");
                     }
                 }
                 else
