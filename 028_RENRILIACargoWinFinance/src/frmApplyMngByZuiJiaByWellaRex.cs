@@ -297,6 +297,7 @@ namespace RENRILIA.Cargo.WinFinance
                 if (ljzApplyAmount > 0)
                 {
                     DataTable applyBalanceTable = ((DataSet)dsApplyBalance).Tables[0];
+                    int applyRowCountBefore = applyBalanceTable.Rows.Count;
 
                     JobBalanceData tmp1JobBalance = new JobBalanceData();
                     foreach (UltraGridRow oLoopRow in UGList.Rows)
@@ -386,7 +387,24 @@ namespace RENRILIA.Cargo.WinFinance
                     applyshunyiamounttmpinfo = tmpShunYiAmount;
                     ((DataSet)dsApply).Tables[0].Rows[0]["ApplyShunYiAmount"] = tmpShunYiAmount;
 
-                    if (WSLayer.SaveApply(ref dsApply, ref dsApplyBalance))
+                    bool applySaved = false;
+                    try
+                    {
+                        applySaved = WSLayer.SaveApply(ref dsApply, ref dsApplyBalance);
+                    }
+                    finally
+                    {
+                        if (!applySaved)
+                        {
+                            for (int i = applyBalanceTable.Rows.Count - 1; i >= applyRowCountBefore; i--)
+                            {
+                                applyBalanceTable.Rows.RemoveAt(i);
+                            }
+                            // SaveApply hands back new data sets through ref; go on with the caller's lines.
+                            dsApplyBalance = (RENRILIA.Cargo.Common.Data.ApplyBalanceData)applyBalanceTable.DataSet;
+                        }
+                    }
+                    if (applySaved)
                     {
                         WSLayer.SaveJobBalance(tmp1JobBalance);
                         WSLayer.SaveBalanceBussnessStartDetail(tmp1BalanceBussnessStartDetail);
@@ -675,7 +693,24 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
-                    con3 = string.Format("jb.{0} like '%{1}%'", "JobID", jobid);
+                    if (jobid.Contains(";"))
+                    {
+                        string Where = "";
+                        string[] Nos = jobid.Split(';');
+                        foreach (string item in Nos)
+                        {
+                            if (Where != "")
+                            {
+                                Where += " OR ";
+                            }
+                            Where += string.Format("(jb.{0} like '%{1}%')", "JobID", item);
+                        }
+                        con3 = string.Format("{0}", Where);
+                    }
+                    else
+                    {
+                        con3 = string.Format("jb.{0} like '%{1}%'", "JobID", jobid);
+                    }
                 }
                 string feetypeid = System.Convert.ToString(UCFeeTypeID.Value).Replace("'", "''");
                 if (feetypeid == "")
@@ -729,7 +764,24 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
-                    con9 = string.Format("ContainerNumberInfo like '%{0}%'", containernumber);
+                    if (containernumber.Contains(";"))
+                    {
+                        string Where = "";
+                        string[] Nos = containernumber.Split(';');
+                        foreach (string item in Nos)
+                        {
+                            if (Where != "")
+                            {
+                                Where += " OR ";
+                            }
+                            Where += string.Format("(ContainerNumberInfo like '%{0}%')", item);
+                        }
+                        con9 = string.Format("{0}", Where);
+                    }
+                    else
+                    {
+                        con9 = string.Format("ContainerNumberInfo like '%{0}%'", containernumber);
+                    }
                 }
                 string blnumber = System.Convert.ToString(this.UTEBLNumber.Value).Replace("'", "''");
                 if (blnumber == "")
@@ -738,7 +790,24 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
-                    con10 = string.Format("BLNumber like '%{0}%'", blnumber);
+                    if (blnumber.Contains(";"))
+                    {
+                        string Where = "";
+                        string[] Nos = blnumber.Split(';');
+                        foreach (string item in Nos)
+                        {
+                            if (Where != "")
+                            {
+                                Where += " OR ";
+                            }
+                            Where += string.Format("(BLNumber like '%{0}%')", item);
+                        }
+                        con10 = string.Format("{0}", Where);
+                    }
+                    else
+                    {
+                        con10 = string.Format("BLNumber like '%{0}%'", blnumber);
+                    }
                 }
                 string customernumber = System.Convert.ToString(this.UTECustomerNumber.Value).Replace("'", "''");
                 if (customernumber == "")
