@@ -896,7 +896,7 @@ namespace RENRILIA.Cargo.WinFinance
                                     Helper.MsgInformation("当前申请金额不能大于可申请金额！");
                                     e.Cell.Row.Cells["当前申请金额"].Value = e.Cell.Row.Cells["可申请金额"].Value;
                                     e.Cell.Row.Cells["余额"].Value = System.DBNull.Value;
-                                e.Cell.Row.Cells["核销金额"].Value = System.DBNull.Value;
+                                e.Cell.Row.Cells["核销金额"].Value = e.Cell.Row.Cells["可申请金额"].Value;
                                 }
                                 else
                                 {
