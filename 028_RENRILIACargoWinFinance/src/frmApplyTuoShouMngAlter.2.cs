@@ -36,6 +36,7 @@ namespace RENRILIA.Cargo.WinFinance
             if (mode == "N")
             {
                 #region 保存申请单
+                int applyBalanceRowCount = dsApplyBalance.Tables[0].Rows.Count;
                 BalanceLoginDetailData dsBalanceLoginDetail = new BalanceLoginDetailData();//应付应收明细
                 BalanceLoginData dsBalanceLogin = new BalanceLoginData();//应收应付主表
                 //应收应付的合计
@@ -84,17 +85,23 @@ namespace RENRILIA.Cargo.WinFinance
                             && dsBalanceLoginActual.Tables.Count > 0
                             && dsBalanceLoginActual.Tables[0].Rows.Count > 0)
                         {
-                            decimal UnSettleAmount = GHelper.GetDBDecimal(dsBalanceLoginActual.Tables[0].Rows[0]["UnSettleAmount"]);
-                            decimal settleAmount = GHelper.GetDBDecimal(dsBalanceLoginActual.Tables[0].Rows[0]["SettleAmount"]);
+                            DataRow[] drMerged = dsBalanceLogin.Tables[0].Select("BalanceLoginID='" + balanceLoginID.Replace("'", "''") + "'");
+                            DataRow drBase = drMerged.Length > 0 ? drMerged[0] : dsBalanceLoginActual.Tables[0].Rows[0];
+                            decimal UnSettleAmount = GHelper.GetDBDecimal(drBase["UnSettleAmount"]);
+                            decimal settleAmount = GHelper.GetDBDecimal(drBase["SettleAmount"]);
 
                             // The master row is adjusted by this application's amount on top of
                             // its stored values, e.g. unsettled 500 and settled 0 with 200 applied
                             // become 300 and 200.
-                            dsBalanceLoginActual.Tables[0].Rows[0]["UnSettleAmount"] = UnSettleAmount - GHelper.GetDBDecimal(ugr.Cells["当前申请金额"].Value);
-                            dsBalanceLoginActual.Tables[0].Rows[0]["SettleAmount"] = settleAmount + GHelper.GetDBDecimal(ugr.Cells["当前申请金额"].Value);
+                            drBase["UnSettleAmount"] = UnSettleAmount - GHelper.GetDBDecimal(ugr.Cells["当前申请金额"].Value);
+                            drBase["SettleAmount"] = settleAmount + GHelper.GetDBDecimal(ugr.Cells["当前申请金额"].Value);
                             // Rows from every checked line are merged into one data set so they
-                            // can be saved in a single call after the application itself.
-                            dsBalanceLogin.Merge(dsBalanceLoginActual);
+                            // can be saved in a single call after the application itself; a master
+                            // already merged is adjusted in place.
+                            if (drMerged.Length == 0)
+                            {
+                                dsBalanceLogin.Merge(dsBalanceLoginActual);
+                            }
                         }
                     }
                 }
@@ -141,12 +148,19 @@ namespace RENRILIA.Cargo.WinFinance
                 // its balance rows have been saved.
                 if (CargoWSLayer.SaveApply(ref dsApply, ref dsApplyBalance))
                 {
-                    CargoWSLayer.SaveBalanceLoginAll(ref dsBalanceLogin, ref dsBalanceLoginDetail);
-                    CargoWSLayer.SaveBalanceBussnessStartDetail( dsBalanceBussnessStartDetail);
+                    bool balanceSaved = CargoWSLayer.SaveBalanceLoginAll(ref dsBalanceLogin, ref dsBalanceLoginDetail);
+                    balanceSaved = CargoWSLayer.SaveBalanceBussnessStartDetail( dsBalanceBussnessStartDetail) && balanceSaved;
                     // SaveApply takes dsApply by ref, and the ApplyID read here comes from that
                     // data set after the save.
                     id = GHelper.GetDBString(dsApply.Tables[0].Rows[0]["ApplyID"]);
                     UTEFundID.Value = id;
+                    if (!balanceSaved)
+                    {
+                        mode = "M";
+                        UBSave.Enabled = false;
+                        Helper.MsgInformation("申请单已保存，但余额更新出现异常，请联系管理员！");
+                        return;
+                    }
                     if (DialogResult.Yes == Helper.MsgConfirm("保存成功！是否生成凭证？"))
                     {
                         // Save is disabled before the voucher step so the same new application
@@ -182,6 +196,10 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
+                    for (int i = dsApplyBalance.Tables[0].Rows.Count - 1; i >= applyBalanceRowCount; i--)
+                    {
+                        dsApplyBalance.Tables[0].Rows.RemoveAt(i);
+                    }
                     Helper.MsgInformation("保存失败！");
                     return;
                 }
@@ -489,13 +507,18 @@ namespace RENRILIA.Cargo.WinFinance
                                     && dsBalanceLoginActual.Tables.Count > 0
                                     && dsBalanceLoginActual.Tables[0].Rows.Count > 0)
                                 {
-                                     decimal unSettleAmount = GHelper.GetDBDecimal(dsBalanceLoginActual.Tables[0].Rows[0]["UnSettleAmount"]);
-                                decimal settleAmount = GHelper.GetDBDecimal(dsBalanceLoginActual.Tables[0].Rows[0]["SettleAmount"]);
+                                    DataRow[] drMerged = dsBalanceLogin.Tables[0].Select("BalanceLoginID='" + balanceLoginID.Replace("'", "''") + "'");
+                                    DataRow drBase = drMerged.Length > 0 ? drMerged[0] : dsBalanceLoginActual.Tables[0].Rows[0];
+                                     decimal unSettleAmount = GHelper.GetDBDecimal(drBase["UnSettleAmount"]);
+                                decimal settleAmount = GHelper.GetDBDecimal(drBase["SettleAmount"]);
                                     // The master row is reversed by the same amount as its detail.
-                                    dsBalanceLoginActual.Tables[0].Rows[0]["UnSettleAmount"] = unSettleAmount + GHelper.GetDBDecimal(ugr["当前申请金额"]);
-                                    dsBalanceLoginActual.Tables[0].Rows[0]["SettleAmount"] = settleAmount - GHelper.GetDBDecimal(ugr["当前申请金额"]);
+                                    drBase["UnSettleAmount"] = unSettleAmount + GHelper.GetDBDecimal(ugr["当前申请金额"]);
+                                    drBase["SettleAmount"] = settleAmount - GHelper.GetDBDecimal(ugr["当前申请金额"]);
 
-                                    dsBalanceLogin.Merge(dsBalanceLoginActual);
+                                    if (drMerged.Length == 0)
+                                    {
+                                        dsBalanceLogin.Merge(dsBalanceLoginActual);
+                                    }
                                 }
                                 //删除该部分
                                 DataRow[] drR1 = dsApplyBalance.Tables[0].Select("JobBalanceID='" + balanceLoginDetailID + "'");
