@@ -1225,6 +1225,8 @@ namespace RENRILIA.Cargo.WinFinance
 
                     BalanceLoginDetailData tmpdsBalanceLogin = new BalanceLoginDetailData();
                     BalanceLoginData tmpdsBalance = new BalanceLoginData();
+                    System.Collections.Generic.List<DataRow> addedRows = new System.Collections.Generic.List<DataRow>();
+                    ApplyBalanceData applyBalanceBefore = this.dsApplyBalance;
 
                     foreach (UltraGridRow r in UGList.Rows)
                     {
@@ -1236,6 +1238,7 @@ namespace RENRILIA.Cargo.WinFinance
                             // sees them after the dialog returns.
                             DataRow dr = this.dsApplyBalance.Tables[0].NewRow();
                             this.dsApplyBalance.Tables[0].Rows.Add(dr);
+                            addedRows.Add(dr);
                             dr["JobBalanceID"] = bID;
                             dr["ApplyAmount"] = GHelper.GetDBDecimal(r.Cells["当前申请金额"].Value);
                             // Currency and rate come from the moneyTypeID and exchangeRate fields
@@ -1260,18 +1263,23 @@ namespace RENRILIA.Cargo.WinFinance
                                 tmpdsBalanceLogin.Merge(dsBalanceLoginDetail);
                             }
 
-                            BalanceLoginData dsBalance = Cargo.Base.WSLayer.GetBalanceLoginByBalanceLoginID(bbID);
+                            DataRow[] mergedBalance = tmpdsBalance.Tables[0].Select(string.Format("BalanceLoginID='{0}'", QuoteText(bbID)));
+                            BalanceLoginData dsBalance = mergedBalance.Length > 0 ? tmpdsBalance : Cargo.Base.WSLayer.GetBalanceLoginByBalanceLoginID(bbID);
                             if (dsBalance != null && dsBalance.Tables.Count > 0
                                 && dsBalance.Tables[0].Rows.Count > 0)
                             {
                                 // Moves this row's 当前申请金额 from unsettled to settled on the header.
                                 // Example: unsettled 500, settled 200 and an applied 150 give 350
                                 // and 350.
-                                decimal UnSettleAmount = GHelper.GetDBDecimal(dsBalance.Tables[0].Rows[0]["UnSettleAmount"]);
-                                decimal SettleAmount = GHelper.GetDBDecimal(dsBalance.Tables[0].Rows[0]["SettleAmount"]);
-                                dsBalance.Tables[0].Rows[0]["UnSettleAmount"] = UnSettleAmount - GHelper.GetDBDecimal(r.Cells["当前申请金额"].Value);
-                                dsBalance.Tables[0].Rows[0]["SettleAmount"] = SettleAmount + GHelper.GetDBDecimal(r.Cells["当前申请金额"].Value);
-                                tmpdsBalance.Merge(dsBalance);
+                                DataRow hdr = mergedBalance.Length > 0 ? mergedBalance[0] : dsBalance.Tables[0].Rows[0];
+                                decimal UnSettleAmount = GHelper.GetDBDecimal(hdr["UnSettleAmount"]);
+                                decimal SettleAmount = GHelper.GetDBDecimal(hdr["SettleAmount"]);
+                                hdr["UnSettleAmount"] = UnSettleAmount - GHelper.GetDBDecimal(r.Cells["当前申请金额"].Value);
+                                hdr["SettleAmount"] = SettleAmount + GHelper.GetDBDecimal(r.Cells["当前申请金额"].Value);
+                                if (mergedBalance.Length == 0)
+                                {
+                                    tmpdsBalance.Merge(dsBalance);
+                                }
                             }
                         }
                     }
@@ -1285,6 +1293,7 @@ namespace RENRILIA.Cargo.WinFinance
                             
                             DataRow dr = this.dsApplyBalance.Tables[0].NewRow();
                             this.dsApplyBalance.Tables[0].Rows.Add(dr);
+                            addedRows.Add(dr);
                             dr["JobBalanceID"] = bID;
                             dr["ApplyAmount"] = GHelper.GetDBDecimal(r.Cells["当前申请金额"].Value);
                             dr["ApplyMoneyTypeID"] = this.moneyTypeID;
@@ -1333,6 +1342,19 @@ namespace RENRILIA.Cargo.WinFinance
                         Cargo.Base.WSLayer.SaveBalanceLoginAll(ref tmpdsBalance, ref tmpdsBalanceLogin);
                         Cargo.Base.WSLayer.SaveBalanceBussnessStartDetail( dsBalanceBussnessStartDetailData);
                         this.DialogResult = DialogResult.OK;
+                    }
+                    else
+                    {
+                        foreach (DataRow adr in addedRows)
+                        {
+                            if (adr.RowState != DataRowState.Detached)
+                            {
+                                adr.Table.Rows.Remove(adr);
+                            }
+                        }
+                        // SaveApply hands back new data sets through ref; go on with the caller's lines.
+                        this.dsApplyBalance = applyBalanceBefore;
+                        Helper.MsgError("保存失败！");
                     }
 
                 }
