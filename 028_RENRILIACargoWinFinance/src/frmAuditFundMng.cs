@@ -47,6 +47,7 @@ namespace RENRILIA.Cargo.WinFinance
         ApplyData dsApply = new ApplyData();
         ApplyFundData dsApplyFund = new ApplyFundData();
         IDData dsID = new IDData();
+        bool startDetailFundSaved = false;//初始化明细与基金已保存
 
         public string formAudit;//报表名称
 
@@ -624,7 +625,7 @@ namespace RENRILIA.Cargo.WinFinance
                         // this loop. Later steps do not undo these saves if they fail or if
                         // SaveApply returns false.
                         BalanceBussnessStartDetailData drSData = WSLayer.GetBalanceBussnessStartDetailByBalanceBussnessStartDetailID(strTemp);
-                        if (drSData != null && drSData.Tables.Count > 0 && drSData.Tables[0].Rows.Count > 0)
+                        if (!startDetailFundSaved && drSData != null && drSData.Tables.Count > 0 && drSData.Tables[0].Rows.Count > 0)
                         {
                             decimal decSumOld = GHelper.GetDBDecimal(drSData.Tables[0].Rows[0]["FundAmount"]);
                             // Here too the amount accumulates on the stored record. For example, a
@@ -636,11 +637,12 @@ namespace RENRILIA.Cargo.WinFinance
                     }
                 }
 
-                if (dsApplyFund != null && dsApplyFund.Tables.Count > 0 && dsApplyFund.Tables[0].Rows.Count > 0)
+                if (!startDetailFundSaved && dsApplyFund != null && dsApplyFund.Tables.Count > 0 && dsApplyFund.Tables[0].Rows.Count > 0)
                 {
                     WSLayer.SaveApplyFund(dsApplyFund);
                     dsApplyFund.AcceptChanges();
                 }
+                startDetailFundSaved = true;
                 // Order of saves: start details, then ApplyFund, then Apply with ApplyBalance,
                 // then JobBalance. JobBalance is written only when SaveApply returns true. The ref
                 // arguments let SaveApply hand back the datasets it saved.
