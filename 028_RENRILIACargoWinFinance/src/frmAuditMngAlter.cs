@@ -598,7 +598,7 @@ namespace RENRILIA.Cargo.WinFinance
             }
 
             // The conditions are joined in order, followed by the fixed payout-direction test.
-            strWhereSql = string.Format(" WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND (jb.BalanceDirectionID='Payout') AND (jb.BalanceDirectionID not in (Select JobBalanceID from RENRILIACargo..ApplyBalance))", strBalanceCondition, strJobCondition, strFeeTypeCondition, strBranchCondition, strTimeMannerCondition, strDateCondition);
+            strWhereSql = string.Format(" WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND (jb.BalanceDirectionID='Payout') AND (jb.JobBalanceID not in (Select JobBalanceID from RENRILIACargo..ApplyBalance))", strBalanceCondition, strJobCondition, strFeeTypeCondition, strBranchCondition, strTimeMannerCondition, strDateCondition);
             dsApplyBalanceInfo = WCFLayer.GetDataSetBySPCondition(strWhereSql, sp);
 
             LoadUGList();
