@@ -261,14 +261,14 @@ namespace RENRILIA.Cargo.WinFinance
                                 e.Cell.Row.Cells["核销金额"].Value = GHelper.GetDBDecimal(e.Cell.Value);
                                 e.Cell.Row.Cells["余额"].Value = camount - GHelper.GetDBDecimal(e.Cell.Value);
 
-                                // The payment totals are adjusted using the snapshot taken in
-                                // UGList3_AfterCellActivate. The old settled amount is removed and
+                                // The payment totals are adjusted using the row's amount less its
+                                // balance. The old settled amount is removed and
                                 // the new one added. Example: 对冲 500, old 200, new 150 gives 对冲
                                 // 450.
                                 if (detailcurrMoneyType3 == detailcurrshouMoneyType1)
                                 {
-                                    UGList.ActiveRow.Cells["对冲金额"].Value = cduicongAmount1 - detailcurrsettleAmount3 + GHelper.GetDBDecimal(e.Cell.Value);
-                                    UGList.ActiveRow.Cells["余额"].Value = cshouAmount1 - (cduicongAmount1  -detailcurrsettleAmount3 + GHelper.GetDBDecimal(e.Cell.Value));
+                                    UGList.ActiveRow.Cells["对冲金额"].Value = cduicongAmount1 - (camount - cYuEAmount) + GHelper.GetDBDecimal(e.Cell.Value);
+                                    UGList.ActiveRow.Cells["余额"].Value = cshouAmount1 - (cduicongAmount1  -(camount - cYuEAmount) + GHelper.GetDBDecimal(e.Cell.Value));
                                 }
                             }
                         }
@@ -308,8 +308,8 @@ namespace RENRILIA.Cargo.WinFinance
 
                                 if (detailcurrMoneyType3 == detailcurrshouMoneyType1)
                                 {
-                                    UGList.ActiveRow.Cells["对冲金额"].Value = cduicongAmount1 - detailcurrsettleAmount3 + GHelper.GetDBDecimal(e.Cell.Value);
-                                    UGList.ActiveRow.Cells["余额"].Value = cshouAmount1 - (cduicongAmount1 - detailcurrsettleAmount3 + GHelper.GetDBDecimal(e.Cell.Value));
+                                    UGList.ActiveRow.Cells["对冲金额"].Value = cduicongAmount1 - (camount - cYuEAmount) + GHelper.GetDBDecimal(e.Cell.Value);
+                                    UGList.ActiveRow.Cells["余额"].Value = cshouAmount1 - (cduicongAmount1 - (camount - cYuEAmount) + GHelper.GetDBDecimal(e.Cell.Value));
                                 }
                             }
                         }
@@ -333,8 +333,8 @@ namespace RENRILIA.Cargo.WinFinance
                                  // The old and new settled amounts are converted and rounded
                                  // separately. Example: rate 7, old 700 gives 100, new 350 gives
                                  // 50, so 对冲 goes from 1000 to 950.
-                                 UGList.ActiveRow.Cells["对冲金额"].Value = cduicongAmount1 - Math.Round(detailcurrsettleAmount3 / ncurrExchangeRate, 2, MidpointRounding.AwayFromZero) + Math.Round(GHelper.GetDBDecimal(e.Cell.Value) / ncurrExchangeRate, 2, MidpointRounding.AwayFromZero);
-                                 UGList.ActiveRow.Cells["余额"].Value = cshouAmount1 - (cduicongAmount1 - Math.Round(detailcurrsettleAmount3 / ncurrExchangeRate, 2, MidpointRounding.AwayFromZero) + Math.Round(GHelper.GetDBDecimal(e.Cell.Value) / ncurrExchangeRate, 2, MidpointRounding.AwayFromZero));
+                                 UGList.ActiveRow.Cells["对冲金额"].Value = cduicongAmount1 - Math.Round((camount - cYuEAmount) / ncurrExchangeRate, 2, MidpointRounding.AwayFromZero) + Math.Round(GHelper.GetDBDecimal(e.Cell.Value) / ncurrExchangeRate, 2, MidpointRounding.AwayFromZero);
+                                 UGList.ActiveRow.Cells["余额"].Value = cshouAmount1 - (cduicongAmount1 - Math.Round((camount - cYuEAmount) / ncurrExchangeRate, 2, MidpointRounding.AwayFromZero) + Math.Round(GHelper.GetDBDecimal(e.Cell.Value) / ncurrExchangeRate, 2, MidpointRounding.AwayFromZero));
                             }
                         }
                     }
@@ -348,8 +348,8 @@ namespace RENRILIA.Cargo.WinFinance
             }
         }
         /// <summary>
-        /// This snapshot of the row's values before an edit is what the edit handlers subtract from
-        /// the payment totals. It must run before the cell is changed.
+        /// This snapshot of the row's values before an edit is read by the edit handlers.
+        /// It must run before the cell is changed.
         /// </summary>
         private void UGList3_AfterCellActivate(object sender, EventArgs e)
         {
