@@ -123,6 +123,15 @@ namespace RENRILIA.Cargo.WinFinance
             if (!this.isLoading)
             {
                 this.dsID = new IDData();
+                foreach (UltraGridRow row in this.UGList.Rows.GetAllNonGroupByRows())
+                {
+                    if (GHelper.GetDBBool(row.Cells["Checked"].Value))
+                    {
+                        DataRow rowID = this.dsID.Tables["ID"].NewRow();
+                        rowID["ID"] = GHelper.GetDBString(row.Cells["BalanceDuiCongID"].Value);
+                        this.dsID.Tables["ID"].Rows.Add(rowID);
+                    }
+                }
                 string str = "";
                 if (this.dsID.Tables["ID"].Rows.Count > 0)
                 {
