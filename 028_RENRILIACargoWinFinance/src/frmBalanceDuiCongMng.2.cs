@@ -302,9 +302,8 @@ namespace RENRILIA.Cargo.WinFinance
                             // the receivable debits and cost credits.
                             if (GHelper.GetDBDecimal(UTEShuiYi.Value) >= 0)
                             {
-                                // The table is keyed by rate alone and keeps the first currency
-                                // seen for it. Checked rows that share a rate with an earlier row
-                                // in a different currency get no line of their own.
+                                // The table is keyed by currency and rate together, so each
+                                // checked currency and rate pair gets a line of its own.
                                 Hashtable ht = new Hashtable();
                                 //应收金额币种汇率
                                 foreach (UltraGridRow r in UGList.Rows)
@@ -316,25 +315,27 @@ namespace RENRILIA.Cargo.WinFinance
                                         {
                                             string MoneyTypeID = GHelper.GetDBString(r.Cells["MoneyTypeID"].Value);
                                             decimal exchangerate = GHelper.GetDBDecimal(r.Cells["汇率"].Value);
-                                            if (!ht.ContainsKey(exchangerate))
+                                            DictionaryEntry pair = new DictionaryEntry(MoneyTypeID, exchangerate);
+                                            if (!ht.ContainsKey(pair))
                                             {
-                                                ht.Add(exchangerate, MoneyTypeID);
+                                                ht.Add(pair, MoneyTypeID);
                                             }
                                         }
                                     }
                                 }
                                 // Hashtable order is not defined, so the order of the detail lines
                                 // can vary between runs.
-                                foreach (decimal k in ht.Keys)
+                                foreach (DictionaryEntry p in ht.Keys)
                                 {
+                                    decimal k = GHelper.GetDBDecimal(p.Value);
                                     decimal k1 = 0;
-                                    // Sums the offset amount for every row matching this rate's
-                                    // currency and rate, giving one debit line per rate.
+                                    // Sums the offset amount for every checked row matching this
+                                    // currency and rate, giving one debit line per pair.
                                     foreach (UltraGridRow r in UGList.Rows)
                                     {
                                         string MoneyTypeID = GHelper.GetDBString(r.Cells["MoneyTypeID"].Value);
                                         decimal exchangerate = GHelper.GetDBDecimal(r.Cells["汇率"].Value);
-                                        if (MoneyTypeID == GHelper.GetDBString(ht[k]) && exchangerate == GHelper.GetDBDecimal(k))
+                                        if (GHelper.GetDBBool(r.Cells["Checked"].Value) && MoneyTypeID == GHelper.GetDBString(p.Key) && exchangerate == k)
                                         {
                                             k1 += GHelper.GetDBDecimal(r.Cells["对冲金额"].Value);
                                         }
@@ -351,7 +352,7 @@ namespace RENRILIA.Cargo.WinFinance
                                             GHelper.GetDBString(dscoagent.Tables[0].Rows[0]["CoagentShort"]);
                                     }
 
-                                    dr1["MoneyTypeID"] = GHelper.GetDBString(ht[k]);
+                                    dr1["MoneyTypeID"] = GHelper.GetDBString(p.Key);
                                     dr1["ExchangeRate"] = GHelper.GetDBDouble(k);
                                     // Rounds halves away from zero, so 150.25 × 6.5 = 976.625
                                     // becomes 976.63; the default banker's rounding would give
@@ -364,7 +365,7 @@ namespace RENRILIA.Cargo.WinFinance
                                     dr1["LoginBranchID"] = branchid;
                                 }
                                 // Payables from the second grid are grouped the same way, each
-                                // rate giving one credit line to the cost account.
+                                // currency and rate pair giving one credit line to the cost account.
                                 Hashtable ht2 = new Hashtable();
                                 foreach (UltraGridRow r in UGList2.Rows)
                                 {
@@ -374,21 +375,23 @@ namespace RENRILIA.Cargo.WinFinance
                                         {
                                             string MoneyTypeID = GHelper.GetDBString(r.Cells["MoneyTypeID"].Value);
                                             decimal exchangerate = GHelper.GetDBDecimal(r.Cells["汇率"].Value);
-                                            if (!ht2.ContainsKey(exchangerate))
+                                            DictionaryEntry pair = new DictionaryEntry(MoneyTypeID, exchangerate);
+                                            if (!ht2.ContainsKey(pair))
                                             {
-                                                ht2.Add(exchangerate, MoneyTypeID);
+                                                ht2.Add(pair, MoneyTypeID);
                                             }
                                         }
                                     }
                                 }
-                                foreach (decimal k in ht2.Keys)
+                                foreach (DictionaryEntry p in ht2.Keys)
                                 {
+                                    decimal k = GHelper.GetDBDecimal(p.Value);
                                     decimal k1 = 0;
                                     foreach (UltraGridRow r in UGList2.Rows)
                                     {
                                         string MoneyTypeID = GHelper.GetDBString(r.Cells["MoneyTypeID"].Value);
                                         decimal exchangerate = GHelper.GetDBDecimal(r.Cells["汇率"].Value);
-                                        if (MoneyTypeID == GHelper.GetDBString(ht2[k]) && exchangerate == GHelper.GetDBDecimal(k))
+                                        if (GHelper.GetDBBool(r.Cells["Checked"].Value) && MoneyTypeID == GHelper.GetDBString(p.Key) && exchangerate == k)
                                         {
                                             k1 += GHelper.GetDBDecimal(r.Cells["对冲金额"].Value);
                                         }
@@ -405,7 +408,7 @@ namespace RENRILIA.Cargo.WinFinance
                                             GHelper.GetDBString(dscoagent.Tables[0].Rows[0]["CoagentShort"]);
                                     }
 
-                                    dr2["MoneyTypeID"] = GHelper.GetDBString(ht2[k]);
+                                    dr2["MoneyTypeID"] = GHelper.GetDBString(p.Key);
                                     dr2["ExchangeRate"] = GHelper.GetDBDouble(k);
                                     // Uses the same rounding as the debit lines, so rounding on
                                     // each side is consistent.
@@ -453,24 +456,25 @@ namespace RENRILIA.Cargo.WinFinance
                                         {
                                             string MoneyTypeID = GHelper.GetDBString(r.Cells["MoneyTypeID"].Value);
                                             decimal exchangerate = GHelper.GetDBDecimal(r.Cells["汇率"].Value);
-                                            if (!ht.ContainsKey(exchangerate))
+                                            DictionaryEntry pair = new DictionaryEntry(MoneyTypeID, exchangerate);
+                                            if (!ht.ContainsKey(pair))
                                             {
-                                                ht.Add(exchangerate, MoneyTypeID);
+                                                ht.Add(pair, MoneyTypeID);
                                             }
                                         }
                                     }
                                 }
-                                foreach (decimal k in ht.Keys)
+                                foreach (DictionaryEntry p in ht.Keys)
                                 {
+                                    decimal k = GHelper.GetDBDecimal(p.Value);
                                     decimal k1 = 0;
                                     foreach (UltraGridRow r in UGList.Rows)
                                     {
                                         string MoneyTypeID = GHelper.GetDBString(r.Cells["MoneyTypeID"].Value);
                                         decimal exchangerate = GHelper.GetDBDecimal(r.Cells["汇率"].Value);
-                                        // Sums the offset amount for every row matching this
-                                        // rate's currency and rate, giving one debit line per
-                                        // rate.
-                                        if (MoneyTypeID == GHelper.GetDBString(ht[k]) && exchangerate == GHelper.GetDBDecimal(k))
+                                        // Sums the offset amount for every checked row matching
+                                        // this currency and rate, giving one debit line per pair.
+                                        if (GHelper.GetDBBool(r.Cells["Checked"].Value) && MoneyTypeID == GHelper.GetDBString(p.Key) && exchangerate == k)
                                         {
                                             k1 += GHelper.GetDBDecimal(r.Cells["对冲金额"].Value);
                                         }
@@ -487,7 +491,7 @@ namespace RENRILIA.Cargo.WinFinance
                                             GHelper.GetDBString(dscoagent.Tables[0].Rows[0]["CoagentShort"]);
                                     }
 
-                                    dr1["MoneyTypeID"] = GHelper.GetDBString(ht[k]);
+                                    dr1["MoneyTypeID"] = GHelper.GetDBString(p.Key);
                                     dr1["ExchangeRate"] = GHelper.GetDBDouble(k);
                                     // Rounds halves away from zero, as in the other branch.
                                     dr1["JieFang"] = Math.Round(k1 * GHelper.GetDBDecimal(k), 2, MidpointRounding.AwayFromZero);
@@ -517,8 +521,8 @@ namespace RENRILIA.Cargo.WinFinance
                                 dr3["SourceAmount"] = Math.Abs(GHelper.GetDBDecimal(UTEShuiYi.Value));
                                 dr3["LoginBranchID"] = branchid;
 
-                                // Payables are grouped by rate into credit lines, as in the other
-                                // branch.
+                                // Payables are grouped by currency and rate into credit lines, as
+                                // in the other branch.
                                 Hashtable ht2 = new Hashtable();
                                 foreach (UltraGridRow r in UGList2.Rows)
                                 {
@@ -528,21 +532,23 @@ namespace RENRILIA.Cargo.WinFinance
                                         {
                                             string MoneyTypeID = GHelper.GetDBString(r.Cells["MoneyTypeID"].Value);
                                             decimal exchangerate = GHelper.GetDBDecimal(r.Cells["汇率"].Value);
-                                            if (!ht2.ContainsKey(exchangerate))
+                                            DictionaryEntry pair = new DictionaryEntry(MoneyTypeID, exchangerate);
+                                            if (!ht2.ContainsKey(pair))
                                             {
-                                                ht2.Add(exchangerate, MoneyTypeID);
+                                                ht2.Add(pair, MoneyTypeID);
                                             }
                                         }
                                     }
                                 }
-                                foreach (decimal k in ht2.Keys)
+                                foreach (DictionaryEntry p in ht2.Keys)
                                 {
+                                    decimal k = GHelper.GetDBDecimal(p.Value);
                                     decimal k1 = 0;
                                     foreach (UltraGridRow r in UGList2.Rows)
                                     {
                                         string MoneyTypeID = GHelper.GetDBString(r.Cells["MoneyTypeID"].Value);
                                         decimal exchangerate = GHelper.GetDBDecimal(r.Cells["汇率"].Value);
-                                        if (MoneyTypeID == GHelper.GetDBString(ht2[k]) && exchangerate == GHelper.GetDBDecimal(k))
+                                        if (GHelper.GetDBBool(r.Cells["Checked"].Value) && MoneyTypeID == GHelper.GetDBString(p.Key) && exchangerate == k)
                                         {
                                             k1 += GHelper.GetDBDecimal(r.Cells["对冲金额"].Value);
                                         }
@@ -559,7 +565,7 @@ namespace RENRILIA.Cargo.WinFinance
                                             GHelper.GetDBString(dscoagent.Tables[0].Rows[0]["CoagentShort"]);
                                     }
 
-                                    dr2["MoneyTypeID"] = GHelper.GetDBString(ht2[k]);
+                                    dr2["MoneyTypeID"] = GHelper.GetDBString(p.Key);
                                     dr2["ExchangeRate"] = GHelper.GetDBDouble(k);
                                     // Rounds halves away from zero, as on the debit side.
                                     dr2["DaiFang"] = Math.Round(k1 * GHelper.GetDBDecimal(k), 2, MidpointRounding.AwayFromZero);
