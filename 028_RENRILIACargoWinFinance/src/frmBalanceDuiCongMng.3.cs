@@ -38,7 +38,7 @@ namespace RENRILIA.Cargo.WinFinance
                 // Only checking unlocks the fields; unchecking changes nothing here.
                 if (GHelper.GetDBBool(UCIsKuaBranch.Checked))
                 {
-                    UCIncomeFeeTypeID.ReadOnly = false;
+                    UCIncomeFeeBranch.ReadOnly = false;
                     UCPayoutFeeBranch.ReadOnly = false;
                 }
             }
