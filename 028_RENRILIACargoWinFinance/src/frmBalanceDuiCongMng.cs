@@ -19,9 +19,9 @@ namespace RENRILIA.Cargo.WinFinance
     {
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            // Only top-level rows are visited, so when the grid is grouped the child data rows are
-            // not ticked.
-            foreach (UltraGridRow temp in UGList.Rows)
+            // Every data row is visited, including those nested under group-by rows when the grid
+            // is grouped.
+            foreach (UltraGridRow temp in UGList.Rows.GetAllNonGroupByRows())
             {
                 temp.Cells["Checked"].Value = UCESelectAll.Checked;
             }
