@@ -384,7 +384,7 @@ namespace RENRILIA.Cargo.WinFinance
             // Setting each cell raises AfterCellUpdate per row, so each row runs through the same
             // currency and total rules as a manual tick. UpdateData then commits the pending cell
             // values.
-            foreach (UltraGridRow ugr in UGList.Rows)
+            foreach (UltraGridRow ugr in UGList.Rows.GetAllNonGroupByRows())
             {
                 ugr.Cells["Checked"].Value = UCESelectAll.Checked;
             }
