@@ -266,9 +266,8 @@ namespace RENRILIA.Cargo.WinFinance
                         this.dsDetailByPingZhengDetail = new PingZhengDetailData();
                         if (GHelper.GetDBDecimal(this.UTEShuiYi.Value) >= 0M)
                         {
-                            // The key is the rate, and the value is the first currency seen with
-                            // it. Two currencies with the same rate give one line, under the first
-                            // currency.
+                            // The key is the currency and rate together, so each checked
+                            // currency and rate pair gets a line of its own.
                             Hashtable rateTable = new Hashtable();
                             foreach (UltraGridRow gridRow in this.UGList.Rows)
                             {
@@ -278,25 +277,31 @@ namespace RENRILIA.Cargo.WinFinance
                                 {
                                     string key = GHelper.GetDBString(gridRow.Cells["MoneyTypeID"].Value);
                                     decimal rate = GHelper.GetDBDecimal(gridRow.Cells["汇率"].Value);
-                                    if (!rateTable.ContainsKey(rate))
+                                    DictionaryEntry pair = new DictionaryEntry(key, rate);
+                                    if (!rateTable.ContainsKey(pair))
                                     {
-                                        rateTable.Add(rate, key);
+                                        rateTable.Add(pair, key);
                                     }
                                 }
                             }
                             // Hashtable order is not defined, so the order of the detail lines can
                             // vary between runs.
-                            foreach (decimal keyRate in rateTable.Keys)
+                            foreach (DictionaryEntry p in rateTable.Keys)
                             {
+                                decimal keyRate = GHelper.GetDBDecimal(p.Value);
                                 decimal amount = 0M;
                                 foreach (UltraGridRow gridRow in this.UGList.Rows)
                                 {
+                                    if (gridRow.IsGroupByRow || !GHelper.GetDBBool(gridRow.Cells["Checked"].Value))
+                                    {
+                                        continue;
+                                    }
                                     string moneyType = GHelper.GetDBString(gridRow.Cells["MoneyTypeID"].Value);
                                     decimal rowRate = GHelper.GetDBDecimal(gridRow.Cells["汇率"].Value);
                                     // A row is summed when both its currency and its rate match
                                     // the key, e.g. rows of 300 and 700 USD at 6.5 give one line
                                     // with 1000.
-                                    if ((moneyType == GHelper.GetDBString(rateTable[keyRate])) && (rowRate == GHelper.GetDBDecimal(keyRate)))
+                                    if ((moneyType == GHelper.GetDBString(p.Key)) && (rowRate == GHelper.GetDBDecimal(keyRate)))
                                     {
                                         amount += GHelper.GetDBDecimal(gridRow.Cells["对冲金额"].Value);
                                     }
@@ -310,7 +315,7 @@ namespace RENRILIA.Cargo.WinFinance
                                     DataSet coagent = CargoWSLayer.GetCoagentByCoagentID(GHelper.GetDBString(this.UCCoagent.Value));
                                     debitRow["KeMuMingCheng"] = GHelper.GetDBString(debitKeMu.Tables[0].Rows[0]["Memo"]) + "-" + GHelper.GetDBString(coagent.Tables[0].Rows[0]["CoagentShort"]);
                                 }
-                                debitRow["MoneyTypeID"] = GHelper.GetDBString(rateTable[keyRate]);
+                                debitRow["MoneyTypeID"] = GHelper.GetDBString(p.Key);
                                 debitRow["ExchangeRate"] = GHelper.GetDBDouble(keyRate);
                                 // Rounding is away from zero here, unlike the same-currency
                                 // branch. E.g. 0.125 becomes 0.13, not 0.12. Amount 1000 at rate
@@ -330,20 +335,26 @@ namespace RENRILIA.Cargo.WinFinance
                                 {
                                     string key = GHelper.GetDBString(gridRow.Cells["MoneyTypeID"].Value);
                                     decimal rate = GHelper.GetDBDecimal(gridRow.Cells["汇率"].Value);
-                                    if (!rateTable.ContainsKey(rate))
+                                    DictionaryEntry pair = new DictionaryEntry(key, rate);
+                                    if (!rateTable.ContainsKey(pair))
                                     {
-                                        rateTable.Add(rate, key);
+                                        rateTable.Add(pair, key);
                                     }
                                 }
                             }
-                            foreach (decimal keyRate in rateTable.Keys)
+                            foreach (DictionaryEntry p in rateTable.Keys)
                             {
+                                decimal keyRate = GHelper.GetDBDecimal(p.Value);
                                 decimal amount = 0M;
                                 foreach (UltraGridRow gridRow in this.UGList2.Rows)
                                 {
+                                    if (gridRow.IsGroupByRow || !GHelper.GetDBBool(gridRow.Cells["Checked"].Value))
+                                    {
+                                        continue;
+                                    }
                                     string moneyType = GHelper.GetDBString(gridRow.Cells["MoneyTypeID"].Value);
                                     decimal rowRate = GHelper.GetDBDecimal(gridRow.Cells["汇率"].Value);
-                                    if ((moneyType == GHelper.GetDBString(rateTable[keyRate])) && (rowRate == GHelper.GetDBDecimal(keyRate)))
+                                    if ((moneyType == GHelper.GetDBString(p.Key)) && (rowRate == GHelper.GetDBDecimal(keyRate)))
                                     {
                                         amount += GHelper.GetDBDecimal(gridRow.Cells["对冲金额"].Value);
                                     }
@@ -357,7 +368,7 @@ namespace RENRILIA.Cargo.WinFinance
                                     DataSet coagent = CargoWSLayer.GetCoagentByCoagentID(GHelper.GetDBString(this.UCCoagent.Value));
                                     creditRow["KeMuMingCheng"] = GHelper.GetDBString(creditKeMu.Tables[0].Rows[0]["Memo"]) + "-" + GHelper.GetDBString(coagent.Tables[0].Rows[0]["CoagentShort"]);
                                 }
-                                creditRow["MoneyTypeID"] = GHelper.GetDBString(rateTable[keyRate]);
+                                creditRow["MoneyTypeID"] = GHelper.GetDBString(p.Key);
                                 creditRow["ExchangeRate"] = GHelper.GetDBDouble(keyRate);
                                 creditRow["DaiFang"] = Math.Round(amount * GHelper.GetDBDecimal(keyRate), 2, MidpointRounding.AwayFromZero);
                                 creditRow["FormID"] = fromId;
@@ -394,20 +405,26 @@ namespace RENRILIA.Cargo.WinFinance
                                 {
                                     string key = GHelper.GetDBString(gridRow.Cells["MoneyTypeID"].Value);
                                     decimal rate = GHelper.GetDBDecimal(gridRow.Cells["汇率"].Value);
-                                    if (!rateTable.ContainsKey(rate))
+                                    DictionaryEntry pair = new DictionaryEntry(key, rate);
+                                    if (!rateTable.ContainsKey(pair))
                                     {
-                                        rateTable.Add(rate, key);
+                                        rateTable.Add(pair, key);
                                     }
                                 }
                             }
-                            foreach (decimal keyRate in rateTable.Keys)
+                            foreach (DictionaryEntry p in rateTable.Keys)
                             {
+                                decimal keyRate = GHelper.GetDBDecimal(p.Value);
                                 decimal amount = 0M;
                                 foreach (UltraGridRow gridRow in this.UGList.Rows)
                                 {
+                                    if (gridRow.IsGroupByRow || !GHelper.GetDBBool(gridRow.Cells["Checked"].Value))
+                                    {
+                                        continue;
+                                    }
                                     string moneyType = GHelper.GetDBString(gridRow.Cells["MoneyTypeID"].Value);
                                     decimal rowRate = GHelper.GetDBDecimal(gridRow.Cells["汇率"].Value);
-                                    if ((moneyType == GHelper.GetDBString(rateTable[keyRate])) && (rowRate == GHelper.GetDBDecimal(keyRate)))
+                                    if ((moneyType == GHelper.GetDBString(p.Key)) && (rowRate == GHelper.GetDBDecimal(keyRate)))
                                     {
                                         amount += GHelper.GetDBDecimal(gridRow.Cells["对冲金额"].Value);
                                     }
@@ -421,7 +438,7 @@ namespace RENRILIA.Cargo.WinFinance
                                     DataSet coagent = CargoWSLayer.GetCoagentByCoagentID(GHelper.GetDBString(this.UCCoagent.Value));
                                     debitRow["KeMuMingCheng"] = GHelper.GetDBString(debitKeMu.Tables[0].Rows[0]["Memo"]) + "-" + GHelper.GetDBString(coagent.Tables[0].Rows[0]["CoagentShort"]);
                                 }
-                                debitRow["MoneyTypeID"] = GHelper.GetDBString(rateTable[keyRate]);
+                                debitRow["MoneyTypeID"] = GHelper.GetDBString(p.Key);
                                 debitRow["ExchangeRate"] = GHelper.GetDBDouble(keyRate);
                                 debitRow["JieFang"] = Math.Round(amount * GHelper.GetDBDecimal(keyRate), 2, MidpointRounding.AwayFromZero);
                                 debitRow["SourceAmount"] = amount;
@@ -453,20 +470,26 @@ namespace RENRILIA.Cargo.WinFinance
                                 {
                                     string key = GHelper.GetDBString(gridRow.Cells["MoneyTypeID"].Value);
                                     decimal rate = GHelper.GetDBDecimal(gridRow.Cells["汇率"].Value);
-                                    if (!rateTable.ContainsKey(rate))
+                                    DictionaryEntry pair = new DictionaryEntry(key, rate);
+                                    if (!rateTable.ContainsKey(pair))
                                     {
-                                        rateTable.Add(rate, key);
+                                        rateTable.Add(pair, key);
                                     }
                                 }
                             }
-                            foreach (decimal keyRate in rateTable.Keys)
+                            foreach (DictionaryEntry p in rateTable.Keys)
                             {
+                                decimal keyRate = GHelper.GetDBDecimal(p.Value);
                                 decimal amount = 0M;
                                 foreach (UltraGridRow gridRow in this.UGList2.Rows)
                                 {
+                                    if (gridRow.IsGroupByRow || !GHelper.GetDBBool(gridRow.Cells["Checked"].Value))
+                                    {
+                                        continue;
+                                    }
                                     string moneyType = GHelper.GetDBString(gridRow.Cells["MoneyTypeID"].Value);
                                     decimal rowRate = GHelper.GetDBDecimal(gridRow.Cells["汇率"].Value);
-                                    if ((moneyType == GHelper.GetDBString(rateTable[keyRate])) && (rowRate == GHelper.GetDBDecimal(keyRate)))
+                                    if ((moneyType == GHelper.GetDBString(p.Key)) && (rowRate == GHelper.GetDBDecimal(keyRate)))
                                     {
                                         amount += GHelper.GetDBDecimal(gridRow.Cells["对冲金额"].Value);
                                     }
@@ -480,7 +503,7 @@ namespace RENRILIA.Cargo.WinFinance
                                     DataSet coagent = CargoWSLayer.GetCoagentByCoagentID(GHelper.GetDBString(this.UCCoagent.Value));
                                     creditRow["KeMuMingCheng"] = GHelper.GetDBString(creditKeMu.Tables[0].Rows[0]["Memo"]) + "-" + GHelper.GetDBString(coagent.Tables[0].Rows[0]["CoagentShort"]);
                                 }
-                                creditRow["MoneyTypeID"] = GHelper.GetDBString(rateTable[keyRate]);
+                                creditRow["MoneyTypeID"] = GHelper.GetDBString(p.Key);
                                 creditRow["ExchangeRate"] = GHelper.GetDBDouble(keyRate);
                                 creditRow["DaiFang"] = Math.Round(amount * GHelper.GetDBDecimal(keyRate), 2, MidpointRounding.AwayFromZero);
                                 creditRow["FormID"] = fromId;
