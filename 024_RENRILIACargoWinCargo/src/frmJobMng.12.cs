@@ -88,10 +88,16 @@ namespace RENRILIA.Cargo.WinCargo
 								}
 
 								// Path.GetFileName drops any directory part of the stored original
-								// name, so the download always lands inside Temp. Two selected
-								// files with the same original name resolve to the same path, and
-								// both are added to the list.
+								// name, so the download always lands inside Temp. A repeated
+								// original name gets a numbered suffix, so each selected file keeps
+								// its own path.
 								sFileName = Path.Combine(strPathTemp, Path.GetFileName(sFileName));
+								string sBaseName = sFileName;
+								int iDup = 1;
+								while (alFile.Contains(sFileName))
+								{
+									sFileName = Path.Combine(strPathTemp, Path.GetFileNameWithoutExtension(sBaseName) + "(" + iDup++ + ")" + Path.GetExtension(sBaseName));
+								}
 
 								WCFLayer.DownloadFile(UploadFileID, sFileName);
 
@@ -663,8 +669,12 @@ namespace RENRILIA.Cargo.WinCargo
 		{
 			try
 			{
-				// ActiveRow is used without a null check. Official files open directly, while
-				// other types open their editing form by FileTypeID. Unknown types do nothing.
+				if (UGJobFile.ActiveRow == null || UGJobFile.ActiveRow is UltraGridGroupByRow)
+				{
+					return;
+				}
+				// Official files open directly, while other types open their editing form by
+				// FileTypeID. Unknown types do nothing.
 				string jobFileType = GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileTypeID"].Value);
 				string fileCatalog = GHelper.GetDBString(UGJobFile.ActiveRow.Cells["FileCatalogID"].Value);
 
