@@ -42,7 +42,10 @@ namespace RENRILIA.Cargo.WinCargo
                             this.isLoading = true;
                             Microsoft.Office.Interop.Excel.Application ApplicationClass = new Microsoft.Office.Interop.Excel.Application();
 
-                            Microsoft.Office.Interop.Excel.Workbook WB = ApplicationClass.Application.Workbooks.Open(FileName, Type.Missing, Type.Missing, Type.Missing,
+                            Microsoft.Office.Interop.Excel.Workbook WB = null;
+                            try
+                            {
+                            WB = ApplicationClass.Application.Workbooks.Open(FileName, Type.Missing, Type.Missing, Type.Missing,
                                 Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
                                 Type.Missing, Type.Missing, Type.Missing);
 
@@ -208,9 +211,16 @@ namespace RENRILIA.Cargo.WinCargo
                                 // including rows that add no container.
                                 HelperCargo.LoadContainerInfo(this);
                             }
-                            WB.Close(Type.Missing, Type.Missing, Type.Missing);
-                            ApplicationClass.Quit();
-                            this.isLoading = false;
+                            }
+                            finally
+                            {
+                                if (WB != null)
+                                {
+                                    WB.Close(Type.Missing, Type.Missing, Type.Missing);
+                                }
+                                ApplicationClass.Quit();
+                                this.isLoading = false;
+                            }
                         }
                         else
                         {
