@@ -457,7 +457,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                string jobID = GHelper.GetDBString(dsApply.Tables[0].Rows[0]["JobID"]);
+                string jobID = GHelper.GetDBString(this.jobID);
 
                 string condition = "where JobID='" + EscapeSqlValue(jobID) + "'";
                 DataSet ds = WSLayer.GetJobBalanceInfoByCondition(condition);
