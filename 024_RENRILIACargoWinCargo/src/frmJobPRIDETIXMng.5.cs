@@ -545,8 +545,12 @@ namespace RENRILIA.Cargo.WinCargo
                                 {
                                     foreach (DataRow drCOrder in dsCOrderForm.Tables["OrderFormBalance"].Rows)
                                     {
-                                        // Deleted fee rows are not skipped here, unlike the "OF"
+                                        // Deleted fee rows are skipped here, as in the "OF"
                                         // path. Copied fees start as not settled.
+                                        if (drCOrder.RowState == DataRowState.Deleted)
+                                        {
+                                            continue;
+                                        }
                                         DataRow drJobBal1 = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
                                         dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(drJobBal1);
 
