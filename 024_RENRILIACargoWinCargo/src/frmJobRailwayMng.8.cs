@@ -383,6 +383,13 @@ namespace RENRILIA.Cargo.WinCargo
                                 }
                                 //下载文件
                                 tempName=System.IO.Path.Combine(tempPath, tempName);
+                                //同名附件放入单独的子目录，保留原始文件名
+                                if (alTemp.Contains(tempName))
+                                {
+                                    string subPath = System.IO.Path.Combine(tempPath, alTemp.Count.ToString());
+                                    System.IO.Directory.CreateDirectory(subPath);
+                                    tempName = System.IO.Path.Combine(subPath, System.IO.Path.GetFileName(tempName));
+                                }
                                 WCFLayer.DownloadFile(UploadFileID, tempName);
                                 //把下载文件的完整路径放入array
                                 alTemp.Add(tempName);
