@@ -596,6 +596,11 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             dr = drs[0];
                         }
+                        else
+                        {
+                            dr = csd.Tables["CoagentFactory"].NewRow();
+                            csd.Tables["CoagentFactory"].Rows.Add(dr);
+                        }
                     }
                     dr["CoagentID"] = factoryCoagentID;
                     // Email and MSN are cleared on every save from this grid, since the grid has
