@@ -206,12 +206,9 @@ namespace RENRILIA.Cargo.WinCargo
                         tmpCondition += " AND BranchID='" + SqlText(Helper.branchID) + "'";
                     }
                     dsJobBalance = WSLayer.GetJobBalanceByCondition(tmpCondition);
-                    // The grid is rebound only when rows come back. An empty result leaves the
-                    // previously shown lines on screen.
-                    if (dsJobBalance.Tables["JobBalance"].Rows.Count > 0)
-                    {
-                        LoadUGBalance();
-                    }
+                    // The grid is always rebound, so an empty result clears the previously
+                    // shown lines.
+                    LoadUGBalance();
 
                 }
 
