@@ -72,7 +72,7 @@ namespace RENRILIA.Cargo.WinCargo
                         // IndexOf >= 0 finds the word anywhere; text that starts with it counts as
                         // import.
                         if (this.jobNoTypeEI.IndexOf("进口") >= 0)
-                            this.UOSJobMode.Value = HelperSysCode.GetCode("RAIL/JobMode/Import", "RENRILIACargo");
+                            this.UOSJobMode.Value = HelperSysCode.GetCode("WAY/JobMode/Import", "RENRILIACargo");
                         else
                             this.UOSJobMode.Value = HelperSysCode.GetCode("WAY/JobMode/Export", "RENRILIACargo");
                     }
