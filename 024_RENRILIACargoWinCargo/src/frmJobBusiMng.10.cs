@@ -429,10 +429,11 @@ namespace RENRILIA.Cargo.WinCargo
                 IDData IDsist = new IDData();
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in UGFeeIncome.Rows)
                 {
-                    // Unlike the other batch modes, the balance mode has no branch or
-                    // authorization filter. Every unbilled row in both grids goes into one list
+                    // Like the other batch modes, the balance mode skips other branches' rows
+                    // without the right. The unbilled rows of both grids go into one list
                     // for AccountBatchNewBalance.
                     if (GHelper.GetDBString(r.Cells["AccountID"].Value) != "") continue;
+                    if (!Helper.IsAuthorizedByID("MA70NC12") && GHelper.GetDBString(r.Cells["BranchID"].Value) != Helper.branchID) continue; //判断当前费用是否当前机构创建
 
                     DataRow drTmp = IDsist.Tables["ID"].NewRow();
                     IDsist.Tables["ID"].Rows.Add(drTmp);
@@ -442,6 +443,7 @@ namespace RENRILIA.Cargo.WinCargo
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in UGFeePayout.Rows)//应付费用勾选
                 {
                     if (GHelper.GetDBString(r.Cells["AccountID"].Value) != "") continue;
+                    if (!Helper.IsAuthorizedByID("MA70NC12") && GHelper.GetDBString(r.Cells["BranchID"].Value) != Helper.branchID) continue; //判断当前费用是否当前机构创建
 
                     DataRow drTmp = IDsist.Tables["ID"].NewRow();
                     IDsist.Tables["ID"].Rows.Add(drTmp);

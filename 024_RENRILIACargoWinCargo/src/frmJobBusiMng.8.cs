@@ -75,8 +75,15 @@ namespace RENRILIA.Cargo.WinCargo
                                 }                                
                                 
                                 // GetFileName keeps only the name from the stored original, so
-                                // every download lands directly in Temp under the startup path.
+                                // every download lands in Temp under the startup path; a name
+                                // already taken goes into its own subfolder there.
                                 fileName = Path.Combine(tempDir, Path.GetFileName(fileName));
+                                if (File.Exists(fileName))
+                                {
+                                    string subPath = Path.Combine(tempDir, filePath.Count.ToString());
+                                    Directory.CreateDirectory(subPath);
+                                    fileName = Path.Combine(subPath, Path.GetFileName(fileName));
+                                }
 
                                 WCFLayer.DownloadFile(uploadID, fileName);
 

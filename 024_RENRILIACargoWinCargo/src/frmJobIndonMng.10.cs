@@ -380,11 +380,9 @@ namespace RENRILIA.Cargo.WinCargo
                             if (uploadFileID != "")
                             {
                                 attach = attach + ur.Cells["FileCatalogID"].Text + " ";
-                                // Fallback name used only when no upload record is found. All
-                                // files land in one Temp folder, so two selected files with the
-                                // same original name, or two without a record, share a path and
-                                // the later download writes over the earlier one while both paths
-                                // stay in the attachment list.
+                                // Fallback name used only when no upload record is found. A file
+                                // whose name is already taken in Temp goes into its own subfolder,
+                                // so no download overwrites another.
                                 string destFile = "a1.tmp";
                                 DataSet ds = WCFLayer.GetUploadFileByUploadFileID(uploadFileID);
                                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
@@ -401,6 +399,12 @@ namespace RENRILIA.Cargo.WinCargo
                                     Directory.CreateDirectory(tempPath);
                                 }
                                 destFile = Path.Combine(tempPath, destFile);
+                                if (File.Exists(destFile))
+                                {
+                                    string subPath = Path.Combine(tempPath, hashAttach.Count.ToString());
+                                    Directory.CreateDirectory(subPath);
+                                    destFile = Path.Combine(subPath, Path.GetFileName(destFile));
+                                }
                                 WCFLayer.DownloadFile(uploadFileID, destFile);
                                 hashAttach.Add(destFile);
                             }

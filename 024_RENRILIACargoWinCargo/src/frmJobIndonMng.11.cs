@@ -64,9 +64,8 @@ namespace RENRILIA.Cargo.WinCargo
                             if (fileGuid != "")
                             {
                                 desc = desc + rowSend.Cells["FileCatalogID"].Text + " ";
-                                // Fallback name used when the upload record is missing. Every such
-                                // file maps to the same temp path, so each one overwrites the last
-                                // while its path is still added to the list again.
+                                // Fallback name used when the upload record is missing. A name already
+                                // taken goes into its own subfolder, so no download overwrites another.
                                 string filePath = "a1.tmp";
                                 DataSet ds = Base.WCFLayer.GetUploadFileByUploadFileID(fileGuid);
                                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
@@ -83,6 +82,12 @@ namespace RENRILIA.Cargo.WinCargo
                                 // can only land inside the temp folder. An empty or dot-only
                                 // stored name throws here and aborts the whole send.
                                 filePath = CombineFileName(tempPath, filePath);
+                                if (System.IO.File.Exists(filePath))
+                                {
+                                    string subPath = System.IO.Path.Combine(tempPath, attactList.Count.ToString());
+                                    System.IO.Directory.CreateDirectory(subPath);
+                                    filePath = System.IO.Path.Combine(subPath, System.IO.Path.GetFileName(filePath));
+                                }
                                 Base.WCFLayer.DownloadFile(fileGuid, filePath);
                                 attactList.Add(filePath);
                             }

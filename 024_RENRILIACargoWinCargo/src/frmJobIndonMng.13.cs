@@ -484,9 +484,9 @@ namespace RENRILIA.Cargo.WinCargo
         }
 
         /// <summary>
-        /// Used when the system parameter IsBalance is "1". Unlike the other batch methods there is
-        /// no branch filter here, so every unbilled row of both grids is sent to
-        /// AccountBatchNewBalance, whatever its branch or the operator's authority.
+        /// Used when the system parameter IsBalance is "1". Like the other batch methods it applies
+        /// the branch filter, so only unbilled rows the operator may handle are sent to
+        /// AccountBatchNewBalance.
         /// </summary>
         private void InvoiceNewBatchBalance(bool isCommisionAlone, bool isSilenceMode)
         {
@@ -501,6 +501,12 @@ namespace RENRILIA.Cargo.WinCargo
                         continue;
                     }
 
+                    if (!(Helper.IsAuthorizedByID(TableEnum.MA10NCMember.MA10NC12.ToString())) &&
+                        GHelper.GetDBString(Row.Cells["BranchID"].Value) != Helper.branchID)
+                    {
+                        continue;
+                    }
+
                     DataRow dr = dsID.Tables["ID"].NewRow();
                     dsID.Tables["ID"].Rows.Add(dr);
                     dr["ID"] = GHelper.GetDBString(Row.Cells["JobBalanceID"].Value);
@@ -509,6 +515,12 @@ namespace RENRILIA.Cargo.WinCargo
                 foreach (UltraGridRow Row in UGFeePayout.Rows)
                 {
                     if (GHelper.GetDBString(Row.Cells["AccountID"].Value) != "")
+                    {
+                        continue;
+                    }
+
+                    if (!(Helper.IsAuthorizedByID(TableEnum.MA10NCMember.MA10NC12.ToString())) &&
+                        GHelper.GetDBString(Row.Cells["BranchID"].Value) != Helper.branchID)
                     {
                         continue;
                     }

@@ -457,11 +457,11 @@ namespace RENRILIA.Cargo.WinCargo
                     mng.SO_Shiper += "\r\n";
                     dr = Helper.memoryDB.Tables["Branch"].Select("BranchID='" + Helper.branchID + "'");
                     // Contact lines are added only when exactly one branch row matches in the
-                    // cached memory tables. The FAX line is filled from the TEL column.
+                    // cached memory tables.
                     if (dr.Length == 1)
                     {
                         mng.SO_Shiper += "TEL:" + GHelper.GetDBString(dr[0]["TEL"]) + "\r\n";
-                        mng.SO_Shiper += "FAX:" + GHelper.GetDBString(dr[0]["TEL"]);
+                        mng.SO_Shiper += "FAX:" + GHelper.GetDBString(dr[0]["FAX"]);
                     }
                 }
                 else

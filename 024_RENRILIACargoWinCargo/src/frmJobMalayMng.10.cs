@@ -76,8 +76,14 @@ namespace RENRILIA.Cargo.WinCargo
                                     }
                                     // The stored original name is reduced to a file name inside
                                     // the Temp folder before downloading, so the name cannot place
-                                    // the file elsewhere.
-                                    strFilePath = GetPathInFolder(fullPath, strFilePath);
+                                    // the file elsewhere. A repeated name gets a numbered suffix, so
+                                    // each selected file keeps its own path.
+                                    string baseFilePath = GetPathInFolder(fullPath, strFilePath);
+                                    strFilePath = baseFilePath;
+                                    for (int dup = 1; alAttachment.Contains(strFilePath); dup++)
+                                    {
+                                        strFilePath = Path.Combine(fullPath, Path.GetFileNameWithoutExtension(baseFilePath) + "(" + dup + ")" + Path.GetExtension(baseFilePath));
+                                    }
                                     WCFLayer.DownloadFile(strUploadFileID, strFilePath);
                                     alAttachment.Add(strFilePath);
                                 }

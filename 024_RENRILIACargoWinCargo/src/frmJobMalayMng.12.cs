@@ -489,8 +489,9 @@ namespace RENRILIA.Cargo.WinCargo
                     if (GHelper.GetDBString(row.Cells["AccountID"].Value) != "")
                         continue;
 
-                    // Balance mode adds every unbilled row from both grids with no branch check,
-                    // unlike the other batch paths.
+                    // Balance mode applies the same branch check as the other batch paths.
+                    if (!Helper.IsAuthorizedByID("MA10NC12") && GHelper.GetDBString(row.Cells["BranchID"].Value) != Helper.branchID)
+                        continue;
                     System.Data.DataRow memo = ds.Tables["ID"].NewRow();
                     ds.Tables["ID"].Rows.Add(memo);
                     memo["ID"] = GHelper.GetDBString(row.Cells["JobBalanceID"].Value);
@@ -502,6 +503,8 @@ namespace RENRILIA.Cargo.WinCargo
                     if (GHelper.GetDBString(row.Cells["AccountID"].Value) != "")
                         continue;
 
+                    if (!Helper.IsAuthorizedByID("MA10NC12") && GHelper.GetDBString(row.Cells["BranchID"].Value) != Helper.branchID)
+                        continue;
                     System.Data.DataRow memo = ds.Tables["ID"].NewRow();
                     ds.Tables["ID"].Rows.Add(memo);
                     memo["ID"] = GHelper.GetDBString(row.Cells["JobBalanceID"].Value);

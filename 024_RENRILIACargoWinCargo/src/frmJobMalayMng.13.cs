@@ -761,9 +761,8 @@ namespace RENRILIA.Cargo.WinCargo
                 if (!this.isLoading)
                 {
 
-                    // Export jobs settle on ETD. Calling ToString on a null job mode would throw
-                    // here.
-                    if (this.UOSJobMode.Value.ToString() == "Export")
+                    // Export jobs settle on ETD. An unset job mode reads as empty and skips it.
+                    if (GHelper.GetDBString(this.UOSJobMode.Value) == "Export")
                     {
                         SyncSettleFlagDate(UDTEETD);
                     }
@@ -804,7 +803,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                     // Import jobs settle on ETA, so ETD and ETA each sync only for their own job
                     // mode.
-                    if (this.UOSJobMode.Value.ToString() == "Import")
+                    if (GHelper.GetDBString(this.UOSJobMode.Value) == "Import")
                     {
                         SyncSettleFlagDate(UDTEETA);
                     }

@@ -478,7 +478,7 @@ namespace RENRILIA.Cargo.WinCargo
                 #region 得到托运人信息
 
                 // Shipper text comes from the branch property PT0001, followed by the branch phone
-                // number.
+                // and fax numbers.
                 DataSet ds = WSLayer.GetBranchPropertyByCondition(string.Format("where {0}='{1}' AND {2}='{3}'", "BranchID", Helper.branchID, "PropertyTypeID", "PT0001"));
                 if (ds.Tables[0].Rows.Count > 0)
                 {
@@ -488,8 +488,7 @@ namespace RENRILIA.Cargo.WinCargo
                     if (drs.Length == 1)
                     {
                         shipperInfo += "TEL:" + GHelper.GetDBString(drs[0]["TEL"]) + "\r\n"; //电话
-                        // The FAX line is also filled from the branch TEL column.
-                        shipperInfo += "FAX:" + GHelper.GetDBString(drs[0]["TEL"]); //传真
+                        shipperInfo += "FAX:" + GHelper.GetDBString(drs[0]["FAX"]); //传真
                     }
 
                     fBook.SO_Shiper = shipperInfo;

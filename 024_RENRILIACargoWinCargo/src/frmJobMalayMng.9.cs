@@ -328,7 +328,14 @@ namespace RENRILIA.Cargo.WinCargo
                                 {
                                     System.IO.Directory.CreateDirectory(tempDir);
                                 }
-                                downFilePath = Path.Combine(tempDir, downFilePath);
+                                // A repeated original name gets a numbered suffix, so each selected file keeps
+                                // its own path.
+                                string baseFilePath = Path.Combine(tempDir, downFilePath);
+                                downFilePath = baseFilePath;
+                                for (int dup = 1; arrayList.Contains(downFilePath); dup++)
+                                {
+                                    downFilePath = Path.Combine(tempDir, Path.GetFileNameWithoutExtension(baseFilePath) + "(" + dup + ")" + Path.GetExtension(baseFilePath));
+                                }
                                 WCFLayer.DownloadFile(strUploadFileID, downFilePath);
                                 arrayList.Add(downFilePath);
                             }

@@ -1716,7 +1716,7 @@ namespace RENRILIA.Cargo.WinCargo
                 #region 得到托运人信息
 
                 // Shipper text comes from the branch property PT0001, followed by the branch phone
-                // number.
+                // and fax numbers.
                 DataSet ds = WSLayer.GetBranchPropertyByCondition(string.Format("where {0}='{1}' AND {2}='{3}'", "BranchID", Helper.branchID, "PropertyTypeID", "PT0001"));
                 if (ds.Tables[0].Rows.Count > 0)
                 {
@@ -1726,8 +1726,7 @@ namespace RENRILIA.Cargo.WinCargo
                     if (drs.Length == 1)
                     {
                         shipperInfo += "TEL:" + GHelper.GetDBString(drs[0]["TEL"]) + "\r\n"; //电话
-                        // The FAX line is also filled from the branch TEL column.
-                        shipperInfo += "FAX:" + GHelper.GetDBString(drs[0]["TEL"]); //传真
+                        shipperInfo += "FAX:" + GHelper.GetDBString(drs[0]["FAX"]); //传真
                     }
 
                     fBook.SO_Shiper = shipperInfo;
@@ -2156,7 +2155,14 @@ namespace RENRILIA.Cargo.WinCargo
                                 {
                                     System.IO.Directory.CreateDirectory(tempDir);
                                 }
-                                downFilePath = Path.Combine(tempDir, downFilePath);
+                                // A repeated original name gets a numbered suffix, so each selected file keeps
+                                // its own path.
+                                string baseFilePath = Path.Combine(tempDir, downFilePath);
+                                downFilePath = baseFilePath;
+                                for (int dup = 1; arrayList.Contains(downFilePath); dup++)
+                                {
+                                    downFilePath = Path.Combine(tempDir, Path.GetFileNameWithoutExtension(baseFilePath) + "(" + dup + ")" + Path.GetExtension(baseFilePath));
+                                }
                                 WCFLayer.DownloadFile(strUploadFileID, downFilePath);
                                 arrayList.Add(downFilePath);
                             }

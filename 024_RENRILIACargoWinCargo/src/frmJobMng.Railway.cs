@@ -438,10 +438,13 @@ namespace RENRILIA.Cargo.WinCargo
 			{
 				IDData arr = new IDData();
 
-				// In balance mode there is no branch filter. Every fee row with no AccountID is
-				// sent, whatever its branch.
+				// Balance mode applies the same branch rule (right MA88NC12) as the other batch paths.
 				foreach (UltraGridRow row in UGFeeIncome.Rows)
 				{
+					if (!Helper.IsAuthorizedByID("MA88NC12") && GHelper.GetDBString(row.Cells["BranchID"].Value) != Helper.branchID)
+					{
+						continue;
+					}
 					if (GHelper.GetDBString(row.Cells["AccountID"].Value) == "")
 					{
 						DataRow dr = arr.Tables["ID"].NewRow();
@@ -452,6 +455,10 @@ namespace RENRILIA.Cargo.WinCargo
 
 				foreach (UltraGridRow row in UGFeePayout.Rows)
 				{
+					if (!Helper.IsAuthorizedByID("MA88NC12") && GHelper.GetDBString(row.Cells["BranchID"].Value) != Helper.branchID)
+					{
+						continue;
+					}
 					if (GHelper.GetDBString(row.Cells["AccountID"].Value) == "")
 					{
 						DataRow dr = arr.Tables["ID"].NewRow();

@@ -33,7 +33,8 @@ namespace RENRILIA.Cargo.WinCargo
                 IDData idData = new IDData();
 
                 // Only fee rows with no AccountID are collected; rows already on a bill are
-                // skipped so they are never billed twice. Income and payout rows go into the same
+                // skipped so they are never billed twice. Without MA10NC12 other branches' rows are
+                // skipped as in the other batch paths. Income and payout rows go into the same
                 // ID list.
                 foreach (UltraGridRow row in UGFeeIncome.Rows)
                 {
@@ -41,6 +42,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         continue;
                     }
+                    if (!Helper.IsAuthorizedByID("MA10NC12") && GHelper.GetDBString(row.Cells["BranchID"].Value) != Helper.branchID) continue;
 
                     DataRow idDR;
                     idDR = idData.Tables["ID"].NewRow();
@@ -54,6 +56,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         continue;
                     }
+                    if (!Helper.IsAuthorizedByID("MA10NC12") && GHelper.GetDBString(row.Cells["BranchID"].Value) != Helper.branchID) continue;
 
                     DataRow idDR;
                     idDR = idData.Tables["ID"].NewRow();

@@ -180,8 +180,8 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 UBSave_Click(null, null);
             }
-            // With IsBalance set to "1", bills come from InvoiceNewBatchBalance, which skips the
-            // branch filter. Otherwise IsBatAccount decides: "0" puts income and payout fees into
+            // With IsBalance set to "1", bills come from InvoiceNewBatchBalance, which applies the
+            // same branch filter. Otherwise IsBatAccount decides: "0" puts income and payout fees into
             // one batch, and any other value bills them separately.
             string isBalance = Helper.GetSysParmValue("IsBalance");
 
@@ -508,7 +508,7 @@ namespace RENRILIA.Cargo.WinCargo
         }
 
         /// <summary>
-        /// Collects every unbilled income and payout fee with no branch filter and sends them in
+        /// Collects the unbilled income and payout fees the branch filter allows and sends them in
         /// one AccountBatchNewBalance call.
         /// </summary>
         private void InvoiceNewBatchBalance(bool isCommisionAlone, bool isSilenceMode)
@@ -525,6 +525,15 @@ namespace RENRILIA.Cargo.WinCargo
                         continue;
                     }
 
+                    //是否当前分支机构的
+                    if (!Helper.IsAuthorizedByID("MA89NC12"))
+                    {
+                        if (GHelper.GetDBString(row.Cells["BranchID"].Value) != Helper.branchID)
+                        {
+                            continue;
+                        }
+                    }
+
                     //将预生成审核帐单的作业回写表格
 
                     DataRow row_New = dsID.Tables["ID"].NewRow();
@@ -538,6 +547,15 @@ namespace RENRILIA.Cargo.WinCargo
                     if (GHelper.GetDBString(row.Cells["AccountID"].Value) != "")
                     {
                         continue;
+                    }
+
+                    //是否当前分支机构的
+                    if (!Helper.IsAuthorizedByID("MA89NC12"))
+                    {
+                        if (GHelper.GetDBString(row.Cells["BranchID"].Value) != Helper.branchID)
+                        {
+                            continue;
+                        }
                     }
 
                     DataRow row_New = dsID.Tables["ID"].NewRow();

@@ -65,8 +65,16 @@ namespace RENRILIA.Cargo.WinCargo
                                     System.IO.Directory.CreateDirectory(strTempPath);
                                 }
                                 // GetFileName drops any directory part of the stored original
-                                // name, so the download always lands directly in the Temp folder.
+                                // name, so the download always lands in the Temp folder. A name
+                                // already taken goes into its own subfolder, so no download
+                                // overwrites another.
                                 strFile = System.IO.Path.Combine(strTempPath, System.IO.Path.GetFileName(strFile));
+                                if (System.IO.File.Exists(strFile))
+                                {
+                                    string strSubPath = System.IO.Path.Combine(strTempPath, aryFullAttachment.Count.ToString());
+                                    System.IO.Directory.CreateDirectory(strSubPath);
+                                    strFile = System.IO.Path.Combine(strSubPath, System.IO.Path.GetFileName(strFile));
+                                }
                                 WCFLayer.DownloadFile(strUploadFileID, strFile);
                                 aryFullAttachment.Add(strFile);
                             }

@@ -356,9 +356,15 @@ namespace RENRILIA.Cargo.WinCargo
                                     Directory.CreateDirectory(folder);
                                 }
 
-                                // Two attachments with the same original name map to the same temp
-                                // path, and the later download overwrites the earlier one.
+                                // An attachment whose name is already taken goes into its own
+                                // subfolder, so no download overwrites another.
                                 fileName = Path.Combine(folder, fileName);
+                                if (File.Exists(fileName))
+                                {
+                                    string subPath = Path.Combine(folder, attachmentFile.Count.ToString());
+                                    Directory.CreateDirectory(subPath);
+                                    fileName = Path.Combine(subPath, Path.GetFileName(fileName));
+                                }
                                 WCFLayer.DownloadFile(uploadFileID, fileName);
 
                                 attachmentFile.Add(fileName);

@@ -568,11 +568,13 @@ namespace RENRILIA.Cargo.WinCargo
                             // The source ID is always taken from the first order row.
                             this.UTESourceID.Value = GHelper.GetDBString(ds3.Tables["OrderForm"].Rows[0]["OrderFormID"]);
 
-                            // Fees are copied only when parm1 is true and fee data was passed.
+                            // Fees are copied only when parm1 is true and fee data was passed;
+                            // fee rows deleted on the order form are skipped.
                             if (GHelper.GetDBBool(this.parm1) && ds4 != null)
                             {
                                 foreach (DataRow row in ds4.Tables["OrderFormBalance"].Rows)
                                 {
+                                    if (row.RowState == DataRowState.Deleted) continue;
                                     DataRow rowBalanceInfo = dsJobBalanceInfo.Tables[dsJobBalanceInfo.JobBalanceInfo.TableName].NewRow();
                                     dsJobBalanceInfo.Tables[dsJobBalanceInfo.JobBalanceInfo.TableName].Rows.Add(rowBalanceInfo);
 

@@ -595,10 +595,13 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             drnew = drArr[0];
                         }
+                        else
+                        {
+                            drnew = dsCoagentFactory.Tables["CoagentFactory"].NewRow();
+                            dsCoagentFactory.Tables["CoagentFactory"].Rows.Add(drnew);
+                        }
                     }
 
-                    // If no row matched the selected id, drnew is still null here and these
-                    // assignments throw.
                     drnew["CoagentID"] = this.factoryCoagentID;
                     drnew["ContactEmail"] = DBNull.Value;
                     drnew["ContactFax"] = e.Cell.Row.Cells["FactoryFax"].Text;
