@@ -680,10 +680,6 @@ namespace RENRILIA.Cargo.WinCargo
                 if (DialogResult.OK == FileDialog.ShowDialog(this))
                 {
                     string fullFileName = FileDialog.FileName;
-                    // Only the part after the last backslash is kept. For "C:\docs\a.pdf" this is
-                    // "a.pdf". With no backslash, LastIndexOf gives -1, so the whole name is kept.
-                    // The name is stored before compressing, which lets the label show it.
-                    fileName = fullFileName.Substring(fullFileName.LastIndexOf("\\") + 1);
                     try
                     {
                         // The bytes held here are the compressed file, not the raw file. The
@@ -693,10 +689,13 @@ namespace RENRILIA.Cargo.WinCargo
                     catch (System.Exception Err)
                     {
                         // On a read or compress error the user is told and the method returns.
-                        // fileName has already been changed by then, but byteFile has not.
+                        // fileName and byteFile both keep the previous file.
                         System.Windows.Forms.MessageBox.Show(this, "选择文件发生错误！可能原因：\n(1).文件已经被其他程序打开 \n (2).文件不存在" + Err.ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
+                    // Only the part after the last backslash is kept. For "C:\docs\a.pdf" this is
+                    // "a.pdf". With no backslash, LastIndexOf gives -1, so the whole name is kept.
+                    fileName = fullFileName.Substring(fullFileName.LastIndexOf("\\") + 1);
 
                   
 
@@ -730,7 +729,6 @@ namespace RENRILIA.Cargo.WinCargo
                     string fullFileName = FileDialog.FileName;
                     // Same as the first upload, but this one fills the second slot, fileName1 and
                     // byteFile1.
-                    fileName1 = fullFileName.Substring(fullFileName.LastIndexOf("\\") + 1);
                     try
                     {
                         byteFile1 = Helper.ZipFileToByte(fullFileName);
@@ -740,6 +738,7 @@ namespace RENRILIA.Cargo.WinCargo
                         System.Windows.Forms.MessageBox.Show(this, "选择文件发生错误！可能原因：\n(1).文件已经被其他程序打开 \n (2).文件不存在" + Err.ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
+                    fileName1 = fullFileName.Substring(fullFileName.LastIndexOf("\\") + 1);
 
 
 

@@ -273,7 +273,6 @@ namespace RENRILIA.Cargo.WinCargo
 				if (DialogResult.OK == dlg.ShowDialog(this))
 				{
 					string fullFileName = dlg.FileName;
-					fileName = fullFileName.Substring(fullFileName.LastIndexOf("\\") + 1);
 					try
 					{
 						byteFile = Helper.ZipFileToByte(fullFileName);
@@ -283,6 +282,7 @@ namespace RENRILIA.Cargo.WinCargo
 						System.Windows.Forms.MessageBox.Show(this, "选择文件发生错误！可能原因：\n(1).文件已经被其他程序打开 \n (2).文件不存在" + err.ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						return;
 					}
+					fileName = fullFileName.Substring(fullFileName.LastIndexOf("\\") + 1);
 
 					if (GHelper.GetDBString(fileName)!="") 
 					{

@@ -321,10 +321,12 @@ namespace RENRILIA.Cargo.WinInventory
                         catch (Exception exception)
                         {
                             string text = "frmContractFileMng.UTEFileName_EditorButtonClick:fullFileName=" + this.fullFileName;
-                            // On a read failure the shown name is cleared and the method returns
-                            // before the outer handler, so the error is only shown to the user,
-                            // not reported.
+                            // On a read failure the shown name, fullFileName and byteFile are
+                            // cleared and the method returns before the outer handler, so the
+                            // error is only shown to the user, not reported.
                             this.UTEFileName.Text = string.Empty;
+                            this.fullFileName = string.Empty;
+                            this.byteFile = null;
                             MessageBox.Show(this, "选择文件发生错误！可能原因：\n(1).文件已经被其他程序打开 \n (2).文件不存在" + exception.ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
                         }
