@@ -34,7 +34,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return workerfileData;
@@ -65,7 +65,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return bOK;
@@ -95,7 +95,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return workerfileData;
@@ -125,7 +125,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return bOK;

@@ -29,7 +29,7 @@ namespace RENRILIA.OA.Base
 				}
 				finally
 				{
-					service.Close();
+					if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
 				}
 			}
 			return id;
@@ -59,7 +59,7 @@ namespace RENRILIA.OA.Base
 				}
 				finally
 				{
-					service.Close();
+					if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
 				}
 			}
 			return bOK;
@@ -89,7 +89,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return ziliaofileData;
@@ -119,7 +119,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return ziliaofileData;
@@ -149,7 +149,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return bOK;

@@ -34,7 +34,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return renwumngData;
@@ -64,7 +64,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return renwumngData;
@@ -94,7 +94,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return bOK;

@@ -34,7 +34,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return oaStatDailyData;
@@ -64,7 +64,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return oaStatDailyData;
@@ -94,7 +94,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return oaStatDailyTargetData;
@@ -125,7 +125,7 @@ namespace RENRILIA.OA.Base
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted) service.Abort(); else service.Close();
                 }
             }
             return bOK;
