@@ -201,7 +201,11 @@ namespace RENRILIA.Cargo.WinFinance
                     Helper.MsgError("Save failed！");
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                Helper.MsgError("Save failed！" + ex.Message);
+            }
 
         }
 

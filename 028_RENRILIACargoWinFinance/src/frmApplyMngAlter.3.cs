@@ -93,9 +93,14 @@ namespace RENRILIA.Cargo.WinFinance
                         string branchbankid = GHelper.GetDBString(applyInfo.Tables[0].Rows[0]["ChuZhangBranchBankID"]);//当前出账分行银行
                         // Single quotes in the bank name are doubled so the value stays inside the
                         // SQL string literal. The account found here is the credit account on the
-                        // transfer line. The code expects at least one row: kemu.Tables[0].Rows[0]
-                        // is read without a check.
+                        // transfer line. When no account matches, the user is told and no voucher
+                        // is built.
                         RENRILIA.Finance.Common.Data.KeMuData kemu = RENRILIA.Finance.Base.WSLayer.GetKeMuByCondition(" Where BranchBankName='" + (branchbankid ?? "").Replace("'", "''") + "'");
+                        if (kemu == null || kemu.Tables.Count == 0 || kemu.Tables[0].Rows.Count == 0)
+                        {
+                            Helper.MsgInformation("未找到支行银行对应的科目，请检查！");
+                            return;
+                        }
 
                         #region 明细表
 

@@ -101,6 +101,11 @@ namespace RENRILIA.Cargo.WinFinance
                         // application. Single quotes are doubled so the name stays inside the SQL
                         // string literal.
                         KeMuData ds_ke_mu_one = RENRILIA.Finance.Base.WSLayer.GetKeMuByCondition(string.Format(" Where BranchBankName='{0}'", fundBranchBankName.Replace("'", "''")));
+                        if (ds_ke_mu_one == null || ds_ke_mu_one.Tables.Count == 0 || ds_ke_mu_one.Tables[0].Rows.Count == 0)
+                        {
+                            RENRILIA.Base.Base.Helper.MsgInformation("未找到支行银行对应的科目，请检查！");
+                            return;
+                        }
                         // The sign of the exchange difference chooses the layout. If it is
                         // positive, it becomes an RMB debit line before the bank credit. If it is
                         // negative, its absolute value becomes an RMB credit line after the bank
