@@ -539,12 +539,9 @@ namespace RENRILIA.Cargo.ContainerPiles
                     }
                     dsJobBalance = WSLayer.GetJobBalanceByCondition(filterStr);
 
-                    // When the query returns no rows, the grid keeps its current contents instead
-                    // of being cleared.
-                    if (dsJobBalance.Tables["JobBalance"].Rows.Count > 0)
-                    {
-                        LoadUGBalance();
-                    }
+                    // The grid is always rebound, so an empty result clears the previously
+                    // shown lines.
+                    LoadUGBalance();
                 }
             }
             catch (Exception captureInfo)

@@ -192,6 +192,7 @@ namespace RENRILIA.Cargo.WinCRM
 			this.UDDBPrint.Size = new System.Drawing.Size(85, 29);
 			this.UDDBPrint.TabIndex = 284;
 			this.UDDBPrint.TemplateType = null;
+			this.UDDBPrint.BuildFileDataEvent += this.UDDBPrint_BuildFileDataEvent;
 			// 
 			// frmPaymentRequest
 			// 

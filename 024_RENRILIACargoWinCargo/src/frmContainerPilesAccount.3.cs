@@ -461,10 +461,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                     this.dsJobBalance = WSLayer.GetJobBalanceByCondition(cond);
 
-                    if (this.dsJobBalance.Tables["JobBalance"].Rows.Count > 0)
-                    {
-                        this.LoadUGBalance();
-                    }
+                    this.LoadUGBalance();
                 }
             }
             catch (Exception ex)

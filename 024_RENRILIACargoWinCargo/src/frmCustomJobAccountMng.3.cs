@@ -195,12 +195,9 @@ namespace RENRILIA.Cargo.WinCargo
                         sCondition += " AND BranchID='" + EscapeSql(Helper.branchID) + "'";
                     }
                     dsJobBalance = WSLayer.GetJobBalanceByCondition(sCondition);
-                    // On an empty result the grid keeps what it showed before rather than being
-                    // cleared.
-                    if (dsJobBalance.Tables["JobBalance"].Rows.Count > 0)
-                    {
-                        LoadUGBalance();
-                    }
+                    // The grid is always rebound, so an empty result clears the previously
+                    // shown lines.
+                    LoadUGBalance();
                 }
             }
             catch (Exception ex)

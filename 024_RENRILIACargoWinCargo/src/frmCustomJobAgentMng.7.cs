@@ -33,6 +33,17 @@ namespace RENRILIA.Cargo.WinCargo
     /// </summary>
     public partial class frmCustomJobAgentMng : RENRILIA.Base.Base.frmBaseMng
     {
+        private static string GetUniqueTempFile(string tempPath, string fileName, ArrayList used)
+        {
+            string path = Path.Combine(tempPath, fileName);
+            int n = 1;
+            while (File.Exists(path) || used.Contains(path))
+            {
+                path = Path.Combine(tempPath, Path.GetFileNameWithoutExtension(fileName) + "(" + n + ")" + Path.GetExtension(fileName));
+                n++;
+            }
+            return path;
+        }
         #region 发送发货通知
 
         /// <summary>
@@ -87,8 +98,8 @@ namespace RENRILIA.Cargo.WinCargo
                                 }
                                 // Path.GetFileName strips any folder part of the stored original
                                 // name, so the download always lands directly in the Temp folder.
-                                // Files with the same original name map to the same path.
-                                fileName = Path.Combine(path, Path.GetFileName(fileName));
+                                // Files with the same original name get a numbered suffix.
+                                fileName = GetUniqueTempFile(path, Path.GetFileName(fileName), arr);
                                 WCFLayer.DownloadFile(uploadFileID, fileName);
                                 arr.Add(fileName);
                             }
@@ -313,7 +324,7 @@ namespace RENRILIA.Cargo.WinCargo
                                 {
                                     Directory.CreateDirectory(path);
                                 }
-                                fileName = Path.Combine(path, Path.GetFileName(fileName));
+                                fileName = GetUniqueTempFile(path, Path.GetFileName(fileName), arr);
                                 WCFLayer.DownloadFile(uploadFileID, fileName);
                                 arr.Add(fileName);
                             }

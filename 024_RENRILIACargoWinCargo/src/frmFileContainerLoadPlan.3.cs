@@ -238,6 +238,11 @@ namespace RENRILIA.Cargo.WinCargo
                         {
                             dr = drs[0];
                         }
+                        else
+                        {
+                            dr = customerFactories.Tables["CoagentFactory"].NewRow();
+                            customerFactories.Tables["CoagentFactory"].Rows.Add(dr);
+                        }
                     }
                     dr["CoagentID"] = this.customerID;
                     // The pickup row supplies no email or MSN, so both are written as null, which

@@ -457,10 +457,7 @@ namespace RENRILIA.Cargo.WinCargo
                     }
                     dsJobBalance = WSLayer.GetJobBalanceByCondition(condition);
 
-                    if (dsJobBalance.Tables["JobBalance"].Rows.Count > 0)
-                    {
-                        LoadUGBalance();
-                    }
+                    LoadUGBalance();
                 }
             }
             catch (Exception e)

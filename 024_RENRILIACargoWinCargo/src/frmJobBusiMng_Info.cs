@@ -335,14 +335,20 @@ namespace RENRILIA.Cargo.WinCargo
                                     Directory.CreateDirectory(rootPath);
                                 }
                                 // Only the file name part of the stored original name is kept, so
-                                // a name holding directories cannot write outside Temp. Two files
-                                // with the same name overwrite each other in Temp.
+                                // a name holding directories cannot write outside Temp.
                                 string fileName = Path.GetFileName(path);
                                 if (fileName == "" || fileName == "." || fileName == "..")
                                 {
                                     fileName = "a1.tmp";
                                 }
                                 path = Path.Combine(rootPath, fileName);
+                                //同名附件放入单独的子目录，保留原始文件名
+                                if (arrFilePath.Contains(path))
+                                {
+                                    string subPath = Path.Combine(rootPath, arrFilePath.Count.ToString());
+                                    Directory.CreateDirectory(subPath);
+                                    path = Path.Combine(subPath, fileName);
+                                }
                                 WCFLayer.DownloadFile(uploadFileID, path);
                                 arrFilePath.Add(path);
                             }

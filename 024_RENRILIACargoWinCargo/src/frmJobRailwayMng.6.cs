@@ -362,7 +362,7 @@ namespace RENRILIA.Cargo.WinCargo
                    if (brs.Length == 1)
                    {
                        shiper = shiper + "TEL:" + brs[0]["TEL"].GetDBString() + "\r\n";
-                       shiper = shiper + "FAX:" + brs[0]["TEL"].GetDBString(); 
+                       shiper = shiper + "FAX:" + brs[0]["FAX"].GetDBString(); 
                    }
 
                    frmFB.SO_Shiper = shiper;

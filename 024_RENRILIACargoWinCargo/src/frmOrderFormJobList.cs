@@ -303,11 +303,11 @@ namespace RENRILIA.Cargo.WinCargo
                                     JobOrderData jobOrder = WSLayer.GetJobOrderByJobOrderID(jobOrderID1);
                                     if (jobOrder != null && jobOrder.Tables.Count > 0 && jobOrder.Tables[0].Rows.Count > 0)
                                     {
-                                        jobOrder.Tables[0].Rows[0]["Memo"] = "已处理";
                                         if (GHelper.GetDBString(jobOrder.Tables[0].Rows[0]["Memo"]) == "")
                                         {
                                             jobOrder.Tables[0].Rows[0]["TarageJobID"] = refData.Tables[0].Rows[0]["TarageJobID"];
                                         }
+                                        jobOrder.Tables[0].Rows[0]["Memo"] = "已处理";
                                         WSLayer.SaveJobOrderAll(ref jobOrder);
                                     }
                                 }
