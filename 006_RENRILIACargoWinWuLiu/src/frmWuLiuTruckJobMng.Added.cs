@@ -869,6 +869,10 @@ namespace RENRILIA.Cargo.WinWuLiu
                     {
                         continue;
                     }
+                    if (!RENRILIA.Base.Base.Helper.IsAuthorizedByID("MA15NC12") && (GHelper.GetDBString(row.Cells["BranchID"].Value) != RENRILIA.Base.Base.Helper.branchID))
+                    {
+                        continue;
+                    }
                     DataRow idRow = data.Tables["ID"].NewRow();
                     data.Tables["ID"].Rows.Add(idRow);
                     idRow["ID"] = GHelper.GetDBString(row.Cells["JobBalanceID"].Value);
@@ -876,6 +880,10 @@ namespace RENRILIA.Cargo.WinWuLiu
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in this.UGFeePayout.Rows)
                 {
                     if (GHelper.GetDBString(row.Cells["AccountID"].Value) != "")
+                    {
+                        continue;
+                    }
+                    if (!RENRILIA.Base.Base.Helper.IsAuthorizedByID("MA15NC12") && (GHelper.GetDBString(row.Cells["BranchID"].Value) != RENRILIA.Base.Base.Helper.branchID))
                     {
                         continue;
                     }

@@ -191,8 +191,8 @@ namespace RENRILIA.Cargo.WinCargoAir
 
         /// <summary>
         /// Builds one balance batch from income and payout rows together through
-        /// AccountBatchNewBalance. Unlike the other two builders, this one has no branch or
-        /// permission filter, so every unbilled row of the job is included.
+        /// AccountBatchNewBalance. Like InvoiceNewBatch, rows from another branch are skipped unless
+        /// the operator holds "MA15NC12".
         /// </summary>
         private void InvoiceNewBatchBalance(bool isCommisionAlone, bool isSilenceMode)
         {
@@ -205,6 +205,10 @@ namespace RENRILIA.Cargo.WinCargoAir
                     {
                         continue;
                     }
+                    if (!RENRILIA.Base.Base.Helper.IsAuthorizedByID("MA15NC12") && RENRILIA.Base.Common.GHelper.GetDBString(ugr.Cells["BranchID"].Value) != RENRILIA.Base.Base.Helper.branchID)
+                    {
+                        continue;
+                    }
                     DataRow drNew = dsBalanceID.Tables["ID"].NewRow();
                     dsBalanceID.Tables["ID"].Rows.Add(drNew);
                     drNew["ID"] = RENRILIA.Base.Common.GHelper.GetDBString(ugr.Cells["JobBalanceID"].Value);
@@ -212,6 +216,10 @@ namespace RENRILIA.Cargo.WinCargoAir
                 foreach (UltraGridRow ugr in UGFeePayout.Rows)
                 {
                     if (RENRILIA.Base.Common.GHelper.GetDBString(ugr.Cells["AccountID"].Value) != "")
+                    {
+                        continue;
+                    }
+                    if (!RENRILIA.Base.Base.Helper.IsAuthorizedByID("MA15NC12") && RENRILIA.Base.Common.GHelper.GetDBString(ugr.Cells["BranchID"].Value) != RENRILIA.Base.Base.Helper.branchID)
                     {
                         continue;
                     }

@@ -551,8 +551,8 @@ namespace RENRILIA.Cargo.WinCargoAir
 
 		/// <summary>
 		/// Used when the IsBalance parameter is "1". Receivable and payable IDs go into one IDData
-		/// and one AccountBatchNewBalance call. Unlike the separate-side path there is no branch
-		/// filter here, so every unbilled row is sent.
+		/// and one AccountBatchNewBalance call. Like InvoiceNewBatch, without the MA15NC12 right only
+		/// unbilled rows of the operator's own branch are sent.
 		/// </summary>
 		private void InvoiceNewBatchBalance(bool isCommisionAlone, bool isSilenceMode)
 		{
@@ -564,6 +564,8 @@ namespace RENRILIA.Cargo.WinCargoAir
 				{
 					if (GHelper.GetDBString(ugrIncome.Cells["AccountID"].Value) != "")
 						continue;
+					if (!Helper.IsAuthorizedByID("MA15NC12") && GHelper.GetDBString(ugrIncome.Cells["BranchID"].Value) != Helper.branchID)
+                        continue;
                     DataRow drNew = dsAR.Tables["ID"].NewRow();
                     dsAR.Tables["ID"].Rows.Add(drNew);
                     drNew["ID"] = GHelper.GetDBString(ugrIncome.Cells["JobBalanceID"].Value);
@@ -572,6 +574,8 @@ namespace RENRILIA.Cargo.WinCargoAir
 				{
 					if (GHelper.GetDBString(ugrPayout.Cells["AccountID"].Value) != "")
 						continue;
+					if (!Helper.IsAuthorizedByID("MA15NC12") && GHelper.GetDBString(ugrPayout.Cells["BranchID"].Value) != Helper.branchID)
+                        continue;
                     DataRow drNew = dsAR.Tables["ID"].NewRow();
                     dsAR.Tables["ID"].Rows.Add(drNew);
                     drNew["ID"] = GHelper.GetDBString(ugrPayout.Cells["JobBalanceID"].Value);

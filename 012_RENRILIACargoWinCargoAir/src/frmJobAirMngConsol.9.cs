@@ -508,8 +508,8 @@ namespace RENRILIA.Cargo.WinCargoAir
             }
         }
         /// <summary>
-        /// Combined variant: income and payable fees go into one ID set and one server call. There
-        /// is no branch filter, so every unbilled line on both grids is included.
+        /// Combined variant: income and payable fees go into one ID set and one server call. As in
+        /// InvoiceNewBatch, without MA15NC12 only unbilled lines of the operator's branch are included.
         /// </summary>
         private void InvoiceNewBatchBalance(bool isCommisionAlone, bool isSilenceMode)
         {
@@ -520,6 +520,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                 {
                     if (RENRILIA.Base.Common.GHelper.GetDBString(row.Cells["AccountID"].Value) != "")
                         continue;
+                    if (!RENRILIA.Base.Base.Helper.IsAuthorizedByID("MA15NC12") && RENRILIA.Base.Common.GHelper.GetDBString(row.Cells["BranchID"].Value) != RENRILIA.Base.Base.Helper.branchID)
+                        continue;
                     DataRow rowData1 = data1.Tables["ID"].NewRow();
                     data1.Tables["ID"].Rows.Add(rowData1);
                     rowData1["ID"] = RENRILIA.Base.Common.GHelper.GetDBString(row.Cells["JobBalanceID"].Value);
@@ -528,6 +530,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in UGFeePayout.Rows)
                 {
                     if (RENRILIA.Base.Common.GHelper.GetDBString(row.Cells["AccountID"].Value) != "")
+                        continue;
+                    if (!RENRILIA.Base.Base.Helper.IsAuthorizedByID("MA15NC12") && RENRILIA.Base.Common.GHelper.GetDBString(row.Cells["BranchID"].Value) != RENRILIA.Base.Base.Helper.branchID)
                         continue;
                     // Payable IDs are appended to the same set as income IDs. The server call
                     // receives no marker of which grid a line came from.

@@ -267,13 +267,14 @@ namespace RENRILIA.Cargo.WinCargoAir
             {
                 IDData dsID = new IDData();//对账
 
-                // In reconciliation mode all unbilled lines are sent regardless of branch, and
-                // income and cost go together in one batch.
+                // In reconciliation mode income and cost go together in one batch; as in
+                // InvoiceNewBatch, other branches' lines are sent only with MA16NC12.
                 foreach (UltraGridRow ugr in UGFeeIncome.Rows)
                 {
                     if (GHelper.GetDBString(ugr.Cells["AccountID"].Value) != "")
                         continue;
-
+                    if (!Helper.IsAuthorizedByID("MA16NC12") && GHelper.GetDBString(ugr.Cells["BranchID"].Value) != RENRILIA.Base.Base.Helper.branchID)
+                        continue;
 
                     DataRow drNew = dsID.Tables["ID"].NewRow();
                     dsID.Tables["ID"].Rows.Add(drNew);
@@ -284,7 +285,8 @@ namespace RENRILIA.Cargo.WinCargoAir
                 {
                     if (GHelper.GetDBString(ugr.Cells["AccountID"].Value) != "")
                         continue;
-
+                    if (!Helper.IsAuthorizedByID("MA16NC12") && GHelper.GetDBString(ugr.Cells["BranchID"].Value) != RENRILIA.Base.Base.Helper.branchID)
+                        continue;
 
                     DataRow drNew = dsID.Tables["ID"].NewRow();
                     dsID.Tables["ID"].Rows.Add(drNew);

@@ -283,8 +283,9 @@ namespace RENRILIA.Cargo.WinCargoAir
                 UBSave_Click(null, null);
             }
             // The batch mode is chosen from system settings: IsBalance = "1" uses the balance
-            // path, which ignores branch rights. Otherwise IsBatAccount = "0" makes one combined
-            // batch, and any other value bills receivables and payables separately.
+            // path, which checks MA16NC12 like InvoiceNewBatch. Otherwise IsBatAccount = "0"
+            // makes one combined batch, and any other value bills receivables and payables
+            // separately.
             string parmBalance = Helper.GetSysParmValue("IsBalance");
             if (parmBalance == "1")
             {
@@ -526,8 +527,8 @@ namespace RENRILIA.Cargo.WinCargoAir
         }
 
         /// <summary>
-        /// Balance mode puts every unbilled receivable and payable line into one
-        /// AccountBatchNewBalance call, regardless of branch.
+        /// Balance mode puts the unbilled receivable and payable lines into one
+        /// AccountBatchNewBalance call; without MA16NC12 only the operator's own branch's lines.
         /// </summary>
         private void InvoiceNewBatchBalance(bool isCommisionAlone, bool isSilenceMode)
         {
@@ -537,11 +538,14 @@ namespace RENRILIA.Cargo.WinCargoAir
                 #region 加载应收
                 foreach (UltraGridRow r in this.UGFeeIncome.Rows)
                 {
-                    // This path has no branch-right check, so fee lines of every branch shown in
-                    // the grid are collected.
                     if (GHelper.GetDBString(r.Cells["AccountID"].Value) != "")
                     {
                         //已经有帐单了
+                        continue;
+                    }
+                    if (!Helper.IsAuthorizedByID("MA16NC12") && GHelper.GetDBString(r.Cells["BranchID"].Value) != Helper.branchID)
+                    {
+                        //只有总公司有生成所有公司帐单的权限
                         continue;
                     }
                     DataRow newRow = ds.Tables["ID"].NewRow();
@@ -555,6 +559,11 @@ namespace RENRILIA.Cargo.WinCargoAir
                     if (GHelper.GetDBString(r.Cells["AccountID"].Value) != "")
                     {
                         //已经有帐单了
+                        continue;
+                    }
+                    if (!Helper.IsAuthorizedByID("MA16NC12") && GHelper.GetDBString(r.Cells["BranchID"].Value) != Helper.branchID)
+                    {
+                        //只有总公司有生成所有公司帐单的权限
                         continue;
                     }
                     // Receivable and payable IDs go into the same IDData table, so

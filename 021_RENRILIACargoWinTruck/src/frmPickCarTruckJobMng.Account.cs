@@ -507,8 +507,8 @@ namespace RENRILIA.Cargo.WinTruck
         }
 
         /// <summary>
-        /// Same flow as InvoiceNewBatch, but with no permission or branch filter, so every unbilled
-        /// line of both grids goes to AccountBatchNewBalance.
+        /// Same flow as InvoiceNewBatch, with the same MA15NC12 branch filter, but the unbilled
+        /// lines of both grids go to AccountBatchNewBalance.
         /// </summary>
         private void InvoiceNewBatchBalance(bool isCommisionAlone, bool isSilenceMode)
         {
@@ -519,6 +519,8 @@ namespace RENRILIA.Cargo.WinTruck
                 {
                     if (GHelper.GetDBString(ugr.Cells["AccountID"].Value) != "")
                         continue;
+                    if (!Helper.IsAuthorizedByID("MA15NC12") && GHelper.GetDBString(ugr.Cells["BranchID"].Value) != Helper.branchID)
+                        continue;
                     DataRow dr = dsID.Tables["ID"].NewRow();
                     dsID.Tables["ID"].Rows.Add(dr);
                     dr["ID"] = GHelper.GetDBString(ugr.Cells["JobBalanceID"].Value);
@@ -526,6 +528,8 @@ namespace RENRILIA.Cargo.WinTruck
                 foreach (UltraGridRow ugr in UGFeePayout.Rows)
                 {
                     if (GHelper.GetDBString(ugr.Cells["AccountID"].Value) != "")
+                        continue;
+                    if (!Helper.IsAuthorizedByID("MA15NC12") && GHelper.GetDBString(ugr.Cells["BranchID"].Value) != Helper.branchID)
                         continue;
                     DataRow dr = dsID.Tables["ID"].NewRow();
                     dsID.Tables["ID"].Rows.Add(dr);
