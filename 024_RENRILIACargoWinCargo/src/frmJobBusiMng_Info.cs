@@ -342,7 +342,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     fileName = "a1.tmp";
                                 }
                                 path = Path.Combine(rootPath, fileName);
-                                //同名附件放入单独的子目录，保留原始文件名
+                                // A name already taken goes into its own subfolder, keeping the original name.
                                 if (arrFilePath.Contains(path))
                                 {
                                     string subPath = Path.Combine(rootPath, arrFilePath.Count.ToString());

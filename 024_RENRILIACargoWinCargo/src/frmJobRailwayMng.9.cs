@@ -77,7 +77,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     Directory.CreateDirectory(tmpPath);
                                 }
                                 tmpFile = Path.Combine(tmpPath, tmpFile);
-                                //同名附件放入单独的子目录，保留原始文件名
+                                // A name already taken goes into its own subfolder, keeping the original name.
                                 if (files.Contains(tmpFile))
                                 {
                                     string subPath = Path.Combine(tmpPath, files.Count.ToString());

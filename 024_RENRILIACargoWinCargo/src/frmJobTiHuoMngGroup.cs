@@ -1736,27 +1736,12 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow ugr in UGVAccount.Rows)
+            foreach (UltraGridRow ugr in UGVAccount.Rows.GetAllNonGroupByRows())
             {
-                SetRowChecked(ugr, UCESelectAll.Checked);
+                ugr.Cells["Checked"].Value = UCESelectAll.Checked;
             }
             // Pushes the checkbox values into the bound view before any later read of Checked.
             UGVAccount.UpdateData();
-        }
-
-        private void SetRowChecked(UltraGridRow ugr, bool value)
-        {
-            if (ugr.IsGroupByRow)
-            {
-                foreach (UltraGridRow dataRow in ((UltraGridGroupByRow)ugr).Rows)
-                {
-                    SetRowChecked(dataRow, value);
-                }
-            }
-            else
-            {
-                ugr.Cells["Checked"].Value = value;
-            }
         }
 
         /// <summary>

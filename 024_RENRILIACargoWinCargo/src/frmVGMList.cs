@@ -204,11 +204,11 @@ namespace RENRILIA.Cargo.WinCargo
         {
             this.UGList.DataSource = this.dsList.Tables[0].DefaultView;
             this.UGList.DataBind();
-            foreach (UltraGridRow ur in this.UGList.Rows)
+            foreach (UltraGridRow ur in this.UGList.Rows.GetAllNonGroupByRows())
             {
                 // Every freshly loaded row starts unticked. UpdateData then pushes these values
                 // from the grid into the bound table.
-                SetRowChecked(ur, false);
+                ur.Cells["Checked"].Value = false;
             }
             this.UGList.UpdateData();
         }
@@ -312,28 +312,13 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow ur in this.UGList.Rows)
+            foreach (UltraGridRow ur in this.UGList.Rows.GetAllNonGroupByRows())
             {
-                SetRowChecked(ur, this.UCESelectAll.Checked);
+                ur.Cells["Checked"].Value = this.UCESelectAll.Checked;
             }
             // This commits the select-all values to the bound table so that Select("Checked=1")
             // picks them up.
             this.UGList.UpdateData();
-        }
-
-        private void SetRowChecked(UltraGridRow ugr, bool value)
-        {
-            if (ugr.IsGroupByRow)
-            {
-                foreach (UltraGridRow r in ((UltraGridGroupByRow)ugr).Rows)
-                {
-                    SetRowChecked(r, value);
-                }
-            }
-            else
-            {
-                ugr.Cells["Checked"].Value = value;
-            }
         }
 
         #region 组件设计器生成的代码

@@ -657,7 +657,7 @@ RENRILIA.Base.WinMain.Helper.MsgInformation("请先选择要打印的申请！")
 }
 private void UDDBPrint_ButtonClickEvent(){
 string sBusinessPartyName="";
-foreach(Infragistics.Win.UltraWinGrid.UltraGridRow ugr in GetDataRows(this.UGList.Rows)){
+foreach(Infragistics.Win.UltraWinGrid.UltraGridRow ugr in this.UGList.Rows.GetAllNonGroupByRows()){
 if(RENRILIA.Base.Common.GHelper.GetDBBool(ugr.Cells["Checked"].Value)){
 string sCurBusinessPartyName=RENRILIA.Base.Common.GHelper.GetDBString(ugr.Cells["单位名称"].Value);
 if(sBusinessPartyName==""){
@@ -708,18 +708,6 @@ dr["PrintDate"]=RENRILIA.Base.WinMain.Helper.GetSysTime();
 /// <returns></returns>
 private static string EscapeSql(object value){
 return System.Convert.ToString(value).Replace("'","''");
-}
-private System.Collections.ArrayList GetDataRows(Infragistics.Win.UltraWinGrid.RowsCollection rows){
-System.Collections.ArrayList list=new System.Collections.ArrayList();
-foreach(Infragistics.Win.UltraWinGrid.UltraGridRow ugr in rows){
-if(ugr.IsGroupByRow){
-list.AddRange(GetDataRows(((Infragistics.Win.UltraWinGrid.UltraGridGroupByRow)ugr).Rows));
-}
-else{
-list.Add(ugr);
-}
-}
-return list;
 }
 private string GetWhereString(){
 string whereString=String.Empty;
@@ -972,7 +960,7 @@ e.Row.Appearance.BackColor=System.Drawing.Color.DarkGray;
 #endregion
 private void UCESelectAll_CheckedChanged(object sender, System.EventArgs e)
 {
-foreach(Infragistics.Win.UltraWinGrid.UltraGridRow dr in GetDataRows(this.UGList.Rows)){
+foreach(Infragistics.Win.UltraWinGrid.UltraGridRow dr in this.UGList.Rows.GetAllNonGroupByRows()){
 dr.Cells["Checked"].Value=UCESelectAll.Checked;
 }
 UGList.UpdateData();

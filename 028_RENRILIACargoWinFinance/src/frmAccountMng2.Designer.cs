@@ -1886,26 +1886,11 @@ namespace RENRILIA.Cargo.WinFinance
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow ugr in UGVAccount.Rows)
+            foreach (UltraGridRow ugr in UGVAccount.Rows.GetAllNonGroupByRows())
             {
-                SetRowChecked(ugr, UCESelectAll.Checked);
+                ugr.Cells["Checked"].Value = UCESelectAll.Checked;
             }
             UGVAccount.UpdateData();
-        }
-
-        private void SetRowChecked(UltraGridRow ugr, bool isChecked)
-        {
-            if (ugr.IsGroupByRow)
-            {
-                foreach (UltraGridRow ugrChildRow in ((UltraGridGroupByRow)ugr).Rows)
-                {
-                    SetRowChecked(ugrChildRow, isChecked);
-                }
-            }
-            else
-            {
-                ugr.Cells["Checked"].Value = isChecked;
-            }
         }
 	}
 }
