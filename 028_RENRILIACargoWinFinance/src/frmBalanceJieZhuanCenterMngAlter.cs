@@ -407,6 +407,14 @@ namespace RENRILIA.Cargo.WinFinance
                                 // carry-forward cannot be reversed twice from this screen.
                                 this.UBJieZhuanInfo.Enabled = false;
                             }
+                            else
+                            {
+                                Helper.MsgInformation("反结转失败，请通知系统管理员！");
+                            }
+                        }
+                        else
+                        {
+                            Helper.MsgInformation("反结转失败，请通知系统管理员！");
                         }
                     }
                     else
@@ -679,8 +687,24 @@ namespace RENRILIA.Cargo.WinFinance
 
                                     this.LoadUGList();
                                 }
+                                else
+                                {
+                                    Helper.MsgInformation("反结转失败，请通知系统管理员！");
+                                }
+                            }
+                            else
+                            {
+                                Helper.MsgInformation("反结转失败，请通知系统管理员！");
                             }
                         }
+                        else
+                        {
+                            Helper.MsgInformation("反结转失败，请通知系统管理员！");
+                        }
+                    }
+                    else
+                    {
+                        Helper.MsgInformation("反结转失败，请通知系统管理员！");
                     }
                 }
             }
