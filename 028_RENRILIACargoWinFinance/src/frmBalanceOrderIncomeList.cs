@@ -1078,7 +1078,7 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
-                    operatorIdSql = string.Format("cp.IncomeObjectID = '{0}'", Convert.ToString(UCCoagent.Value));
+                    operatorIdSql = string.Format("cp.IncomeObjectID = '{0}'", Convert.ToString(UCCoagent.Value).Replace("'", "''"));
                 }
 
                 //登记号
@@ -1382,7 +1382,7 @@ namespace RENRILIA.Cargo.WinFinance
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow dr in UGVAccount.Rows)
+            foreach (UltraGridRow dr in UGVAccount.Rows.GetAllNonGroupByRows())
             {
                 dr.Cells["Checked"].Value = UCESelectAll.Checked;
             }
