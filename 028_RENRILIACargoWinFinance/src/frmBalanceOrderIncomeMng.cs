@@ -517,12 +517,17 @@ namespace RENRILIA.Cargo.WinFinance
         {
             // For any currency other than RMB, the rate to RMB at the current system time is
             // fetched and rounded to 4 places, matching the editor's 4-decimal mask. Choosing RMB
-            // leaves the rate unchanged.
+            // sets the rate to 1.
             if ("" != GHelper.GetDBString(this.UCMoneyType.Value)
                 && "RMB" != GHelper.GetDBString(this.UCMoneyType.Value))
             {
                 this.UNEExChangeRate.Value = GHelper.Round(BHelper.GetExchangeRate(GHelper.GetDBString(this.UCMoneyType.Value), "RMB", Helper.GetSysTime()), 4);
                 // Local amount is recalculated right away with the new rate.
+                UNEExChangeRate_Leave(null, null);
+            }
+            else if ("RMB" == GHelper.GetDBString(this.UCMoneyType.Value))
+            {
+                this.UNEExChangeRate.Value = 1;
                 UNEExChangeRate_Leave(null, null);
             }
         }
@@ -623,6 +628,10 @@ namespace RENRILIA.Cargo.WinFinance
         {
             if (GHelper.GetDBString(UTECheckNo.Text) == "")
             {
+                if (!CheckPassed())
+                {
+                    return;
+                }
                 SetDataSetValue();
                 // The record is saved before the voucher is built so that BranchIncomeID exists
                 // for the voucher's FromID. If a later step stops, the record stays saved with no
@@ -748,7 +757,7 @@ namespace RENRILIA.Cargo.WinFinance
                             // Once a voucher exists, Save is disabled and the button switches to
                             // viewing, which together keep the record unchanged while a voucher
                             // refers to it.
-                            dsBranchIncome.Tables[0].Rows[0]["Voucher"] = GHelper.GetDBString(UTECheckNo.Value);
+                            this.dsBranchIncome.Tables[0].Rows[0]["Voucher"] = GHelper.GetDBString(UTECheckNo.Value);
 
                             RENRILIA.Cargo.Base.WSLayer.SaveBranchIncome(ref this.dsBranchIncome);
                             this.UBCheckNo.Text = "查看凭证";
