@@ -251,7 +251,7 @@ namespace RENRILIA.Cargo.WinFinance
                 string noMannerValue = Convert.ToString(UTENoMannerValue.Value).Replace("'", "''");
                 // Job number, container number, bill number and customs number are matched through
                 // BranchPayoutBalance and JobBalance subqueries. Any other listed value is used as
-                // a column name after "a.".
+                // a column name, with "a." put before it unless it already starts with "a.".
                 switch (sqlNoMannerValue)
                 {
                     case "JobNo":
@@ -275,7 +275,8 @@ namespace RENRILIA.Cargo.WinFinance
                         // must be one of the UDSNoManner values. Anything else gives "1=2".
                         if (IsListedValue(this.UDSNoManner, UCNoManner.Value))
                         {
-                            strE = string.Format("a.{0} like '%{1}%'", UCNoManner.Value, noMannerValue);
+                            string noMannerColumn = Convert.ToString(UCNoManner.Value);
+                            strE = string.Format("{0} like '%{1}%'", noMannerColumn.StartsWith("a.") ? noMannerColumn : "a." + noMannerColumn, noMannerValue);
                         }
                         else
                         {
