@@ -1688,6 +1688,11 @@ namespace RENRILIA.Cargo.WinFinance
                                 Helper.MsgError("选中的费用中有已经审核的费用，无法继续审核！");
                                 return;
                             }
+                            if (GHelper.GetDBString(ugr.Cells["Creator"].Value) == Helper.operatorID)
+                            {
+                                Helper.MsgError("选中的申请单中有本人申请的申请单，无法继续审核！");
+                                return;
+                            }
                             DataRow dr = this.dsID.Tables["ID"].NewRow();
                             dr["ID"] = ugr.Cells["BalancePrePayoutID"].Value;
                             this.dsID.Tables["ID"].Rows.Add(dr);
@@ -1738,7 +1743,7 @@ namespace RENRILIA.Cargo.WinFinance
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow ugr in UGVAccount.Rows)
+            foreach (UltraGridRow ugr in UGVAccount.Rows.GetAllNonGroupByRows())
             {
                 ugr.Cells["Checked"].Value = UCESelectAll.Checked;
             }
