@@ -2016,7 +2016,7 @@ namespace RENRILIA.Cargo.WinFinance
                     decimal dCost = (drvFinBBBPD["ApplyPreAmount"] == System.DBNull.Value) ? new decimal(0) : System.Convert.ToDecimal(drvFinBBBPD["ApplyPreAmount"]);
 
                     #region 币对币后 算本币
-                    string sResult = sCurrencyID;
+                    string sResult = RENRILIA.Base.Common.GHelper.GetDBString(drvFinBBBPD["ApplyPreMoneyTypeID"]);
                     DateTime dtNow = Helper.GetSysTime();
                     decimal dRate = 0.0M;
 
