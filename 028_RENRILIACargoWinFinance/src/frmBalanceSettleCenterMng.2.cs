@@ -38,7 +38,7 @@ namespace RENRILIA.Cargo.WinFinance
                             UTECheckNo.Value = "";
                             // The cleared voucher link is saved at once, because the voucher
                             // itself was already deleted in the dialog.
-                            dsBalanceSettle.Tables[0].Rows[0]["Vorcher"] = null;
+                            dsBalanceSettle.Tables[0].Rows[0]["Vorcher"] = DBNull.Value;
 
                             RENRILIA.Cargo.Base.WSLayer.SaveBalanceSettle(dsBalanceSettle);
                             UBSave.Enabled = true;
