@@ -1589,6 +1589,10 @@ namespace RENRILIA.Cargo.WinFinance
                                         UBCheckNo.Visible = false;
                                     }
                                 }
+                                else
+                                {
+                                    Helper.MsgInformation("内部付款申请回写错误，请通知系统管理员!");
+                                }
                             }
                             else
                             {
@@ -1719,6 +1723,10 @@ namespace RENRILIA.Cargo.WinFinance
                                         Helper.MsgInformation("费用表回写错误，请通知系统管理员!");
                                     }
                                 }
+                                else
+                                {
+                                    Helper.MsgInformation("应付付款申请回写错误，请通知系统管理员!");
+                                }
                             }
                             else
                             {
@@ -1816,6 +1824,10 @@ namespace RENRILIA.Cargo.WinFinance
                                         UBSave.Enabled = false;
                                         UBCheckNo.Visible = false;
                                     }
+                                }
+                                else
+                                {
+                                    Helper.MsgInformation("托收款申请回写错误，请通知系统管理员!");
                                 }
                             }
                             else
