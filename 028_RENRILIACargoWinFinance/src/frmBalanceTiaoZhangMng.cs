@@ -12,6 +12,7 @@ namespace RENRILIA.Cargo.WinFinance
     using Infragistics.Win.UltraWinGrid;
     using PELNENOComLib;
     using System;
+    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
     using System.Windows.Forms;
@@ -229,7 +230,7 @@ namespace RENRILIA.Cargo.WinFinance
             row["Voucher"] = Helper.GetControlValue(this.UTECheckNo);
             // The branch, creator and create time are written only for a new record, so editing
             // never changes who made it or when.
-            if (mode == "N")
+            if ((mode == "N") || (mode == "NP"))
             {
                 row["BranchID"] = Helper.GetControlValue(this.UCOpBranchID);
                 row["Creator"] = Helper.GetControlValue(this.UCCreator);
@@ -363,6 +364,7 @@ namespace RENRILIA.Cargo.WinFinance
                 // The detail set is rebuilt from the ticked rows on every save, so lines from an
                 // earlier attempt or from a loaded record are never carried over.
                 this.dsBalanceTiaoZhangDetail = new BalanceTiaoZhangDetailData();
+                List<JobBalanceData> pendingJobBalances = new List<JobBalanceData>();
                 // A single adjustment covers only one direction. At least one row must be ticked,
                 // and ticks in both grids are refused before anything is built or saved.
                 if ((str == "") && (str2 == ""))
@@ -424,9 +426,9 @@ namespace RENRILIA.Cargo.WinFinance
                                     jobBalanceByCondition.Tables[0].Rows[0]["IsAuditing"] = true;
                                     jobBalanceByCondition.Tables[0].Rows[0]["AuditingHandler"] = Helper.operatorID;
                                     jobBalanceByCondition.Tables[0].Rows[0]["AuditingDate"] = Helper.GetSysTime();
-                                    // Each charge is saved on its own call, inside the loop,
-                                    // before the adjustment itself is saved further down.
-                                    WSLayer.SaveJobBalance(jobBalanceByCondition);
+                                    // Each charge is kept here and saved on its own call only
+                                    // after the adjustment itself is saved further down.
+                                    pendingJobBalances.Add(jobBalanceByCondition);
                                 }
                             }
                         }
@@ -464,7 +466,7 @@ namespace RENRILIA.Cargo.WinFinance
                                     jobBalanceByCondition.Tables[0].Rows[0]["IsAuditing"] = true;
                                     jobBalanceByCondition.Tables[0].Rows[0]["AuditingHandler"] = Helper.operatorID;
                                     jobBalanceByCondition.Tables[0].Rows[0]["AuditingDate"] = Helper.GetSysTime();
-                                    WSLayer.SaveJobBalance(jobBalanceByCondition);
+                                    pendingJobBalances.Add(jobBalanceByCondition);
                                 }
                             }
                         }
@@ -481,6 +483,10 @@ namespace RENRILIA.Cargo.WinFinance
                         {
                             this.dsBalanceTiaoZhang.AcceptChanges();
                             this.dsBalanceTiaoZhangDetail.AcceptChanges();
+                            foreach (JobBalanceData pendingJobBalance in pendingJobBalances)
+                            {
+                                WSLayer.SaveJobBalance(pendingJobBalance);
+                            }
                             // After the first successful save the form works on the stored record,
                             // so SetDataSetValue no longer rewrites the branch, creator and create
                             // time.
