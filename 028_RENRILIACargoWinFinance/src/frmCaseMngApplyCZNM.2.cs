@@ -180,6 +180,9 @@ namespace RENRILIA.Cargo.WinFinance
                 else if ("M" == mode)
                 {
                     dsCasePayout = RENRILIA.Cargo.Base.WSLayer.GetCasePayoutByCasePayoutID(id);
+                    // SetControlsValue runs before the branch total, so the branch-only amounts
+                    // below replace the stored PayAmount and FactAmount.
+                    SetControlsValue();
                     // Users with MC30SS01 see only the detail lines of their own branch, so the
                     // header amount and actual amount are recomputed from those lines instead of
                     // using the stored PayAmount.
@@ -200,9 +203,6 @@ namespace RENRILIA.Cargo.WinFinance
                         dsCasePayoutDetail = RENRILIA.Cargo.Base.WSLayer.GetCasePayoutDetailByCondition(
                             string.Format(" where CasePayoutID='{0}'", SqlQuote(id)));
                     }
-                    // SetControlsValue runs after the branch total, so it overwrites UNEAmount and
-                    // UNEFactAmount with the stored PayAmount and FactAmount.
-                    SetControlsValue();
                 }
                 // The grid is bound after the detail DataSet is chosen, since each mode replaces
                 // dsCasePayoutDetail with a new object.
@@ -344,9 +344,12 @@ namespace RENRILIA.Cargo.WinFinance
             UCChuZhangMoneyType.Value = row["ChuZhangMoneyTypeID"];
             UNEChuZhangExchangeRate.Value = row["ChuZhangExchangeRate"];          
             UNEShunYi.Value = row["ShunYi"];
-            // FactAmount is loaded again from the row here, so the UNEAmount default set above for
-            // an empty payer does not survive; only the payer default remains.
-            UNEFactAmount.Value = row["FactAmount"];
+            // FactAmount is loaded again from the row only when it is stored, so the UNEAmount
+            // default set above for an empty payer survives an empty stored value.
+            if (row["FactAmount"] != DBNull.Value)
+            {
+                UNEFactAmount.Value = row["FactAmount"];
+            }
             UCFuKuanBranchID.Value = row["FeeBranchID"];
         }
         #endregion
