@@ -136,6 +136,8 @@ namespace RENRILIA.Cargo.WinFinance
             ChangeEditEnabled("UNEFactAmount", true);
 
             BeginTran();
+            try
+            {
             ls_CasePayApplyID = hr.QueryDataTable("SELECT NEXT VALUE FOR Finance.SCasePayApply").Rows[0][0];
             objDBTime = hr.QueryDataTable("SELECT GetDate()").Rows[0][0];
             //写主表
@@ -151,16 +153,16 @@ namespace RENRILIA.Cargo.WinFinance
             ls_Sql += Result.ReplaceNullBySpace(this.UCBranch.Value) + ",";      //部门
             ls_Sql += "'" + Result.ReplaceNullBySpace(RowData.Rows[0]["JobID"]).ToString().Replace("'", "''") + "',";
             ls_Sql += "NULL,NULL,";//新增加的三个字段
-            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(((DataRowView)(UCCoagent.GridUltraCombo.SelectedRow == null ? null : UCCoagent.GridUltraCombo.SelectedRow.ListObject)).Row["CoagentID"]) + ",";    //对方单位
-            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(((DataRowView)(UCCoagent.GridUltraCombo.SelectedRow == null ? null : UCCoagent.GridUltraCombo.SelectedRow.ListObject)).Row["BankName"]) + ",";  //对方银行
-            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(((DataRowView)(UCCoagent.GridUltraCombo.SelectedRow == null ? null : UCCoagent.GridUltraCombo.SelectedRow.ListObject)).Row["BankAccount"]) + ",";//对方银行账号
-            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(((DataRowView)(UCCoagent.GridUltraCombo.SelectedRow == null ? null : UCCoagent.GridUltraCombo.SelectedRow.ListObject)).Row["AccountName"]) + ",";//对方银行账户名
-            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(((DataRowView)(UCShipCompany.GridUltraCombo.SelectedRow == null ? null : UCShipCompany.GridUltraCombo.SelectedRow.ListObject)).Row["CoagentID"]) + ",";//船公司
-            ls_Sql += "NULL,";  //员工
-            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(((DataRowView)(UCBranchBank.GridUltraCombo.SelectedRow == null ? null : UCBranchBank.GridUltraCombo.SelectedRow.ListObject)).Row["BankName"]) + ",";       //本方银行
-            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(((DataRowView)(UCBranchBank.GridUltraCombo.SelectedRow == null ? null : UCBranchBank.GridUltraCombo.SelectedRow.ListObject)).Row["BankAccount"]) + ",";    //本方银行账户
-            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(((DataRowView)(UCBranchBank.GridUltraCombo.SelectedRow == null ? null : UCBranchBank.GridUltraCombo.SelectedRow.ListObject)).Row["AccountName"]) + ",";      //账户名
-            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(((DataRowView)(UCBranchBank.GridUltraCombo.SelectedRow == null ? null : UCBranchBank.GridUltraCombo.SelectedRow.ListObject)).Row["CustID"]) + ",";        //银行客户编号
+            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(UCCoagent.GridUltraCombo.SelectedRow == null ? null : ((DataRowView)UCCoagent.GridUltraCombo.SelectedRow.ListObject).Row["CoagentID"]) + ",";    //对方单位
+            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(UCCoagent.GridUltraCombo.SelectedRow == null ? null : ((DataRowView)UCCoagent.GridUltraCombo.SelectedRow.ListObject).Row["BankName"]) + ",";  //对方银行
+            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(UCCoagent.GridUltraCombo.SelectedRow == null ? null : ((DataRowView)UCCoagent.GridUltraCombo.SelectedRow.ListObject).Row["BankAccount"]) + ",";//对方银行账号
+            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(UCCoagent.GridUltraCombo.SelectedRow == null ? null : ((DataRowView)UCCoagent.GridUltraCombo.SelectedRow.ListObject).Row["AccountName"]) + ",";//对方银行账户名
+            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(UCShipCompany.GridUltraCombo.SelectedRow == null ? null : ((DataRowView)UCShipCompany.GridUltraCombo.SelectedRow.ListObject).Row["CoagentID"]) + ",";//船公司
+            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(RowData.EmptyToNull("OperatorID")) + ",";  //员工
+            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(UCBranchBank.GridUltraCombo.SelectedRow == null ? null : ((DataRowView)UCBranchBank.GridUltraCombo.SelectedRow.ListObject).Row["BankName"]) + ",";       //本方银行
+            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(UCBranchBank.GridUltraCombo.SelectedRow == null ? null : ((DataRowView)UCBranchBank.GridUltraCombo.SelectedRow.ListObject).Row["BankAccount"]) + ",";    //本方银行账户
+            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(UCBranchBank.GridUltraCombo.SelectedRow == null ? null : ((DataRowView)UCBranchBank.GridUltraCombo.SelectedRow.ListObject).Row["AccountName"]) + ",";      //账户名
+            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(UCBranchBank.GridUltraCombo.SelectedRow == null ? null : ((DataRowView)UCBranchBank.GridUltraCombo.SelectedRow.ListObject).Row["CustID"]) + ",";        //银行客户编号
             ls_Sql += Result.ReplaceNullBySpaceWithQuotes(this.UTECheckNo.Text) + ",";                      //支票号
             ls_Sql += Result.ReplaceNullBySpace(this.UNEChuZhangExchangeRate.Text) + ",";
             ls_Sql += Result.ReplaceNullBySpace(this.UCChuZhangMoneyType.Value) + ",";         //给出币种
@@ -171,8 +173,7 @@ namespace RENRILIA.Cargo.WinFinance
             ls_Sql += Result.ReplaceNullBySpace(Operator_ID) + ",";         //付款人
             ls_Sql += Result.ReplaceNullBySpace(this.UCVenueType.Value) + ",";                              //贸易方式
             ls_Sql += Result.ReplaceNullBySpace(this.UCImpExpType.Value) + ",";   //进出口
-            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(this.UTECashingNo.Text) + ",";   //出账单号
-            ls_Sql += Result.ReplaceNullBySpace(this.UCPayDate.Text) + ",";  
+            ls_Sql += Result.ReplaceNullBySpaceWithQuotes(this.UCPayDate.Text) + ",";  
             ls_Sql += Result.ReplaceNullBySpace(this.UCPayObjectType.Value) + ",";							//付款类型
             ls_Sql += Result.ReplaceNullBySpace(this.UCPayType.Value) + ",";                      //账户类型
             ls_Sql += Result.ReplaceNullBySpace(this.UCCaseStatus.Value) + ",";                              //应收状态
@@ -180,7 +181,6 @@ namespace RENRILIA.Cargo.WinFinance
             ls_Sql += "2,";                                             //审批流程
             ls_Sql += Result.ReplaceNullBySpaceWithQuotes(objDBTime) + ",";
             ls_Sql += Result.ReplaceNullBySpaceWithQuotes(Operator_ID) + ",";
-            ls_Sql += ",";
             ls_Sql += "null,";
             ls_Sql += Result.ReplaceNullBySpaceWithQuotes(Operator_ID) + ",";
             ls_Sql += "getdate(),null";
@@ -309,6 +309,12 @@ EXEC Finance.P_fb_InvoiceBilling {2},4,null,'{1}'
             #endregion 
 
             CommitTran();
+            }
+            catch
+            {
+                RecoverTran();
+                throw;
+            }
             MessageBox.Show("保存成功");
             dateSet.Tables[BaseTable].Rows[0].AcceptChanges();
             if (cmbOper.Value.ToString() == "1")
