@@ -205,8 +205,8 @@ namespace RENRILIA.Cargo.WinFinance
                 ValueListsCollection vlc = UGList.DisplayLayout.ValueLists;
                 vlc.Clear();
                 // The fee type list is filtered by the pay object type as it stands when this
-                // runs. InitControl runs before SetDefaultValue, so this is read before any record
-                // value is placed in that control.
+                // runs. UCPayObjectType_ValueChanged runs it again when a record value is placed
+                // in that control.
                 string filterString = string.Format("Memo='{0}'", GHelper.GetDBString(this.UCPayObjectType.Value));
                 DataView dvParamType = new DataView(Helper.memoryDB.Tables["CaseFeeType"], filterString, "ID", DataViewRowState.CurrentRows);
                 ValueList vl1 = vlc.Add("CaseFeeType");
@@ -257,6 +257,7 @@ namespace RENRILIA.Cargo.WinFinance
                 else if ("M" == this.mode)
                 {
                     this.dsCasePayout = WSLayer.GetCasePayoutByCasePayoutID(this.id);
+                    SetControlsValue();
 
                     // With this right, only the current branch's detail lines are loaded, and both
                     // the applied amount and the actual amount are recomputed from those lines.
@@ -275,9 +276,6 @@ namespace RENRILIA.Cargo.WinFinance
                         this.dsCasePayoutDetail = WSLayer.GetCasePayoutDetailByCondition(string.Format(" where CasePayoutID='{0}'", SqlText(this.id)));
                     }
 
-                    // This overwrites UNEAmount and UNEFactAmount with the stored header values,
-                    // including the ones just computed above.
-                    SetControlsValue();
                     // Only the operator recorded as payer can save; SetControlsValue has already
                     // filled in the current operator when the stored payer was empty.
                     if (GHelper.GetDBString(this.UCPayer.Value) == Helper.operatorID)
@@ -435,17 +433,30 @@ namespace RENRILIA.Cargo.WinFinance
             this.UCChuZhangMoneyType.Value = dr["ChuZhangMoneyTypeID"];
             this.UNEChuZhangExchangeRate.Value = dr["ChuZhangExchangeRate"];
             this.UNEShunYi.Value = dr["ShunYi"];
-            this.UNEFactAmount.Value = dr["FactAmount"];
+            if (dr["FactAmount"] != DBNull.Value)
+            {
+                this.UNEFactAmount.Value = dr["FactAmount"];
+            }
             this.UCFuKuanBranchID.Value = dr["FeeBranchID"];
         }
 
         /// <summary>
-        /// Copies only the payer, payment, bank and memo fields back. The money type, amount and
-        /// other header fields keep their loaded values.
+        /// Copies the payer, payment, bank and memo fields back. A new request also gets its id,
+        /// money type, amount, branch and creator; otherwise those and other header fields keep
+        /// their loaded values.
         /// </summary>
         private void SetDataSetValue()
         {
             DataRow dr = this.dsCasePayout.Tables[0].Rows[0];
+
+            if ("N" == this.mode || "NP" == this.mode)
+            {
+                dr["CasePayoutID"] = GHelper.GetDBString(this.UTEFundID.Text);
+                dr["PayMoneyTypeID"] = GHelper.GetDBString(this.UCMoneyType.Value);
+                dr["PayAmount"] = GHelper.GetDBDecimal(this.UNEAmount.Value);
+                dr["BranchID"] = GHelper.GetDBString(this.UCBranch.Value);
+                dr["CreateID"] = GHelper.GetDBString(this.UCCreator.Value);
+            }
 
             dr["CasePayoutStatusID"] = GHelper.GetDBString(this.UCCaseStatus.Value);
             dr["Payer"] = GHelper.GetDBString(this.UCPayer.Value);
@@ -482,6 +493,10 @@ namespace RENRILIA.Cargo.WinFinance
         {
             try
             {
+                if (!CheckPassed())
+                {
+                    return;
+                }
                 SetDataSetValue();
                 UGList.UpdateData();
 
@@ -489,6 +504,7 @@ namespace RENRILIA.Cargo.WinFinance
                 // versions.
                 if (WSLayer.SaveCasePayoutAll(ref dsCasePayout, ref dsCasePayoutDetail))
                 {
+                    LoadUGList();
                     Helper.MsgInformation("保存成功！");
                 }
                 else
