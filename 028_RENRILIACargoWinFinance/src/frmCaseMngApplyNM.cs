@@ -492,6 +492,7 @@ namespace RENRILIA.Cargo.WinFinance
 
                         // Starts a fresh request with a new ID, RMB, rate 1 and an empty detail
                         // set.
+                        this.mode = "N";
                         this.SetDefaultValue();
                         // Cleared again after SetDefaultValue so the next request starts with no
                         // payee and no pay type chosen.
@@ -768,6 +769,19 @@ namespace RENRILIA.Cargo.WinFinance
                 {
                     this.UGList.DisplayLayout.Bands[0].Columns["CoagentAccessCode"].Hidden = false;
                     this.UGList.DisplayLayout.Bands[0].Columns["SettleFlagTypeID"].Hidden = false;
+                    this.UTEMemo.Width = 824;
+                    this.UGList.DisplayLayout.Bands[0].Columns["JinZhangAmount"].Hidden = true;
+                    this.UGList.DisplayLayout.Bands[0].Columns["ChuZhangAmount"].Hidden = true;
+                    this.UGList.DisplayLayout.Bands[0].Columns["Amount"].Hidden = false;
+                    this.UGList.DisplayLayout.Bands[0].Columns["LocalAmount"].Hidden = false;
+                    this.UGList.DisplayLayout.Bands[0].Columns["CaseFeeTypeID"].Hidden = false;
+                    this.UGList.DisplayLayout.Bands[0].Columns["FeeTypeAccessCode"].Hidden = false;
+                    this.ultraLabel2.Visible = true;
+                    this.UCMoneyType.Visible = true;
+                    this.ultraLabel6.Visible = true;
+                    this.UNEExchangeRate.Visible = true;
+                    this.ultraLabel16.Visible = true;
+                    this.UNEAmount.Visible = true;
                     InitUGList();
                     LoadUGList();
                 }
