@@ -612,6 +612,19 @@ namespace RENRILIA.Cargo.WinFinance
             {
                 if (GHelper.GetDBString(UCPayObjectType.Value) == "往来款")
                 {
+                    UTEMemo.Width = 824;
+                    UGList.DisplayLayout.Bands[0].Columns["JinZhangAmount"].Hidden = true;
+                    UGList.DisplayLayout.Bands[0].Columns["ChuZhangAmount"].Hidden = true;
+                    UGList.DisplayLayout.Bands[0].Columns["Amount"].Hidden = false;
+                    UGList.DisplayLayout.Bands[0].Columns["LocalAmount"].Hidden = false;
+                    UGList.DisplayLayout.Bands[0].Columns["CaseFeeTypeID"].Hidden = false;
+                    UGList.DisplayLayout.Bands[0].Columns["FeeTypeAccessCode"].Hidden = false;
+                    ultraLabel2.Visible = true;
+                    UCMoneyType.Visible = true;
+                    ultraLabel6.Visible = true;
+                    UNEExchangeRate.Visible = true;
+                    ultraLabel16.Visible = true;
+                    UNEAmount.Visible = true;
                     UGList.DisplayLayout.Bands[0].Columns["CoagentAccessCode"].Hidden = false;
                     UGList.DisplayLayout.Bands[0].Columns["SettleFlagTypeID"].Hidden = false;
                     InitUGList();
@@ -679,7 +692,7 @@ namespace RENRILIA.Cargo.WinFinance
                 BranchBankData dsBranchBank = WSLayer.GetBranchBankByBranchBankID(id);
                 if (dsBranchBank != null && dsBranchBank.Tables.Count > 0 && dsBranchBank.Tables[0].Rows.Count > 0)
                 {
-                    UTEPayoutBrankName.Text = GHelper.GetDBString(dsBranchBank.Tables["BranchBank"].Rows[0]["AccountName"]);
+                    UTEIncomeBrankName.Text = GHelper.GetDBString(dsBranchBank.Tables["BranchBank"].Rows[0]["AccountName"]);
                     UTEChuZhangAccount.Text = GHelper.GetDBString(dsBranchBank.Tables["BranchBank"].Rows[0]["BankAccount"]);
                 }
             }
@@ -693,7 +706,7 @@ namespace RENRILIA.Cargo.WinFinance
                 BranchBankData dsBranchBank = WSLayer.GetBranchBankByBranchBankID(id);
                 if (dsBranchBank != null && dsBranchBank.Tables.Count > 0 && dsBranchBank.Tables[0].Rows.Count > 0)
                 {
-                    UTEIncomeBrankName.Text = GHelper.GetDBString(dsBranchBank.Tables["BranchBank"].Rows[0]["AccountName"]);
+                    UTEPayoutBrankName.Text = GHelper.GetDBString(dsBranchBank.Tables["BranchBank"].Rows[0]["AccountName"]);
                     UTEJinZhangAccount.Text = GHelper.GetDBString(dsBranchBank.Tables["BranchBank"].Rows[0]["BankAccount"]);
                 }
             }
