@@ -172,20 +172,21 @@ namespace RENRILIA.Cargo.WinFinance
                                 (string.Format(" Where BranchBankName='{0}'", EscapeSqlValue(jinzhangbankNM)));
                             KeMuData ds2 = RENRILIA.Finance.Base.WSLayer.GetKeMuByCondition
                                 (string.Format(" Where BranchBankName='{0}'", EscapeSqlValue(chuzhangbankNM)));
-                            // These warnings do not stop processing. When a bank has no account
-                            // set up, ds1 or ds2 has zero rows, and the later Rows[0] lookups will
-                            // throw; the catch block then reports the exception and rethrows it.
+                            // When a bank has no account set up, ds1 or ds2 has zero rows; the
+                            // warning is shown and no voucher is drafted.
                             if (ds1 != null && ds1.Tables.Count > 0 && ds1.Tables[0].Rows.Count == 0)
                             {
                                 Helper.MsgInformation("当前进帐银行未设置科目！");
+                                return;
                             }
                             if (ds2 != null && ds2.Tables.Count > 0 && ds2.Tables[0].Rows.Count == 0)
                             {
                                 Helper.MsgInformation("当前出帐银行未设置科目！");
+                                return;
                             }
 
-                            // This repeats the two checks above, so each missing account is
-                            // announced twice.
+                            // This repeats the two checks above and is not reached when an
+                            // account is missing.
                             if (ds1 != null && ds1.Tables.Count > 0 && ds1.Tables[0].Rows.Count == 0)
                             {
                                 Helper.MsgInformation("当前进帐银行未设置科目！");
@@ -528,6 +529,7 @@ namespace RENRILIA.Cargo.WinFinance
                             if (ds2 != null && ds2.Tables.Count > 0 && ds2.Tables[0].Rows.Count == 0)
                             {
                                 Helper.MsgInformation("当前出帐银行未设置科目！");
+                                return;
                             }
 
                             string casefeetypeid = "";
@@ -737,6 +739,7 @@ namespace RENRILIA.Cargo.WinFinance
                                 if (dsK != null && dsK.Tables.Count > 0 && dsK.Tables[0].Rows.Count == 0)
                                 {
                                     Helper.MsgInformation("当前出帐银行未设置科目！");
+                                    return;
                                 }
 
                                 foreach (DataRow row30 in dsCPD3.Tables[0].Rows)
