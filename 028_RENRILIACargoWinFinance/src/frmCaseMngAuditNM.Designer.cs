@@ -1824,10 +1824,18 @@ namespace RENRILIA.Cargo.WinFinance {
                 {
                     this.UBSave.Enabled = true;
                 }
+                else
+                {
+                    this.UBSave.Enabled = false;
+                }
 
                 if (RENRILIA.Base.Base.Helper.IsAuthorizedByID("MC20NC02"))
                 {
                     this.UBBuild.Enabled = true;
+                }
+                else
+                {
+                    this.UBBuild.Enabled = false;
                 }
 
             } catch (Exception exp) {
@@ -1891,6 +1899,7 @@ namespace RENRILIA.Cargo.WinFinance {
                     
                 } else if ("M" == this.mode) {
                     this.dsCasePayout = RENRILIA.Cargo.Base.WSLayer.GetCasePayoutByCasePayoutID(this.id);
+                    this.SetControlsValue();
                     if (RENRILIA.Base.Base.Helper.IsAuthorizedByID("MC20SS01")) {
                         //要选择制单传过来的sql条件
                         if (this.tmpstringwherestring != "") {
@@ -1907,7 +1916,6 @@ namespace RENRILIA.Cargo.WinFinance {
                             this.dsCasePayoutDetail = RENRILIA.Cargo.Base.WSLayer.GetCasePayoutDetailByCondition(string.Format(" where CasePayoutID='{0}'", SqlText(id)));
                         }
                     }
-                    this.SetControlsValue();
 
                     if (RENRILIA.Base.Common.GHelper.GetDBString(this.UCCreator.Value) == RENRILIA.Base.Base.Helper.operatorID) {
                         this.UBSave.Enabled = false;
