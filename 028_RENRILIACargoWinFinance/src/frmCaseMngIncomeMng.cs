@@ -510,9 +510,14 @@ namespace RENRILIA.Cargo.WinFinance
             {
                 // A non-RMB currency gets its rate against RMB at the current system time, rounded
                 // to 4 decimals to match the rate editor's mask, and the local amount is then
-                // recomputed. Empty or RMB leaves the rate as it is, so switching back to RMB does
-                // not reset it to 1.
+                // recomputed. Switching back to RMB resets the rate to 1; an empty currency leaves
+                // the rate as it is.
                 this.UNEExChangeRate.Value = GHelper.Round(BHelper.GetExchangeRate(GHelper.GetDBString(this.UCMoneyType.Value), "RMB", Helper.GetSysTime()), 4);
+                this.UNEExChangeRate_Leave(null, null);
+            }
+            else if (GHelper.GetDBString(this.UCMoneyType.Value) == "RMB")
+            {
+                this.UNEExChangeRate.Value = 1;
                 this.UNEExChangeRate_Leave(null, null);
             }
         }
