@@ -442,9 +442,15 @@ namespace RENRILIA.Cargo.WinFinance
             {
                 // Converts from the chosen currency to RMB at the current system time and rounds
                 // to 2 decimals, although the rate editor accepts 4; for example, 6.83456 is
-                // stored as 6.83. RMB is skipped, so the rate stays at whatever it was before.
+                // stored as 6.83. RMB sets the rate back to 1.
                 UNEExChangeRate.Value = GHelper.Round(BHelper.GetExchangeRate(GHelper.GetDBString(UCMoneyType.Value), 
                     "RMB", Helper.GetSysTime()),2);
+                UNELocalAmount.Value = GHelper.GetDBDecimal(UNEAmount.Value) * GHelper.GetDBDecimal(UNEExChangeRate.Value);
+            }
+            else if (GHelper.GetDBString(UCMoneyType.Value) == "RMB")
+            {
+                UNEExChangeRate.Value = 1;
+                UNELocalAmount.Value = GHelper.GetDBDecimal(UNEAmount.Value);
             }
         }
 
@@ -452,9 +458,9 @@ namespace RENRILIA.Cargo.WinFinance
         {
             if (GHelper.GetDBDecimal(UNEAmount.Value) > 0)
             {
-                // Runs only when focus leaves the amount or the rate field. Changing the currency
-                // alone does not recompute this value. For example, 100 at a rate of 6.83 gives
-                // 683. A zero or negative amount leaves the old local amount in place.
+                // Runs when focus leaves the amount or the rate field; changing the currency also
+                // recomputes this value. For example, 100 at a rate of 6.83 gives 683. A zero or
+                // negative amount leaves the old local amount in place.
                 UNELocalAmount.Value = GHelper.GetDBDecimal(UNEAmount.Value) * GHelper.GetDBDecimal(UNEExChangeRate.Value);
             }
         }
