@@ -139,9 +139,10 @@ namespace RENRILIA.Cargo.WinFinance
                     dsCaseIncome = new CaseIncomeData();
                     DataRow drNew = dsCaseIncome.Tables[0].NewRow();
                     dsCaseIncome.Tables[0].Rows.Add(drNew);
-                    // RMB is the default currency. The exchange rate stays empty until a non-RMB
-                    // currency is chosen and the currency field is left.
+                    // RMB is the default currency, at a rate of 1. A non-RMB rate is fetched when
+                    // that currency is chosen and the currency field is left.
                     UCMoneyType.Value = "RMB";
+                    UNEExChangeRate.Value = 1m;
                     UCOpBranchID.Value = Helper.branchID;
                     UCCreator.Value = Helper.operatorID;
                     UDTEIncomeTime.Value = Helper.GetSysTime();
@@ -443,13 +444,22 @@ namespace RENRILIA.Cargo.WinFinance
 
         private void UCMoneyType_Leave(object sender, EventArgs e)
         {
-            // The rate is fetched only for a non-RMB currency; for RMB any rate already entered is
-            // kept. The rate uses the current system time and is rounded to 2 places, although the
-            // editor mask allows 4: 7.12345 becomes 7.12.
+            // The rate is fetched only for a non-RMB currency; for RMB the rate is set to 1. The
+            // local amount follows the new rate. The rate uses the current system time and is
+            // rounded to 2 places, although the editor mask allows 4: 7.12345 becomes 7.12.
             if (GHelper.GetDBString(UCMoneyType.Value) != "" && GHelper.GetDBString(UCMoneyType.Value) != "RMB")
             {
                  UNEExChangeRate.Value = GHelper.Round(BHelper.GetExchangeRate(GHelper.GetDBString(UCMoneyType.Value),
                      "RMB", Helper.GetSysTime()), 2);
+                 UNELocalAmount.Value = GHelper.GetDBDecimal(UNEAmount.Value) * GHelper.GetDBDecimal(UNEExChangeRate.Value);
+            }
+            else if (GHelper.GetDBString(UCMoneyType.Value) == "RMB")
+            {
+                UNEExChangeRate.Value = 1m;
+                if (GHelper.GetDBDecimal(UNEAmount.Value) > 0)
+                {
+                    UNELocalAmount.Value = GHelper.GetDBDecimal(UNEAmount.Value);
+                }
             }
         }
 
