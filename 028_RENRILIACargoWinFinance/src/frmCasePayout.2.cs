@@ -479,6 +479,7 @@ namespace RENRILIA.Cargo.WinFinance
 				// if the form was opened as a new record.
 				id = dsCasePayoutData.Tables[0].Rows[0]["CasePayoutID"].ToString();
 				UTEFundID.Value=id;
+				InitUDBB();
 				Helper.MsgInformation("保存成功!");
 			}
 			else
