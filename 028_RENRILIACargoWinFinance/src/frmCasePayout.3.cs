@@ -591,7 +591,7 @@ namespace RENRILIA.Cargo.WinFinance
                         {
                             // Prefix match on AccessCode. When several partners match, the first
                             // row in the cached table wins.
-                            DataRow[] DrsCoagent = frmMain.memoryDB.Tables["Coagent"].Select(String.Format("AccessCode like '{0}%'", ObjectCode.ToString()));
+                            DataRow[] DrsCoagent = frmMain.memoryDB.Tables["Coagent"].Select(String.Format("AccessCode like '{0}%'", EscapeLikeValue(ObjectCode.ToString())));
                             if (DrsCoagent.Length > 0)
                             {
                                 e.Cell.Row.Cells["SettleFlagTypeID"].Value = DrsCoagent[0]["CoagentID"];
@@ -610,6 +610,27 @@ namespace RENRILIA.Cargo.WinFinance
         private void UGList_CellChange(object sender, CellEventArgs e)
         {
             CalcAmount(e);
+        }
+
+        private static string EscapeLikeValue(string value)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in value)
+            {
+                if (c == '[' || c == ']' || c == '*' || c == '%')
+                {
+                    sb.Append('[').Append(c).Append(']');
+                }
+                else if (c == '\'')
+                {
+                    sb.Append("''");
+                }
+                else
+                {
+                    sb.Append(c);
+                }
+            }
+            return sb.ToString();
         }
 
         private void UGList_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
