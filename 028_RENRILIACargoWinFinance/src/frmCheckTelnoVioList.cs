@@ -100,7 +100,7 @@ namespace RENRILIA.Cargo.WinFinance
 						
 				Helper.BindUCOperator(UCBOperator);
 			
-				UOSNumberManner.Value="j.JobID";
+				UOSNumberManner.Value="j.ChinaAccess";
 
 				UOSStatusManager.Value="All";
 
@@ -560,8 +560,9 @@ namespace RENRILIA.Cargo.WinFinance
 					}
 					else
 					{
-						// Clearing the category hides the template combo. Its earlier value is
-						// kept, and the query skips it only if SelectedRow is null.
+						// Clearing the category hides the template combo and clears its value,
+						// so the query skips it.
+						UCTemplateType.Value=null;
 						UCTemplateType.Visible=false;
 						ultraLabel2.Visible=false;
 						return;
@@ -737,9 +738,9 @@ namespace RENRILIA.Cargo.WinFinance
 					#endregion	
 
 					this.UGList.UpdateData();
-				}
 
-				Helper.MsgInformation("核销成功！");
+					Helper.MsgInformation("核销成功！");
+				}
 			}
 			catch(Exception ex)
 			{
