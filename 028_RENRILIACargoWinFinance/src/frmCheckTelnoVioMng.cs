@@ -49,7 +49,7 @@ namespace RENRILIA.Cargo.WinFinance
             foreach (DataRow dr in arrBranch)
             {
                 string loopBranchID = GHelper.GetDBString(dr["BranchID"]);
-                if (arrBranchID.Contains(loopBranchID))
+                if (!arrBranchID.Contains(loopBranchID))
                 {
                     arrBranchID.Add(loopBranchID);
                 }
@@ -58,14 +58,14 @@ namespace RENRILIA.Cargo.WinFinance
             BHelper.BindUCBranchBank(UCBranchBank);
             // Clears the old conditions first so that reopening or rebinding does not pile up
             // filters from an earlier load.
-            UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchBankID"].FilterConditions.Clear();
+            UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].FilterConditions.Clear();
             foreach (string curBranchID in arrBranchID)
             {
-                UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchBankID"].FilterConditions.Add(FilterComparisionOperator.Equals, curBranchID);
+                UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].FilterConditions.Add(FilterComparisionOperator.Equals, curBranchID);
             }
             // The conditions are joined with Or, so a bank row is shown when it matches any one of
             // the collected IDs.
-            UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchBankID"].LogicalOperator = FilterLogicalOperator.Or;
+            UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].LogicalOperator = FilterLogicalOperator.Or;
 
         }
 
