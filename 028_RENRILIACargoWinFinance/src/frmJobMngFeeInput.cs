@@ -136,9 +136,12 @@ namespace RENRILIA.Cargo.WinFinance
         /// </summary>
         private void UBSave_Click(object sender, EventArgs e)
         {
-            // Rows are added only when a tab other than the first is selected. The clearing below
-            // runs either way, so saving from the first tab discards whatever was typed in the fee
-            // lines.
+            // Rows are added only when a tab other than the first is selected. Saving from the
+            // first tab returns before the clearing below, so the fee lines keep what was typed.
+            if (UTCMain.SelectedTab.Index == 0)
+            {
+                return;
+            }
             if (UTCMain.SelectedTab.Index != 0)
             {
                 object coagentID = UCM2SelectCoagent.Value;
