@@ -50,7 +50,7 @@ namespace RENRILIA.Cargo.WinFinance
                 UDDBPrint.Visible = false;
                 UDDBPrint.Enabled = false;
                 // The prepay amount is not typed in. It is filled from the editor button below.
-                UNEPrePayAmount.Enabled = false;
+                UNEPrePayAmount.ReadOnly = true;
                 // The permission is checked once, at setup. Without it the save button stays
                 // disabled for the life of the form.
                 if (!Helper.IsAuthorizedByID("MB98C03"))
