@@ -83,17 +83,9 @@ namespace RENRILIA.Cargo.WinFinance
                 }
 
 
-                // Unlike SetFactAmount, this runs even while loading and does not check whether
-                // the commission bank and currency match. Income gives amount minus commission,
-                // otherwise amount plus commission.
-                if (UOSBalanceDirection.Value.ToString() == "Income")
-                {
-                    UNEFactAmount.Value = RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEAmount.Value) - RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEBankCommision.Value);
-                }
-                else
-                {
-                    UNEFactAmount.Value = RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEAmount.Value) + RENRILIA.Base.Common.GHelper.GetDBDecimal(UNEBankCommision.Value);
-                }
+                // SetFactAmount skips loading and checks whether the commission bank and
+                // currency match before applying the commission.
+                SetFactAmount();
 
 
             }
