@@ -1022,6 +1022,10 @@ namespace RENRILIA.Cargo.WinFinance
                         }
                     }
                 }
+                if (accountIDStr.Equals(""))
+                {
+                    accountIDStr = "''";
+                }
                 // Builds "WHERE (a.AccountID) in ('x','y')" from the accounts linked to this
                 // request. The IDs are quoted and escaped above.
                 string where = string.Format("WHERE ({0}) in ({1}) ",
@@ -1128,7 +1132,7 @@ namespace RENRILIA.Cargo.WinFinance
                     return;
                 }
 
-                if (UTETaxInvoiceNo.Value == null)
+                if (UTETaxInvoiceNo.Value == null || Helper.GetDBString(UTETaxInvoiceNo.Value) == "")
                 {
                     Helper.MsgInformation("请输入税票号");
                     return;
@@ -1157,8 +1161,10 @@ namespace RENRILIA.Cargo.WinFinance
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + ex.ToString());
+                Helper.MsgError("保存失败！");
 
             }
         }
@@ -1176,7 +1182,7 @@ namespace RENRILIA.Cargo.WinFinance
                     dsID = new RENRILIA.Base.Common.Data.IDData();
                      
 
-                    foreach (UltraGridRow row in UGList.Rows)
+                    foreach (UltraGridRow row in UGList.Rows.GetAllNonGroupByRows())
                     {
 
                         string IDValue = GHelper.GetDBString(row.Cells[keyName].Value);
@@ -1286,7 +1292,7 @@ namespace RENRILIA.Cargo.WinFinance
             {
                 dsID = new RENRILIA.Base.Common.Data.IDData();
                 decimal TaxInvoiceAmount = new decimal(0);
-                foreach (UltraGridRow row in UGList.Rows)
+                foreach (UltraGridRow row in UGList.Rows.GetAllNonGroupByRows())
                 {
                
                     // A null or non-boolean Checked value makes Convert throw, and the exception
