@@ -717,6 +717,7 @@ namespace RENRILIA.Cargo.WinFinance
             // UOSNumberManner
             // 
             this.UOSNumberManner.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.UOSNumberManner.CheckedIndex = 0;
             valueListItem10.DataValue = "j.JobID";
             valueListItem10.DisplayText = "作业号";
             valueListItem11.DataValue = "a.InvoiceNo";
@@ -1866,7 +1867,7 @@ namespace RENRILIA.Cargo.WinFinance
 
                     dsFID = new IDData();
                     string strCoagent = "";
-                    foreach (UltraGridRow ugr in this.UGVAccount.Rows)
+                    foreach (UltraGridRow ugr in this.UGVAccount.Rows.GetAllNonGroupByRows())
                     {
                         if (ugr.IsGroupByRow || !RENRILIA.Base.Common.GHelper.GetDBBool((ugr.Cells["Checked"].Value)))
                         {
@@ -2037,7 +2038,7 @@ namespace RENRILIA.Cargo.WinFinance
             try
             {
                 dsID = new IDData();
-                foreach (UltraGridRow ugr in UGVAccount.Rows)
+                foreach (UltraGridRow ugr in UGVAccount.Rows.GetAllNonGroupByRows())
                 {
                     bool bChecked = System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
                     ProcessUltraGridRow(ugr);
@@ -2097,7 +2098,7 @@ namespace RENRILIA.Cargo.WinFinance
         /// <param name="e"></param>
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow ugr in this.UGVAccount.Rows)
+            foreach (UltraGridRow ugr in this.UGVAccount.Rows.GetAllNonGroupByRows())
             {
                 ugr.Cells["Checked"].Value = this.UCESelectAll.Checked;
             }
