@@ -1078,7 +1078,7 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
-                    ConditionConsignee = string.Format("tj.{0}='{1}'", "ConsigneeAddress", this.UCBConsignee.Value.ToString().Replace("'", "''"));
+                    ConditionConsignee = string.Format("tj.{0}='{1}'", "ConsigneeID", this.UCBConsignee.Value.ToString().Replace("'", "''"));
                 }
                 #endregion
 
@@ -1199,7 +1199,7 @@ namespace RENRILIA.Cargo.WinFinance
             try
             {
                 this.UGList.UpdateData();
-                foreach (UltraGridRow row in this.UGList.Rows)
+                foreach (UltraGridRow row in this.UGList.Rows.GetAllNonGroupByRows())
                 {
                     if (RENRILIA.Base.WinMain.Helper.GetDBBool(row.Cells["Checked"].Value))
                     {
@@ -1221,7 +1221,7 @@ namespace RENRILIA.Cargo.WinFinance
             try
             {
 
-                foreach (UltraGridRow row in this.UGList.Rows)
+                foreach (UltraGridRow row in this.UGList.Rows.GetAllNonGroupByRows())
                 {
 
                     row.Cells["Checked"].Value = this.CheckBox1.Checked;
@@ -1266,7 +1266,7 @@ namespace RENRILIA.Cargo.WinFinance
             try
             {
                 this.UGList.UpdateData();
-                foreach (UltraGridRow row in this.UGList.Rows)
+                foreach (UltraGridRow row in this.UGList.Rows.GetAllNonGroupByRows())
                 {
                     if (RENRILIA.Base.WinMain.Helper.GetDBBool(row.Cells["Checked"].Value))
                     {
