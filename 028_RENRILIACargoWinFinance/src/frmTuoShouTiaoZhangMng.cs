@@ -188,7 +188,7 @@ namespace RENRILIA.Cargo.WinFinance
                     return;
                 }
                string aa = "";
-               foreach (UltraGridRow abc in UGList2.Rows)
+               foreach (UltraGridRow abc in UGList2.Rows.GetAllNonGroupByRows())
                {
                    if (GHelper.GetDBBool(abc.Cells["Checked"].Value) )
                    {
@@ -206,7 +206,7 @@ namespace RENRILIA.Cargo.WinFinance
                 BalanceLoginDetailData isetBalanceLoginDetailData = new BalanceLoginDetailData();  //调单详细表
 
 
-                foreach (UltraGridRow row in UGList2.Rows)
+                foreach (UltraGridRow row in UGList2.Rows.GetAllNonGroupByRows())
                 {
                     if (!row.IsGroupByRow)
                     {
@@ -563,7 +563,7 @@ namespace RENRILIA.Cargo.WinFinance
                     }
                     UNEFinshAmount.Value = 0;
                     UNETotalAmount.Value = 0;
-                    foreach (UltraGridRow row in UGList2.Rows)
+                    foreach (UltraGridRow row in UGList2.Rows.GetAllNonGroupByRows())
                     {
                         if (!row.IsGroupByRow && GHelper.GetDBBool(row.Cells["Checked"].Value))
                         {
@@ -594,7 +594,7 @@ namespace RENRILIA.Cargo.WinFinance
                     {
                         UNEFinshAmount.Value = 0;
                         UNETotalAmount.Value = 0;
-                        foreach (UltraGridRow row in UGList2.Rows)
+                        foreach (UltraGridRow row in UGList2.Rows.GetAllNonGroupByRows())
                         {
                             if (!row.IsGroupByRow && GHelper.GetDBBool(row.Cells["Checked"].Value))
                             {
@@ -642,7 +642,7 @@ namespace RENRILIA.Cargo.WinFinance
 
         private void ultraCheckEditor1_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow cell in UGList2.Rows)
+            foreach (UltraGridRow cell in UGList2.Rows.GetAllNonGroupByRows())
             {
                 cell.Cells["Checked"].Value = ultraCheckEditor1.Checked;
             }
@@ -668,7 +668,7 @@ namespace RENRILIA.Cargo.WinFinance
                         string CoagentLoginBranchID = "";
                         //取汇率
                         decimal CoagentExchangeRate = 0;
-                        foreach (UltraGridRow abc in UGList2.Rows)
+                        foreach (UltraGridRow abc in UGList2.Rows.GetAllNonGroupByRows())
                         {
                             if (GHelper.GetDBBool(abc.Cells["Checked"].Value))
                             {
