@@ -294,7 +294,6 @@ namespace RENRILIA.Cargo.WinFinance
                 else
                 {
                     Helper.MsgError("Message.Save.Error");
-                    this.Close();
                 }
             }
             catch (Exception ex)
