@@ -154,10 +154,10 @@ namespace RENRILIA.Cargo.WinFinance
                                 if (!isPart)
                                 {
                                     // accountAmount has already been converted above when the
-                                    // currencies differ, so the memo puts the source currency's
-                                    // FSID in front of the converted figure, not the source
-                                    // figure.
-                                    UTEFeeMemo.Text += RENRILIA.Cargo.Base.BHelper.GetMoneyTypeFSID(accountMoneyTypeID) + accountAmount.ToString("N");
+                                    // currencies differ, so the memo reads the source figure
+                                    // from the row and puts the source currency's FSID in front
+                                    // of it.
+                                    UTEFeeMemo.Text += RENRILIA.Cargo.Base.BHelper.GetMoneyTypeFSID(accountMoneyTypeID) + RENRILIA.Base.Common.GHelper.GetDBDecimal(dr["AccountAmount"]).ToString("N");
                                 }
                                 else
                                 {
@@ -281,7 +281,7 @@ namespace RENRILIA.Cargo.WinFinance
                                     {
                                         if (!isPart)
                                         {
-                                            UTEFeeMemo.Text += RENRILIA.Cargo.Base.BHelper.GetMoneyTypeFSID(jobBalanceMoneyTypeID) + jobBalanceAmount.ToString("N");
+                                            UTEFeeMemo.Text += RENRILIA.Cargo.Base.BHelper.GetMoneyTypeFSID(jobBalanceMoneyTypeID) + ((balanceDirectionID == "Payout" ? -1 : 1) * RENRILIA.Base.Common.GHelper.GetDBDecimal(dr["TaxSumAmount"])).ToString("N");
                                         }
                                         else
                                         {
@@ -407,7 +407,7 @@ namespace RENRILIA.Cargo.WinFinance
                                     {
                                         if (!isPart)
                                         {
-                                            UTEFeeMemo.Text += RENRILIA.Cargo.Base.BHelper.GetMoneyTypeFSID(jobBalanceMoneyTypeID) + jobBalanceAmount.ToString("N");
+                                            UTEFeeMemo.Text += RENRILIA.Cargo.Base.BHelper.GetMoneyTypeFSID(jobBalanceMoneyTypeID) + ((balanceDirectionID == "Payout" ? -1 : 1) * RENRILIA.Base.Common.GHelper.GetDBDecimal(dr3["TaxSumAmount"])).ToString("N");
                                         }
                                         else
                                         {
