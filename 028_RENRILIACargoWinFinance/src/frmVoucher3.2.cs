@@ -294,8 +294,10 @@ namespace RENRILIA.Cargo.WinFinance
                         else
                         {
                             string s = this.GetBegEndCondition();
-                            if (s == "")
+                            if (s == "" && UTEBegNo.Text.Length != UTEEndNo.Text.Length)
                                 filter = "1=1";
+                            else if (s == "")
+                                filter = "1=2";
                             else
                                 filter = string.Format("{0} IN ({1})"
                                     , "JobID"
@@ -353,8 +355,10 @@ namespace RENRILIA.Cargo.WinFinance
                         else
                         {
                             s = this.GetBegEndCondition();
-                            if (s == "")
+                            if (s == "" && UTEBegNo.Text.Length != UTEEndNo.Text.Length)
                                 filter = "1=1";
+                            else if (s == "")
+                                filter = "1=2";
                             else
                                 filter = string.Format("{0} IN ({1})"
                                     , "FundID"
@@ -432,6 +436,9 @@ namespace RENRILIA.Cargo.WinFinance
                     ++len;
                 }
             }
+
+            if (len == 0)
+                return "'" + begNo.Replace("'", "''") + "'";
 
             string formaterString = "";
             // One zero per counted digit, so the generated numbers keep their leading zeros. For
@@ -582,10 +589,13 @@ namespace RENRILIA.Cargo.WinFinance
 
                     DBFOleDbHelper12 dao = new DBFOleDbHelper12();
                     dao.SaveToDBF(path, this.dsVoucher, this.dsVoucher.Tables[0].TableName);
-                    // The filled voucher.dbf replaces the chosen file by deleting it and then
-                    // renaming. File.Delete does nothing when the file does not exist.
-                    File.Delete(dlg.FileName);
-                    File.Move(path, dlg.FileName);
+                    // When the chosen file is not voucher.dbf itself, the filled voucher.dbf replaces
+                    // it by deleting it and then renaming. File.Delete does nothing when the file does not exist.
+                    if (!string.Equals(Path.GetFullPath(path), Path.GetFullPath(dlg.FileName), StringComparison.OrdinalIgnoreCase))
+                    {
+                        File.Delete(dlg.FileName);
+                        File.Move(path, dlg.FileName);
+                    }
 
                     Helper.MsgInformation(string.Format("已经成功导出至 {0}", dlg.FileName));
                 }
@@ -631,6 +641,13 @@ namespace RENRILIA.Cargo.WinFinance
                 foreach (string srcID in souceIDs)
                 {
                     decimal sumAmount = 0;
+                    DataRow[] accountDrs = vaccountData.Tables["VAccount"].Select("AccountID='" + srcID + "'");
+                    // If the source row is not present exactly once, this source is skipped and its
+                    // parts are kept unmerged.
+                    if (accountDrs.Length != 1)
+                    {
+                        continue;
+                    }
                     foreach (DataRow dr in vaccountData.Tables["VAccount"].Select("SourceAccountID='" + srcID + "'"))
                     {
                         if (dr.RowState == DataRowState.Deleted)
@@ -644,14 +661,6 @@ namespace RENRILIA.Cargo.WinFinance
                         {
                             dr.Delete();
                         }
-                    }
-                    DataRow[] accountDrs = vaccountData.Tables["VAccount"].Select("AccountID='" + srcID + "'");
-                    // If the source row is not present exactly once, the method stops. Sources
-                    // later in the list are then left unmerged, while parts already deleted stay
-                    // deleted.
-                    if (accountDrs.Length != 1)
-                    {
-                        return;
                     }
                     accountDrs[0]["AccountAmount"] = sumAmount;
                 }
