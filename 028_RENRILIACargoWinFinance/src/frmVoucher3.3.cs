@@ -70,9 +70,9 @@ namespace RENRILIA.Cargo.WinFinance
                 if (dsCoagentRemote == null || dsCoagentRemote.Tables.Count <= 0 ||
                     dsCoagentRemote.Tables[0].Rows.Count <= 0) { continue; } 
 
-                // Only counterparties whose remote record has a non-empty FSID are kept for the
+                // Only counterparties whose remote record has an empty FSID are kept for the
                 // dialog.
-                if (GHelper.GetDBString(dsCoagentRemote.Tables[0].Rows[0]["FSID"]) == "") { continue; }
+                if (GHelper.GetDBString(dsCoagentRemote.Tables[0].Rows[0]["FSID"]) != "") { continue; }
                 dsCoagent.Tables["Coagent"].ImportRow(dsCoagentRemote.Tables[0].Rows[0]);
 
             }
@@ -149,7 +149,7 @@ namespace RENRILIA.Cargo.WinFinance
                 {
                     DataSet dsbuildedVAccount = new VAccountData();
 
-                    foreach (UltraGridRow row in UGVAccount.Rows)
+                    foreach (UltraGridRow row in UGVAccount.Rows.GetAllNonGroupByRows())
                     {
                         if (Convert.ToBoolean(row.Cells["Checked"].Value) == true)
                         {
@@ -194,7 +194,7 @@ namespace RENRILIA.Cargo.WinFinance
                 {
                     DataSet dsbuildedFund = new FundData();
 
-                    foreach (UltraGridRow row in UGFund.Rows)
+                    foreach (UltraGridRow row in UGFund.Rows.GetAllNonGroupByRows())
                     {
                         if (Convert.ToBoolean(row.Cells["Checked"].Value) == true)
                         {
