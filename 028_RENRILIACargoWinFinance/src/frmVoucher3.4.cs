@@ -172,14 +172,14 @@ namespace RENRILIA.Cargo.WinFinance
                         if (BankCommision != 0 && BranchBankID == CommisionBankID)
                         {
                             //处理借方：银行账户(通用)
-                            lAmountCur = FundAmount;
+                            lAmountCur = FundAmount - BankCommision;
                         }
                         else
                         {
                             //处理借方：银行账户(通用)
                             lAmountCur = FundAmount;
                         }
-                        // The bank line carries the full FundAmount at the fund date rate. Rates
+                        // The bank line carries lAmountCur at the fund date rate. Rates
                         // below 1 are shown inverted to three places, but amounts still use the
                         // raw rate. For example, 0.15 is shown as 6.667, and 100 × 0.15 = 15.00.
                         NewVoucherRecord(FundDate, bCheckPersonal ? "内" : SettingGroupCodeFundIncome, iCheckNum, entryID, FundMemo, BHelper.GetBranchBankFSID(BranchBankID), MoneyTypeFSID, fundExRate >= 1 ? fundExRate : GHelper.Round(1 / fundExRate, 3), FDC_DEBIT, lAmountCur, GHelper.Round(lAmountCur * fundExRate, 2), 0m, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value);
@@ -240,8 +240,6 @@ namespace RENRILIA.Cargo.WinFinance
                             NewVoucherRecord(FundDate, bCheckPersonal ? "内" : SettingGroupCodeFundIncome, iCheckNum, entryID, FundMemo, SettingPrepaySubjectNo, MoneyTypeFSID, fundExRate >= 1 ? fundExRate : GHelper.Round(1 / fundExRate, 3), FDC_CREDIT, Math.Abs(PrePayAmount), 0m, GHelper.Round(Math.Abs(PrePayAmount) * fundExRate, 2), DBNull.Value, "客户", "2001", "客户", DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value);
                         }
                     }
-                    // Fee lines always use the income group code (or "内"), whatever the fund
-                    // direction.
                     if (BankCommision != 0)
                     {
                         decimal commisionMoneyTypeExRate = BHelper.GetExchangeRate(CommisionMoneyTypeID, LocalMoneyTypeID, FundDate);
@@ -254,10 +252,10 @@ namespace RENRILIA.Cargo.WinFinance
                         else
                         {
                             entryID++;
-                            NewVoucherRecord(FundDate, bCheckPersonal ? "内" : SettingGroupCodeFundIncome, iCheckNum, entryID, FundMemo, SettingBankCommisionSubjectNo, BHelper.GetMoneyTypeFSID(CommisionMoneyTypeID), commisionMoneyTypeExRate >= 1 ? commisionMoneyTypeExRate : GHelper.Round(1 / commisionMoneyTypeExRate, 3), FDC_DEBIT, BankCommision, GHelper.Round(BankCommision * commisionMoneyTypeExRate, 2), 0m, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value);
+                            NewVoucherRecord(FundDate, bCheckPersonal ? "内" : (BalanceDirectionID == "Income" ? SettingGroupCodeFundIncome : SettingGroupCodeFundPayment), iCheckNum, entryID, FundMemo, SettingBankCommisionSubjectNo, BHelper.GetMoneyTypeFSID(CommisionMoneyTypeID), commisionMoneyTypeExRate >= 1 ? commisionMoneyTypeExRate : GHelper.Round(1 / commisionMoneyTypeExRate, 3), FDC_DEBIT, BankCommision, GHelper.Round(BankCommision * commisionMoneyTypeExRate, 2), 0m, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value);
 
                             entryID++;
-                            NewVoucherRecord(FundDate, bCheckPersonal ? "内" : SettingGroupCodeFundIncome, iCheckNum, entryID, FundMemo, BHelper.GetBranchBankFSID(CommisionBankID), BHelper.GetMoneyTypeFSID(CommisionMoneyTypeID), commisionMoneyTypeExRate >= 1 ? commisionMoneyTypeExRate : GHelper.Round(1 / commisionMoneyTypeExRate, 3), FDC_CREDIT, BankCommision, 0m, GHelper.Round(BankCommision * commisionMoneyTypeExRate, 2), DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value);
+                            NewVoucherRecord(FundDate, bCheckPersonal ? "内" : (BalanceDirectionID == "Income" ? SettingGroupCodeFundIncome : SettingGroupCodeFundPayment), iCheckNum, entryID, FundMemo, BHelper.GetBranchBankFSID(CommisionBankID), BHelper.GetMoneyTypeFSID(CommisionMoneyTypeID), commisionMoneyTypeExRate >= 1 ? commisionMoneyTypeExRate : GHelper.Round(1 / commisionMoneyTypeExRate, 3), FDC_CREDIT, BankCommision, 0m, GHelper.Round(BankCommision * commisionMoneyTypeExRate, 2), DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value);
                         }
                     }
 
