@@ -193,7 +193,7 @@ namespace RENRILIA.Cargo.WinFinance
                         decimal strFFCyAmt = 0;
                         if (strBankCommision != 0 && strBranchBankID == strCommisionBankID)
                         {
-                            strFFCyAmt = strFundAmount;
+                            strFFCyAmt = strFundAmount - strBankCommision;
                         }
                         else
                         {
@@ -611,7 +611,7 @@ namespace RENRILIA.Cargo.WinFinance
                             //期间
                             drTempVoucher["FPeriod"] = UTEPeriod.Text;
                             //凭证字类
-                            drTempVoucher["FGroup"] = IsMergeVoucher ? "内" : SettingGroupCodeFundIncome;
+                            drTempVoucher["FGroup"] = IsMergeVoucher ? "内" : (strBalanceDirectionID == "Income" ? SettingGroupCodeFundIncome : SettingGroupCodeFundPayment);
                             //凭证号码
                             drTempVoucher["FNum"] = intVoucherNumber;
                             //分录号
@@ -924,7 +924,7 @@ namespace RENRILIA.Cargo.WinFinance
             {
                 if (GHelper.GetDBString(UOSBatchManner.Value) == "Account")
                 {
-                    foreach (UltraGridRow ugRow in UGVAccount.Rows)
+                    foreach (UltraGridRow ugRow in UGVAccount.Rows.GetAllNonGroupByRows())
                     {
                         ugRow.Cells["Checked"].Value = UCESelectAll.Checked;
                     }
@@ -934,7 +934,7 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
-                    foreach (UltraGridRow ugRow in UGFund.Rows)
+                    foreach (UltraGridRow ugRow in UGFund.Rows.GetAllNonGroupByRows())
                     {
                         ugRow.Cells["Checked"].Value = UCESelectAll.Checked;
                     }
