@@ -637,6 +637,7 @@ namespace RENRILIA.Cargo.WinFinance
         public string id;
         System.Data.DataSet dsList = new System.Data.DataSet();
         System.Data.DataSet dsVoucher = new System.Data.DataSet();
+        private string listWhereStr = "where 1=2";
         private Infragistics.Win.UltraWinEditors.UltraOptionSet UOSBatchManner;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet UOSExportStatus;
         protected Infragistics.Win.Misc.UltraButton UBExcel;
@@ -692,6 +693,7 @@ namespace RENRILIA.Cargo.WinFinance
                     dsList = RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySPCondition(whereStr, spList);
                 else
                     dsList = RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySPCondition(whereStr, spListFund);
+                listWhereStr = whereStr;
                 LoadUGList();
             }
             catch (Exception ex)
@@ -734,10 +736,12 @@ namespace RENRILIA.Cargo.WinFinance
                         else
                         {
                             string jobIDs = GetBegEndCondition();
-                            // An empty list comes from start and end numbers of different lengths.
-                            // In that case the number filter is dropped entirely ("1=1").
-                            if (jobIDs == "")
+                            // An empty list from start and end numbers of different lengths drops
+                            // the number filter entirely ("1=1"); an empty range matches no job.
+                            if (jobIDs == "" && UTEBegNo.Text.Length != UTEEndNo.Text.Length)
                                 whereStr = "1=1";
+                            else if (jobIDs == "")
+                                whereStr = "1=2";
                             else
                                 whereStr = string.Format("{0} IN ({1})",
                                     "JobID", jobIDs);
@@ -784,8 +788,10 @@ namespace RENRILIA.Cargo.WinFinance
                         else
                         {
                             string jobIDs = GetBegEndCondition();
-                            if (jobIDs == "")
+                            if (jobIDs == "" && UTEBegNo.Text.Length != UTEEndNo.Text.Length)
                                 whereStr = "1=1";
+                            else if (jobIDs == "")
+                                whereStr = "1=2";
                             else
                                 whereStr = string.Format("{0} IN ({1})",
                                     "JobID", jobIDs);
@@ -857,6 +863,8 @@ namespace RENRILIA.Cargo.WinFinance
                 endDigits += endEnum.Current.ToString();
                 digitsLength++;
             }
+            if (begDigits == "")
+                return "'" + begNo.Replace("'", "''") + "'";
             string fmt = "";
             for (; digitsLength > 0; digitsLength--)
                 fmt += "0";
@@ -905,6 +913,7 @@ namespace RENRILIA.Cargo.WinFinance
             // "where 1=2" returns the procedure's column layout with no rows, so the grid keeps
             // its columns but is emptied.
             dsList = RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySPCondition("where 1=2", sp);
+            listWhereStr = "where 1=2";
             LoadUGList();
         }
 
@@ -922,9 +931,9 @@ namespace RENRILIA.Cargo.WinFinance
                     string condition = "";
                     // When every row is checked, the original query filter is sent instead of a
                     // JobID list. This keeps the statement short for large result sets. It also
-                    // means an empty grid re-runs the current filter.
+                    // means an empty grid re-runs the last query's filter.
                     bool isAll = true;
-                    foreach (UltraGridRow row in UGList.Rows)
+                    foreach (UltraGridRow row in UGList.Rows.GetAllNonGroupByRows())
                     {
                         if (Convert.ToBoolean(row.Cells["Checked"].Value))
                         {
@@ -941,7 +950,7 @@ namespace RENRILIA.Cargo.WinFinance
                         whereStr = string.Format("where JobID in ({0})",
                             condition);
                     else
-                        whereStr = GetWhereString();
+                        whereStr = listWhereStr;
 
                     // spExportOne is used in both modes. The check box is only enabled in Account
                     // mode.
@@ -964,7 +973,7 @@ namespace RENRILIA.Cargo.WinFinance
                     //选择了财务记录，不再选择分公司TEXT
                     string condition = "";
                     bool isAll = true;
-                    foreach (UltraGridRow row in UGList.Rows)
+                    foreach (UltraGridRow row in UGList.Rows.GetAllNonGroupByRows())
                     {
                         if (Convert.ToBoolean(row.Cells["Checked"].Value))
                         {
@@ -981,7 +990,7 @@ namespace RENRILIA.Cargo.WinFinance
                         whereStr = string.Format("where JobID in ({0})",
                             condition);
                     else
-                        whereStr = GetWhereString();
+                        whereStr = listWhereStr;
 
                     if (!UCEBuildOne.Checked)
                     {
@@ -1127,10 +1136,13 @@ namespace RENRILIA.Cargo.WinFinance
                     RENRILIA.Base.WinMain.DBFOleDbHelper helper = new RENRILIA.Base.WinMain.DBFOleDbHelper();
                     helper.SaveToDBF(localFileName, this.ConvertDataSet(), dsVoucher.Tables[0].TableName);
 
-                    // File.Move does not overwrite, so the target is removed first. Deleting a
-                    // file that does not exist does not throw.
-                    System.IO.File.Delete(saveDialog.FileName);
-                    System.IO.File.Move(localFileName, saveDialog.FileName);
+                    // File.Move does not overwrite, so the target is removed first, unless the
+                    // chosen file is voucher.dbf itself. Deleting a file that does not exist does not throw.
+                    if (!string.Equals(System.IO.Path.GetFullPath(localFileName), System.IO.Path.GetFullPath(saveDialog.FileName), StringComparison.OrdinalIgnoreCase))
+                    {
+                        System.IO.File.Delete(saveDialog.FileName);
+                        System.IO.File.Move(localFileName, saveDialog.FileName);
+                    }
 
                     RENRILIA.Base.WinMain.Helper.MsgInformation(string.Format("已经成功导出至 {0}", saveDialog.FileName));
                 }
@@ -1167,7 +1179,7 @@ namespace RENRILIA.Cargo.WinFinance
         /// </summary>
         private void UCESelectAll_CheckedChanged(object sender, System.EventArgs e)
         {
-            foreach (UltraGridRow row in UGList.Rows)
+            foreach (UltraGridRow row in UGList.Rows.GetAllNonGroupByRows())
                 row.Cells["Checked"].Value = UCESelectAll.Checked;
             UGList.UpdateData();
         }
@@ -1314,46 +1326,46 @@ namespace RENRILIA.Cargo.WinFinance
                     // Cell indexes 0–66 must follow the template's header order. Reordering a line
                     // here moves data under a different header.
                     s.CreateRow(i).CreateCell(0).SetCellValue(DocDate);
-                    s.CreateRow(i).CreateCell(1).SetCellValue(DocNo);
-                    s.CreateRow(i).CreateCell(2).SetCellValue(Code10);
-                    s.CreateRow(i).CreateCell(3).SetCellValue(Area);
-                    s.CreateRow(i).CreateCell(4).SetCellValue(EIV_UTC);
-                    s.CreateRow(i).CreateCell(5).SetCellValue(IRBM_UUID);
-                    s.CreateRow(i).CreateCell(6).SetCellValue(IRBM_LONGID);
-                    s.CreateRow(i).CreateCell(7).SetCellValue(IRBM_STATUS);
-                    s.CreateRow(i).CreateCell(8).SetCellValue(CompanyName100);
-                    s.CreateRow(i).CreateCell(9).SetCellValue(ADDRESS160); s.CreateRow(i).CreateCell(10).SetCellValue(ADDRESS260);
-                    s.CreateRow(i).CreateCell(11).SetCellValue(ADDRESS360); s.CreateRow(i).CreateCell(12).SetCellValue(ADDRESS460);
-                    s.CreateRow(i).CreateCell(13).SetCellValue(POSTCODE10); s.CreateRow(i).CreateCell(14).SetCellValue(CITY50);
-                    s.CreateRow(i).CreateCell(15).SetCellValue(STATE50); s.CreateRow(i).CreateCell(16).SetCellValue(COUNTRY2);
-                    s.CreateRow(i).CreateCell(17).SetCellValue(PHONE1200);
-                    s.CreateRow(i).CreateCell(18).SetCellValue(Agent10); s.CreateRow(i).CreateCell(19).SetCellValue(TERMS10);
-                    s.CreateRow(i).CreateCell(20).SetCellValue(Description_HDR200); s.CreateRow(i).CreateCell(21).SetCellValue(Project_HDR20);
-                    s.CreateRow(i).CreateCell(22).SetCellValue(CC200); s.CreateRow(i).CreateCell(23).SetCellValue(SALESTAXNO25);
-                    s.CreateRow(i).CreateCell(24).SetCellValue(SERVICETAXNO25); s.CreateRow(i).CreateCell(25).SetCellValue(TIN14);
-                    s.CreateRow(i).CreateCell(26).SetCellValue(IDTYPE); s.CreateRow(i).CreateCell(27).SetCellValue(IDNO20);
-                    s.CreateRow(i).CreateCell(28).SetCellValue(TOURISMNO17); s.CreateRow(i).CreateCell(29).SetCellValue(SIC10);
-                    s.CreateRow(i).CreateCell(30).SetCellValue(INCOTERMS3);
-                    s.CreateRow(i).CreateCell(31).SetCellValue(SUBMISSIONTYPE); s.CreateRow(i).CreateCell(32).SetCellValue(SEQ);
-                    s.CreateRow(i).CreateCell(33).SetCellValue(ACCOUNT10); s.CreateRow(i).CreateCell(34).SetCellValue(ItemCode30);
-                    s.CreateRow(i).CreateCell(35).SetCellValue(Description_DTL200); s.CreateRow(i).CreateCell(36).SetCellValue(Project_DTL20);
-                    s.CreateRow(i).CreateCell(37).SetCellValue(Remark1200);
-                    s.CreateRow(i).CreateCell(38).SetCellValue(UDF_EXCRATE); s.CreateRow(i).CreateCell(39).SetCellValue(UDF_QTY);
-                    s.CreateRow(i).CreateCell(40).SetCellValue(UOM10);
-                    s.CreateRow(i).CreateCell(41).SetCellValue(UDF_UNITPRICE); s.CreateRow(i).CreateCell(42).SetCellValue(DISC20);
-                    s.CreateRow(i).CreateCell(43).SetCellValue(Tax10);
-                    s.CreateRow(i).CreateCell(44).SetCellValue(TaxInclusive);
-                    s.CreateRow(i).CreateCell(45).SetCellValue(TaxAmt); s.CreateRow(i).CreateCell(46).SetCellValue(Amount);
-                    s.CreateRow(i).CreateCell(47).SetCellValue(IRBM_CLASSIFICATION3); s.CreateRow(i).CreateCell(48).SetCellValue(UDF_VESSEL);
-                    s.CreateRow(i).CreateCell(49).SetCellValue(UDF_POL); s.CreateRow(i).CreateCell(50).SetCellValue(UDF_POD);
-                    s.CreateRow(i).CreateCell(51).SetCellValue(UDF_MBL); s.CreateRow(i).CreateCell(52).SetCellValue(UDF_HBL);
-                    s.CreateRow(i).CreateCell(53).SetCellValue(UDF_SHIPPER); s.CreateRow(i).CreateCell(54).SetCellValue(UDF_CONSIGNEE);
-                    s.CreateRow(i).CreateCell(55).SetCellValue(UDF_VOLUME); s.CreateRow(i).CreateCell(56).SetCellValue(UDF_NOOFPKG);
-                    s.CreateRow(i).CreateCell(57).SetCellValue(UDF_DESCOFGOOD); s.CreateRow(i).CreateCell(58).SetCellValue(UDF_ETAPOD);
-                    s.CreateRow(i).CreateCell(59).SetCellValue(UDF_DONO); s.CreateRow(i).CreateCell(60).SetCellValue(UDF_DESTINATION);
-                    s.CreateRow(i).CreateCell(61).SetCellValue(UDF_MEASWEIGHT); s.CreateRow(i).CreateCell(62).SetCellValue(UDF_ETDPOL);
-                    s.CreateRow(i).CreateCell(63).SetCellValue(UDF_SHIPMENTREF); s.CreateRow(i).CreateCell(64).SetCellValue(UDF_SITE);
-                    s.CreateRow(i).CreateCell(65).SetCellValue(UDF_JOBNO); s.CreateRow(i).CreateCell(66).SetCellValue(UDF_BUILDING);
+                    s.GetRow(i).CreateCell(1).SetCellValue(DocNo);
+                    s.GetRow(i).CreateCell(2).SetCellValue(Code10);
+                    s.GetRow(i).CreateCell(3).SetCellValue(Area);
+                    s.GetRow(i).CreateCell(4).SetCellValue(EIV_UTC);
+                    s.GetRow(i).CreateCell(5).SetCellValue(IRBM_UUID);
+                    s.GetRow(i).CreateCell(6).SetCellValue(IRBM_LONGID);
+                    s.GetRow(i).CreateCell(7).SetCellValue(IRBM_STATUS);
+                    s.GetRow(i).CreateCell(8).SetCellValue(CompanyName100);
+                    s.GetRow(i).CreateCell(9).SetCellValue(ADDRESS160); s.GetRow(i).CreateCell(10).SetCellValue(ADDRESS260);
+                    s.GetRow(i).CreateCell(11).SetCellValue(ADDRESS360); s.GetRow(i).CreateCell(12).SetCellValue(ADDRESS460);
+                    s.GetRow(i).CreateCell(13).SetCellValue(POSTCODE10); s.GetRow(i).CreateCell(14).SetCellValue(CITY50);
+                    s.GetRow(i).CreateCell(15).SetCellValue(STATE50); s.GetRow(i).CreateCell(16).SetCellValue(COUNTRY2);
+                    s.GetRow(i).CreateCell(17).SetCellValue(PHONE1200);
+                    s.GetRow(i).CreateCell(18).SetCellValue(Agent10); s.GetRow(i).CreateCell(19).SetCellValue(TERMS10);
+                    s.GetRow(i).CreateCell(20).SetCellValue(Description_HDR200); s.GetRow(i).CreateCell(21).SetCellValue(Project_HDR20);
+                    s.GetRow(i).CreateCell(22).SetCellValue(CC200); s.GetRow(i).CreateCell(23).SetCellValue(SALESTAXNO25);
+                    s.GetRow(i).CreateCell(24).SetCellValue(SERVICETAXNO25); s.GetRow(i).CreateCell(25).SetCellValue(TIN14);
+                    s.GetRow(i).CreateCell(26).SetCellValue(IDTYPE); s.GetRow(i).CreateCell(27).SetCellValue(IDNO20);
+                    s.GetRow(i).CreateCell(28).SetCellValue(TOURISMNO17); s.GetRow(i).CreateCell(29).SetCellValue(SIC10);
+                    s.GetRow(i).CreateCell(30).SetCellValue(INCOTERMS3);
+                    s.GetRow(i).CreateCell(31).SetCellValue(SUBMISSIONTYPE); s.GetRow(i).CreateCell(32).SetCellValue(SEQ);
+                    s.GetRow(i).CreateCell(33).SetCellValue(ACCOUNT10); s.GetRow(i).CreateCell(34).SetCellValue(ItemCode30);
+                    s.GetRow(i).CreateCell(35).SetCellValue(Description_DTL200); s.GetRow(i).CreateCell(36).SetCellValue(Project_DTL20);
+                    s.GetRow(i).CreateCell(37).SetCellValue(Remark1200);
+                    s.GetRow(i).CreateCell(38).SetCellValue(UDF_EXCRATE); s.GetRow(i).CreateCell(39).SetCellValue(UDF_QTY);
+                    s.GetRow(i).CreateCell(40).SetCellValue(UOM10);
+                    s.GetRow(i).CreateCell(41).SetCellValue(UDF_UNITPRICE); s.GetRow(i).CreateCell(42).SetCellValue(DISC20);
+                    s.GetRow(i).CreateCell(43).SetCellValue(Tax10);
+                    s.GetRow(i).CreateCell(44).SetCellValue(TaxInclusive);
+                    s.GetRow(i).CreateCell(45).SetCellValue(TaxAmt); s.GetRow(i).CreateCell(46).SetCellValue(Amount);
+                    s.GetRow(i).CreateCell(47).SetCellValue(IRBM_CLASSIFICATION3); s.GetRow(i).CreateCell(48).SetCellValue(UDF_VESSEL);
+                    s.GetRow(i).CreateCell(49).SetCellValue(UDF_POL); s.GetRow(i).CreateCell(50).SetCellValue(UDF_POD);
+                    s.GetRow(i).CreateCell(51).SetCellValue(UDF_MBL); s.GetRow(i).CreateCell(52).SetCellValue(UDF_HBL);
+                    s.GetRow(i).CreateCell(53).SetCellValue(UDF_SHIPPER); s.GetRow(i).CreateCell(54).SetCellValue(UDF_CONSIGNEE);
+                    s.GetRow(i).CreateCell(55).SetCellValue(UDF_VOLUME); s.GetRow(i).CreateCell(56).SetCellValue(UDF_NOOFPKG);
+                    s.GetRow(i).CreateCell(57).SetCellValue(UDF_DESCOFGOOD); s.GetRow(i).CreateCell(58).SetCellValue(UDF_ETAPOD);
+                    s.GetRow(i).CreateCell(59).SetCellValue(UDF_DONO); s.GetRow(i).CreateCell(60).SetCellValue(UDF_DESTINATION);
+                    s.GetRow(i).CreateCell(61).SetCellValue(UDF_MEASWEIGHT); s.GetRow(i).CreateCell(62).SetCellValue(UDF_ETDPOL);
+                    s.GetRow(i).CreateCell(63).SetCellValue(UDF_SHIPMENTREF); s.GetRow(i).CreateCell(64).SetCellValue(UDF_SITE);
+                    s.GetRow(i).CreateCell(65).SetCellValue(UDF_JOBNO); s.GetRow(i).CreateCell(66).SetCellValue(UDF_BUILDING);
                 }
 
                 // Makes Excel recalculate any template formulas when the file is opened.
@@ -1369,8 +1381,9 @@ namespace RENRILIA.Cargo.WinFinance
 
                 RENRILIA.Base.WinMain.Helper.MsgInformation("The file has been successfully saved as：" + localFileName);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                RENRILIA.Base.WinMain.Helper.MsgError(ex.Message);
             }
         }
            
