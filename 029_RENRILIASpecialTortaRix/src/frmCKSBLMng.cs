@@ -446,14 +446,20 @@ namespace RENRILIA.Special.TortaRix
 					// With a prefix, the width is the start number's digit count. Without one, it
 					// is the whole text length.
 					nLen=cTemp.Length;
-					// The digit part must fit in Int32, or Convert.ToInt32 throws.
-					n3=Convert.ToInt32(this.UTEStartNo.Text.Substring(n1+1));
-					n4=Convert.ToInt32(this.UTEEndNo.Text.Substring(n1+1));
+					// The digit part must fit in Int32, or the input is rejected.
+					if(!int.TryParse(this.UTEStartNo.Text.Substring(n1+1), out n3) || !int.TryParse(this.UTEEndNo.Text.Substring(n1+1), out n4))
+					{
+						RENRILIA.Base.Base.Helper.MsgError("输入有误！");
+						return;
+					}
 				}
 				else
 				{
-					n3=Convert.ToInt32(this.UTEStartNo.Text);
-					n4=Convert.ToInt32(this.UTEEndNo.Text);
+					if(!int.TryParse(this.UTEStartNo.Text, out n3) || !int.TryParse(this.UTEEndNo.Text, out n4))
+					{
+						RENRILIA.Base.Base.Helper.MsgError("输入有误！");
+						return;
+					}
 				}
                 // An equal start and end add exactly one number.
                 if (n3 > n4)
@@ -466,6 +472,7 @@ namespace RENRILIA.Special.TortaRix
 				{
 					cStrForm=cStrForm+"0";
 				}
+                ds.Tables[0].Clear();
                 for (int Tmp = n3; Tmp <= n4; Tmp++)
 				{
 					// The zero-padding width comes from the start number's digit part. For the
