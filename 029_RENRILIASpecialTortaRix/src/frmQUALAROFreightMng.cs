@@ -1252,8 +1252,9 @@ namespace RENRILIA.Special.TortaRix
 					}
 				}
 			}
-			catch
+			catch(Exception ex)
 			{
+				Helper.MsgError("保存失败！" + ex.Message);
 
 			}
 		}
