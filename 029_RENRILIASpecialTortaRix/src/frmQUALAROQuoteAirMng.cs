@@ -380,8 +380,11 @@ namespace RENRILIA.Special.TortaRix
                     Helper.MsgError("保存失败！");
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + ex.ToString());
+                Helper.MsgError("保存失败！");
+            }
         }
 
         #endregion
