@@ -358,7 +358,10 @@ namespace RENRILIA.Special.TortaRix {
 					RENRILIA.Base.WinMain.Helper.MsgError("保存失败！");
 				}
 			}
-			catch{}
+			catch(System.Exception ex){
+				RENRILIA.Base.WinMain.WebServicesLayer.ReportException("Operator:" + RENRILIA.Base.WinMain.frmMain.operatorID + ex.ToString());
+				RENRILIA.Base.WinMain.Helper.MsgError("保存失败！");
+			}
 		}
 
 		private void UBClose_Click(object sender, System.EventArgs e)
@@ -405,7 +408,7 @@ namespace RENRILIA.Special.TortaRix {
 			//客户
 			SQLWhereCUS = string.Format("q.{0}='{1}'", "CustomerID", SqlQuote(this.UCCustomer.Value));
 
-			return string.Format("WHERE ({0}) AND ({1}) AND q.JobCatalogID='Air'",SQLWherePOD,SQLWhereCUS);
+			return string.Format("WHERE ({0}) AND ({1}) AND q.JobCatalogID='Sea'",SQLWherePOD,SQLWhereCUS);
 		}
 
 		private void LoadUGQuoteHistory(){
