@@ -109,8 +109,9 @@ namespace RENRILIA.Special.TortaRix
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                Helper.MsgError("程序出错！" + ex.ToString());
 
             }            
         }
