@@ -433,7 +433,7 @@ namespace RENRILIA.Special.TortaRix
 
             //是否包含失效合同
             string sIsInc= string.Empty;
-            if (!UCEIsIncludeExp.Checked)
+            if (UCEIsIncludeExp.Checked)
                 sIsInc = "1=1";
             else
                 sIsInc = "s."+ "EffDate" +"<=getdate() and ("+"s."+ "ExpDate" +">=getdate() or "+"s."+ "ExpDate" +" is null)";
