@@ -208,8 +208,9 @@ namespace RENRILIA.Special.TortaRix
                     Helper.MsgError("保存失败！");
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Helper.MsgError("保存失败！" + ex.Message);
             }
         }
 
