@@ -380,12 +380,20 @@ namespace RENRILIA.Special.TortaRix
                 intStartNo = Convert.ToInt32(UTEStartNo.Text.Substring(indexChar + 1));    //转化为整型起始号码
                 // The end number's digits are read from the same offset as the start's, because
                 // both share the prefix checked above.
-                intEndNo = Convert.ToInt32(UTEEndNo.Text.Substring(indexChar + 1));
+                if (!int.TryParse(UTEEndNo.Text.Substring(indexChar + 1), out intEndNo))
+                {
+                    RENRILIA.Base.WinMain.Helper.MsgError("输入有误！");
+                    return;
+                }
             }
             else
             {
                 intStartNo = Convert.ToInt32(UTEStartNo.Text);    //转化为整型起始号码
-                intEndNo = Convert.ToInt32(UTEEndNo.Text);
+                if (!int.TryParse(UTEEndNo.Text, out intEndNo))
+                {
+                    RENRILIA.Base.WinMain.Helper.MsgError("输入有误！");
+                    return;
+                }
             }
 
             // Equal start and end numbers are allowed and produce one record.
@@ -403,6 +411,7 @@ namespace RENRILIA.Special.TortaRix
             {
                 formatTemplate = formatTemplate + "0";
             }
+            ds.Tables[0].Rows.Clear();
             // The range is inclusive of both ends.
             for (int i = intStartNo; i <= intEndNo; i++)
             {
