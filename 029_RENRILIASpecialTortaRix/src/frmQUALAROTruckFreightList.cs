@@ -487,7 +487,7 @@ namespace RENRILIA.Special.TortaRix
 
         private void UCESelectAll_CheckedChanged(object sender, System.EventArgs e)
         {
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in UGList.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in UGList.Rows.GetAllNonGroupByRows())
             {
                 ugr.Cells["Checked"].Value = UCESelectAll.Checked;
             }
