@@ -196,9 +196,9 @@ namespace RENRILIA.Special.TortaRix
 			dr["Memo"]=RENRILIA.Base.Base.Helper.GetControlValue(UTEMemo);
 
 			dr["Creator"]=RENRILIA.Base.Base.Helper.GetControlValue(UCCreator);
-			dr["UpdateID"]=RENRILIA.Base.Base.Helper.GetControlValue(UCUpdateID);
+			dr["UpdateID"]=RENRILIA.Base.Base.Helper.operatorID;
 			dr["CreateDate"]=RENRILIA.Base.Base.Helper.GetControlValue(UDTECreateDate);
-			dr["UpdateDate"]=RENRILIA.Base.Base.Helper.GetControlValue(UDTEUpdateDate);
+			dr["UpdateDate"]=RENRILIA.Base.Base.Helper.GetSysTime();
 		}
 
 		private void UBSave_Click(object sender, System.EventArgs e)
@@ -236,8 +236,10 @@ namespace RENRILIA.Special.TortaRix
                     }
                 }
             }
-            catch
-            {}
+            catch (Exception ex)
+            {
+                RENRILIA.Base.Base.Helper.MsgError("保存失败！" + ex.Message);
+            }
 		}
 
 		private void UBClose_Click(object sender, System.EventArgs e)
