@@ -274,7 +274,7 @@ namespace RENRILIA.Special.TortaRix
         {
             try
             {
-                if (this.UGList.ActiveRow != null)
+                if (this.UGList.ActiveRow != null && !(this.UGList.ActiveRow is UltraGridGroupByRow))
                 {
                     if (DialogResult.Yes == Helper.MsgConfirm("确定要删除选定的船期吗？"))
                     {
