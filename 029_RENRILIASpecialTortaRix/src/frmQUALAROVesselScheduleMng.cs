@@ -714,7 +714,10 @@ namespace RENRILIA.Special.TortaRix
                     Helper.MsgError("保存失败！");
                 }
             }
-            catch {}
+            catch (Exception ex)
+            {
+                Helper.MsgError("保存失败！" + ex.Message);
+            }
         }
 
         private void UBClose_Click(object sender, System.EventArgs e)
