@@ -938,7 +938,7 @@ namespace RENRILIA.Special.TortaRix
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow ugr in UGList.Rows)
+            foreach (UltraGridRow ugr in UGList.Rows.GetAllNonGroupByRows())
             {
                 ugr.Cells["Checked"].Value = UCESelectAll.Checked;
             }
