@@ -846,9 +846,9 @@ namespace RENRILIA.Special.TortaRix
             UNEFreight40.Value = Helper.GetDBDecimal( dr["Freight40"] );
             UNEFreight40HQ.Value = Helper.GetDBDecimal( dr["FreightHQ"] );
             UNEFreight45.Value = Helper.GetDBDecimal( dr["Freight45"] );
-            // The per-shipment editor is filled from Freight40FQ, while SetDataSetValue writes it
-            // to Piao.
-            UNEFreightPiao.Value = Helper.GetDBDecimal( dr["Freight40FQ"] );
+            // The per-shipment editor is filled from Piao, the column SetDataSetValue writes it
+            // to.
+            UNEFreightPiao.Value = Helper.GetDBDecimal( dr["Piao"] );
             UNEProfit.Value = Helper.GetDBDecimal( dr["Profit"] );
             UTEFeeType.Value = Helper.GetDBString( dr["FeeType"] );
             UTEFreightDesc.Value = Helper.GetDBString( dr["PortName"] );
@@ -873,9 +873,9 @@ namespace RENRILIA.Special.TortaRix
             dr["PortName"] = Helper.GetControlValue( UTEFreightDesc );
             dr["Memo"] = Helper.GetControlValue ( UTEMemo );
             dr["Creator"] = Helper.GetControlValue ( UCCreator );
-            dr["UpdateID"] = Helper.GetControlValue ( UCUpdateID );
+            dr["UpdateID"] = Helper.operatorID;
             dr["CreateDate"] = Helper.GetControlValue ( UDTECreateDate );
-            dr["UpdateDate"] = Helper.GetControlValue ( UDTEUpdateDate );
+            dr["UpdateDate"] = Helper.GetSysTime();
         }
 
         private void UBSave_Click(object sender, System.EventArgs e)
@@ -906,7 +906,10 @@ namespace RENRILIA.Special.TortaRix
                     Helper.MsgError ( "保存失败！");
                 }
             }
-            catch{}
+            catch (Exception ex)
+            {
+                Helper.MsgError ( "保存失败！" + ex.Message );
+            }
         }
 
         private void UBClose_Click(object sender, System.EventArgs e)
