@@ -51,6 +51,12 @@ namespace RENRILIA.Cargo.WinInventory
                 }
                 else
                 {
+                    this.UNEShelflife.Value = 0;
+                    this.UTEProductName.Value = "";
+                    this.UNEGoodsPieces.Value = 0;
+                    this.UNEGoodsVolumn.Value = 0m;
+                    this.BoxWeight = 0;
+                    this.TEUNO = 0;
                     Helper.MsgInformation("未找到该物料号对应的货物信息!");
                 }
             }
