@@ -99,6 +99,7 @@ namespace RENRILIA.Cargo.WinInventory
 
 			switch(e.Cell.Column.Key)
 			{
+				case "UnitPrice":
 				case "UnitNumber":
 				{
 					decimal unitPrice = GHelper.GetDBDecimal(GHelper.GetDBString(e.Cell.Row.Cells["UnitPrice"].Value));
