@@ -91,6 +91,7 @@ namespace RENRILIA.Cargo.WinInventory {
                 // JCFAmount is set only when both price and quantity are positive, e.g. 12.5 x 4 =
                 // 50. A zero or blank value leaves the old amount in place rather than clearing
                 // it.
+                case "UnitPrice":
                 case "UnitNumber":     //重量体积单价
                     // Values go through GetDBString before GetDBDecimal, so DBNull and blank cells
                     // are read as strings first.
