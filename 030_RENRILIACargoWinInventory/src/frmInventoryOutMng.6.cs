@@ -58,6 +58,11 @@ namespace RENRILIA.Cargo.WinInventory
                     // entry.
                     foreach (DataRow rowFee in rows)
                     {
+                        if (Helper.GetDBDecimal(rowFee["UnitNumber"]) == 0)
+                        {
+                            Helper.MsgInformation("目的地："+row.Cells["POD"].Text+"的报价单位数量为空或为零！");
+                            return;
+                        }
                         DataRow rowAdd = dsCoagentFee.Tables[0].NewRow();
                         dsCoagentFee.Tables[0].Rows.Add(rowAdd);
                         rowAdd["BalanceDirectionID"] = "Income";
