@@ -309,10 +309,13 @@ namespace RENRILIA.Cargo.WinInventory
             row["YouNo"] = Helper.GetControlValue(this.UTEYOUNo);
             row["InventoryContactID"] = Helper.GetControlValue(this.UCInventoryContact);
             row["ZJName"] = Helper.GetControlValue(this.UTEZJName);
-            // This requires the detail table to have at least one row. It holds only after a
-            // receipt number has loaded matching goods. OutEnterGoodsNo takes the InventoryMngID
-            // of the first matching inbound record.
-            row["OutEnterGoodsNo"] = GHelper.GetDBString(this.dsInventoryDetialMng.Tables[0].Rows[0]["InventoryMngID"]);
+            // OutEnterGoodsNo is set only when the detail table has at least one row, that is after
+            // a receipt number has loaded matching goods. It takes the InventoryMngID of the first
+            // matching inbound record.
+            if ((this.dsInventoryDetialMng.Tables.Count > 0) && (this.dsInventoryDetialMng.Tables[0].Rows.Count > 0))
+            {
+                row["OutEnterGoodsNo"] = GHelper.GetDBString(this.dsInventoryDetialMng.Tables[0].Rows[0]["InventoryMngID"]);
+            }
             row["BranchID"] = Helper.branchID;
             row["UnitPrice"] = Helper.GetDBDecimal(this.UCDDTruckFee.Value);
             row["UnitNumber"] = Helper.GetDBDecimal(this.UCDDCFFee.Value);
@@ -581,7 +584,9 @@ namespace RENRILIA.Cargo.WinInventory
             else
             {
                 Helper.MsgWarning("输入的进仓编号中不存在,请重新输入！");
-                this.UCSelectCoagent.Value = null;
+                this.UTEEnterGoodsNo.Value = null;
+                this.dsInventoryDetialMng = new InventoryMngDetialData();
+                this.LoadUGInventory();
                 return;
             }
             this.LoadUGInventory();
