@@ -839,7 +839,7 @@ namespace RENRILIA.Cargo.WinInventory
             try
             {
                 this.SFDExportFile.Filter = "Excel文档(*.xls)|*.xls|所有文件(*.*)|*.*";
-                this.SFDExportFile.FileName = this.UGList.Text + " " + DateTime.Now.ToShortDateString();
+                this.SFDExportFile.FileName = this.UGList.Text + " " + DateTime.Now.ToString("yyyy-MM-dd");
                 if (DialogResult.OK == SFDExportFile.ShowDialog(this))
                 {
                     try
