@@ -349,9 +349,7 @@ namespace RENRILIA.Cargo.WinFinance
                         (TaxPaymentID, PaymentDate, CreateID, CreateTime)
                         VALUES ('{0}', '{1:yyyy-MM-dd HH:mm:ss}', '{2}', '{3:yyyy-MM-dd HH:mm:ss}')",
 					SqlText(paymentInvoiceNo), paymentDate, SqlText(operatorId), createTime);
-				// The header row is inserted first. Each statement goes to the server as its own
-				// call, so a failure in a later step does not undo the steps already sent.
-				RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(sqlMain);
+				System.Text.StringBuilder sqlBatch = new System.Text.StringBuilder(sqlMain);
 				// 查询最大编号
 				string maxSql = "SELECT ISNULL(MAX(CAST(RIGHT(TaxPaymentDetailID, 4) AS INT)), 0) as MaxNo FROM RENRILIACargo..TaxPaymentDetail";
 				DataSet dsMax = RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(maxSql);
@@ -375,7 +373,7 @@ namespace RENRILIA.Cargo.WinFinance
                         VALUES ('{0}', '{1}', '{2}')",
 						taxPaymentDetailID, SqlText(paymentInvoiceNo), SqlText(taxInvoiceID));
 
-					RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(sqlDetail);
+					sqlBatch.Append(";").Append(sqlDetail);
 				}
 
 				// 更新账单状态为已请款
@@ -388,8 +386,9 @@ namespace RENRILIA.Cargo.WinFinance
 				// Marks the chosen accounts as 'Payment'. Voiding resets this to an empty string,
 				// and that is the only other value this form writes.
 				string sqlUpdate = "UPDATE RENRILIACargo..Account SET TaxPaymentStatusID = 'Payment' WHERE AccountID IN (" + accountIDs.ToString() + ")";
+				sqlBatch.Append(";").Append(sqlUpdate);
 
-				RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(sqlUpdate);
+				RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd("SET XACT_ABORT ON; BEGIN TRANSACTION;" + sqlBatch.ToString() + "; COMMIT TRANSACTION;");
 
 				RENRILIA.Base.WinMain.Helper.MsgInformation("请款单保存成功");
 			}
