@@ -285,6 +285,12 @@ namespace RENRILIA.Cargo.WinInventory
                     row["Memo"] = Helper.GetDBString(this.UTEFilleDesc.Text);
                 }
                 bool flag = WSLayer.SaveInventoryFile(this.dsFile);
+                if (!flag)
+                {
+                    this.dsFile.RejectChanges();
+                    Helper.MsgError("Message.Save.Error");
+                    return;
+                }
 
                 Helper.MsgInformation("Message.Save.OK");
                 // Setting OK lets the caller tell a save from a cancel.
