@@ -419,6 +419,10 @@ namespace RENRILIA.Cargo.WinInventory
                 this.UGInventory.UpdateData();
                 foreach (DataRow dataRow in this.dsInventoryDetialMng.Tables[0].Rows)
                 {
+                    if (dataRow.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     dataRow["GoodsStatusID"] = "In02";
                 }
                 this.UButtonSave_Click(null, null);
