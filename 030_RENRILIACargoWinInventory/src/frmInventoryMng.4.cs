@@ -461,6 +461,10 @@ namespace RENRILIA.Cargo.WinInventory
                 dsInventoryMng.Tables[0].Rows[0]["Status"] = "In02";
                 foreach (System.Data.DataRow row in dsInventoryDetialMng.Tables[0].Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     row["GoodsStatusID"] = "In02";
                 }
                 UButtonSave_Click(null, null);

@@ -319,6 +319,10 @@ namespace RENRILIA.Cargo.WinInventory
 				dsInventoryMng.Tables[0].Rows[0]["Status"] = "Out02";
 				foreach (DataRow tempRow in dsInventoryOutDetail.Tables[0].Rows)
 				{
+					if (tempRow.RowState == DataRowState.Deleted)
+					{
+						continue;
+					}
 					tempRow["InventoryStatus"] = "Out02";
 				}
 
