@@ -255,6 +255,10 @@ namespace RENRILIA.Cargo.WinInventory2
                 dsInventoryMng.Tables[0].Rows[0]["Status"] = "In02";
                 foreach (DataRow dr in dsInventoryDetialMng.Tables[0].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     dr["GoodsStatusID"] = "In02";
                 }
                 this.UButtonSave_Click(null, null);

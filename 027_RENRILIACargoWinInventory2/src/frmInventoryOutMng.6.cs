@@ -606,6 +606,10 @@ namespace RENRILIA.Cargo.WinInventory2
                 this.dsInventoryMng.Tables[0].Rows[0]["Status"] = "Out02";
                 foreach (DataRow dr in this.dsInventoryOutDetail.Tables[0].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     dr["InventoryStatus"] = "Out02";
                 }
                 this.UButtonSave_Click(null, null);

@@ -40,7 +40,7 @@ namespace RENRILIA.Cargo.WinInventory2
 			try
 			{
 				SFDExportFile.Filter = "Excel文档(*.xls)|*.xls|所有文件(*.*)|*.*";
-				SFDExportFile.FileName = UGOutInventory.Text + " " + DateTime.Now.ToShortDateString();
+				SFDExportFile.FileName = UGOutInventory.Text + " " + DateTime.Now.ToString("yyyy-MM-dd");
 				if (DialogResult.OK == SFDExportFile.ShowDialog(this))
 				{
 					try
@@ -166,6 +166,11 @@ namespace RENRILIA.Cargo.WinInventory2
 					}
 					foreach (DataRow rowFee in rows)
 					{
+						if (Helper.GetDBDecimal(rowFee["UnitNumber"]) == 0)
+						{
+							Helper.MsgInformation("目的地：" + row.Cells["POD"].Text + "的报价单位数量为空或为零！");
+							return;
+						}
 						DataRow rowAdd = dsCoagentFee.Tables[0].NewRow();
 						dsCoagentFee.Tables[0].Rows.Add(rowAdd);
 						rowAdd["BalanceDirectionID"] = "Income";

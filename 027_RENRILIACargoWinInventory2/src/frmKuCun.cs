@@ -1038,10 +1038,8 @@ namespace RENRILIA.Cargo.WinInventory2
             try
             {
                 SFDExportFile.Filter = "Excel文档(*.xls)|*.xls|所有文件(*.*)|*.*";
-                // The default file name is the grid caption plus the short date in the current
-                // culture. A culture whose date format contains '/' produces a file name that
-                // cannot be saved.
-                SFDExportFile.FileName = UGList.Text + " " + DateTime.Now.ToShortDateString();
+                // The default file name is the grid caption plus today's date as yyyy-MM-dd.
+                SFDExportFile.FileName = UGList.Text + " " + DateTime.Now.ToString("yyyy-MM-dd");
                 if (DialogResult.OK == SFDExportFile.ShowDialog(this))
                 {
                     try

@@ -245,7 +245,7 @@ namespace RENRILIA.Cargo.WinInventory2
             try
             {
                 SFDExportFile.Filter = "Excel文档(*.xls)|*.xls|所有文件(*.*)|*.*";
-                SFDExportFile.FileName = UGList.Text + " " + DateTime.Now.ToShortDateString();
+                SFDExportFile.FileName = UGList.Text + " " + DateTime.Now.ToString("yyyy-MM-dd");
                 if ( DialogResult.OK == SFDExportFile.ShowDialog( this ) )
                 {
                     try
