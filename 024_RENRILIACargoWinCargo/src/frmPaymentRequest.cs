@@ -325,7 +325,7 @@ namespace RENRILIA.Cargo.WinCargo
                         (TaxPaymentID, PaymentDate, CreateID, CreateTime)
                         VALUES ('{0}', '{1:yyyy-MM-dd HH:mm:ss}', '{2}', '{3:yyyy-MM-dd HH:mm:ss}')";
 				string insertPaymentSQLFormatted = string.Format(insertPaymentSQL, SqlEscape(paymentInvoiceNo), paymentDate, SqlEscape(operatorID), currentTime);
-				RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(insertPaymentSQLFormatted);
+				StringBuilder sqlBatch = new StringBuilder(insertPaymentSQLFormatted);
 
 				// 2. 获取最大明细ID编号
 				string getMaxIDSQL = "SELECT ISNULL(MAX(CAST(SUBSTRING(TaxPaymentDetailID, 5, 20) AS INT)), 0) as MaxNo FROM RENRILIACargo..TaxPaymentDetail";
@@ -348,7 +348,7 @@ namespace RENRILIA.Cargo.WinCargo
                         (TaxPaymentDetailID, TaxPaymentNo, TaxInvoiceID)
                         VALUES ('{0}', '{1}', '{2}')", 
 						taxPaymentDetailID, SqlEscape(paymentInvoiceNo), SqlEscape(taxInvoiceID));
-					RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(insertDetailSQL);
+					sqlBatch.Append(";").Append(insertDetailSQL);
 				}
 
 				// 4. 更新税证表的PayAddressInfo
@@ -359,7 +359,8 @@ namespace RENRILIA.Cargo.WinCargo
 					invoiceNoList.Append("'" + SqlEscape(RENRILIA.Base.Common.GHelper.GetDBString(row["TaxInvoiceID"])) + "'");
 				}
 				string updateInvoiceSQL = "UPDATE RENRILIACargo..TaxInvoice SET PayAddressInfo = 'Payment' WHERE TaxInvoiceID IN (" + invoiceNoList.ToString() + ")";
-				RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(updateInvoiceSQL);
+				sqlBatch.Append(";").Append(updateInvoiceSQL);
+				RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd("SET XACT_ABORT ON; BEGIN TRANSACTION;" + sqlBatch.ToString() + "; COMMIT TRANSACTION;");
 
 				RENRILIA.Base.WinMain.Helper.MsgInformation("请款单保存成功");
 			}
