@@ -1213,9 +1213,9 @@ namespace RENRILIA.Special.TortaRix
 			dr["ExpDate"]		= Helper.GetControlValue(UDTEExpDate);
 			dr["Memo"]			= Helper.GetControlValue(UTEMemo);
 			dr["Creator"]		= Helper.GetControlValue(UCCreator);
-			dr["UpdateID"]		= Helper.GetControlValue(UCUpdateID);
+			dr["UpdateID"]		= frmMain.operatorID;
 			dr["CreateDate"]	= Helper.GetControlValue(UDTECreateDate);
-			dr["UpdateDate"]	= Helper.GetControlValue(UDTEUpdateDate);
+			dr["UpdateDate"]	= Helper.GetSysTime();
 		}
 		#endregion
 

@@ -326,9 +326,9 @@ namespace RENRILIA.Special.TortaRix
             dr["POL"] = Helper.GetControlValue(UCPOL);
             dr["TransitItemID"] = Helper.GetControlValue(UCTransitItem);
             dr["Creator"] = Helper.GetControlValue(UCCreator);
-            dr["UpdateID"] = Helper.GetControlValue(UCUpdateID);
+            dr["UpdateID"] = frmMain.operatorID;
             dr["CreateDate"] = Helper.GetControlValue(UDTECreateDate);
-            dr["UpdateDate"] = Helper.GetControlValue(UDTEUpdateDate);
+            dr["UpdateDate"] = Helper.GetSysTime();
             // Quotes saved from this screen are marked as air. The history query filters on the
             // same value, so changing it would hide these quotes from history.
             dr["JobCatalogID"] = "Air";

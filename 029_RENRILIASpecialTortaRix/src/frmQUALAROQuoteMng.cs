@@ -359,9 +359,9 @@ namespace RENRILIA.Special.TortaRix
             row["POL"] = Helper.GetControlValue(UCPOL);
             row["TransitItemID"] = Helper.GetControlValue(UCTransitItem);
             row["Creator"] = Helper.GetControlValue(UCCreator);
-            row["UpdateID"] = Helper.GetControlValue(UCUpdateID);
+            row["UpdateID"] = RENRILIA.Base.WinMain.frmMain.operatorID;
             row["CreateDate"] = Helper.GetControlValue(UDTECreateDate);
-            row["UpdateDate"] = Helper.GetControlValue(UDTEUpdateDate);
+            row["UpdateDate"] = Helper.GetSysTime();
         }
 
         /// <summary>

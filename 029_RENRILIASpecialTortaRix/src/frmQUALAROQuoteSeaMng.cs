@@ -306,9 +306,9 @@ namespace RENRILIA.Special.TortaRix {
 			r["POL"] = RENRILIA.Base.WinMain.Helper.GetControlValue(this.UCPOL);
 			r["TransitItemID"] = RENRILIA.Base.WinMain.Helper.GetControlValue(this.UCTransitItem);
 			r["Creator"] = RENRILIA.Base.WinMain.Helper.GetControlValue(this.UCCreator);
-			r["UpdateID"] = RENRILIA.Base.WinMain.Helper.GetControlValue(this.UCUpdateID);
+			r["UpdateID"] = RENRILIA.Base.WinMain.frmMain.operatorID;
 			r["CreateDate"] = RENRILIA.Base.WinMain.Helper.GetControlValue(this.UDTECreateDate);
-			r["UpdateDate"] = RENRILIA.Base.WinMain.Helper.GetControlValue(this.UDTEUpdateDate);
+			r["UpdateDate"] = RENRILIA.Base.WinMain.Helper.GetSysTime();
 			// The catalogue is always written as Sea. This is what marks the row as a sea-freight
 			// quote.
 			r["JobCatalogID"] = "Sea";

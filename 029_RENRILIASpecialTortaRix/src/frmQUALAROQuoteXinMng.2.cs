@@ -501,9 +501,9 @@ namespace RENRILIA.Special.TortaRix
             row["POL"] = Helper.GetControlValue(UCPOL);
             row["TransitItemID"] = Helper.GetControlValue(UCTransitItem);
             row["Creator"] = Helper.GetControlValue(UCCreator);
-            row["UpdateID"] = Helper.GetControlValue(UCUpdateID);
+            row["UpdateID"] = frmMain.operatorID;
             row["CreateDate"] = Helper.GetControlValue(UDTECreateDate);
-            row["UpdateDate"] = Helper.GetControlValue(UDTEUpdateDate);
+            row["UpdateDate"] = Helper.GetSysTime();
             row["Memo"] = Helper.GetControlValue(UTEMemo);
             row["QUALARODatetime"] = Helper.GetControlValue(UDTETime);
             row["QualaroStatus"] = Helper.GetControlValue(UCQualaroStatus);

@@ -171,9 +171,9 @@ namespace RENRILIA.Special.TortaRix
             dr["EffDate"] = Helper.GetControlValue(UDTEEffDate);
             dr["ExpDate"] = Helper.GetControlValue(UDTEExpDate);
             dr["Creator"] = Helper.GetControlValue(UCCreator);
-            dr["UpdateID"] = Helper.GetControlValue(UCUpdateID);
+            dr["UpdateID"] = frmMain.operatorID;
             dr["CreateDate"] = Helper.GetControlValue(UDTECreateDate);
-            dr["UpdateDate"] = Helper.GetControlValue(UDTEUpdateTime);
+            dr["UpdateDate"] = Helper.GetSysTime();
         }
         #endregion
 

@@ -669,8 +669,7 @@ namespace RENRILIA.Special.TortaRix
             dr["ETA"] = Helper.GetControlValue(UDTEETA);
             dr["CLSDate"] = Helper.GetControlValue(UDTEClosingDate);
 
-            // In edit mode the creator and update fields hold what was loaded from the row; this
-            // form never changes them before saving.
+            // The update fields are stamped by UBSave_Click just before this runs.
             dr["Creator"] = Helper.GetControlValue(UCCreator);
             dr["UpdateID"] = Helper.GetControlValue(UCUpdateID);
             dr["CreateDate"] = Helper.GetControlValue(UDTECreateDate);
@@ -696,6 +695,8 @@ namespace RENRILIA.Special.TortaRix
                     Helper.MsgWarning("请输入船名！");
                     return;
                 }
+                UCUpdateID.Value = frmMain.operatorID;
+                UDTEUpdateTime.Value = Helper.GetSysTime();
                 this.SetDataSetValue();
                 if(WSLayer.SaveQUALAROVesselSchedule(ref this.ds))
                 {
