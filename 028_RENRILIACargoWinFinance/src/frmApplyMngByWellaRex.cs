@@ -1403,7 +1403,7 @@ namespace RENRILIA.Cargo.WinFinance
                         // A blank amount is ignored, leaving the other cells as they were.
                         if (GHelper.GetDBString(e.Cell.Value) != "")
                         {
-                            if (e.Cell.Row.Cells["MoneyTypeID"].Value == e.Cell.Row.Cells["当前申请币种"].Value)
+                            if (object.Equals(e.Cell.Row.Cells["MoneyTypeID"].Value, e.Cell.Row.Cells["当前申请币种"].Value))
                             {
                                 decimal dNewAmount = GHelper.GetDBDecimal(e.Cell.Value);
                                 decimal dOldAmount = GHelper.GetDBDecimal(e.Cell.Row.Cells["可申请金额"].Value);

@@ -1016,7 +1016,7 @@ namespace RENRILIA.Cargo.WinFinance
                     case "当前申请金额":
                         if (RENRILIA.Base.Common.GHelper.GetDBString(e.Cell.Value) != "")
                         {
-                            if (e.Cell.Row.Cells["MoneyTypeID"].Value == e.Cell.Row.Cells["当前申请币种"].Value)
+                            if (object.Equals(e.Cell.Row.Cells["MoneyTypeID"].Value, e.Cell.Row.Cells["当前申请币种"].Value))
                             {
 
                                 decimal a1 = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Cell.Value);

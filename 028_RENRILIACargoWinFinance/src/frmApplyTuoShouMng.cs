@@ -887,7 +887,7 @@ namespace RENRILIA.Cargo.WinFinance
                     case "当前申请金额":
                         if (GHelper.GetDBString(e.Cell.Value) != "")
                         {
-                            if (e.Cell.Row.Cells["MoneyTypeID"].Value == e.Cell.Row.Cells["当前申请币种"].Value)
+                            if (object.Equals(e.Cell.Row.Cells["MoneyTypeID"].Value, e.Cell.Row.Cells["当前申请币种"].Value))
                             {
                                 decimal input = GHelper.GetDBDecimal(e.Cell.Value);
                                 decimal Amount = GHelper.GetDBDecimal(e.Cell.Row.Cells["可申请金额"].Value);

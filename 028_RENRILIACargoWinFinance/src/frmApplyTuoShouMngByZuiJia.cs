@@ -1699,7 +1699,7 @@ namespace RENRILIA.Cargo.WinFinance
                     case "当前申请金额":
                         if (RENRILIA.Base.Common.GHelper.GetDBString(e.Cell.Value) != "")
                         {
-                            if (e.Cell.Row.Cells["MoneyTypeID"].Value == e.Cell.Row.Cells["当前申请币种"].Value)
+                            if (object.Equals(e.Cell.Row.Cells["MoneyTypeID"].Value, e.Cell.Row.Cells["当前申请币种"].Value))
                             {
                                 decimal s1 = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Cell.Value);
                                 decimal s2 = RENRILIA.Base.Common.GHelper.GetDBDecimal(e.Cell.Row.Cells["可申请金额"].Value);

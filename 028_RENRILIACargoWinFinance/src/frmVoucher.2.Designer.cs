@@ -120,7 +120,7 @@ namespace RENRILIA.Cargo.WinFinance
 						decimal fundActualAmount=0;
 						if(fundBankCommision!=0&&fundBranchBankID==commisionBankID)
 						{
-							fundActualAmount=fundAmount;
+							fundActualAmount=fundAmount-fundBankCommision;
 						}
 						else
 						{
