@@ -186,7 +186,7 @@ namespace RENRILIA.Cargo.WinFinance
         void UDDBPrint_ButtonClickEvent()
         {
             string sCoagentID = "";
-            foreach (UltraGridRow drList in UGList.Rows)
+            foreach (UltraGridRow drList in UGList.Rows.GetAllNonGroupByRows())
             {
                 if (GHelper.GetDBBool(drList.Cells["Checked"].Value))
                 {
@@ -460,7 +460,7 @@ namespace RENRILIA.Cargo.WinFinance
 
         private void UCESelectAll_CheckedChanged(object sender, System.EventArgs e)
         {
-            foreach (UltraGridRow drList in UGList.Rows)
+            foreach (UltraGridRow drList in UGList.Rows.GetAllNonGroupByRows())
             {
                 drList.Cells["Checked"].Value = UCESelectAll.Checked;
             }
@@ -579,13 +579,13 @@ namespace RENRILIA.Cargo.WinFinance
         }
 
         /// <summary>
-        /// Collects the TaxInvoiceApplyID of every ticked top-level row and passes the list to the
+        /// Collects the TaxInvoiceApplyID of every ticked data row and passes the list to the
         /// batch form; an empty list is passed as well.
         /// </summary>
         private void UBProce_Click(object sender, EventArgs e)
         {
             list = new List<string>();
-            foreach (UltraGridRow drList in UGList.Rows)
+            foreach (UltraGridRow drList in UGList.Rows.GetAllNonGroupByRows())
             {
                 if (Helper.GetDBBool(drList.Cells["Checked"].Value))
                 {
