@@ -1,5 +1,5 @@
 -- Schema of the database, for the SQL Server stand-in (stubs/SqlServerStandIn), which keeps it in SQLite.
--- One table per table of the typed DataSets in 023_RENRILIABaseCommonData and 009_RENRILIACargoCommonData
+-- One table per table of the typed DataSets in RENRILIA.Base.Common.Data and RENRILIA.Cargo.Common.Data
 -- (a table named in several DataSets has the union of their columns). The key is the column <Table>ID.
 -- VoucherKIS, named by the procedures of VoucherKISs.cs, has the columns of VoucherKISData's table Voucher.
 -- Code tables that the screens read (memory DB, CodeTableDefCN/EN, code-table queries) and that no DataSet defines are standard
