@@ -28,7 +28,7 @@ INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUE
 -- 修箱 (frmRepairJob): ContainerPilesRepairJob.Update numbers a new repair job with RepairJobID; its fees are kept under
 -- that number as their JobID, so it has a prefix of its own.
 INSERT OR IGNORE INTO [IDConfig] (IDConfigID, IDName, ConfigContent, Memo) VALUES ('RepairJobID', 'RepairJobID', 'CR{BranchID}{IDDate:yyMM}{Seq:0000}', '修箱作业号');
--- issue 35 (RD00335xx): 增加票据号 (UBAddInvoiceNo) of the container yard bill (frmContainerPilesAccount, whose designer
+-- RD00335xx: 增加票据号 (UBAddInvoiceNo) of the container yard bill (frmContainerPilesAccount, whose designer
 -- names it frmJobAccountMng): the designer disables it and only its UIControl row enables it.
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
 VALUES ('UIControl_frmJobAccountMng_UBAddInvoiceNo', 'UIControl', 'frmJobAccountMng', NULL, 'UBAddInvoiceNo', '增加票据号', 'UBAddInvoiceNo', '增加票據號', 1, 1, '1');

@@ -16,7 +16,7 @@ INSERT OR IGNORE INTO [PackType] (PackTypeID, PackTypeDefCN, PackTypeDefEN, Pack
 -- The truck fee the logistics job's dispatch adds to its fees (frmWuLiuTruckJobMng: 是否将拖车费加入费用信息, FeeTypeID FT0006);
 -- the fee grids list FeeType.
 INSERT OR IGNORE INTO [FeeType] (FeeTypeID, FeeTypeDefCN, FeeTypeDefEN, FeeTypeDefBIG, Memo) VALUES ('FT0006', '拖车费', 'Trucking Fee', '拖車費', '拖车');
--- issue 35 (RD00635xx): the logistics truck job's fee rights (frmWuLiuTruckJobMng; 021 asks them too): MA90IC08 sets the
+-- RD00635xx: the logistics truck job's fee rights (frmWuLiuTruckJobMng; 021 asks them too): MA90IC08 sets the
 -- lock flag (IsJiaSuo), MA90IC09 changes a locked unbilled fee, MA90IC13 unlocks 保存, MA90IC16 sees the fees sales may not see
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('MA90IC08', 'Function', 'NoControl', NULL, 'MA90IC08', '物流作业权限MA90IC08', 'Logistics job right MA90IC08', '物流作業權限MA90IC08', 1, NULL);

@@ -368,7 +368,7 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01000206', 'R000
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
 VALUES ('UIControl_frmAccountDetail_UBSave', 'UIControl', 'frmAccountDetail', NULL, 'UBSave', '保存', 'UBSave', '保存', 1, 7, '1');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01000207', 'R00001', 'UIControl_frmAccountDetail_UBSave');
--- issue 35 (RD01035xx): the customs job right MA11NC02 (frmCJobMng)
+-- RD01035xx: the customs job right MA11NC02 (frmCJobMng)
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('MA11NC02', 'Function', 'NoControl', NULL, 'MA11NC02', '报关作业权限MA11NC02', 'Customs job right MA11NC02', '報關作業權限MA11NC02', 1, NULL);
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0103501', 'R00001', 'MA11NC02');

@@ -153,7 +153,7 @@ CREATE TABLE IF NOT EXISTS [ZhongZhuanQuDao] (
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
 VALUES ('UIControl_frmJobAirExportLCLList_UBNew', 'UIControl', 'frmJobAirExportLCLList', NULL, 'UBNew', '拼板', 'UBNew', '拼板', 1, 4, '1');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01200204', 'R00001', 'UIControl_frmJobAirExportLCLList_UBNew');
--- issue 35 (RD01235xx): saving an audited air order (frmOrderFormAirMng, key CanSaveAuditedOFAir) and the head-office batch
+-- RD01235xx: saving an audited air order (frmOrderFormAirMng, key CanSaveAuditedOFAir) and the head-office batch
 -- bill right MA15NC12 (012's air jobs, 006's and 021's truck jobs: 总部批量生成帐单, fees of other branches too)
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('CanSaveAuditedOFAir', 'Function', 'NoControl', NULL, 'CanSaveAuditedOFAir', '保存已审核空运订单', 'Save audited air order form', '保存已審核空運訂單', 1, NULL);

@@ -68,7 +68,7 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01400014', 'R000
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('MA92NC07', 'Function', 'NoControl', NULL, 'MA92NC07', '快递打包作业权限MA92NC07', 'Express ball job right MA92NC07', '快遞打包作業權限MA92NC07', 1, NULL);
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD01400015', 'R00001', 'MA92NC07');
--- issue 35 (RD01435xx): the express ball job's right MA92NC14 (frmJobExpresBallMng)
+-- RD01435xx: the express ball job's right MA92NC14 (frmJobExpresBallMng)
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('MA92NC14', 'Function', 'NoControl', NULL, 'MA92NC14', '快递打包作业权限MA92NC14', 'Express ball job right MA92NC14', '快遞打包作業權限MA92NC14', 1, NULL);
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0143501', 'R00001', 'MA92NC14');

@@ -206,7 +206,7 @@ INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, Ex
 INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, ExcelTemplateTypeDefEN, ExcelTemplateTypeDefBIG) VALUES ('MBLAir', '空运主单', 'Air Master B/L', '空運主單');
 INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, ExcelTemplateTypeDefEN, ExcelTemplateTypeDefBIG) VALUES ('BLAir', '空运分单', 'Air House B/L', '空運分單');
 INSERT INTO [ExcelTemplateType] (ExcelTemplateTypeID, ExcelTemplateTypeDefCN, ExcelTemplateTypeDefEN, ExcelTemplateTypeDefBIG) VALUES ('PickBL', '十联单', 'Pick-up B/L', '十聯單');
--- issue 35 (RD01535xx): the partner editor's rights (frmCustomerMng.SetSecuProperty): the partner kinds a user may tick
+-- RD01535xx: the partner editor's rights (frmCustomerMng.SetSecuProperty): the partner kinds a user may tick
 -- (CanNewCoagent*; catalog NoControl, as the job screens' partner quick-create reads them, e.g. 012 HelperCargoAir.DoCoagentNotExist),
 -- editing the names of a saved partner (CanModifyCoagentName), the credit (MH10NC12) and bank account (MH10NC14) tabs
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)

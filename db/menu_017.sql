@@ -281,7 +281,7 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173515', 'R0000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173516', 'R00001', 'MC18C17');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173517', 'R00001', 'MC25NC03');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0173518', 'R00001', 'MC25NC06');
--- issue 53 (RD01753xx): the sea rate screens' 保存 and 应用 (frmSRateDetail, frmSRateModify and their LCL and feeder
+-- RD01753xx: the sea rate screens' 保存 and 应用 (frmSRateDetail, frmSRateModify and their LCL and feeder
 -- siblings) follow the modify right CanModifyRateSea, read under the form name frmMarketingMng
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('CanModifyRateSea', 'NoControl', 'frmMarketingMng', NULL, 'CanModifyRateSea', '修改海运运价', 'Modify sea rates', '修改海運運價', 1, NULL);

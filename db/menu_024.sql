@@ -562,7 +562,7 @@ INSERT OR IGNORE INTO [TrackLogStatus] (TrackLogStatusID, TrackLogStatusDefCN, T
 INSERT OR IGNORE INTO [TrackLogStatus] (TrackLogStatusID, TrackLogStatusDefCN, TrackLogStatusDefEN, TrackLogStatusDefBIG) VALUES ('完成', '完成', 'Finished', '完成');
 INSERT OR IGNORE INTO [TrackLogDetailStatus] (TrackLogDetailStatusID, TrackLogDetailStatusDefCN, TrackLogDetailStatusDefEN, TrackLogDetailStatusDefBIG) VALUES ('正常', '正常', 'Normal', '正常');
 INSERT OR IGNORE INTO [TrackLogDetailStatus] (TrackLogDetailStatusID, TrackLogDetailStatusDefCN, TrackLogDetailStatusDefEN, TrackLogDetailStatusDefBIG) VALUES ('完成', '完成', 'Done', '完成');
--- issue 35 (RD02435xx): the query rights of 改单管理 (frmApplyGaiDanList, conditions on alias v) and of 费用方案
+-- RD02435xx: the query rights of 改单管理 (frmApplyGaiDanList, conditions on alias v) and of 费用方案
 -- (frmJobBalanceSchemeSelect, JobBalanceScheme without alias; a scheme's branch may be left empty)
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
 VALUES ('SecuString_frmApplyGaiDanList', 'SecuString', 'frmApplyGaiDanList', NULL, 'SecuString', '本公司作业', 'Own Branch', '本公司作業', 1, 1, 'v.BranchID=''^BranchID^''');
@@ -570,7 +570,7 @@ INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuO
 VALUES ('SecuString_frmJobBalanceSchemeSelect', 'SecuString', 'frmJobBalanceSchemeSelect', NULL, 'SecuString', '本公司方案', 'Own Branch', '本公司方案', 1, 1, 'ISNULL(BranchID,''^BranchID^'')=''^BranchID^''');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243501', 'R00001', 'SecuString_frmApplyGaiDanList');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243502', 'R00001', 'SecuString_frmJobBalanceSchemeSelect');
--- issue 35: the 024 buttons and check boxes the designer leaves off until the role grants them (frmBase.SetUIControlSecu:
+-- the 024 buttons and check boxes the designer leaves off until the role grants them (frmBase.SetUIControlSecu:
 -- SecuObjType = the form's Name, SecuObjKey = the control's Name, Attribute1 1 = enabled)
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN, Attribute1)
 VALUES ('UIControl_frmCreditApplyList_UBPass', 'UIControl', 'frmCreditApplyList', NULL, 'UBPass', '同意', 'UBPass', '同意', 1, 1, '1');
@@ -602,7 +602,7 @@ INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243509', 'R0000
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243510', 'R00001', 'UIControl_frmJobRailwayList_UBExport');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243511', 'R00001', 'UIControl_frmJobRailwayMng_UCEIsCoagentAll');
 INSERT INTO [RoleDef] (RoleDefID, RoleID, SecuObjID) VALUES ('RD0243512', 'R00001', 'UIControl_frmJobRailwayMng_UDDBBalance');
--- issue 35: the rights 024's screens check by ID (Helper.IsAuthorizedByID) and the key CanForceCloseJob (Helper.IsAuthorized,
+-- the rights 024's screens check by ID (Helper.IsAuthorizedByID) and the key CanForceCloseJob (Helper.IsAuthorized,
 -- 012 and 024's consol job screens: close a job after the month's cut-off day; one row, as IsAuthorized needs exactly one)
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('MA10IC07', 'Function', 'NoControl', NULL, 'MA10IC07', '作业列表显示毛利MA10IC07', 'Job lists show profit MA10IC07', '作業列表顯示毛利MA10IC07', 1, NULL);

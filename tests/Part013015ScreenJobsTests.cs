@@ -12,7 +12,7 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// Jobs of issues 13 and 15 run on screen that the part tests did not cover yet: copying a customs
+	/// Jobs of parts 013 and 015 run on screen that the part tests did not cover yet: copying a customs
 	/// job's fees (010 frmCJobMng 复制), the agent debt list by settle date (018 frmStatAccountOfAgent),
 	/// a logistics file (021 frmWuLiuFileMng), and the frame's manage-window buttons the screens save with.
 	/// </summary>

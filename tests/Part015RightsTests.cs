@@ -10,7 +10,7 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// Issues 35 and 36 in parts 002, 003, 006, 010, 012, 014, 015 and 021: the rights db/ grants the administrator's
+	/// The rights of parts 002, 003, 006, 010, 012, 014, 015 and 021: the rights db/ grants the administrator's
 	/// role (R00001), the web admin user editor's status list and the Excel template list's query.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]

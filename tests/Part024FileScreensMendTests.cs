@@ -15,7 +15,7 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// File screens of part 024 (issue 57): the payment application (frmFileApply) reopened, the goods pick of the
+	/// File screens of part 024: the payment application (frmFileApply) reopened, the goods pick of the
 	/// B/L additional info (frmFileAddInfo) and of the B/L (frmFileBL1), and the house B/L's next number (frmFileHouseBL).
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]

@@ -14,7 +14,7 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// 海运铁路业务 list and dialog screens of part 024 (issue 57): 收款申请列表 (frmChargeList), 文件快递 (frmDocTrackPost),
+	/// 海运铁路业务 list and dialog screens of part 024: 收款申请列表 (frmChargeList), 文件快递 (frmDocTrackPost),
 	/// 文件跟踪 opened from 报关申请 (frmDocTrackDetail "Tax"), 费用选择 (frmFeeSelect), 金额修改 (frmExpModifyMoneyMng)
 	/// and 合并账单 (frmFileAccountMerge).
 	/// </summary>

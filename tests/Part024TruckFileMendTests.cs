@@ -14,7 +14,7 @@ namespace RENRILIA.Tests
 {
 	/// <summary>
 	/// 海运铁路业务 > 拖车管理, the truck file (frmFileTruck): the freight profit with no branch picked, the ticked
-	/// checklist entries on reopening, the official-file list after 删除, and a part saved with its freight cleared (issue 57).
+	/// checklist entries on reopening, the official-file list after 删除, and a part saved with its freight cleared.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
 	public class Part024TruckFileMendTests : IClassFixture<AppServerFixture>

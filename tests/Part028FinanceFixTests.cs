@@ -9,7 +9,7 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// Part 028: the statement and debit note jobs mended in session 4, through the service
+	/// Part 028: the statement and debit note jobs, through the service
 	/// operations the screens save with (a logged-on session, the database stand-in).
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]

@@ -14,16 +14,16 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// Screens of part 024 mended in issue 59: 流程 (frmTrackLogDetail) opened on a stored process, 网站用户
+	/// Screens of part 024: 流程 (frmTrackLogDetail) opened on a stored process, 网站用户
 	/// (frmWebUserDetail) leaving the name of a stored user, and 货物明细 (frmTradeOrderFormMng) saved twice.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part024Mend59ScreensTests : IClassFixture<AppServerFixture>
+	public class Part024DetailScreensMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly AppServerFixture fixture;
 
-		public Part024Mend59ScreensTests(AppServerFixture fixture)
+		public Part024DetailScreensMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

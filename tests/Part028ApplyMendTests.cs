@@ -15,12 +15,12 @@ namespace RENRILIA.Tests
 	/// 028 托收款申请 (frmApplyTuoShouMng): 当前申请金额 capped when 当前申请币种 holds the line's currency.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part028Mend61ApplyTests : IClassFixture<AppServerFixture>
+	public class Part028ApplyMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly AppServerFixture fixture;
 
-		public Part028Mend61ApplyTests(AppServerFixture fixture)
+		public Part028ApplyMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

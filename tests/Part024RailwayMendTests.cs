@@ -15,12 +15,12 @@ namespace RENRILIA.Tests
 	/// another job already uses is made for this job; the other job's bill is left as it was.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part024Mend59RailwayTests : IClassFixture<AppServerFixture>
+	public class Part024RailwayMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly AppServerFixture fixture;
 
-		public Part024Mend59RailwayTests(AppServerFixture fixture)
+		public Part024RailwayMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

@@ -14,16 +14,16 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// 028 (issue 61): 资金付款 (frmCasePayout) printing after 保存 and a typed partner code, 帐单核销 (frmCheckTelnoVioList)
+	/// 028: 资金付款 (frmCasePayout) printing after 保存 and a typed partner code, 帐单核销 (frmCheckTelnoVioList)
 	/// with a number, its bank dialog (frmCheckTelnoVioMng), 预核销管理 (frmPreFundMng) prepay button and fact amount.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part028Mend61CasePayoutTests : IClassFixture<AppServerFixture>
+	public class Part028CasePayoutMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 		private readonly AppServerFixture fixture;
 
-		public Part028Mend61CasePayoutTests(AppServerFixture fixture)
+		public Part028CasePayoutMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

@@ -14,16 +14,16 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// Screens of part 024 mended in issue 59: 新增费用 (frmJobMngAddFeeInput) confirmed without a partner, and the
+	/// Screens of part 024: 新增费用 (frmJobMngAddFeeInput) confirmed without a partner, and the
 	/// job's applications (付款申请 frmJobMngApplyMng11, 开票申请 frmJobMngApplyMng12) opened new or saved again.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part024Mend59ConsolTests : IClassFixture<AppServerFixture>
+	public class Part024ConsolMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly AppServerFixture fixture;
 
-		public Part024Mend59ConsolTests(AppServerFixture fixture)
+		public Part024ConsolMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

@@ -17,12 +17,12 @@ namespace RENRILIA.Tests
 	/// (frmBalancePrePayoutAuditList) and 预付款付款 (frmBalancePrePayoutFundMng).
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part028Mend61BalanceTests : IClassFixture<AppServerFixture>
+	public class Part028BalanceMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 		private readonly AppServerFixture fixture;
 
-		public Part028Mend61BalanceTests(AppServerFixture fixture)
+		public Part028BalanceMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

@@ -13,16 +13,16 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// 仓储 screens of part 027 (issue 59): the fee confirmation saved twice (print, export), the goods
+	/// 仓储 screens of part 027: the fee confirmation saved twice (print, export), the goods
 	/// dialog's volume of a small item, and 拼柜's goods-number search.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part027Mend59InventoryTests : IClassFixture<AppServerFixture>
+	public class Part027FeeAndGoodsMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 		private readonly AppServerFixture fixture;
 
-		public Part027Mend59InventoryTests(AppServerFixture fixture)
+		public Part027FeeAndGoodsMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

@@ -16,12 +16,12 @@ namespace RENRILIA.Tests
 	/// 029 船期管理 (frmQUALAROVesselScheduleMng) 保存 of an existing sailing.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part029Mend61UpdaterTests : IClassFixture<AppServerFixture>
+	public class Part029UpdaterMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly AppServerFixture fixture;
 
-		public Part029Mend61UpdaterTests(AppServerFixture fixture)
+		public Part029UpdaterMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

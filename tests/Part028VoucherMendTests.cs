@@ -13,16 +13,16 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// 028 凭证 (issue 61): frmVoucher3's fund vouchers with a bank fee and its merge of split accounts, frmVoucherSQL's
+	/// 028 凭证: frmVoucher3's fund vouchers with a bank fee and its merge of split accounts, frmVoucherSQL's
 	/// job-number range, and its 生成凭证 of the listed jobs.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part028Mend61VoucherTests : IClassFixture<AppServerFixture>
+	public class Part028VoucherMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 		private readonly AppServerFixture fixture;
 
-		public Part028Mend61VoucherTests(AppServerFixture fixture)
+		public Part028VoucherMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

@@ -16,12 +16,12 @@ namespace RENRILIA.Tests
 	/// opened without a salesperson, and 预警与任务 (frmJobNoticeInfo) for a role without a permission condition.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part024Mend59ListsTests : IClassFixture<AppServerFixture>
+	public class Part024ListsMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly AppServerFixture fixture;
 
-		public Part024Mend59ListsTests(AppServerFixture fixture)
+		public Part024ListsMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

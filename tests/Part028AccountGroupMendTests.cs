@@ -16,12 +16,12 @@ namespace RENRILIA.Tests
 	/// cleared) takes its full amount as 核销金额 and 对帐金额, in each grid.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part028Mend59AccountGroupTests : IClassFixture<AppServerFixture>
+	public class Part028AccountGroupMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly AppServerFixture fixture;
 
-		public Part028Mend59AccountGroupTests(AppServerFixture fixture)
+		public Part028AccountGroupMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

@@ -18,12 +18,12 @@ namespace RENRILIA.Tests
 	/// 集装箱装箱指示书 (frmFileContainerLoadPlan): 保存 on a pickup row whose picked factory was removed meanwhile.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part024Mend59SecondRoundTests : IClassFixture<AppServerFixture>
+	public class Part024BillAndLoadPlanMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly AppServerFixture fixture;
 
-		public Part024Mend59SecondRoundTests(AppServerFixture fixture)
+		public Part024BillAndLoadPlanMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

@@ -12,17 +12,17 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// 028 资金付款/收款 screens (issue 61): the branch-only total of 审核查看(冲账), the payout bank's
+	/// 028 资金付款/收款 screens: the branch-only total of 审核查看(冲账), the payout bank's
 	/// account name of 付款申请修改, the columns of 往来款 after 内部转帐, RMB after a foreign currency in
 	/// 收款登记, and the audit rights of 审核查看.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part028Mend61CaseMngTests : IClassFixture<AppServerFixture>
+	public class Part028CaseMngMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 		private readonly AppServerFixture fixture;
 
-		public Part028Mend61CaseMngTests(AppServerFixture fixture)
+		public Part028CaseMngMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

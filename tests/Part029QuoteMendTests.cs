@@ -16,16 +16,16 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// 报价 and 提单库存 screens of part 029 (issue 61): the B/L stock range entry, the sea quote's customer history and
+	/// 报价 and 提单库存 screens of part 029: the B/L stock range entry, the sea quote's customer history and
 	/// the supplier list's expired-contract filter.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part029Mend61QuoteTests : IClassFixture<AppServerFixture>
+	public class Part029QuoteMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 		private readonly AppServerFixture fixture;
 
-		public Part029Mend61QuoteTests(AppServerFixture fixture)
+		public Part029QuoteMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

@@ -17,12 +17,12 @@ namespace RENRILIA.Tests
 	/// of an existing rate, 全国各口岸杂费管理 (frmQUALAROZaFeiMng) reopening a per-shipment price.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part029Mend61FreightTests : IClassFixture<AppServerFixture>
+	public class Part029FreightMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly AppServerFixture fixture;
 
-		public Part029Mend61FreightTests(AppServerFixture fixture)
+		public Part029FreightMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

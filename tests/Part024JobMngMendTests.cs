@@ -15,12 +15,12 @@ namespace RENRILIA.Tests
 	/// default shipper gives the branch fax on its FAX line.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part024Mend59JobMngTests : IClassFixture<AppServerFixture>
+	public class Part024JobMngMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly AppServerFixture fixture;
 
-		public Part024Mend59JobMngTests(AppServerFixture fixture)
+		public Part024JobMngMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

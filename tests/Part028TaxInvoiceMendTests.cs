@@ -11,16 +11,16 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// 028 (issue 61): 税票 screens and the truck fee write-off list: the 显示原币 memo of a bill in another currency,
+	/// 028: 税票 screens and the truck fee write-off list: the 显示原币 memo of a bill in another currency,
 	/// 审核 without a 税票号, the 收货人 condition of 拖车费用核销管理.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part028Mend61TaxInvoiceTests : IClassFixture<AppServerFixture>
+	public class Part028TaxInvoiceMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 		private readonly AppServerFixture fixture;
 
-		public Part028Mend61TaxInvoiceTests(AppServerFixture fixture)
+		public Part028TaxInvoiceMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

@@ -16,12 +16,12 @@ namespace RENRILIA.Tests
 	/// 当前申请金额.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part028Mend59ApplyBalanceTests : IClassFixture<AppServerFixture>
+	public class Part028ApplyBalanceMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly AppServerFixture fixture;
 
-		public Part028Mend59ApplyBalanceTests(AppServerFixture fixture)
+		public Part028ApplyBalanceMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

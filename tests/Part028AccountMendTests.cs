@@ -1,26 +1,28 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using RENRILIA.AppServer;
 using RENRILIA.Base.BusinessRules;
 using RENRILIA.Base.WinMain;
-using RENRILIA.Cargo.WinInventory2;
+using RENRILIA.Cargo.WinFinance;
 using Xunit;
 
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// 仓储 screens of part 027 (issue 61): the out order's confirm after a line was deleted.
+	/// 财务 screens of part 028: the overdue marking of half-month (半月结) payout bills.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part027Mend61InventoryTests : IClassFixture<AppServerFixture>
+	public class Part028AccountMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 		private readonly AppServerFixture fixture;
 
-		public Part027Mend61InventoryTests(AppServerFixture fixture)
+		public Part028AccountMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}
@@ -28,11 +30,6 @@ namespace RENRILIA.Tests
 		private static T Field<T>(object form, string name)
 		{
 			return (T)form.GetType().GetField(name, Own).GetValue(form);
-		}
-
-		private static void Call(object form, string name)
-		{
-			form.GetType().GetMethod(name, Own).Invoke(form, new object[] { null, EventArgs.Empty });
 		}
 
 		private void AsAdmin(string machine, Action<RENRILIA.Base.WinMain.WebService.ServiceWse> run)
@@ -48,6 +45,7 @@ namespace RENRILIA.Tests
 			frmMain.operatorID = "admin";
 			frmMain.branchID = "B1";
 			frmMain.rowOperator = baseService.GetOperatorByOperatorID("admin").Tables["Operator"].Rows[0];
+			frmMain.memoryDB = WebServicesLayer.GetMemoryDB();
 			using (Timer closer = new Timer { Interval = 300, Enabled = true })
 			try
 			{
@@ -65,25 +63,32 @@ namespace RENRILIA.Tests
 			}
 		}
 
-		/// <summary>出仓作业 (frmInventoryOutMng) of two lines: one line deleted, then 出仓确认: the other line is stored as
-		/// Out02 and the deleted one is gone.</summary>
+		/// <summary>付款申请管理 (frmAccountPayoutMng) lists two payout bills of a 半月结 partner settled on the 5th: the one of
+		/// this month's settlement (due the 15th plus the settle days, still ahead) is not marked overdue; the one two months
+		/// older is.</summary>
 		[Fact]
-		public void OutConfirmAfterALineIsDeletedConfirmsTheRest()
+		public void HalfMonthBillIsDueFromThe15th()
 		{
-			AsAdmin("Y61RB1", db =>
+			AsAdmin("Y59GH1", db =>
 			{
-				db.ExecSqlCommand("INSERT INTO InventoryMng (InventoryMngID, JobID, BranchID, InventoryType, InventoryStatus, WarehouseNameID, SO) VALUES ('Y61RB', 'Y61RB', 'B1', 'Out', 'Normal', 'CT000982', 'A区')");
-				foreach (string n in new[] { "1", "2" })
-					db.ExecSqlCommand("INSERT INTO Inventory (InventoryID, InventoryMngID, Piece, InventoryStatus) VALUES ('Y61RB-" + n + "', 'Y61RB', " + n + ", 'Out01')");
-				frmMain.memoryDB = WebServicesLayer.GetMemoryDB();
-				using (frmInventoryOutMng form = new frmInventoryOutMng { mode = "M", id = "Y61RB" })
+				DateTime now = DateTime.Now.Date, month = now.AddDays(-20), older = month.AddMonths(-2);
+				int days = (now - new DateTime(month.Year, month.Month, 1)).Days - 5;
+				db.ExecSqlCommand("INSERT INTO Coagent (CoagentID, CoagentShort, PayConditionID, PaySettleDays, PaySettleNoticeDays) VALUES ('Y59GHC', 'Y59GHC', 'PC0009', " + days + ", 0)");
+				foreach (var bill in new[] { Tuple.Create("Y59GH1", month), Tuple.Create("Y59GH2", older) })
+				{
+					db.ExecSqlCommand(string.Format("INSERT INTO Job (JobID, SettleFlagDate) VALUES ('{0}J', '{1:yyyy-MM}-05')", bill.Item1, bill.Item2));
+					db.ExecSqlCommand(string.Format("INSERT INTO Account (AccountID, JobID, CoagentID, AccountStatusID, BalanceDirectionID) VALUES ('{0}', '{0}J', 'Y59GHC', 'Normal', 'Payout')", bill.Item1));
+				}
+				using (frmAccountPayoutMng form = new frmAccountPayoutMng())
 				{
 					form.Show();
-					Field<DataSet>(form, "dsInventoryOutDetail").Tables[0].Select("InventoryID='Y61RB-2'")[0].Delete();
-					Call(form, "UBComfirm_Click");
+					UltraGrid grid = Field<UltraGrid>(form, "UGVAccount");
+					grid.DataSource = WebServicesLayer.GetDataSetBySPCondition(" WHERE (a.CoagentID='Y59GHC')", "RENRILIACargo..GetFAccountApplyMng").Tables[0].DefaultView;
+					grid.DataBind();
+					Func<string, Color> colour = id => grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["AccountID"].Value == id).Appearance.BackColor;
+					Assert.Equal(Color.Thistle, colour("Y59GH2"));
+					Assert.NotEqual(Color.Thistle, colour("Y59GH1"));
 				}
-				DataTable stored = db.GetDataSetBySQLCmd("SELECT InventoryID, InventoryStatus FROM Inventory WHERE InventoryMngID='Y61RB'").Tables[0];
-				Assert.Equal(new[] { "Y61RB-1 Out02" }, stored.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
 			});
 		}
 	}

@@ -7,14 +7,14 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// Issue 36's deeper sweep: the job screens' 海外代理帐单 (024 frmJobMngAgentAccount) saved and reopened
+	/// The job screens' 海外代理帐单 (024 frmJobMngAgentAccount) saved and reopened
 	/// through the client's proxy against the application server, as the screen's handlers take it.
 	/// </summary>
-	public class Part036SweepTests : IClassFixture<AppServerFixture>
+	public class Part024AgentAccountTests : IClassFixture<AppServerFixture>
 	{
 		private readonly AppServerFixture fixture;
 
-		public Part036SweepTests(AppServerFixture fixture)
+		public Part024AgentAccountTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

@@ -14,12 +14,12 @@ namespace RENRILIA.Tests
 	/// 海运改单作业 (frmJobMngConsol): 现金结算帐单到账 (IsBalance) bills only the operator's branch without right MA10NC12.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part024Mend59BranchBillingTests : IClassFixture<AppServerFixture>
+	public class Part024BranchBillingMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly AppServerFixture fixture;
 
-		public Part024Mend59BranchBillingTests(AppServerFixture fixture)
+		public Part024BranchBillingMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

@@ -13,17 +13,17 @@ using Xunit;
 namespace RENRILIA.Tests
 {
 	/// <summary>
-	/// 仓储 screens of part 030 (issue 61): the in order's confirm after a line was deleted, the job inventory's unknown
+	/// 仓储 screens of part 030: the in order's confirm after a line was deleted, the job inventory's unknown
 	/// receipt number, the goods dialog's unknown material number, the unit price edit of an in order line and the
 	/// quote import of an out order whose quote has no unit size.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part030Mend61InventoryTests : IClassFixture<AppServerFixture>
+	public class Part030InventoryMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 		private readonly AppServerFixture fixture;
 
-		public Part030Mend61InventoryTests(AppServerFixture fixture)
+		public Part030InventoryMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}

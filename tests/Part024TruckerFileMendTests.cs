@@ -15,12 +15,12 @@ namespace RENRILIA.Tests
 	/// 车辆证照 upload dialog of part 024 (frmTruckerNumberFileALter, opened by 上传车辆证照 on the truck screens).
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
-	public class Part024Mend59SameFaultTests : IClassFixture<AppServerFixture>
+	public class Part024TruckerFileMendTests : IClassFixture<AppServerFixture>
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly AppServerFixture fixture;
 
-		public Part024Mend59SameFaultTests(AppServerFixture fixture)
+		public Part024TruckerFileMendTests(AppServerFixture fixture)
 		{
 			this.fixture = fixture;
 		}
