@@ -16,12 +16,164 @@ namespace RENRILIA.Cargo.ContainerPiles
 {
     /// <summary>
     /// The fee and bill members of this screen that its code and designer call and its files lack,
-    /// written after the same members of its sibling screen frmPlanOutJob (frmPlanOutJob.2.cs and
-    /// frmPlanOutJob.3.cs), which works on the same fee grids and datasets; the save after the
-    /// siblings' UBSave_Click, with the repair job's own service call.
+    /// written after the same members of its sibling screen frmPlanOutJob
+    /// (frmPlanOutJob.LoadersAndFeeIncomeGrid.cs and frmPlanOutJob.FeePayoutGridAndInvoiceBatch.cs), which works on the same fee grids and datasets.
     /// </summary>
-    public partial class frmRepairJob
+    public partial class frmInJob
     {
+        public void LoadUGFee()
+        {
+            try
+            {
+                // The security clause for this form is AND-ed onto both direction filters; an
+                // empty or null clause leaves only the direction test.
+                string strWhere = RENRILIA.Base.Base.Helper.GetSecuString(this.Name);
+                if (strWhere != null && strWhere != "")
+                {
+                    strWhere = " AND " + strWhere;
+                }
+                viewBalanceIncome = new DataView();
+                viewBalanceIncome.Table = dsBalance.Tables["JobBalanceInfo"];
+                viewBalanceIncome.RowFilter = "BalanceDirectionID='Income' " + strWhere;
+                this.UGFeeIncome.DataSource = viewBalanceIncome;
+                this.UGFeeIncome.DataBind();
+
+                viewBalancePayout = new DataView();
+                viewBalancePayout.Table = dsBalance.Tables["JobBalanceInfo"];
+                viewBalancePayout.RowFilter = "BalanceDirectionID='Payout' " + strWhere;
+                this.UGFeePayout.DataSource = viewBalancePayout;
+                this.UGFeePayout.DataBind();
+
+                // A single summary instance is shared by both grids and totals Amount per
+                // MoneyTypeID, so mixed currencies are not added into one figure.
+                CustomSummarySum customSummaryCalc = new CustomSummarySum("MoneyTypeID");
+                foreach (UltraGridBand band in this.UGFeeIncome.DisplayLayout.Bands)
+                {
+                    // Adds the summary only when the band has none yet, so loading again does not
+                    // stack duplicate totals.
+                    if (band.Summaries.Count == 0 && band.Columns.Exists("Amount"))
+                    {
+                        band.Summaries.Add(SummaryType.Custom, customSummaryCalc, band.Columns["Amount"],
+                        SummaryPosition.UseSummaryPositionColumn, null);
+                        band.Summaries[0].DisplayFormat = "应收合计:{0:N}";
+                    }
+                }
+                foreach (UltraGridBand band in this.UGFeePayout.DisplayLayout.Bands)
+                {
+                    if (band.Summaries.Count == 0 && band.Columns.Exists("Amount"))
+                    {
+                        band.Summaries.Add(SummaryType.Custom, customSummaryCalc, band.Columns["Amount"],
+                        SummaryPosition.UseSummaryPositionColumn, null);
+                        band.Summaries[0].DisplayFormat = "应付合计:{0:N}";
+                    }
+                }
+
+                // Commits pending grid edits back to the bound table after rebinding.
+                this.UGFeeIncome.UpdateData();
+                this.UGFeePayout.UpdateData();
+            }
+            catch (Exception ex)
+            {
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                throw ex;
+            }
+        }
+
+        public void LoadUGInvoice()
+        {
+            try
+            {
+                DataView dv = new DataView();
+                dv.Table = dsAccount.Tables[0];
+                if (!this.UCEDisplayAccountDisabled.Checked)
+                {
+                    dv.RowFilter = "AccountStatusID<>'Disabled'";
+                }
+                this.UGInvoice.DataSource = dv;
+                this.UGInvoice.DataBind();
+
+                decimal profit = GetGrossProfitExAccount();
+                this.UTEProfitAccount.Text = profit.ToString("N");
+                // A profit of exactly zero is also shown in red, as a loss would be.
+                if (profit <= 0)
+                {
+                    UTEProfitAccount.Appearance.ForeColor = Color.Red;
+                }
+                else
+                {
+                    UTEProfitAccount.Appearance.ForeColor = Color.Black;
+                }
+            }
+            catch (Exception ex)
+            {
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                throw ex;
+            }
+        }
+
+        public void LoadUGJobLog()
+        {
+            try
+            {
+                this.UGJobLog.DataSource = dsJobLog.Tables["JobLog"].DefaultView;
+                this.UGJobLog.DataBind();
+            }
+            catch (Exception ex)
+            {
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// Limits the profit-branch combo to branches that actually appear in this job's charges.
+        /// </summary>
+        private void BindUCBranchProfit()
+        {
+            ArrayList branchArray = new ArrayList();
+            foreach (DataRow dr in this.dsBalance.Tables["JobBalanceInfo"].Rows)
+            {
+                // Collects distinct BranchID values in first-seen order; a missing BranchID
+                // becomes an empty string and still takes up an entry.
+                string branchid = GHelper.GetDBString(dr["BranchID"]);
+                if (!branchArray.Contains(branchid))
+                {
+                    branchArray.Add(branchid);
+                }
+            }
+
+            string branchFilter = "";
+            foreach (string branchid in branchArray)
+            {
+                if (branchFilter != "")
+                {
+                    branchFilter += ",";
+                }
+                branchFilter += "'" + branchid + "'";
+            }
+            DataView dv = new DataView();
+            dv.Table = Helper.memoryDB.Tables["Branch"];
+            if (branchFilter != "")
+            {
+                dv.RowFilter = "BranchID in (" + branchFilter + ")";
+            }
+            else
+            {
+                // With no charges, a filter that is always false leaves the combo empty instead of
+                // listing every branch.
+                dv.RowFilter = "1=2";
+            }
+            this.UCBranchProfit.Hz2HeadPyDataBind(dv, "BranchID", "BranchShort");
+            // Only the short branch name is shown in the dropdown; the other columns are hidden.
+            foreach (UltraGridColumn column in this.UCBranchProfit.DisplayLayout.Bands[0].Columns)
+            {
+                if (column.Key != "BranchShort")
+                {
+                    column.Hidden = true;
+                }
+            }
+        }
+
         /// <summary>
         /// Same as BindUCBranchProfit, but built from the statement rows in dsAccount.
         /// </summary>
@@ -422,29 +574,27 @@ namespace RENRILIA.Cargo.ContainerPiles
             CalcAmount(e);
         }
 
-        private void UBSave_Click(object sender, EventArgs e)
+        private void UGFeeIncome_SummaryValueChanged(object sender, SummaryValueChangedEventArgs e)
         {
-            UGImgList.UpdateData();
-            UGFeeIncome.UpdateData();
-            UGFeePayout.UpdateData();
-            UGJobLog.UpdateData();
-            SetDataSetValue();
-            if (WSLayer.SaveContainerPilesRepairJobInfo(ref dsJob, ref dsImg, ref dsBalance, ref dsJobLog))
+            try
             {
-                if (mode == "N")
+                // Any change in the income totals recalculates the gross profit shown in
+                // UTEProfit.
+                decimal profit = GetGrossProfitEx();
+                this.UTEProfit.Text = profit.ToString("N");
+                if (profit <= 0)
                 {
-                    id = dsJob.Tables[0].Rows[0]["ContainerPilesRepairJobID"].ToString();
-                    UTEJobID.Value = id;
-                    this.Text = string.Format("修箱({0})", id);
+                    UTEProfit.Appearance.ForeColor = Color.Red;
                 }
-                dsJob.AcceptChanges();
-                dsImg.AcceptChanges();
-                dsBalance.AcceptChanges();
-                dsJobLog.AcceptChanges();
-                Helper.MsgInformation("保存成功！");
-                LoadUGFee();
-                LoadUGJobLog();
-                LoadUGIMGList();
+                else
+                {
+                    UTEProfit.Appearance.ForeColor = Color.Black;
+                }
+            }
+            catch (Exception ex)
+            {
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                throw ex;
             }
         }
     }

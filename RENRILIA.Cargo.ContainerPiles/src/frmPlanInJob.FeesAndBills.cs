@@ -16,115 +16,11 @@ namespace RENRILIA.Cargo.ContainerPiles
 {
     /// <summary>
     /// The fee and bill members of this screen that its code and designer call and its files lack,
-    /// written after the same members of its sibling screen frmPlanOutJob (frmPlanOutJob.2.cs and
-    /// frmPlanOutJob.3.cs), which works on the same fee grids and datasets.
+    /// written after the same members of its sibling screen frmPlanOutJob
+    /// (frmPlanOutJob.LoadersAndFeeIncomeGrid.cs and frmPlanOutJob.FeePayoutGridAndInvoiceBatch.cs), which works on the same fee grids and datasets.
     /// </summary>
-    public partial class frmOutJob
+    public partial class frmPlanInJob
     {
-        public void LoadUGFee()
-        {
-            try
-            {
-                // The security clause for this form is AND-ed onto both direction filters; an
-                // empty or null clause leaves only the direction test.
-                string strWhere = RENRILIA.Base.Base.Helper.GetSecuString(this.Name);
-                if (strWhere != null && strWhere != "")
-                {
-                    strWhere = " AND " + strWhere;
-                }
-                viewBalanceIncome = new DataView();
-                viewBalanceIncome.Table = dsBalance.Tables["JobBalanceInfo"];
-                viewBalanceIncome.RowFilter = "BalanceDirectionID='Income' " + strWhere;
-                this.UGFeeIncome.DataSource = viewBalanceIncome;
-                this.UGFeeIncome.DataBind();
-
-                viewBalancePayout = new DataView();
-                viewBalancePayout.Table = dsBalance.Tables["JobBalanceInfo"];
-                viewBalancePayout.RowFilter = "BalanceDirectionID='Payout' " + strWhere;
-                this.UGFeePayout.DataSource = viewBalancePayout;
-                this.UGFeePayout.DataBind();
-
-                // A single summary instance is shared by both grids and totals Amount per
-                // MoneyTypeID, so mixed currencies are not added into one figure.
-                CustomSummarySum customSummaryCalc = new CustomSummarySum("MoneyTypeID");
-                foreach (UltraGridBand band in this.UGFeeIncome.DisplayLayout.Bands)
-                {
-                    // Adds the summary only when the band has none yet, so loading again does not
-                    // stack duplicate totals.
-                    if (band.Summaries.Count == 0 && band.Columns.Exists("Amount"))
-                    {
-                        band.Summaries.Add(SummaryType.Custom, customSummaryCalc, band.Columns["Amount"],
-                        SummaryPosition.UseSummaryPositionColumn, null);
-                        band.Summaries[0].DisplayFormat = "应收合计:{0:N}";
-                    }
-                }
-                foreach (UltraGridBand band in this.UGFeePayout.DisplayLayout.Bands)
-                {
-                    if (band.Summaries.Count == 0 && band.Columns.Exists("Amount"))
-                    {
-                        band.Summaries.Add(SummaryType.Custom, customSummaryCalc, band.Columns["Amount"],
-                        SummaryPosition.UseSummaryPositionColumn, null);
-                        band.Summaries[0].DisplayFormat = "应付合计:{0:N}";
-                    }
-                }
-
-                // Commits pending grid edits back to the bound table after rebinding.
-                this.UGFeeIncome.UpdateData();
-                this.UGFeePayout.UpdateData();
-            }
-            catch (Exception ex)
-            {
-                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
-                throw ex;
-            }
-        }
-
-        public void LoadUGInvoice()
-        {
-            try
-            {
-                DataView dv = new DataView();
-                dv.Table = dsAccount.Tables[0];
-                if (!this.UCEDisplayAccountDisabled.Checked)
-                {
-                    dv.RowFilter = "AccountStatusID<>'Disabled'";
-                }
-                this.UGInvoice.DataSource = dv;
-                this.UGInvoice.DataBind();
-
-                decimal profit = GetGrossProfitExAccount();
-                this.UTEProfitAccount.Text = profit.ToString("N");
-                // A profit of exactly zero is also shown in red, as a loss would be.
-                if (profit <= 0)
-                {
-                    UTEProfitAccount.Appearance.ForeColor = Color.Red;
-                }
-                else
-                {
-                    UTEProfitAccount.Appearance.ForeColor = Color.Black;
-                }
-            }
-            catch (Exception ex)
-            {
-                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
-                throw ex;
-            }
-        }
-
-        public void LoadUGJobLog()
-        {
-            try
-            {
-                this.UGJobLog.DataSource = dsJobLog.Tables["JobLog"].DefaultView;
-                this.UGJobLog.DataBind();
-            }
-            catch (Exception ex)
-            {
-                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
-                throw ex;
-            }
-        }
-
         /// <summary>
         /// Limits the profit-branch combo to branches that actually appear in this job's charges.
         /// </summary>
@@ -589,6 +485,143 @@ namespace RENRILIA.Cargo.ContainerPiles
                 else
                 {
                     UTEProfit.Appearance.ForeColor = Color.Black;
+                }
+            }
+            catch (Exception ex)
+            {
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// Binds the lookup lists and sets new-row defaults for the payable grid after the layout
+        /// is loaded.
+        /// </summary>
+        private void UGFeePayout_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+        {
+            Helper.DoUGLayoutLoad(this.UGFeePayout);
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["FeeTypeID"].ValueList = (IValueList)this.UGFeePayout.DisplayLayout.ValueLists["FeeType"];
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["MoneyTypeID"].ValueList = (IValueList)this.UGFeePayout.DisplayLayout.ValueLists["MoneyType"];
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["ExchangeMoneyTypeID"].ValueList = (IValueList)this.UGFeePayout.DisplayLayout.ValueLists["MoneyType"];
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["CreateID"].ValueList = (IValueList)this.UGFeePayout.DisplayLayout.ValueLists["Operator"];
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["UpdateID"].ValueList = (IValueList)this.UGFeePayout.DisplayLayout.ValueLists["Operator"];
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["BranchID"].ValueList = (IValueList)this.UGFeePayout.DisplayLayout.ValueLists["Branch"];
+
+
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["FeeTypeID"].Style = (ColumnStyle)ColumnStyle.DropDownList;
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["MoneyTypeID"].Style = (ColumnStyle)ColumnStyle.DropDownList;
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["ExchangeMoneyTypeID"].Style = (ColumnStyle)ColumnStyle.DropDownList;
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["CoagentID"].Style = (ColumnStyle)ColumnStyle.DropDownList;
+
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["CreateID"].DefaultCellValue = Helper.operatorID;
+            // GetSysTime is read once, when the layout initializes. Every row added afterwards
+            // gets that same time until the layout is initialized again. AfterCellUpdate replaces
+            // UpdateTime on the first edit.
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["CreateTime"].DefaultCellValue = Helper.GetSysTime();
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["UpdateID"].DefaultCellValue = Helper.operatorID;
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["UpdateTime"].DefaultCellValue = Helper.GetSysTime();
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["MoneyTypeID"].DefaultCellValue = "RMB";
+            // New rows here default to Payout, RMB, unsettled, the current branch and the current
+            // operator.
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["BalanceDirectionID"].DefaultCellValue = "Payout";
+
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["IsSettled"].DefaultCellValue = false;
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["BranchID"].DefaultCellValue = Helper.branchID;
+
+            // Rows are shown sorted by fee type, ascending.
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["FeeTypeID"].SortIndicator=Infragistics.Win.UltraWinGrid.SortIndicator.Ascending;
+
+            // Both flags start false on new rows.
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["IsJiaSuo"].DefaultCellValue = false;
+            this.UGFeePayout.DisplayLayout.Bands[0].Columns["IsXianFu"].DefaultCellValue = false;
+        }
+
+        /// <summary>
+        /// Every committed cell edit stamps the current operator and time on its row. UpdateData
+        /// then commits the row to the bound data.
+        /// </summary>
+        private void UGFeePayout_AfterCellUpdate(object sender, CellEventArgs e)
+        {
+            try
+            {
+                e.Cell.Row.Cells["UpdateID"].Value = Helper.operatorID;
+                e.Cell.Row.Cells["UpdateTime"].Value = Helper.GetSysTime();
+                UGFeePayout.UpdateData();
+            }
+            catch (Exception ex)
+            {
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                throw ex;
+            }
+        }
+
+        private void UGFeePayout_InitializeRow(object sender, InitializeRowEventArgs e)
+        {
+            try
+            {
+                // A non-DBNull AccountID marks the fee as billed, and the row is tinted.
+                if (e.Row.Cells["AccountID"].Value != System.DBNull.Value)
+                {
+                    e.Row.Appearance.BackColor = Color.LemonChiffon;
+                }
+            }
+            catch (Exception ex)
+            {
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// CalcAmount runs on every change while the cell is being edited, not only on commit.
+        /// </summary>
+        private void UGFeePayout_CellChange(object sender, CellEventArgs e)
+        {
+            CalcAmount(e);
+        }
+
+        private void UGFeePayout_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e)
+        {
+            try
+            {
+                // Billed rows can still be filled while isLoading is set. UpdateID and UpdateTime
+                // are exempt so the stamping in AfterCellUpdate is not cancelled on a billed row.
+                // Any other column is refused once AccountID reads as non-empty.
+                if (!this.isLoading && GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value) != "" && e.Cell.Column.Key != "UpdateID" && e.Cell.Column.Key != "UpdateTime")
+                {
+                    if (GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value) != "")
+                    {
+                        Helper.MsgInformation("该费用已生成帐单，不能修改！");
+                        e.Cancel = true;
+                        return;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// Profit is recalculated whenever a grid summary changes. Zero or negative shows red. With
+        /// a culture using comma grouping and two decimals, 1234.5 shows as 1,234.50.
+        /// </summary>
+        private void UGFeePayout_SummaryValueChanged(object sender, SummaryValueChangedEventArgs e)
+        {
+            try
+            {
+                decimal result = GetGrossProfitEx();
+                this.UTEProfit.Text = result.ToString("N");
+                if (result <= 0)
+                {
+                    this.UTEProfit.Appearance.ForeColor = Color.Red;
+                }
+                else
+                {
+                    this.UTEProfit.Appearance.ForeColor = Color.Black;
                 }
             }
             catch (Exception ex)

@@ -16,10 +16,10 @@ namespace RENRILIA.Cargo.ContainerPiles
 {
     /// <summary>
     /// The fee and bill members of this screen that its code and designer call and its files lack,
-    /// written after the same members of its sibling screen frmPlanOutJob (frmPlanOutJob.2.cs and
-    /// frmPlanOutJob.3.cs), which works on the same fee grids and datasets.
+    /// written after the same members of its sibling screen frmPlanOutJob
+    /// (frmPlanOutJob.LoadersAndFeeIncomeGrid.cs and frmPlanOutJob.FeePayoutGridAndInvoiceBatch.cs), which works on the same fee grids and datasets.
     /// </summary>
-    public partial class frmInJob
+    public partial class frmOutJob
     {
         public void LoadUGFee()
         {

@@ -16,60 +16,12 @@ namespace RENRILIA.Cargo.ContainerPiles
 {
     /// <summary>
     /// The fee and bill members of this screen that its code and designer call and its files lack,
-    /// written after the same members of its sibling screen frmPlanOutJob (frmPlanOutJob.2.cs and
-    /// frmPlanOutJob.3.cs), which works on the same fee grids and datasets.
+    /// written after the same members of its sibling screen frmPlanOutJob
+    /// (frmPlanOutJob.LoadersAndFeeIncomeGrid.cs and frmPlanOutJob.FeePayoutGridAndInvoiceBatch.cs), which works on the same fee grids and datasets; the save after the
+    /// siblings' UBSave_Click, with the repair job's own service call.
     /// </summary>
-    public partial class frmPlanInJob
+    public partial class frmRepairJob
     {
-        /// <summary>
-        /// Limits the profit-branch combo to branches that actually appear in this job's charges.
-        /// </summary>
-        private void BindUCBranchProfit()
-        {
-            ArrayList branchArray = new ArrayList();
-            foreach (DataRow dr in this.dsBalance.Tables["JobBalanceInfo"].Rows)
-            {
-                // Collects distinct BranchID values in first-seen order; a missing BranchID
-                // becomes an empty string and still takes up an entry.
-                string branchid = GHelper.GetDBString(dr["BranchID"]);
-                if (!branchArray.Contains(branchid))
-                {
-                    branchArray.Add(branchid);
-                }
-            }
-
-            string branchFilter = "";
-            foreach (string branchid in branchArray)
-            {
-                if (branchFilter != "")
-                {
-                    branchFilter += ",";
-                }
-                branchFilter += "'" + branchid + "'";
-            }
-            DataView dv = new DataView();
-            dv.Table = Helper.memoryDB.Tables["Branch"];
-            if (branchFilter != "")
-            {
-                dv.RowFilter = "BranchID in (" + branchFilter + ")";
-            }
-            else
-            {
-                // With no charges, a filter that is always false leaves the combo empty instead of
-                // listing every branch.
-                dv.RowFilter = "1=2";
-            }
-            this.UCBranchProfit.Hz2HeadPyDataBind(dv, "BranchID", "BranchShort");
-            // Only the short branch name is shown in the dropdown; the other columns are hidden.
-            foreach (UltraGridColumn column in this.UCBranchProfit.DisplayLayout.Bands[0].Columns)
-            {
-                if (column.Key != "BranchShort")
-                {
-                    column.Hidden = true;
-                }
-            }
-        }
-
         /// <summary>
         /// Same as BindUCBranchProfit, but built from the statement rows in dsAccount.
         /// </summary>
@@ -470,164 +422,29 @@ namespace RENRILIA.Cargo.ContainerPiles
             CalcAmount(e);
         }
 
-        private void UGFeeIncome_SummaryValueChanged(object sender, SummaryValueChangedEventArgs e)
+        private void UBSave_Click(object sender, EventArgs e)
         {
-            try
+            UGImgList.UpdateData();
+            UGFeeIncome.UpdateData();
+            UGFeePayout.UpdateData();
+            UGJobLog.UpdateData();
+            SetDataSetValue();
+            if (WSLayer.SaveContainerPilesRepairJobInfo(ref dsJob, ref dsImg, ref dsBalance, ref dsJobLog))
             {
-                // Any change in the income totals recalculates the gross profit shown in
-                // UTEProfit.
-                decimal profit = GetGrossProfitEx();
-                this.UTEProfit.Text = profit.ToString("N");
-                if (profit <= 0)
+                if (mode == "N")
                 {
-                    UTEProfit.Appearance.ForeColor = Color.Red;
+                    id = dsJob.Tables[0].Rows[0]["ContainerPilesRepairJobID"].ToString();
+                    UTEJobID.Value = id;
+                    this.Text = string.Format("修箱({0})", id);
                 }
-                else
-                {
-                    UTEProfit.Appearance.ForeColor = Color.Black;
-                }
-            }
-            catch (Exception ex)
-            {
-                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
-                throw ex;
-            }
-        }
-
-        /// <summary>
-        /// Binds the lookup lists and sets new-row defaults for the payable grid after the layout
-        /// is loaded.
-        /// </summary>
-        private void UGFeePayout_InitializeLayout(object sender, InitializeLayoutEventArgs e)
-        {
-            Helper.DoUGLayoutLoad(this.UGFeePayout);
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["FeeTypeID"].ValueList = (IValueList)this.UGFeePayout.DisplayLayout.ValueLists["FeeType"];
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["MoneyTypeID"].ValueList = (IValueList)this.UGFeePayout.DisplayLayout.ValueLists["MoneyType"];
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["ExchangeMoneyTypeID"].ValueList = (IValueList)this.UGFeePayout.DisplayLayout.ValueLists["MoneyType"];
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["CreateID"].ValueList = (IValueList)this.UGFeePayout.DisplayLayout.ValueLists["Operator"];
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["UpdateID"].ValueList = (IValueList)this.UGFeePayout.DisplayLayout.ValueLists["Operator"];
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["BranchID"].ValueList = (IValueList)this.UGFeePayout.DisplayLayout.ValueLists["Branch"];
-
-
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["FeeTypeID"].Style = (ColumnStyle)ColumnStyle.DropDownList;
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["MoneyTypeID"].Style = (ColumnStyle)ColumnStyle.DropDownList;
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["ExchangeMoneyTypeID"].Style = (ColumnStyle)ColumnStyle.DropDownList;
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["CoagentID"].Style = (ColumnStyle)ColumnStyle.DropDownList;
-
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["CreateID"].DefaultCellValue = Helper.operatorID;
-            // GetSysTime is read once, when the layout initializes. Every row added afterwards
-            // gets that same time until the layout is initialized again. AfterCellUpdate replaces
-            // UpdateTime on the first edit.
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["CreateTime"].DefaultCellValue = Helper.GetSysTime();
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["UpdateID"].DefaultCellValue = Helper.operatorID;
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["UpdateTime"].DefaultCellValue = Helper.GetSysTime();
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["MoneyTypeID"].DefaultCellValue = "RMB";
-            // New rows here default to Payout, RMB, unsettled, the current branch and the current
-            // operator.
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["BalanceDirectionID"].DefaultCellValue = "Payout";
-
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["IsSettled"].DefaultCellValue = false;
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["BranchID"].DefaultCellValue = Helper.branchID;
-
-            // Rows are shown sorted by fee type, ascending.
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["FeeTypeID"].SortIndicator=Infragistics.Win.UltraWinGrid.SortIndicator.Ascending;
-
-            // Both flags start false on new rows.
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["IsJiaSuo"].DefaultCellValue = false;
-            this.UGFeePayout.DisplayLayout.Bands[0].Columns["IsXianFu"].DefaultCellValue = false;
-        }
-
-        /// <summary>
-        /// Every committed cell edit stamps the current operator and time on its row. UpdateData
-        /// then commits the row to the bound data.
-        /// </summary>
-        private void UGFeePayout_AfterCellUpdate(object sender, CellEventArgs e)
-        {
-            try
-            {
-                e.Cell.Row.Cells["UpdateID"].Value = Helper.operatorID;
-                e.Cell.Row.Cells["UpdateTime"].Value = Helper.GetSysTime();
-                UGFeePayout.UpdateData();
-            }
-            catch (Exception ex)
-            {
-                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
-                throw ex;
-            }
-        }
-
-        private void UGFeePayout_InitializeRow(object sender, InitializeRowEventArgs e)
-        {
-            try
-            {
-                // A non-DBNull AccountID marks the fee as billed, and the row is tinted.
-                if (e.Row.Cells["AccountID"].Value != System.DBNull.Value)
-                {
-                    e.Row.Appearance.BackColor = Color.LemonChiffon;
-                }
-            }
-            catch (Exception ex)
-            {
-                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
-                throw ex;
-            }
-        }
-
-        /// <summary>
-        /// CalcAmount runs on every change while the cell is being edited, not only on commit.
-        /// </summary>
-        private void UGFeePayout_CellChange(object sender, CellEventArgs e)
-        {
-            CalcAmount(e);
-        }
-
-        private void UGFeePayout_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e)
-        {
-            try
-            {
-                // Billed rows can still be filled while isLoading is set. UpdateID and UpdateTime
-                // are exempt so the stamping in AfterCellUpdate is not cancelled on a billed row.
-                // Any other column is refused once AccountID reads as non-empty.
-                if (!this.isLoading && GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value) != "" && e.Cell.Column.Key != "UpdateID" && e.Cell.Column.Key != "UpdateTime")
-                {
-                    if (GHelper.GetDBString(e.Cell.Row.Cells["AccountID"].Value) != "")
-                    {
-                        Helper.MsgInformation("该费用已生成帐单，不能修改！");
-                        e.Cancel = true;
-                        return;
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
-                throw ex;
-            }
-        }
-
-        /// <summary>
-        /// Profit is recalculated whenever a grid summary changes. Zero or negative shows red. With
-        /// a culture using comma grouping and two decimals, 1234.5 shows as 1,234.50.
-        /// </summary>
-        private void UGFeePayout_SummaryValueChanged(object sender, SummaryValueChangedEventArgs e)
-        {
-            try
-            {
-                decimal result = GetGrossProfitEx();
-                this.UTEProfit.Text = result.ToString("N");
-                if (result <= 0)
-                {
-                    this.UTEProfit.Appearance.ForeColor = Color.Red;
-                }
-                else
-                {
-                    this.UTEProfit.Appearance.ForeColor = Color.Black;
-                }
-            }
-            catch (Exception ex)
-            {
-                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
-                throw ex;
+                dsJob.AcceptChanges();
+                dsImg.AcceptChanges();
+                dsBalance.AcceptChanges();
+                dsJobLog.AcceptChanges();
+                Helper.MsgInformation("保存成功！");
+                LoadUGFee();
+                LoadUGJobLog();
+                LoadUGIMGList();
             }
         }
     }
