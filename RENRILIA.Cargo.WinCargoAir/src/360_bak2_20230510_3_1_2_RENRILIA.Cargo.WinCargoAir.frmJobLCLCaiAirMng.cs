@@ -137,7 +137,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             // 
             // ultraDataSource2
             // 
-            // ultraDataSource2's column SO is added in InitializeComponentPart6 (frmJobLCLCaiAirMng.7.Designer.cs)
+            // ultraDataSource2's column SO is added in InitializeComponentPart6 (frmJobLCLCaiAirMng.DocumentsAndFeeTabs.Designer.cs)
             // 
             // ultraTabPageControl7
             // 

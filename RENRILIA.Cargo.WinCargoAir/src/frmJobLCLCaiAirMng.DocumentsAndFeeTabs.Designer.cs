@@ -891,7 +891,7 @@ namespace RENRILIA.Cargo.WinCargoAir
             // 
             // ultraDataSource1
             // 
-            // ultraDataSource1's column NO is added in InitializeComponentPart5 (frmJobLCLCaiAirMng.5.Designer.cs)
+            // ultraDataSource1's column NO is added in InitializeComponentPart5 (frmJobLCLCaiAirMng.TruckAndWarehouse.Designer.cs)
             // 
             // ultraDataSource2
             // 
