@@ -85,7 +85,7 @@ namespace RENRILIA.Tests
 		[Fact]
 		public void TruckFeeIsNamedAndItsBillShowsUnderTheBillGridsCaptions()
 		{
-			// 派车 新增 adds the truck fee FT0006 (frmWuLiuTruckJobMng.9.cs), which the fee grids name from FeeType
+			// 派车 新增 adds the truck fee FT0006 (frmWuLiuTruckJobMng.CustomsPortsAndTruckGrids.cs), which the fee grids name from FeeType
 			Assert.Equal("拖车费", new MemoryDB().GetMemoryDB().Tables["FeeType"].Select("ID='FT0006'").Single()["DefCN"]);
 			RENRILIA.Cargo.WebService.Service service = CargoService();
 			string id = "TB-BILL-006";

@@ -66,7 +66,7 @@ namespace RENRILIA.Tests
 			reopened.Tables["TruckNumberMng"].Rows[0]["TruckName"] = "李四";
 			Assert.True(service.SaveTruckNumberMng(ref reopened));
 
-			// the dispatch screen looks a typed plate up this way (frmTruckJobMngDispatch.4.cs)
+			// the dispatch screen looks a typed plate up this way (frmTruckJobMngDispatch.TruckNumberLeave.cs)
 			DataSet found = service.GetTruckNumberMngByCondition(" Where Memo='粤B12345'");
 			Assert.Equal(1, found.Tables["TruckNumberMng"].Rows.Count);
 			Assert.Equal("李四", found.Tables["TruckNumberMng"].Rows[0]["TruckName"]);

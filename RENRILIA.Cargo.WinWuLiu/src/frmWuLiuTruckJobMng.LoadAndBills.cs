@@ -20,7 +20,8 @@ namespace RENRILIA.Cargo.WinWuLiu
     /// The members of the logistics truck job screen that its designer and code call and its
     /// files lack: the constructor, Load and InitControl, and the handlers and bill members written
     /// after the same members of the screen's other copy (021 RENRILIA.Cargo.WinTruck
-    /// frmWuLiuTruckJobMng.9.cs and .12.cs, and frmTruckJobMng.5.cs), which stay out of the build.
+    /// frmWuLiuTruckJobMng.EditorsFilesAndFeeIncome.cs and frmWuLiuTruckJobMng.InvoiceAndTruckList.cs,
+    /// and frmTruckJobMng.ClearFieldsAndInvoices.cs), which stay out of the build.
     /// </summary>
     public partial class frmWuLiuTruckJobMng
     {
