@@ -16,7 +16,7 @@ namespace RENRILIA.Cargo.WinTruck
     /// <summary>
     /// The bill (account) members of the pick-up screen that its designer and code call and its
     /// files lack, written after the same members of frmTruckJobMng (frmTruckJobMng.ClearFieldsAndInvoices.cs and
-    /// frmTruckJobMng_00.cs), which stays out of the build.
+    /// frmTruckJobMng.InvoiceBatchAndGridEvents.cs), which stays out of the build.
     /// </summary>
     public partial class frmPickCarTruckJobMng
     {
