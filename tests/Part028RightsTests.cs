@@ -28,7 +28,7 @@ namespace RENRILIA.Tests
 				string[] parts = control.Split('.');
 				Assert.Single(secu.Select(string.Format("SecuObjCatalogID='UIControl' AND SecuObjType='{0}' AND SecuObjKey='{1}' AND Attribute1='1'", parts[0], parts[1])));
 			}
-			// FrmFundMng2: Helper.IsAuthorized("CanConfirmFund") holds with exactly one row of the key
+			// frmFundMng2: Helper.IsAuthorized("CanConfirmFund") holds with exactly one row of the key
 			Assert.Single(secu.Select("SecuObjKey='CanConfirmFund'"));
 		}
 
