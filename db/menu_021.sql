@@ -36,7 +36,7 @@ CREATE TABLE IF NOT EXISTS [TruckContainerGrossWeight] ([TruckContainerGrossWeig
 CREATE TABLE IF NOT EXISTS [TruckContainerMeasurement] ([TruckContainerMeasurementID] NVARCHAR COLLATE NOCASE PRIMARY KEY, [TruckContainerMeasurementDefCN] NVARCHAR COLLATE NOCASE, [TruckContainerMeasurementDefEN] NVARCHAR COLLATE NOCASE, [TruckContainerMeasurementDefBIG] NVARCHAR COLLATE NOCASE, [Memo] NVARCHAR COLLATE NOCASE);
 INSERT OR IGNORE INTO [ZhengJianType] (ZhengJianTypeID, ZhengJianTypeDefCN, ZhengJianTypeDefEN, ZhengJianTypeDefBIG) VALUES ('SFZ', '身份证', 'ID Card', '身份證');
 INSERT OR IGNORE INTO [ZhengJianType] (ZhengJianTypeID, ZhengJianTypeDefCN, ZhengJianTypeDefEN, ZhengJianTypeDefBIG) VALUES ('HZ', '护照', 'Passport', '護照');
--- RD02135xx: the pick-up truck job's fee lock rights (frmPickCarTruckJobMng, frmPickCarTruckJobMngState; 006 asks them too)
+-- RD02135xx: the pick-up truck job's fee lock rights (frmPickCarTruckJobMng; 006 asks them too)
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
 VALUES ('MA90NC083', 'Function', 'NoControl', NULL, 'MA90NC083', '拖车作业权限MA90NC083', 'Truck job right MA90NC083', '拖車作業權限MA90NC083', 1, NULL);
 INSERT INTO [SecuObj] (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, IsUsed, SN)
