@@ -287,7 +287,7 @@ namespace RENRILIA.Base.WinSysMng {
             SetDefaultValue();
         }
         private void InitControl() {
-            // Must run before SetDefaultValue so the operator list is bound when the recipient id
+            // Must run before SetDefaultValue so the operator list is bound when the sender id
             // is assigned as the combo value.
             RENRILIA.Base.WinMain.Helper.BindUCOperator(UCOperator);
         }
@@ -307,8 +307,8 @@ namespace RENRILIA.Base.WinSysMng {
             // Assumes the server returned at least one row in the "Notice" table; an unknown id
             // has no row here and throws before any field is shown.
             drnotice = dsnotice.Tables["Notice"].Rows[0];
-            //收件人
-            this.UCOperator.Value = RENRILIA.Base.Common.GHelper.GetDBString(drnotice["RecipientID"]);
+            //发件人
+            this.UCOperator.Value = RENRILIA.Base.Common.GHelper.GetDBString(drnotice["SenderID"]);
             //发件时间
             this.UDTECreateTime.Value = RENRILIA.Base.Common.GHelper.GetDBString(drnotice["SendTime"]);
             //标题

@@ -285,11 +285,13 @@ namespace RENRILIA.Base.WinSysMng
                 if (UCTextTemplateID.Value != null)
                 {
                     this.textTemplateID = UCTextTemplateID.SelectedRow.Cells["TextTemplateID"].Value.ToString();
-                    this.UTEKeywordDesc.Text = UCTextTemplateID.SelectedRow.Cells["KeywordDesc"].Value.ToString();
+                    // The copy's row holds the edits made so far; the combo's row keeps the cached text.
+                    DataRow drTextTemplate = this.dsTextTemplate.Tables["TextTemplate"].Select("TextTemplateID='" + this.textTemplateID.Replace("'", "''") + "'")[0];
+                    this.UTEKeywordDesc.Text = drTextTemplate["KeywordDesc"].ToString();
                     // These assignments raise the editors' ValueChanged handlers, which write the
                     // same text back to the copy. Unchanged values may still mark the row as
                     // modified, so HasChanges can be true after only browsing.
-                    this.UTETextTemplateDesc.Text = UCTextTemplateID.SelectedRow.Cells["TextTemplateDesc"].Value.ToString();
+                    this.UTETextTemplateDesc.Text = drTextTemplate["TextTemplateDesc"].ToString();
                 }
                 else
                 {
