@@ -562,6 +562,12 @@ namespace RENRILIA.Cargo.WinCargoCoagent
                     strTransitTypeFilter = string.Format("{0}='{1}'"
                         , "TransitTypeID", transitType);
 
+                string jobStatus = Convert.ToString(UOSJobStatus.Value);
+
+                if (jobStatus != "All")
+                    strJobStatusFilter = string.Format("{0}='{1}'"
+                        , "JobStatusID", jobStatus);
+
                 string timeManner = Convert.ToString(UOSTimeManner.Value);
 
                 if (timeManner == "All")

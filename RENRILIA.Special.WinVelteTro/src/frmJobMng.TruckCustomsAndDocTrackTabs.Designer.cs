@@ -532,7 +532,7 @@ namespace RENRILIA.Special.WinVelteTro
             //         
             //UCDDWarehouseFee 
             //         
-            this.UCDDWarehouseFee.CalculatorDropDownStyle = Infragistics.Win.UltraWinEditors.UltraWinCalc.CalculatorDropDownStyle.MonthCalendar;
+            this.UCDDWarehouseFee.CalculatorDropDownStyle = Infragistics.Win.UltraWinEditors.UltraWinCalc.CalculatorDropDownStyle.Basic;
             this.UCDDWarehouseFee.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
             this.UCDDWarehouseFee.Location = new System.Drawing.Point(293, 99);
             this.UCDDWarehouseFee.Name = "UCDDWarehouseFee";
