@@ -245,13 +245,12 @@ namespace RENRILIA.Cargo.WinCRM
 					string coagent = GHelper.GetDBString(bookingParams["Coagent"]);
 					FixUCCustomer(coagent);
 
-					// A pickup row is created only for consigned trucking. FactoryAddress is
-					// filled from PickFactoryName, the same source as FactoryName.
+					// A pickup row is created only for consigned trucking.
 					if (GHelper.GetDBString(booking["TruckMode"]) == "Consign")
 					{
 						DataRow pickRow = dsOrderFormPickInfo.Tables["OrderFormPickInfo"].NewRow();
 						dsOrderFormPickInfo.Tables["OrderFormPickInfo"].Rows.Add(pickRow);
-						pickRow["FactoryAddress"] = booking["PickFactoryName"];
+						pickRow["FactoryAddress"] = booking["PickupAddress"];
 						pickRow["FactoryContact"] = booking["PickupContact"];
 						pickRow["FactoryMobile"] = booking["PickupMobile"];
 						pickRow["FactoryName"] = booking["PickFactoryName"];

@@ -462,7 +462,7 @@ namespace RENRILIA.Cargo.WinCRM
                         dsOrderFormPickInfo.Tables["OrderFormPickInfo"].Rows.Add(rowSP);
 
 
-                        rowSP["FactoryAddress"] = rowEBooking["PickFactoryName"];
+                        rowSP["FactoryAddress"] = rowEBooking["PickupAddress"];
                         rowSP["FactoryContact"] = rowEBooking["PickupContact"];
                         rowSP["FactoryMobile"] = rowEBooking["PickupMobile"];
                         rowSP["FactoryName"] = rowEBooking["PickFactoryName"];

@@ -471,7 +471,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                 // Removes the job's old row first, then fetches it again by JobID through the same
                 // stored procedure. If the job no longer exists or no longer matches, it simply
                 // drops out of the list.
-                DataRow[] dr = jobData.Tables[0].Select("JobID='" + SqlText(id) + "'");
+                DataRow[] dr = dsList.Tables[0].Select("JobID='" + SqlText(id) + "'");
                 if (dr.Length > 0)
                 {
                     dr[0].Delete();
@@ -479,13 +479,13 @@ namespace RENRILIA.Cargo.WinCargoAir
                 DataSet ds = WCFLayer.GetDataSetBySPCondition(" WHERE JobID='" + SqlText(id) + "'", sp);
                 if (ds != null && ds.Tables[0].Rows.Count > 0)
                 {
-                    jobData.Tables[0].ImportRow(ds.Tables[0].Rows[0]);
+                    dsList.Tables[0].ImportRow(ds.Tables[0].Rows[0]);
                 }
                 // AcceptChanges takes the deleted row out for good, so the view does not count it
                 // or show it.
-                jobData.AcceptChanges();
+                dsList.AcceptChanges();
                 DataView v = new DataView();
-                v.Table = jobData.Tables[0];
+                v.Table = dsList.Tables[0];
                 v.Sort = "JobID";
                 // Rebinding to a new view sorted by JobID can reset the grid layout, which is why
                 // the summaries are checked again below.

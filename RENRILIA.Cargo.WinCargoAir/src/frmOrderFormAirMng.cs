@@ -280,7 +280,7 @@ namespace RENRILIA.Cargo.WinCargoAir
                             DataRow rowOrderFormPickInfo = dsOrderFormPickInfo.Tables["OrderFormPickInfo"].NewRow();
                             dsOrderFormPickInfo.Tables["OrderFormPickInfo"].Rows.Add(rowOrderFormPickInfo);
 
-                            rowOrderFormPickInfo["FactoryAddress"] = rowEBooking["PickFactoryName"];
+                            rowOrderFormPickInfo["FactoryAddress"] = rowEBooking["PickupAddress"];
                             rowOrderFormPickInfo["FactoryContact"] = rowEBooking["PickupContact"];
                             rowOrderFormPickInfo["FactoryMobile"] = rowEBooking["PickupMobile"];
                             rowOrderFormPickInfo["FactoryName"] = rowEBooking["PickFactoryName"];
