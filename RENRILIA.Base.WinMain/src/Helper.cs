@@ -1833,7 +1833,7 @@ namespace RENRILIA.Base.WinMain
 						uc.DisplayLayout.Bands[0].Columns["DefCN"].Hidden = true;
 						uc.DisplayLayout.Bands[0].Columns["DefEN"].Hidden = false;
 						uc.DisplayLayout.Bands[0].Columns["DefBIG"].Hidden = true;
-						uc.DisplayMember = "DefBIG";
+						uc.DisplayMember = "DefEN";
 						break;
 					default:
 						uc.DisplayLayout.Bands[0].Columns["DefCN"].Hidden = false;

@@ -226,9 +226,11 @@ namespace RENRILIA.Cargo.Base
         private void timeCheckQueue_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             // While a wait is pending, every tick returns here and the queue is not drained. Only
-            // one hint is in flight at a time.
+            // one hint is in flight at a time: the lock lets the UI thread in again, so a tick that
+            // arrives through a hint's modal loop returns at once.
             lock (synLock)//定义一个每次线程只能进入一个线程
             {
+                if (isShowingHint) return;
                 if (IsWaitOpenFrom)
                 {
                     // Worked example with DelaySeconds = 3. The dequeue tick sets the wait count
@@ -242,7 +244,9 @@ namespace RENRILIA.Cargo.Base
                         frmEValInfo newChildFrom = new frmEValInfo();
                         newChildFrom.rtfName = rtfName;
                         newChildFrom.Owner = this;
+                        isShowingHint = true;
                         newChildFrom.ShowDialog();
+                        isShowingHint = false;
                     }
                     else if (NeedWaitSeconds > 0)
                     {
@@ -285,7 +289,9 @@ namespace RENRILIA.Cargo.Base
                             newChildFrom.rtfName = Helper.GetDBString(drs[0]["RTF"]);
                             newChildFrom.Owner = this;
                             // ShowDialog blocks this tick until the hint is closed.
+                            isShowingHint = true;
                             newChildFrom.ShowDialog();
+                            isShowingHint = false;
                         }
                     }
                 }
@@ -316,6 +322,7 @@ namespace RENRILIA.Cargo.Base
         }
 
         bool IsWaitOpenFrom = false;
+        bool isShowingHint = false;
         int NeedWaitSeconds = 0;
         int waitSeconds = 0;
         string rtfName = string.Empty;
