@@ -1695,13 +1695,14 @@ namespace RENRILIA.Cargo.WinCRM
                 }
                 if (fsRateSeaIDs != "")
                 {
-                    DataSet dsFSRateSea = WSLayer.GetSRateSeaByCondition(
-                        string.Format(" WHERE SRateAirID IN({0})", fsRateSeaIDs));
+                    DataSet dsFSRateSea = new SRateAirData();
+                    foreach (DataRow dr in dsRateAirView.Tables[0].Rows)
+                        dsFSRateSea.Merge(WSLayer.GetSRateAirBySRateAirID(GHelper.GetDBString(dr["SRateAirID"])));
                     foreach (DataRow drFSRateSea in dsFSRateSea.Tables[0].Rows)
                     {
                         drFSRateSea["SRateStatusID"] = "Deleted";
                     }
-                    if (WSLayer.SaveSRateSea(dsFSRateSea))
+                    if (WSLayer.SaveSRateAir2(dsFSRateSea, new SRateAirDetailData()))
                     {
                         Helper.MsgInformation("保存成功!");
                     }

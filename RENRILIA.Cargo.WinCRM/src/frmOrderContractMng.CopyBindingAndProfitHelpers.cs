@@ -255,7 +255,7 @@ namespace RENRILIA.Cargo.WinCRM
                         DataRow row = AddFileRow(dsRemindItem);
                         row["CoagentShort"] = BHelper.GetCoagentShort(GHelper.GetDBString(rowBalance["CoagentID"]));
                         row["BalanceDirection"] = Helper.GetCodeTableDefCN("BalanceDirection", rowBalance["BalanceDirectionID"]);
-                        row["FeeTypeCN"] = rowBalance["FeeTypeID"];
+                        row["FeeTypeCN"] = Helper.GetCodeTableDefCN("FeeType", rowBalance["FeeTypeID"]);
                         row["MoneyTypeCN"] = BHelper.GetMoneyTypeDefCN(rowBalance["MoneyTypeID"]);
                         row["Amount"] = rowBalance["Amount"];
                         row["UnitPriceNumber"] = rowBalance["UnitNumber"];

@@ -193,6 +193,7 @@ namespace RENRILIA.Cargo.WinCRM
 			this.UDDBPrint.TabIndex = 284;
 			this.UDDBPrint.TemplateType = null;
 			this.UDDBPrint.BuildFileDataEvent += this.UDDBPrint_BuildFileDataEvent;
+			this.UDDBPrint.ButtonClickEvent += this.UDDBPrint_ButtonClickEvent;
 			// 
 			// frmPaymentRequest
 			// 

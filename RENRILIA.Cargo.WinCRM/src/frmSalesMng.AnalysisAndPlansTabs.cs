@@ -325,7 +325,7 @@ namespace RENRILIA.Cargo.WinCRM
 
         private void UTBModify8_Click(object sender, EventArgs e)
         {
-            if (UGPlans8.Rows.Count == 0)
+            if (UGPlans8.ActiveRow == null)
             {
                 Helper.MsgInformation("没有要修改的数据!");
                 return;

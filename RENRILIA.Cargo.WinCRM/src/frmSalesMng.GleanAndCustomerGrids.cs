@@ -336,7 +336,7 @@ namespace RENRILIA.Cargo.WinCRM
 
 		private void UTBCustomerTrack2_Click(object sender, System.EventArgs e)
 		{
-			if(UGCustomer2.Rows.Count!=0)
+			if(UGCustomer2.ActiveRow!=null)
 			{
 				frmSCustomerTrack form = new frmSCustomerTrack();
 				form.id=UGCustomer2.ActiveRow.Cells["SCustomerID"].Value.ToString();

@@ -473,7 +473,7 @@ namespace RENRILIA.Cargo.WinCRM
 
         private void UTBSave5_Click(object sender, System.EventArgs e)
         {
-            if (this.UGResource5.Rows.Count != 0)
+            if (this.UGResource5.ActiveRow != null)
             {
                 frmSResourceMng f = new frmSResourceMng();
                 f.mode = "M";

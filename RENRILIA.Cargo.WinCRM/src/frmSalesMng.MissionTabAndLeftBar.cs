@@ -110,8 +110,8 @@ namespace RENRILIA.Cargo.WinCRM
 
 		private void UBModify9_Click(object sender, System.EventArgs e)
 		{
-			// Stops here on an empty grid, before ActiveRow is read for the mission ID.
-			if (UGSMission9.Rows.Count == 0)
+			// Stops here when no row is active (as on an empty grid), before ActiveRow is read for the mission ID.
+			if (UGSMission9.ActiveRow == null)
 			{
 				RENRILIA.Base.WinMain.Helper.MsgInformation("没有要修改的数据!");
 				return;

@@ -73,6 +73,7 @@ namespace RENRILIA.Cargo.WinCRM
 
         private void UGResource5_AfterSelectChange(object sender, AfterSelectChangeEventArgs e)
         {
+            if (UGResource5.ActiveRow == null) return;
             id = UGResource5.ActiveRow.Cells["SResourceID"].Value.ToString();
             dsresource =  WSLayer.GetSResourceBySResourceID(id);
 		
@@ -212,7 +213,7 @@ namespace RENRILIA.Cargo.WinCRM
 
         private void UTBModify4_Click(object sender, System.EventArgs e)
         {
-            if (this.UGClue4.Rows.Count == 0)
+            if (this.UGClue4.ActiveRow == null)
             {
                 Helper.MsgInformation("没有要修改的线索!");
                 return;
@@ -293,7 +294,7 @@ namespace RENRILIA.Cargo.WinCRM
         private void UBCreateCustomer3_Click(object sender, EventArgs e)
         {
 
-            if (0 != UGGlean3.Rows.Count)
+            if (null != UGGlean3.ActiveRow)
             {
                 this.a="2";
                 rownum = UGGlean3.ActiveRow.Index;
@@ -353,7 +354,7 @@ namespace RENRILIA.Cargo.WinCRM
         {
             try
             {
-                if (this.UGGlean3.Rows.Count > 0)
+                if (this.UGGlean3.ActiveRow != null)
                 {
                     if (System.Windows.Forms.DialogResult.Yes == Helper.MsgConfirm("是否要保存信息?"))
                     {

@@ -100,8 +100,8 @@ namespace RENRILIA.Cargo.WinCRM
 		/// <param name="e"></param>
 		private void UBModify2_Click(object sender, System.EventArgs e)
 		{
-			// An empty grid gets a message instead of opening the editor.
-			if(this.UGCustomer2.Rows.Count != 0)
+			// A grid with no active row (as an empty one) gets a message instead of opening the editor.
+			if(this.UGCustomer2.ActiveRow != null)
 			{
 				frmSCustomerMng scustomernew=new frmSCustomerMng();
 				scustomernew.id = this.UGCustomer2.ActiveRow.Cells["SCustomerID"].Value.ToString();
@@ -307,8 +307,8 @@ namespace RENRILIA.Cargo.WinCRM
 
 		private void UTBModify1_Click(object sender, System.EventArgs e)
 		{
-			// An empty grid shows a message instead of opening the editor.
-			if(this.UGRoutingOrder1.Rows.Count!=0)
+			// A grid with no active row (as an empty one) shows a message instead of opening the editor.
+			if(this.UGRoutingOrder1.ActiveRow!=null)
 			{
 				frmSROMng frmsromngM=new frmSROMng();
 				frmsromngM.id=this.UGRoutingOrder1.ActiveRow.Cells["SROID"].Value.ToString();
@@ -576,7 +576,7 @@ namespace RENRILIA.Cargo.WinCRM
 
 		private void UTBBeginToSale0_Click(object sender, System.EventArgs e)
 		{
-			if (this.UGOpportunity0.Rows.Count != 0)
+			if (this.UGOpportunity0.ActiveRow != null)
 			{
 				frmSOpportunityTrack frmSOppTrack = new frmSOpportunityTrack();
 				frmSOppTrack.id = this.UGOpportunity0.ActiveRow.Cells["SOpportunityID"].Value.ToString();

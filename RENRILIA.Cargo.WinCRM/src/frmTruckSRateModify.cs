@@ -1902,14 +1902,16 @@ namespace RENRILIA.Cargo.WinCRM
 				}
 				if(id!="")
 				{
-					DataSet ds=WSLayer.GetSRateSeaByCondition(string.Format(" WHERE SRateAirID IN({0})",id));
+					DataSet ds=new SRateTruckData();
+					foreach(DataRow dr in this.dsRateTruckView.Tables[0].Rows)
+						ds.Merge(WSLayer.GetSRateTruckBySRateTruckID(GHelper.GetDBString(dr["SRateTruckID"])));
 					foreach(DataRow dr in ds.Tables[0].Rows)
 					{
 						// Voiding only sets the status to "Deleted" and saves. The rows stay in
 						// the database.
 						dr["SRateStatusID"]="Deleted";
 					}
-					if(WSLayer.SaveSRateSea(ds))
+					if(WSLayer.SaveSRateTruck2(ds,new SRateTruckDetailData()))
 					{
 						Helper.MsgInformation("保存成功!");
 					}
