@@ -283,10 +283,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 bool result = false;
                 conn.Open();
                 transaction = conn.BeginTransaction();
-                result = acctGroup.UpdateAccountGroup(accountgroupData);
-                result &= acctGroupDetail.UpdateAccountGroupDetail(acctGroupDetails);
-                result &= orgAcct.UpdateAccount(orgAcctData);
-                result &= newAcct.UpdateAccount(newAcctData);
+                // A copy is sent, as the adapter accepts each row it sends: the caller's rows stay
+                // pending until the commit, so a failed save can be saved again.
+                result = acctGroup.UpdateAccountGroup(accountgroupData.Copy(), transaction, conn);
+                result &= acctGroupDetail.UpdateAccountGroupDetail(acctGroupDetails, transaction, conn);
+                result &= orgAcct.UpdateAccount(orgAcctData, transaction, conn);
+                result &= newAcct.UpdateAccount(newAcctData, transaction, conn);
                 if (result)
                     transaction.Commit();
                 else
@@ -448,10 +450,12 @@ namespace RENRILIA.Cargo.BusinessRules
                 bool result = false;
                 conn.Open();
                 transaction = conn.BeginTransaction();
-                result = acctGroup.UpdateAccountGroup(accountgroupData);
-                result &= acctGroupDetail.UpdateAccountGroupDetail(acctGroupDetails);
-                result &= orgAcct.UpdateAccount(orgAcctData);
-                result &= newAcct.UpdateAccount(newAcctData);
+                // A copy is sent, as the adapter accepts each row it sends: the caller's rows stay
+                // pending until the commit, so a failed save can be saved again.
+                result = acctGroup.UpdateAccountGroup(accountgroupData.Copy(), transaction, conn);
+                result &= acctGroupDetail.UpdateAccountGroupDetail(acctGroupDetails, transaction, conn);
+                result &= orgAcct.UpdateAccount(orgAcctData, transaction, conn);
+                result &= newAcct.UpdateAccount(newAcctData, transaction, conn);
                 if (result)
                     transaction.Commit();
                 else
@@ -600,9 +604,9 @@ namespace RENRILIA.Cargo.BusinessRules
                 bool result = false;
                 conn.Open();
                 transaction = conn.BeginTransaction();
-                result = accountGroups.UpdateAccountGroup(acctGroup);
-                result &= accounts.UpdateAccount(orgAcct);
-                result &= accountGroupDetails.UpdateAccountGroupDetail(acctGroupDetail);
+                result = accountGroups.UpdateAccountGroup(acctGroup, transaction, conn);
+                result &= accounts.UpdateAccount(orgAcct, transaction, conn);
+                result &= accountGroupDetails.UpdateAccountGroupDetail(acctGroupDetail, transaction, conn);
                 if (result)
                     transaction.Commit();
                 else
@@ -694,8 +698,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 bool result = false;
                 conn.Open();
                 transaction = conn.BeginTransaction();
-                result = accounts.UpdateAccount(orgAcct);
-                result &= accountGroupDetails.UpdateAccountGroupDetail(acctGroupDetail);
+                result = accounts.UpdateAccount(orgAcct, transaction, conn);
+                result &= accountGroupDetails.UpdateAccountGroupDetail(acctGroupDetail, transaction, conn);
                 if (result)
                     transaction.Commit();
                 else

@@ -231,10 +231,11 @@ namespace RENRILIA.Cargo.BusinessRules
                     connection.Open();
                     sqlTransaction = connection.BeginTransaction();
                     
-                    // update chargeData
-                    affected = charges.UpdateCharge(chargeData);
+                    // update chargeData (a copy, as the adapter accepts each row it sends: the
+                    // caller's rows stay pending until the commit, so a failed save can be saved again)
+                    affected = charges.UpdateCharge(chargeData.Copy(), sqlTransaction, connection);
                     // update chargeJobData
-                    affected = affected & charJobs.UpdateChargeJob(newChargeJobData);
+                    affected = affected & charJobs.UpdateChargeJob(newChargeJobData, sqlTransaction, connection);
 
                     if (affected == true)
                     {
@@ -308,8 +309,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 {
                     connection.Open();
                     sqlTransaction = connection.BeginTransaction();
-                    affected = charges.UpdateCharge(dsChargeData);
-                    affected = affected & charJobs.UpdateChargeJob(dsChargeJobData);
+                    affected = charges.UpdateCharge(dsChargeData, sqlTransaction, connection);
+                    affected = affected & charJobs.UpdateChargeJob(dsChargeJobData, sqlTransaction, connection);
 
                     if (affected == true)
                     {

@@ -175,8 +175,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 {
                     using (ConsolJobs consoljob = new ConsolJobs())
                     {
-                        result = vesselvisit.UpdateConsol(consolData);
-                        result = result & consoljob.UpdateConsolJob(conjobData);
+                        result = vesselvisit.UpdateConsol(consolData, transaction, Connection);
+                        result = result & consoljob.UpdateConsolJob(conjobData, transaction, Connection);
 
                         if (result)
                         {
@@ -241,8 +241,8 @@ namespace RENRILIA.Cargo.BusinessRules
                     {
                         Connection.Open();
                         transaction = Connection.BeginTransaction();
-                        rt = cn.UpdateConsol(ds);
-                        rt = rt & cj.UpdateConsolJob(cds);
+                        rt = cn.UpdateConsol(ds, transaction, Connection);
+                        rt = rt & cj.UpdateConsolJob(cds, transaction, Connection);
                         if (rt)
                         {
                             transaction.Commit();

@@ -39,7 +39,7 @@ namespace RENRILIA.Cargo.BusinessRules
             //开始启动一个事物的DUpdate, 切记一定不能嵌套调用某个事件
             SqlConnection conn = new SqlConnection(GConfiguration.ConnectionString);
             // tran remains null until BeginTransaction succeeds. If Open throws, the catch and
-            // finally blocks dereference null.
+            // finally blocks skip it, so the caller gets false and the connection is still disposed.
             SqlTransaction tran = null;
             using (GaiJingQuestions data = new GaiJingQuestions())
             {

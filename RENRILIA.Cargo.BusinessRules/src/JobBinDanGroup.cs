@@ -164,8 +164,8 @@ namespace RENRILIA.Cargo.BusinessRules
                     {
                         conn.Open();
                         tran = conn.BeginTransaction();
-                        bResult = _e.UpdateJobBinDanGroup(jobBinDanGroupData);
-                        bResult &= _d.UpdateJobBinDanGroupDetail(_jobBinDanGroupDetailData);
+                        bResult = _e.UpdateJobBinDanGroup(jobBinDanGroupData, tran, conn);
+                        bResult &= _d.UpdateJobBinDanGroupDetail(_jobBinDanGroupDetailData, tran, conn);
                         if (bResult)
                         {
                             tran.Commit();
@@ -286,9 +286,11 @@ namespace RENRILIA.Cargo.BusinessRules
                         {
                             conn.Open();
                             tran = conn.BeginTransaction();
-                            bResult = _e.UpdateJobBinDanGroup(jobBinDanGroupData);
-                            bResult &= _d.UpdateJobBinDanGroupDetail(_jobBinDanGroupDetailData);
-                            bResult &= _j.UpdateJob(jobData);
+                            // A copy is sent, as the adapter accepts each row it sends: the caller's rows stay
+                            // pending until the commit, so a failed save can be saved again.
+                            bResult = _e.UpdateJobBinDanGroup(jobBinDanGroupData.Copy(), tran, conn);
+                            bResult &= _d.UpdateJobBinDanGroupDetail(_jobBinDanGroupDetailData, tran, conn);
+                            bResult &= _j.UpdateJob(jobData, tran, conn);
                             if (bResult)
                             {
                                 tran.Commit();
@@ -422,11 +424,13 @@ namespace RENRILIA.Cargo.BusinessRules
                                 {
                                     conn.Open();
                                     tran = conn.BeginTransaction();
-                                    bResult = _e.UpdateJobBinDanGroup(jobBinDanGroupData);
-                                    bResult &= _d.UpdateJobBinDanGroupDetail(_jobBinDanGroupDetailData);
-                                    bResult &= _j.UpdateJob(jobData);
-                                    bResult &= _k.UpdateJobBinDanGroupBalanceByChina(jobBinDanGroupBalanceByChinaData);
-                                    bResult &= _l.UpdateJobBinDanGroupBalanceByJapan(jobBinDanGroupBalanceByJapanData);
+                                    // A copy is sent, as the adapter accepts each row it sends: the caller's rows stay
+                                    // pending until the commit, so a failed save can be saved again.
+                                    bResult = _e.UpdateJobBinDanGroup(jobBinDanGroupData.Copy(), tran, conn);
+                                    bResult &= _d.UpdateJobBinDanGroupDetail(_jobBinDanGroupDetailData, tran, conn);
+                                    bResult &= _j.UpdateJob(jobData, tran, conn);
+                                    bResult &= _k.UpdateJobBinDanGroupBalanceByChina(jobBinDanGroupBalanceByChinaData, tran, conn);
+                                    bResult &= _l.UpdateJobBinDanGroupBalanceByJapan(jobBinDanGroupBalanceByJapanData, tran, conn);
                                     if (bResult)
                                     {
                                         tran.Commit();

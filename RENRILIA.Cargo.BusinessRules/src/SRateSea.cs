@@ -18,10 +18,10 @@ namespace RENRILIA.Cargo.BusinessRules
         /// <returns></returns>
         public string NewSRateSeaID()
         {
-            int nextIdInt = new RENRILIA.Base.BusinessRules.Seq().GetNextValue("CJobLogID");
+            int nextIdInt = new RENRILIA.Base.BusinessRules.Seq().GetCurValue("SRateSeaID");
             nextIdInt++;
 
-            return "F" + nextIdInt.ToString("00000");
+            return nextIdInt.ToString("000000");
 
         }
 

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Data.SqlClient;
 using RENRILIA.Cargo.Common.Data;
 
 namespace RENRILIA.Cargo.DataAccess
@@ -25,6 +26,11 @@ namespace RENRILIA.Cargo.DataAccess
 		public bool UpdateChargeJob(DataSet chargeJobData)
 		{
 			return Update(chargeJobData);
+		}
+
+		public bool UpdateChargeJob(DataSet chargeJobData, SqlTransaction tx, SqlConnection conn)
+		{
+			return Update(chargeJobData, tx, conn);
 		}
 	}
 }

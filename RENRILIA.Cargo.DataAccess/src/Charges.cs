@@ -1,4 +1,5 @@
 using System.Data;
+using System.Data.SqlClient;
 using RENRILIA.Cargo.Common.Data;
 
 namespace RENRILIA.Cargo.DataAccess
@@ -25,6 +26,11 @@ namespace RENRILIA.Cargo.DataAccess
 		public bool UpdateCharge(DataSet chargeData)
 		{
 			return Update(chargeData);
+		}
+
+		public bool UpdateCharge(DataSet chargeData, SqlTransaction tx, SqlConnection conn)
+		{
+			return Update(chargeData, tx, conn);
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Data.SqlClient;
 using RENRILIA.Cargo.Common.Data;
 
 namespace RENRILIA.Cargo.DataAccess
@@ -25,6 +26,11 @@ namespace RENRILIA.Cargo.DataAccess
 		public bool UpdateConsolJob(DataSet consolJobData)
 		{
 			return Update(consolJobData);
+		}
+
+		public bool UpdateConsolJob(DataSet consolJobData, SqlTransaction tx, SqlConnection conn)
+		{
+			return Update(consolJobData, tx, conn);
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Data.SqlClient;
 using RENRILIA.Cargo.Common.Data;
 
 namespace RENRILIA.Cargo.DataAccess
@@ -25,6 +26,11 @@ namespace RENRILIA.Cargo.DataAccess
 		public bool UpdateJobBinDanGroupBalanceByChina(DataSet jobBinDanGroupBalanceByChinaData)
 		{
 			return Update(jobBinDanGroupBalanceByChinaData);
+		}
+
+		public bool UpdateJobBinDanGroupBalanceByChina(DataSet jobBinDanGroupBalanceByChinaData, SqlTransaction tx, SqlConnection conn)
+		{
+			return Update(jobBinDanGroupBalanceByChinaData, tx, conn);
 		}
 	}
 }
