@@ -76,7 +76,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     DataSet dsPort = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", rang.Text.ToString().Replace("'", "''")));
                                     if (dsPort != null && dsPort.Tables.Count > 0 && dsPort.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(dsPort.Tables[0].Rows[0]["PortID"]);
+                                        UCPOD.Value = GHelper.GetDBString(dsPort.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if (strField == "PortOfDelivery")
@@ -84,7 +84,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     DataSet dsPort = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", rang.Text.ToString().Replace("'", "''")));
                                     if (dsPort != null && dsPort.Tables.Count > 0 && dsPort.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(dsPort.Tables[0].Rows[0]["PortID"]);
+                                        UCFinalDestination.Value = GHelper.GetDBString(dsPort.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if (strField == "SO")

@@ -101,7 +101,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     PortData aD = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", aR1.Text.ToString().Replace("'", "''")));
                                     if (aD != null && aD.Tables.Count > 0 && aD.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(aD.Tables[0].Rows[0]["PortID"]);
+                                        UCPOD.Value = GHelper.GetDBString(aD.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
 
@@ -110,7 +110,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     PortData aD = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", aR1.Text.ToString().Replace("'", "''")));
                                     if (aD != null && aD.Tables.Count > 0 && aD.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(aD.Tables[0].Rows[0]["PortID"]);
+                                        UCFinalDestination.Value = GHelper.GetDBString(aD.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
 

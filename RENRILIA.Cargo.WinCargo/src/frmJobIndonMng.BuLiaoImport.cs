@@ -89,13 +89,10 @@ namespace RENRILIA.Cargo.WinCargo
                                 }
                                 if (str == "POD")
                                 {
-                                    // This branch, like the PortOfDelivery one, writes into UCPOL,
-                                    // so whichever port row comes last in the mapping sets the
-                                    // value.
                                     portData = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", newRange.Text.ToString().Replace("'", "''")));
                                     if (portData != null && portData.Tables.Count > 0 && portData.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(portData.Tables[0].Rows[0]["PortID"]);
+                                        UCPOD.Value = GHelper.GetDBString(portData.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
 
@@ -104,7 +101,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     portData = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", newRange.Text.ToString().Replace("'", "''")));
                                     if (portData != null && portData.Tables.Count > 0 && portData.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(portData.Tables[0].Rows[0]["PortID"]);
+                                        UCFinalDestination.Value = GHelper.GetDBString(portData.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if (str == "SO")//工作单号

@@ -109,7 +109,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     PortData sPort = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'",ran.Text.ToString().Replace("'", "''")));
                                     if (sPort != null && sPort.Tables.Count > 0 && sPort.Tables[0].Rows.Count > 0)
                                     {
-                                        this.UCPOL.Value = GHelper.GetDBString(sPort.Tables[0].Rows[0]["PortID"]);
+                                        this.UCPOD.Value = GHelper.GetDBString(sPort.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if (strFieldName == "PortOfDelivery")
@@ -117,7 +117,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     PortData fPort = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", ran.Text.ToString().Replace("'", "''")));
                                     if (fPort != null && fPort.Tables.Count > 0 && fPort.Tables[0].Rows.Count > 0)
                                     {
-                                        this.UCPOL.Value = GHelper.GetDBString(fPort.Tables[0].Rows[0]["PortID"]);
+                                        this.UCFinalDestination.Value = GHelper.GetDBString(fPort.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if (strFieldName == "ETD")

@@ -121,7 +121,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     if (dtPort != null && dtPort.Tables.Count > 0 &&
                     dtPort.Tables[0].Rows.Count > 0)
                                     {
-                                        this.UCPOL.Value = GHelper.GetDBString(dtPort.Tables[0].Rows[0]["PortID"]);
+                                        this.UCPOD.Value = GHelper.GetDBString(dtPort.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
 
@@ -137,7 +137,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     if (dtPort != null && dtPort.Tables.Count > 0 &&
                     dtPort.Tables[0].Rows.Count > 0)
                                     {
-                                        this.UCPOL.Value = GHelper.GetDBString(dtPort.Tables[0].Rows[0]["PortID"]);
+                                        this.UCFinalDestination.Value = GHelper.GetDBString(dtPort.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
 

@@ -102,7 +102,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     dsPort = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'",vRg.Text.ToString().Replace("'","''")));
                                     if(dsPort!=null&&dsPort.Tables.Count>0&&dsPort.Tables[0].Rows.Count>0)
                                     {
-                                        UCPOL.Value = RENRILIA.Base.Common.GHelper.GetDBString(dsPort.Tables[0].Rows[0]["PortID"]);
+                                        UCPOD.Value = RENRILIA.Base.Common.GHelper.GetDBString(dsPort.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if(sCustomFileldID=="PortOfDelivery")
@@ -110,7 +110,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     dsPort = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'",vRg.Text.ToString().Replace("'","''")));
                                     if(dsPort!=null&&dsPort.Tables.Count>0&&dsPort.Tables[0].Rows.Count>0)
                                     {
-                                        UCPOL.Value = RENRILIA.Base.Common.GHelper.GetDBString(dsPort.Tables[0].Rows[0]["PortID"]);
+                                        UCFinalDestination.Value = RENRILIA.Base.Common.GHelper.GetDBString(dsPort.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if(sCustomFileldID=="ETD")

@@ -97,7 +97,7 @@ namespace RENRILIA.Cargo.WinCargo
                                      PortData portData = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", rg.Text.ToString().Replace("'", "''")));
                                     if (portData != null && portData.Tables.Count>0 && portData.Tables[0].Rows.Count>0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(portData.Tables[0].Rows[0]["PortID"]);
+                                        UCPOD.Value = GHelper.GetDBString(portData.Tables[0].Rows[0]["PortID"]);
  
                                     }     
  
@@ -109,7 +109,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     PortData portData = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", rg.Text.ToString().Replace("'", "''")));
                                     if (portData != null && portData.Tables.Count > 0 && portData.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(portData.Tables[0].Rows[0]["PortID"]);
+                                        UCFinalDestination.Value = GHelper.GetDBString(portData.Tables[0].Rows[0]["PortID"]);
 
                                     }     
                                 }

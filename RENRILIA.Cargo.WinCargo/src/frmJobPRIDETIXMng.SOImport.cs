@@ -106,7 +106,7 @@ namespace RENRILIA.Cargo.WinCargo
                                         pd = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", (r.Text).ToString().Replace("'", "''")));
                                         if(pd != null && pd.Tables.Count > 0 && pd.Tables[0].Rows.Count > 0)
                                         {
-                                            UCPOL.Value = GHelper.GetDBString(pd.Tables[0].Rows[0]["PortID"]);
+                                            UCPOD.Value = GHelper.GetDBString(pd.Tables[0].Rows[0]["PortID"]);
                                         }
                                     }
 
@@ -115,7 +115,7 @@ namespace RENRILIA.Cargo.WinCargo
                                         pd = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", (r.Text).ToString().Replace("'", "''")));
                                         if(pd != null && pd.Tables.Count > 0 && pd.Tables[0].Rows.Count > 0)
                                         {
-                                            UCPOL.Value = GHelper.GetDBString(pd.Tables[0].Rows[0]["PortID"]);
+                                            UCFinalDestination.Value = GHelper.GetDBString(pd.Tables[0].Rows[0]["PortID"]);
                                         }
                                     }
 

@@ -116,16 +116,14 @@ namespace RENRILIA.Cargo.WinCargo
 
                                 }
 
-                                // The POD and PortOfDelivery branches look up a port the same way
-                                // and also assign UCPOL. The POL value then depends on which
-                                // mapping row comes last.
+                                // The POD and PortOfDelivery branches look up a port the same way.
                                 if (name == "POD")
                                 {
                                     PortData port2 = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", rg.Text.ToString().Replace("'", "''")));
 
                                     if (port2 != null && port2.Tables.Count > 0 && port2.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(port2.Tables[0].Rows[0]["PortID"]);
+                                        UCPOD.Value = GHelper.GetDBString(port2.Tables[0].Rows[0]["PortID"]);
 
                                     }
                                    
@@ -136,7 +134,7 @@ namespace RENRILIA.Cargo.WinCargo
 
                                     if (port3 != null && port3.Tables.Count > 0 && port3.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(port3.Tables[0].Rows[0]["PortID"]);
+                                        UCFinalDestination.Value = GHelper.GetDBString(port3.Tables[0].Rows[0]["PortID"]);
 
                                     }
                                    

@@ -97,7 +97,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     PortData dsPort = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", xRange.Text.ToString().Replace("'", "''")));
                                     if (dsPort != null && dsPort.Tables.Count > 0 && dsPort.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(dsPort.Tables[0].Rows[0]["PortID"]);
+                                        UCPOD.Value = GHelper.GetDBString(dsPort.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if (CustomFileldID == "PortOfDelivery")
@@ -105,7 +105,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     PortData dsPort = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", xRange.Text.ToString().Replace("'", "''")));
                                     if (dsPort != null && dsPort.Tables.Count > 0 && dsPort.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(dsPort.Tables[0].Rows[0]["PortID"]);
+                                        UCFinalDestination.Value = GHelper.GetDBString(dsPort.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if (CustomFileldID == "ETD")

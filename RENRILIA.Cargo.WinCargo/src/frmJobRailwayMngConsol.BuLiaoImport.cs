@@ -91,7 +91,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     PortData pPod = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", eRange.Text.ToString().Replace("'", "''")));
                                     if (pPod != null && pPod.Tables.Count > 0 && pPod.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(pPod.Tables[0].Rows[0]["PortID"]);
+                                        UCPOD.Value = GHelper.GetDBString(pPod.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if (strxyFieldID == "PortOfDelivery")
@@ -99,7 +99,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     PortData prtData = WSLayer.GetPortByCondition(string.Format(" Where PortName='{0}'", eRange.Text.ToString().Replace("'", "''")));
                                     if (prtData != null && prtData.Tables.Count > 0 && prtData.Tables[0].Rows.Count > 0)
                                     {
-                                        UCPOL.Value = GHelper.GetDBString(prtData.Tables[0].Rows[0]["PortID"]);
+                                        UCFinalDestination.Value = GHelper.GetDBString(prtData.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if (strxyFieldID == "SO")

@@ -82,7 +82,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     PortData pInfo = WSLayer.GetPortByCondition(" Where PortName='" + rang.Text.ToString().Replace("'", "''") + "'");
                                     if (pInfo != null && pInfo.Tables.Count > 0 && pInfo.Tables[0].Rows.Count > 0)
                                     {
-                                        this.UCPOL.Value = GHelper.GetDBString(pInfo.Tables[0].Rows[0]["PortID"]);
+                                        this.UCPOD.Value = GHelper.GetDBString(pInfo.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if (DataField == "PortOfDelivery")
@@ -90,7 +90,7 @@ namespace RENRILIA.Cargo.WinCargo
                                     PortData pInfo = WSLayer.GetPortByCondition(" Where PortName='" + rang.Text.ToString().Replace("'", "''") + "'");
                                     if (pInfo != null && pInfo.Tables.Count > 0 && pInfo.Tables[0].Rows.Count > 0)
                                     {
-                                        this.UCPOL.Value = GHelper.GetDBString(pInfo.Tables[0].Rows[0]["PortID"]);
+                                        this.UCFinalDestination.Value = GHelper.GetDBString(pInfo.Tables[0].Rows[0]["PortID"]);
                                     }
                                 }
                                 if (DataField == "ETD")
