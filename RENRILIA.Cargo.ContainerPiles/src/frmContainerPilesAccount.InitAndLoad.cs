@@ -275,14 +275,13 @@ namespace RENRILIA.Cargo.ContainerPiles {
 
                     // 帐单状态
                     this.ULTip.Text = "";
-                    // Without this permission only the status box is locked. None of the audit,
-                    // split, settle or tax checks below run, so Save keeps its permission-based
-                    // state.
+                    // Without this permission the status box is locked. The audit, split, settle
+                    // and tax checks below run either way.
                     if (!Helper.IsAuthorizedByID("MA10NC13")) {
                         // 没有权限,不允许更改帐单状态
                         this.UCAccountStatus.Enabled = false;
                     }
-                    else {
+                    {
                         // 已审核，不允许作废
                         if (GHelper.GetDBBool(rowAccount["IsAuditing"])) {
                             // An audited account keeps Save enabled; only the status, which could

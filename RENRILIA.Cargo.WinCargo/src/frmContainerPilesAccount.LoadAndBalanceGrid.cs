@@ -301,7 +301,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         UCAccountStatus.Enabled = false;
                     }
-                    else       //有“强制实付审核作废”的帐单的权限
+                    // The lock checks below apply with or without that right.
                     {
                         //是否已经被审核
                         bool blnIsAuditing = GHelper.GetDBBool(drAccount["IsAuditing"]);

@@ -281,7 +281,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         UCAccountStatus.Enabled = false;
                     }
-                    else
+                    // The lock checks below apply with or without that right.
                     {
                         // 已审核帐单不允许作废
                         if (GHelper.GetDBBool(rowJobInvoice["IsAuditing"]))

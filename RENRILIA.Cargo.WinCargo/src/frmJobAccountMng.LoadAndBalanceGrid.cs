@@ -312,12 +312,11 @@ namespace RENRILIA.Cargo.WinCargo
                         // The lock checks below run in order, and most of them replace ULTip.Text.
                         // When several apply, the last matching message is shown, except the
                         // payment request message, which is appended. Without this permission the
-                        // status cannot be changed at all, but saving is still allowed.
+                        // status cannot be changed at all; the lock checks apply either way.
                         if (!Helper.IsAuthorizedByID("MA10NC13"))
                         {
                             this.UCAccountStatus.Enabled = false;
                         }
-                        else
                         {
                             // An audited bill only locks its status, so other fields can still be
                             // saved.

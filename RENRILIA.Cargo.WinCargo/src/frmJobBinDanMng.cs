@@ -83,7 +83,7 @@ namespace RENRILIA.Cargo.WinCargo
             else
             {
 
-                if (!(dsID.Tables["ID"].Rows.Count > 20))
+                if (dsID.Tables["ID"].Rows.Count > 0)
                 {
                     foreach (DataRow dr in dsID.Tables[0].Rows)
                     {
@@ -97,11 +97,10 @@ namespace RENRILIA.Cargo.WinCargo
                         ids += "'"+SqlEscape(GHelper.GetDBString(dr["ID"]))+"'";
                     }
                     // The print control uses this filter to pick the jobs it prints. It keeps the
-                    // filter until the next call here, so it reflects the ticks from the last
-                    // print click.
+                    // filter until a later call here finds ticked rows.
                     UCUDDBPrintPart.SPWhereString = "WHERE j.JobID IN ("+ids+")";
                 }
-                else
+                else if (!isLoading)
                 {
                     Helper.MsgInformation("请先选择要打印的信息！");
                 }
@@ -154,8 +153,8 @@ namespace RENRILIA.Cargo.WinCargo
                 UDTEBeginDate.InitDateTime = new DateTime(sysTime.Year, sysTime.Month, 1);
                 UDTEEndDate.InitDateTime = sysTime;
             }
-            // At load dsID is still empty. This call gives the print control its caption and an
-            // initial filter before any rows are ticked.
+            // At load dsID is still empty. This call gives the print control its caption; with
+            // no rows ticked it sets no filter and, while loading, shows no message.
             InitUDDB3();
 
             // These handlers are attached once, at load. Attaching them again would make each

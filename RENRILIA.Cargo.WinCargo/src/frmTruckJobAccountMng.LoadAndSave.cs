@@ -244,7 +244,7 @@ namespace RENRILIA.Cargo.WinCargo
                     {
                         UCAccountStatus.Enabled = false;
                     }
-                    else
+                    // The lock checks below apply with or without that right.
                     {
                         bool boolValue = GHelper.GetDBBool(drJobInvoice["IsAuditing"]);
                         if (boolValue)

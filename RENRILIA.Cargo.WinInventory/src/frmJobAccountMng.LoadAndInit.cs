@@ -231,13 +231,12 @@ namespace RENRILIA.Cargo.WinInventory
 					this.UDDBPrint.CBTemplate.Value = GHelper.GetDBString(r["TemplateID"]);
 
 					this.ULTip.Text="";
-					// Without MA10NC13 only the status box is disabled. None of the lock checks
-					// below run, so Save stays as IsCanSave set it.
+					// Without MA10NC13 the status box is disabled. The lock checks below run
+					// either way.
 					if(!Helper.IsAuthorizedByID("MA10NC13"))
 					{
 						this.UCAccountStatus.Enabled = false;
 					}
-					else
 					{
 						if(GHelper.GetDBBool(r["IsAuditing"]))
 						{
