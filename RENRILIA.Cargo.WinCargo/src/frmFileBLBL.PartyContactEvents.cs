@@ -99,10 +99,12 @@ namespace RENRILIA.Cargo.WinCargo
                 // choosing the subject word.
                 if (fileType == "HouseBL")
                 {
+                    strTo = Helper.GetFormattedText("HouseBL", htParms);
                     strFileType = "提单";
                 }
                 else
                 {
+                    strTo = Helper.GetFormattedText("AddInfo", htParms);
                     strFileType = "补料";
                 }
                 Helper.SendEmail("", strFileType, strTo, new string[0]);

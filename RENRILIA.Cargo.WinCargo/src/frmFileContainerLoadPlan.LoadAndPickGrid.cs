@@ -224,7 +224,7 @@ namespace RENRILIA.Cargo.WinCargo
 
           string Piece = drJobGood["Piece"].ToString();
           string PackTypeID = drJobGood["PackTypeID"].ToString();
-          string PackType = BHelper.GetMoneyTypeDefEN(PackTypeID);
+          string PackType = Helper.GetCodeTableDefEN("PackType", PackTypeID);
           // Pieces and pack text are joined without a space, e.g. "10" and "CTNS" give "10CTNS".
           UTEPack1.Text = Piece + PackType;
           // The unit is appended to the raw text, e.g. 1200 becomes "1200KGS". A null weight gives
@@ -256,7 +256,7 @@ namespace RENRILIA.Cargo.WinCargo
 
           string Piece = drJobGood["Piece"].ToString();
           string PackTypeID = drJobGood["PackTypeID"].ToString();
-          string PackType = BHelper.GetMoneyTypeDefEN(PackTypeID);
+          string PackType = Helper.GetCodeTableDefEN("PackType", PackTypeID);
           UTEPack2.Text = Piece + PackType;
           UTEWeight2.Text = drJobGood["GrossWeight"].ToString() + "KGS";
           UTEMeasurement2.Text = drJobGood["Measurement"].ToString() + "CBM";
@@ -284,7 +284,7 @@ namespace RENRILIA.Cargo.WinCargo
 
           string Piece = drJobGood["Piece"].ToString();
           string PackTypeID = drJobGood["PackTypeID"].ToString();
-          string PackType = BHelper.GetMoneyTypeDefEN(PackTypeID);
+          string PackType = Helper.GetCodeTableDefEN("PackType", PackTypeID);
           UTEPack3.Text = Piece + PackType;
           UTEWeight3.Text = drJobGood["GrossWeight"].ToString() + "KGS";
           UTEMeasurement3.Text = drJobGood["Measurement"].ToString() + "CBM";
@@ -313,7 +313,7 @@ namespace RENRILIA.Cargo.WinCargo
 
           string Piece = drJobGood["Piece"].ToString();
           string PackTypeID = drJobGood["PackTypeID"].ToString();
-          string PackType = BHelper.GetMoneyTypeDefEN(PackTypeID);
+          string PackType = Helper.GetCodeTableDefEN("PackType", PackTypeID);
           UTEPack4.Text = Piece + PackType;
           UTEWeight4.Text = drJobGood["GrossWeight"].ToString() + "KGS";
           UTEMeasurement4.Text = drJobGood["Measurement"].ToString() + "CBM";
@@ -340,7 +340,7 @@ namespace RENRILIA.Cargo.WinCargo
 
           string Piece = drJobGood["Piece"].ToString();
           string PackTypeID = drJobGood["PackTypeID"].ToString();
-          string PackType = BHelper.GetMoneyTypeDefEN(PackTypeID);
+          string PackType = Helper.GetCodeTableDefEN("PackType", PackTypeID);
           UTEPack5.Text = Piece + PackType;
           UTEWeight5.Text = drJobGood["GrossWeight"].ToString() + "KGS";
           UTEMeasurement5.Text = drJobGood["Measurement"].ToString() + "CBM";

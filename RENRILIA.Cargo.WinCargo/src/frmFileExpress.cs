@@ -622,7 +622,7 @@ namespace RENRILIA.Cargo.WinCargo
 					UTEConsigneeCompany.Value = ds.Tables[0].Rows[0]["CoagentNameCN"];
 
 					DataSet ds1 = WSLayer.GetCoagentContactByCoagentID(consigneeCoagentID);
-					this.UCConsigneeName.Hz2HeadPyDataBind(ds1.Tables[0].DefaultView,"ContactName","ContactName");
+					if(ds1!=null) this.UCConsigneeName.Hz2HeadPyDataBind(ds1.Tables[0].DefaultView,"ContactName","ContactName");
 					if(ds1!=null && ds1.Tables[0].Rows.Count>0)
 					{
 						// Picking the first contact raises ValueChanged, which also fills the
@@ -756,7 +756,7 @@ namespace RENRILIA.Cargo.WinCargo
 						UTEConsigneeCompany.Value = ds.Tables[0].Rows[0]["CoagentNameCN"];
 
 						DataSet ds1 = WSLayer.GetCoagentContactByCoagentID(consigneeCoagentID);
-						this.UCConsigneeName.Hz2HeadPyDataBind(ds1.Tables[0].DefaultView,"ContactName","ContactName");
+						if(ds1!=null) this.UCConsigneeName.Hz2HeadPyDataBind(ds1.Tables[0].DefaultView,"ContactName","ContactName");
 						if(ds1!=null && ds1.Tables[0].Rows.Count>0)
 						{
 							UCConsigneeName.Value = ds1.Tables[0].Rows[0]["ContactName"];

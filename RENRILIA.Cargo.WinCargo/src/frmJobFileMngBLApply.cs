@@ -133,7 +133,7 @@ namespace RENRILIA.Cargo.WinCargo
                             UTEConsigneeCompany.Value = dsCoagent.Tables[0].Rows[0]["CoagentNameCN"];
 
                             DataSet dsContact = WSLayer.GetCoagentContactByCoagentID(coagentId);
-                            UCConsigneeName.Hz2HeadPyDataBind(dsContact.Tables[0].DefaultView, "ContactName", "ContactName");
+                            if (dsContact != null) UCConsigneeName.Hz2HeadPyDataBind(dsContact.Tables[0].DefaultView, "ContactName", "ContactName");
                             if (dsContact != null && dsContact.Tables[0].Rows.Count > 0)
                             {
                                 UCConsigneeName.Text = GHelper.GetDBString(dsContact.Tables[0].Rows[0]["ContactName"]);
