@@ -107,6 +107,10 @@ namespace RENRILIA.Tests
 		/// </summary>
 		public RENRILIA.Base.WinMain.WebService.ServiceWse UseClientLayers(string machine)
 		{
+			// Mono's file dialogs open in the folder the last one showed (~/.mono/mwf_config); one a finished test has
+			// deleted since makes the next dialog spin, so each test starts them in the temp folder
+			typeof(System.Windows.Forms.Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
+				.Invoke(null, new object[] { "FileDialog", "LastFolder", Path.GetTempPath() });
 			NameValueCollection settings = ConfigurationManager.AppSettings;
 			typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(settings, false);
 			settings[RENRILIA.Base.WinMain.WebServicesLayer.IG_WEBSERVICEURI_KEY] = BaseUrl;
