@@ -12,7 +12,8 @@ namespace RENRILIA.Tests
 {
 	/// <summary>
 	/// 024 文件制作 补料导入 (frmJobMng, frmJobRailwayMng) and 订舱单导入 (frmJobRailwayMng): the sheet's discharge port lands
-	/// in POD and its delivery port in the final destination, and the loading port stays in POL.
+	/// in POD and its delivery port in the final destination, and the loading port stays in POL; the import buttons
+	/// stand in front of the file grid.
 	/// </summary>
 	[Collection(DatabaseStandInFixture.Collection)]
 	public class Part024PortImportTests : IClassFixture<AppServerFixture>
@@ -64,6 +65,24 @@ namespace RENRILIA.Tests
 				box.DialogResult = DialogResult.OK;
 			});
 			Assert.Equal(new[] { "SHA/SIN/HKG", "SHA/SIN/HKG", "SHA/SIN/HKG" }, ports);
+		}
+
+		[Fact]
+		public void RailwayImportButtonsStandInFrontOfTheFileGrid()
+		{
+			int buttons = -1, grid = -1;
+			AsAdmin("X69PI1", db =>
+			{
+				using (frmJobRailwayMng frm = new frmJobRailwayMng { mode = "N" })
+				{
+					frm.Show();
+					Control box = (Control)typeof(frmJobRailwayMng).GetField("groupBox32", Own).GetValue(frm);
+					Control files = (Control)typeof(frmJobRailwayMng).GetField("UGJobFile", Own | BindingFlags.Public).GetValue(frm);
+					buttons = box.Parent.Controls.GetChildIndex(box);
+					grid = files.Parent.Controls.GetChildIndex(files);
+				}
+			}, box => box.Close());
+			Assert.True(buttons < grid, "EXCEL导入 at " + buttons + ", behind the file grid at " + grid);
 		}
 
 		private void AsAdmin(string machine, Action<RENRILIA.Base.WinMain.WebService.ServiceWse> run, Action<Form> onModal)

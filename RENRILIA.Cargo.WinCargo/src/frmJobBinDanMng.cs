@@ -96,12 +96,13 @@ namespace RENRILIA.Cargo.WinCargo
                         // j.JobID IN ('A1','B''2')".
                         ids += "'"+SqlEscape(GHelper.GetDBString(dr["ID"]))+"'";
                     }
-                    // The print control uses this filter to pick the jobs it prints. It keeps the
-                    // filter until a later call here finds ticked rows.
+                    // The print control uses this filter to pick the jobs it prints. With nothing ticked
+                    // (and not loading), the filter matches no job.
                     UCUDDBPrintPart.SPWhereString = "WHERE j.JobID IN ("+ids+")";
                 }
                 else if (!isLoading)
                 {
+                    UCUDDBPrintPart.SPWhereString = "WHERE 1=2";
                     Helper.MsgInformation("请先选择要打印的信息！");
                 }
 

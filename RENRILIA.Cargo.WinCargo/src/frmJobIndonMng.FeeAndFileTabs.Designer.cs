@@ -96,6 +96,7 @@ namespace RENRILIA.Cargo.WinCargo
             // 
             // ultraTabPageControl4
             // 
+            this.ultraTabPageControl4.Controls.Add(this.groupBox32);
             this.ultraTabPageControl4.Controls.Add(this.groupBox31);
             this.ultraTabPageControl4.Controls.Add(this.groupBox27);
             this.ultraTabPageControl4.Controls.Add(this.groupBox20);
@@ -103,7 +104,6 @@ namespace RENRILIA.Cargo.WinCargo
             this.ultraTabPageControl4.Controls.Add(this.UGJobFile);
             this.ultraTabPageControl4.Controls.Add(this.groupBox22);
             this.ultraTabPageControl4.Controls.Add(this.UBBookingConfirmation);
-            this.ultraTabPageControl4.Controls.Add(this.groupBox32);
             this.ultraTabPageControl4.Location = new System.Drawing.Point(-10000, -10000);
             this.ultraTabPageControl4.Name = "ultraTabPageControl4";
             this.ultraTabPageControl4.Size = new System.Drawing.Size(1009, 562);

@@ -611,8 +611,8 @@ namespace RENRILIA.Cargo.WinCargo
                 System.Collections.ArrayList list = new System.Collections.ArrayList();
                 // Each grid line is saved on its own: one SaveTelnoVioFeeAci call per row, after which
                 // both tables are cleared. A failure therefore affects only that row's call, and
-                // rows before it are already saved. The call is made for every row, including
-                // unchanged ones, whose tables hold no new rows.
+                // rows before it are already saved. Unchanged rows leave both tables empty and are
+                // not sent.
                 for (int i = 0; i < dsBalanceInfo.Tables[0].Rows.Count; i++)
                 {
                     DataRow drJobBalance = dsBalanceInfo.Tables[0].Rows[i];
@@ -795,8 +795,13 @@ namespace RENRILIA.Cargo.WinCargo
                     }
                     // ref arguments: the service may replace both datasets. The saved JobID is
                     // read from the returned dsJobBalance.
-                    if (WSLayer.SaveTelnoVioFeeAci(ref dsJob, ref dsJobBalance))
+                    if (dsJobBalance.Tables["JobBalance"].Rows.Count > 0 && WSLayer.SaveTelnoVioFeeAci(ref dsJob, ref dsJobBalance))
                     {
+                        // The grid line takes the saved keys and is accepted, so the next save
+                        // does not send it again.
+                        drJobBalance["JobID"] = dsJobBalance.Tables[0].Rows[0]["JobID"];
+                        drJobBalance["JobBalanceID"] = dsJobBalance.Tables[0].Rows[0]["JobBalanceID"];
+                        drJobBalance.AcceptChanges();
                         // Only new-entry mode ("N") records saved job IDs for reloading. The list
                         // skips duplicates and empty IDs.
                         if (this.mode == "N")

@@ -1406,10 +1406,15 @@ namespace RENRILIA.Cargo.WinCargo
                     }
 
                     
-                    // Saves one row's pair. In mode "N" the JobID returned in tmpDS2 is collected
+                    // Saves one row's pair; an unchanged row leaves both tables empty and is not
+                    // sent. The saved row takes its keys and is accepted, so the next save does
+                    // not send it again. In mode "N" the JobID returned in tmpDS2 is collected
                     // once, so those jobs can be reloaded afterwards.
-                    if (RENRILIA.Cargo.Base.WSLayer.SaveTelnoVioFeeAci(ref tmpDS1, ref tmpDS2))
+                    if (tmpDS2.Tables["JobBalance"].Rows.Count > 0 && RENRILIA.Cargo.Base.WSLayer.SaveTelnoVioFeeAci(ref tmpDS1, ref tmpDS2))
                     {
+                        dr["JobID"] = tmpDS2.Tables[0].Rows[0]["JobID"];
+                        dr["JobBalanceID"] = tmpDS2.Tables[0].Rows[0]["JobBalanceID"];
+                        dr.AcceptChanges();
                         if (mode == "N")
                         {
                             string tempStr = RENRILIA.Cargo.Common.GHelperCargo.GetDBString(tmpDS2.Tables[0].Rows[0]["JobID"]);

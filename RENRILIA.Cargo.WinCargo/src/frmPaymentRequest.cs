@@ -185,6 +185,7 @@ namespace RENRILIA.Cargo.WinCargo
 			this.UDDBPrint.TabIndex = 284;
 			this.UDDBPrint.TemplateType = null;
 			this.UDDBPrint.BuildFileDataEvent += this.UDDBPrint_BuildFileDataEvent;
+			this.UDDBPrint.ButtonClickEvent += this.UDDBPrint_ButtonClickEvent;
 			// 
 			// frmPaymentRequest
 			// 

@@ -168,12 +168,12 @@ namespace RENRILIA.Cargo.WinCargo
                         // goes inside the IN clause.
                         IDStr = IDStr + "'" + GHelper.GetDBString(r["ID"]) + "'";
                     }
-                    // The filter is set only when at least one row is ticked. When none is,
-                    // SPWhereString keeps whatever value it had before.
+                    // The filter lists the ticked rows. When none is ticked, it matches no row.
                     this.UDDBPrint.SPWhereString = "WHERE jb.JobGoodsID IN (" + IDStr + ")";
                 }
                 else
                 {
+                    this.UDDBPrint.SPWhereString = "WHERE 1=2";
                     Helper.MsgInformation("请先选择要打印的申请！");
                 }
             }
