@@ -651,6 +651,7 @@ sIDs+="'"+RENRILIA.Base.Common.GHelper.GetDBString(dr["ID"])+"'";
 UDDBPrint.SPWhereString="WHERE g.AccountGroupID IN ("+sIDs+")";
 }
 else{
+UDDBPrint.SPWhereString = "WHERE 1=2";
 RENRILIA.Base.WinMain.Helper.MsgInformation("请先选择要打印的申请！");
 }
 }

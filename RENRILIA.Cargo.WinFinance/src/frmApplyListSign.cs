@@ -64,8 +64,8 @@ namespace RENRILIA.Cargo.WinFinance
         /// <summary>
         /// Skipped while the form is loading. Otherwise collects the ApplyIDs of ticked rows,
         /// including rows under group-by headers, and sets the print filter, e.g. IDs A1 and A2
-        /// give "WHERE a.ApplyID IN ('A1','A2')". When nothing is ticked, only a message is shown
-        /// and SPWhereString keeps its earlier value.
+        /// give "WHERE a.ApplyID IN ('A1','A2')". When nothing is ticked, a message is shown and
+        /// the filter matches no application.
         /// </summary>
         private void InitUDBB()
         {
@@ -94,6 +94,7 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
+                    UDDBPrint.SPWhereString = "WHERE 1=2";
                     Helper.MsgInformation("请先选择要打印的申请！");
                 }
             }

@@ -597,9 +597,9 @@ namespace RENRILIA.Cargo.WinFinance
             row["FaxInvoiceNO"] = Helper.GetControlValue(UTEFaxInvoice);
             // The checkbox is passed through GetDBBool before it is stored.
             row["IsFaxInvoice"] = Helper.GetDBBool(UCEIsFaxInvoice.Checked);
-            // Only mode N sets the initial review state and the login branch. In modes NP and M
-            // these fields keep their current values.
-            if (this.mode == "N")
+            // Only a new request (mode N or NP) sets the initial review state and the login
+            // branch. In mode M these fields keep their current values.
+            if (this.mode == "N" || this.mode == "NP")
             {
                 row["ApplyResultID"] = "未审核";
                 row["LoginBranchID"] = loginbranchid;

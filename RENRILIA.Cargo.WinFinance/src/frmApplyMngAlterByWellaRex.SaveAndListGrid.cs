@@ -45,7 +45,7 @@ namespace RENRILIA.Cargo.WinFinance
             row["ApplyShunYiAmount"] = Helper.GetControlValue(UNEShuiYiAmount);
             row["FaxInvoiceNO"] = Helper.GetControlValue(UTEFaxInvoice);
             row["IsFaxInvoice"] = Helper.GetDBBool(UCEIsFaxInvoice.Checked);
-            if (mode == "N")
+            if (mode == "N" || mode == "NP")
             {
                 row["ApplyResultID"] = "未审核";
                 row["LoginBranchID"] = loginbranchid;
@@ -179,6 +179,9 @@ namespace RENRILIA.Cargo.WinFinance
                     }
                     else
                     {
+                        // The balance rows of the failed attempt are dropped, so saving again adds
+                        // each checked item once.
+                        this.dsApplyBalance.RejectChanges();
                         Helper.MsgInformation("保存失败！");
                     }
                 }

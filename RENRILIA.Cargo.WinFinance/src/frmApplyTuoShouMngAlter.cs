@@ -507,9 +507,9 @@ namespace RENRILIA.Cargo.WinFinance
 
             row["ApplyShunYiAmount"] = Helper.GetControlValue(UNEShuiYiAmount);
 
-            // Status and login branch are written only for a new request, so "NP" and "M" leave
-            // them unchanged.
-            if (this.mode == "N")
+            // Status and login branch are written only for a new request ("N" or "NP"), so "M"
+            // leaves them unchanged.
+            if (this.mode == "N" || this.mode == "NP")
             {
                 row["ApplyResultID"] = "未审核";
                 row["LoginBranchID"] = loginbranchid;

@@ -222,8 +222,8 @@ namespace RENRILIA.Cargo.WinFinance
         {
             try
             {
-                // This is only a placeholder. GetGrossProfitEx reads it, and it is then replaced
-                // by the currency of the application rows.
+                // This is only a placeholder. It is replaced by the currency of the application
+                // rows before GetGrossProfitEx reads it.
                 this.UCMoneyType.Value = "RMB";
                 UCPayer.Value = Helper.operatorID;//基金处理人
                 UCPayDate.Value = Helper.GetSysTime();//付款日期
@@ -238,12 +238,12 @@ namespace RENRILIA.Cargo.WinFinance
                 LoadUGList();
                 dsApplyBalanceStartInfo = WCFLayer.GetDataSetBySPCondition(string.Format(" Where (ab.JobBalanceID in (Select JobBalanceID from RENRILIACargo..ApplyBalance Where ApplyID='{0}')) AND ApplyID='{0}'", Quote(id)), sp1);
                 LoadUGListfirst2();
+                // Runs before the total, so the total is computed in this currency.
+                // With no rows, this sets an empty currency, which the save check rejects.
+                this.UCMoneyType.Value = GetGrossProfitMoneyType();
                 // This must run after LoadUGList, because it sums dsApplyBalanceInfo.
                 decimal decGrossProfit = GetGrossProfitEx();//付款金额
                 UNEAmount.Value = decGrossProfit;
-                // Runs after the total, so the total was computed while UCMoneyType was still RMB.
-                // With no rows, this sets an empty currency, which the save check rejects.
-                this.UCMoneyType.Value = GetGrossProfitMoneyType();
                 InitUDBB();
                 // Load runs once per form, so each handler is attached once.
                 UDDBPrint.BuildFileDataEvent += new ucUDDBPrint.BuildFileDateEventHandler(UDDBPrint_BuildFileDataEvent);
@@ -273,7 +273,7 @@ namespace RENRILIA.Cargo.WinFinance
                 {
                     // A null 申请金额 counts as 0.
                     decimal ldec_ApplyAmount = dr["申请金额"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["申请金额"]);
-                    string ls_MoneyType = ls_MoneyTypeRMB;
+                    string ls_MoneyType = GHelper.GetDBString(dr["申请币种"]);
                     DateTime ldt_CreateTime = Helper.GetSysTime();
                     decimal ldec_ExchangeRate = 0;
                     if (ls_MoneyTypeRMB == ls_MoneyType)

@@ -160,7 +160,7 @@ namespace RENRILIA.Cargo.WinFinance
                 foreach (UltraGridRow ugr in UGList.Rows)
                     ProcessUltraGridRow(ugr);
                 string sID = "";
-                // With nothing checked, SPWhereString keeps its previous value and the user is
+                // With nothing checked, the filter matches no receipt and the user is
                 // only told to select receipts.
                 if (dsID.Tables["ID"].Rows.Count > 0)
                 {
@@ -178,6 +178,7 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
+                    UDDBPrint.SPWhereString = "WHERE 1=2";
                     Helper.MsgInformation("请先选择要打印的收款！");
                 }
             }

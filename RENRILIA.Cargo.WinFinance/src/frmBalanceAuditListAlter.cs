@@ -691,8 +691,8 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
-                    // With nothing checked, the message shows and SPWhereString keeps whatever
-                    // value it held before.
+                    this.UDDBPrint.SPWhereString = "WHERE 1=2";
+                    // With nothing checked, the message shows and the filter matches no receipt.
                     RENRILIA.Base.Base.Helper.MsgInformation("请先选择要打印的收款！");
                 }
             }

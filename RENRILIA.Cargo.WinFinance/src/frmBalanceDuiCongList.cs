@@ -147,6 +147,7 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
+                    this.UDDBPrint.SPWhereString = "WHERE 1=2";
                     Helper.MsgInformation("请先选择要打印的申请！");
                 }
             }

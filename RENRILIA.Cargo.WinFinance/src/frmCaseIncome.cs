@@ -2628,7 +2628,8 @@ namespace RENRILIA.Cargo.WinFinance
         {
             try
             {
-                string sql = "SELECT MAX(CaseIncomeDetailID) FROM RENRILIACargo..CaseIncomeDetail";
+                // A longer ID holds a larger number, so CID10000 is read before CID9999.
+                string sql = "SELECT TOP 1 CaseIncomeDetailID FROM RENRILIACargo..CaseIncomeDetail ORDER BY LEN(CaseIncomeDetailID) DESC, CaseIncomeDetailID DESC";
                 System.Data.DataSet ds = RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(sql);
 
                 int newNumber = 1;

@@ -166,6 +166,7 @@ namespace RENRILIA.Cargo.WinFinance
             this.UDDBPrint.TabIndex = 284;
             this.UDDBPrint.TemplateType = null;
             this.UDDBPrint.BuildFileDataEvent += this.UDDBPrint_BuildFileDataEvent;
+            this.UDDBPrint.ButtonClickEvent += this.UDDBPrint_ButtonClickEvent;
             // 
             // UBExport
             // 
@@ -351,7 +352,7 @@ namespace RENRILIA.Cargo.WinFinance
 					SqlText(paymentInvoiceNo), paymentDate, SqlText(operatorId), createTime);
 				System.Text.StringBuilder sqlBatch = new System.Text.StringBuilder(sqlMain);
 				// 查询最大编号
-				string maxSql = "SELECT ISNULL(MAX(CAST(RIGHT(TaxPaymentDetailID, 4) AS INT)), 0) as MaxNo FROM RENRILIACargo..TaxPaymentDetail";
+				string maxSql = "SELECT ISNULL(MAX(CAST(SUBSTRING(TaxPaymentDetailID, 5, 20) AS INT)), 0) as MaxNo FROM RENRILIACargo..TaxPaymentDetail";
 				DataSet dsMax = RENRILIA.Base.WinMain.WebServicesLayer.GetDataSetBySQLCmd(maxSql);
 				int detailNo = 0;
 				if (dsMax != null && dsMax.Tables.Count > 0 && dsMax.Tables[0].Rows.Count > 0)

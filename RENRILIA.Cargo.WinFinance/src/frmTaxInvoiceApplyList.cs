@@ -134,8 +134,7 @@ namespace RENRILIA.Cargo.WinFinance
                 ProcessUltraGridRow(ugr);
             }
             string IDStr = "";
-            // With nothing ticked, only a message is shown and SPWhereString keeps whatever value
-            // it had before.
+            // With nothing ticked, a message is shown and the filter matches no application.
             if (dsID.Tables["ID"].Rows.Count > 0)
             {
                 foreach (DataRow dr in dsID.Tables[0].Rows)
@@ -153,6 +152,7 @@ namespace RENRILIA.Cargo.WinFinance
             }
             else
             {
+                this.UDDBPrint.SPWhereString = "WHERE 1=2";
                 Helper.MsgInformation("请先选择要打印的申请！");
             }
         }

@@ -158,6 +158,7 @@ namespace RENRILIA.Cargo.WinFinance
                 }
                 else
                 {
+                    this.UDDBPrint.SPWhereString = "WHERE 1=2";
                     RENRILIA.Base.Base.Helper.MsgInformation("请先选择要打印的申请！");
                     return;
                 }
