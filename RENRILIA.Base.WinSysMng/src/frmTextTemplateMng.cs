@@ -377,8 +377,8 @@ namespace RENRILIA.Base.WinSysMng
 
         /// <summary>
         /// If the user declines or the save fails, the form still closes, and the Closed handler
-        /// copies the edited table into the cache anyway. Unsaved edits then stay in the client's
-        /// memory but not on the server.
+        /// drops the unsaved edits before it copies the table into the cache, so the client's
+        /// memory keeps what the server holds.
         /// </summary>
         private void frmTextTemplateMng_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
@@ -413,6 +413,7 @@ namespace RENRILIA.Base.WinSysMng
             try
             {
                 //保存文本模版
+                this.dsTextTemplate.RejectChanges();//未保存的修改不进缓存
                 frmMain.memoryDB.Tables.Remove("TextTemplate");
                 // Copy is needed because a DataTable can belong to only one DataSet; the cache
                 // gets its own instance instead of the form's table. Remove must run first, since

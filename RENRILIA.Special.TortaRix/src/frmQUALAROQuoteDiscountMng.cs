@@ -677,11 +677,13 @@ namespace RENRILIA.Special.TortaRix
 
                 // An applicant saving a rejected (QDR003) request may choose to reset it to
                 // unapproved (QDR001) and so resubmit it.
+                bool isReApply = false;//重新申请也要通知审批人
                 if (isApply && GHelper.GetDBString(UOSDiscountAuditResult.Value) == "QDR003")
                 {
                     if (System.Windows.Forms.DialogResult.Yes == Helper.MsgConfirm("要重新申请特价吗？"))
                     {
                         UOSDiscountAuditResult.Value = "QDR001";
+                        isReApply = true;
                     }
                 }
 
@@ -694,8 +696,8 @@ namespace RENRILIA.Special.TortaRix
                     this.id = Helper.GetDBString(ds.Tables[0].Rows[0]["QUALAROQuoteDiscountID"]);
 
                     // This must be tested before mode becomes "M" below, so only the first save of
-                    // a new request notifies the approver.
-                    if (this.mode == "N")//只是在申请读，这时候mode为N
+                    // a new request, or of a confirmed reapplication, notifies the approver.
+                    if (this.mode == "N" || isReApply)//只是在申请读，这时候mode为N
                     {
                         RENRILIA.Base.WinMain.WebServicesLayer.NewNotice(GHelper.GetDBString(this.UCDiscountAuditID.Value), "Normal", "特价申请", string.Format("有新的特价申请，报价编号为:{0}", this.UTECKSQuoteID.Value), "", "", "", "", frmMain.operatorID);
                     }
@@ -857,12 +859,13 @@ namespace RENRILIA.Special.TortaRix
 
         /// <summary>
         /// The result only ever comes from the approver's group, because InitControl disables it
-        /// for applicants.
+        /// for applicants. The only change made on the applicant's side is the reapplication's
+        /// reset in UBSave_Click, which is no audit, so the handler skips it there.
         /// </summary>
         private void UOSDiscountAuditResult_ValueChanged(object sender, System.EventArgs e)
         {
             //审批结果变化时，记录当前操作员为审批人及审批日期
-            if (!isLoading)
+            if (!isLoading && !isApply)
             {
                 UCDiscountAuditID.Value = frmMain.operatorID;
                 UDTEDiscountAuditDate.Value = Helper.GetSysTime();

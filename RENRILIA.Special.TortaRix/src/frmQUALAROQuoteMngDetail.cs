@@ -31,7 +31,7 @@ namespace RENRILIA.Special.TortaRix {
         /// <summary>
         /// dtQUALAROQuoteDetail
         /// </summary>
-        DataSet dsQuoteDetail = new DataSet();
+        DataSet dsQuoteDetail = new RENRILIA.Special.Common.Data.QUALAROQuoteDetailData();
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECustomerContact;
         /// <summary>
