@@ -257,13 +257,13 @@ namespace RENRILIA.Finance.WinFinance
 			if(this.txt1.Text.Trim()!=null)
 			{
 				// The code can match anywhere in the account code. For example, "101" becomes
-				// "%101%". The parameter is declared VarChar(20), so the pattern must fit, both %
-				// signs included.
+				// "%101%".
 				this.sqlDataAdapter1.SelectCommand.Parameters[0].Value="%"+this.txt1.Text.Trim()+"%";
-				// Clearing first keeps rows from the previous search from remaining alongside the
-				// new ones.
-				this.dataSet11.Clear();this.sqlDataAdapter1.Fill(this.dataSet11);
-				dataView1=this.dataSet11.本期汇总账簿.DefaultView;
+				// The client has no database connection: the load's query is run again through
+				// the server, as the load runs it, and only the rows whose code matches the
+				// pattern are kept, in a table of their own that the balance filter then acts on.
+				this.tableInfoOne=WCFLayer.GetDataSetBySQLCmd(this.sqlStr);
+				dataView1=new System.Data.DataView(this.tableInfoOne.Tables[0],"科目代码 LIKE '"+Convert.ToString(this.sqlDataAdapter1.SelectCommand.Parameters[0].Value).Replace("'","''")+"'","",System.Data.DataViewRowState.CurrentRows).ToTable().DefaultView;
 				dataView1.RowFilter=this.checkBox1.Checked?"余额<>0":"";
 				dataGrid1.DataSource=dataView1;
 			}

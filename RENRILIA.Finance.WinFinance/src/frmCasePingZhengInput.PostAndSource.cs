@@ -208,27 +208,25 @@ namespace RENRILIA.Finance.WinFinance
                                 drZhangBiao_BenBi["CoagentID"] = drs[0]["CoagentID"];
                             }
                         }
-                        // Balance rows are saved before ledger rows, as two separate calls. If the
-                        // ledger save fails after the balance save succeeds, the balance rows stay
-                        // written while the voucher is already marked posted. Both failures show
-                        // the same message.
+                        // Balance and ledger rows go in one call: the service saves every table of
+                        // the DataSet in one transaction, so either both are written or neither.
+                        // When that fails, the voucher is put back to "approved, not posted", so it
+                        // can be posted again.
+                        dsYuHe.Merge(dsZhangBiao);
                         if (WSLayer.SaveKeMuYuHe(dsYuHe))
                         {
-                            if (WSLayer.SaveKeMuZhangBiao(dsZhangBiao))
-                            {
-                                Helper.MsgInformation("过帐成功！");
-                                // Once posting succeeds, the post button is disabled and the
-                                // reverse-posting button is enabled.
-                                this.UBPassPingZheng.Enabled = false;
-                                this.UBUnPassPingZheng.Enabled = true;
-                            }
-                            else
-                            {
-                                Helper.MsgInformation("过帐失败！");
-                            }
+                            Helper.MsgInformation("过帐成功！");
+                            // Once posting succeeds, the post button is disabled and the
+                            // reverse-posting button is enabled.
+                            this.UBPassPingZheng.Enabled = false;
+                            this.UBUnPassPingZheng.Enabled = true;
                         }
                         else
                         {
+                            this.dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"] = "已审核未过帐";
+                            this.dsPingZheng.Tables[0].Rows[0]["GuoZhanger"] = DBNull.Value;
+                            this.dsPingZheng.Tables[0].Rows[0]["GuoZhangerDate"] = DBNull.Value;
+                            WSLayer.SavePingZheng(dsPingZheng);
                             Helper.MsgInformation("过帐失败！");
                         }
                     }

@@ -30,41 +30,28 @@ namespace RENRILIA.Finance.WinFinance
                 dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"] = "已审核未过帐";
                 dsPingZheng.Tables[0].Rows[0]["GuoZhanger"] = DBNull.Value;
                 dsPingZheng.Tables[0].Rows[0]["GuoZhangerDate"] = DBNull.Value;
-                // The voucher status is saved first. If a later save fails, the voucher stays
-                // audited-but-unposted while its balance or ledger rows remain.
-                if (WSLayer.SavePingZheng(dsPingZheng))
+                foreach (DataRow row in dsKeMuYuHe.Tables[0].Rows)
+                {
+                    // Freshly loaded rows stay in the collection marked Deleted, so this loop
+                    // is not disturbed and the save sends deletes. With no rows, the save
+                    // still runs.
+                    row.Delete();
+                }
+                foreach (DataRow row in dsKeMuZhangBiao.Tables[0].Rows)
+                {
+                    row.Delete();
+                }
+                // The voucher status and the deletions go in one call, which the service saves
+                // in one transaction: if it fails, the voucher stays posted with its rows.
+                dsKeMuYuHe.Merge(dsKeMuZhangBiao);
+                dsKeMuYuHe.Merge(dsPingZheng);
+                if (WSLayer.SaveKeMuYuHe(dsKeMuYuHe))
                 {
                     // Marks the saved voucher row unchanged so it is not sent again as modified.
                     dsPingZheng.AcceptChanges();
-                    foreach (DataRow row in dsKeMuYuHe.Tables[0].Rows)
-                    {
-                        // Freshly loaded rows stay in the collection marked Deleted, so this loop
-                        // is not disturbed and the save sends deletes. With no rows, the save
-                        // still runs.
-                        row.Delete();
-                    }
-                    foreach (DataRow row in dsKeMuZhangBiao.Tables[0].Rows)
-                    {
-                        row.Delete();
-                    }
-                    if (WSLayer.SaveKeMuYuHe(dsKeMuYuHe))
-                    {
-                        if (WSLayer.SaveKeMuZhangBiao(dsKeMuZhangBiao))
-                        {
-                            Helper.MsgInformation("反过帐成功！");
-                            // Disabled after success so the same voucher is not reversed twice.
-                            this.UBUnPassPingZheng.Enabled = false;
-                        }
-                        else
-                        {
-                            Helper.MsgInformation("反过帐失败！");
-                        }
-                    }
-                    else
-                    {
-                        Helper.MsgInformation("反过帐失败！");
-                    }
-
+                    Helper.MsgInformation("反过帐成功！");
+                    // Disabled after success so the same voucher is not reversed twice.
+                    this.UBUnPassPingZheng.Enabled = false;
                 }
                 else
                 {

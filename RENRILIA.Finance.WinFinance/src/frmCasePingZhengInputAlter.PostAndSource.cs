@@ -212,9 +212,11 @@ namespace RENRILIA.Finance.WinFinance
                                 zhangBiaoLocalRow["CoagentID"] = headers[0]["CoagentID"];
                             }
                         }
-                        // With the && operator, the ledger table is only saved if the balance save
-                        // succeeds. Either failure shows the same failure message.
-                        if (WSLayer.SaveKeMuYuHe(yuHe) && WSLayer.SaveKeMuZhangBiao(zhangBiao))
+                        // The balance and ledger tables go in one call, which the service saves in
+                        // one transaction, so either both are written or neither. When that fails,
+                        // the voucher is put back to "已审核未过帐", so it can be posted again.
+                        yuHe.Merge(zhangBiao);
+                        if (WSLayer.SaveKeMuYuHe(yuHe))
                         {
                             Helper.MsgInformation("过帐成功！");
                             // Once posting succeeds, Post is disabled and Unpost is enabled, so
@@ -224,6 +226,10 @@ namespace RENRILIA.Finance.WinFinance
                         }
                         else
                         {
+                            this.dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"] = "已审核未过帐";
+                            this.dsPingZheng.Tables[0].Rows[0]["GuoZhanger"] = DBNull.Value;
+                            this.dsPingZheng.Tables[0].Rows[0]["GuoZhangerDate"] = DBNull.Value;
+                            WSLayer.SavePingZheng(this.dsPingZheng);
                             Helper.MsgInformation("过帐失败！");
                         }
                     }

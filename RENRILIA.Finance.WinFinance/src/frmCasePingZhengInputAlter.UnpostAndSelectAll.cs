@@ -48,39 +48,27 @@ namespace RENRILIA.Finance.WinFinance
                 dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"] = "已审核未过帐";
                 dsPingZheng.Tables[0].Rows[0]["GuoZhanger"] = DBNull.Value;
                 dsPingZheng.Tables[0].Rows[0]["GuoZhangerDate"] = DBNull.Value;
-                // The balance and ledger rows are deleted only after the voucher saves; if this
-                // save fails, nothing else is touched.
-                if (RENRILIA.Finance.Base.WSLayer.SavePingZheng(dsPingZheng))
+                // Delete only marks each loaded row. The voucher and the deletions go in one
+                // call, which the service saves in one transaction: if it fails, nothing is
+                // touched.
+                foreach (DataRow rowEach in keMuYuHe.Tables[0].Rows)
+                {
+                    rowEach.Delete();
+                }
+                foreach (DataRow rowEach in keMuZhangBiao.Tables[0].Rows)
+                {
+                    rowEach.Delete();
+                }
+                keMuYuHe.Merge(keMuZhangBiao);
+                keMuYuHe.Merge(dsPingZheng);
+                if (RENRILIA.Finance.Base.WSLayer.SaveKeMuYuHe(keMuYuHe))
                 {
                     // Marks the saved voucher changes as unchanged, so a later save does not send
                     // them again.
                     dsPingZheng.AcceptChanges();
-                    // Delete only marks each loaded row; SaveKeMuYuHe sends the deletions.
-                    foreach (DataRow rowEach in keMuYuHe.Tables[0].Rows)
-                    {
-                        rowEach.Delete();
-                    }
-                    foreach (DataRow rowEach in keMuZhangBiao.Tables[0].Rows)
-                    {
-                        rowEach.Delete();
-                    }
-                    if (RENRILIA.Finance.Base.WSLayer.SaveKeMuYuHe(keMuYuHe))
-                    {
-                        if (RENRILIA.Finance.Base.WSLayer.SaveKeMuZhangBiao(keMuZhangBiao))
-                        {
-                            Helper.MsgInformation("反过帐成功！");
-                            // Disabled after success so the same voucher cannot be unposted twice.
-                            UBUnPassPingZheng.Enabled = false;
-                        }
-                        else
-                        {
-                            Helper.MsgInformation("反过帐失败！");
-                        }
-                    }
-                    else
-                    {
-                        Helper.MsgInformation("反过帐失败！");
-                    }
+                    Helper.MsgInformation("反过帐成功！");
+                    // Disabled after success so the same voucher cannot be unposted twice.
+                    UBUnPassPingZheng.Enabled = false;
                 }
                 else
                 {

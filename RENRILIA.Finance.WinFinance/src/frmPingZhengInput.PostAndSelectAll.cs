@@ -17,7 +17,7 @@ namespace RENRILIA.Finance.WinFinance
 		/// <summary>
 		/// Posts the loaded voucher. The voucher row is saved first; the balance and ledger rows
 		/// are built and saved only after that succeeds, so a failed status save writes no ledger
-		/// data, but a failed ledger save leaves the voucher marked as posted.
+		/// data, and a failed ledger save puts the voucher back to audited-but-unposted.
 		/// </summary>
 		private void UBPassPingZheng_Click(object sender, System.EventArgs e)
 		{
@@ -175,23 +175,21 @@ namespace RENRILIA.Finance.WinFinance
 							kzbBBRow["CoagentID"]=pzrows[0]["CoagentID"];
 						}
 					}
-					// The balance rows are saved before the ledger rows; if the ledger save fails
-					// the balance rows are already written.
+					// The balance and ledger rows go in one call, which the service saves in one
+					// transaction, so either both are written or neither.
+					kemuyuhedata.Merge(kemuzhangdata);
 					if(WSLayer.SaveKeMuYuHe(kemuyuhedata))
 					{
-						if(WSLayer.SaveKeMuZhangBiao(kemuzhangdata))
-						{
-							Helper.MsgInformation("过帐成功！");
-							UBPassPingZheng.Enabled=false;
-							UBUnPassPingZheng.Enabled=true;
-						}
-						else
-						{
-							Helper.MsgInformation("过帐失败！");
-						}
+						Helper.MsgInformation("过帐成功！");
+						UBPassPingZheng.Enabled=false;
+						UBUnPassPingZheng.Enabled=true;
 					}
 					else
 					{
+						dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"]="已审核未过帐";
+						dsPingZheng.Tables[0].Rows[0]["GuoZhanger"]=DBNull.Value;
+						dsPingZheng.Tables[0].Rows[0]["GuoZhangerDate"]=DBNull.Value;
+						WSLayer.SavePingZheng(dsPingZheng);
 						Helper.MsgInformation("过帐失败！");
 					}
 				}
@@ -235,40 +233,29 @@ namespace RENRILIA.Finance.WinFinance
 				dsPingZheng.Tables[0].Rows[0]["PingZhengStatusID"]="已审核未过帐";
 				dsPingZheng.Tables[0].Rows[0]["GuoZhanger"]=DBNull.Value;
 				dsPingZheng.Tables[0].Rows[0]["GuoZhangerDate"]=DBNull.Value;
-				if(WSLayer.SavePingZheng(dsPingZheng))
+				foreach(DataRow row in kemuyuhedata.Tables[0].Rows)
+				{
+					// Delete only marks the row; the save call is what removes it, so
+					// iterating the live collection here does not shift the rows.
+					row.Delete();
+				}
+				foreach(DataRow row in kemuzhangdata.Tables[0].Rows)
+				{
+					row.Delete();
+				}
+				// The status change and the deletions go in one call, which the service saves in
+				// one transaction: if it fails, nothing is changed.
+				kemuyuhedata.Merge(kemuzhangdata);
+				kemuyuhedata.Merge(dsPingZheng);
+				if(WSLayer.SaveKeMuYuHe(kemuyuhedata))
 				{
 					// Accepting changes after the save keeps the next save of this data set from
 					// resending the status change.
 					dsPingZheng.AcceptChanges();
-					foreach(DataRow row in kemuyuhedata.Tables[0].Rows)
-					{
-						// Delete only marks the row; the save call is what removes it, so
-						// iterating the live collection here does not shift the rows.
-						row.Delete();
-					}
-					foreach(DataRow row in kemuzhangdata.Tables[0].Rows)
-					{
-						row.Delete();
-					}
-
-					if(WSLayer.SaveKeMuYuHe(kemuyuhedata))
-					{
-						if(WSLayer.SaveKeMuZhangBiao(kemuzhangdata))
-						{
-							Helper.MsgInformation("反过帐成功！");
-							// The post button is not re-enabled here, unlike the posting path
-							// which toggles both buttons.
-							UBUnPassPingZheng.Enabled=false;
-						}
-						else
-						{
-							Helper.MsgInformation("反过帐失败！");
-						}
-					}
-					else
-					{
-						Helper.MsgInformation("反过帐失败！");
-					}
+					Helper.MsgInformation("反过帐成功！");
+					// The post button is not re-enabled here, unlike the posting path
+					// which toggles both buttons.
+					UBUnPassPingZheng.Enabled=false;
 				}
 				else
 				{

@@ -1990,29 +1990,23 @@ namespace RENRILIA.Finance.WinFinance
                                 drNewPingZhengJieZhuanDetail["CreateTime"] = Helper.GetSysTime(); 
 
                                 #region 保存数据
-                                // The saves run in a fixed order. First the closing header with
-                                // its summary and link rows, then the voucher header, then its
-                                // lines, and last the source entries flagged IsJieZhuan. Each step
-                                // runs only when the previous one returned true. A false result
-                                // ends the chain with no message, and this method does nothing to
-                                // undo the steps already saved.
+                                // The closing header with its summary and link rows, the voucher
+                                // header, its lines and the source entries flagged IsJieZhuan go in
+                                // one call: the voucher tables ride with the link rows, and the
+                                // service saves every table of the three DataSets in one
+                                // transaction, so a failure leaves none of them saved. A false
+                                // result shows no message.
+                                this.dsPingZhengJieZhuanPingZheng.Merge(dsDetailByPingZheng);
+                                this.dsPingZhengJieZhuanPingZheng.Merge(dsDetailByPingZhengDetail);
+                                this.dsPingZhengJieZhuanPingZheng.Merge(dsAllPingZhengDetail);
                                 if (WSLayer.SavePingZhengJieZhuanAll(ref this.dsPingZhengJieZhuan, ref this.dsPingZhengJieZhuanDetail, ref this.dsPingZhengJieZhuanPingZheng))
                                 {
-                                    if (WSLayer.SavePingZheng(dsDetailByPingZheng))
-                                    {
-                                        if (WSLayer.SavePingZhengDetail(dsDetailByPingZhengDetail))
-                                        {
-                                            if (WSLayer.SavePingZhengDetail(dsAllPingZhengDetail))
-                                            {
-                                                Helper.MsgInformation("结转损益成功！");
-                                                
-                                                 // After success the start button is disabled, so one
-                                                 // instance of this form runs the closing once.
-                                                 this.UBJieZhuanInfo.Enabled = false;
-                                                LoadUGList();
-                                            }
-                                        }
-                                    }
+                                    Helper.MsgInformation("结转损益成功！");
+                                    
+                                     // After success the start button is disabled, so one
+                                     // instance of this form runs the closing once.
+                                     this.UBJieZhuanInfo.Enabled = false;
+                                    LoadUGList();
                                 }
 
                                 #endregion

@@ -588,8 +588,9 @@ namespace RENRILIA.Finance.WinFinance
                     tmpPDataSet.Tables[0].Rows[0]["GuoZhangerDate"] = Helper.GetSysTime();
 
 
-                    // Order matters. The header is saved as 已过帐 first. Balance rows are saved only
-                    // if that returns true, and ledger rows only if the balance save returns true.
+                    // Order matters. The header is saved as 已过帐 first. Balance and ledger rows are
+                    // saved only if that returns true, in one call, which the service saves in one
+                    // transaction; if that fails, the header is put back to 已审核未过帐.
                     if (WSLayer.SavePingZheng(tmpPDataSet))
                     {
                         //凭证录入过账，在与凭证相对应的相关条目的状态上做出相应的修改
@@ -794,12 +795,13 @@ namespace RENRILIA.Finance.WinFinance
                             }
                         }
 
-                        if (WSLayer.SaveKeMuYuHe(kemuYuHedataset))
+                        kemuYuHedataset.Merge(dsZhangBiao);
+                        if (!WSLayer.SaveKeMuYuHe(kemuYuHedataset))
                         {
-                            WSLayer.SaveKeMuZhangBiao(dsZhangBiao);
-                        }
-                        else
-                        {
+                            tmpPDataSet.Tables[0].Rows[0]["PingZhengStatusID"] = "已审核未过帐";
+                            tmpPDataSet.Tables[0].Rows[0]["GuoZhanger"] = DBNull.Value;
+                            tmpPDataSet.Tables[0].Rows[0]["GuoZhangerDate"] = DBNull.Value;
+                            WSLayer.SavePingZheng(tmpPDataSet);
                             allSaved = false;
                         }
                     }
@@ -886,29 +888,24 @@ namespace RENRILIA.Finance.WinFinance
                     tmpPDataSet.Tables[0].Rows[0]["GuoZhanger"] = DBNull.Value;
                     tmpPDataSet.Tables[0].Rows[0]["GuoZhangerDate"] = DBNull.Value;
 
-                    if (WSLayer.SavePingZheng(tmpPDataSet))
+                    // Rows fetched from the server are Unchanged, so Delete only marks them
+                    // Deleted and they stay in the collection. That keeps this foreach valid.
+                    // The save below then sends the deletions.
+                    foreach (DataRow delData in tmpKeMuYuHeDataSet.Tables[0].Rows)
+                    {
+                        delData.Delete();
+                    }
+                    foreach (DataRow delData in tmpKeMuZhangBiaoDataSet.Tables[0].Rows)
+                    {
+                        delData.Delete();
+                    }
+                    // The header and the deletions go in one call, which the service saves in one
+                    // transaction: if it fails, the voucher stays posted with its rows.
+                    tmpKeMuYuHeDataSet.Merge(tmpKeMuZhangBiaoDataSet);
+                    tmpKeMuYuHeDataSet.Merge(tmpPDataSet);
+                    if (WSLayer.SaveKeMuYuHe(tmpKeMuYuHeDataSet))
                     {
                         tmpPDataSet.AcceptChanges();
-                        // Rows fetched from the server are Unchanged, so Delete only marks them
-                        // Deleted and they stay in the collection. That keeps this foreach valid.
-                        // The saves below then send the deletions.
-                        foreach (DataRow delData in tmpKeMuYuHeDataSet.Tables[0].Rows)
-                        {
-                            delData.Delete();
-                        }
-                        foreach (DataRow delData in tmpKeMuZhangBiaoDataSet.Tables[0].Rows)
-                        {
-                            delData.Delete();
-                        }
-                        // Ledger deletions are sent only when the balance deletions were saved.
-                        if (WSLayer.SaveKeMuYuHe(tmpKeMuYuHeDataSet))
-                        {
-                            WSLayer.SaveKeMuZhangBiao(tmpKeMuZhangBiaoDataSet);
-                        }
-                        else
-                        {
-                            allSaved = false;
-                        }
                     }
                     else
                     {
@@ -1137,10 +1134,10 @@ namespace RENRILIA.Finance.WinFinance
                         }
                     }
 
-                    if (WSLayer.SaveKeMuYuHe(kemuYuHedataset))
-                    {
-                        WSLayer.SaveKeMuZhangBiao(dsZhangBiao);
-                    }
+                    // The old rows' deletions and the new rows, balance and ledger, go in one
+                    // call, which the service saves in one transaction.
+                    kemuYuHedataset.Merge(dsZhangBiao);
+                    WSLayer.SaveKeMuYuHe(kemuYuHedataset);
                 }
             }
         }
