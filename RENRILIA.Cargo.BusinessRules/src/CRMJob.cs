@@ -340,7 +340,8 @@ namespace RENRILIA.Cargo.BusinessRules
 			foreach(string strAccRefed in AccRefed)
 			{
 				DataSet AccountDS =  new Account().GetAccountByAccountID(strAccRefed);
-				DataRow accountDR = AccountDataSet.Tables[0].LoadDataRow(AccountDS.Tables[0].Rows[0].ItemArray,true);
+				AccountDataSet.Tables[0].ImportRow(AccountDS.Tables[0].Rows[0]);
+				DataRow accountDR = AccountDataSet.Tables[0].Rows[AccountDataSet.Tables[0].Rows.Count - 1];
 				decimal Amount = 0;
 				DataRow[] filterDR = CRMJobBalanceInfoData.Tables[0].Select(string.Format(@" AccountID='{0}'",strAccRefed));
 				foreach(DataRow dr in filterDR)

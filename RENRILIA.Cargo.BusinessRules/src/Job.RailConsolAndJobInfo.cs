@@ -286,7 +286,8 @@ namespace RENRILIA.Cargo.BusinessRules
             foreach (string item in affectAccountIDAL)
             {
                 DataSet account = new Account().GetAccountByAccountID(item);
-                DataRow accountRow = accounts.Tables[0].LoadDataRow(account.Tables[0].Rows[0].ItemArray, true);
+                accounts.Tables[0].ImportRow(account.Tables[0].Rows[0]);
+                DataRow accountRow = accounts.Tables[0].Rows[accounts.Tables[0].Rows.Count - 1];
                 decimal sumAmount = 0;
                 DataRow[] jobBalanceRows = jobBalanceInfoData.Tables[0].Select(string.Format(" AccountID='{0}'", item));
                 foreach (DataRow jobBalanceRow in jobBalanceRows)

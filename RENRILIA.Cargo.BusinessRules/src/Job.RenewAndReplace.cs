@@ -221,7 +221,8 @@ namespace RENRILIA.Cargo.BusinessRules
             {
                 Account account = new Account();
                 DataSet accountSourceData = account.GetAccountByAccountID(AccountID);
-                DataRow accountRow = accountData.Tables[0].LoadDataRow(accountSourceData.Tables[0].Rows[0].ItemArray, true);
+                accountData.Tables[0].ImportRow(accountSourceData.Tables[0].Rows[0]);
+                DataRow accountRow = accountData.Tables[0].Rows[accountData.Tables[0].Rows.Count - 1];
                 decimal accountAmount = 0;
 
                 DataRow[] jobBalanceRowOfAccount = jobBalanceInfoData.Tables[0].Select(string.Format(" AccountID='{0}'", AccountID));

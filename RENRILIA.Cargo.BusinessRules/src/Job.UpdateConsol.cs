@@ -349,7 +349,8 @@ namespace RENRILIA.Cargo.BusinessRules
             foreach (string accountID in accountIDList)
             {
                 DataSet tmpAccountDs = new Account().GetAccountByAccountID(accountID);
-                DataRow accountRow = accountData.Tables[0].LoadDataRow(tmpAccountDs.Tables[0].Rows[0].ItemArray, true);
+                accountData.Tables[0].ImportRow(tmpAccountDs.Tables[0].Rows[0]);
+                DataRow accountRow = accountData.Tables[0].Rows[accountData.Tables[0].Rows.Count - 1];
                 decimal accountAmount = 0;
                 DataRow[] drs = jobBalanceInfoData.Tables[0].Select(string.Format(" AccountID='{0}'", accountID));
                 foreach (DataRow dr in drs)

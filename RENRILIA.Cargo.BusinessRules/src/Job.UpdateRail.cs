@@ -303,9 +303,10 @@ public partial class Job
         foreach (string pAccountID in bAccountArray)
         {
             DataSet da = new Account().GetAccountByAccountID(pAccountID);
-            // LoadDataRow with true adds the row as Unchanged. The assignments below then make it
-            // Modified, so UpdateAccount writes it.
-            DataRow dr2 = accountData.Tables[0].LoadDataRow(da.Tables[0].Rows[0].ItemArray, true);
+            // ImportRow copies the stored row by column name, as Unchanged. The assignments below
+            // then make it Modified, so UpdateAccount writes it.
+            accountData.Tables[0].ImportRow(da.Tables[0].Rows[0]);
+            DataRow dr2 = accountData.Tables[0].Rows[accountData.Tables[0].Rows.Count - 1];
             decimal amount = 0;
             // The total covers every info row with this AccountID, edited or not (except edited rows
             // of a disabled job, which are detached), but only rows in

@@ -177,9 +177,10 @@ namespace RENRILIA.Cargo.BusinessRules
             foreach (string accountID in alAccount)
             {
                 DataSet ds = new Account().GetAccountByAccountID(accountID);
-                // Passing true loads the account row as Unchanged. The assignments below then mark
-                // it Modified, so UpdateAccount writes only these accounts.
-                DataRow row = dsAccount.Tables[0].LoadDataRow(ds.Tables[0].Rows[0].ItemArray, true);
+                // ImportRow copies the stored row by column name, as Unchanged. The assignments
+                // below then mark it Modified, so UpdateAccount writes only these accounts.
+                dsAccount.Tables[0].ImportRow(ds.Tables[0].Rows[0]);
+                DataRow row = dsAccount.Tables[0].Rows[dsAccount.Tables[0].Rows.Count - 1];
                 decimal amount = 0;
                 // The account total is rebuilt from the caller's remaining charges for that
                 // account, not from the stored ones.
@@ -426,8 +427,8 @@ namespace RENRILIA.Cargo.BusinessRules
         /// <returns></returns>
         public bool Update(ref JobData jobData, ref JobBalanceInfoData jobBalanceInfoData)
         {
-            // This overload does the same save without recalculating accounts. Account totals are
-            // therefore not touched here, even when charges are edited.
+            // This overload does the same save with the charges' IDs drawn by NextFeeID1, and
+            // writes the recalculated totals of the accounts of edited or deleted charges.
             ApplicationAssert.CheckCondition(jobData != null, "jobData can't be null", ApplicationAssert.LineNumber);
             string jobStatuID = jobData.Tables[0].Rows[0]["JobStatusID"].ToString();
             SqlConnection conn = new SqlConnection(GConfiguration.ConnectionString);
@@ -539,8 +540,8 @@ namespace RENRILIA.Cargo.BusinessRules
                     selectRows[0]["AreaValueID"] = row["AreaValueID"];
                     selectRows[0]["SalesCanNotSee"] = row["SalesCanNotSee"];
                     selectRows[0]["CollectionAddressID"] = row["CollectionAddressID"]; 
-                    // A disabled job also detaches the edited charge from its account here. No
-                    // account is recalculated afterwards.
+                    // A disabled job also detaches the edited charge from its account here. The
+                    // account is still recalculated, without the detached charge.
                     if (jobStatuID == "Disabled")
                     {
                         selectRows[0]["BalanceStatusID"] = "Disabled";
@@ -561,6 +562,11 @@ namespace RENRILIA.Cargo.BusinessRules
                     // The deleted row is restored only long enough to read its key, then deleted
                     // in both sets.
                     row.RejectChanges();
+                    string deletedAccountID = GHelperCargo.GetDBString(row["AccountID"]);
+                    if (deletedAccountID != "" && !alAccount.Contains(deletedAccountID))
+                    {
+                        alAccount.Add(deletedAccountID);
+                    }
 
                     DataRow[] selectRows = dsNewJobBalance.Tables["JobBalance"].Select("JobBalanceID='" + row["JobBalanceID"] + "'");
                     selectRows[0].Delete();
@@ -573,11 +579,14 @@ namespace RENRILIA.Cargo.BusinessRules
             foreach (string accountID in alAccount)
             {
                 DataSet ds = new Account().GetAccountByAccountID(accountID);
-                DataRow row = dsAccount.Tables[0].LoadDataRow(ds.Tables[0].Rows[0].ItemArray, true);
+                dsAccount.Tables[0].ImportRow(ds.Tables[0].Rows[0]);
+                DataRow row = dsAccount.Tables[0].Rows[dsAccount.Tables[0].Rows.Count - 1];
                 decimal amount = 0;
                 DataRow[] rows = jobBalanceInfoData.Tables[0].Select(string.Format(" AccountID='{0}'", accountID));
                 foreach (DataRow jobBalanceRow in rows)
                 {
+                    if (jobStatuID == "Disabled" && jobBalanceRow.RowState == DataRowState.Modified)
+                        continue;
                     string balanceDirectionID = GHelperCargo.GetDBString(jobBalanceRow["BalanceDirectionID"]);
                     if (balanceDirectionID == "Income")
                     {
@@ -605,7 +614,9 @@ namespace RENRILIA.Cargo.BusinessRules
             {
                 using(JobBalances jobBalances = new JobBalances())
                 {
-                        // Only the job and its charges share this transaction.
+                    using(Accounts accounts = new Accounts())
+                    {
+                        // The job, its charges and their accounts share this transaction.
                         try
                         {
                             conn.Open();
@@ -728,9 +739,10 @@ namespace RENRILIA.Cargo.BusinessRules
                                 }
                             }
                       
-                            // Both updates always run. Any failure rolls back both.
+                            // All three updates always run. Any failure rolls back all three.
                             rValue = jobs.UpdateJob(jobData, tran, conn);
                             rValue = rValue & jobBalances.UpdateJobBalance(dsNewJobBalance, tran, conn);
+                            rValue = rValue & accounts.UpdateAccount(dsAccount, tran, conn);
                             if (rValue)
                             {
                                 jobData.AcceptChanges();
@@ -761,6 +773,7 @@ namespace RENRILIA.Cargo.BusinessRules
                             conn.Close();
                             conn.Dispose();
                         }
+                    }
                 }
             }
             

@@ -308,7 +308,8 @@ namespace RENRILIA.Cargo.BusinessRules
                 AccountData account = new Account().GetAccountByAccountID(accountID);
                 // The row is loaded as Unchanged, so the assignments below mark it Modified.
                 // UpdateAccount then treats it as an existing account rather than a new one.
-                DataRow AccountRow = theAccountData.Tables[0].LoadDataRow(account.Tables[0].Rows[0].ItemArray, true);
+                theAccountData.Tables[0].ImportRow(account.Tables[0].Rows[0]);
+                DataRow AccountRow = theAccountData.Tables[0].Rows[theAccountData.Tables[0].Rows.Count - 1];
                 decimal thisTotle = 0;
                 // Every remaining charge on the account counts, not only the ones edited now.
                 // Income adds and any other direction subtracts. Example: Income 100 and Payout 30

@@ -130,7 +130,7 @@ namespace RENRILIA.Cargo.BusinessRules
 						strVehicleEntryID = NextVehicleEntryThreeID("VehicleEntry", strBranchID, dtCreateDate);
 						vehicleentryData.Tables["VehicleEntry"].Rows[0]["VehicleEntryID"] = strVehicleEntryID;
 					}
-					blnRes = objVehicleEntrys.UpdateVehicleEntry(vehicleentryData);
+					blnRes = objVehicleEntrys.UpdateVehicleEntry(vehicleentryData, transaction, conn);
 					if(true == blnRes)
 					{
 						vehicleentryData.AcceptChanges();

@@ -129,7 +129,7 @@ namespace RENRILIA.Cargo.BusinessRules
                         vehicleoutData.Tables["VehicleOut"].Rows[0]["VehicleOutID"] = strVehicleID;
                     }
 
-                    ret = vehicleoutsAccess.UpdateVehicleOut(vehicleoutData);
+                    ret = vehicleoutsAccess.UpdateVehicleOut(vehicleoutData, SQLTran, SQLConn);
 
                     if (ret == true)
                     {
