@@ -81,7 +81,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 tprice = Helper.GetDBString(metDownJuli["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                         {
                                             tprice = (Convert.ToDouble(metDownJuli["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(tprice) >= Convert.ToDouble(metDownJuli["Offer1"]))
@@ -93,7 +93,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 tprice = Helper.GetDBString(metDownJuli["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                        else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                         {
                                             tprice = (Convert.ToDouble(metDownJuli["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(tprice) >= Convert.ToDouble(metDownJuli["Offer1"]))
@@ -148,7 +148,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 sprice = Helper.GetDBString(dr7["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                         {
                                             sprice = (Convert.ToDouble(dr7["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(sprice) >= Convert.ToDouble(dr7["Offer1"]))
@@ -160,7 +160,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 sprice = Helper.GetDBString(dr7["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                        else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                         {
                                             sprice = (Convert.ToDouble(dr7["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(sprice) >= Convert.ToDouble(dr7["Offer1"]))
@@ -214,7 +214,7 @@ namespace RENRILIA.Cargo.WinCRM
                                         drB["zprice"] = Convert.ToDouble(drB["Offer1"]) + "";
                                     }
                                 }
-                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -229,7 +229,7 @@ namespace RENRILIA.Cargo.WinCRM
                                     }
 
                                 }
-                                else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -312,7 +312,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 tprice = Helper.GetDBString(metDownJuli["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                         {
                                             tprice = (Convert.ToDouble(metDownJuli["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(tprice) >= Convert.ToDouble(metDownJuli["Offer1"]))
@@ -324,7 +324,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 tprice = Helper.GetDBString(metDownJuli["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                        else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                         {
                                             tprice = (Convert.ToDouble(metDownJuli["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(tprice) >= Convert.ToDouble(metDownJuli["Offer1"]))
@@ -379,7 +379,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 sprice = Helper.GetDBString(dr7["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                         {
                                             sprice = (Convert.ToDouble(dr7["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(sprice) >= Convert.ToDouble(dr7["Offer1"]))
@@ -391,7 +391,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 sprice = Helper.GetDBString(dr7["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                        else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                         {
                                             sprice = (Convert.ToDouble(dr7["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(sprice) >= Convert.ToDouble(dr7["Offer1"]))
@@ -445,7 +445,7 @@ namespace RENRILIA.Cargo.WinCRM
                                         drB["zprice"] = Convert.ToDouble(drB["Offer1"]) + "";
                                     }
                                 }
-                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -460,7 +460,7 @@ namespace RENRILIA.Cargo.WinCRM
                                     }
 
                                 }
-                                else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -556,7 +556,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 sprice = Helper.GetDBString(dr7["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                         {
                                             sprice = (Convert.ToDouble(dr7["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(sprice) >= Convert.ToDouble(dr7["Offer1"]))
@@ -568,7 +568,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 sprice = Helper.GetDBString(dr7["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                        else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                         {
                                             sprice = (Convert.ToDouble(dr7["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(sprice) >= Convert.ToDouble(dr7["Offer1"]))
@@ -622,7 +622,7 @@ namespace RENRILIA.Cargo.WinCRM
                                         drB["zprice"] = Convert.ToDouble(drB["Offer1"]) + "";
                                     }
                                 }
-                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -637,7 +637,7 @@ namespace RENRILIA.Cargo.WinCRM
                                     }
 
                                 }
-                                else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -717,7 +717,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 sprice = Helper.GetDBString(dr7["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                         {
                                             sprice = (Convert.ToDouble(dr7["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(sprice) >= Convert.ToDouble(dr7["Offer1"]))
@@ -729,7 +729,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 sprice = Helper.GetDBString(dr7["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                        else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                         {
                                             sprice = (Convert.ToDouble(dr7["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(sprice) >= Convert.ToDouble(dr7["Offer1"]))
@@ -783,7 +783,7 @@ namespace RENRILIA.Cargo.WinCRM
                                         drB["zprice"] = Convert.ToDouble(drB["Offer1"]) + "";
                                     }
                                 }
-                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -798,7 +798,7 @@ namespace RENRILIA.Cargo.WinCRM
                                     }
 
                                 }
-                                else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -894,7 +894,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 tprice = Helper.GetDBString(metDownJuli["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                         {
                                             tprice = (Convert.ToDouble(metDownJuli["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(tprice) >= Convert.ToDouble(metDownJuli["Offer1"]))
@@ -906,7 +906,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 tprice = Helper.GetDBString(metDownJuli["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                        else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                         {
                                             tprice = (Convert.ToDouble(metDownJuli["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(tprice) >= Convert.ToDouble(metDownJuli["Offer1"]))
@@ -960,7 +960,7 @@ namespace RENRILIA.Cargo.WinCRM
                                         drB["zprice"] = Convert.ToDouble(drB["Offer1"]) + "";
                                     }
                                 }
-                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -975,7 +975,7 @@ namespace RENRILIA.Cargo.WinCRM
                                     }
 
                                 }
-                                else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -1054,7 +1054,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 tprice = Helper.GetDBString(metDownJuli["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                        else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                         {
                                             tprice = (Convert.ToDouble(metDownJuli["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(tprice) >= Convert.ToDouble(metDownJuli["Offer1"]))
@@ -1066,7 +1066,7 @@ namespace RENRILIA.Cargo.WinCRM
                                                 tprice = Helper.GetDBString(metDownJuli["Offer1"]);
                                             }
                                         }
-                                        else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                        else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                         {
                                             tprice = (Convert.ToDouble(metDownJuli["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                             if (Convert.ToDouble(tprice) >= Convert.ToDouble(metDownJuli["Offer1"]))
@@ -1120,7 +1120,7 @@ namespace RENRILIA.Cargo.WinCRM
                                         drB["zprice"] = Convert.ToDouble(drB["Offer1"]) + "";
                                     }
                                 }
-                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -1135,7 +1135,7 @@ namespace RENRILIA.Cargo.WinCRM
                                     }
 
                                 }
-                                else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -1227,7 +1227,7 @@ namespace RENRILIA.Cargo.WinCRM
                                         drB["zprice"] = Helper.GetDBString(drB["Offer1"]);
                                     }
                                 }
-                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -1242,7 +1242,7 @@ namespace RENRILIA.Cargo.WinCRM
                                     }
 
                                 }
-                                else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -1320,7 +1320,7 @@ namespace RENRILIA.Cargo.WinCRM
                                         drB["zprice"] = Helper.GetDBString(drB["Offer1"]);
                                     }
                                 }
-                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(280))
+                                else if (Convert.ToDouble(500) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(1000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer3"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))
@@ -1334,7 +1334,7 @@ namespace RENRILIA.Cargo.WinCRM
                                         drB["zprice"] = Helper.GetDBString(drB["Offer1"]);
                                     }
                                 }
-                                else if (Convert.ToDouble(280) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
+                                else if (Convert.ToDouble(1000) < Convert.ToDouble(weight) && Convert.ToDouble(weight) <= Convert.ToDouble(3000))
                                 {
                                     string zhongPaoFeiYong = (Convert.ToDouble(drB["Offer4"]) * Convert.ToDouble(weight)).ToString();
                                     if (Convert.ToDouble(zhongPaoFeiYong) >= Convert.ToDouble(drB["Offer1"]))

@@ -2462,11 +2462,10 @@ namespace RENRILIA.Cargo.WinCRM
 			}
 			else
 			{
-				// This is a substring match, not an equality test. "ABC" also hits an existing
-				// "XABCY", so a short name can be refused for overlapping an unrelated one. Single
+				// An equality test: only a customer with this very short name is a duplicate. Single
 				// quotes are doubled so the text stays inside the SQL literal.
 				string condition=string.Format(
-					" WHERE {0} like '%{1}%'","SCustomerShort",this.UTESCustomerShort.Text.Replace("'","''"));
+					" WHERE {0}='{1}'","SCustomerShort",this.UTESCustomerShort.Text.Replace("'","''"));
 				System.Data.DataSet dsSCustomer=WSLayer.GetSCustomerByCondition(condition);
 				if(dsSCustomer!=null && dsSCustomer.Tables.Count>0 && dsSCustomer.Tables[0].Rows.Count>0)
 				{

@@ -414,7 +414,7 @@ namespace RENRILIA.Cargo.WinCRM
         /// </summary>
         private void UBBuildQuote_Click(object sender, EventArgs e)
         {
-            if (UCCoagent.SelectedRow == null)
+            if (UCCoagent.SelectedRow == null && GHelper.GetDBString(UTENoCoagent.Text) == "")
             {
                 Helper.MsgInformation("请选择客户！");
                 return;
