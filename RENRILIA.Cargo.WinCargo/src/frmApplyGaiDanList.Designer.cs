@@ -764,7 +764,7 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void UBHandlePayApply_Click(object sender, System.EventArgs e)
         {
-            foreach (UltraGridRow row in UGList.Rows)
+            foreach (UltraGridRow row in UGList.Rows.GetAllNonGroupByRows())
             {
                 if (Helper.GetDBBool(row.Cells["Checked"].Value))
                 {
@@ -783,7 +783,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             try
             {
-                foreach (UltraGridRow row in UGList.Rows)
+                foreach (UltraGridRow row in UGList.Rows.GetAllNonGroupByRows())
                 {
                     row.Cells["Checked"].Value = checkBox1.Checked;
                 }

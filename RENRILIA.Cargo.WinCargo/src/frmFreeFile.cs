@@ -272,8 +272,8 @@ namespace RENRILIA.Cargo.WinCargo
         }
 
         /// <summary>
-        /// This handler is wired to both CheckedChanged and Click. The early return when unchecked
-        /// makes the resets below, which raise CheckedChanged again, end at once.
+        /// The early return when unchecked makes the resets below, which raise CheckedChanged
+        /// again, end at once.
         /// </summary>
         private void UCEJoinModleLib_CheckedChanged(object sender, EventArgs e)
         {
@@ -295,6 +295,11 @@ namespace RENRILIA.Cargo.WinCargo
             // The copy keeps the local file's name, so a template with that name already in the
             // library clashes with it.
             string targetFilePath = RENRILIA.Cargo.Base.BHelper.GetLocalTemplatePathByType(this.templateType) + "\\" + fi.Name;
+            if (string.Equals(fi.FullName, System.IO.Path.GetFullPath(targetFilePath.Replace('\\', System.IO.Path.DirectorySeparatorChar)), StringComparison.OrdinalIgnoreCase))
+            {//已在模板库中
+                RENRILIA.Base.Base.Helper.MsgInformation("加入成功！");
+                return;
+            }
             if (System.IO.File.Exists(targetFilePath))
             {//模板已存在
                 if (DialogResult.No == RENRILIA.Base.Base.Helper.MsgConfirm("该模板文件已经存在，是否覆盖？"))
@@ -582,7 +587,6 @@ namespace RENRILIA.Cargo.WinCargo
             this.UCEJoinModleLib.TabIndex = 7;
             this.UCEJoinModleLib.Text = "加入模板库";
             this.UCEJoinModleLib.CheckedChanged += new System.EventHandler(this.UCEJoinModleLib_CheckedChanged);
-            this.UCEJoinModleLib.Click += new System.EventHandler(this.UCEJoinModleLib_CheckedChanged);
             // 
             // UTELocalTemplatePath
             // 

@@ -586,7 +586,7 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow ugr in UGVAccount.Rows)
+            foreach (UltraGridRow ugr in UGVAccount.Rows.GetAllNonGroupByRows())
             {
                 ugr.Cells["Checked"].Value = UCESelectAll.Checked;
             }

@@ -452,7 +452,7 @@ namespace RENRILIA.Cargo.WinCargo
             // may still read as unchecked.
             UGList.UpdateData();
             int i = 0;
-            foreach(UltraGridRow row in UGList.Rows)
+            foreach(UltraGridRow row in UGList.Rows.GetAllNonGroupByRows())
             {
                 if(GHelper.GetDBBool(row.Cells["Checked"].Value))
                 {
@@ -623,14 +623,13 @@ namespace RENRILIA.Cargo.WinCargo
         }
 
         /// <summary>
-        /// Ticks or clears every top-level row. With group-by active, UGList.Rows holds group rows
-        /// without a Checked cell, and the exception is swallowed, leaving the rows unchanged.
+        /// Ticks or clears every data row, including the rows inside groups when group-by is active.
         /// </summary>
         private void CheckBox1_CheckedChanged(object sender, System.EventArgs e)
         {
             try
             {
-                foreach (UltraGridRow row in UGList.Rows)
+                foreach (UltraGridRow row in UGList.Rows.GetAllNonGroupByRows())
                 {
                     row.Cells["Checked"].Value = CheckBox1.Checked;
                 }

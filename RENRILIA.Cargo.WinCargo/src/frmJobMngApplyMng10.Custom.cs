@@ -228,7 +228,7 @@ namespace RENRILIA.Cargo.WinCargo
         {
             if (isLoading == false)
             {
-                foreach (UltraGridRow uGRow in UGJobBalance.Rows)
+                foreach (UltraGridRow uGRow in UGJobBalance.Rows.GetAllNonGroupByRows())
                 {
                     uGRow.Cells["IsAuditing"].Value = this.UCESelectAll.Checked;
                 }

@@ -267,7 +267,7 @@ namespace RENRILIA.Cargo.WinCargo
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowTemp in UGJobList.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowTemp in UGJobList.Rows.GetAllNonGroupByRows())
             {
                 rowTemp.Cells["Checked"].Value = UCESelectAll.Checked;
             }
@@ -287,7 +287,7 @@ namespace RENRILIA.Cargo.WinCargo
             {
                 DateTime dtmTmp = frm.dtime;
                 int iUpdateCount = 0;
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowTemp in UGJobList.Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowTemp in UGJobList.Rows.GetAllNonGroupByRows())
                 {
                     if (Helper.GetDBBool(rowTemp.Cells["Checked"].Value))
                     {
@@ -315,7 +315,7 @@ namespace RENRILIA.Cargo.WinCargo
             if (Helper.MsgConfirm("是否批量完成作业(已全部生成帐单的作业)？") != DialogResult.Yes)
                 return;
             int iUpdateCount = 0;
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowTemp in UGJobList.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowTemp in UGJobList.Rows.GetAllNonGroupByRows())
             {
                 if (Helper.GetDBBool(rowTemp.Cells["Checked"].Value))
                 {
