@@ -78,8 +78,23 @@ namespace RENRILIA.Base.WinMain
             OleDbCommandBuilder cb = new OleDbCommandBuilder(oleda);
             oleda.InsertCommand = cb.GetInsertCommand();//以表的结构自动产生insert语句，以便将DataTable的数据插入到DBF表中
 
-            // Only rows whose state is Added are inserted; rows already unchanged in ds are not
-            // written.
+            // Only rows whose state is Added are inserted, so rows loaded unchanged (or edited) are
+            // marked Added to be written back after the delete.
+            DataTable tableToSave = ds.Tables[tableName];
+            if (tableToSave != null)
+            {
+                foreach (DataRow row in tableToSave.Rows)
+                {
+                    if (row.RowState == DataRowState.Modified)
+                    {
+                        row.AcceptChanges();
+                    }
+                    if (row.RowState == DataRowState.Unchanged)
+                    {
+                        row.SetAdded();
+                    }
+                }
+            }
             oleda.Update(ds, tableName);
 
             conn.Close();
