@@ -80,19 +80,15 @@ namespace RENRILIA.Base.WinMain
 
             // Only rows whose state is Added are inserted, so rows loaded unchanged (or edited) are
             // marked Added to be written back after the delete.
-            DataTable tableToSave = ds.Tables[tableName];
-            if (tableToSave != null)
+            foreach (DataRow row in ds.Tables[tableName].Rows)
             {
-                foreach (DataRow row in tableToSave.Rows)
+                if (row.RowState == DataRowState.Modified)
                 {
-                    if (row.RowState == DataRowState.Modified)
-                    {
-                        row.AcceptChanges();
-                    }
-                    if (row.RowState == DataRowState.Unchanged)
-                    {
-                        row.SetAdded();
-                    }
+                    row.AcceptChanges();
+                }
+                if (row.RowState == DataRowState.Unchanged)
+                {
+                    row.SetAdded();
                 }
             }
             oleda.Update(ds, tableName);
